@@ -1,0 +1,130 @@
+using DevExpress.XtraScheduler;
+using DevExpress.XtraScheduler.Native;
+using DevExpress.XtraTreeList;
+using BeltaNix.FinanseDomowe2.Formularze;
+using BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych;
+using DralaVel.Wspolne;
+using DralaVel.FinanseDomowe2;
+using DralaVel.FinanseDomowe2.Narzedzia;
+using DralaVel.FinanseDomowe2.TabeleClasses;
+using System;
+using System.ComponentModel;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraBars.Navigation;
+
+namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
+{
+    [ToolboxItem(true)]
+    public partial class AnalizaDanych : BazowaKontrolkaZTlumaczem
+    {
+        #region Metody
+
+        /// <summary>
+        /// Shows or hides each analysis group in the side accordion. A group is visible when at
+        /// least one of its analysis kinds is in the array; debt, receivables, property, asset,
+        /// operation-history and transfer-history groups also need their module enabled.
+        /// </summary>
+        private void pokazNaAkordeonieAnalizyDla(TypAnalizy[] typyAnalizDoPokazania)
+        {
+            // A null array leaves every group's visibility unchanged. An empty array hides every
+            // group.
+            if (typyAnalizDoPokazania != null)
+            {
+                // Missing settings or a missing module manager count as "module disabled", so the
+                // module-gated groups hide rather than throw.
+                bool modulDlugow = Program.Ustawienia != null && Program.Ustawienia.ManagerModulow != null
+                    ? Program.Ustawienia.ManagerModulow[ModulWProgramie.Dlugi]
+                    : false;
+                bool modulHistoriiOperacji = Program.Ustawienia != null && Program.Ustawienia.ManagerModulow != null
+                    ? Program.Ustawienia.ManagerModulow[ModulWProgramie.HistoriaOperacji]
+                    : false;
+                bool modulWierzytelnosci = Program.Ustawienia != null && Program.Ustawienia.ManagerModulow != null
+                    ? Program.Ustawienia.ManagerModulow[ModulWProgramie.Wierzytelnosci]
+                    : false;
+                bool modulNieruchomosci = Program.Ustawienia != null && Program.Ustawienia.ManagerModulow != null
+                    ? Program.Ustawienia.ManagerModulow[ModulWProgramie.Nieruchomosci]
+                    : false;
+                bool modulAktywow = Program.Ustawienia != null && Program.Ustawienia.ManagerModulow != null
+                    ? Program.Ustawienia.ManagerModulow[ModulWProgramie.Aktywa]
+                    : false;
+                // Transfer history depends on two modules: it counts as enabled when either
+                // Pozyczki or Przelewy is on.
+                bool modulPrzelewow = Program.Ustawienia != null && Program.Ustawienia.ManagerModulow != null
+                    ? Program.Ustawienia.ManagerModulow[ModulWProgramie.Pozyczki] || Program.Ustawienia.ManagerModulow[ModulWProgramie.Przelewy]
+                    : false;
+
+                // The expenses, income, savings and expenses-vs-income groups are not gated by any
+                // module; only the requested analysis kinds decide them.
+                WydatkiAccordionControlElement.Visible = typyAnalizDoPokazania.Contains(TypAnalizy.KoszutyDziennie) ||
+                    typyAnalizDoPokazania.Contains(TypAnalizy.Struktura1WHierarchii) ||
+                    typyAnalizDoPokazania.Contains(TypAnalizy.Struktura2WHierarchii);
+
+                PrzychodyAccordionControlElement.Visible = typyAnalizDoPokazania.Contains(TypAnalizy.PrzychodyDziennie) ||
+                    typyAnalizDoPokazania.Contains(TypAnalizy.StrukturaPrzychodowWHierarchii);
+
+                OszczednosciAccordionControlElement.Visible = typyAnalizDoPokazania.Contains(TypAnalizy.SaldoDziennie) ||
+                    typyAnalizDoPokazania.Contains(TypAnalizy.ZmianaSaldaRoczna) ||
+                    typyAnalizDoPokazania.Contains(TypAnalizy.StanKontMiesieczny);
+
+                // Two groups share the debt module flag. Turning the Dlugi module off hides both
+                // this group and the debts-vs-savings group, whatever kinds are requested.
+                DlugiAccordionControlElement.Visible = modulDlugow &&
+                    (typyAnalizDoPokazania.Contains(TypAnalizy.ZadluzenieDziennie) ||
+                    typyAnalizDoPokazania.Contains(TypAnalizy.KosztDlugugDziennie) ||
+                    typyAnalizDoPokazania.Contains(TypAnalizy.SplataDluguDziennie));
+
+                WydVSPrzychAccordionControlElement.Visible = typyAnalizDoPokazania.Contains(TypAnalizy.WydatkiVSPrzychody) ||
+                    typyAnalizDoPokazania.Contains(TypAnalizy.MiesiecznyPrzegladSaldaIOperacji) ||
+                    typyAnalizDoPokazania.Contains(TypAnalizy.RoczneiDwuletniePrroroktowanieWydatkowIPrzychodow);
+
+                // This group is gated by the debt module, not a savings module.
+                DlugiVSOszczAccordionControlElement.Visible = modulDlugow &&
+                    (typyAnalizDoPokazania.Contains(TypAnalizy.DlugiVSOszczednosci) ||
+                    typyAnalizDoPokazania.Contains(TypAnalizy.DlugDoPensji) ||
+                    typyAnalizDoPokazania.Contains(TypAnalizy.MiesiecznyPrzegladDlugu));
+
+                histOperacjiAccordionControlElement.Visible = modulHistoriiOperacji &&
+                    typyAnalizDoPokazania.Contains(TypAnalizy.HistoriaOperacji);
+
+                histPrzelewowAccordionControlElement.Visible = modulPrzelewow &&
+                    typyAnalizDoPokazania.Contains(TypAnalizy.HistoriaPrzelewow);
+
+                wierzytelnosciAccordionControlElement.Visible = modulWierzytelnosci &&
+                    (typyAnalizDoPokazania.Contains(TypAnalizy.SaldoWierzytelnosciDziennie) ||
+                    typyAnalizDoPokazania.Contains(TypAnalizy.WplatyNaWierzytelnosciDziennie));
+
+                // Any one of the listed share-of-balance kinds is enough to show the property
+                // group. A new kind meant for this group must be added here, or it never makes the
+                // group visible.
+                nieruchomosciAccordionControlElement.Visible = modulNieruchomosci &&
+                    (typyAnalizDoPokazania.Contains(TypAnalizy.ZakupyINieruchomsci) ||
+                    typyAnalizDoPokazania.Contains(TypAnalizy.UdzialwCalkowitymSaldzie) ||
+                    typyAnalizDoPokazania.Contains(TypAnalizy.UdzialwCalkowitymSaldziePodzialNaKonta) ||
+                    typyAnalizDoPokazania.Contains(TypAnalizy.UdzialwCalkowitymSaldziePodzialNaWalutyskali) ||
+                    typyAnalizDoPokazania.Contains(TypAnalizy.UdzialNaKontachwSaldzie) ||
+                    typyAnalizDoPokazania.Contains(TypAnalizy.UdzialWalutWSaldzie) ||
+                    typyAnalizDoPokazania.Contains(TypAnalizy.UdzialWalutWSaldziePsotPLN) ||
+                    typyAnalizDoPokazania.Contains(TypAnalizy.UdzialWalutWSaldziePostPLNiStaleDochodowe) ||
+                    typyAnalizDoPokazania.Contains(TypAnalizy.UdzialWalutWSaldziePodzialNaWaluty) ||
+                    typyAnalizDoPokazania.Contains(TypAnalizy.UdzialWalutWSaldziePostPLN));
+
+                AktywaAccordionControlElement.Visible = modulAktywow &&
+                    typyAnalizDoPokazania.Contains(TypAnalizy.WartoscAktywow);
+            }
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            // Disposes the designer-created components only on an explicit dispose, not during
+            // finalization.
+            if (disposing && components != null)
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,25 @@
+namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych.Raporty
+{
+    partial class _BazaPodRaportyPlatnosci<TParametryRaportu>
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Component Designer generated code
+
+        private void InitializeComponent()
+        {
+            components = new System.ComponentModel.Container();
+        }
+
+        #endregion
+    }
+}

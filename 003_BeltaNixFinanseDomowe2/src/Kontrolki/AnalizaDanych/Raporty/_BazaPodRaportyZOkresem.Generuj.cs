@@ -1,0 +1,17 @@
+using DralaVel.FinanseDomowe2.BLL.Analiza.AnalizyOparteNaSzablonieXLS;
+using DevExpress.Spreadsheet;
+using DralaVel.Wspolne.Obsluga;
+
+namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych.Raporty
+{
+    public partial class _BazaPodRaportyZOkresem<TParametryRaportu> : _BazaPodAnalizyNaSzablonieXLS._BazowaKontrolkaPodAnalizyNaSzablonieXLSPlusOkresRozliczeniowy where TParametryRaportu : _BazoweParametryDoRaportuZOkresem
+    {
+        /// <summary>
+        /// Writes nothing by default; derived reports override this to fill the sheet from their
+        /// own parameters.
+        /// </summary>
+        protected virtual void wstawDaneDoArkusza(Worksheet worksheet, TParametryRaportu parametry)
+        {
+        }
+    }
+}

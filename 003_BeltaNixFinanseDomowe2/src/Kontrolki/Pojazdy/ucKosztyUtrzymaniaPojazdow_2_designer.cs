@@ -1,0 +1,213 @@
+namespace BeltaNix.FinanseDomowe2.Kontrolki.Pojazdy
+{
+    public partial class ucKosztyUtrzymaniaPojazdow : BazowaKontrolkaZTlumaczem, DralaVel.FinanseDomowe2.BLL.Interfejsy.IKolekcjeDoAnalizy
+    {
+        /// <summary>
+        /// Finishes the layout; the EndInit and ResumeLayout calls must stay last.
+        /// </summary>
+        private void InitializeComponentPart5()
+        {
+            DevExpress.Utils.Animation.Transition transition5 = new DevExpress.Utils.Animation.Transition();
+            DevExpress.Utils.Animation.FadeTransition fadeTransition1 = new DevExpress.Utils.Animation.FadeTransition();
+            // 
+            // kwotaLiczbaPlatnoscGridColumn
+            // 
+            this.kwotaLiczbaPlatnoscGridColumn.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.kwotaLiczbaPlatnoscGridColumn.Caption = "Kwota liczbowo";
+            this.kwotaLiczbaPlatnoscGridColumn.DisplayFormat.FormatString = "{0:#,##0.###########}";
+            this.kwotaLiczbaPlatnoscGridColumn.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.kwotaLiczbaPlatnoscGridColumn.FieldName = "Kwota";
+            this.kwotaLiczbaPlatnoscGridColumn.Name = "kwotaLiczbaPlatnoscGridColumn";
+            this.kwotaLiczbaPlatnoscGridColumn.OptionsColumn.AllowEdit = false;
+            this.kwotaLiczbaPlatnoscGridColumn.OptionsColumn.ReadOnly = true;
+            // 
+            // oszczednoscPlatnoscGridColumn
+            // 
+            this.oszczednoscPlatnoscGridColumn.Caption = "Oszczędność";
+            this.oszczednoscPlatnoscGridColumn.FieldName = "NazwaOszczednosci";
+            this.oszczednoscPlatnoscGridColumn.Name = "oszczednoscPlatnoscGridColumn";
+            this.oszczednoscPlatnoscGridColumn.OptionsColumn.AllowEdit = false;
+            this.oszczednoscPlatnoscGridColumn.OptionsColumn.ReadOnly = true;
+            this.oszczednoscPlatnoscGridColumn.OptionsFilter.FilterPopupMode = DevExpress.XtraGrid.Columns.FilterPopupMode.CheckedList;
+            this.oszczednoscPlatnoscGridColumn.Visible = true;
+            this.oszczednoscPlatnoscGridColumn.VisibleIndex = 3;
+            // 
+            // dataPlatnoscGridColumn
+            // 
+            this.dataPlatnoscGridColumn.Caption = "Data dodania";
+            this.dataPlatnoscGridColumn.FieldName = "DataDodania";
+            this.dataPlatnoscGridColumn.Name = "dataPlatnoscGridColumn";
+            this.dataPlatnoscGridColumn.OptionsColumn.AllowEdit = false;
+            this.dataPlatnoscGridColumn.OptionsColumn.ReadOnly = true;
+            this.dataPlatnoscGridColumn.OptionsFilter.FilterPopupMode = DevExpress.XtraGrid.Columns.FilterPopupMode.Date;
+            this.dataPlatnoscGridColumn.Visible = true;
+            this.dataPlatnoscGridColumn.VisibleIndex = 4;
+            // 
+            // komentarzPlatnoscGridColumn
+            // 
+            this.komentarzPlatnoscGridColumn.Caption = "Komentarz";
+            this.komentarzPlatnoscGridColumn.FieldName = "Komentarz";
+            this.komentarzPlatnoscGridColumn.Name = "komentarzPlatnoscGridColumn";
+            this.komentarzPlatnoscGridColumn.OptionsColumn.AllowEdit = false;
+            this.komentarzPlatnoscGridColumn.OptionsColumn.ReadOnly = true;
+            this.komentarzPlatnoscGridColumn.OptionsFilter.FilterPopupMode = DevExpress.XtraGrid.Columns.FilterPopupMode.CheckedList;
+            this.komentarzPlatnoscGridColumn.Visible = true;
+            this.komentarzPlatnoscGridColumn.VisibleIndex = 5;
+            // 
+            // osobaPlatnoscGridColumn
+            // 
+            this.osobaPlatnoscGridColumn.Caption = "Kto";
+            this.osobaPlatnoscGridColumn.FieldName = "OsobaNazwaWyswietlana";
+            this.osobaPlatnoscGridColumn.Name = "osobaPlatnoscGridColumn";
+            this.osobaPlatnoscGridColumn.OptionsColumn.AllowEdit = false;
+            this.osobaPlatnoscGridColumn.OptionsColumn.ReadOnly = true;
+            this.osobaPlatnoscGridColumn.OptionsFilter.FilterPopupMode = DevExpress.XtraGrid.Columns.FilterPopupMode.CheckedList;
+            this.osobaPlatnoscGridColumn.Visible = true;
+            this.osobaPlatnoscGridColumn.VisibleIndex = 6;
+            // 
+            // grupaKategoriiPlatnoscGridColumn
+            // 
+            this.grupaKategoriiPlatnoscGridColumn.Caption = "Kategoria nadrzędna";
+            this.grupaKategoriiPlatnoscGridColumn.FieldName = "NazwaGrupyKategorii";
+            this.grupaKategoriiPlatnoscGridColumn.Name = "grupaKategoriiPlatnoscGridColumn";
+            this.grupaKategoriiPlatnoscGridColumn.OptionsColumn.AllowEdit = false;
+            this.grupaKategoriiPlatnoscGridColumn.OptionsColumn.ReadOnly = true;
+            this.grupaKategoriiPlatnoscGridColumn.OptionsFilter.FilterPopupMode = DevExpress.XtraGrid.Columns.FilterPopupMode.CheckedList;
+            // 
+            // rokPlatnoscGridColumn
+            // 
+            this.rokPlatnoscGridColumn.AppearanceCell.Options.UseTextOptions = true;
+            this.rokPlatnoscGridColumn.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.rokPlatnoscGridColumn.AppearanceHeader.Options.UseTextOptions = true;
+            this.rokPlatnoscGridColumn.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.rokPlatnoscGridColumn.Caption = "Rok";
+            this.rokPlatnoscGridColumn.FieldName = "RokZNazwyOkresu";
+            this.rokPlatnoscGridColumn.Name = "rokPlatnoscGridColumn";
+            this.rokPlatnoscGridColumn.OptionsColumn.AllowEdit = false;
+            this.rokPlatnoscGridColumn.OptionsColumn.ReadOnly = true;
+            // 
+            // okresPlatnoscGridColumn
+            // 
+            this.okresPlatnoscGridColumn.Caption = "Okres rozliczeniowy";
+            this.okresPlatnoscGridColumn.FieldName = "NazwaOkresuDoAnaliz";
+            this.okresPlatnoscGridColumn.Name = "okresPlatnoscGridColumn";
+            this.okresPlatnoscGridColumn.OptionsColumn.AllowEdit = false;
+            this.okresPlatnoscGridColumn.OptionsColumn.ReadOnly = true;
+            // 
+            // nrOkresuPlatnoscGridColumn
+            // 
+            this.nrOkresuPlatnoscGridColumn.AppearanceCell.Options.UseTextOptions = true;
+            this.nrOkresuPlatnoscGridColumn.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.nrOkresuPlatnoscGridColumn.AppearanceHeader.Options.UseTextOptions = true;
+            this.nrOkresuPlatnoscGridColumn.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.nrOkresuPlatnoscGridColumn.Caption = "Nr okresu";
+            this.nrOkresuPlatnoscGridColumn.FieldName = "NrOkresuWRoku";
+            this.nrOkresuPlatnoscGridColumn.Name = "nrOkresuPlatnoscGridColumn";
+            this.nrOkresuPlatnoscGridColumn.OptionsColumn.AllowEdit = false;
+            this.nrOkresuPlatnoscGridColumn.OptionsColumn.ReadOnly = true;
+            // 
+            // popupMenuPojazdy
+            // 
+            this.popupMenuPojazdy.Name = "popupMenuPojazdy";
+            this.popupMenuPojazdy.CloseUp += new System.EventHandler(this.popupMenu_CloseUp);
+            // 
+            // transitionManager
+            // 
+            transition5.BarWaitingIndicatorProperties.Caption = "";
+            transition5.BarWaitingIndicatorProperties.Description = "";
+            transition5.Control = this.tableLayoutPanelPodsumowanie;
+            transition5.EasingMode = DevExpress.Data.Utils.EasingMode.EaseOut;
+            transition5.LineWaitingIndicatorProperties.AnimationElementCount = 5;
+            transition5.LineWaitingIndicatorProperties.Caption = "";
+            transition5.LineWaitingIndicatorProperties.Description = "";
+            transition5.RingWaitingIndicatorProperties.AnimationElementCount = 5;
+            transition5.RingWaitingIndicatorProperties.Caption = "";
+            transition5.RingWaitingIndicatorProperties.Description = "";
+            transition5.ShowWaitingIndicator = DevExpress.Utils.DefaultBoolean.False;
+            transition5.TransitionType = fadeTransition1;
+            transition5.WaitingIndicatorProperties.Caption = "";
+            transition5.WaitingIndicatorProperties.Description = "";
+            this.transitionManager.Transitions.Add(transition5);
+            // 
+            // ucKosztyUtrzymaniaPojazdow
+            // 
+            this.Controls.Add(this.splitContainerControl);
+            this.Name = "ucKosztyUtrzymaniaPojazdow";
+            this.Size = new System.Drawing.Size(1163, 590);
+            this.BackColorChanged += new System.EventHandler(this.ucKosztyUtrzymaniaPojazdow_BackColorChanged);
+            ((System.ComponentModel.ISupportInitialize)(this.errorProvider)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridViewSerwisyZalaczniki)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemButtonEditSerwisZalacznik)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.serwisyGridControl)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridViewSerwisy)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemMemoEdit1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemCheckEdit1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridViewUbezpieczeniaZalaczniki)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemButtonEditUbezpieczenieZalacznik)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ubezpieczeniaGridControl)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridViewUbezpieczenia)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemMemoEdit2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridViewPrzegladyZalaczniki)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemButtonEditPrzegladZalacznik)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.przegladyGridControl)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridViewPrzeglady)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemMemoEdit3)).EndInit();
+            this.tableLayoutPanelPodsumowanie.ResumeLayout(false);
+            this.tableLayoutPanelPodsumowanie.PerformLayout();
+            this.tableLayoutPanelPodsumowaniePojazdu.ResumeLayout(false);
+            this.tableLayoutPanelPodsumowaniePojazdu.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.chartControlSpalanie)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chartControlKosztyNaOkresRozliczeniowy)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nadchodzaceSerwisyGridControl)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nadchodzaceSerwisyGridView)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemMemoEdit4)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemButtonEditWykonaj)).EndInit();
+            this.tableLayoutPanelPrzyciski.ResumeLayout(false);
+            this.tableLayoutPanelPrzyciski.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.splitContainerControl)).EndInit();
+            this.splitContainerControl.ResumeLayout(false);
+            this.tableLayoutPanel1.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.pojazdyGridControl)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pojazdyAdvBandedGridView)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.zdjeciePojazduRepositoryItemPictureEdit)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemTextEdit1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemMemoEditKomentarz)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pojazdyLayoutView)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutViewField_gridColumn13)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutViewField_gridColumn15)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutViewField_gridColumn18)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutViewField_gridColumn16)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutViewField_gridColumn17)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutViewField_gridColumn22)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutViewField_gridColumn19)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutViewField_gridColumn20)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutViewField_gridColumn21)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutViewField_gridColumn24)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutViewField_layoutViewColumn12)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutViewField_gridColumn23)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutViewCard1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.zakladkiXtraTabControl)).EndInit();
+            this.zakladkiXtraTabControl.ResumeLayout(false);
+            this.podsumowanieXtraTabPage.ResumeLayout(false);
+            this.xtraScrollableControl.ResumeLayout(false);
+            this.xtraScrollableControl.PerformLayout();
+            this.tankowaniaXtraTabPage.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.tankowaniaGridControl)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tankowaniaGridView)).EndInit();
+            this.naprawyXtraTabPage.ResumeLayout(false);
+            this.ubezpieczeniaXtraTabPage.ResumeLayout(false);
+            this.przegladyXtraTabPage.ResumeLayout(false);
+            this.inneKosztyXtraTabPage.ResumeLayout(false);
+            this.tableLayoutPanelPlatnosci.ResumeLayout(false);
+            this.tableLayoutPanelPlatnosci.PerformLayout();
+            this.tableLayoutPanelPlatnosciPzyciskiFiltrow.ResumeLayout(false);
+            this.tableLayoutPanelPlatnosciPzyciskiFiltrow.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.gridControlPlatnosci)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridViewPlatnosci)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.rodzajPlatnosciRepositoryItemImageComboBox)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.imageCollectionPlatnosci)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.popupMenuPojazdy)).EndInit();
+            this.ResumeLayout(false);
+        }
+    }
+}

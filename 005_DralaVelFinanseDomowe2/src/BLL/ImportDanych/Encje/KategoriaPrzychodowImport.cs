@@ -1,0 +1,44 @@
+using DralaVel.FinanseDomowe2.DAL.Encje;
+
+namespace DralaVel.FinanseDomowe2.BLL.ImportDanych.Encje
+{
+    /// <summary>
+    /// Importable income category. KategoriaPrzychodowZastap can point to an existing category.
+    /// </summary>
+    public class KategoriaPrzychodowImport : KategoriaPrzychodow
+    {
+        private bool _Importuj;
+        public bool Importuj
+        {
+            // Importuj reads true only while Enabled is also true, so disabling keeps the stored
+            // choice.
+            get { return _Importuj && _Enabled; }
+            set
+            {
+                if (_Importuj != value)
+                {
+                    _Importuj = value;
+                    onPropertyChanged(nameof(Importuj));
+                    onPropertyChanged(nameof(Enabled));
+                }
+            }
+        }
+
+        private bool _Enabled;
+        public bool Enabled
+        {
+            get { return _Enabled; }
+            set
+            {
+                if (_Enabled != value)
+                {
+                    _Enabled = value;
+                    onPropertyChanged(nameof(Importuj));
+                    onPropertyChanged(nameof(Enabled));
+                }
+            }
+        }
+
+        public KategoriaPrzychodow KategoriaPrzychodowZastap { get; set; }
+    }
+}

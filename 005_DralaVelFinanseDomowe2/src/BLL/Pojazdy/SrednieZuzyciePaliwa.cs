@@ -1,0 +1,50 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using DralaVel.FinanseDomowe2.DAL.Encje;
+
+namespace DralaVel.FinanseDomowe2.BLL.Pojazdy
+{
+    /// <summary>
+    /// Holds the vehicle and its refuelings until Dispose clears both references.
+    /// </summary>
+    public class SrednieZuzyciePaliwa : IDisposable
+    {
+        private vPojazd _pojazd;
+        private List<vPojazdTankowanie> _tankowaniaDlaPojazdu;
+
+
+        public SrednieZuzyciePaliwa(vPojazd pojazd, List<vPojazdTankowanie> tankowaniaDlaPojazdu)
+        {
+            _pojazd = pojazd;
+            _tankowaniaDlaPojazdu = tankowaniaDlaPojazdu;
+        }
+
+        public void Dispose()
+        {
+            _pojazd = null;
+            _tankowaniaDlaPojazdu = null;
+        }
+
+
+        public decimal PoliczDlaPaliwa(RodzajPaliwa rodzajPaliwa)
+        {
+            decimal r = decimal.Zero;
+
+            var obliczGetMe = wybierzTankowaniaPasujaceDoPaliwa(rodzajPaliwa, _tankowaniaDlaPojazdu).OrderBy(o => o.DataDodania).Select(s => new KeyValuePair<decimal?, decimal?>(s.IloscZatankowanegoPaliwa(rodzajPaliwa), s.Przebieg)).ToList();
+
+            return r;
+        }
+
+        /// <summary>
+        /// A null list yields an empty list, so callers never receive null.
+        /// </summary>
+        private List<vPojazdTankowanie> wybierzTankowaniaPasujaceDoPaliwa(RodzajPaliwa rodzajPaliwa, List<vPojazdTankowanie> tankowaniaDlaPojazdu)
+        {
+            if(tankowaniaDlaPojazdu != null)
+                return tankowaniaDlaPojazdu.Where(w => w.PasujeDoPaliwa(rodzajPaliwa)).ToList();
+            else
+                return new List<vPojazdTankowanie>();
+        }
+    }
+}

@@ -1,0 +1,23 @@
+#region Usings
+
+using System.Drawing.Imaging;
+using DralaVel.BazaDanych;
+using DralaVel.FinanseDomowe2.DAL.Encje;
+using DralaVel.FinanseDomowe2.DAL.Interfejsy;
+using DralaVel.FinanseDomowe2.DAL.Synchronizacja;
+using DralaVel.FinanseDomowe2.DAL.Transport;
+using DralaVel.FinanseDomowe2.Wspolne;
+using DralaVel.Wspolne.Interfejsy;
+
+#endregion
+
+namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
+{
+	/// <summary>
+	/// Common base type for the app's database classes; it declares no members, so derived classes
+	/// hold all the reading logic.
+	/// </summary>
+	public abstract class BazaDanych
+	{
+	}
+}

@@ -1,0 +1,100 @@
+using DralaVel.FinanseDomowe2.DAL.Encje.KlasyBazowe;
+using DralaVel.FinanseDomowe2.MVP.Views;
+using DralaVel.Wspolne.Extensions;
+using System;
+using DralaVel.BazaDanych;
+using DralaVel.BazaDanych._KlasaBazowa;
+
+namespace DralaVel.FinanseDomowe2.DAL.Encje
+{
+    /// <summary>
+    ///     Encja mapująca tabelę <b> GrupaKategoriaWydatkow </b>.
+    /// </summary>
+    public class GrupaKategoriaWydatkow : BazowaGrupa, ICloneable
+    {
+        /// <summary>
+        /// Metoda używana do utworzenia poprawnie wypełnionego obiektu w metodzie bazowej Wstaw.
+        /// </summary>
+        /// <param name="widok"></param>
+        /// <returns></returns>
+        public static GrupaKategoriaWydatkow UtworzInstancje(IOknoDodajKategorieView widok, int idGrupaOsob)
+        {
+            // The id comes from the current time, so two groups created in the same clock tick
+            // could get the same id.
+            return new GrupaKategoriaWydatkow()
+            {
+                IdGrupaKategoriaWydatkow = DateTime.Now.ToInt(),
+                IkonaBinarnie = Wspolne.Konwersje.ImageToByteArray(widok.Ikona),
+                NazwaGrupy = widok.PodanaNazwa,
+                Waga = widok.Waga,
+                Widocznosc = widok.Widocznosc,
+                Kolor = widok.Kolor,
+                Skrot = widok.Skrot ?? MetodyStatyczne.UtworzSkrotZNazwy(widok.PodanaNazwa),
+                MoznaDodacPlatnosc = widok.MoznaDodacPlatnosc,
+                IdGrupaOsob = idGrupaOsob,
+                //Dane o modyfikacji rekordu
+                DataModyfikacji = DateTime.UtcNow,
+                GUID = GetNewGuid(),
+                RodzajModyfikacji = RodzajModyfikacji.INSERT
+            };
+        }
+
+        #region --== Pola prywatne ==--
+
+        private int _IdGrupaKategoriaWydatkow;
+
+        #endregion
+
+        #region --== Definicje pól ==--
+
+        public int IdGrupaKategoriaWydatkow
+        {
+            get
+            {
+                return this._IdGrupaKategoriaWydatkow;
+            }
+            set
+            {
+                if (this._IdGrupaKategoriaWydatkow != value)
+                {
+                    this._IdGrupaKategoriaWydatkow = value;
+                    this.onPropertyChangedPlusModyfikacja("IdGrupaKategoriaWydatkow");
+                }
+            }
+        }
+
+        /// <summary>
+        ///     Metoda zwaraca Id + Nazwa zachowując odpowieni format (IdGrupaOsob zawsze na 7 wartości etc.)
+        /// </summary>
+        public string IdNazwa
+        {
+            get
+            {
+                return base.ToString(this.IdGrupaKategoriaWydatkow, this.NazwaGrupy);
+            }
+        }
+
+        #endregion
+
+        #region --== Metody techniczne ==--
+
+        /// <summary>
+        ///     Metoda zastępuje domyślną metodę ToString, czyni ją czytelniejszą.
+        /// </summary>
+        /// <returns></returns>
+        public override string ToString()
+        {
+            return string.Format("Id={0}, Nazwa={1}", this.IdGrupaKategoriaWydatkow, this.NazwaGrupy);
+        }
+        /// <summary>
+        /// MemberwiseClone is shallow, so the clone shares reference-type members such as the icon
+        /// byte array with the original.
+        /// </summary>
+        public object Clone()
+        {
+            return MemberwiseClone() as GrupaKategoriaWydatkow;
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,19 @@
+using DralaVel.BazaDanych._KlasaBazowa;
+using DralaVel.FinanseDomowe2.MVP.Common;
+using DralaVel.FinanseDomowe2.MVP.Views;
+using DralaVel.Wspolne.ZewnetrzneBiby;
+using static DralaVel.FinanseDomowe2.DAL.Common.StalePolaEncji;
+
+namespace DralaVel.FinanseDomowe2.DAL.Encje
+{
+    /// <summary>
+    /// A vehicle whose type is reported as an agricultural tractor.
+    /// </summary>
+    public class vPojazdCiagnikRolniczy : vPojazd
+    {
+        protected override TypPojazdu zwrocTypPojazdu()
+        {
+            return TypPojazdu.CiagnikRolniczy;
+        }
+    }
+}

@@ -1,0 +1,16 @@
+using DralaVel.FinanseDomowe2.MVP.Common;
+using static DralaVel.FinanseDomowe2.DAL.Common.StalePolaEncji;
+
+namespace DralaVel.FinanseDomowe2.DAL.Encje
+{
+    /// <summary>
+    /// A vehicle of the machine type.
+    /// </summary>
+    public class vPojazdMaszyna : vPojazd
+    {
+        protected override TypPojazdu zwrocTypPojazdu()
+        {
+            return TypPojazdu.Maszyna;
+        }
+    }
+}

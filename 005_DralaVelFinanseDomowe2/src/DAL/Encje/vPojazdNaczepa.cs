@@ -1,0 +1,18 @@
+using DralaVel.BazaDanych._KlasaBazowa;
+using DralaVel.FinanseDomowe2.MVP.Common;
+using DralaVel.FinanseDomowe2.MVP.Views;
+using static DralaVel.FinanseDomowe2.DAL.Common.StalePolaEncji;
+
+namespace DralaVel.FinanseDomowe2.DAL.Encje
+{
+    /// <summary>
+    /// A vehicle of the semi-trailer type.
+    /// </summary>
+    public class vPojazdNaczepa : vPojazd
+    {
+        protected override TypPojazdu zwrocTypPojazdu()
+        {
+            return TypPojazdu.Naczepa;
+        }
+    }
+}

@@ -1,0 +1,37 @@
+using DralaVel.Wspolne.Helpers;
+using System;
+using System.Collections.Generic;
+using DralaVel.FinanseDomowe2.DAL.BazaDanych;
+using DralaVel.FinanseDomowe2.DAL.Encje;
+using DralaVel.Wspolne;
+using DralaVel.Wspolne.Events;
+
+namespace DralaVel.FinanseDomowe2.MVP.Models
+{
+    /// <summary>
+    /// Model for the income place dialog; it lists the places of one group.
+    /// </summary>
+    public class OknoDodajMiejscePrzychoduModel : BazowyModel
+    {
+        private readonly BazaDanych _bazaDanych;
+
+        #region Konstruktory
+        public OknoDodajMiejscePrzychoduModel(BazaDanych bazaDanych)
+        {
+            if (bazaDanych == null)
+                throw new ArgumentNullException("BazaDanych");
+
+            _bazaDanych = bazaDanych;
+        }
+        #endregion Konstruktory
+
+        #region Obsługa okna
+
+        public List<MiejscePrzychodu> PobierzMiejscaPrzychodow(int idGrupyOsob)
+        {
+            // Read fresh on every call, so places added meanwhile are included.
+            return _bazaDanych.PobierzMiejscaPrzychodow($"IdGrupaOsob = {idGrupyOsob}");
+        }
+        #endregion Obsługa okna
+    }
+}

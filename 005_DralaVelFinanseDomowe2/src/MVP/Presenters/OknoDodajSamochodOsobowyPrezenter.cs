@@ -1,0 +1,106 @@
+using DralaVel.FinanseDomowe2.BLL;
+using DralaVel.FinanseDomowe2.DAL.BazaDanych;
+using DralaVel.FinanseDomowe2.DAL.Encje;
+using DralaVel.FinanseDomowe2.MVP.Views;
+using DralaVel.Wspolne.Extensions;
+using System;
+using System.Collections.Generic;
+using System.Linq;
+
+namespace DralaVel.FinanseDomowe2.MVP.Presenters
+{
+    /// <summary>
+    /// Passenger-car window. It offers every engine type and gets its fuel mapping from vPojazd.
+    /// </summary>
+    public class OknoDodajSamochodOsobowyPrezenter : OknoDodajPojazdPrezenter<IOknoDodajEdytujSamochodOsobowyView>
+    {
+        public OknoDodajSamochodOsobowyPrezenter(IOknoDodajEdytujSamochodOsobowyView widok, BazaDanych bazaDanych, Uzytkownik zalogowanyUzytkownik,
+            vPojazdSamochodOsobowy samochodOsobowyDoEdycji) : base(widok, bazaDanych, zalogowanyUzytkownik, samochodOsobowyDoEdycji) { }
+
+        /// <summary>
+        /// Defaults first, then the edited car's values overwrite them. The OK state and bindings
+        /// are set last.
+        /// </summary>
+        protected override void Inicjalizuj()
+        {
+            base.Inicjalizuj();
+
+            Widok.RodzajeSilnikow = WygenerujRodzajeSilnikow();
+            Widok.DostepneOsobyWGrupie = _model.PobierzOsobyWGrupie(_zalogowanyUzytkownik.IdGrupaOsob);
+            Widok.DataDodania = DateTime.Now;
+            Widok.IdOsoba = _zalogowanyUzytkownik.IdOsoba;
+            Widok.IdGrupaOsob = _zalogowanyUzytkownik.IdGrupaOsob;
+            Widok.RokProdukcji = null;
+            Widok.DostepneWaluty = _model.PobierzWaluty();
+            // Preselects the user's currency only if it appears in the available list. Otherwise
+            // Waluta is null.
+            Widok.Waluta = Widok.DostepneWaluty != null && _zalogowanyUzytkownik.Waluta != null
+                ? Widok.DostepneWaluty.FirstOrDefault(w => w.IdWaluta == _zalogowanyUzytkownik.Waluta.IdWaluta) : null;
+            Widok.JestBadanyTechnicznie = true;
+            Widok.JestUbezpieczony = true;
+            Widok.JednostkiPrzebiegu = Pojazd.Ustawienia.JednostkiPrzebiegu;
+            // "km" and "KM" are the new-car defaults. When editing, they are replaced by the units
+            // stored in the vehicle's settings.
+            Widok.JednostkaPrzebiegu = "km";
+            Widok.JednostkiMocy = Pojazd.Ustawienia.JednostkiMocy;
+            Widok.JednostkaMocy = "KM";
+
+            UstawWlasciwosciZEdytowanegoPojazdu();
+            Widok.PrzyciskOKAktywny = PrzyciskOKAktywny();
+            Widok.UstawBindowania(_model);
+        }
+
+        protected override void UstawWlasciwosciZEdytowanegoPojazdu()
+        {
+            base.UstawWlasciwosciZEdytowanegoPojazdu();
+
+            if (_pojazdDoEdycji != null)
+            {
+                Widok.NumerRejestracyjny = (_pojazdDoEdycji as vPojazdSamochodOsobowy).NumerRejestracyjny;
+                Widok.RodzajSilnika = _pojazdDoEdycji.RodzajSilnika;
+                // The fuel list is built from the engine before RodzajPaliwa is set, so the stored
+                // fuel can be chosen from that list.
+                Widok.RodzajePaliw = WygenerujRodzajePaliw(_pojazdDoEdycji.RodzajSilnika);
+                Widok.Pojemnosc = (_pojazdDoEdycji as vPojazdSamochodOsobowy).Pojemnosc;
+                Widok.RodzajPaliwa = _pojazdDoEdycji.RodzajPaliwa;
+                Widok.Przebieg = _pojazdDoEdycji.Przebieg;
+                Widok.MocSilnika = (_pojazdDoEdycji as vPojazdSamochodOsobowy).MocSilnika;
+                Widok.JestBadanyTechnicznie = _pojazdDoEdycji.UstawieniaPojazdu.JestBadanyTechnicznie;
+                Widok.JestUbezpieczony = _pojazdDoEdycji.UstawieniaPojazdu.JestUbezpieczony;
+                Widok.JednostkaPrzebiegu = _pojazdDoEdycji.UstawieniaPojazdu.JednostkaPrzebiegu;
+                Widok.JednostkaMocy = _pojazdDoEdycji.UstawieniaPojazdu.JednostkaMocy;
+            }
+        }
+
+        /// <summary>
+        /// Only a non-empty name is required.
+        /// </summary>
+        public override bool PrzyciskOKAktywny()
+        {
+            return !string.IsNullOrEmpty(Widok.Nazwa);
+        }
+        private Dictionary<RodzajSilnika, string> WygenerujRodzajeSilnikow()
+        {
+            Dictionary<RodzajSilnika, string> rodzajeSilnikow = new Dictionary<RodzajSilnika, string>();
+
+            // Lists every value of RodzajSilnika, so a newly added engine type shows up here
+            // automatically.
+            foreach (RodzajSilnika w in Enum.GetValues(typeof(RodzajSilnika)))
+            {
+                rodzajeSilnikow.Add(w, w.GetEnumDescription());
+            }
+
+            return rodzajeSilnikow;
+        }
+
+        /// <summary>
+        /// A null engine gives an empty dictionary. If the mapping repeats a fuel value,
+        /// ToDictionary throws.
+        /// </summary>
+        public Dictionary<RodzajPaliwa, string> WygenerujRodzajePaliw(RodzajSilnika? rodzajSilnika)
+        {
+            return (rodzajSilnika != null ? vPojazd.RodzajePaliwaDlaSilnika(rodzajSilnika.Value) : new RodzajPaliwa[0])
+                .ToDictionary(k => k, v => v.GetEnumDescription());
+        }
+    }
+}

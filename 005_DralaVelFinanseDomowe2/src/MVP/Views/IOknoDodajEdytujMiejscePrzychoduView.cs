@@ -1,0 +1,16 @@
+using DralaVel.FinanseDomowe2.DAL.Encje;
+using DralaVel.FinanseDomowe2.MVP.Views.Miejsca;
+
+using System.Collections.Generic;
+using System.ComponentModel;
+
+namespace DralaVel.FinanseDomowe2.MVP.Views
+{
+    /// <summary>
+    /// Income-place dialog; shared place fields come from IMiejsce.
+    /// </summary>
+    public interface IOknoDodajEdytujMiejscePrzychoduView : IMiejsce, INotifyPropertyChanged
+    {
+        IList<MiejscePrzychodu> DostepneMiejsca { get; set; }
+    }
+}

@@ -1,0 +1,17 @@
+using Google;
+using Google.Apis.Calendar.v3;
+using Google.Apis.Util.Store;
+using Google.Apis.Services;
+using Google.Apis.Auth.OAuth2;
+using DralaVel.FinanseDomowe2.DAL.BazaDanych.Komunikacja.GoogleCalendar;
+
+
+namespace DralaVel.FinanseDomowe2.Wyliczenia.Scheduler {
+    public class Stale {
+        /// <summary>
+        /// Marker text for a scheduler cycle, kept in one constant so every place that writes or
+        /// compares it uses the same string.
+        /// </summary>
+        public const string SZTUCZNY_CYKL = "<SztucznyCykl>";
+    }
+}
