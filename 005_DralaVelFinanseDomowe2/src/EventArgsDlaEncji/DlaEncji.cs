@@ -1,10 +1,6 @@
 using DralaVel.BazaDanych._KlasaBazowa;
-using DralaVel.FinanseDomowe2.BLL.Analiza.Periodyk;
 using DralaVel.FinanseDomowe2.BLL.UsuwanieDanych;
-using DralaVel.FinanseDomowe2.BLL.Walidator;
 using DralaVel.FinanseDomowe2.DAL.Encje;
-using DralaVel.FinanseDomowe2.MozliwosciSystemuOperacyjnego;
-using DralaVel.Wspolne.Interfejsy.Eventy;
 using System;
 using System.Collections.Generic;
 using static DralaVel.FinanseDomowe2.BLL.UsuwanieDanych.UsuwanieDanychPowiazanychZOszczednoscia;

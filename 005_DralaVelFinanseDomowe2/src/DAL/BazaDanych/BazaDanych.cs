@@ -4,10 +4,6 @@ using System.Drawing.Imaging;
 using DralaVel.BazaDanych;
 using DralaVel.FinanseDomowe2.DAL.Encje;
 using DralaVel.FinanseDomowe2.DAL.Interfejsy;
-using DralaVel.FinanseDomowe2.DAL.Synchronizacja;
-using DralaVel.FinanseDomowe2.DAL.Transport;
-using DralaVel.FinanseDomowe2.Wspolne;
-using DralaVel.Wspolne.Interfejsy;
 
 #endregion
 

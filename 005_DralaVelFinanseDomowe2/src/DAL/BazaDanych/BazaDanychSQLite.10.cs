@@ -1,7 +1,6 @@
 using DralaVel.BazaDanych;
 using DralaVel.FinanseDomowe2.DAL.Encje;
 using DralaVel.Wspolne.Extensions;
-using DralaVel.Wspolne.MetodyStatyczne;
 using DralaVel.Wspolne.ObslugaZIP;
 using System.Collections.Generic;
 using System.Data.SQLite;

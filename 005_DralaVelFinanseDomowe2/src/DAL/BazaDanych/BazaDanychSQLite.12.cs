@@ -1,17 +1,5 @@
-using MIVARA.DLL.Szyfrowanie;
-using MIVARA.DLL.Szyfrowanie.Asymetryczne;
 using DralaVel.FinanseDomowe2.BLL;
-using DralaVel.FinanseDomowe2.BLL.Encje;
-using DralaVel.FinanseDomowe2.BLL.Kalendarz;
-using DralaVel.FinanseDomowe2.BLL.KalendarzGoogle;
-using DralaVel.FinanseDomowe2.BLL.Statystyki;
-using DralaVel.FinanseDomowe2.BLL.ZatwierdzanieZmian;
 using DralaVel.FinanseDomowe2.DAL.Encje;
-using DralaVel.FinanseDomowe2.DAL.Encje.Biblioteki;
-using DralaVel.FinanseDomowe2.DAL.Encje.Kalendarzowanie;
-using DralaVel.FinanseDomowe2.DAL.Encje.Statystyki;
-using DralaVel.FinanseDomowe2.DAL.Narzedzia;
-using DralaVel.FinanseDomowe2.DAL.ZatwierdzanieZmian;
 using DralaVel.Wspolne.ObslugaZIP;
 using System;
 using System.Collections.Generic;

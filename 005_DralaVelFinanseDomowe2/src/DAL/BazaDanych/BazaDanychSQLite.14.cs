@@ -4,10 +4,8 @@ using DralaVel.BazaDanych;
 using DralaVel.FinanseDomowe2.DAL.Encje;
 using DralaVel.FinanseDomowe2.BLL;
 using static DralaVel.FinanseDomowe2.BLL.OkresyRozliczeniowe;
-using DralaVel.FinanseDomowe2.DAL.Encje.LogEdycjiObiektow;
 using DralaVel.Wspolne.ObslugaZIP;
 using DralaVel.Wspolne.Extensions;
-using DralaVel.BazaDanych.Base;
 using System.Data.Common;
 using DralaVel.Wspolne;
 

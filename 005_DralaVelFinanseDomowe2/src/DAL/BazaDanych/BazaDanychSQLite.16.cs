@@ -6,16 +6,11 @@ using System.Data;
 using System.Drawing;
 using DralaVel.FinanseDomowe2.DAL.Interfejsy;
 using DralaVel.FinanseDomowe2.DAL.Encje;
-using DralaVel.Wspolne.Interfejsy;
 using DralaVel.BazaDanych;
-using DralaVel.Wspolne.Wyjatki;
 using Google.Apis.Calendar.v3.Data;
 using System.Data.Common;
-using DralaVel.FinanseDomowe2.DAL.Nieobslugiwane;
 using DralaVel.FinanseDomowe2.DAL.Encje.KlasyBazowe;
-using DralaVel.Logger;
 using DralaVel.Wspolne;
-using DralaVel.BazaDanych.Wyjatki;
 using DralaVel.Wspolne.Extensions;
 
 namespace DralaVel.FinanseDomowe2.DAL.BazaDanych

@@ -5,12 +5,8 @@ using System.Data.SQLite;
 using System.Drawing;
 using System.Linq;
 using DralaVel.BazaDanych;
-using DralaVel.BazaDanych.Firebird;
 using DralaVel.BazaDanych.SQLite;
 using DralaVel.FinanseDomowe2.DAL.Encje;
-using DralaVel.FinanseDomowe2.DAL.Encje.Helpers;
-using DralaVel.FinanseDomowe2.Logika;
-using DralaVel.FinanseDomowe2.Logika.Helpers;
 using DralaVel.Wspolne.Extensions;
 using DralaVel.Wspolne.Helpers;
 

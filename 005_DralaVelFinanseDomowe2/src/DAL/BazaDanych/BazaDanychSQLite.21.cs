@@ -2,7 +2,6 @@ using Newtonsoft.Json;
 using DralaVel.BazaDanych;
 using DralaVel.FinanseDomowe2.DAL.Encje;
 using DralaVel.Wspolne;
-using DralaVel.Wspolne.Enumy;
 using DralaVel.Wspolne.Extensions;
 using System;
 using System.Collections.Generic;

@@ -7,7 +7,6 @@ using System.Data.SQLite;
 using System.Data.Common;
 using DralaVel.FinanseDomowe2.DAL.BazaDanych;
 using DralaVel.FinanseDomowe2.DAL.Encje;
-using DralaVel.FinanseDomowe2.DAL.Encje.Enumy;
 using DralaVel.Wspolne.Extensions;
 using DralaVel.BazaDanych;
 

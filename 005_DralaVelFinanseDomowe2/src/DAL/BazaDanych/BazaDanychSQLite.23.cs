@@ -1,11 +1,8 @@
 using DralaVel.Wspolne.Extensions;
 using System.Collections.Generic;
 using System.Data.SQLite;
-using DralaVel.Wspolne.Extensions.Collections;
-using DralaVel.Wspolne.InteligentnyEnum;
 using DralaVel.BazaDanych;
 using System.Data.Common;
-using DralaVel.BazaDanych.Wspolne;
 using DralaVel.FinanseDomowe2.DAL.Encje;
 
 namespace DralaVel.FinanseDomowe2.DAL.BazaDanych {

@@ -1,6 +1,5 @@
 using DralaVel.BazaDanych;
 using DralaVel.BazaDanych._KlasaBazowa;
-using DralaVel.FinanseDomowe2.DAL.BazaDanych.DataSet;
 using DralaVel.FinanseDomowe2.DAL.Encje;
 using DralaVel.Wspolne;
 using DralaVel.Wspolne.Extensions;

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FinanseDomowe_2;
 
 namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
 {

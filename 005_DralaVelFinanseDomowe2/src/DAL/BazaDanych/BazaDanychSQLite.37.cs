@@ -7,9 +7,7 @@ using System.Data.SQLite;
 using System.Linq;
 using DralaVel.BazaDanych;
 using DralaVel.FinanseDomowe2.DAL.Encje;
-using DralaVel.FinanseDomowe2.Waluty;
 using DralaVel.Wspolne.Extensions;
-using DralaVel.Wspolne.Interfejsy;
 
 #endregion
 

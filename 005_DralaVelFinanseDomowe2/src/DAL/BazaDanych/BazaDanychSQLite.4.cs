@@ -1,11 +1,9 @@
 using HtmlAgilityPack;
 using DralaVel.BazaDanych;
 using DralaVel.FinanseDomowe2.DAL.Encje;
-using DralaVel.FinanseDomowe2.Encje;
 using DralaVel.Wspolne;
 using DralaVel.Wspolne.Extensions;
 using DralaVel.Wspolne.ObslugaZIP;
-using DralaVel.Wspolne.Wyjatki;
 using System;
 using System.Collections.Generic;
 using System.Data;

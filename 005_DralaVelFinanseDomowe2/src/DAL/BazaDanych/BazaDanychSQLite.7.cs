@@ -3,16 +3,9 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using DralaVel.BazaDanych;
-using DralaVel.BazaDanych.Factories;
-using DralaVel.BazaDanych.Metadane;
-using DralaVel.BazaDanych.Metadane.Atrybuty;
-using DralaVel.BazaDanych.Metadane.Typy.Schematy;
 using DralaVel.FinanseDomowe2.DAL.Encje;
-using DralaVel.FinanseDomowe2.DAL.Schematy;
 using DralaVel.Wspolne;
 using DralaVel.Wspolne.ObslugaZIP;
-using DralaVel.Wspolne.Encje;
-using DralaVel.Wspolne.Utils;
 using System.ServiceModel;
 using DralaVel.Wspolne.Extensions;
 

@@ -5,7 +5,6 @@ using System.Data.SQLite;
 using System.Linq;
 using DralaVel.FinanseDomowe2.DAL.Encje;
 using System.Data.Common;
-using DralaVel.FinanseDomowe2.DAL.BazaDanych.Tabele;
 using DralaVel.BazaDanych;
 using DralaVel.Wspolne.Extensions;
 using DralaVel.Wspolne.ObslugaZIP;

@@ -11,7 +11,6 @@ using Newtonsoft.Json;
 
 using DralaVel.Wspolne;
 using DralaVel.Wspolne.Extensions;
-using static DralaVel.Wspolne.UI.KomponentyStatyczne;
 using DralaVel.Wspolne.ObslugaZIP;
 
 using DralaVel.BazaDanych;

@@ -1,11 +1,7 @@
 using DralaVel.BazaDanych;
 using DralaVel.BazaDanych._KlasaBazowa;
-using DralaVel.FinanseDomowe2.BLL.InterfejsUzytkownika;
-using DralaVel.FinanseDomowe2.DAL.BazaDanych.DAO;
 using DralaVel.FinanseDomowe2.DAL.Encje;
-using DralaVel.FinanseDomowe2.DAL.Exceptions;
 using DralaVel.Wspolne.Helpers;
-using DralaVel.Wspolne.Wydarzenia;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,6 +1,5 @@
 using HtmlAgilityPack;
 using DralaVel.BazaDanych;
-using DralaVel.FinanseDomowe2.DAL.DTO;
 using DralaVel.FinanseDomowe2.DAL.Encje;
 using DralaVel.Wspolne;
 using System;

@@ -1,13 +1,13 @@
 using DralaVel.BazaDanych;
 using DralaVel.BazaDanych._KlasaBazowa;
 using DralaVel.FinanseDomowe2.BLL.Analiza;
-using DralaVel.FinanseDomowe2.BLL.Walidator;
 using DralaVel.FinanseDomowe2.DAL.Encje.KlasyBazowe;
-using DralaVel.FinanseDomowe2.DAL.Encje.Konwertery;
 using DralaVel.FinanseDomowe2.DAL.Encje.Interfejsy;
 using DralaVel.FinanseDomowe2.MVP.Views;
 using DralaVel.Wspolne.Extensions;
 using System;
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
 
 namespace DralaVel.FinanseDomowe2.DAL.Encje
 {

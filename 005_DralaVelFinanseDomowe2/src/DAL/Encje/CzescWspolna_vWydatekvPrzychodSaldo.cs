@@ -1,7 +1,6 @@
 using DralaVel.BazaDanych._KlasaBazowa;
 using DralaVel.FinanseDomowe2.BLL.Analiza;
 using DralaVel.FinanseDomowe2.DAL.Encje.KlasyBazowe;
-using DralaVel.FinanseDomowe2.DAL.Encje.Konwertery;
 using DralaVel.Wspolne.Extensions;
 using System.ComponentModel;
 

@@ -2,7 +2,6 @@ using DralaVel.BazaDanych._KlasaBazowa;
 using DralaVel.FinanseDomowe2.DAL.Encje.Interfejsy;
 using DralaVel.FinanseDomowe2.Interfejsy;
 using DralaVel.FinanseDomowe2.MVP.Views;
-using DralaVel.Interfejsy;
 using DralaVel.Wspolne.Extensions;
 using System;
 

@@ -1,13 +1,8 @@
 using HtmlAgilityPack;
 using LibF = DralaVel.Wspolne.Funkcje;
-using DralaVel.FinanseDomowe2._BazaDanych;
 using DralaVel.FinanseDomowe2.DAL.Encje;
 using DralaVel.FinanseDomowe2.DAL.Encje.KlasyBazowe;
-using DralaVel.FinanseDomowe2.Enumy;
-using DralaVel.FinanseDomowe2.Hermes;
 using DralaVel.FinanseDomowe2.MVP.Views;
-using DralaVel.FinanseDomowe2.WlasneKontrolki;
-using DralaVel.Wspolne.WlasneKontrolki;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -4,7 +4,6 @@ using System.Data.Linq.Mapping;
 
 using DralaVel.FinanseDomowe2;
 using DralaVel.FinanseDomowe2.DAL.Encje.KlasyBazowe;
-using DralaVel.FinanseDomowe2.MVP.ViewModels;
 using DralaVel.FinanseDomowe2.MVP.Views;
 using DralaVel.BazaDanych;
 using DralaVel.BazaDanych._KlasaBazowa;

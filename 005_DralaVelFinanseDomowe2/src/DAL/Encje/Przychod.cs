@@ -3,8 +3,6 @@ using DralaVel.FinanseDomowe2.DAL.Encje.Interfejsy;
 using DralaVel.FinanseDomowe2.DAL.Encje.KlasyBazowe;
 using DralaVel.FinanseDomowe2.Interfejsy;
 using DralaVel.FinanseDomowe2.MVP.Views;
-using DralaVel.Wspolne.DateTimeProcessingExtensions;
-using DralaVel.Wspolne.Kolekcje;
 using System;
 using System.Collections.Generic;
 

@@ -1,12 +1,10 @@
 using DralaVel.BazaDanych;
 using DralaVel.BazaDanych._KlasaBazowa;
-using DralaVel.BazaDanych.Pomocnicze;
 using DralaVel.FinanseDomowe2.BLL.Zalaczniki;
 using DralaVel.FinanseDomowe2.DAL.Encje.Interfejsy;
 using DralaVel.FinanseDomowe2.Interfejsy;
 using DralaVel.FinanseDomowe2.MVP.Views;
 using DralaVel.Wspolne;
-using DralaVel.Wspolne.Pomocnicze;
 using System;
 
 namespace DralaVel.FinanseDomowe2.DAL.Encje

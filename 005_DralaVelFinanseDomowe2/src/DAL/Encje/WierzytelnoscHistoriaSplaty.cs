@@ -2,7 +2,6 @@ using DralaVel.BazaDanych;
 using DralaVel.BazaDanych._KlasaBazowa;
 using DralaVel.FinanseDomowe2.DAL.Encje.Interfejsy;
 using DralaVel.FinanseDomowe2.MVP.Views;
-using DralaVel.Wspolne.Pomocnicze;
 using System;
 
 namespace DralaVel.FinanseDomowe2.DAL.Encje

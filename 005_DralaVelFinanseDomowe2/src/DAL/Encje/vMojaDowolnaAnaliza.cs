@@ -1,7 +1,4 @@
 using DralaVel.FinanseDomowe2.BLL;
-using DralaVel.FinanseDomowe2.BLL.DowolneAnalizy;
-using DralaVel.FinanseDomowe2.DAL.Encje.AnalizaPredefiniowana;
-using DralaVel.FinanseDomowe2.Tlumaczenia;
 using System;
 using System.Linq;
 

@@ -1,4 +1,3 @@
-using DralaVel.BazaDanych.Exceptions;
 using DralaVel.FinanseDomowe2.DAL.Encje.Interfejsy;
 using DralaVel.FinanseDomowe2.DAL.Interfejsy;
 using DralaVel.Wspolne;

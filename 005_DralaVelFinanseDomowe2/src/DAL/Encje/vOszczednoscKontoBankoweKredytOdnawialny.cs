@@ -1,11 +1,8 @@
 using DralaVel.BazaDanych;
 using DralaVel.BazaDanych._KlasaBazowa;
-using DralaVel.FinanseDomowe2.MVP.Common;
 using DralaVel.FinanseDomowe2.MVP.Views;
 using System;
 using DralaVel.Wspolne;
-using DralaVel.Wspolne.ZewnetrzneBiby;
-using static DralaVel.FinanseDomowe2.DAL.Common.StalePolaEncji;
 
 namespace DralaVel.FinanseDomowe2.DAL.Encje
 {

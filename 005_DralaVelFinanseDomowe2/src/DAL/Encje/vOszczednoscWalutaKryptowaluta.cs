@@ -1,9 +1,7 @@
 using DralaVel.BazaDanych;
 using DralaVel.BazaDanych._KlasaBazowa;
-using DralaVel.FinanseDomowe2.MVP.Common;
 using DralaVel.FinanseDomowe2.MVP.Views;
 using System;
-using static DralaVel.FinanseDomowe2.DAL.Common.StalePolaEncji;
 
 namespace DralaVel.FinanseDomowe2.DAL.Encje
 {

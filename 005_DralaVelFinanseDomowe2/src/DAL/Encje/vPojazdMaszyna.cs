@@ -1,5 +1,3 @@
-using DralaVel.FinanseDomowe2.MVP.Common;
-using static DralaVel.FinanseDomowe2.DAL.Common.StalePolaEncji;
 
 namespace DralaVel.FinanseDomowe2.DAL.Encje
 {

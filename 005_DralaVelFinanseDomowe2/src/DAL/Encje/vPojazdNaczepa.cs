@@ -1,7 +1,5 @@
 using DralaVel.BazaDanych._KlasaBazowa;
-using DralaVel.FinanseDomowe2.MVP.Common;
 using DralaVel.FinanseDomowe2.MVP.Views;
-using static DralaVel.FinanseDomowe2.DAL.Common.StalePolaEncji;
 
 namespace DralaVel.FinanseDomowe2.DAL.Encje
 {

@@ -1,8 +1,6 @@
 using DralaVel.FinanseDomowe2.BLL.Analiza;
-using DralaVel.FinanseDomowe2.BLL.ListyIPodsumowania;
 using DralaVel.FinanseDomowe2.BLL.OkresyRozliczeniowe;
 using DralaVel.FinanseDomowe2.BLL.UsuwanieDanych;
-using DralaVel.FinanseDomowe2.DAL.Encje.InterfejsyDostepuDoDanych;
 using DralaVel.FinanseDomowe2.DAL.Encje.KlasyBazowe;
 using DralaVel.FinanseDomowe2.DAL.Encje.Interfejsy;
 using DralaVel.FinanseDomowe2.DAL.Interfejsy;

@@ -3,7 +3,6 @@ using DralaVel.FinanseDomowe2.Klasy;
 using DralaVel.FinanseDomowe2.DAL.Encje.KlasyBazowe;
 using DralaVel.FinanseDomowe2.BLL;
 using DralaVel.FinanseDomowe2.Wyliczenia.Scheduler;
-using DralaVel.Wspolne.Wyliczenia;
 
 namespace DralaVel.FinanseDomowe2.DAL.Encje
 {

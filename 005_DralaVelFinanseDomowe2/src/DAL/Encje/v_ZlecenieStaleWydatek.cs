@@ -7,10 +7,8 @@ using DralaVel.FinanseDomowe2.BLL.Analiza;
 using DralaVel.FinanseDomowe2.BLL.OkresyRozliczeniowe;
 using DralaVel.FinanseDomowe2.DAL.Encje.Interfejsy;
 using DralaVel.FinanseDomowe2.DAL.Encje.KlasyBazowe;
-using DralaVel.FinanseDomowe2.DAL.Encje.Nawigacje;
 using DralaVel.Wspolne;
 using DralaVel.Wspolne.Extensions;
-using DralaVel.Wspolne.Interfejsy;
 
 namespace DralaVel.FinanseDomowe2.DAL.Encje
 {

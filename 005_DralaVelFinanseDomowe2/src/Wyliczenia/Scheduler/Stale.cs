@@ -3,7 +3,6 @@ using Google.Apis.Calendar.v3;
 using Google.Apis.Util.Store;
 using Google.Apis.Services;
 using Google.Apis.Auth.OAuth2;
-using DralaVel.FinanseDomowe2.DAL.BazaDanych.Komunikacja.GoogleCalendar;
 
 
 namespace DralaVel.FinanseDomowe2.Wyliczenia.Scheduler {

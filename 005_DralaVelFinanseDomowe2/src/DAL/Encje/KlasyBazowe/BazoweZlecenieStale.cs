@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using DralaVel.FinanseDomowe2.BLL.OkresyRozliczeniowe;
-using DralaVel.FinanseDomowe2.TablesAccess;
-using DralaVel.FinanseDomowe2.TablesAccess.Params;
 
 namespace DralaVel.FinanseDomowe2.DAL.Encje.KlasyBazowe
 {
