@@ -1,3 +1,4 @@
+using DralaVel.Wspolne;
 using DralaVel.Wspolne.OperacjeNaPlikach;
 using System;
 using System.Globalization;

@@ -43,12 +43,12 @@ namespace DralaVel.BazaDanych._KlasaBazowa
         }
 
         /// <summary>
-        /// Only Bez_Zmian becomes Zmieniono; other states are kept. The field is written directly,
+        /// Only BezZmian becomes Zmieniono; other states are kept. The field is written directly,
         /// so no RodzajModyfikacji notification is raised.
         /// </summary>
         protected void onPropertyChangedPlusModyfikacja(string propertyName)
         {
-            if (rodzajModyfikacji == RodzajModyfikacji.Bez_Zmian)
+            if (rodzajModyfikacji == RodzajModyfikacji.BezZmian)
                 rodzajModyfikacji = RodzajModyfikacji.Zmieniono;
             
             onPropertyChanged(propertyName);
@@ -65,7 +65,7 @@ namespace DralaVel.BazaDanych._KlasaBazowa
 
                 // Ending an update on an unchanged record raises nothing; otherwise one "Encja"
                 // notification replaces those held back during the update.
-                if (!_TrwaAktualizacja && RodzajModyfikacji == RodzajModyfikacji.Bez_Zmian)
+                if (!_TrwaAktualizacja && RodzajModyfikacji == RodzajModyfikacji.BezZmian)
                     return;
                 
                 if (!value)

@@ -1,5 +1,4 @@
 using Ionic.Zip;
-using DralaVel.Wspolne.Json;
 using DralaVel.Wspolne.OperacjeNaFolderach;
 using DralaVel.Wspolne.OperacjeNaPlikach;
 using System;

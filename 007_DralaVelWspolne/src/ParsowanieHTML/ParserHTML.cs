@@ -3,7 +3,7 @@ using System.Web;
 
 namespace DralaVel.Wspolne.ParsowanieHTML
 {
-	public class ParserHTML
+	public static class ParserHTML
 	{
 		public static HtmlDocument TekstHTMLnaHtmlDocument(string tekstHTML)
 		{
@@ -40,14 +40,14 @@ namespace DralaVel.Wspolne.ParsowanieHTML
 		/// <param name="tekstHTML"></param>
 		/// <param name="nazwaElementu"></param>
 		/// <returns></returns>
-		public static HtmlNodeCollection ElementyONazwie(string tekstHTML, string nazwaElementu)
+		public static HtmlNodeCollection ElementyONazwie(this string tekstHTML, string nazwaElementu)
 		{
 			// The name is used as an XPath expression, for example "//a". It returns null when
 			// nothing matches.
 			return Parsuj(tekstHTML)?.SelectNodes(nazwaElementu);
 		}
 
-		public static string ZamienZnakiHTML(string tekstDoZamiany)
+		public static string ZamienZnakiHTML(this string tekstDoZamiany)
 		{
 			// "&nbsp;" is removed rather than decoded, so it leaves no space behind. Null input
 			// throws.

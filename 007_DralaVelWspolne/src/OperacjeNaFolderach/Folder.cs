@@ -1,11 +1,12 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Security.AccessControl;
 using System.Security.Principal;
 
 using FileAttributes = System.IO.FileAttributes;
 
-namespace BeltaNix.Aktualizator
+namespace DralaVel.Wspolne.OperacjeNaFolderach
 {
     public static class Folder
     {
@@ -155,5 +156,19 @@ namespace BeltaNix.Aktualizator
                 }
             }
         } // MoznaUtworzycPlikW()
+
+        /// <summary>
+        /// Metoda zwraca informację: czy folder zawiera pliki?
+        /// </summary>
+        /// <param name="sciezka">Ścieżka do sprawdzanego folderu.</param>
+        /// <param name="wPodfolderach">Czy szukać także w podfolderach.</param>
+        /// <returns>Zwraca true, gdy folder istnieje i zawiera choć jeden plik.</returns>
+        public static bool ZawieraPliki (string sciezka, bool wPodfolderach)
+        {
+            if (Istnieje (sciezka) == false)
+                return false;
+
+            return Directory.EnumerateFiles (sciezka, "*", wPodfolderach ? SearchOption.AllDirectories : SearchOption.TopDirectoryOnly).Any ();
+        }
     } // class Folder
-} // namespace BeltaNix.Aktualizator
+} // namespace DralaVel.Wspolne.OperacjeNaFolderach
