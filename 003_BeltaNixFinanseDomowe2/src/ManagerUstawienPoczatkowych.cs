@@ -222,7 +222,7 @@ namespace BeltaNix.FinanseDomowe2
 				WykluczZAnaliz = wykluczZAnaliz,
 				Domyslna = domyslna,
 				Aktywna = true,
-				RodzajModyfikacji = RodzajModyfikacji.Insert
+				RodzajModyfikacji = RodzajModyfikacji.Dodano
 			};
 
 			// Zapis do bazy danych.

@@ -161,7 +161,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
 				IdOsoba = kopiuj.Osoba.IdOsoba,
 				DataModyfikacji = DateTime.UtcNow,
 				GUID = Encja.GetNewGuid(),
-				RodzajModyfikacji = RodzajModyfikacji.Insert
+				RodzajModyfikacji = RodzajModyfikacji.Dodano
 			};
 			_bazaDanych.InsertMojaDowolnaAnaliza(nowaPowtorzona);
 		}
@@ -173,7 +173,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
 				var del = vKosz.UtworzInstancje(new MojaDowolnaAnalizaSync(ustawienieDoUsuniecia, _wszystkieDane), false, _wszystkieDane.ZalogowanyUzytkownik);
 				_bazaDanych.InsertKosz(del);
 				_wszystkieDane.Kosz.Insert(0, del);
-				ustawienieDoUsuniecia.RodzajModyfikacji = RodzajModyfikacji.Delete;
+				ustawienieDoUsuniecia.RodzajModyfikacji = RodzajModyfikacji.Usunieto;
 			}
 		}
 

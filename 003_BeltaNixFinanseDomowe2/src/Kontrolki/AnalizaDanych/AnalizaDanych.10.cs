@@ -609,7 +609,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
 										IdGrupaOsob = _kolekcjeDanych.ZalogowanyUzytkownik.IdGrupaOsob,
 										DataModyfikacji = DateTime.UtcNow,
 										GUID = Encja.GetNewGuid(),
-										RodzajModyfikacji = RodzajModyfikacji.Dodanie
+										RodzajModyfikacji = RodzajModyfikacji.Dodano
 									});
 							}
 						}

@@ -116,7 +116,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Terminarz
                             wydarzenie.OwnerId = !ResourceEmpty.Id.Equals(app.ResourceId) ? (Int32?)app.ResourceId : null;
                             wydarzenie.Status = Convert.ToInt32(app.StatusKey);
                             wydarzenie.Typ = (Int32)app.Type;
-                            wydarzenie.RodzajModyfikacji = RodzajModyfikacji.Edycja;
+                            wydarzenie.RodzajModyfikacji = RodzajModyfikacji.Zmieniono;
                             wydarzenia.Add(wydarzenie);
                             // First throws if no view item has this id. The view list must hold
                             // every saved user event, so that its item can be swapped for one
@@ -155,7 +155,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Terminarz
                         {
                             Wydarzenie wydarzenie = new Wydarzenie();
                             wydarzenie.IdWydarzenie = (Int32)app.Id;
-                            wydarzenie.RodzajModyfikacji = RodzajModyfikacji.Usuniecie;
+                            wydarzenie.RodzajModyfikacji = RodzajModyfikacji.Usunieto;
                             wydarzenia.Add(wydarzenie);
                             vWydarzenie wyd = Wydarzenia.First(konwbanner => konwbanner.IdWydarzenie == wydarzenie.IdWydarzenie);
                             // The recycle bin entry is built from the view item before that item
@@ -231,7 +231,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Terminarz
                             wydarzenie.OwnerId = !ResourceEmpty.Id.Equals(app.ResourceId) ? (Int32?)app.ResourceId : null;
                             wydarzenie.Status = (Int32)app.StatusKey;
                             wydarzenie.Typ = (Int32)app.Type;
-                            wydarzenie.RodzajModyfikacji = RodzajModyfikacji.Dodanie;
+                            wydarzenie.RodzajModyfikacji = RodzajModyfikacji.Dodano;
                             wydarzenia.Add(wydarzenie);
                             BazaDanych.InsertWydarzenie(wydarzenie);
                             // After this call the appointment carries the database id. Later

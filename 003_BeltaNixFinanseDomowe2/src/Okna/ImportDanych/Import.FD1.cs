@@ -260,10 +260,10 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
                 foreach (var planowany in importFD1.PlanowaneWydatki)
                 {
                     // A planned expense counts as a duplicate when an existing one without
-                    // modification (RodzajModyfikacji.Brak) has the same name, compared ordinally
+                    // modification (RodzajModyfikacji.BezZmian) has the same name, compared ordinally
                     // and ignoring case. For example "Czynsz" matches "CZYNSZ". Only the first
                     // match matters. Enabled is false exactly for duplicates.
-                    var wPlanowaneWydatki = dane.vPlanowaneWydatki.FirstOrDefault(f => f.RodzajModyfikacji == RodzajModyfikacji.Brak && string.Compare(f.Nazwa, planowany.Nazwa, StringComparison.OrdinalIgnoreCase) == 0);
+                    var wPlanowaneWydatki = dane.vPlanowaneWydatki.FirstOrDefault(f => f.RodzajModyfikacji == RodzajModyfikacji.BezZmian && string.Compare(f.Nazwa, planowany.Nazwa, StringComparison.OrdinalIgnoreCase) == 0);
                     planowany.Enabled = wPlanowaneWydatki == null;
                 }
             }

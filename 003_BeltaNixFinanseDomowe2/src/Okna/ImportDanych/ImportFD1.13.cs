@@ -209,9 +209,9 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
          {
             foreach (PlanowanyPrzychodImport planowany in importFD1.PlanowanePrzychody)
             {
-               // Only RodzajModyfikacji.Zwykly entries count as existing, so modified entries
+               // Only RodzajModyfikacji.BezZmian entries count as existing, so modified entries
                // never block a name.
-               vPlanowanyPrzychod JuzIstniejePrzychod = dane.vPlanowanePrzychody.FirstOrDefault(f => (f.RodzajModyfikacji == RodzajModyfikacji.Zwykly) && (string.Compare(f.Nazwa, planowany.Nazwa, StringComparison.OrdinalIgnoreCase) == 0));
+               vPlanowanyPrzychod JuzIstniejePrzychod = dane.vPlanowanePrzychody.FirstOrDefault(f => (f.RodzajModyfikacji == RodzajModyfikacji.BezZmian) && (string.Compare(f.Nazwa, planowany.Nazwa, StringComparison.OrdinalIgnoreCase) == 0));
                planowany.Enabled = (JuzIstniejePrzychod == null);
             }
          }

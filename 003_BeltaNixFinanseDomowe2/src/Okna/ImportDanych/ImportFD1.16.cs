@@ -44,7 +44,7 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
 					// A transfer counts as already imported when the target data holds an ordinary
 					// record with the same date and amount; such rows start disabled so they are
 					// not imported twice by accident.
-					var czyIstnieje = dane.HistoriaPrzelewowOszczednosci.FirstOrDefault(f => f.RodzajModyfikacji == RodzajModyfikacji.Zwykła && f.DataPrzelewu == historia.DataPrzelewu && f.KwotaPrzelewu == historia.KwotaPrzelewu);
+					var czyIstnieje = dane.HistoriaPrzelewowOszczednosci.FirstOrDefault(f => f.RodzajModyfikacji == RodzajModyfikacji.BezZmian && f.DataPrzelewu == historia.DataPrzelewu && f.KwotaPrzelewu == historia.KwotaPrzelewu);
 					historia.Enabled = (czyIstnieje == null);
 				}
 			}

@@ -48,9 +48,9 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
                 foreach (var osoba in importFD1.Osoby)
                 {
                     // Matching is by display name, case-insensitive, and only against records with
-                    // RodzajModyfikacji.Brak, so people already added from this import never match
+                    // RodzajModyfikacji.BezZmian, so people already added from this import never match
                     // each other.
-                    var osobaZProgramu = listaOsobBinding.FirstOrDefault(f => f.RodzajModyfikacji == RodzajModyfikacji.Brak && String.Compare(f.NazwaWyswietlana, osoba.NazwaWyswietlana, true) == 0);
+                    var osobaZProgramu = listaOsobBinding.FirstOrDefault(f => f.RodzajModyfikacji == RodzajModyfikacji.BezZmian && String.Compare(f.NazwaWyswietlana, osoba.NazwaWyswietlana, true) == 0);
 
                     if (osobaZProgramu != null)
                     {
@@ -138,10 +138,10 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
                 var osobyZastapBinding = repositoryItemLookUpEditOsobaZastap.DataSource as BindingList<Osoba>;
                 if (osobyZastapBinding != null)
                 {
-                    // Existing people (RodzajModyfikacji.Brak) are added after the used ones so
+                    // Existing people (RodzajModyfikacji.BezZmian) are added after the used ones so
                     // the grid lookups can also offer people already in the program, with each
                     // person listed once.
-                    foreach (var o in osobyZastapBinding.Where(x => x.RodzajModyfikacji == RodzajModyfikacji.Brak))
+                    foreach (var o in osobyZastapBinding.Where(x => x.RodzajModyfikacji == RodzajModyfikacji.BezZmian))
                     {
                         if (!listaOsob.Contains(o))
                             listaOsob.Add(o);
@@ -464,7 +464,7 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
                 {
                     // Same rule as for people: case-insensitive name match against existing
                     // savings accounts only.
-                    var oszczednoscZProgramu = listaOszczednosciBinding.FirstOrDefault(f => f.RodzajModyfikacji == RodzajModyfikacji.Brak && String.Compare(f.Nazwa, oszczednosc.Nazwa, true) == 0);
+                    var oszczednoscZProgramu = listaOszczednosciBinding.FirstOrDefault(f => f.RodzajModyfikacji == RodzajModyfikacji.BezZmian && String.Compare(f.Nazwa, oszczednosc.Nazwa, true) == 0);
 
                     if (oszczednoscZProgramu != null)
                     {

@@ -331,7 +331,7 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
                 {
                     // Names match case-insensitively and only against unmodified existing
                     // categories. A match sets the replacement and locks the row.
-                    KategoriaWydatkow k = kategorieWydatkow.FirstOrDefault(f => f.RodzajModyfikacji == RodzajModyfikacji.Niezmodyfikowano && string.Compare(f.NazwaKategorii, kategoria.NazwaKategorii, true) == 0);
+                    KategoriaWydatkow k = kategorieWydatkow.FirstOrDefault(f => f.RodzajModyfikacji == RodzajModyfikacji.BezZmian && string.Compare(f.NazwaKategorii, kategoria.NazwaKategorii, true) == 0);
                     if (k != null)
                     {
                         kategoria.KategoriaWydatkowZastap = k;

@@ -99,7 +99,7 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
 				// lists, so the top deleted node of each branch stays selectable. For example, a
 				// deleted child under a deleted parent is left out, while a deleted root is kept.
 				if (dataSourceDrzewaKatWyd != null)
-					foreach (KategoriaWydatkow f in dataSourceDrzewaKatWyd.Where(f => f.RodzajModyfikacji == RodzajModyfikacji.Skasowano && (f.KategoriaWydatkowNadrzedna == null || f.KategoriaWydatkowNadrzedna.RodzajModyfikacji != RodzajModyfikacji.Skasowano)))
+					foreach (KategoriaWydatkow f in dataSourceDrzewaKatWyd.Where(f => f.RodzajModyfikacji == RodzajModyfikacji.Usunieto && (f.KategoriaWydatkowNadrzedna == null || f.KategoriaWydatkowNadrzedna.RodzajModyfikacji != RodzajModyfikacji.Usunieto)))
 						if (!katWydLista.Contains(f))
 							katWydLista.Add(f);
 
@@ -311,7 +311,7 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
 				BindingList<KategoriaPrzychodow> dataSourceDrzewaKatPrzych = repositoryItemTreeListLookUpEditDrzewoKatPrzych.DataSource as BindingList<KategoriaPrzychodow>;
 				// Keeps only the top deleted node of each deleted branch, as for expenses.
 				if (dataSourceDrzewaKatPrzych != null)
-					foreach (KategoriaPrzychodow f in dataSourceDrzewaKatPrzych.Where(f => f.RodzajModyfikacji == RodzajModyfikacji.Skasowano && (f.KategoriaPrzychodowNadrzedna == null || f.KategoriaPrzychodowNadrzedna.RodzajModyfikacji != RodzajModyfikacji.Skasowano)))
+					foreach (KategoriaPrzychodow f in dataSourceDrzewaKatPrzych.Where(f => f.RodzajModyfikacji == RodzajModyfikacji.Usunieto && (f.KategoriaPrzychodowNadrzedna == null || f.KategoriaPrzychodowNadrzedna.RodzajModyfikacji != RodzajModyfikacji.Usunieto)))
 						if (!katPrzychLista.Contains(f))
 							katPrzychLista.Add(f);
 
@@ -426,10 +426,10 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
 				foreach (KategoriaPrzychodowImport kategoria in importFD1.KategoriePrzychodow)
 				{
 					// The name match ignores case and only considers unmodified categories
-					// (RodzajModyfikacji.Brak). A match becomes the default replacement and
+					// (RodzajModyfikacji.BezZmian). A match becomes the default replacement and
 					// disables the row, so importing that category as a duplicate requires
 					// confirmation. FirstOrDefault takes the first of several same-named matches.
-					KategoriaPrzychodow katPrzych = blKatPrzych.FirstOrDefault(f => f.RodzajModyfikacji == RodzajModyfikacji.Brak && string.Compare(f.NazwaKategorii, kategoria.NazwaKategorii, true) == 0);
+					KategoriaPrzychodow katPrzych = blKatPrzych.FirstOrDefault(f => f.RodzajModyfikacji == RodzajModyfikacji.BezZmian && string.Compare(f.NazwaKategorii, kategoria.NazwaKategorii, true) == 0);
 
 					if (katPrzych != null)
 					{

@@ -290,7 +290,7 @@ namespace DralaVel.FinanseDomowe2.BLL.ImportDanych
                     Saldo = null,
                     GUID = Encja.GetNewGuid(),
                     DataModyfikacji = DateTime.Now,
-                    RodzajModyfikacji = RodzajModyfikacji.Dodanie
+                    RodzajModyfikacji = RodzajModyfikacji.Dodano
                 };
                 
                 BazaDocelowa.InsertHistorieOperacji(wpis);
@@ -723,7 +723,7 @@ namespace DralaVel.FinanseDomowe2.BLL.ImportDanych
                                         Komentarz = string.IsNullOrEmpty(przychod.vZlecenieStale.Komentarz) ? przychod.vZlecenieStale.Nazwa : przychod.vZlecenieStale.Komentarz,
                                         DataModyfikacji = DateTime.UtcNow,
                                         GUID = Encja.GetNewGuid(),
-                                        RodzajModyfikacji = RodzajModyfikacji.Dodanie
+                                        RodzajModyfikacji = RodzajModyfikacji.Dodano
                                     };
                                     BazaDocelowa.InsertHistoriaZlecenStalych(operacjaZleceniaStale);
                                     idEncjaPowiazana = operacjaZleceniaStale.IdHistoriaZlecenStalych;
@@ -798,7 +798,7 @@ namespace DralaVel.FinanseDomowe2.BLL.ImportDanych
                                         Komentarz = string.IsNullOrEmpty(wydatek.vZlecenieStale.Komentarz) ? wydatek.vZlecenieStale.Nazwa : wydatek.vZlecenieStale.Komentarz,
                                         DataModyfikacji = DateTime.UtcNow,
                                         GUID = Encja.GetNewGuid(),
-                                        RodzajModyfikacji = RodzajModyfikacji.Dodanie
+                                        RodzajModyfikacji = RodzajModyfikacji.Dodano
                                     };
                                     BazaDocelowa.InsertHistoriaZlecenStalych(operacjaZleceniaStale);
                                     idEncjaPowiazana = operacjaZleceniaStale.IdHistoriaZlecenStalych;

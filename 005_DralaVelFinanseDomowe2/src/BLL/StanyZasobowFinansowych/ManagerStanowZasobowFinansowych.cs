@@ -131,7 +131,7 @@ namespace DralaVel.FinanseDomowe2.BLL.StanyZasobowFinansowych
                 stan.Komentarz = wydatek.Komentarz;
                 stan.OsobaNazwaWyswietlana = wydatek.OsobaNazwaWyswietlana;
                 stan.NazwaOszczednosci = wydatek.NazwaOszczednosci;
-                stan.RodzajModyfikacji = RodzajModyfikacji.Brak;
+                stan.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
                 stany.Add(item: stan);
             }
 
@@ -154,7 +154,7 @@ namespace DralaVel.FinanseDomowe2.BLL.StanyZasobowFinansowych
                 stan.Komentarz = wydatek.Komentarz;
                 stan.OsobaNazwaWyswietlana = wydatek.OsobaNazwaWyswietlana;
                 stan.NazwaOszczednosci = wydatek.NazwaOszczednosci;
-                stan.RodzajModyfikacji = RodzajModyfikacji.Brak;
+                stan.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
                 stany.Add(item: stan);
             }
             #endregion Wydatki
@@ -175,7 +175,7 @@ namespace DralaVel.FinanseDomowe2.BLL.StanyZasobowFinansowych
                 stan.Komentarz = przychod.Komentarz;
                 stan.OsobaNazwaWyswietlana = przychod.OsobaNazwaWyswietlana;
                 stan.NazwaOszczednosci = przychod.NazwaOszczednosci;
-                stan.RodzajModyfikacji = RodzajModyfikacji.Brak;
+                stan.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
                 stany.Add(item: stan);
             }
             #endregion Przychod
@@ -208,7 +208,7 @@ namespace DralaVel.FinanseDomowe2.BLL.StanyZasobowFinansowych
                 stan.Komentarz = item.Komentarz;
                 stan.OsobaNazwaWyswietlana = item.OsobaNazwaWyswietlana;
                 stan.NazwaOszczednosci = item.NazwaOszczednosciZ;
-                stan.RodzajModyfikacji = RodzajModyfikacji.Brak;
+                stan.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
                 stany.Add(item: stan);
             }
             #endregion Przelewy na oszczednosci
@@ -240,7 +240,7 @@ namespace DralaVel.FinanseDomowe2.BLL.StanyZasobowFinansowych
                 stan.Komentarz = item.Komentarz;
                 stan.OsobaNazwaWyswietlana = item.OsobaNazwaWyswietlana;
                 stan.NazwaOszczednosci = item.NazwaOszczednosciNa;
-                stan.RodzajModyfikacji = RodzajModyfikacji.Brak;
+                stan.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
                 stany.Add(item: stan);
             }
             #endregion Przelewy z oszczednosci
@@ -263,7 +263,7 @@ namespace DralaVel.FinanseDomowe2.BLL.StanyZasobowFinansowych
                 stan.Komentarz = lokata.Komentarz;
                 stan.OsobaNazwaWyswietlana = lokata.OsobaNazwaWyswietlana;
                 stan.NazwaOszczednosci = lokata.NazwaOszczednosci;
-                stan.RodzajModyfikacji = RodzajModyfikacji.Brak;
+                stan.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
                 stany.Add(stan);
 
                 // A finished deposit books its principal back on its end date. If there is no
@@ -284,7 +284,7 @@ namespace DralaVel.FinanseDomowe2.BLL.StanyZasobowFinansowych
                     stan.Komentarz = TypEncjiPowiazanej.ZakonczenieLokaty.GetEnumDescription();
                     stan.OsobaNazwaWyswietlana = lokata.OsobaNazwaWyswietlana;
                     stan.NazwaOszczednosci = lokata.NazwaOszczednosci;
-                    stan.RodzajModyfikacji = RodzajModyfikacji.Brak;
+                    stan.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
                     stany.Add(item: stan);
                 }
             }
@@ -310,7 +310,7 @@ namespace DralaVel.FinanseDomowe2.BLL.StanyZasobowFinansowych
                 stan.Komentarz = korekta.Komentarz;
                 stan.OsobaNazwaWyswietlana = korekta.OsobaNazwaWyswietlana;
                 stan.NazwaOszczednosci = korekta.NazwaOszczednosci;
-                stan.RodzajModyfikacji = RodzajModyfikacji.Brak;
+                stan.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
                 stany.Add(item: stan);
             }
             #endregion Korekty oszczednosci
@@ -334,7 +334,7 @@ namespace DralaVel.FinanseDomowe2.BLL.StanyZasobowFinansowych
                 stan.Komentarz = wierzytelnosc.Komentarz;
                 stan.OsobaNazwaWyswietlana = wierzytelnosc.OsobaPozyczajacaNazwaWyswietlana;
                 stan.NazwaOszczednosci = wierzytelnosc.NazwaOszczednosci;
-                stan.RodzajModyfikacji = RodzajModyfikacji.Brak;
+                stan.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
                 stany.Add(item: stan);
             }
 
@@ -369,7 +369,7 @@ namespace DralaVel.FinanseDomowe2.BLL.StanyZasobowFinansowych
                     stan.Komentarz = wierzytelnosc.Komentarz;
                     stan.OsobaNazwaWyswietlana = splata.OsobaRobiacaZwrotNazwaWyswietlana;
                     stan.NazwaOszczednosci = splata.NazwaOszczednosci;
-                    stan.RodzajModyfikacji = RodzajModyfikacji.Brak;
+                    stan.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
                     stany.Add(item: stan);
                 }
             }
@@ -434,7 +434,7 @@ namespace DralaVel.FinanseDomowe2.BLL.StanyZasobowFinansowych
                             oszczednoscZTransakcji.Komentarz = przelewyDlaWaluty.First().Komentarz;
                             oszczednoscZTransakcji.OsobaNazwaWyswietlana = przelewyDlaWaluty.First().OsobaNazwaWyswietlana;
                             oszczednoscZTransakcji.NazwaOszczednosci = przelewyDlaWaluty.First().NazwaOszczednosci;
-                            oszczednoscZTransakcji.RodzajModyfikacji = RodzajModyfikacji.Brak;
+                            oszczednoscZTransakcji.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
                             stany.Add(item: oszczednoscZTransakcji);
                         }
 
@@ -488,7 +488,7 @@ namespace DralaVel.FinanseDomowe2.BLL.StanyZasobowFinansowych
                         oszczednoscZTransakcji.Komentarz = przelewyDlaWaluty.First().Komentarz;
                         oszczednoscZTransakcji.OsobaNazwaWyswietlana = przelewyDlaWaluty.First().OsobaNazwaWyswietlana;
                         oszczednoscZTransakcji.NazwaOszczednosci = przelewyDlaWaluty.First().NazwaOszczednosci;
-                        oszczednoscZTransakcji.RodzajModyfikacji = RodzajModyfikacji.Brak;
+                        oszczednoscZTransakcji.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
                         stany.Add(item: oszczednoscZTransakcji);
                     }
 
@@ -520,7 +520,7 @@ namespace DralaVel.FinanseDomowe2.BLL.StanyZasobowFinansowych
                 stan.Komentarz = zlecenieStale.Komentarz;
                 stan.OsobaNazwaWyswietlana = zlecenieStale.OsobaNazwaWyswietlana;
                 stan.NazwaOszczednosci = zlecenieStale.NazwaOszczednosci;
-                stan.RodzajModyfikacji = RodzajModyfikacji.Brak;
+                stan.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
                 stany.Add(stan);
             }
             #endregion Zlecenia Stale zwiekszajace wysokosc dlugu
@@ -601,7 +601,7 @@ namespace DralaVel.FinanseDomowe2.BLL.StanyZasobowFinansowych
                 stanPoczatkowy.Komentarz = zasobFinansowy.Komentarz;
                 stanPoczatkowy.OsobaNazwaWyswietlana = uzytkownik.NazwaWyswietlana;
                 stanPoczatkowy.NazwaOszczednosci = zasobFinansowy.Nazwa;
-                stanPoczatkowy.RodzajModyfikacji = RodzajModyfikacji.Brak;
+                stanPoczatkowy.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
                 // The opening entry is inserted after the loop, so its SaldoPoOperacji is set
                 // directly and the running sums already computed are left unchanged. Its date was
                 // chosen above so that it stays earliest.
@@ -631,7 +631,7 @@ namespace DralaVel.FinanseDomowe2.BLL.StanyZasobowFinansowych
                     depozyt.DodatkowaInformacja = lokaty.First().Nazwa;
                     depozyt.OsobaNazwaWyswietlana = lokaty.First().OsobaNazwaWyswietlana;
                     depozyt.NazwaOszczednosci = lokaty.First().NazwaOszczednosci;
-                    depozyt.RodzajModyfikacji = RodzajModyfikacji.Brak;
+                    depozyt.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
                     stany.Add(depozyt);
                 }
             }

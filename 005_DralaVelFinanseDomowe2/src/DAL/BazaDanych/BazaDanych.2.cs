@@ -224,13 +224,13 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
 				{
 					switch (osobaPlatnosc.RodzajModyfikacji)
 					{
-						case RodzajModyfikacji.Dodanie:
+						case RodzajModyfikacji.Dodano:
 							InsertOsobaPlatnosc(osobaPlatnosc); break;
-						case RodzajModyfikacji.Zmiana:
+						case RodzajModyfikacji.Zmieniono:
 							UpdateOsobaPlatnosc(osobaPlatnosc); break;
-						case RodzajModyfikacji.Usuniecie:
+						case RodzajModyfikacji.Usunieto:
 							DeleteOsobaPlatnosc(osobaPlatnosc); break;
-						case RodzajModyfikacji.Brak:
+						case RodzajModyfikacji.BezZmian:
 							break;
 					}
 				}
@@ -252,13 +252,13 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
 				{
 					switch (ustawienie.RodzajModyfikacji)
 					{
-						case RodzajModyfikacji.Dodanie:
+						case RodzajModyfikacji.Dodano:
 							InsertUstawienie(ustawienie); break;
-						case RodzajModyfikacji.Zmiana:
+						case RodzajModyfikacji.Zmieniono:
 							UpdateUstawienie(ustawienie); break;
-						case RodzajModyfikacji.Usuniecie:
+						case RodzajModyfikacji.Usunieto:
 							DeleteUstawienie(ustawienie); break;
-						case RodzajModyfikacji.Brak:
+						case RodzajModyfikacji.BezZmian:
 							break;
 					}
 				}
@@ -277,13 +277,13 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
 				{
 					switch (grupaOsob.RodzajModyfikacji)
 					{
-						case RodzajModyfikacji.Dodanie:
+						case RodzajModyfikacji.Dodano:
 							InsertGrupaOsob(grupaOsob); break;
-						case RodzajModyfikacji.Zmiana:
+						case RodzajModyfikacji.Zmieniono:
 							UpdateGrupaOsob(grupaOsob); break;
-						case RodzajModyfikacji.Usuniecie:
+						case RodzajModyfikacji.Usunieto:
 							DeleteGrupaOsob(grupaOsob); break;
-						case RodzajModyfikacji.Brak:
+						case RodzajModyfikacji.BezZmian:
 							break;
 					}
 				}
@@ -306,13 +306,13 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
 				{
 					switch (osobaGrupaOsob.RodzajModyfikacji)
 					{
-						case RodzajModyfikacji.Dodanie:
+						case RodzajModyfikacji.Dodano:
 							InsertOsobaGrupaOsob(osobaGrupaOsob); break;
-						case RodzajModyfikacji.Zmiana:
+						case RodzajModyfikacji.Zmieniono:
 							UpdateOsobaGrupaOsob(osobaGrupaOsob); break;
-						case RodzajModyfikacji.Usuniecie:
+						case RodzajModyfikacji.Usunieto:
 							DeleteOsobaGrupaOsob(osobaGrupaOsob); break;
-						case RodzajModyfikacji.Brak:
+						case RodzajModyfikacji.BezZmian:
 							break;
 					}
 				}
@@ -335,7 +335,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
 				// does not issue the delete a second time. Only the four category and
 				// category-group deletes reset the state. The other Delete wrappers leave it as it
 				// was.
-				grupaKategoriaWydatkow.RodzajModyfikacji = RodzajModyfikacji.Brak;
+				grupaKategoriaWydatkow.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
 			}
 		}
 		/// <summary>
@@ -347,7 +347,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
 		{
 			if (grupyKategoriiWydatkow != null)
 			{
-				if (!grupyKategoriiWydatkow.Any(w => w.RodzajModyfikacji != RodzajModyfikacji.Brak)) return;
+				if (!grupyKategoriiWydatkow.Any(w => w.RodzajModyfikacji != RodzajModyfikacji.BezZmian)) return;
 
 				// Only BindingList<GrupaKategoriaWydatkow> itself matches, because generic classes
 				// are invariant. A BindingList of a derived type goes through the loop with its
@@ -369,16 +369,16 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
 						{
 							switch (grupaKategoriaWydatkow.RodzajModyfikacji)
 							{
-								case RodzajModyfikacji.Dodanie:
+								case RodzajModyfikacji.Dodano:
 									// Called without the flag, so batch inserts always take the
 									// default true for
 									// utworzAutomatycznieKategoriePowiazanaZGrupa.
 									InsertGrupaKategoriaWydatkow(grupaKategoriaWydatkow); break;
-								case RodzajModyfikacji.Zmiana:
+								case RodzajModyfikacji.Zmieniono:
 									UpdateGrupaKategoriaWydatkow(grupaKategoriaWydatkow); break;
-								case RodzajModyfikacji.Usuniecie:
+								case RodzajModyfikacji.Usunieto:
 									DeleteGrupaKategoriaWydatkow(grupaKategoriaWydatkow); break;
-								case RodzajModyfikacji.Brak:
+								case RodzajModyfikacji.BezZmian:
 									break;
 							}
 						} finally
@@ -410,7 +410,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
 				DeleteKategoriaWydatkow(kategoriaWydatkow.IdKategoriaWydatkow);
 				// The item is marked Brak after the delete so that a repeated save of the same
 				// list skips it.
-				kategoriaWydatkow.RodzajModyfikacji = RodzajModyfikacji.Brak;
+				kategoriaWydatkow.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
 			}
 		}
 		/// <summary>
@@ -422,7 +422,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
 		{
 			if (kategorieWydatkow != null)
 			{
-				if (!kategorieWydatkow.Any(w => w.RodzajModyfikacji != RodzajModyfikacji.Brak)) return;
+				if (!kategorieWydatkow.Any(w => w.RodzajModyfikacji != RodzajModyfikacji.BezZmian)) return;
 
 				Boolean pokazujZmiany = kategorieWydatkow is BindingList<KategoriaWydatkow>;
 
@@ -437,13 +437,13 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
 						{
 							switch (kategoriaWydatkow.RodzajModyfikacji)
 							{
-								case RodzajModyfikacji.Dodanie:
+								case RodzajModyfikacji.Dodano:
 									InsertKategoriaWydatkow(kategoriaWydatkow); break;
-								case RodzajModyfikacji.Zmiana:
+								case RodzajModyfikacji.Zmieniono:
 									UpdateKategoriaWydatkow(kategoriaWydatkow); break;
-								case RodzajModyfikacji.Usuniecie:
+								case RodzajModyfikacji.Usunieto:
 									DeleteKategoriaWydatkow(kategoriaWydatkow); break;
-								case RodzajModyfikacji.Brak:
+								case RodzajModyfikacji.BezZmian:
 									break;
 							}
 						} finally
@@ -476,7 +476,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
 			if (grupaKategoriaPrzychodow != null)
 			{
 				DeleteGrupaKategoriaPrzychodow(grupaKategoriaPrzychodow.IdGrupaKategoriaPrzychodow);
-				grupaKategoriaPrzychodow.RodzajModyfikacji = RodzajModyfikacji.Brak;
+				grupaKategoriaPrzychodow.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
 			}
 		}
 		/// <summary>
@@ -491,15 +491,15 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
 				{
 					switch (grupaKategoriaPrzychodow.RodzajModyfikacji)
 					{
-						case RodzajModyfikacji.Dodanie:
+						case RodzajModyfikacji.Dodano:
 							// Called without the flag, so a batch insert always takes the default
 							// true for utworzAutomatycznieKategoriePowiazanaZGrupa.
 							InsertGrupaKategoriaPrzychodow(grupaKategoriaPrzychodow); break;
-						case RodzajModyfikacji.Zmiana:
+						case RodzajModyfikacji.Zmieniono:
 							UpdateGrupaKategoriaPrzychodow(grupaKategoriaPrzychodow); break;
-						case RodzajModyfikacji.Usuniecie:
+						case RodzajModyfikacji.Usunieto:
 							DeleteGrupaKategoriaPrzychodow(grupaKategoriaPrzychodow); break;
-						case RodzajModyfikacji.Brak:
+						case RodzajModyfikacji.BezZmian:
 							break;
 					}
 				}
@@ -514,7 +514,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
 			if (kategoriaPrzychodow != null)
 			{
 				DeleteKategoriaPrzychodow(kategoriaPrzychodow.IdKategoriaPrzychodow);
-				kategoriaPrzychodow.RodzajModyfikacji = RodzajModyfikacji.Brak;
+				kategoriaPrzychodow.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
 			}
 		}
 		public void ZapiszKategoriePrzychodow(IEnumerable<KategoriaPrzychodow> kategoriePrzychodow)
@@ -525,13 +525,13 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
 				{
 					switch (kategoriaPrzychodow.RodzajModyfikacji)
 					{
-						case RodzajModyfikacji.Dodanie:
+						case RodzajModyfikacji.Dodano:
 							InsertKategoriaPrzychodow(kategoriaPrzychodow); break;
-						case RodzajModyfikacji.Zmiana:
+						case RodzajModyfikacji.Zmieniono:
 							UpdateKategoriaPrzychodow(kategoriaPrzychodow); break;
-						case RodzajModyfikacji.Usuniecie:
+						case RodzajModyfikacji.Usunieto:
 							DeleteKategoriaPrzychodow(kategoriaPrzychodow); break;
-						case RodzajModyfikacji.Brak:
+						case RodzajModyfikacji.BezZmian:
 							break;
 					}
 				}
@@ -554,13 +554,13 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
 				{
 					switch (wydatek.RodzajModyfikacji)
 					{
-						case RodzajModyfikacji.Dodanie:
+						case RodzajModyfikacji.Dodano:
 							InsertWydatek(wydatek); break;
-						case RodzajModyfikacji.Zmiana:
+						case RodzajModyfikacji.Zmieniono:
 							UpdateWydatek(wydatek); break;
-						case RodzajModyfikacji.Usuniecie:
+						case RodzajModyfikacji.Usunieto:
 							DeleteWydatek(wydatek); break;
-						case RodzajModyfikacji.Brak:
+						case RodzajModyfikacji.BezZmian:
 							break;
 					}
 				}
@@ -583,13 +583,13 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
 				{
 					switch (przychod.RodzajModyfikacji)
 					{
-						case RodzajModyfikacji.Dodanie:
+						case RodzajModyfikacji.Dodano:
 							InsertPrzychod(przychod); break;
-						case RodzajModyfikacji.Zmiana:
+						case RodzajModyfikacji.Zmieniono:
 							UpdatePrzychod(przychod); break;
-						case RodzajModyfikacji.Usuniecie:
+						case RodzajModyfikacji.Usunieto:
 							DeletePrzychod(przychod); break;
-						case RodzajModyfikacji.Brak:
+						case RodzajModyfikacji.BezZmian:
 							break;
 					}
 				}
@@ -612,13 +612,13 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
 				{
 					switch (oszczednosc.RodzajModyfikacji)
 					{
-						case RodzajModyfikacji.Dodanie:
+						case RodzajModyfikacji.Dodano:
 							InsertOszczednosc(oszczednosc); break;
-						case RodzajModyfikacji.Zmiana:
+						case RodzajModyfikacji.Zmieniono:
 							UpdateOszczednosc(oszczednosc); break;
-						case RodzajModyfikacji.Usuniecie:
+						case RodzajModyfikacji.Usunieto:
 							DeleteOszczednosc(oszczednosc); break;
-						case RodzajModyfikacji.Brak:
+						case RodzajModyfikacji.BezZmian:
 							break;
 					}
 				}
@@ -646,13 +646,13 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
 				{
 					switch (korekta.RodzajModyfikacji)
 					{
-						case RodzajModyfikacji.Dodanie:
+						case RodzajModyfikacji.Dodano:
 							InsertKorekta(korekta); break;
-						case RodzajModyfikacji.Zmiana:
+						case RodzajModyfikacji.Zmieniono:
 							UpdateKorekta(korekta); break;
-						case RodzajModyfikacji.Usuniecie:
+						case RodzajModyfikacji.Usunieto:
 							DeleteKorekta(korekta); break;
-						case RodzajModyfikacji.Brak:
+						case RodzajModyfikacji.BezZmian:
 							break;
 					}
 				}
@@ -677,13 +677,13 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
 				{
 					switch (miejsce.RodzajModyfikacji)
 					{
-						case RodzajModyfikacji.Dodanie:
+						case RodzajModyfikacji.Dodano:
 							InsertMiejsceWydatku(miejsce); break;
-						case RodzajModyfikacji.Zmiana:
+						case RodzajModyfikacji.Zmieniono:
 							UpdateMiejsceWydatku(miejsce); break;
-						case RodzajModyfikacji.Usuniecie:
+						case RodzajModyfikacji.Usunieto:
 							DeleteMiejsceWydatku(miejsce); break;
-						case RodzajModyfikacji.Brak:
+						case RodzajModyfikacji.BezZmian:
 							break;
 					}
 				}
@@ -708,13 +708,13 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
 				{
 					switch (miejsce.RodzajModyfikacji)
 					{
-						case RodzajModyfikacji.Dodanie:
+						case RodzajModyfikacji.Dodano:
 							InsertMiejscePrzychodu(miejsce); break;
-						case RodzajModyfikacji.Zmiana:
+						case RodzajModyfikacji.Zmieniono:
 							UpdateMiejscePrzychodu(miejsce); break;
-						case RodzajModyfikacji.Usuniecie:
+						case RodzajModyfikacji.Usunieto:
 							DeleteMiejscePrzychodu(miejsce); break;
-						case RodzajModyfikacji.Brak:
+						case RodzajModyfikacji.BezZmian:
 							break;
 					}
 				}
@@ -743,13 +743,13 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
 				{
 					switch (waluta.RodzajModyfikacji)
 					{
-						case RodzajModyfikacji.Dodanie:
+						case RodzajModyfikacji.Dodano:
 							InsertWaluta(waluta); break;
-						case RodzajModyfikacji.Zmiana:
+						case RodzajModyfikacji.Zmieniono:
 							UpdateWaluta(waluta); break;
-						case RodzajModyfikacji.Usuniecie:
+						case RodzajModyfikacji.Usunieto:
 							DeleteWaluta(waluta); break;
-						case RodzajModyfikacji.Brak:
+						case RodzajModyfikacji.BezZmian:
 							break;
 					}
 				}
@@ -772,13 +772,13 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
 				{
 					switch (historiaPrzelewowOszczednosci.RodzajModyfikacji)
 					{
-						case RodzajModyfikacji.Dodanie:
+						case RodzajModyfikacji.Dodano:
 							InsertHistoriaPrzelewowOszczednosci(historiaPrzelewowOszczednosci); break;
-						case RodzajModyfikacji.Zmiana:
+						case RodzajModyfikacji.Zmieniono:
 							UpdateHistoriaPrzelewowOszczednosci(historiaPrzelewowOszczednosci); break;
-						case RodzajModyfikacji.Usuniecie:
+						case RodzajModyfikacji.Usunieto:
 							DeleteHistoriaPezelewowOszczednosci(historiaPrzelewowOszczednosci); break;
-						case RodzajModyfikacji.Brak:
+						case RodzajModyfikacji.BezZmian:
 							break;
 					}
 				}
@@ -803,13 +803,13 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
 				{
 					switch (planowanaPlatnosc.RodzajModyfikacji)
 					{
-						case RodzajModyfikacji.Dodanie:
+						case RodzajModyfikacji.Dodano:
 							InsertPlanowanaPlatnosc(planowanaPlatnosc); break;
-						case RodzajModyfikacji.Zmiana:
+						case RodzajModyfikacji.Zmieniono:
 							UpdatePlanowanaPlatnosc(planowanaPlatnosc); break;
-						case RodzajModyfikacji.Usuniecie:
+						case RodzajModyfikacji.Usunieto:
 							DeletePlanowanaPlatnosc(planowanaPlatnosc); break;
-						case RodzajModyfikacji.Brak:
+						case RodzajModyfikacji.BezZmian:
 							break;
 					}
 				}
@@ -832,13 +832,13 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
 				{
 					switch (wydarzenie.RodzajModyfikacji)
 					{
-						case RodzajModyfikacji.Dodanie:
+						case RodzajModyfikacji.Dodano:
 							InsertWydarzenie(wydarzenie); break;
-						case RodzajModyfikacji.Zmiana:
+						case RodzajModyfikacji.Zmieniono:
 							UpdateWydarzenie(wydarzenie); break;
-						case RodzajModyfikacji.Usuniecie:
+						case RodzajModyfikacji.Usunieto:
 							DeleteWydarzenie(wydarzenie); break;
-						case RodzajModyfikacji.Brak:
+						case RodzajModyfikacji.BezZmian:
 							break;
 					}
 				}
@@ -863,7 +863,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
 		{
 			if (zleceniaStale != null)
 			{
-				if (!zleceniaStale.Any(w => w.RodzajModyfikacji != RodzajModyfikacji.Brak)) return;
+				if (!zleceniaStale.Any(w => w.RodzajModyfikacji != RodzajModyfikacji.BezZmian)) return;
 
 				// Keeps the caller's RaiseListChangedEvents setting so it can be put back
 				// afterwards instead of being forced to true. A caller that had already switched
@@ -910,13 +910,13 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
 
 							switch (zlecenieStale.RodzajModyfikacji)
 							{
-								case RodzajModyfikacji.Dodanie:
+								case RodzajModyfikacji.Dodano:
 									InsertZlecenieStale(zlecenieStale); break;
-								case RodzajModyfikacji.Zmiana:
+								case RodzajModyfikacji.Zmieniono:
 									UpdateZlecenieStale(zlecenieStale); break;
-								case RodzajModyfikacji.Usuniecie:
+								case RodzajModyfikacji.Usunieto:
 									DeleteZlecenieStale(zlecenieStale); bezUsuniec = false; break;
-								case RodzajModyfikacji.Brak:
+								case RodzajModyfikacji.BezZmian:
 									break;
 							}
 						} finally
@@ -966,13 +966,13 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
 				{
 					switch (historiaZlecenStalych.RodzajModyfikacji)
 					{
-						case RodzajModyfikacji.Dodanie:
+						case RodzajModyfikacji.Dodano:
 							InsertHistoriaZlecenStalych(historiaZlecenStalych); break;
-						case RodzajModyfikacji.Zmiana:
+						case RodzajModyfikacji.Zmieniono:
 							UpdateHistoriaZlecenStalych(historiaZlecenStalych); break;
-						case RodzajModyfikacji.Usuniecie:
+						case RodzajModyfikacji.Usunieto:
 							DeleteHistoriaZlecenStalych(historiaZlecenStalych); break;
-						case RodzajModyfikacji.Brak:
+						case RodzajModyfikacji.BezZmian:
 							break;
 					}
 				}
@@ -995,13 +995,13 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
 				{
 					switch (operacja.RodzajModyfikacji)
 					{
-						case RodzajModyfikacji.Dodanie:
+						case RodzajModyfikacji.Dodano:
 							InsertHistorieOperacji(operacja); break;
-						case RodzajModyfikacji.Zmiana:
+						case RodzajModyfikacji.Zmieniono:
 							UpdateHistorieOperacji(operacja); break;
-						case RodzajModyfikacji.Usuniecie:
+						case RodzajModyfikacji.Usunieto:
 							DeleteHistoriaOperacji(operacja); break;
-						case RodzajModyfikacji.Brak:
+						case RodzajModyfikacji.BezZmian:
 							break;
 					}
 				}
@@ -1026,13 +1026,13 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
 				{
 					switch (harmonogramLokaty.RodzajModyfikacji)
 					{
-						case RodzajModyfikacji.Dodanie:
+						case RodzajModyfikacji.Dodano:
 							InsertHarmonogramLokaty(harmonogramLokaty); break;
-						case RodzajModyfikacji.Zmiana:
+						case RodzajModyfikacji.Zmieniono:
 							UpdateHarmonogramLokaty(harmonogramLokaty); break;
-						case RodzajModyfikacji.Usuniecie:
+						case RodzajModyfikacji.Usunieto:
 							DeleteHarmonogramLokaty(harmonogramLokaty); break;
-						case RodzajModyfikacji.Brak:
+						case RodzajModyfikacji.BezZmian:
 							break;
 					}
 				}
@@ -1057,13 +1057,13 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
 				{
 					switch (lokata.RodzajModyfikacji)
 					{
-						case RodzajModyfikacji.Dodanie:
+						case RodzajModyfikacji.Dodano:
 							InsertLokata(lokata); break;
-						case RodzajModyfikacji.Zmiana:
+						case RodzajModyfikacji.Zmieniono:
 							UpdateLokata(lokata); break;
-						case RodzajModyfikacji.Usuniecie:
+						case RodzajModyfikacji.Usunieto:
 							DeleteLokata(lokata); break;
-						case RodzajModyfikacji.Brak:
+						case RodzajModyfikacji.BezZmian:
 							break;
 					}
 				}
@@ -1088,13 +1088,13 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
 				{
 					switch (ograniczenie.RodzajModyfikacji)
 					{
-						case RodzajModyfikacji.Dodanie:
+						case RodzajModyfikacji.Dodano:
 							InsertOgraniczenie(ograniczenie); break;
-						case RodzajModyfikacji.Zmiana:
+						case RodzajModyfikacji.Zmieniono:
 							UpdateOgraniczenie(ograniczenie); break;
-						case RodzajModyfikacji.Usuniecie:
+						case RodzajModyfikacji.Usunieto:
 							DeleteOgraniczenie(ograniczenie); break;
-						case RodzajModyfikacji.Brak:
+						case RodzajModyfikacji.BezZmian:
 							break;
 					}
 				}
@@ -1117,13 +1117,13 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
 				{
 					switch (paragon.RodzajModyfikacji)
 					{
-						case RodzajModyfikacji.Dodanie:
+						case RodzajModyfikacji.Dodano:
 							InsertParagon(paragon); break;
-						case RodzajModyfikacji.Zmiana:
+						case RodzajModyfikacji.Zmieniono:
 							UpdateParagon(paragon); break;
-						case RodzajModyfikacji.Usuniecie:
+						case RodzajModyfikacji.Usunieto:
 							DeleteParagon(paragon); break;
-						case RodzajModyfikacji.Brak:
+						case RodzajModyfikacji.BezZmian:
 							break;
 					}
 				}
@@ -1148,13 +1148,13 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
 				{
 					switch (paragonPlatnosc.RodzajModyfikacji)
 					{
-						case RodzajModyfikacji.Dodanie:
+						case RodzajModyfikacji.Dodano:
 							InsertParagonPlatnosc(paragonPlatnosc); break;
-						case RodzajModyfikacji.Zmiana:
+						case RodzajModyfikacji.Zmieniono:
 							UpdateParagonPlatnosc(paragonPlatnosc); break;
-						case RodzajModyfikacji.Usuniecie:
+						case RodzajModyfikacji.Usunieto:
 							DeleteParagonPlatnosc(paragonPlatnosc); break;
-						case RodzajModyfikacji.Brak:
+						case RodzajModyfikacji.BezZmian:
 							break;
 					}
 				}
@@ -1179,13 +1179,13 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
 				{
 					switch (iok.RodzajModyfikacji)
 					{
-						case RodzajModyfikacji.Dodanie:
+						case RodzajModyfikacji.Dodano:
 							InsertImport_OperacjaKategoria(iok); break;
-						case RodzajModyfikacji.Zmiana:
+						case RodzajModyfikacji.Zmieniono:
 							UpdateImport_OperacjaKategoria(iok); break;
-						case RodzajModyfikacji.Usuniecie:
+						case RodzajModyfikacji.Usunieto:
 							DeleteImport_OperacjaKategoria(iok); break;
-						case RodzajModyfikacji.Brak:
+						case RodzajModyfikacji.BezZmian:
 							break;
 					}
 				}
@@ -1208,13 +1208,13 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
 				{
 					switch (iotro.RodzajModyfikacji)
 					{
-						case RodzajModyfikacji.Dodanie:
+						case RodzajModyfikacji.Dodano:
 							InsertImport_OpisTransakcjiRodzajOperacji(iotro); break;
-						case RodzajModyfikacji.Zmiana:
+						case RodzajModyfikacji.Zmieniono:
 							UpdateImport_OpisTransakcjiRodzajOperacji(iotro); break;
-						case RodzajModyfikacji.Usuniecie:
+						case RodzajModyfikacji.Usunieto:
 							DeleteImport_OpisTransakcjiRodzajOperacji(iotro); break;
-						case RodzajModyfikacji.Brak:
+						case RodzajModyfikacji.BezZmian:
 							break;
 					}
 				}
@@ -1237,13 +1237,13 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
 				{
 					switch (inko.RodzajModyfikacji)
 					{
-						case RodzajModyfikacji.Dodanie:
+						case RodzajModyfikacji.Dodano:
 							InsertImport_NazwaKontaOszczednosc(inko); break;
-						case RodzajModyfikacji.Zmiana:
+						case RodzajModyfikacji.Zmieniono:
 							UpdateImport_NazwaKontaOszczednosc(inko); break;
-						case RodzajModyfikacji.Usuniecie:
+						case RodzajModyfikacji.Usunieto:
 							DeleteImport_NazwaKontaOszczednosc(inko); break;
-						case RodzajModyfikacji.Brak:
+						case RodzajModyfikacji.BezZmian:
 							break;
 					}
 				}
@@ -1266,13 +1266,13 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
 				{
 					switch (iom.RodzajModyfikacji)
 					{
-						case RodzajModyfikacji.Dodanie:
+						case RodzajModyfikacji.Dodano:
 							InsertImport_OperacjaMiejsce(iom); break;
-						case RodzajModyfikacji.Zmiana:
+						case RodzajModyfikacji.Zmieniono:
 							UpdateImport_OperacjaMiejsce(iom); break;
-						case RodzajModyfikacji.Usuniecie:
+						case RodzajModyfikacji.Usunieto:
 							DeleteImport_OperacjaMiejsce(iom); break;
-						case RodzajModyfikacji.Brak:
+						case RodzajModyfikacji.BezZmian:
 							break;
 					}
 				}
@@ -1295,13 +1295,13 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
 				{
 					switch (wierzytelnosc.RodzajModyfikacji)
 					{
-						case RodzajModyfikacji.Dodanie:
+						case RodzajModyfikacji.Dodano:
 							InsertWierzytelnosc(wierzytelnosc); break;
-						case RodzajModyfikacji.Zmiana:
+						case RodzajModyfikacji.Zmieniono:
 							UpdateWierzytelnosc(wierzytelnosc); break;
-						case RodzajModyfikacji.Usuniecie:
+						case RodzajModyfikacji.Usunieto:
 							DeleteWierzytelnosc(wierzytelnosc); break;
-						case RodzajModyfikacji.Brak:
+						case RodzajModyfikacji.BezZmian:
 							break;
 					}
 				}
@@ -1326,13 +1326,13 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
 				{
 					switch (wierzytelnoscHistoriaSplaty.RodzajModyfikacji)
 					{
-						case RodzajModyfikacji.Dodanie:
+						case RodzajModyfikacji.Dodano:
 							InsertWierzytelnoscHistoriaSplaty(wierzytelnoscHistoriaSplaty); break;
-						case RodzajModyfikacji.Zmiana:
+						case RodzajModyfikacji.Zmieniono:
 							UpdateWierzytelnoscHistoriaSplaty(wierzytelnoscHistoriaSplaty); break;
-						case RodzajModyfikacji.Usuniecie:
+						case RodzajModyfikacji.Usunieto:
 							DeleteWierzytelnoscHistoriaSplaty(wierzytelnoscHistoriaSplaty); break;
-						case RodzajModyfikacji.Brak:
+						case RodzajModyfikacji.BezZmian:
 							break;
 					}
 				}
@@ -1357,13 +1357,13 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
 				{
 					switch (aktywo.RodzajModyfikacji)
 					{
-						case RodzajModyfikacji.Dodanie:
+						case RodzajModyfikacji.Dodano:
 							InsertAktywo(aktywo); break;
-						case RodzajModyfikacji.Zmiana:
+						case RodzajModyfikacji.Zmieniono:
 							UpdateAktywo(aktywo); break;
-						case RodzajModyfikacji.Usuniecie:
+						case RodzajModyfikacji.Usunieto:
 							DeleteAktywo(aktywo); break;
-						case RodzajModyfikacji.Brak:
+						case RodzajModyfikacji.BezZmian:
 							break;
 					}
 				}
@@ -1386,13 +1386,13 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
 				{
 					switch (pojazd.RodzajModyfikacji)
 					{
-						case RodzajModyfikacji.Dodanie:
+						case RodzajModyfikacji.Dodano:
 							InsertPojazd(pojazd); break;
-						case RodzajModyfikacji.Zmiana:
+						case RodzajModyfikacji.Zmieniono:
 							UpdatePojazd(pojazd); break;
-						case RodzajModyfikacji.Usuniecie:
+						case RodzajModyfikacji.Usunieto:
 							DeletePojazd(pojazd); break;
-						case RodzajModyfikacji.Brak:
+						case RodzajModyfikacji.BezZmian:
 							break;
 					}
 				}
@@ -1417,13 +1417,13 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
 				{
 					switch (przeglad.RodzajModyfikacji)
 					{
-						case RodzajModyfikacji.Dodanie:
+						case RodzajModyfikacji.Dodano:
 							InsertPojazdPrzeglad(przeglad); break;
-						case RodzajModyfikacji.Zmiana:
+						case RodzajModyfikacji.Zmieniono:
 							UpdatePojazdPrzeglad(przeglad); break;
-						case RodzajModyfikacji.Usuniecie:
+						case RodzajModyfikacji.Usunieto:
 							DeletePojazdPrzeglad(przeglad); break;
-						case RodzajModyfikacji.Brak:
+						case RodzajModyfikacji.BezZmian:
 							break;
 					}
 				}
@@ -1448,13 +1448,13 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
 				{
 					switch (serwis.RodzajModyfikacji)
 					{
-						case RodzajModyfikacji.Dodanie:
+						case RodzajModyfikacji.Dodano:
 							InsertPojazdSerwis(serwis); break;
-						case RodzajModyfikacji.Zmiana:
+						case RodzajModyfikacji.Zmieniono:
 							UpdatePojazdSerwis(serwis); break;
-						case RodzajModyfikacji.Usuniecie:
+						case RodzajModyfikacji.Usunieto:
 							DeletePojazdSerwis(serwis); break;
-						case RodzajModyfikacji.Brak:
+						case RodzajModyfikacji.BezZmian:
 							break;
 					}
 				}
@@ -1479,13 +1479,13 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
 				{
 					switch (ubezpieczenie.RodzajModyfikacji)
 					{
-						case RodzajModyfikacji.Dodanie:
+						case RodzajModyfikacji.Dodano:
 							InsertPojazdUbezpieczenie(ubezpieczenie); break;
-						case RodzajModyfikacji.Zmiana:
+						case RodzajModyfikacji.Zmieniono:
 							UpdatePojazdUbezpieczenie(ubezpieczenie); break;
-						case RodzajModyfikacji.Usuniecie:
+						case RodzajModyfikacji.Usunieto:
 							DeletePojazdUbezpieczenie(ubezpieczenie); break;
-						case RodzajModyfikacji.Brak:
+						case RodzajModyfikacji.BezZmian:
 							break;
 					}
 				}
@@ -1510,13 +1510,13 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
 				{
 					switch (pojazdPlatnosc.RodzajModyfikacji)
 					{
-						case RodzajModyfikacji.Dodanie:
+						case RodzajModyfikacji.Dodano:
 							InsertPojazdPlatnosc(pojazdPlatnosc); break;
-						case RodzajModyfikacji.Zmiana:
+						case RodzajModyfikacji.Zmieniono:
 							UpdatePojazdPlatnosc(pojazdPlatnosc); break;
-						case RodzajModyfikacji.Usuniecie:
+						case RodzajModyfikacji.Usunieto:
 							DeletePojazdPlatnosc(pojazdPlatnosc); break;
-						case RodzajModyfikacji.Brak:
+						case RodzajModyfikacji.BezZmian:
 							break;
 					}
 				}
@@ -1539,13 +1539,13 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
 				{
 					switch (tankowanie.RodzajModyfikacji)
 					{
-						case RodzajModyfikacji.Dodanie:
+						case RodzajModyfikacji.Dodano:
 							InsertPojazdTankowanie(tankowanie); break;
-						case RodzajModyfikacji.Zmiana:
+						case RodzajModyfikacji.Zmieniono:
 							UpdatePojazdTankowanie(tankowanie); break;
-						case RodzajModyfikacji.Usuniecie:
+						case RodzajModyfikacji.Usunieto:
 							DeletePojazdTankowanie(tankowanie); break;
-						case RodzajModyfikacji.Brak:
+						case RodzajModyfikacji.BezZmian:
 							break;
 					}
 				}
@@ -1570,13 +1570,13 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
 				{
 					switch (nieruchomosc.RodzajModyfikacji)
 					{
-						case RodzajModyfikacji.Dodanie:
+						case RodzajModyfikacji.Dodano:
 							InsertNieruchomosc(nieruchomosc); break;
-						case RodzajModyfikacji.Zmiana:
+						case RodzajModyfikacji.Zmieniono:
 							UpdateNieruchomosc(nieruchomosc); break;
-						case RodzajModyfikacji.Usuniecie:
+						case RodzajModyfikacji.Usunieto:
 							DeleteNieruchomosc(nieruchomosc); break;
-						case RodzajModyfikacji.Brak:
+						case RodzajModyfikacji.BezZmian:
 							break;
 					}
 				}
@@ -1601,13 +1601,13 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
 				{
 					switch (nieruchomoscInwentarz.RodzajModyfikacji)
 					{
-						case RodzajModyfikacji.Dodanie:
+						case RodzajModyfikacji.Dodano:
 							InsertNieruchomoscInwentarz(nieruchomoscInwentarz); break;
-						case RodzajModyfikacji.Zmiana:
+						case RodzajModyfikacji.Zmieniono:
 							UpdateNieruchomoscInwentarz(nieruchomoscInwentarz); break;
-						case RodzajModyfikacji.Usuniecie:
+						case RodzajModyfikacji.Usunieto:
 							DeleteNieruchomoscInwentarz(nieruchomoscInwentarz); break;
-						case RodzajModyfikacji.Brak:
+						case RodzajModyfikacji.BezZmian:
 							break;
 					}
 				}
@@ -1632,13 +1632,13 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
 				{
 					switch (nieruchomoscOdczytLicznika.RodzajModyfikacji)
 					{
-						case RodzajModyfikacji.Dodanie:
+						case RodzajModyfikacji.Dodano:
 							InsertNieruchomoscOdczytLicznika(nieruchomoscOdczytLicznika); break;
-						case RodzajModyfikacji.Zmiana:
+						case RodzajModyfikacji.Zmieniono:
 							UpdateNieruchomoscOdczytLicznika(nieruchomoscOdczytLicznika); break;
-						case RodzajModyfikacji.Usuniecie:
+						case RodzajModyfikacji.Usunieto:
 							DeleteNieruchomoscOdczytLicznika(nieruchomoscOdczytLicznika); break;
-						case RodzajModyfikacji.Brak:
+						case RodzajModyfikacji.BezZmian:
 							break;
 					}
 				}
@@ -1663,13 +1663,13 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
 				{
 					switch (nieruchomoscUbezpieczenie.RodzajModyfikacji)
 					{
-						case RodzajModyfikacji.Dodanie:
+						case RodzajModyfikacji.Dodano:
 							InsertNieruchomoscUbezpieczenie(nieruchomoscUbezpieczenie); break;
-						case RodzajModyfikacji.Zmiana:
+						case RodzajModyfikacji.Zmieniono:
 							UpdateNieruchomoscUbezpieczenie(nieruchomoscUbezpieczenie); break;
-						case RodzajModyfikacji.Usuniecie:
+						case RodzajModyfikacji.Usunieto:
 							DeleteNieruchomoscUbezpieczenie(nieruchomoscUbezpieczenie); break;
-						case RodzajModyfikacji.Brak:
+						case RodzajModyfikacji.BezZmian:
 							break;
 					}
 				}
@@ -1694,13 +1694,13 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
 				{
 					switch (nieruchomoscRemont.RodzajModyfikacji)
 					{
-						case RodzajModyfikacji.Dodanie:
+						case RodzajModyfikacji.Dodano:
 							InsertNieruchomoscRemont(nieruchomoscRemont); break;
-						case RodzajModyfikacji.Zmiana:
+						case RodzajModyfikacji.Zmieniono:
 							UpdateNieruchomoscRemont(nieruchomoscRemont); break;
-						case RodzajModyfikacji.Usuniecie:
+						case RodzajModyfikacji.Usunieto:
 							DeleteNieruchomoscRemont(nieruchomoscRemont); break;
-						case RodzajModyfikacji.Brak:
+						case RodzajModyfikacji.BezZmian:
 							break;
 					}
 				}
@@ -1725,13 +1725,13 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
 				{
 					switch (nieruchomoscPlatnosc.RodzajModyfikacji)
 					{
-						case RodzajModyfikacji.Dodanie:
+						case RodzajModyfikacji.Dodano:
 							InsertNieruchomoscPlatnosc(nieruchomoscPlatnosc); break;
-						case RodzajModyfikacji.Zmiana:
+						case RodzajModyfikacji.Zmieniono:
 							UpdateNieruchomoscPlatnosc(nieruchomoscPlatnosc); break;
-						case RodzajModyfikacji.Usuniecie:
+						case RodzajModyfikacji.Usunieto:
 							DeleteNieruchomoscPlatnosc(nieruchomoscPlatnosc); break;
-						case RodzajModyfikacji.Brak:
+						case RodzajModyfikacji.BezZmian:
 							break;
 					}
 				}
@@ -1757,7 +1757,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
 			{
 				// Nothing marked returns true here, the same answer as a completed save, and the
 				// bound list is left untouched.
-				if (!mojeDowolneAnalizy.Any(w => w.RodzajModyfikacji != RodzajModyfikacji.Brak)) return true;
+				if (!mojeDowolneAnalizy.Any(w => w.RodzajModyfikacji != RodzajModyfikacji.BezZmian)) return true;
 
 				// Only a BindingList whose element type is exactly vMojaDowolnaAnaliza matches,
 				// because generic classes are invariant. Any other sequence is saved as a plain
@@ -1774,16 +1774,16 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
 					{
 						switch (mojaDowolnaAnaliza.RodzajModyfikacji)
 						{
-							case RodzajModyfikacji.Dodanie:
+							case RodzajModyfikacji.Dodano:
 								InsertMojaDowolnaAnaliza(mojaDowolnaAnaliza); break;
-							case RodzajModyfikacji.Zmiana:
+							case RodzajModyfikacji.Zmieniono:
 								UpdateMojaDowolnaAnaliza(mojaDowolnaAnaliza); break;
-							case RodzajModyfikacji.Usuniecie:
+							case RodzajModyfikacji.Usunieto:
 								// The item is only recorded here, not removed from the list.
 								// Removing it from the sequence the foreach is walking would make
 								// the enumerator throw InvalidOperationException.
 								DeleteMojaDowolnaAnaliza(mojaDowolnaAnaliza); analizyDoUsuniecia.Add(mojaDowolnaAnaliza); break;
-							case RodzajModyfikacji.Brak:
+							case RodzajModyfikacji.BezZmian:
 								break;
 						}
 					}
@@ -1832,13 +1832,13 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
 				{
 					switch (notatka.RodzajModyfikacji)
 					{
-						case RodzajModyfikacji.Dodanie:
+						case RodzajModyfikacji.Dodano:
 							InsertNotatka(notatka); break;
-						case RodzajModyfikacji.Zmiana:
+						case RodzajModyfikacji.Zmieniono:
 							UpdateNotatka(notatka); break;
-						case RodzajModyfikacji.Usuniecie:
+						case RodzajModyfikacji.Usunieto:
 							DeleteNotatka(notatka); break;
-						case RodzajModyfikacji.Brak:
+						case RodzajModyfikacji.BezZmian:
 							break;
 					}
 				}
@@ -1863,13 +1863,13 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
 				{
 					switch (encja.RodzajModyfikacji)
 					{
-						case RodzajModyfikacji.Dodanie:
+						case RodzajModyfikacji.Dodano:
 							InsertHistoriaImportow(encja); break;
-						case RodzajModyfikacji.Zmiana:
+						case RodzajModyfikacji.Zmieniono:
 							UpdateHistoriaImportow(encja); break;
-						case RodzajModyfikacji.Usuniecie:
+						case RodzajModyfikacji.Usunieto:
 							DeleteHistoriaImportow(encja); break;
-						case RodzajModyfikacji.Brak:
+						case RodzajModyfikacji.BezZmian:
 							break;
 					}
 				}
@@ -1893,13 +1893,13 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
 				{
 					switch (encja.RodzajModyfikacji)
 					{
-						case RodzajModyfikacji.Dodanie:
+						case RodzajModyfikacji.Dodano:
 							InsertSzacowanyPrzychod(encja); break;
-						case RodzajModyfikacji.Zmiana:
+						case RodzajModyfikacji.Zmieniono:
 							UpdateSzacowanyPrzychod(encja); break;
-						case RodzajModyfikacji.Usuniecie:
+						case RodzajModyfikacji.Usunieto:
 							DeleteSzacowanyPrzychod(encja); break;
-						case RodzajModyfikacji.Brak:
+						case RodzajModyfikacji.BezZmian:
 							break;
 					}
 				}
@@ -1929,13 +1929,13 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
 				{
 					switch (encja.RodzajModyfikacji)
 					{
-						case RodzajModyfikacji.Dodanie:
+						case RodzajModyfikacji.Dodano:
 							InsertDokument(encja); break;
-						case RodzajModyfikacji.Zmiana:
+						case RodzajModyfikacji.Zmieniono:
 							UpdateDokument(encja); break;
-						case RodzajModyfikacji.Usuniecie:
+						case RodzajModyfikacji.Usunieto:
 							DeleteDokument(encja); break;
-						case RodzajModyfikacji.Brak:
+						case RodzajModyfikacji.BezZmian:
 							break;
 					}
 				}
@@ -1959,13 +1959,13 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
 				{
 					switch (encja.RodzajModyfikacji)
 					{
-						case RodzajModyfikacji.Dodanie:
+						case RodzajModyfikacji.Dodano:
 							InsertNadplata(encja); break;
-						case RodzajModyfikacji.Zmiana:
+						case RodzajModyfikacji.Zmieniono:
 							UpdateNadplate(encja); break;
-						case RodzajModyfikacji.Usuniecie:
+						case RodzajModyfikacji.Usunieto:
 							DeleteNadplata(encja); break;
-						case RodzajModyfikacji.Brak:
+						case RodzajModyfikacji.BezZmian:
 							break;
 					}
 				}

@@ -105,7 +105,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
                 // deletes target this row.
                 przeglad.IdPrzeglad = indeksRekordu;
                 // A saved record is marked unchanged, so it is not written again.
-                przeglad.RodzajModyfikacji = RodzajModyfikacji.BrakModyfikacji;
+                przeglad.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
             }
         }
 
@@ -119,7 +119,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
                 _baza.ZmienWBazie("PojazdPrzeglad", parametry, new SQLiteParameter("@IdPrzeglad", przeglad.IdPrzeglad));
                 // The record is marked unchanged whatever the update helper reports. A null entry
                 // is skipped without error.
-                przeglad.RodzajModyfikacji = RodzajModyfikacji.BrakModyfikacji;
+                przeglad.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
             }
         }
 
@@ -181,7 +181,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
             if(indeksRekordu != -1)
             {
                 serwis.IdSerwis = indeksRekordu;
-                serwis.RodzajModyfikacji = RodzajModyfikacji.BrakModyfikacji;
+                serwis.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
             }
         }
 
@@ -194,7 +194,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
                 _baza.ZmienWBazie("PojazdSerwis", parametry, new SQLiteParameter("@IdSerwis", serwis.IdSerwis));
                 // The entry is marked unchanged regardless of the update outcome. A null entry is
                 // skipped.
-                serwis.RodzajModyfikacji = RodzajModyfikacji.BrakModyfikacji;
+                serwis.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
             }
         }
 

@@ -43,7 +43,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
         /// <returns>Harmonogram lokat.</returns>
         public override List<HarmonogramLokaty> PobierzHarmonogramyLokat(string warunek = null)
         {
-            // Every row is marked RodzajModyfikacji.Dodanie on read, the same state set after a
+            // Every row is marked RodzajModyfikacji.Dodano on read, the same state set after a
             // successful insert or update, so entities loaded from the database and freshly saved
             // ones look alike to callers.
             using (DataTable dtHarmonogramLokaty = _baza.PobierzZawartoscTabeli("HarmonogramLokaty", where: warunek))
@@ -76,7 +76,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
                             Widocznosc = c.Field<Boolean>("Widocznosc"),
                             GUID = c.Field<String>("GUID"),
                             DataModyfikacji = Convert.ToInt64(c["DataModyfikacji"]).FromUnixTime(),
-                            RodzajModyfikacji = RodzajModyfikacji.Dodanie
+                            RodzajModyfikacji = RodzajModyfikacji.Dodano
                         }).ToList();
             }
         }
@@ -129,7 +129,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
                             DataZakonczenia = !Convert.IsDBNull(c["DataZakonczenia"]) ? (DateTime?)Convert.ToDateTime(c["DataZakonczenia"]) : null,
                             GUID = c.Field<String>("GUID"),
                             DataModyfikacji = Convert.ToInt64(c["DataModyfikacji"]).FromUnixTime(),
-                            RodzajModyfikacji = RodzajModyfikacji.Dodanie
+                            RodzajModyfikacji = RodzajModyfikacji.Dodano
                         })
                         .OrderBy(o => o.StanLokaty)
                         .ThenBy(o => o.SzacowanaIloscDniDoKonca)
@@ -139,7 +139,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
         }
 
         /// <summary>
-        /// Dodaje harmonogram lokaty do bazy i ustawia stan pozycji powodzonia dodania na RodzajModyfikacji.Dodanie.
+        /// Dodaje harmonogram lokaty do bazy i ustawia stan pozycji powodzonia dodania na RodzajModyfikacji.Dodano.
         /// </summary>
         /// <param name="harmonogramLokaty">Harmonogram lokaty.</param>
         public override void InsertHarmonogramLokaty(HarmonogramLokaty harmonogramLokaty)
@@ -154,12 +154,12 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
             if (idHarmonogramLokaty != -1)
             {
                 harmonogramLokaty.IdHarmonogramLokaty = idHarmonogramLokaty;
-                harmonogramLokaty.RodzajModyfikacji = RodzajModyfikacji.Dodanie;
+                harmonogramLokaty.RodzajModyfikacji = RodzajModyfikacji.Dodano;
             }
         }
 
         /// <summary>
-        /// Zmienia pozycję harmonogram lokaty w bazie i ustawia stan pozycji powodzonia edycji na RodzajModyfikacji.Dodanie.
+        /// Zmienia pozycję harmonogram lokaty w bazie i ustawia stan pozycji powodzonia edycji na RodzajModyfikacji.Dodano.
         /// </summary>
         /// <param name="harmonogramLokaty">Harmonogram lokaty.</param>
         public override void UpdateHarmonogramLokaty(HarmonogramLokaty harmonogramLokaty)
@@ -173,7 +173,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
                 _baza.ZmienWBazie("HarmonogramLokaty", lista, new SQLiteParameter("@IdHarmonogramLokaty", harmonogramLokaty.IdHarmonogramLokaty));
                 // The state is set whether or not a row matched the key, because the result of
                 // ZmienWBazie is not checked.
-                harmonogramLokaty.RodzajModyfikacji = RodzajModyfikacji.Dodanie;
+                harmonogramLokaty.RodzajModyfikacji = RodzajModyfikacji.Dodano;
             }
         }
 
@@ -228,7 +228,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
         }
 
         /// <summary>
-        /// Dodaje lokatę do bazy i ustawia stan pozycji powodzonia dodania na RodzajModyfikacji.Dodanie.
+        /// Dodaje lokatę do bazy i ustawia stan pozycji powodzonia dodania na RodzajModyfikacji.Dodano.
         /// </summary>
         /// <param name="lokata">Lokata.</param>
         public override void InsertLokata(Lokata lokata)
@@ -242,12 +242,12 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
             if (idLokata != -1)
             {
                 lokata.IdLokata = idLokata;
-                lokata.RodzajModyfikacji = RodzajModyfikacji.Dodanie;
+                lokata.RodzajModyfikacji = RodzajModyfikacji.Dodano;
             }
         }
 
         /// <summary>
-        /// Zmienia pozycję lokata w bazie i ustawia stan pozycji powodzonia edycji na RodzajModyfikacji.Dodanie.
+        /// Zmienia pozycję lokata w bazie i ustawia stan pozycji powodzonia edycji na RodzajModyfikacji.Dodano.
         /// </summary>
         /// <param name="lokata">Lokata.</param>
         public override void UpdateLokata(Lokata lokata)
@@ -257,7 +257,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
                 List<SQLiteParameter> lista = utworzKolekcjeParametrowDlaLokaty(lokata);
                 // The state is set after the update regardless of whether any row had this key.
                 _baza.ZmienWBazie("Lokata", lista, new SQLiteParameter("@IdLokata", lokata.IdLokata));
-                lokata.RodzajModyfikacji = RodzajModyfikacji.Dodanie;
+                lokata.RodzajModyfikacji = RodzajModyfikacji.Dodano;
             }
         }
 
@@ -340,13 +340,13 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
                             OwnerIds = c.Field<String>("OwnerIds"),
                             GUID = c.Field<String>("GUID"),
                             DataModyfikacji = Convert.ToInt64(c["DataModyfikacji"]).FromUnixTime(),
-                            RodzajModyfikacji = RodzajModyfikacji.Dodanie
+                            RodzajModyfikacji = RodzajModyfikacji.Dodano
                         }).ToList();
             }
         }
 
         /// <summary>
-        /// Dodaje wydarzenie do bazy i ustawia stan pozycji powodzonia dodania na RodzajModyfikacji.Dodanie.
+        /// Dodaje wydarzenie do bazy i ustawia stan pozycji powodzonia dodania na RodzajModyfikacji.Dodano.
         /// </summary>
         /// <param name="wydarzenie">Wydarzenie.</param>
         public override void InsertWydarzenie(Wydarzenie wydarzenie)
@@ -357,12 +357,12 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
             if (idWydarzenie != -1)
             {
                 wydarzenie.IdWydarzenie = idWydarzenie;
-                wydarzenie.RodzajModyfikacji = RodzajModyfikacji.Dodanie;
+                wydarzenie.RodzajModyfikacji = RodzajModyfikacji.Dodano;
             }
         }
 
         /// <summary>
-        /// Zmienia pozycję wydarzenia w bazie i ustawia stan pozycji powodzonia edycji na RodzajModyfikacji.Dodanie.
+        /// Zmienia pozycję wydarzenia w bazie i ustawia stan pozycji powodzonia edycji na RodzajModyfikacji.Dodano.
         /// </summary>
         /// <param name="wydarzenie">Wydarzenie.</param>
         public override void UpdateWydarzenie(Wydarzenie wydarzenie)
@@ -373,7 +373,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
                 // row matched.
                 List<SQLiteParameter> lista = utworzKolekcjeParametrowDlaWydarzenie(wydarzenie);
                 _baza.ZmienWBazie("Wydarzenie", lista, new SQLiteParameter("@IdWydarzenie", wydarzenie.IdWydarzenie));
-                wydarzenie.RodzajModyfikacji = RodzajModyfikacji.Dodanie;
+                wydarzenie.RodzajModyfikacji = RodzajModyfikacji.Dodano;
             }
         }
 

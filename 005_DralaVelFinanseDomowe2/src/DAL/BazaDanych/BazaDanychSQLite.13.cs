@@ -105,7 +105,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
                         Notatki = ZIP.DekompresujString(Convert.IsDBNull(c["Notatki"]) ? null : (byte[])c["Notatki"]),
                         GUID = c.Field<string>("GUID"),
                         DataModyfikacji = Convert.ToInt64(c["DataModyfikacji"]).FromUnixTime(),
-                        RodzajModyfikacji = RodzajModyfikacji.modyfikacjaNieNastapila
+                        RodzajModyfikacji = RodzajModyfikacji.BezZmian
                     };
 
                     // Every loaded entity is marked modyfikacjaNieNastapila, so only later edits
@@ -144,13 +144,13 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
             // InsertOsoba resets RodzajModyfikacji to modyfikacjaNieNastapila only when the row
             // was written (id other than -1). This check is therefore the success signal: if the
             // insert failed, the person is not added to any group and keeps its earlier state.
-            if(osoba.RodzajModyfikacji == RodzajModyfikacji.modyfikacjaNieNastapila)
+            if(osoba.RodzajModyfikacji == RodzajModyfikacji.BezZmian)
             {
                 var osobaGrupaOsob = new OsobaGrupaOsob();
                 osobaGrupaOsob.IdOsoba = osoba.IdOsoba;
                 osobaGrupaOsob.IdGrupaOsob = idGrupaOsob;
                 // The membership is marked as a new element. Its IdOsobaGrupaOsob is not set here.
-                osobaGrupaOsob.RodzajModyfikacji = RodzajModyfikacji.dodanieNowegoElementu;
+                osobaGrupaOsob.RodzajModyfikacji = RodzajModyfikacji.Dodano;
 
                 InsertOsobaGrupaOsob(osobaGrupaOsob);
             }
@@ -186,7 +186,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
                         UstawieniaZakladkiKalkulatorZuzyciaEnergii = ZIP.DekompresujString(Convert.IsDBNull(c["UstawieniaZakladkiKalkulatorZuzyciaEnergii"]) ? null : (byte[])c["UstawieniaZakladkiKalkulatorZuzyciaEnergii"]),
                         GUID = c.Field<string>("GUID"),
                         DataModyfikacji = Convert.ToInt64(c["DataModyfikacji"]).FromUnixTime(),
-                        RodzajModyfikacji = RodzajModyfikacji.modyfikacjaNieNastapila,
+                        RodzajModyfikacji = RodzajModyfikacji.BezZmian,
                     };
 
                     return item;
@@ -210,7 +210,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
                         IdOsobaGrupaOsob = Convert.ToInt32(c["IdOsobaGrupaOsob"]),
                         IdOsoba = Convert.ToInt32(c["IdOsoba"]),
                         IdGrupaOsob = Convert.ToInt32(c["IdGrupaOsob"]),
-                        RodzajModyfikacji = RodzajModyfikacji.modyfikacjaNieNastapila,
+                        RodzajModyfikacji = RodzajModyfikacji.BezZmian,
                     };
                     return item;
                 }).ToList();
@@ -235,7 +235,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
                         IdPlatnosc = Convert.ToInt32(c["IdPlatnosc"]),
                         RodzajPlatnosci = (RodzajPlatnosci)Convert.ToInt32(c["RodzajPlatnosci"]),
                         IdGrupaOsob = Convert.ToInt32(c["IdGrupaOsob"]),
-                        RodzajModyfikacji = RodzajModyfikacji.modyfikacjaNieNastapila,
+                        RodzajModyfikacji = RodzajModyfikacji.BezZmian,
                     };
                     return item;
                 }).ToList();
@@ -259,7 +259,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
                 // The new key is written back into the caller's object, so InsertOsobaDoGrupyOsob
                 // can use osoba.IdOsoba right after this call.
                 osoba.IdOsoba = id;
-                osoba.RodzajModyfikacji = RodzajModyfikacji.modyfikacjaNieNastapila;
+                osoba.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
 
                 // Every new person gets a setting row with the default currency for the current
                 // culture, chosen from all currencies in the database.
@@ -289,7 +289,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
 
                 // After the write, the object is marked as unchanged, matching the state of
                 // freshly loaded entities.
-                osoba.RodzajModyfikacji = RodzajModyfikacji.modyfikacjaNieNastapila;
+                osoba.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
             }
         }
         

@@ -153,7 +153,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
             // stay marked as modified after the insert. The id is not taken from the value
             // DodajDoBazy returns, because settings are identified by IdOsoba.
             if (ustawienie.IdOsoba != -1)
-                    ustawienie.RodzajModyfikacji = RodzajModyfikacji.Brak;
+                    ustawienie.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
         }
 
         /// <summary>
@@ -174,7 +174,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
 
                 // The flag is cleared regardless of how many rows ZmienWBazie changed, so updating
                 // settings for a person with no settings row still marks the object as saved.
-                ustawienie.RodzajModyfikacji = RodzajModyfikacji.Brak;
+                ustawienie.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
             }
         }
 
@@ -303,7 +303,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
             if (ret != -1)
             {
                 grupaOsob.IdGrupaOsob = ret;
-                grupaOsob.RodzajModyfikacji = RodzajModyfikacji.Brak;
+                grupaOsob.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
             }
         }
 
@@ -320,7 +320,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
 
                 _baza.ZmienWBazie("GrupaOsob", parametry, new SQLiteParameter("@IdGrupaOsob", grupaOsob.IdGrupaOsob));
 
-                grupaOsob.RodzajModyfikacji = RodzajModyfikacji.Brak;
+                grupaOsob.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
             }        }
 
         
@@ -377,7 +377,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
             if (ret != -1)
             {
                 osobaGrupaOsob.IdOsobaGrupaOsob = ret;
-                osobaGrupaOsob.RodzajModyfikacji = RodzajModyfikacji.Brak;
+                osobaGrupaOsob.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
             }
         }
     }

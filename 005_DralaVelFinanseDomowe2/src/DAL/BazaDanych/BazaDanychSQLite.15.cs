@@ -31,7 +31,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
                 _baza.ZmienWBazie("OsobaGrupaOsob", listaParametrow, new SQLiteParameter("@IdOsobaGrupaOsob", osobaGrupaOsob.IdGrupaOsob));
                 // The row is marked Ok right after the update call, so later saves treat it as
                 // unchanged.
-                osobaGrupaOsob.RodzajModyfikacji = RodzajModyfikacji.Ok;
+                osobaGrupaOsob.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
             }
         }
         /// <summary>
@@ -77,7 +77,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
              //wiêc przypisujê idZInsert do osobaPlatnosc.IdOsobaPlatnosc
                 osobaPlatnosc.IdOsobaPlatnosc = (int)idZInsert; //IdOsobaPlatnosc jest kluczem w bazie danych, wiêc powinna byæ wartoœæ
                 // This marks the model as in step with the database, so it is not written again.
-                osobaPlatnosc.RodzajModyfikacji = RodzajModyfikacji.Ok;
+                osobaPlatnosc.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
             }
         }
         /// <summary>
@@ -93,7 +93,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
                 _baza.ZmienWBazie("OsobaPlatnosc", listaParametrow, new SQLiteParameter("@IdOsobaPlatnosc", osobaPlatnosc.IdOsobaPlatnosc));
                 // The row is marked Ok right after the update call, so later saves treat it as
                 // unchanged.
-                osobaPlatnosc.RodzajModyfikacji = RodzajModyfikacji.Ok;
+                osobaPlatnosc.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
             }
         }
         /// <summary>
@@ -181,7 +181,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
                 NazwaMiejscaPrzychodu = MetodyStatyczne.DekodujTekst(c.Field<string>("NazwaMiejscaPrzychodu")),
                 GUID = c.Field<string>("GUID"),
                 DataModyfikacji = Convert.ToInt64(c["DataModyfikacji"]).FromUnixTime(),
-                RodzajModyfikacji = RodzajModyfikacji.Ok
+                RodzajModyfikacji = RodzajModyfikacji.BezZmian
             }).ToList();
         }
 
@@ -243,7 +243,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
                 NazwaDlugu = MetodyStatyczne.DekodujTekst(c.Field<string>("NazwaDlugu")),
                 GUID = c.Field<string>("GUID"),
                 DataModyfikacji = Convert.ToInt64(c["DataModyfikacji"]).FromUnixTime(),
-                RodzajModyfikacji = RodzajModyfikacji.Ok
+                RodzajModyfikacji = RodzajModyfikacji.BezZmian
             }).ToList();
         }
 

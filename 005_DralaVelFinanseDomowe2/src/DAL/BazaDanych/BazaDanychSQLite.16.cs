@@ -35,7 +35,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
                 planowanaPlatnosc.IdPlanowanaPlatnosc = id;
                 // The modification flag is cleared only after a successful insert, so a later save
                 // does not write the same payment a second time.
-                planowanaPlatnosc.RodzajModyfikacji = RodzajModyfikacji.None;
+                planowanaPlatnosc.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
             }
         }
 
@@ -52,7 +52,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
                 _baza.ZmienWBazie("PlanowanaPlatnosc", kolekcjaParametrow, new SQLiteParameter("@IdPlanowanaPlatnosc", planowanaPlatnosc.IdPlanowanaPlatnosc));
                 // The flag is cleared without checking the result of ZmienWBazie, so an update
                 // that changes no row still marks the entity as saved.
-                planowanaPlatnosc.RodzajModyfikacji = RodzajModyfikacji.None;
+                planowanaPlatnosc.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
             }
         }
 
@@ -194,7 +194,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
                         TypZleceniaStalego = TypZleceniaStalego.Wydatek,
                         GUID = s.Field<string>("GUID"),
                         DataModyfikacji = Convert.ToInt64(s["DataModyfikacji"]).FromUnixTime(),
-                        RodzajModyfikacji = RodzajModyfikacji.None
+                        RodzajModyfikacji = RodzajModyfikacji.BezZmian
                     })
                     .OrderBy(o => o.Aktywne)
                     .ThenBy(t => t.IloscDniDoWykonania)

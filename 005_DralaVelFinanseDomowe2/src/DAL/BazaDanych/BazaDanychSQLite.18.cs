@@ -60,7 +60,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
                     KategoriaWydatkowNazwaGrupy =   MetodyStatyczne.DekodujTekst(row.Field<string>("KategoriaWydatkowNazwaGrupy")),
                     GUID =                          row.Field<string>("GUID"),
                     DataModyfikacji =               DateTimeExtensions.FromUnixTime(Convert.ToInt64(row["DataModyfikacji"])),
-                    RodzajModyfikacji =             RodzajModyfikacji.Istniejacy
+                    RodzajModyfikacji =             RodzajModyfikacji.BezZmian
                 }).ToList();
                 // ToList runs the projection here, while the DataTable is still alive. Returning
                 // the lazy query would read rows from a disposed table after the using block ends.
@@ -103,7 +103,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
                     KategoriaPrzychodowNazwaGrupy = MetodyStatyczne.DekodujTekst(row.Field<string>("KategoriaPrzychodowNazwaGrupy")),
                     GUID =                          row.Field<string>("GUID"),
                     DataModyfikacji =               DateTimeExtensions.FromUnixTime(Convert.ToInt64(row["DataModyfikacji"])),
-                    RodzajModyfikacji =             RodzajModyfikacji.Istniejacy
+                    RodzajModyfikacji =             RodzajModyfikacji.BezZmian
                 }).ToList();
                 return lista;
             }
@@ -148,7 +148,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
                     IdHistoriaImportu =                 Convert.IsDBNull(row["IdHistoriaImportu"]) ? null : (int?)Convert.ToInt32(row["IdHistoriaImportu"]),
                     GUID =                              row.Field<string>("GUID"),
                     DataModyfikacji =                   DateTimeExtensions.FromUnixTime(Convert.ToInt64(row["DataModyfikacji"])),
-                    RodzajModyfikacji =                 RodzajModyfikacji.Istniejacy
+                    RodzajModyfikacji =                 RodzajModyfikacji.BezZmian
                 }).OrderByDescending(o => o.DataPrzelewu).ToList();
                 // The list is sorted newest transfer first by DataPrzelewu. Rows with the same
                 // date keep the order the view returned them in.
@@ -267,7 +267,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
                 // The new database Id is written back so later updates and deletes target this
                 // row.
                 zlecenieStale.IdZlecenieStale = idInsertu;
-                zlecenieStale.RodzajModyfikacji = RodzajModyfikacji.Istniejacy;
+                zlecenieStale.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
             }
         }
 
@@ -284,7 +284,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
                 _baza.ZmienWBazie("ZlecenieStale", parametry, new SQLiteParameter("@IdZlecenieStale", zlecenieStale.IdZlecenieStale));
                 // The object is marked Istniejacy without checking whether ZmienWBazie changed any
                 // row.
-                zlecenieStale.RodzajModyfikacji = RodzajModyfikacji.Istniejacy;
+                zlecenieStale.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
             }
         }
 

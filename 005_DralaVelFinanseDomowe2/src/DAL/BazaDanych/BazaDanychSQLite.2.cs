@@ -71,7 +71,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
                                 RodzajOperacji = (RodzajImportowanejOperacji)Convert.ToInt32(c["RodzajOperacji"]),
                                 OpisOperacji = c.Field<string>("OpisOperacji").DekodujTekst(),
                                 IdKategoria = Convert.ToInt32(c["IdKategoria"]),
-                                RodzajModyfikacji = RodzajModyfikacji.BRAK_ZMIAN
+                                RodzajModyfikacji = RodzajModyfikacji.BezZmian
                             };
 
                 return query.ToList();
@@ -93,7 +93,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
                                 ZrodloImportu = (ZrodloImportowanychDanych)Convert.ToInt32(c["ZrodloImportu"]),
                                 RodzajOperacji = (RodzajImportowanejOperacji)Convert.ToInt32(c["RodzajOperacji"]),
                                 OpisTransakcji = c.Field<string>("OpisTransakcji").DekodujTekst(),
-                                RodzajModyfikacji = RodzajModyfikacji.BRAK_ZMIAN
+                                RodzajModyfikacji = RodzajModyfikacji.BezZmian
                             };
 
                 return query.ToList();
@@ -112,7 +112,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
                                 ZrodloImportu = (ZrodloImportowanychDanych)Convert.ToInt32(c["ZrodloImportu"]),
                                 NazwaKonta = c.Field<string>("NazwaKonta").DekodujTekst(),
                                 IdOszczednosc = Convert.ToInt32(c["IdOszczednosc"]),
-                                RodzajModyfikacji = RodzajModyfikacji.BRAK_ZMIAN
+                                RodzajModyfikacji = RodzajModyfikacji.BezZmian
                             };
 
                 return query.ToList();
@@ -135,7 +135,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
                                 RodzajOperacji = (RodzajImportowanejOperacji)Convert.ToInt32(c["RodzajOperacji"]),
                                 OpisOperacji = c.Field<string>("OpisOperacji").DekodujTekst(),
                                 IdMiejsce = Convert.ToInt32(c["IdMiejsce"]),
-                                RodzajModyfikacji = RodzajModyfikacji.BRAK_ZMIAN
+                                RodzajModyfikacji = RodzajModyfikacji.BezZmian
                             };
 
                 return query.ToList();
@@ -162,7 +162,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
                                 OsobaNazwaWyswietlana = c.Field<string>("OsobaNazwaWyswietlana").DekodujTekst(),
                                 GUID = c.Field<string>("GUID"),
                                 DataModyfikacji = Convert.ToInt64(c["DataModyfikacji"]).FromUnixTime(),
-                                RodzajModyfikacji = RodzajModyfikacji.BRAK_ZMIAN
+                                RodzajModyfikacji = RodzajModyfikacji.BezZmian
                             };
 
                 return query.ToList();
@@ -205,7 +205,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
             if (dodany != -1)
             {
                 iok.Id = dodany;
-                iok.RodzajModyfikacji = RodzajModyfikacji.BRAK_ZMIAN;
+                iok.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
             }
         }
 
@@ -221,7 +221,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
 
                 // The object is marked unchanged after the call whatever ZmienWBazie did, since
                 // its result is not checked here.
-                iok.RodzajModyfikacji = RodzajModyfikacji.BRAK_ZMIAN;
+                iok.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
             }
         }
 
@@ -264,7 +264,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
             if (dodany != -1)
             {
                 iotro.Id = dodany;
-                iotro.RodzajModyfikacji = RodzajModyfikacji.BRAK_ZMIAN;
+                iotro.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
             }
         }
 
@@ -276,7 +276,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
 
                 _baza.ZmienWBazie("Import_OpisTransakcjiRodzajOperacji", query, new SQLiteParameter("@Id", iotro.Id));
 
-                iotro.RodzajModyfikacji = RodzajModyfikacji.BRAK_ZMIAN;
+                iotro.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
             }
         }
 
@@ -312,7 +312,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
             if (dodany != -1)
             {
                 inko.Id = dodany;
-                inko.RodzajModyfikacji = RodzajModyfikacji.BRAK_ZMIAN;
+                inko.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
             }
         }
 
@@ -324,7 +324,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
 
                 _baza.ZmienWBazie("Import_NazwaKontaOszczednosc", query, new SQLiteParameter("@Id", inko.Id));
 
-                inko.RodzajModyfikacji = RodzajModyfikacji.BRAK_ZMIAN;
+                inko.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
             }
         }
 
@@ -360,7 +360,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
             if (dodany != -1)
             {
                 iom.Id = dodany;
-                iom.RodzajModyfikacji = RodzajModyfikacji.BRAK_ZMIAN;
+                iom.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
             }
         }
 
@@ -372,7 +372,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
 
                 _baza.ZmienWBazie("Import_OperacjaMiejsce", query, new SQLiteParameter("@Id", iom.Id));
 
-                iom.RodzajModyfikacji = RodzajModyfikacji.BRAK_ZMIAN;
+                iom.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
             }
         }
 
@@ -410,7 +410,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
             if (dodany != -1)
             {
                 historia.IdHistoriaImportu = dodany;
-                historia.RodzajModyfikacji = RodzajModyfikacji.BRAK_ZMIAN;
+                historia.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
             }
         }
 
@@ -424,7 +424,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
                 // use @Id.
                 _baza.ZmienWBazie("HistoriaImportow", query, new SQLiteParameter("@IdHistoriaImportu", historia.IdHistoriaImportu));
 
-                historia.RodzajModyfikacji = RodzajModyfikacji.BRAK_ZMIAN;
+                historia.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
             }
         }
 

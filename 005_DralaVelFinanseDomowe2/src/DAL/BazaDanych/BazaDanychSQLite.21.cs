@@ -81,7 +81,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
                             IdHistoriaImportu = Convert.IsDBNull(dr["IdHistoriaImportu"]) ? (int?)null : Convert.ToInt32(dr["IdHistoriaImportu"]),
                             GUID = dr.Field<string>("GUID"),
                             DataModyfikacji = Convert.ToInt64(dr["DataModyfikacji"]).FromUnixTime(),
-                            RodzajModyfikacji = RodzajModyfikacji.Brak,
+                            RodzajModyfikacji = RodzajModyfikacji.BezZmian,
                         })
                     .OrderBy(o => o.Status)
                     .ThenByDescending(w => w.DataPozyczenia)
@@ -141,7 +141,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
                             WierzytelnoscDataPozyczenia = Convert.IsDBNull(dr["WierzytelnoscDataPozyczenia"]) ? (DateTime?)null : Convert.ToDateTime(dr["WierzytelnoscDataPozyczenia"]),
                             GUID = dr.Field<string>("GUID"),
                             DataModyfikacji = Convert.ToInt64(dr["DataModyfikacji"]).FromUnixTime(),
-                            RodzajModyfikacji = RodzajModyfikacji.Brak,
+                            RodzajModyfikacji = RodzajModyfikacji.BezZmian,
                         })
                     .OrderByDescending(o => o.DataZwrotu)
                     .ThenByDescending(w => w.DataDodania)

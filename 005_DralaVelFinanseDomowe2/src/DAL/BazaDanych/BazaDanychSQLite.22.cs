@@ -55,7 +55,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
                         KolumnaString10 = MetodyStatyczne.DekodujTekst(dr.Field<string>("KolumnaString10")),
                         GUID = dr.Field<string>("GUID"),
                         DataModyfikacji = Convert.ToInt64(dr["DataModyfikacji"]).FromUnixTime(),
-                        RodzajModyfikacji = RodzajModyfikacji.Oryginalny
+                        RodzajModyfikacji = RodzajModyfikacji.BezZmian
                     })
                     .OrderBy(o => o.DataDodania).ToList();
 
@@ -90,7 +90,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
             {
                 oszczednosc.IdOszczednosc = idAktywo;
 
-                oszczednosc.RodzajModyfikacji = RodzajModyfikacji.Oryginalny;
+                oszczednosc.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
             }
         }
         public override void UpdateOszczednosc(Oszczednosc oszczednosc)
@@ -106,7 +106,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
 
                 // The object is marked unmodified right after the call, whatever ZmienWBazie
                 // reports.
-                oszczednosc.RodzajModyfikacji = RodzajModyfikacji.Oryginalny;
+                oszczednosc.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
             }
         }
         /// <summary>
@@ -190,7 +190,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
             {
                 korekta.IdKorektaOszczednosci = idKorekty;
 
-                korekta.RodzajModyfikacji = RodzajModyfikacji.Oryginalny;
+                korekta.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
             }
         }
         public override void UpdateKorekta(Korekta korekta)
@@ -201,7 +201,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
 
                 _baza.ZmienWBazie("Oszczednosc_Korekta", kolekcjaParametrow, new SQLiteParameter("@IdKorektaOszczednosci", korekta.IdKorektaOszczednosci));
 
-                korekta.RodzajModyfikacji = RodzajModyfikacji.Oryginalny;
+                korekta.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
             }
         }
         /// <summary>

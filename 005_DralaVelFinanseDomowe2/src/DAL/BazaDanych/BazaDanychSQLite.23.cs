@@ -23,7 +23,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych {
 				historiaPrzelewowOszczednosci.IdHistoriaPrzelewow = idNowo;
 				// Brak marks the entity as matching the database. It is set only once the id is
 				// known.
-				historiaPrzelewowOszczednosci.RodzajModyfikacji = RodzajModyfikacji.Brak;
+				historiaPrzelewowOszczednosci.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
 			}
 		}
 		/// <summary>
@@ -39,7 +39,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych {
 				_baza.ZmienWBazie("HistoriaPrzelewowOszczednosci", kolumny, new SQLiteParameter("@IdHistoriaPrzelewowOszczednosci", historiaPrzelewowOszczednosci.IdHistoriaPrzelewow));
 				// The state is cleared after ZmienWBazie returns. If that call throws, the entity
 				// stays marked as modified.
-				historiaPrzelewowOszczednosci.RodzajModyfikacji = RodzajModyfikacji.Brak;
+				historiaPrzelewowOszczednosci.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
 			}
 		}
 		/// <summary>
@@ -109,7 +109,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych {
 			if (idNowo != -1)
 			{
 				wierzytelnosc.IdWierzytelnosc = idNowo;
-				wierzytelnosc.RodzajModyfikacji = RodzajModyfikacji.Brak;
+				wierzytelnosc.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
 			}
 
 			return;
@@ -125,7 +125,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych {
 
 				_baza.ZmienWBazie("Wierzytelnosc", kolumny, new SQLiteParameter("@IdWierzytelnosc", wierzytelnosc.IdWierzytelnosc));
 
-				wierzytelnosc.RodzajModyfikacji = RodzajModyfikacji.Brak;
+				wierzytelnosc.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
 			}
 
 			return;
@@ -213,7 +213,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych {
 			if (idNowo != -1)
 			{
 				wierzytelnoscHistoriaSplaty.IdWierzytelnoscHistoriaSplaty = idNowo;
-				wierzytelnoscHistoriaSplaty.RodzajModyfikacji = RodzajModyfikacji.Brak;
+				wierzytelnoscHistoriaSplaty.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
 			}
 
 			return;
@@ -232,7 +232,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych {
 				_baza.ZmienWBazie("WierzytelnoscHistoriaSplaty", kolumny, new SQLiteParameter("@IdWierzytelnoscHistoriaSplaty",
 					wierzytelnoscHistoriaSplaty.IdWierzytelnoscHistoriaSplaty));
 
-				wierzytelnoscHistoriaSplaty.RodzajModyfikacji = RodzajModyfikacji.Brak;
+				wierzytelnoscHistoriaSplaty.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
 			}
 
 			return;
@@ -302,7 +302,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych {
 			if (idNowo != -1)
 			{
 				aktywo.IdAktywo = idNowo;
-				aktywo.RodzajModyfikacji = RodzajModyfikacji.Brak;
+				aktywo.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
 			}
 
 			return;
@@ -318,7 +318,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych {
 				
 				_baza.ZmienWBazie("Aktywo", kolumny, new SQLiteParameter("@IdAktywo", aktywo.IdAktywo));
 
-				aktywo.RodzajModyfikacji = RodzajModyfikacji.Brak;
+				aktywo.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
 			}
 
 			return;

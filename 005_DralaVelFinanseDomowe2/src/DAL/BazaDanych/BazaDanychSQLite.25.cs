@@ -96,7 +96,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
                             KolumnaString10 = MetodyStatyczne.DekodujTekst(dr.Field<string>("KolumnaString10")),
                             DataModyfikacji = Convert.ToInt64(dr["DataModyfikacji"]).FromUnixTime(),
                             //założe że nic nie może zmodyfikować co jest sprawdzane 
-                            RodzajModyfikacji = RodzajModyfikacji.Modyfikacja
+                            RodzajModyfikacji = RodzajModyfikacji.Zmieniono
                         }
                         ).ToList();
             }
@@ -199,7 +199,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
                             WalutaSkrot = dr.Field<string>("WalutaSkrot"),
                             DataModyfikacji = Convert.ToInt64(dr["DataModyfikacji"]).FromUnixTime(),
                             //założe że nic nie może zmodyfikować co jest sprawdzane 
-                            RodzajModyfikacji = RodzajModyfikacji.Modyfikacja
+                            RodzajModyfikacji = RodzajModyfikacji.Zmieniono
                         }
                         ).ToList();
             }
@@ -258,7 +258,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
                 // Modyfikacja is the state this layer uses for a row that already exists in the
                 // database, so the caller will update the entity from now on instead of inserting
                 // it again.
-                grupaKategoriaPrzychodow.RodzajModyfikacji = RodzajModyfikacji.Modyfikacja;
+                grupaKategoriaPrzychodow.RodzajModyfikacji = RodzajModyfikacji.Zmieniono;
             }
         }
 
@@ -279,7 +279,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
                                           new SQLiteParameter("@IdGrupaKategoriaPrzychodow",
                                                               grupaKategoriaPrzychodow.IdGrupaKategoriaPrzychodow));
                 //czyszcze modyfikacje
-                grupaKategoriaPrzychodow.RodzajModyfikacji = RodzajModyfikacji.Modyfikacja;
+                grupaKategoriaPrzychodow.RodzajModyfikacji = RodzajModyfikacji.Zmieniono;
             }
         }
 
@@ -339,7 +339,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
             {
                 //uzupełniam id i czyszcze modyfikacje
                 kategoriaPrzychodow.IdKategoriaPrzychodow = InsertedRowID;
-                kategoriaPrzychodow.RodzajModyfikacji = RodzajModyfikacji.Modyfikacja;
+                kategoriaPrzychodow.RodzajModyfikacji = RodzajModyfikacji.Zmieniono;
             }
         }
 
@@ -358,7 +358,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
                                           new SQLiteParameter("@IdKategoriaPrzychodow",
                                                               kategoriaPrzychodow.IdKategoriaPrzychodow));
                 //czyszcze modyfikacje
-                kategoriaPrzychodow.RodzajModyfikacji = RodzajModyfikacji.Modyfikacja;
+                kategoriaPrzychodow.RodzajModyfikacji = RodzajModyfikacji.Zmieniono;
             }
         }
     }

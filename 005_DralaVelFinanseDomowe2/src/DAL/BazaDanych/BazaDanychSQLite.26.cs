@@ -69,7 +69,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
             if (idEncji != -1)
             {
                 przychod.IdPrzychod = idEncji;
-                przychod.RodzajModyfikacji = RodzajModyfikacji.Brak;
+                przychod.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
             }
         }
         public override void UpdatePrzychod(Przychod przychod)
@@ -83,7 +83,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
 
                 // The record is marked as unmodified right after ZmienWBazie, whatever that call
                 // returns; unlike the insert, no result is checked here.
-                przychod.RodzajModyfikacji = RodzajModyfikacji.Brak;
+                przychod.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
             }
         }
         /// <summary>
@@ -174,7 +174,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
                 // assignments are applied together as one update of the entity.
                 miejscePrzychodu.BeginUpdate();
                 miejscePrzychodu.IdMiejscePrzychodu = idEncji;
-                miejscePrzychodu.RodzajModyfikacji = RodzajModyfikacji.Brak;
+                miejscePrzychodu.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
                 miejscePrzychodu.EndUpdate(true);
             }
         }
@@ -189,7 +189,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
 
                 _baza.ZmienWBazie("MiejscePrzychodu", parametry, new SQLiteParameter("@IdMiejscePrzychodu", miejscePrzychodu.IdMiejscePrzychodu));
 
-                miejscePrzychodu.RodzajModyfikacji = RodzajModyfikacji.Brak;
+                miejscePrzychodu.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
             }
         }
     }

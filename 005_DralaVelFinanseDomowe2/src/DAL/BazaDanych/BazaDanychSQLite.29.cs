@@ -78,7 +78,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
             if (id != -1)
             {
                 wydatek.IdWydatek = id;
-                wydatek.RodzajModyfikacji = RodzajModyfikacji.BrakZmian;
+                wydatek.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
             }
         }
 
@@ -95,7 +95,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
                     new SQLiteParameter("@IdWydatek", wydatek.IdWydatek));
                 // The state is cleared without checking the result of ZmienWBazie, so an update
                 // that matches no row still marks the expense as saved.
-                wydatek.RodzajModyfikacji = RodzajModyfikacji.BrakZmian;
+                wydatek.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
             }
         }
 
@@ -188,7 +188,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
             {
                 miejsceWydatku.BeginUpdate();
                 miejsceWydatku.IdMiejsceWydatku = idMiejsceWydatku;
-                miejsceWydatku.RodzajModyfikacji = RodzajModyfikacji.BrakZmian;
+                miejsceWydatku.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
                 miejsceWydatku.EndUpdate(true);
             }
         }
@@ -203,7 +203,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
                 var parametry = utworzKolekcjeParametrowMiejscWydatkow(miejsceWydatku);
                 _baza.ZmienWBazie("MiejsceWydatku", parametry,
                     new SQLiteParameter("@IdMiejsceWydatku", miejsceWydatku.IdMiejsceWydatku));
-                miejsceWydatku.RodzajModyfikacji = RodzajModyfikacji.BrakZmian;
+                miejsceWydatku.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
             }
         }
         #endregion

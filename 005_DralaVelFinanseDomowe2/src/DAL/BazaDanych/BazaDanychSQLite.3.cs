@@ -150,7 +150,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
 			dane.DataModyfikacji = Convert.ToInt64(dr["DataModyfikacji"]).FromUnixTime();
 			// Freshly loaded rows are marked as unchanged, so nothing read here is treated as
 			// pending work when saving.
-			dane.RodzajModyfikacji = RodzajModyfikacji.BrakAkcji;
+			dane.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
 			return dane;
 		}
 
@@ -217,7 +217,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
 						IdPlatnosc = Convert.ToInt32(c["IdPlatnosc"]),
 						RodzajPlatnosci = (RodzajPlatnosci)Convert.ToInt32(c["RodzajPlatnosci"]),
 						IdGrupaOsob = Convert.ToInt32(c["IdGrupaOsob"]),
-						RodzajModyfikacji = RodzajModyfikacji.BrakAkcji,
+						RodzajModyfikacji = RodzajModyfikacji.BezZmian,
 					})
 					.ToList();
 			}

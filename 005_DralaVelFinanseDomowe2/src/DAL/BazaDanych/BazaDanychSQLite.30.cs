@@ -132,7 +132,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
                 ograniczenie.IdOgraniczenie = idOgraniczenie;
                 // Marks the entity as matching the stored row, but only after the insert has
                 // succeeded.
-                ograniczenie.RodzajModyfikacji = RodzajModyfikacji.NieZmieniono;
+                ograniczenie.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
             }
         }
         /// <inheritdoc />
@@ -146,7 +146,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
                 // list, so it is never among the columns being changed.
                 _baza.ZmienWBazie("Ograniczenie", parametry, new SQLiteParameter("@IdOgraniczenie", ograniczenie.IdOgraniczenie));
                 // The entity is marked unchanged once ZmienWBazie returns.
-                ograniczenie.RodzajModyfikacji = RodzajModyfikacji.NieZmieniono;
+                ograniczenie.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
             }
         }
         /// <inheritdoc />

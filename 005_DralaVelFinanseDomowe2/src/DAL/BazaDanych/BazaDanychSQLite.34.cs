@@ -60,7 +60,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
                         KolumnaString4 = row.Field<string>("KolumnaString4").DekodujTekst(),
                         KolumnaString5 = row.Field<string>("KolumnaString5").DekodujTekst(),
                         WykluczZAnaliz = row.Field<bool>("WykluczZAnaliz"),
-                        RodzajModyfikacji = RodzajModyfikacji.Zmieniona
+                        RodzajModyfikacji = RodzajModyfikacji.Zmieniono
                     });
                 }
             }
@@ -388,7 +388,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
                         Skrot = row.Field<string>("Skrot"),
                         NazwaKultury = row.Field<string>("NazwaKultury"),
                         Symbol = row.Field<string>("Symbol"),
-                        RodzajModyfikacji = RodzajModyfikacji.Niezmieniona
+                        RodzajModyfikacji = RodzajModyfikacji.BezZmian
                     };
                 }).ToList();
             }
@@ -428,7 +428,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
                         NazwaOszczednosci = row.Field<string>("NazwaOszczednosci").DekodujTekst(),
                         OsobaNazwaWyswietlana = row.Field<string>("OsobaNazwaWyswietlana").DekodujTekst(),
                         DataOperacji = Convert.IsDBNull(row["DataOperacji"]) ? (DateTime?) null : Convert.ToDateTime(row["DataOperacji"]),
-                        RodzajModyfikacji = RodzajModyfikacji.Niezmieniona
+                        RodzajModyfikacji = RodzajModyfikacji.BezZmian
                     };
                 }).OrderByDescending(o => o.Data).ToList();
             }
@@ -446,7 +446,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
             if (idWaluta != -1)
             {
                 waluta.IdWaluta = idWaluta;
-                waluta.RodzajModyfikacji = RodzajModyfikacji.Niezmieniona;
+                waluta.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
             }
         }
 
@@ -464,7 +464,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
                 _baza.ZmienWBazie("Waluta", parametry, new SQLiteParameter("@IdWaluta", waluta.IdWaluta));
                 // The entity is marked Niezmieniona after the call, regardless of how many rows
                 // were affected.
-                waluta.RodzajModyfikacji = RodzajModyfikacji.Niezmieniona;
+                waluta.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
             }
         }
     }

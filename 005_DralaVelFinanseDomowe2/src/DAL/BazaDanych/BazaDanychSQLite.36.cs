@@ -100,7 +100,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
                 vprzychod.DataModyfikacji = new DateTime?(DateTimeExtensions.FromUnixTime(Convert.ToInt64(dr["DataModyfikacji"])));
                 // A mapped record starts with no pending modification kind; callers set it only
                 // when they change the record.
-                vprzychod.RodzajModyfikacji = RodzajModyfikacji.Nieokreslony;
+                vprzychod.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
                 return vprzychod;
             }
 
@@ -180,7 +180,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
                 vwydatek.IdHistoriaImportu = Convert.IsDBNull(c["IdHistoriaImportu"]) ? new int?() : new int?(Convert.ToInt32(c["IdHistoriaImportu"]));
                 // A Unix time value converted to DateTime; the column must not be DBNull.
                 vwydatek.DataModyfikacji = new DateTime?(DateTimeExtensions.FromUnixTime(Convert.ToInt64(c["DataModyfikacji"])));
-                vwydatek.RodzajModyfikacji = RodzajModyfikacji.Nieokreslony;
+                vwydatek.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
                 return vwydatek;
             }
 

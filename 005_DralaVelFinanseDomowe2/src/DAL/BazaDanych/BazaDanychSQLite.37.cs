@@ -74,7 +74,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
 				Status = (StatusWierzytelnosci)Convert.ToInt32(wiersz["Status"]),
 				GUID = wiersz.Field<string>("GUID"),
 				DataModyfikacji = Convert.ToInt64(wiersz["DataModyfikacji"]).FromUnixTime(),
-				RodzajModyfikacji = RodzajModyfikacji.Istniejacy
+				RodzajModyfikacji = RodzajModyfikacji.BezZmian
 			}).ToList();
 
 			// Records with status Usunieta are dropped only after all rows are mapped, so a
@@ -134,7 +134,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
 								 IdPrzedmiot = Convert.IsDBNull(czytnik["IdPrzedmiot"]) ? null : (int?)Convert.ToInt32(czytnik["IdPrzedmiot"]),
 								 GUID = czytnik.Field<string>("GUID"),
 								 DataModyfikacji = Convert.ToInt64(czytnik["DataModyfikacji"]).FromUnixTime(),
-								 RodzajModyfikacji = RodzajModyfikacji.Istniejacy
+								 RodzajModyfikacji = RodzajModyfikacji.BezZmian
 							 });
 			}
 
@@ -186,7 +186,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
 									   Komentarz = MetodyStatyczne.DekodujTekst(czytnik.Field<string>("Komentarz")),
 									   GUID = czytnik.Field<string>("GUID"),
 									   DataModyfikacji = Convert.ToInt64(czytnik["DataModyfikacji"]).FromUnixTime(),
-									   RodzajModyfikacji = RodzajModyfikacji.Istniejacy
+									   RodzajModyfikacji = RodzajModyfikacji.BezZmian
 								   });
 			}
 
@@ -244,7 +244,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
 										 Komentarz = MetodyStatyczne.DekodujTekst(czytnik.Field<string>("Komentarz")),
 										 GUID = czytnik.Field<string>("GUID"),
 										 DataModyfikacji = Convert.ToInt64(czytnik["DataModyfikacji"]).FromUnixTime(),
-										 RodzajModyfikacji = RodzajModyfikacji.Istniejacy
+										 RodzajModyfikacji = RodzajModyfikacji.BezZmian
 									 });
 			}
 
@@ -301,7 +301,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
 														 StacjaPaliw = MetodyStatyczne.DekodujTekst(wiersz.Field<string>("StacjaPaliw")),
 														 GUID = wiersz.Field<string>("GUID"),
 														 DataModyfikacji = Convert.ToInt64(wiersz["DataModyfikacji"]).FromUnixTime(),
-														 RodzajModyfikacji = RodzajModyfikacji.Istniejacy
+														 RodzajModyfikacji = RodzajModyfikacji.BezZmian
 													 }).ToList();
 
 			// The status filter tests the entity's Status, which this mapping never sets, so the

@@ -78,7 +78,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
             // Convert.ToInt64 throws on DBNull.
             vpt.DataModyfikacji = Convert.ToInt64(drv["DataModyfikacji"]).FromUnixTime();
             // An entry read from the database is always marked as edited, whatever was stored.
-            vpt.RodzajModyfikacji = RodzajModyfikacji.Edycja;
+            vpt.RodzajModyfikacji = RodzajModyfikacji.Zmieniono;
 
             return vpt;
         }

@@ -68,7 +68,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
 							WydatekWalutaSkrot = c.Field<String>(columnName: "WydatekWalutaSkrot"),
 							GUID = c.Field<String>(columnName: "GUID"),
 							DataModyfikacji = Convert.ToInt64(value: c["DataModyfikacji"]).FromUnixTime(),
-							RodzajModyfikacji = RodzajModyfikacji.BrakZmian
+							RodzajModyfikacji = RodzajModyfikacji.BezZmian
 						}).ToList();
 		}
 
@@ -163,7 +163,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
 							WydatekWalutaSkrot = c.Field<String>(columnName: "WydatekWalutaSkrot"),
 							GUID = c.Field<String>(columnName: "GUID"),
 							DataModyfikacji = Convert.ToInt64(value: c["DataModyfikacji"]).FromUnixTime(),
-							RodzajModyfikacji = RodzajModyfikacji.BrakZmian
+							RodzajModyfikacji = RodzajModyfikacji.BezZmian
 						}).ToList();
 		}
 
@@ -214,7 +214,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
 				nieruchomosc.IdNieruchomosc = idNieruchomosc;
 				// Marking the object unchanged only after a valid id is known keeps a later save
 				// from inserting the same property a second time.
-				nieruchomosc.RodzajModyfikacji = RodzajModyfikacji.BrakZmian;
+				nieruchomosc.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
 			}
 		}
 
@@ -236,7 +236,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
 
 				// The object is marked unchanged straight after the write, whatever ZmienWBazie
 				// returns.
-				nieruchomosc.RodzajModyfikacji = RodzajModyfikacji.BrakZmian;
+				nieruchomosc.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
 			}
 		}
 

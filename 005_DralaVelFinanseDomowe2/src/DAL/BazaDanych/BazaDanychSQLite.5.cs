@@ -76,7 +76,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
                 // The value returned by DodajDoBazy becomes the record's id, so later updates and
                 // deletes address the new row.
                 nieruchomoscRemont.IdRemont = wynik;
-                nieruchomoscRemont.RodzajModyfikacji = RodzajModyfikacji.Brak;
+                nieruchomoscRemont.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
             }
 
         }
@@ -91,7 +91,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
             {
                 var param = utworzKolekcjeParametrowDlaNieruchomoscRemont(nieruchomoscRemont);
                 _baza.ZmienWBazie("NieruchomoscRemont", param, new SQLiteParameter("@IdRemont", nieruchomoscRemont.IdRemont));
-                nieruchomoscRemont.RodzajModyfikacji = RodzajModyfikacji.Brak;
+                nieruchomoscRemont.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
 
             }
         }
@@ -159,7 +159,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
             if (wynik != -1)
             {
                 nieruchomoscPlatnosc.IdNieruchomoscPlatnosc = wynik;
-                nieruchomoscPlatnosc.RodzajModyfikacji = RodzajModyfikacji.Brak;
+                nieruchomoscPlatnosc.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
             }
 
         }
@@ -173,7 +173,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
             {
                 var param = utworzKolekcjeParametrowDlaNieruchomoscPlatnosc(nieruchomoscPlatnosc);
                 _baza.ZmienWBazie("NieruchomoscPlatnosc", param, new SQLiteParameter("@IdNieruchomoscPlatnosc", nieruchomoscPlatnosc.IdNieruchomoscPlatnosc));
-                nieruchomoscPlatnosc.RodzajModyfikacji = RodzajModyfikacji.Brak;
+                nieruchomoscPlatnosc.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
 
             }
         }

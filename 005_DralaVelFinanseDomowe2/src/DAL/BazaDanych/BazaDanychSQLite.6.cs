@@ -86,7 +86,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
             vPojazd.WalutaNazwaKultury = dr.Field<string>("WalutaNazwaKultury");
             // Marks the freshly loaded record as unmodified so it is not treated as a pending
             // change; it runs last so that nothing set above can leave a different state.
-            vPojazd.RodzajModyfikacji = RodzajModyfikacji.Brak;
+            vPojazd.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
             return vPojazd;
         }
     }

@@ -34,7 +34,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
                 // re-encoding the amounts would break their decoding. Nullable amounts are checked
                 // with IsDBNull before Field<decimal> is called, because Field<decimal> throws on
                 // a database null. The bool and DateTime columns read with Field<T> therefore must
-                // never be null in the view. Every row is reported as RodzajModyfikacji.Wstaw,
+                // never be null in the view. Every row is reported as RodzajModyfikacji.Dodano,
                 // whatever its real history.
                 return
                     dt.AsEnumerable()
@@ -75,7 +75,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
                             WydatekWalutaSkrot = c.Field<string>("WydatekWalutaSkrot"),
                             GUID = c.Field<string>("GUID"),
                             DataModyfikacji = Convert.ToInt64(c["DataModyfikacji"]).FromUnixTime(),
-                            RodzajModyfikacji = RodzajModyfikacji.Wstaw
+                            RodzajModyfikacji = RodzajModyfikacji.Dodano
                         })
                         .ToList();
             }
@@ -215,7 +215,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
                             WydatekWalutaSkrot = c.Field<string>("WydatekWalutaSkrot"),
                             GUID = c.Field<string>("GUID"),
                             DataModyfikacji = Convert.ToInt64(c["DataModyfikacji"]).FromUnixTime(),
-                            RodzajModyfikacji = RodzajModyfikacji.Wstaw
+                            RodzajModyfikacji = RodzajModyfikacji.Dodano
                         })
                         .ToList();
             }

@@ -66,7 +66,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
             if (IdInwentarz != -1)
             {
                 nieruchomoscInwentarz.IdInwentarz = IdInwentarz;
-                nieruchomoscInwentarz.RodzajModyfikacji = RodzajModyfikacji.Normalny;
+                nieruchomoscInwentarz.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
             }
         }
 
@@ -81,7 +81,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
                 _baza.ZmienWBazie("NieruchomoscInwentarz", listaParametrow, new SQLiteParameter("@IdInwentarz", nieruchomoscInwentarz.IdInwentarz));
                 // The entity is marked Normalny once ZmienWBazie returns, because no result from
                 // the update is checked here.
-                nieruchomoscInwentarz.RodzajModyfikacji = RodzajModyfikacji.Normalny;
+                nieruchomoscInwentarz.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
             }
         }
 
@@ -150,7 +150,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
             if (IdOdczytLicznika != -1)
             {
                 nieruchomoscOdczytLicznika.IdOdczytLicznika = IdOdczytLicznika;
-                nieruchomoscOdczytLicznika.RodzajModyfikacji = RodzajModyfikacji.Normalny;
+                nieruchomoscOdczytLicznika.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
             }
         }
 
@@ -165,7 +165,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
                 _baza.ZmienWBazie("NieruchomoscOdczytLicznika", listaParametrow, new SQLiteParameter("@IdOdczytLicznika", nieruchomoscOdczytLicznika.IdOdczytLicznika));
                 // The entity is marked Normalny once ZmienWBazie returns, because no result from
                 // the update is checked here.
-                nieruchomoscOdczytLicznika.RodzajModyfikacji = RodzajModyfikacji.Normalny;
+                nieruchomoscOdczytLicznika.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
             }
         }
 
@@ -233,7 +233,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
             if (IdUbezpieczenie != -1)
             {
                 nieruchomoscUbezpieczenie.IdUbezpieczenie = IdUbezpieczenie;
-                nieruchomoscUbezpieczenie.RodzajModyfikacji = RodzajModyfikacji.Normalny;
+                nieruchomoscUbezpieczenie.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
             }
         }
 
@@ -248,7 +248,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
                 _baza.ZmienWBazie("NieruchomoscUbezpieczenie", listaParametrow, new SQLiteParameter("@IdUbezpieczenie", nieruchomoscUbezpieczenie.IdUbezpieczenie));
                 // The entity is marked Normalny once ZmienWBazie returns, because no result from
                 // the update is checked here.
-                nieruchomoscUbezpieczenie.RodzajModyfikacji = RodzajModyfikacji.Normalny;
+                nieruchomoscUbezpieczenie.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
             }
         }
 

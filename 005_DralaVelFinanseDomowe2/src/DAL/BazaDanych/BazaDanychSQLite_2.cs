@@ -42,7 +42,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
 			if (returnValue != -1)
 			{
 				ubezpieczenie.IdUbezpieczenie = returnValue;
-				ubezpieczenie.RodzajModyfikacji = RodzajModyfikacji.Brak;
+				ubezpieczenie.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
 			}
 		}
 
@@ -58,7 +58,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
 				_baza.ZmienWBazie("PojazdUbezpieczenie", parameters, new SQLiteParameter("@IdUbezpieczenie", ubezpieczenie.IdUbezpieczenie));
 				// The modification state is cleared without checking what ZmienWBazie did, so the
 				// policy counts as saved once this call returns.
-				ubezpieczenie.RodzajModyfikacji = RodzajModyfikacji.Brak;
+				ubezpieczenie.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
 			}
 		}
 
@@ -145,7 +145,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
 			if (returnValue != -1)
 			{
 				tankowanie.IdTankowanie = returnValue;
-				tankowanie.RodzajModyfikacji = RodzajModyfikacji.Brak;
+				tankowanie.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
 			}
 		}
 
@@ -161,7 +161,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
 				_baza.ZmienWBazie("PojazdTankowanie", parameters, new SQLiteParameter("@IdTankowanie", tankowanie.IdTankowanie));
 				// The modification state is cleared without checking what ZmienWBazie did, so the
 				// refuelling counts as saved once this call returns.
-				tankowanie.RodzajModyfikacji = RodzajModyfikacji.Brak;
+				tankowanie.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
 			}
 		}
 
@@ -252,7 +252,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
 			if (returnValue != -1)
 			{
 				pojazdPlatnosc.IdPojazdPlatnosc = returnValue;
-				pojazdPlatnosc.RodzajModyfikacji = RodzajModyfikacji.Brak;
+				pojazdPlatnosc.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
 			}
 		}
 
@@ -268,7 +268,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
 				_baza.ZmienWBazie("PojazdPlatnosc", parameters, new SQLiteParameter("@IdPlatnosc", pojazdPlatnosc.IdPojazdPlatnosc));
 				// The modification state is cleared without checking what ZmienWBazie did, so the
 				// payment link counts as saved once this call returns.
-				pojazdPlatnosc.RodzajModyfikacji = RodzajModyfikacji.Brak;
+				pojazdPlatnosc.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
 			}
 		}
 

@@ -45,7 +45,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
                     Komentarz = String.Format("Ubezpieczenie: {0}", nieruchomosc.Nazwa),
                     DataModyfikacji = DateTime.UtcNow,
                     GUID = Encja.GetNewGuid(),
-                    RodzajModyfikacji = RodzajModyfikacji.Dodany
+                    RodzajModyfikacji = RodzajModyfikacji.Dodano
                 });
                 // Each policy payment also gets a property-payment link of the expense kind. Two
                 // policies may draw the same expense, which produces duplicate links.
@@ -54,7 +54,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
                     IdNieruchomosc = nieruchomosc.IdNieruchomosc,
                     IdPlatnosc = idPlatnosc,
                     RodzajPlatnosci = RodzajPlatnosci.Wydatek,
-                    RodzajModyfikacji = RodzajModyfikacji.Dodany
+                    RodzajModyfikacji = RodzajModyfikacji.Dodano
                 });
             }
             // The whole shared collection is passed, including entries added by earlier calls for
@@ -94,7 +94,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
                     KolumnaString5 = randomString(5),
                     DataModyfikacji = DateTime.UtcNow,
                     GUID = Encja.GetNewGuid(),
-                    RodzajModyfikacji = RodzajModyfikacji.Dodany
+                    RodzajModyfikacji = RodzajModyfikacji.Dodano
                 });
             }
             // Like the policy save, this passes the whole inventory collection gathered so far.
@@ -149,7 +149,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
                         Strefa3 = Math.Round(Convert.ToDecimal(odczyt) * 0.2M, 2),
                         DataModyfikacji = DateTime.UtcNow,
                         GUID = Encja.GetNewGuid(),
-                        RodzajModyfikacji = RodzajModyfikacji.Dodany
+                        RodzajModyfikacji = RodzajModyfikacji.Dodano
                     });
                     // Every reading adds its own payment link, so links repeat whenever readings
                     // share an expense.
@@ -158,7 +158,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
                         IdPlatnosc = idPlatnosc,
                         IdNieruchomosc = nieruchomosc.IdNieruchomosc,
                         RodzajPlatnosci = RodzajPlatnosci.Wydatek,
-                        RodzajModyfikacji = RodzajModyfikacji.Dodany
+                        RodzajModyfikacji = RodzajModyfikacji.Dodano
                     });
                 }
             }
@@ -194,7 +194,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
                     KolumnaString5 = randomString(5),
                     DataModyfikacji = DateTime.UtcNow,
                     GUID = Encja.GetNewGuid(),
-                    RodzajModyfikacji = RodzajModyfikacji.Dodany
+                    RodzajModyfikacji = RodzajModyfikacji.Dodano
                 });
             }
             _bazaDanych.ZapiszAktywa(Aktywa);
@@ -239,7 +239,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
                     AktualizujAutomatycznieOszczednosc = true,
                     DataModyfikacji = DateTime.UtcNow,
                     GUID = Encja.GetNewGuid(),
-                    RodzajModyfikacji = RodzajModyfikacji.Dodany
+                    RodzajModyfikacji = RodzajModyfikacji.Dodano
                 });
             }
             _bazaDanych.ZapiszWierzytelnosci(Wierzytelnosci);

@@ -158,7 +158,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
                     AktualizujAutomatycznieOszczednosc = true,
                     DataModyfikacji = DateTime.UtcNow,
                     GUID = Encja.GetNewGuid(),
-                    RodzajModyfikacji = RodzajModyfikacji.Dodanie
+                    RodzajModyfikacji = RodzajModyfikacji.Dodano
                 };
 
                 Lokaty.Add(lokata);
@@ -185,7 +185,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
                 AktualizujAutomatycznieOszczednosc = true,
                 DataModyfikacji = DateTime.UtcNow,
                 GUID = Encja.GetNewGuid(),
-                RodzajModyfikacji = RodzajModyfikacji.Dodanie
+                RodzajModyfikacji = RodzajModyfikacji.Dodano
             });
 
             Lokaty.Add(new Lokata
@@ -204,7 +204,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
                 AktualizujAutomatycznieOszczednosc = true,
                 DataModyfikacji = DateTime.UtcNow,
                 GUID = Encja.GetNewGuid(),
-                RodzajModyfikacji = RodzajModyfikacji.Dodanie
+                RodzajModyfikacji = RodzajModyfikacji.Dodano
             });
 
             _bazaDanych.ZapiszLokaty(Lokaty);
@@ -253,7 +253,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
                     Widocznosc = true,
                     DataModyfikacji = DateTime.UtcNow,
                     GUID = Encja.GetNewGuid(),
-                    RodzajModyfikacji = RodzajModyfikacji.Dodanie
+                    RodzajModyfikacji = RodzajModyfikacji.Dodano
                 });
             }
 
@@ -275,7 +275,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
                 WymaganeKontoOsobisteWTymBanku = false,
                 DataModyfikacji = DateTime.UtcNow,
                 GUID = Encja.GetNewGuid(),
-                RodzajModyfikacji = RodzajModyfikacji.Dodanie
+                RodzajModyfikacji = RodzajModyfikacji.Dodano
             });
 
             HarmonogramyLokat.Add(new HarmonogramLokaty
@@ -294,7 +294,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
                 WymaganeKontoOsobisteWTymBanku = false,
                 DataModyfikacji = DateTime.UtcNow,
                 GUID = Encja.GetNewGuid(),
-                RodzajModyfikacji = RodzajModyfikacji.Dodanie
+                RodzajModyfikacji = RodzajModyfikacji.Dodano
             });
 
             _bazaDanych.ZapiszHarmonogramyLokat(HarmonogramyLokat);

@@ -48,7 +48,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
                     InformujGdyKoniec = true,
                     Komentarz = $"Przegląd: {pojazd.Nazwa}",
                     DataModyfikacji = DateTime.UtcNow,
-                    GUID = Encja.GetNewGuid(), RodzajModyfikacji = RodzajModyfikacji.Dodanie
+                    GUID = Encja.GetNewGuid(), RodzajModyfikacji = RodzajModyfikacji.Dodano
                 });
                 // Every inspection gets a matching payment link that reuses the same expense id.
                 // The vehicle's payment list therefore mirrors its inspections.
@@ -56,7 +56,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
                 {
                     IdPojazd = pojazd.IdPojazd,
                     IdPlatnosc = idWydatku,
-                    RodzajPlatnosci = RodzajPlatnosci.Wydatek, RodzajModyfikacji = RodzajModyfikacji.Dodanie
+                    RodzajPlatnosci = RodzajPlatnosci.Wydatek, RodzajModyfikacji = RodzajModyfikacji.Dodano
                 });
             }
 
@@ -97,7 +97,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
                     Komentarz = $"Ubezpieczenie: {pojazd.Nazwa}",
                     DataModyfikacji = DateTime.UtcNow,
                     GUID = Encja.GetNewGuid(),
-                    RodzajModyfikacji = RodzajModyfikacji.Dodanie
+                    RodzajModyfikacji = RodzajModyfikacji.Dodano
                 });
                 // Each policy gets a payment entry pointing at the expense chosen for that policy.
                 PojazdyPlatnosci.Add(new DAL.Encje.PojazdPlatnosc
@@ -105,7 +105,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
                     IdPojazd = pojazd.IdPojazd,
                     IdPlatnosc = idWydatku,
                     RodzajPlatnosci = RodzajPlatnosci.Wydatek,
-RodzajModyfikacji = RodzajModyfikacji.Dodanie
+RodzajModyfikacji = RodzajModyfikacji.Dodano
                 });
             }
 
@@ -137,13 +137,13 @@ RodzajModyfikacji = RodzajModyfikacji.Dodanie
                     IdWydatek = idWydatku,
                     NaprawaZakonczona = true,
                     DataModyfikacji = DateTime.UtcNow,
-                    GUID = Encja.GetNewGuid(), RodzajModyfikacji = RodzajModyfikacji.Dodanie
+                    GUID = Encja.GetNewGuid(), RodzajModyfikacji = RodzajModyfikacji.Dodano
                 });
                 PojazdyPlatnosci.Add(new DAL.Encje.PojazdPlatnosc
                 {
                     IdPojazd = pojazd.IdPojazd,
                     IdPlatnosc = idWydatku,
-                    RodzajPlatnosci = RodzajPlatnosci.Wydatek, RodzajModyfikacji = RodzajModyfikacji.Dodanie
+                    RodzajPlatnosci = RodzajPlatnosci.Wydatek, RodzajModyfikacji = RodzajModyfikacji.Dodano
                 });
             }
 
@@ -182,13 +182,13 @@ var idOsobWGrupie = OsobaGrupaOsob.Where(w => w.IdGrupaOsob == grupaOsob.IdGrupa
                         IdWydatek1 = idWydatku,
                         Komentarz = $"Tankowanie: {pojazd.Nazwa}",
                         DataModyfikacji = DateTime.UtcNow,
-                        GUID = Encja.GetNewGuid(), RodzajModyfikacji = RodzajModyfikacji.Dodanie
+                        GUID = Encja.GetNewGuid(), RodzajModyfikacji = RodzajModyfikacji.Dodano
                     });
                     PojazdyPlatnosci.Add(new DAL.Encje.PojazdPlatnosc
                     {
                         IdPojazd = pojazd.IdPojazd,
                         IdPlatnosc = idWydatku,
-                        RodzajPlatnosci = RodzajPlatnosci.Wydatek, RodzajModyfikacji = RodzajModyfikacji.Dodanie
+                        RodzajPlatnosci = RodzajPlatnosci.Wydatek, RodzajModyfikacji = RodzajModyfikacji.Dodano
                     });
                 }
 
@@ -224,7 +224,7 @@ KolumnaString2 = randomString(5),
 KolumnaString3 = randomString(5),
 DataModyfikacji = DateTime.UtcNow,
 GUID = Encja.GetNewGuid(),
-RodzajModyfikacji = RodzajModyfikacji.Dodanie,                
+RodzajModyfikacji = RodzajModyfikacji.Dodano,                
 UstawieniaNieruchomosci =
                     {
 PosiadaLicznikCiepla = true,
@@ -281,13 +281,13 @@ PosiadaLicznikCiepla = true,
                     RemontZakonczony = true,
                     DataPrzypomnienia = data.AddYears(1),
                     DataModyfikacji = DateTime.UtcNow,
-                    GUID = Encja.GetNewGuid(), RodzajModyfikacji = RodzajModyfikacji.Dodanie
+                    GUID = Encja.GetNewGuid(), RodzajModyfikacji = RodzajModyfikacji.Dodano
                 });
                 NieruchomosciPlatnosci.Add(new DAL.Encje.NieruchomoscPlatnosc
                 {
                     IdNieruchomosc = nieruchomosc.IdNieruchomosc,
                     IdPlatnosc = idWydatku,
-                    RodzajPlatnosci = RodzajPlatnosci.Wydatek, RodzajModyfikacji = RodzajModyfikacji.Dodanie
+                    RodzajPlatnosci = RodzajPlatnosci.Wydatek, RodzajModyfikacji = RodzajModyfikacji.Dodano
                 });
             }
 

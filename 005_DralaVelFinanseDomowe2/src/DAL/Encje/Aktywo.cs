@@ -86,7 +86,7 @@ namespace DralaVel.FinanseDomowe2.DAL.Encje
                 Komentarz = widok.Komentarz,
                 DataModyfikacji = DateTime.UtcNow,
                 GUID = Encja.GetNewGuid(),
-                RodzajModyfikacji = RodzajModyfikacji.Wstawienie
+                RodzajModyfikacji = RodzajModyfikacji.Dodano
             };
         }
 

@@ -38,7 +38,7 @@ namespace DralaVel.FinanseDomowe2.DAL.Encje
 
                 DataModyfikacji = System.DateTime.UtcNow,
                 GUID = GetNewGuid(),
-                RodzajModyfikacji = RodzajModyfikacji.Insert,
+                RodzajModyfikacji = RodzajModyfikacji.Dodano,
             };
         }
 

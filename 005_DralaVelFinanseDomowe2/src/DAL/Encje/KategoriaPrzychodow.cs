@@ -50,7 +50,7 @@ namespace DralaVel.FinanseDomowe2.DAL.Encje
                 Dobroczynnosc_Uwzglednij = true,
                 DataModyfikacji = DateTime.UtcNow,
                 GUID = _KlasaBazowa.Encja.GetNewGuid(),
-                RodzajModyfikacji = RodzajModyfikacji.Dodanie
+                RodzajModyfikacji = RodzajModyfikacji.Dodano
             };
 
             return nowaKategoria;

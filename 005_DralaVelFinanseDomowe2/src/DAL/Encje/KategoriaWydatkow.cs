@@ -58,7 +58,7 @@ namespace DralaVel.FinanseDomowe2.DAL.Encje
                 MoznaDodacPlatnosc = widok.MoznaDodacPlatnosc,
                 DataModyfikacji = DateTime.UtcNow,
                 GUID = Encja.GetNewGuid(),
-                RodzajModyfikacji = RodzajModyfikacji.Nowy,
+                RodzajModyfikacji = RodzajModyfikacji.Dodano,
             };
             return res;
         }

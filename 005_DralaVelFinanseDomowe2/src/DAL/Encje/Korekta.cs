@@ -28,7 +28,7 @@ namespace DralaVel.FinanseDomowe2.DAL.Encje
 				KwotaPrzedKorekta = widok.Oszczednosc.KwotaAktualna,
 				DataModyfikacji = DateTime.UtcNow,
 				GUID = Encja.GetNewGuid(),
-				RodzajModyfikacji = RodzajModyfikacji.Dodanie
+				RodzajModyfikacji = RodzajModyfikacji.Dodano
 			};
 			return model;
 		}

@@ -87,7 +87,7 @@ namespace DralaVel.FinanseDomowe2.DAL.Encje
                 //Dane o modyfikacji rekordu
                 DataModyfikacji = DateTime.UtcNow,
                 GUID = GetNewGuid(),
-                RodzajModyfikacji = RodzajModyfikacji.INSERT
+                RodzajModyfikacji = RodzajModyfikacji.Dodano
             };
         }
 

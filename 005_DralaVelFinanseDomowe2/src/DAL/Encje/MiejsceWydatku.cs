@@ -90,7 +90,7 @@ namespace DralaVel.FinanseDomowe2.DAL.Encje
                 Wojewodztwo2 = widok.Wojewodztwo2,
                 DataModyfikacji = DateTime.UtcNow,
                 GUID = Encja.GetNewGuid(),
-                RodzajModyfikacji = RodzajModyfikacji.Insert
+                RodzajModyfikacji = RodzajModyfikacji.Dodano
             };
         }
 

@@ -82,7 +82,7 @@ namespace DralaVel.FinanseDomowe2.DAL.Encje
             // Marks the record as newly created with a fresh GUID and a UTC modification time, so
             // it is inserted rather than updated.
             encja.GUID = Encja.GetNewGuid();
-            encja.RodzajModyfikacji = RodzajModyfikacji.Stworz;
+            encja.RodzajModyfikacji = RodzajModyfikacji.Dodano;
 
             // Ustawiam właściwości poszczególnych typów liczników w nieruchomości.
             encja.UstawieniaNieruchomosci.Ubezpieczona = widok.Ubezpieczona;

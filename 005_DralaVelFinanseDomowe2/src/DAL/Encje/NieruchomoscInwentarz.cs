@@ -85,7 +85,7 @@ namespace DralaVel.FinanseDomowe2.DAL.Encje
 				ZalacznikiPodzielone = widok.Zalaczniki,
 				DataModyfikacji = System.DateTime.UtcNow,
 				GUID = Encja.GetNewGuid(),
-				RodzajModyfikacji = RodzajModyfikacji.DodanieRekordu
+				RodzajModyfikacji = RodzajModyfikacji.Dodano
 			};
 		}
 

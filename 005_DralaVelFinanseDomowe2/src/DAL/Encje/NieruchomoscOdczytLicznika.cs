@@ -292,7 +292,7 @@ namespace DralaVel.FinanseDomowe2.DAL.Encje
                 WykluczZAnaliz = widok.WykluczZAnaliz,
                 DataModyfikacji = System.DateTime.UtcNow,
                 GUID = Encja.GetNewGuid(),
-                RodzajModyfikacji = RodzajModyfikacji.DodanieRekordu
+                RodzajModyfikacji = RodzajModyfikacji.Dodano
             };
         }
     }

@@ -61,7 +61,7 @@ namespace DralaVel.FinanseDomowe2.DAL.Encje
                 // Wszystkie modyfikacje mają tę wartość
                 DataModyfikacji = DateTime.UtcNow,
                 GUID = GetNewGuid(),
-                RodzajModyfikacji = RodzajModyfikacji.Dodanie
+                RodzajModyfikacji = RodzajModyfikacji.Dodano
             };
         }
         #endregion

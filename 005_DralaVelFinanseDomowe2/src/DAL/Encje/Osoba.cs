@@ -45,7 +45,7 @@ namespace DralaVel.FinanseDomowe2.DAL.Encje
 
                 DataModyfikacji = DateTime.UtcNow,
                 GUID = GetNewGuid(),
-                RodzajModyfikacji = RodzajModyfikacji.Dodanie
+                RodzajModyfikacji = RodzajModyfikacji.Dodano
             };                                                                         
         }
 
@@ -138,7 +138,7 @@ namespace DralaVel.FinanseDomowe2.DAL.Encje
 
                 DataModyfikacji = DateTime.UtcNow,
                 GUID = GetNewGuid(),
-                RodzajModyfikacji = RodzajModyfikacji.Dodanie
+                RodzajModyfikacji = RodzajModyfikacji.Dodano
             };            
         }
 

@@ -27,7 +27,7 @@ namespace DralaVel.FinanseDomowe2.DAL.Encje
 				KoniecRekojmi = widok.KoniecRekojmi,
 				DataModyfikacji = DateTime.UtcNow,
 				GUID = Encja.GetNewGuid(),
-				RodzajModyfikacji = RodzajModyfikacji.Dodanie
+				RodzajModyfikacji = RodzajModyfikacji.Dodano
 			};
 			return model;
 		}

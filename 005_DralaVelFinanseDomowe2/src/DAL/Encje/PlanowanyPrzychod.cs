@@ -64,7 +64,7 @@ namespace DralaVel.FinanseDomowe2.DAL.Encje
 
                 DataModyfikacji = DateTime.UtcNow,
                 GUID = GetNewGuid(),
-                RodzajModyfikacji = RodzajModyfikacji.Dodanie
+                RodzajModyfikacji = RodzajModyfikacji.Dodano
             };            
         }
 
@@ -121,7 +121,7 @@ namespace DralaVel.FinanseDomowe2.DAL.Encje
 
                 DataModyfikacji = DateTime.UtcNow,
                 GUID = GetNewGuid(),
-                RodzajModyfikacji = RodzajModyfikacji.Dodanie
+                RodzajModyfikacji = RodzajModyfikacji.Dodano
             };            
         }
 

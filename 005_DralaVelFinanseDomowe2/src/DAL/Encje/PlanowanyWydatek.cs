@@ -54,7 +54,7 @@ namespace DralaVel.FinanseDomowe2.DAL.Encje
 
                 DataModyfikacji = DateTime.UtcNow,
                 GUID = Encja.GetNewGuid(),
-                RodzajModyfikacji = RodzajModyfikacji.Insert,
+                RodzajModyfikacji = RodzajModyfikacji.Dodano,
             };
         }
 
@@ -118,7 +118,7 @@ namespace DralaVel.FinanseDomowe2.DAL.Encje
             // have changed. The copy must count as a brand new insert.
             instancja.DataModyfikacji = DateTime.UtcNow;
             instancja.GUID = Encja.GetNewGuid();
-            instancja.RodzajModyfikacji = RodzajModyfikacji.Insert;
+            instancja.RodzajModyfikacji = RodzajModyfikacji.Dodano;
 
             return instancja;
         }

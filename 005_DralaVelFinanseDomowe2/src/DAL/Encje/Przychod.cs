@@ -66,7 +66,7 @@ namespace DralaVel.FinanseDomowe2.DAL.Encje
                 WlasciwoscAktualizujacaSaldoUleglaZmianie = true,
                 DataModyfikacji = DateTime.UtcNow,
                 GUID = Encja.GetNewGuid(),
-                RodzajModyfikacji = RodzajModyfikacji.Insert,
+                RodzajModyfikacji = RodzajModyfikacji.Dodano,
             };
         }
         // koniec statyczne metody

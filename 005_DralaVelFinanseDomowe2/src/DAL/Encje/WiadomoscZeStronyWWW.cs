@@ -51,7 +51,7 @@ namespace DralaVel.FinanseDomowe2.DAL.Encje
 		public WiadomoscZeStronyWWW()
 		{
 			this.DataUtworzenia = DateTime.Now;
-			this.RodzajModyfikacji = RodzajModyfikacji.Dodanie;
+			this.RodzajModyfikacji = RodzajModyfikacji.Dodano;
 		}
 		/// <summary>
 		/// The parsed values go straight into the backing fields, so building from a feed item

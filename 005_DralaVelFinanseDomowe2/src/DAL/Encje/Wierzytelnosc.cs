@@ -96,7 +96,7 @@ namespace DralaVel.FinanseDomowe2.DAL.Encje
                 Zalacznik = widok.Zalacznik,
                 DataModyfikacji = DateTime.UtcNow,
                 GUID = Encja.GetNewGuid(),
-                RodzajModyfikacji = RodzajModyfikacji.Insert
+                RodzajModyfikacji = RodzajModyfikacji.Dodano
             };
         }
 

@@ -58,7 +58,7 @@ namespace DralaVel.FinanseDomowe2.DAL.Encje
                 OddanaWCalosci = widok.OddanaWCalosci,
                 DataModyfikacji = DateTime.UtcNow,
                 GUID = Encja.GetNewGuid(),
-                RodzajModyfikacji = RodzajModyfikacji.Insert
+                RodzajModyfikacji = RodzajModyfikacji.Dodano
             };
         }
 

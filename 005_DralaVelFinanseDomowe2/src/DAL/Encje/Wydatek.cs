@@ -63,7 +63,7 @@ namespace DralaVel.FinanseDomowe2.DAL.Encje
 					WlasciwoscAktualizujacaSaldoUleglaZmianie = true,
 					DataModyfikacji = DateTime.UtcNow,
 					GUID = GetNewGuid(),
-					RodzajModyfikacji = RodzajModyfikacji.Dodanie
+					RodzajModyfikacji = RodzajModyfikacji.Dodano
 				};
 		}
 

@@ -34,7 +34,7 @@ namespace DralaVel.FinanseDomowe2.DAL.Encje
                 // Wszystkie modyfikacje mają tę wartość
                 DataModyfikacji = System.DateTime.UtcNow,
                 GUID = GetNewGuid(),
-                RodzajModyfikacji = RodzajModyfikacji.Dodanie
+                RodzajModyfikacji = RodzajModyfikacji.Dodano
             };
 		}
 

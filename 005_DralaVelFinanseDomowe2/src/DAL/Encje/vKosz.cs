@@ -30,7 +30,7 @@ namespace DralaVel.FinanseDomowe2.DAL.Encje
                 GUID = BazaDanych._KlasaBazowa.Encja.GetNewGuid(),
                 OsobaNazwaWyswietlana = zalogowanyUzytkownik.NazwaWyswietlana,
                 NazwaGrupyOsob = zalogowanyUzytkownik.GrupaOsob.NazwaGrupy,
-                RodzajModyfikacji = RodzajModyfikacji.Nowa
+                RodzajModyfikacji = RodzajModyfikacji.Dodano
             };
             return v;
         }

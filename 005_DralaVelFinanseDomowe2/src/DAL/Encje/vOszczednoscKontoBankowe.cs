@@ -45,7 +45,7 @@ namespace DralaVel.FinanseDomowe2.DAL.Encje
                 TypZasobuFinansowego = TypZasobuFinansowego.KontoBankowe,
                 DataModyfikacji = DateTime.UtcNow,
                 GUID = Encja.GetNewGuid(),
-                RodzajModyfikacji = RodzajModyfikacji.Dodawanie
+                RodzajModyfikacji = RodzajModyfikacji.Dodano
             };
         }
 

@@ -42,7 +42,7 @@ namespace DralaVel.FinanseDomowe2.DAL.Encje
                 TypZasobuFinansowego = TypZasobuFinansowego.KontoBankoweKredytOdnawialny,
                 DataModyfikacji = DateTime.UtcNow,
                 GUID = Encja.GetNewGuid(),
-                RodzajModyfikacji = RodzajModyfikacji.Dodanie
+                RodzajModyfikacji = RodzajModyfikacji.Dodano
             };
             // The record is marked as an addition with a fresh GUID and a UTC modification time,
             // so it is treated as a new row.

@@ -39,7 +39,7 @@ namespace DralaVel.FinanseDomowe2.DAL.Encje
                 TypZasobuFinansowego= TypZasobuFinansowego.WalutaKryptowaluta,
                 DataModyfikacji = DateTime.UtcNow,
                 GUID = Encja.GetNewGuid(),
-                RodzajModyfikacji = RodzajModyfikacji.Dodanie
+                RodzajModyfikacji = RodzajModyfikacji.Dodano
             };
             return item;
         }

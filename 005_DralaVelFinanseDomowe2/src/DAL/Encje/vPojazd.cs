@@ -236,7 +236,7 @@ namespace DralaVel.FinanseDomowe2.DAL.Encje
 				DataModyfikacji = DateTime.UtcNow,
 				GUID = Encja.GetNewGuid(),
 				TypPojazdu = new TPojaz().zwrocTypPojazdu(),
-				RodzajModyfikacji = RodzajModyfikacji.Nowa
+				RodzajModyfikacji = RodzajModyfikacji.Dodano
 			};
 			return pojazd;
 		}

@@ -27,7 +27,7 @@ namespace DralaVel.FinanseDomowe2.DAL.Encje
             item.UstawieniaPojazdu.JednostkaMocy = widok.JednostkaMocy;
             item.UstawieniaPojazdu.JestBadanyTechnicznie = widok.JestBadanyTechnicznie;
             item.UstawieniaPojazdu.JestUbezpieczony = widok.JestUbezpieczony;
-            item.RodzajModyfikacji = RodzajModyfikacji.Dodanie;
+            item.RodzajModyfikacji = RodzajModyfikacji.Dodano;
             return item;
         }
 

@@ -57,7 +57,7 @@ namespace DralaVel.FinanseDomowe2.DAL.Encje
             item.InformujGdyKoniec = widok.InformujGdyKoniec;
             item.DataModyfikacji = DateTime.UtcNow;
             item.GUID = Encja.GetNewGuid();
-            item.RodzajModyfikacji = RodzajModyfikacji.Dodanie;
+            item.RodzajModyfikacji = RodzajModyfikacji.Dodano;
             return item;
         }
 

@@ -15,7 +15,7 @@ namespace DralaVel.FinanseDomowe2.DAL.Encje
 			encja.UstawieniaPojazdu.JednostkaPrzebiegu = widok.JednostkaPrzebiegu;
 			encja.UstawieniaPojazdu.JestBadanyTechnicznie = widok.JestBadanyTechnicznie;
 			encja.UstawieniaPojazdu.JestUbezpieczony = widok.JestUbezpieczony;
-			encja.RodzajModyfikacji = RodzajModyfikacji.Nowa;
+			encja.RodzajModyfikacji = RodzajModyfikacji.Dodano;
 			return encja;
 		}
 

@@ -19,7 +19,7 @@ namespace DralaVel.FinanseDomowe2.DAL.Encje
 			encja.UstawieniaPojazdu.JednostkaMocy = widok.JednostkaMocy;
 			encja.UstawieniaPojazdu.JestBadanyTechnicznie = widok.JestBadanyTechnicznie;
 			encja.UstawieniaPojazdu.JestUbezpieczony = widok.JestUbezpieczony;
-			encja.RodzajModyfikacji = RodzajModyfikacji.Nowa;
+			encja.RodzajModyfikacji = RodzajModyfikacji.Dodano;
 			return encja;
 		}
 

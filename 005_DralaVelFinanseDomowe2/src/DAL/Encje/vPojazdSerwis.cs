@@ -196,7 +196,7 @@ namespace DralaVel.FinanseDomowe2.DAL.Encje
 				PrzebiegPrzypomnienia = widok.PrzebiegPrzypomnienia,
 				DataModyfikacji = DateTime.UtcNow,
 				GUID = Encja.GetNewGuid(),
-				RodzajModyfikacji = RodzajModyfikacji.Nowa
+				RodzajModyfikacji = RodzajModyfikacji.Dodano
 			};
 		}
 

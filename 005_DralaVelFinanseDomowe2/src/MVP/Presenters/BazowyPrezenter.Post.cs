@@ -78,9 +78,9 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
 
                 // An order that was only added and never saved keeps its Dodanie state; any other
                 // order is marked for deletion so the delete can be carried out at save time.
-                if (widok.ZlecenieStalePrzychodowDoUsuniecia.RodzajModyfikacji != RodzajModyfikacji.Dodanie)
+                if (widok.ZlecenieStalePrzychodowDoUsuniecia.RodzajModyfikacji != RodzajModyfikacji.Dodano)
                 {
-                    widok.ZlecenieStalePrzychodowDoUsuniecia.RodzajModyfikacji = RodzajModyfikacji.Usuwanie;
+                    widok.ZlecenieStalePrzychodowDoUsuniecia.RodzajModyfikacji = RodzajModyfikacji.Usunieto;
                 }
 
                 // The order is removed from the main-window list after its state is set, so the
@@ -123,9 +123,9 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                 }
 
                 // A never-saved order keeps its Dodanie state; others are marked for deletion.
-                if (widok.ZlecenieStalePrzelewuDoUsuniecia.RodzajModyfikacji != RodzajModyfikacji.Dodanie)
+                if (widok.ZlecenieStalePrzelewuDoUsuniecia.RodzajModyfikacji != RodzajModyfikacji.Dodano)
                 {
-                    widok.ZlecenieStalePrzelewuDoUsuniecia.RodzajModyfikacji = RodzajModyfikacji.Usuwanie;
+                    widok.ZlecenieStalePrzelewuDoUsuniecia.RodzajModyfikacji = RodzajModyfikacji.Usunieto;
                 }
 
                 this.Widok.ZleceniaStalePrzelewow.Remove(widok.ZlecenieStalePrzelewuDoUsuniecia);

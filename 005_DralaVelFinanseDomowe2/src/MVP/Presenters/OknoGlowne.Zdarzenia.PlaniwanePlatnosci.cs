@@ -168,13 +168,13 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                             planowanyWydatekDoUstawieniaNaNull.BeginUpdate();
                             try
                             {
-                                if (planowanyWydatekDoUstawieniaNaNull.RodzajModyfikacji == RodzajModyfikacji.Insert)
+                                if (planowanyWydatekDoUstawieniaNaNull.RodzajModyfikacji == RodzajModyfikacji.Dodano)
                                 {
-                                    planowanyWydatekDoUstawieniaNaNull.RodzajModyfikacji = RodzajModyfikacji.None;
+                                    planowanyWydatekDoUstawieniaNaNull.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
                                 }
                                 else
                                 {
-                                    planowanyWydatekDoUstawieniaNaNull.RodzajModyfikacji = RodzajModyfikacji.Delete;
+                                    planowanyWydatekDoUstawieniaNaNull.RodzajModyfikacji = RodzajModyfikacji.Usunieto;
                                 }
                             }
                             finally

@@ -49,7 +49,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
           WalutaSkrot      = walutaPrzychodu.Skrot,
           OsobaNazwaWyswietlana = osobaPrzychodu.NazwaWyswietlana,
           NazwaOszczednosci = oszczednoscPrzychodu.Nazwa,
-          RodzajModyfikacji = RodzajModyfikacji.Dodanie
+          RodzajModyfikacji = RodzajModyfikacji.Dodano
         };
 
         // The entry is saved first and then shown. If the insert throws, the list is not changed.
@@ -115,7 +115,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
           WalutaSkrot           = oszczednoscZ.WalutaSkrot,
           OsobaNazwaWyswietlana = osobaPrzelewu.NazwaWyswietlana,
           NazwaOszczednosci     = oszczednoscZ.Nazwa,
-          RodzajModyfikacji     = RodzajModyfikacji.Dodanie
+          RodzajModyfikacji     = RodzajModyfikacji.Dodano
         };
 
         _bazaDanych.InsertHistorieOperacji(wpis);
@@ -141,7 +141,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
           WalutaSkrot         = oszczednoscNa.WalutaSkrot,
           NazwaOszczednosci   = oszczednoscZ.Nazwa,
           OsobaNazwaWyswietlana = osobaPrzelewu.NazwaWyswietlana,
-          RodzajModyfikacji   = RodzajModyfikacji.Dodanie
+          RodzajModyfikacji   = RodzajModyfikacji.Dodano
         };
 
         _bazaDanych.InsertHistorieOperacji(wpis2);
@@ -285,7 +285,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
           OsobaNazwaWyswietlana = osobaPrzelewu.NazwaWyswietlana,
           WalutaSkrot = oszczednoscZ.WalutaSkrot,
           NazwaOszczednosci = oszczednoscZ.Nazwa,
-          RodzajModyfikacji = RodzajModyfikacji.Dodanie
+          RodzajModyfikacji = RodzajModyfikacji.Dodano
         };
 
         _bazaDanych.InsertHistorieOperacji(wpis);
@@ -307,7 +307,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
           WalutaSkrot = oszczednoscNa.WalutaSkrot,
           OsobaNazwaWyswietlana = osobaPrzelewu.NazwaWyswietlana,
           NazwaOszczednosci = oszczednoscZ.Nazwa,
-          RodzajModyfikacji = RodzajModyfikacji.Dodanie
+          RodzajModyfikacji = RodzajModyfikacji.Dodano
         };
 
         _bazaDanych.InsertHistorieOperacji(wpis2);
@@ -347,7 +347,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
           WalutaSkrot   = oszczednosc.WalutaSkrot,
           OsobaNazwaWyswietlana = osobaKorekty.NazwaWyswietlana,
           NazwaOszczednosci = oszczednosc.Nazwa,
-          RodzajModyfikacji = RodzajModyfikacji.Dodanie
+          RodzajModyfikacji = RodzajModyfikacji.Dodano
         };
 
         _bazaDanych.InsertHistorieOperacji(wpis);
@@ -388,7 +388,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
           WalutaSkrot = oszczednosc?.WalutaSkrot,
           OsobaNazwaWyswietlana = osobaKtoraPozyczyla.NazwaWyswietlana,
           NazwaOszczednosci = oszczednosc?.Nazwa,
-          RodzajModyfikacji = RodzajModyfikacji.Dodanie
+          RodzajModyfikacji = RodzajModyfikacji.Dodano
         };
 
         _bazaDanych.InsertHistorieOperacji(wpis);

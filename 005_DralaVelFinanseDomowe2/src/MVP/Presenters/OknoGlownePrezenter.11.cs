@@ -65,7 +65,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                     WalutaSkrot = oszczednosc?.WalutaSkrot,
                     OsobaNazwaWyswietlana = osoba.NazwaWyswietlana,
                     NazwaOszczednosci = oszczednosc?.Nazwa,
-                    RodzajModyfikacji = RodzajModyfikacji.Operacja,
+                    RodzajModyfikacji = RodzajModyfikacji.Dodano,
                 };
 
                 _bazaDanych.InsertHistorieOperacji(historiaOperacji);
@@ -111,7 +111,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                     WalutaSkrot = oszczednosc?.WalutaSkrot,
                     OsobaNazwaWyswietlana = osoba.NazwaWyswietlana,
                     NazwaOszczednosci = oszczednosc?.Nazwa,
-                    RodzajModyfikacji = RodzajModyfikacji.Operacja,
+                    RodzajModyfikacji = RodzajModyfikacji.Dodano,
                 };
 
                 _bazaDanych.InsertHistorieOperacji(historiaOperacji);
@@ -153,7 +153,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                     WalutaSkrot = oszczednosc?.WalutaSkrot,
                     OsobaNazwaWyswietlana = osoba.NazwaWyswietlana,
                     NazwaOszczednosci = oszczednosc?.Nazwa,
-                    RodzajModyfikacji = RodzajModyfikacji.Operacja,
+                    RodzajModyfikacji = RodzajModyfikacji.Dodano,
                 };
 
                 _bazaDanych.InsertHistorieOperacji(historiaOperacji);
@@ -231,7 +231,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                     WalutaSkrot = waluta?.Skrot,
                     OsobaNazwaWyswietlana = osoba.NazwaWyswietlana,
                     NazwaOszczednosci = null,
-                    RodzajModyfikacji = RodzajModyfikacji.Operacja,
+                    RodzajModyfikacji = RodzajModyfikacji.Dodano,
                 };
 
                 _bazaDanych.InsertHistorieOperacji(historiaOperacji);
@@ -274,7 +274,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                     WalutaSkrot = waluta?.Skrot,
                     OsobaNazwaWyswietlana = osoba.NazwaWyswietlana,
                     NazwaOszczednosci = null,
-                    RodzajModyfikacji = RodzajModyfikacji.Operacja,
+                    RodzajModyfikacji = RodzajModyfikacji.Dodano,
                 };
 
                 _bazaDanych.InsertHistorieOperacji(historiaOperacji);
@@ -350,7 +350,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                     WalutaSkrot = waluta?.Skrot,
                     OsobaNazwaWyswietlana = osoba?.NazwaWyswietlana ?? Widok.ZalogowanyUzytkownik.NazwaWyswietlana,
                     NazwaOszczednosci = null,
-                    RodzajModyfikacji = RodzajModyfikacji.Operacja,
+                    RodzajModyfikacji = RodzajModyfikacji.Dodano,
                 };
 
                 _bazaDanych.InsertHistorieOperacji(historiaOperacji);

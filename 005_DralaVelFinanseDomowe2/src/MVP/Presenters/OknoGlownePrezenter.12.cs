@@ -171,11 +171,11 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
 			{
 				switch (aktywo.RodzajModyfikacji)
 				{
-					case RodzajModyfikacji.Dodanie:
+					case RodzajModyfikacji.Dodano:
 						_bazaDanych.InsertAktywo(aktywo);
 						break;
 
-					case RodzajModyfikacji.Edycja:
+					case RodzajModyfikacji.Zmieniono:
 						_bazaDanych.UpdateAktywo(aktywo);
 						break;
 				}
@@ -288,13 +288,13 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
 						{
 							// An asset never saved only has its pending insert cancelled; a saved
 							// one is marked for deletion by ZapiszDane.
-							if (aktualneAktywo.RodzajModyfikacji != RodzajModyfikacji.Dodanie)
+							if (aktualneAktywo.RodzajModyfikacji != RodzajModyfikacji.Dodano)
 							{
-								aktualneAktywo.RodzajModyfikacji = RodzajModyfikacji.Usuwanie;
+								aktualneAktywo.RodzajModyfikacji = RodzajModyfikacji.Usunieto;
 							}
 							else
 							{
-								aktualneAktywo.RodzajModyfikacji = RodzajModyfikacji.Brak;
+								aktualneAktywo.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
 							}
 						}
 					}
@@ -390,13 +390,13 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
 						{
 							// Same rule as for assets: unsaved analyses just drop their pending
 							// insert, saved ones are marked for deletion before ZapiszDane.
-							if (analizaDoUsuniecia.RodzajModyfikacji != RodzajModyfikacji.Dodanie)
+							if (analizaDoUsuniecia.RodzajModyfikacji != RodzajModyfikacji.Dodano)
 							{
-								analizaDoUsuniecia.RodzajModyfikacji = RodzajModyfikacji.Usuwanie;
+								analizaDoUsuniecia.RodzajModyfikacji = RodzajModyfikacji.Usunieto;
 							}
 							else
 							{
-								analizaDoUsuniecia.RodzajModyfikacji = RodzajModyfikacji.Brak;
+								analizaDoUsuniecia.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
 							}
 						}
 					}

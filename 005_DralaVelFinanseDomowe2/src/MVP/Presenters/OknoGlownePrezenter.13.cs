@@ -62,10 +62,10 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
             {
                 switch (notatka.RodzajModyfikacji)
                 {
-                    case RodzajModyfikacji.Dodawanie:
+                    case RodzajModyfikacji.Dodano:
                         _bazaDanych.InsertNotatka(notatka);
                         break;
-                    case RodzajModyfikacji.Modyfikacja:
+                    case RodzajModyfikacji.Zmieniono:
                         _bazaDanych.UpdateNotatka(notatka);
                         break;
                     default:
@@ -165,12 +165,12 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                             // A note still marked Dodawanie was never saved, so it becomes Brak
                             // instead of Usuwanie and no delete is issued for a row the database
                             // never had.
-                            if (n.RodzajModyfikacji != RodzajModyfikacji.Dodawanie)
+                            if (n.RodzajModyfikacji != RodzajModyfikacji.Dodano)
                             {
-                                n.RodzajModyfikacji = RodzajModyfikacji.Usuwanie;
+                                n.RodzajModyfikacji = RodzajModyfikacji.Usunieto;
                             }
                             else
-                                n.RodzajModyfikacji = RodzajModyfikacji.Brak;
+                                n.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
                         }
                     }
                     ZapiszDane();

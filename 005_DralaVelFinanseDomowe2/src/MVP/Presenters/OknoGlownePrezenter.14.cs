@@ -291,7 +291,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
             // A null view is ignored silently, and nothing is written.
             if (widok != null)
             {
-                // A new instance is expected to be marked RodzajModyfikacji.Nowa, so
+                // A new instance is expected to be marked RodzajModyfikacji.Dodano, so
                 // dodajEdytujPojazd inserts it rather than updates it.
                 var samochod = vPojazdSamochodOsobowy.UtworzInstancje(widok);
                 dodajEdytujPojazd(samochod);
@@ -592,11 +592,11 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
             {
                 switch (pojazd.RodzajModyfikacji)
                 {
-                    case RodzajModyfikacji.Nowa:
+                    case RodzajModyfikacji.Dodano:
                         _bazaDanych.InsertPojazd(pojazd);
                         break;
 
-                    case RodzajModyfikacji.Edytowana:
+                    case RodzajModyfikacji.Zmieniono:
                         _bazaDanych.UpdatePojazd(pojazd);
                         break;
                 }

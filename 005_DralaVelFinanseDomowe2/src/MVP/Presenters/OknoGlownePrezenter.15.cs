@@ -135,10 +135,10 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                             // A row still marked Dodany was never written to the database, so it
                             // becomes Brak and nothing is deleted. Any other state becomes
                             // UsuniecieFizyczne so ZapiszDane removes the row.
-                            if (usunSerwisPojazdu.RodzajModyfikacji != RodzajModyfikacji.Dodany)
-                                usunSerwisPojazdu.RodzajModyfikacji = RodzajModyfikacji.UsuniecieFizyczne;
+                            if (usunSerwisPojazdu.RodzajModyfikacji != RodzajModyfikacji.Dodano)
+                                usunSerwisPojazdu.RodzajModyfikacji = RodzajModyfikacji.Usunieto;
                             else
-                                usunSerwisPojazdu.RodzajModyfikacji = RodzajModyfikacji.Brak;
+                                usunSerwisPojazdu.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
                         }
 
                         //powinowate serwisy pojazdu
@@ -257,11 +257,11 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                     // below.
                     switch (przeglad.RodzajModyfikacji)
                     {
-                        case RodzajModyfikacji.Dodany:
+                        case RodzajModyfikacji.Dodano:
                             this._bazaDanych.InsertPojazdPrzeglad(przeglad);
                             break;
 
-                        case RodzajModyfikacji.Edytowany:
+                        case RodzajModyfikacji.Zmieniono:
                             this._bazaDanych.UpdatePojazdPrzeglad(przeglad);
 
                             //aktualizuje dane w lokalnej kolekcji!
@@ -388,10 +388,10 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                         {
                             // Never-saved rows become Brak. Stored rows are marked for physical
                             // deletion by ZapiszDane.
-                            if (usunPrzegladPojazdu.RodzajModyfikacji != RodzajModyfikacji.Dodany)
-                                usunPrzegladPojazdu.RodzajModyfikacji = RodzajModyfikacji.UsuniecieFizyczne;
+                            if (usunPrzegladPojazdu.RodzajModyfikacji != RodzajModyfikacji.Dodano)
+                                usunPrzegladPojazdu.RodzajModyfikacji = RodzajModyfikacji.Usunieto;
                             else
-                                usunPrzegladPojazdu.RodzajModyfikacji = RodzajModyfikacji.Brak;
+                                usunPrzegladPojazdu.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
                         }
                     }
 
@@ -503,11 +503,11 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                     // the row.
                     switch (ubezpieczenie.RodzajModyfikacji)
                     {
-                        case RodzajModyfikacji.Dodany:
+                        case RodzajModyfikacji.Dodano:
                             this._bazaDanych.InsertPojazdUbezpieczenie(ubezpieczenie);
                             break;
 
-                        case RodzajModyfikacji.Edytowany:
+                        case RodzajModyfikacji.Zmieniono:
                             this._bazaDanych.UpdatePojazdUbezpieczenie(ubezpieczenie);
 
                             //aktualizuje dane w lokalnej kolekcji!
@@ -631,10 +631,10 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                         if (usunUbezpieczeniePojazdu != null)
                         {
                             // Never-saved rows become Brak; stored rows are deleted by ZapiszDane.
-                            if (usunUbezpieczeniePojazdu.RodzajModyfikacji != RodzajModyfikacji.Dodany)
-                                usunUbezpieczeniePojazdu.RodzajModyfikacji = RodzajModyfikacji.UsuniecieFizyczne;
+                            if (usunUbezpieczeniePojazdu.RodzajModyfikacji != RodzajModyfikacji.Dodano)
+                                usunUbezpieczeniePojazdu.RodzajModyfikacji = RodzajModyfikacji.Usunieto;
                             else
-                                usunUbezpieczeniePojazdu.RodzajModyfikacji = RodzajModyfikacji.Brak;
+                                usunUbezpieczeniePojazdu.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
                         }
                     }
 

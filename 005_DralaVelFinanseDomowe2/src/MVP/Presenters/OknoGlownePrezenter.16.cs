@@ -111,7 +111,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                             IdPlatnosc = idPlatnosc,
                             RodzajPlatnosci = rodzajPlatnosci,
                             IdGrupaOsob = Widok.ZalogowanyUzytkownik.IdGrupaOsob,
-                            RodzajModyfikacji = RodzajModyfikacji.Dodanie
+                            RodzajModyfikacji = RodzajModyfikacji.Dodano
                         };
 
                         // Each row is written to the database before it joins the list, so a
@@ -187,13 +187,13 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                             // An entry not yet persisted (still marked as Dodanie) goes to Brak
                             // instead of Usuwanie, so the save below has no database row to delete
                             // for it. Every other entry is marked for deletion.
-                            if (pp.RodzajModyfikacji != RodzajModyfikacji.Dodanie)
+                            if (pp.RodzajModyfikacji != RodzajModyfikacji.Dodano)
                             {
-                                pp.RodzajModyfikacji = RodzajModyfikacji.Usuwanie;
+                                pp.RodzajModyfikacji = RodzajModyfikacji.Usunieto;
                             }
                             else
                             {
-                                pp.RodzajModyfikacji = RodzajModyfikacji.Brak;
+                                pp.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
                             }
                         }
                     }
@@ -252,11 +252,11 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
             {
                 switch (nieruchomosc.RodzajModyfikacji)
                 {
-                    case RodzajModyfikacji.Dodanie:
+                    case RodzajModyfikacji.Dodano:
                         _bazaDanych.InsertNieruchomosc(nieruchomosc);
                         break;
 
-                    case RodzajModyfikacji.Edycja:
+                    case RodzajModyfikacji.Zmieniono:
                         _bazaDanych.UpdateNieruchomosc(nieruchomosc);
                         break;
                 }
@@ -398,7 +398,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                                     // are repeated in the related records.
                                     item.NazwaNieruchomosci = nieruchomoscPoEdycji.Nazwa;
 
-                                    if (rm == RodzajModyfikacji.Brak)
+                                    if (rm == RodzajModyfikacji.BezZmian)
                                     {
                                         item.RodzajModyfikacji = rm;
                                     }
@@ -429,7 +429,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                                 {
                                     item.NazwaNieruchomosci = nieruchomoscPoEdycji.Nazwa;
 
-                                    if (rm == RodzajModyfikacji.Brak)
+                                    if (rm == RodzajModyfikacji.BezZmian)
                                     {
                                         item.RodzajModyfikacji = rm;
                                     }
@@ -458,7 +458,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                                 {
                                     item.NazwaNieruchomosci = nieruchomoscPoEdycji.Nazwa;
 
-                                    if (rm == RodzajModyfikacji.Brak)
+                                    if (rm == RodzajModyfikacji.BezZmian)
                                     {
                                         item.RodzajModyfikacji = rm;
                                     }
@@ -487,7 +487,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                                 {
                                     item.NazwaNieruchomosci = nieruchomoscPoEdycji.Nazwa;
 
-                                    if (rm == RodzajModyfikacji.Brak)
+                                    if (rm == RodzajModyfikacji.BezZmian)
                                     {
                                         item.RodzajModyfikacji = rm;
                                     }
@@ -567,13 +567,13 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                             // This uses the same marking rule as the vehicle payments: unsaved
                             // additions become Brak, anything else becomes Usuwanie, so that
                             // ZapiszDane deletes only rows that exist.
-                            if (nieruchomoscDoUsuniecia1.RodzajModyfikacji != RodzajModyfikacji.Dodanie)
+                            if (nieruchomoscDoUsuniecia1.RodzajModyfikacji != RodzajModyfikacji.Dodano)
                             {
-                                nieruchomoscDoUsuniecia1.RodzajModyfikacji = RodzajModyfikacji.Usuwanie;
+                                nieruchomoscDoUsuniecia1.RodzajModyfikacji = RodzajModyfikacji.Usunieto;
                             }
                             else
                             {
-                                nieruchomoscDoUsuniecia1.RodzajModyfikacji = RodzajModyfikacji.Brak;
+                                nieruchomoscDoUsuniecia1.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
                             }
                         }
                     }

@@ -87,7 +87,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                             IdPlatnosc = idPlatnosc,
                             RodzajPlatnosci = rodzajPlatnosci,
                             IdGrupaOsob = Widok.ZalogowanyUzytkownik.IdGrupaOsob,
-                            RodzajModyfikacji = RodzajModyfikacji.Dodany
+                            RodzajModyfikacji = RodzajModyfikacji.Dodano
                         };
                         _bazaDanych.InsertNieruchomoscPlatnosc(nieruchomoscPlatnosc);
                         Widok.NieruchomosciPlatnosci.Add(nieruchomoscPlatnosc);
@@ -146,11 +146,11 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                             // A row still marked Dodany was never stored, so it goes back to
                             // BrakZmian instead of Usuniety; the save then has nothing to delete
                             // for it.
-                            if (doUsuniecia.RodzajModyfikacji != RodzajModyfikacji.Dodany)
+                            if (doUsuniecia.RodzajModyfikacji != RodzajModyfikacji.Dodano)
                             {
-                                doUsuniecia.RodzajModyfikacji = RodzajModyfikacji.Usuniety;
+                                doUsuniecia.RodzajModyfikacji = RodzajModyfikacji.Usunieto;
                             }
-                            else doUsuniecia.RodzajModyfikacji = RodzajModyfikacji.BrakZmian;
+                            else doUsuniecia.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
                         }
                     }
                     // The flags set above decide what this save does: rows marked Usuniety are
@@ -195,10 +195,10 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                     Widok.NieruchomosciInwentarz.RaiseListChangedEvents = false;
                     switch (nieruchomoscInwentarz.RodzajModyfikacji)
                     {
-                        case RodzajModyfikacji.Dodany:
+                        case RodzajModyfikacji.Dodano:
                             _bazaDanych.InsertNieruchomoscInwentarz(nieruchomoscInwentarz);
                             break;
-                        case RodzajModyfikacji.Zmodyfikowany:
+                        case RodzajModyfikacji.Zmieniono:
                             _bazaDanych.UpdateNieruchomoscInwentarz(nieruchomoscInwentarz);
                             // The old row is removed here, and again below by id, so an edited
                             // item never appears twice in the list.
@@ -323,11 +323,11 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                             // Same rule as for payments: only rows that were already stored are
                             // marked Usuniety, while a row still marked Dodany is reset to
                             // BrakZmian.
-                            if (doUsuniecia.RodzajModyfikacji != RodzajModyfikacji.Dodany)
+                            if (doUsuniecia.RodzajModyfikacji != RodzajModyfikacji.Dodano)
                             {
-                                doUsuniecia.RodzajModyfikacji = RodzajModyfikacji.Usuniety;
+                                doUsuniecia.RodzajModyfikacji = RodzajModyfikacji.Usunieto;
                             }
-                            else doUsuniecia.RodzajModyfikacji = RodzajModyfikacji.BrakZmian;
+                            else doUsuniecia.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
                         }
                     }
                     // Saving comes before removing the rows from the list, because the save works

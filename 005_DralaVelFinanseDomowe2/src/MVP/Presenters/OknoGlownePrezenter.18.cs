@@ -35,14 +35,14 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                     // the model.
                     switch (nieruchomoscOdczytLicznika.RodzajModyfikacji)
                     {
-                        case RodzajModyfikacji.Insert:
+                        case RodzajModyfikacji.Dodano:
                             // dodajemy odczyt licznika nieruchomości do bazy danych                           
                             _bazaDanych.InsertNieruchomoscOdczytLicznika(nieruchomoscOdczytLicznika);
                             // dodaję odczyt licznika nieruchomości do kontrolki robię to wprzez odczyt danych z managera tabeli
                             break;
                         // The old grid row is removed before the reload, so after the edit the
                         // list holds exactly one entry for this id.
-                        case RodzajModyfikacji.Update:
+                        case RodzajModyfikacji.Zmieniono:
                             // uaktualniamy odczyt licznika nieruchomości w bazie danych                           
                             _bazaDanych.UpdateNieruchomoscOdczytLicznika(nieruchomoscOdczytLicznika);
                             // usuwam licznik nieruchomości
@@ -192,14 +192,14 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                         if (albgUsun != null)
                         {
                             //jeżeli rodzaj modyfikacji = Insert - to obiekt nie istniał w bazie danych, 
-                            //więc zaznaczamy to jako: RodzajModyfikacji.Brak, jeżeli nie to jest oznaczenie do usunięcia w bazie jako: RodzajModyfikacji.Delete
-                            if (albgUsun.RodzajModyfikacji != RodzajModyfikacji.Insert)
+                            //więc zaznaczamy to jako: RodzajModyfikacji.BezZmian, jeżeli nie to jest oznaczenie do usunięcia w bazie jako: RodzajModyfikacji.Usunieto
+                            if (albgUsun.RodzajModyfikacji != RodzajModyfikacji.Dodano)
                             {
-                                albgUsun.RodzajModyfikacji = RodzajModyfikacji.Delete;
+                                albgUsun.RodzajModyfikacji = RodzajModyfikacji.Usunieto;
                             }
                             else
                             {
-                                albgUsun.RodzajModyfikacji = RodzajModyfikacji.Brak;
+                                albgUsun.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
                             }
                         }
                     }
@@ -336,12 +336,12 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
 
                     switch (nieruchomoscRemont.RodzajModyfikacji)
                     {
-                        case RodzajModyfikacji.Insert:
+                        case RodzajModyfikacji.Dodano:
                             // dodajemy remont nieruchomości do bazy danych                           
                             _bazaDanych.InsertNieruchomoscRemont(nieruchomoscRemont);
                             // dodaję remont nieruchomości do kontrolki robię to przez odczyt danych z managera tabeli
                             break;
-                        case RodzajModyfikacji.Update:
+                        case RodzajModyfikacji.Zmieniono:
                             // uaktualniamy remont nieruchomości w bazie danych                           
                             _bazaDanych.UpdateNieruchomoscRemont(nieruchomoscRemont);
                             // usuwam remont nieruchomości
@@ -448,14 +448,14 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                         if (albgUsun != null)
                         {
                             //jeżeli rodzaj modyfikacji = Insert - to obiekt nie istniał w bazie danych, 
-                            //więc zaznaczamy to jako: RodzajModyfikacji.Brak, jeżeli nie to jest oznaczenie do usunięcia w bazie jako: RodzajModyfikacji.Delete
-                            if (albgUsun.RodzajModyfikacji != RodzajModyfikacji.Insert)
+                            //więc zaznaczamy to jako: RodzajModyfikacji.BezZmian, jeżeli nie to jest oznaczenie do usunięcia w bazie jako: RodzajModyfikacji.Usunieto
+                            if (albgUsun.RodzajModyfikacji != RodzajModyfikacji.Dodano)
                             {
-                                albgUsun.RodzajModyfikacji = RodzajModyfikacji.Delete;
+                                albgUsun.RodzajModyfikacji = RodzajModyfikacji.Usunieto;
                             }
                             else
                             {
-                                albgUsun.RodzajModyfikacji = RodzajModyfikacji.Brak;
+                                albgUsun.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
                             }
                         }
                     }
@@ -596,12 +596,12 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
 
                     switch (ubezpieczenie.RodzajModyfikacji)
                     {
-                        case RodzajModyfikacji.Insert:
+                        case RodzajModyfikacji.Dodano:
                             // dodajemy ubezpieczenie nieruchomości do bazy danych                           
                             _bazaDanych.InsertNieruchomoscUbezpieczenie(ubezpieczenie);
                             // dodaję ubezpieczenie nieruchomości do kontrolki robię to przez odczyt danych z managera tabeli
                             break;
-                        case RodzajModyfikacji.Update:
+                        case RodzajModyfikacji.Zmieniono:
                             // uaktualniamy ubezpieczenie nieruchomości w bazie danych                           
                             _bazaDanych.UpdateNieruchomoscUbezpieczenie(ubezpieczenie);
                             // usuwam ubezpieczenie nieruchomości

@@ -38,10 +38,10 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                         {
                             // A policy that was never saved gets Brak instead of Usuniety, so
                             // saving sends no delete for a row the database does not have.
-                            if (nieruchomoscUbezpieczenieDoUsuniecia.RodzajModyfikacji != RodzajModyfikacji.Nowy)
-                                nieruchomoscUbezpieczenieDoUsuniecia.RodzajModyfikacji = RodzajModyfikacji.Usuniety;
+                            if (nieruchomoscUbezpieczenieDoUsuniecia.RodzajModyfikacji != RodzajModyfikacji.Dodano)
+                                nieruchomoscUbezpieczenieDoUsuniecia.RodzajModyfikacji = RodzajModyfikacji.Usunieto;
                             else
-                                nieruchomoscUbezpieczenieDoUsuniecia.RodzajModyfikacji = RodzajModyfikacji.Brak;
+                                nieruchomoscUbezpieczenieDoUsuniecia.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
                         }
 
                     }

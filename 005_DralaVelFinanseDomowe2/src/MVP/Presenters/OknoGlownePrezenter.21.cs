@@ -145,10 +145,10 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
 
                     switch (wierzytelnosc.RodzajModyfikacji)
                     {
-                        case RodzajModyfikacji.Insert:
+                        case RodzajModyfikacji.Dodano:
                             _bazaDanych.InsertWierzytelnosc(wierzytelnosc);
                             break;
-                        case RodzajModyfikacji.Update:
+                        case RodzajModyfikacji.Zmieniono:
                             _bazaDanych.UpdateWierzytelnosc(wierzytelnosc);
                             // On update, the old entry is dropped from the view list. The fresh
                             // row read back below replaces it.
@@ -306,13 +306,13 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                             // is set to Brak instead of Delete. Saving then skips it rather than
                             // trying to delete a row that does not exist. Rows already stored are
                             // marked Delete.
-                            if (wierzytelnoscWKolekcji.RodzajModyfikacji != RodzajModyfikacji.Insert)
+                            if (wierzytelnoscWKolekcji.RodzajModyfikacji != RodzajModyfikacji.Dodano)
                             {
-                                wierzytelnoscWKolekcji.RodzajModyfikacji = RodzajModyfikacji.Delete;
+                                wierzytelnoscWKolekcji.RodzajModyfikacji = RodzajModyfikacji.Usunieto;
                             }
                             else
                             {
-                                wierzytelnoscWKolekcji.RodzajModyfikacji = RodzajModyfikacji.Brak;
+                                wierzytelnoscWKolekcji.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
                             }
                         }
                     }
@@ -542,10 +542,10 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
 
                     switch (wierzytelnoscHistoriaSplaty.RodzajModyfikacji)
                     {
-                        case RodzajModyfikacji.Insert:
+                        case RodzajModyfikacji.Dodano:
                             _bazaDanych.InsertWierzytelnoscHistoriaSplaty(wierzytelnoscHistoriaSplaty);
                             break;
-                        case RodzajModyfikacji.Update:
+                        case RodzajModyfikacji.Zmieniono:
                             _bazaDanych.UpdateWierzytelnoscHistoriaSplaty(wierzytelnoscHistoriaSplaty);
                             var istniejacy = Widok.WierzytelnosciHistoriaSplat.FirstOrDefault(f =>
                                 f.IdWierzytelnoscHistoriaSplaty ==
@@ -607,13 +607,13 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                         {
                             // Same rule as for loans. An unsaved Insert row becomes Brak, and a
                             // stored row becomes Delete.
-                            if (historiaSplaty.RodzajModyfikacji != RodzajModyfikacji.Insert)
+                            if (historiaSplaty.RodzajModyfikacji != RodzajModyfikacji.Dodano)
                             {
-                                historiaSplaty.RodzajModyfikacji = RodzajModyfikacji.Delete;
+                                historiaSplaty.RodzajModyfikacji = RodzajModyfikacji.Usunieto;
                             }
                             else
                             {
-                                historiaSplaty.RodzajModyfikacji = RodzajModyfikacji.Brak;
+                                historiaSplaty.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
                             }
                         }
                     }

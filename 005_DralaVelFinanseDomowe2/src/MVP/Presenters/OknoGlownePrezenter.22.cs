@@ -140,10 +140,10 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
 
                     switch (paragon.RodzajModyfikacji)
                     {
-                        case RodzajModyfikacji.Dodawanie:
+                        case RodzajModyfikacji.Dodano:
                             _bazaDanych.InsertParagon(paragon);
                             break;
-                        case RodzajModyfikacji.Edytowanie:
+                        case RodzajModyfikacji.Zmieniono:
                             _bazaDanych.UpdateParagon(paragon);
                             // On edit the stale row is dropped at once. The receipt is re-added
                             // only if the model returns it below, so a failed read leaves it
@@ -258,10 +258,10 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                         {
                             // A link still marked as added was never written to the database, so
                             // it is reset to no change instead of being sent as a delete.
-                            if (doUsuniecia.RodzajModyfikacji != RodzajModyfikacji.Dodawanie)
-                                doUsuniecia.RodzajModyfikacji = RodzajModyfikacji.Usuwanie;
+                            if (doUsuniecia.RodzajModyfikacji != RodzajModyfikacji.Dodano)
+                                doUsuniecia.RodzajModyfikacji = RodzajModyfikacji.Usunieto;
                             else
-                                doUsuniecia.RodzajModyfikacji = RodzajModyfikacji.Brak;
+                                doUsuniecia.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
                         }
 
                     }
@@ -302,10 +302,10 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                         {
                             // Same rule as for links: a receipt that was only added locally is
                             // dropped without a database delete.
-                            if (doUsuniecia.RodzajModyfikacji != RodzajModyfikacji.Dodawanie)
-                                doUsuniecia.RodzajModyfikacji = RodzajModyfikacji.Usuwanie;
+                            if (doUsuniecia.RodzajModyfikacji != RodzajModyfikacji.Dodano)
+                                doUsuniecia.RodzajModyfikacji = RodzajModyfikacji.Usunieto;
                             else
-                                doUsuniecia.RodzajModyfikacji = RodzajModyfikacji.Brak;
+                                doUsuniecia.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
                         }
 
                     }
@@ -418,7 +418,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                             IdPlatnosc = idPlatnosc,
                             RodzajPlatnosci = rodzajPlatnosci,
                             IdGrupaOsob = Widok.ZalogowanyUzytkownik.IdGrupaOsob,
-                            RodzajModyfikacji = RodzajModyfikacji.Dodawanie
+                            RodzajModyfikacji = RodzajModyfikacji.Dodano
                         };
 
                         // Each link is inserted into the database before it joins the list, so a

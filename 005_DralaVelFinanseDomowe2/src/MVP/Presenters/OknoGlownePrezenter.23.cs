@@ -163,10 +163,10 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                     Widok.Lokaty.RaiseListChangedEvents = false;
                     switch (lokata.RodzajModyfikacji)
                     {
-                        case RodzajModyfikacji.INSERT:
+                        case RodzajModyfikacji.Dodano:
                             _bazaDanych.InsertLokata(lokata);
                             break;
-                        case RodzajModyfikacji.UPDATE:
+                        case RodzajModyfikacji.Zmieniono:
                             _bazaDanych.UpdateLokata(lokata);
                             // On update the old view row is removed and a fresh one is read back
                             // from the model, so joined columns such as the schedule name come
@@ -239,13 +239,13 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                         var temp = Widok.Lokaty.FirstOrDefault(w => w.IdLokata == lokata.IdLokata);
                         if (temp != null)
                         {
-                            if (temp.RodzajModyfikacji != RodzajModyfikacji.INSERT)
+                            if (temp.RodzajModyfikacji != RodzajModyfikacji.Dodano)
                             {
-                                temp.RodzajModyfikacji = RodzajModyfikacji.DELETE;
+                                temp.RodzajModyfikacji = RodzajModyfikacji.Usunieto;
                             }
                             else
                             {
-                                temp.RodzajModyfikacji = RodzajModyfikacji.NONE;
+                                temp.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
                             }
                         }
                     });
@@ -319,7 +319,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                             WalutaSkrot = widok.Waluta.Skrot,
                             RodzajPlatnosci = RodzajPlatnosci.Przychod,
                             TypPrzychodu = TypPrzychodu.Normalny,
-                            RodzajModyfikacji = RodzajModyfikacji.INSERT,
+                            RodzajModyfikacji = RodzajModyfikacji.Dodano,
                         };
                         DodajPrzychod(przychod);
                     }
@@ -465,7 +465,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                                     lokata.HarmonogramLokatyNazwa = harmonogramLokatyPoEdycji.Nazwa;
                                     lokata.HarmonogramLokatyOkresDepozytu = harmonogramLokatyPoEdycji.OkresDepozytu;
                                     lokata.HarmonogramLokatyOprocentowanieWSkaliRoku = harmonogramLokatyPoEdycji.OprocentowanieWSkaliRoku;
-                                    if (oldState == RodzajModyfikacji.NONE)
+                                    if (oldState == RodzajModyfikacji.BezZmian)
                                     {
                                         lokata.RodzajModyfikacji = oldState;
                                     }
@@ -492,10 +492,10 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                     Widok.HarmonogramyLokat.RaiseListChangedEvents = false;
                     switch (harmonogramLokaty.RodzajModyfikacji)
                     {
-                        case RodzajModyfikacji.INSERT:
+                        case RodzajModyfikacji.Dodano:
                             _bazaDanych.InsertHarmonogramLokaty(harmonogramLokaty);
                             break;
-                        case RodzajModyfikacji.UPDATE:
+                        case RodzajModyfikacji.Zmieniono:
                             _bazaDanych.UpdateHarmonogramLokaty(harmonogramLokaty);
                             // The same remove, reload and replace pattern as for deposits, so the
                             // list holds the database version of each schedule once.

@@ -28,9 +28,9 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                     usunKolekcjeLokat(widok.LokatyZHarmonogramemLokaty, skopiujDoArchiwalnej: true);
                 }
 
-                if (widok.HarmonogramLokatyDoUsuniecia.RodzajModyfikacji != RodzajModyfikacji.DodawanieRekordu)
+                if (widok.HarmonogramLokatyDoUsuniecia.RodzajModyfikacji != RodzajModyfikacji.Dodano)
                 {
-                    widok.HarmonogramLokatyDoUsuniecia.RodzajModyfikacji = RodzajModyfikacji.UsuwanieRekordu;
+                    widok.HarmonogramLokatyDoUsuniecia.RodzajModyfikacji = RodzajModyfikacji.Usunieto;
                 }
 
                 Widok.HarmonogramyLokat.Remove(widok.HarmonogramLokatyDoUsuniecia);
@@ -111,13 +111,13 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                             // A schedule already stored in the database is marked for deletion.
                             // One added in this session and never saved is set to BrakZmian, so
                             // the save issues no delete for a row that does not exist yet.
-                            if (harmonogramLokaty.RodzajModyfikacji != RodzajModyfikacji.DodawanieRekordu)
+                            if (harmonogramLokaty.RodzajModyfikacji != RodzajModyfikacji.Dodano)
                             {
-                                harmonogramLokaty.RodzajModyfikacji = RodzajModyfikacji.UsuwanieRekordu;
+                                harmonogramLokaty.RodzajModyfikacji = RodzajModyfikacji.Usunieto;
                             }
                             else
                             {
-                                harmonogramLokaty.RodzajModyfikacji = RodzajModyfikacji.BrakZmian;
+                                harmonogramLokaty.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
                             }
                         }
                     });
@@ -229,7 +229,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                                         Aktywna = true,
                                         NazwaGrupy = przetlumacz("Lokaty"),
                                         IdLokat = grupaLokat.Select(s => s.Lokata.IdLokata).ToList(),
-                                        RodzajModyfikacji = RodzajModyfikacji.BrakZmian
+                                        RodzajModyfikacji = RodzajModyfikacji.BezZmian
                                     };
 
                                     // Only additions and removals set the flag, so an unchanged
@@ -442,7 +442,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                         {
                             wydatek.NazwaMiejscaWydatku = miejsceWydatkuPoEdycji.Nazwa;
 
-                            if (wczesniejszeRodzajModyfikacji == RodzajModyfikacji.BrakZmian)
+                            if (wczesniejszeRodzajModyfikacji == RodzajModyfikacji.BezZmian)
                             {
                                 wydatek.RodzajModyfikacji = wczesniejszeRodzajModyfikacji;
                             }
@@ -472,7 +472,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                         {
                             zlecenieStaleWydatek.NazwaMiejscaWydatkow = miejsceWydatkuPoEdycji.Nazwa;
 
-                            if (wczesniejszeRodzajModyfikacji == RodzajModyfikacji.BrakZmian)
+                            if (wczesniejszeRodzajModyfikacji == RodzajModyfikacji.BezZmian)
                             {
                                 zlecenieStaleWydatek.RodzajModyfikacji = wczesniejszeRodzajModyfikacji;
                             }
@@ -500,7 +500,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                         {
                             historiaZlecenStalychWydatkow.NazwaMiejscaWydatku = miejsceWydatkuPoEdycji.Nazwa;
 
-                            if (wczesniejszeRodzajModyfikacji == RodzajModyfikacji.BrakZmian)
+                            if (wczesniejszeRodzajModyfikacji == RodzajModyfikacji.BezZmian)
                             {
                                 historiaZlecenStalychWydatkow.RodzajModyfikacji = wczesniejszeRodzajModyfikacji;
                             }

@@ -205,9 +205,9 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                     // Reached only if nothing above threw. A place still marked Wstaw was never
                     // saved, so it is only dropped from the list and not marked Usuniete.
                     // Otherwise the save would try to delete a row the database doesn't have.
-                    if (widok.MiejscePrzychoduDoUsuniecia.RodzajModyfikacji != RodzajModyfikacji.Wstaw)
+                    if (widok.MiejscePrzychoduDoUsuniecia.RodzajModyfikacji != RodzajModyfikacji.Dodano)
                     {
-                        widok.MiejscePrzychoduDoUsuniecia.RodzajModyfikacji = RodzajModyfikacji.Usuniete;
+                        widok.MiejscePrzychoduDoUsuniecia.RodzajModyfikacji = RodzajModyfikacji.Usunieto;
                     }
                     Widok.MiejscaPrzychodow.Remove(widok.MiejscePrzychoduDoUsuniecia);
                 }
@@ -370,9 +370,9 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                             // that ZapiszDane deletes it. Removing it from the list only comes
                             // after this save.
                             miejsceBindingDoFinansow.RodzajModyfikacji = miejsceBindingDoFinansow.RodzajModyfikacji ==
-                                                                         RodzajModyfikacji.Wstaw
+                                                                         RodzajModyfikacji.Dodano
                                 ? RodzajModyfikacji.BezZmian
-                                : RodzajModyfikacji.Usuniete;
+                                : RodzajModyfikacji.Usunieto;
                         }
                     });
 
@@ -417,9 +417,9 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                             // unsaved place issues no delete, and every other state becomes
                             // Usuniete, ready for the next ZapiszDane.
                             miejsceBindingDoFinansow.RodzajModyfikacji = miejsceBindingDoFinansow.RodzajModyfikacji ==
-                                                                         RodzajModyfikacji.Wstaw
+                                                                         RodzajModyfikacji.Dodano
                                 ? RodzajModyfikacji.BezZmian
-                                : RodzajModyfikacji.Usuniete;
+                                : RodzajModyfikacji.Usunieto;
                         }
                     });
 
@@ -475,9 +475,9 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                                 }
 
                                 zlecenieBindingDoFinansow.RodzajModyfikacji =
-                                    zlecenieBindingDoFinansow.RodzajModyfikacji == RodzajModyfikacji.Wstaw
+                                    zlecenieBindingDoFinansow.RodzajModyfikacji == RodzajModyfikacji.Dodano
                                         ? RodzajModyfikacji.BezZmian
-                                        : RodzajModyfikacji.Usuniete;
+                                        : RodzajModyfikacji.Usunieto;
                             }
                             finally
                             {

@@ -72,7 +72,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                         listowanyWiersz.OsobaNazwaWyswietlana = osobaPoEdycji.NazwaWyswietlana;
                         // Jeżeli wiersz był unmodified, ustawienie RodzajModyfikacji na BeginUpdate/EndUpdate ustawi go na Modified.
                         // Musi być w tym miejscu, ponieważ robienie tego wcześniej spajnuje acces violation
-                        if (stanRekordu == RodzajModyfikacji.Brak)
+                        if (stanRekordu == RodzajModyfikacji.BezZmian)
                         {
                             listowanyWiersz.RodzajModyfikacji = stanRekordu;
                         }
@@ -108,7 +108,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                         listowanyWiersz.OsobaNazwaWyswietlana = osobaPoEdycji.NazwaWyswietlana;
                         // Jeżeli wiersz był unmodified, ustawienie RodzajModyfikacji na BeginUpdate/EndUpdate ustawi go na Modified.
                         // Musi być w tym miejscu, ponieważ robienie tego wcześniej spajnuje acces violation
-                        if (stanRekordu == RodzajModyfikacji.Brak)
+                        if (stanRekordu == RodzajModyfikacji.BezZmian)
                         {
                             listowanyWiersz.RodzajModyfikacji = stanRekordu;
                         }
@@ -137,7 +137,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                         listowanyWiersz.OsobaNazwaWyswietlana = osobaPoEdycji.NazwaWyswietlana;
                         // Jeżeli wiersz był unmodified, ustawienie RodzajModyfikacji na BeginUpdate/EndUpdate ustawi go na Modified.
                         // Musi być w tym miejscu, ponieważ robienie tego wcześniej spajnuje acces violation
-                        if (stanRekordu == RodzajModyfikacji.Brak)
+                        if (stanRekordu == RodzajModyfikacji.BezZmian)
                         {
                             listowanyWiersz.RodzajModyfikacji = stanRekordu;
                         }
@@ -166,7 +166,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                         listowanyWiersz.OsobaNazwaWyswietlana = osobaPoEdycji.NazwaWyswietlana;
                         // Jeżeli wiersz był unmodified, ustawienie RodzajModyfikacji na BeginUpdate/EndUpdate ustawi go na Modified.
                         // Musi być w tym miejscu, ponieważ robienie tego wcześniej spajnuje acces violation
-                        if (stanRekordu == RodzajModyfikacji.Brak)
+                        if (stanRekordu == RodzajModyfikacji.BezZmian)
                         {
                             listowanyWiersz.RodzajModyfikacji = stanRekordu;
                         }
@@ -195,7 +195,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                         listowanyWiersz.OsobaNazwaWyswietlana = osobaPoEdycji.NazwaWyswietlana;
                         // Jeżeli wiersz był unmodified, ustawienie RodzajModyfikacji na BeginUpdate/EndUpdate ustawi go na Modified.
                         // Musi być w tym miejscu, ponieważ robienie tego wcześniej spajnuje acces violation
-                        if (stanRekordu == RodzajModyfikacji.Brak)
+                        if (stanRekordu == RodzajModyfikacji.BezZmian)
                         {
                             listowanyWiersz.RodzajModyfikacji = stanRekordu;
                         }
@@ -228,7 +228,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                         listowanyWiersz.OsobaNazwaWyswietlana = osobaPoEdycji.NazwaWyswietlana;
                         // Jeżeli wiersz był unmodified, ustawienie RodzajModyfikacji na BeginUpdate/EndUpdate ustawi go na Modified.
                         // Musi być w tym miejscu, ponieważ robienie tego wcześniej spajnuje acces violation
-                        if (stanRekordu == RodzajModyfikacji.Brak)
+                        if (stanRekordu == RodzajModyfikacji.BezZmian)
                         {
                             listowanyWiersz.RodzajModyfikacji = stanRekordu;
                         }
@@ -257,7 +257,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                         listowanyWiersz.OsobaNazwaWyswietlana = osobaPoEdycji.NazwaWyswietlana;
                         // Jeżeli wiersz był unmodified, ustawienie RodzajModyfikacji na BeginUpdate/EndUpdate ustawi go na Modified.
                         // Musi być w tym miejscu, ponieważ robienie tego wcześniej spajnuje acces violation
-                        if (stanRekordu == RodzajModyfikacji.Brak)
+                        if (stanRekordu == RodzajModyfikacji.BezZmian)
                         {
                             listowanyWiersz.RodzajModyfikacji = stanRekordu;
                         }
@@ -288,7 +288,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                         listowanyWiersz.OsobaNazwaWyswietlana = osobaPoEdycji.NazwaWyswietlana;
                         // Jeżeli wiersz był unmodified, ustawienie RodzajModyfikacji na BeginUpdate/EndUpdate ustawi go na Modified.
                         // Musi być w tym miejscu, ponieważ robienie tego wcześniej spajnuje acces violation
-                        if (stanRekordu == RodzajModyfikacji.Brak)
+                        if (stanRekordu == RodzajModyfikacji.BezZmian)
                         {
                             listowanyWiersz.RodzajModyfikacji = stanRekordu;
                         }
@@ -317,7 +317,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                         listowanyWiersz.OsobaNazwaWyswietlana = osobaPoEdycji.NazwaWyswietlana;
                         // Jeżeli wiersz był unmodified, ustawienie RodzajModyfikacji na BeginUpdate/EndUpdate ustawi go na Modified.
                         // Musi być w tym miejscu, ponieważ robienie tego wcześniej spajnuje acces violation
-                        if (stanRekordu == RodzajModyfikacji.Brak)
+                        if (stanRekordu == RodzajModyfikacji.BezZmian)
                         {
                             listowanyWiersz.RodzajModyfikacji = stanRekordu;
                         }
@@ -346,7 +346,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                         listowanyWiersz.OsobaNazwaWyswietlana = osobaPoEdycji.NazwaWyswietlana;
                         // Jeżeli wiersz był unmodified, ustawienie RodzajModyfikacji na BeginUpdate/EndUpdate ustawi go na Modified.
                         // Musi być w tym miejscu, ponieważ robienie tego wcześniej spajnuje acces violation
-                        if (stanRekordu == RodzajModyfikacji.Brak)
+                        if (stanRekordu == RodzajModyfikacji.BezZmian)
                         {
                             listowanyWiersz.RodzajModyfikacji = stanRekordu;
                         }
@@ -377,7 +377,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                         listowanyWiersz.OsobaNazwaWyswietlana = osobaPoEdycji.NazwaWyswietlana;
                         // Jeżeli wiersz był unmodified, ustawienie RodzajModyfikacji na BeginUpdate/EndUpdate ustawi go na Modified.
                         // Musi być w tym miejscu, ponieważ robienie tego wcześniej spajnuje acces violation
-                        if (stanRekordu == RodzajModyfikacji.Brak)
+                        if (stanRekordu == RodzajModyfikacji.BezZmian)
                         {
                             listowanyWiersz.RodzajModyfikacji = stanRekordu;
                         }
@@ -412,7 +412,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                         listowanyWiersz.OsobaRobiacaZwrotNazwaWyswietlana = osobaPoEdycji.NazwaWyswietlana;
                         // Jeżeli wiersz był unmodified, ustawienie RodzajModyfikacji na BeginUpdate/EndUpdate ustawi go na Modified.
                         // Musi być w tym miejscu, ponieważ robienie tego wcześniej spajnuje acces violation
-                        if (stanRekordu == RodzajModyfikacji.Brak)
+                        if (stanRekordu == RodzajModyfikacji.BezZmian)
                         {
                             listowanyWiersz.RodzajModyfikacji = stanRekordu;
                         }
@@ -445,7 +445,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                         listowanyWiersz.OsobaPozyczajacaNazwaWyswietlana = osobaPoEdycji.NazwaWyswietlana;
                         // Jeżeli wiersz był unmodified, ustawienie RodzajModyfikacji na BeginUpdate/EndUpdate ustawi go na Modified.
                         // Musi być w tym miejscu, ponieważ robienie tego wcześniej spajnuje acces violation
-                        if (stanRekordu == RodzajModyfikacji.Brak)
+                        if (stanRekordu == RodzajModyfikacji.BezZmian)
                         {
                             listowanyWiersz.RodzajModyfikacji = stanRekordu;
                         }
@@ -478,7 +478,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                         listowanyWiersz.OsobaNazwaWyswietlana = osobaPoEdycji.NazwaWyswietlana;
                         // Jeżeli wiersz był unmodified, ustawienie RodzajModyfikacji na BeginUpdate/EndUpdate ustawi go na Modified.
                         // Musi być w tym miejscu, ponieważ robienie tego wcześniej spajnuje acces violation
-                        if (stanRekordu == RodzajModyfikacji.Brak)
+                        if (stanRekordu == RodzajModyfikacji.BezZmian)
                         {
                             listowanyWiersz.RodzajModyfikacji = stanRekordu;
                         }
@@ -508,7 +508,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                         listowanyWiersz.OsobaNazwaWyswietlana = osobaPoEdycji.NazwaWyswietlana;
                         // Jeżeli wiersz był unmodified, ustawienie RodzajModyfikacji na BeginUpdate/EndUpdate ustawi go na Modified.
                         // Musi być w tym miejscu, ponieważ robienie tego wcześniej spajnuje acces violation
-                        if (stanRekordu == RodzajModyfikacji.Brak)
+                        if (stanRekordu == RodzajModyfikacji.BezZmian)
                         {
                             listowanyWiersz.RodzajModyfikacji = stanRekordu;
                         }
@@ -537,7 +537,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                         listowanyWiersz.OsobaNazwaWyswietlana = osobaPoEdycji.NazwaWyswietlana;
                         // Jeżeli wiersz był unmodified, ustawienie RodzajModyfikacji na BeginUpdate/EndUpdate ustawi go na Modified.
                         // Musi być w tym miejscu, ponieważ robienie tego wcześniej spajnuje acces violation
-                        if (stanRekordu == RodzajModyfikacji.Brak)
+                        if (stanRekordu == RodzajModyfikacji.BezZmian)
                         {
                             listowanyWiersz.RodzajModyfikacji = stanRekordu;
                         }
@@ -567,7 +567,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                         listowanyWiersz.OsobaNazwaWyswietlana = osobaPoEdycji.NazwaWyswietlana;
                         // Jeżeli wiersz był unmodified, ustawienie RodzajModyfikacji na BeginUpdate/EndUpdate ustawi go na Modified.
                         // Musi być w tym miejscu, ponieważ robienie tego wcześniej spajnuje acces violation
-                        if (stanRekordu == RodzajModyfikacji.Brak)
+                        if (stanRekordu == RodzajModyfikacji.BezZmian)
                         {
                             listowanyWiersz.RodzajModyfikacji = stanRekordu;
                         }
@@ -596,7 +596,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                         listowanyWiersz.OsobaNazwaWyswietlana = osobaPoEdycji.NazwaWyswietlana;
                         // Jeżeli wiersz był unmodified, ustawienie RodzajModyfikacji na BeginUpdate/EndUpdate ustawi go na Modified.
                         // Musi być w tym miejscu, ponieważ robienie tego wcześniej spajnuje acces violation
-                        if (stanRekordu == RodzajModyfikacji.Brak)
+                        if (stanRekordu == RodzajModyfikacji.BezZmian)
                         {
                             listowanyWiersz.RodzajModyfikacji = stanRekordu;
                         }
@@ -633,7 +633,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                         listowanyWiersz.OsobaNazwaWyswietlana = osobaPoEdycji.NazwaWyswietlana;
                         // Jeżeli wiersz był unmodified, ustawienie RodzajModyfikacji na BeginUpdate/EndUpdate ustawi go na Modified.
                         // Musi być w tym miejscu, ponieważ robienie tego wcześniej spajnuje acces violation
-                        if (stanRekordu == RodzajModyfikacji.Brak)
+                        if (stanRekordu == RodzajModyfikacji.BezZmian)
                         {
                             listowanyWiersz.RodzajModyfikacji = stanRekordu;
                         }
@@ -663,7 +663,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                         listowanyWiersz.OsobaNazwaWyswietlana = osobaPoEdycji.NazwaWyswietlana;
                         // Jeżeli wiersz był unmodified, ustawienie RodzajModyfikacji na BeginUpdate/EndUpdate ustawi go na Modified.
                         // Musi być w tym miejscu, ponieważ robienie tego wcześniej spajnuje acces violation
-                        if (stanRekordu == RodzajModyfikacji.Brak)
+                        if (stanRekordu == RodzajModyfikacji.BezZmian)
                         {
                             listowanyWiersz.RodzajModyfikacji = stanRekordu;
                         }
@@ -693,7 +693,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                         listowanyWiersz.OsobaNazwaWyswietlana = osobaPoEdycji.NazwaWyswietlana;
                         // Jeżeli wiersz był unmodified, ustawienie RodzajModyfikacji na BeginUpdate/EndUpdate ustawi go na Modified.
                         // Musi być w tym miejscu, ponieważ robienie tego wcześniej spajnuje acces violation
-                        if (stanRekordu == RodzajModyfikacji.Brak)
+                        if (stanRekordu == RodzajModyfikacji.BezZmian)
                         {
                             listowanyWiersz.RodzajModyfikacji = stanRekordu;
                         }
@@ -722,7 +722,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                         listowanyWiersz.OsobaNazwaWyswietlana = osobaPoEdycji.NazwaWyswietlana;
                         // Jeżeli wiersz był unmodified, ustawienie RodzajModyfikacji na BeginUpdate/EndUpdate ustawi go na Modified.
                         // Musi być w tym miejscu, ponieważ robienie tego wcześniej spajnuje acces violation
-                        if (stanRekordu == RodzajModyfikacji.Brak)
+                        if (stanRekordu == RodzajModyfikacji.BezZmian)
                         {
                             listowanyWiersz.RodzajModyfikacji = stanRekordu;
                         }
@@ -751,7 +751,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                         listowanyWiersz.OsobaNazwaWyswietlana = osobaPoEdycji.NazwaWyswietlana;
                         // Jeżeli wiersz był unmodified, ustawienie RodzajModyfikacji na BeginUpdate/EndUpdate ustawi go na Modified.
                         // Musi być w tym miejscu, ponieważ robienie tego wcześniej spajnuje acces violation
-                        if (stanRekordu == RodzajModyfikacji.Brak)
+                        if (stanRekordu == RodzajModyfikacji.BezZmian)
                         {
                             listowanyWiersz.RodzajModyfikacji = stanRekordu;
                         }
@@ -782,7 +782,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                         listowanyWiersz.OsobaNazwaWyswietlana = osobaPoEdycji.NazwaWyswietlana;
                         // Jeżeli wiersz był unmodified, ustawienie RodzajModyfikacji na BeginUpdate/EndUpdate ustawi go na Modified.
                         // Musi być w tym miejscu, ponieważ robienie tego wcześniej spajnuje acces violation
-                        if (stanRekordu == RodzajModyfikacji.Brak)
+                        if (stanRekordu == RodzajModyfikacji.BezZmian)
                         {
                             listowanyWiersz.RodzajModyfikacji = stanRekordu;
                         }
@@ -812,7 +812,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                         listowanyWiersz.OsobaNazwaWyswietlana = osobaPoEdycji.NazwaWyswietlana;
                         // Jeżeli wiersz był unmodified, ustawienie RodzajModyfikacji na BeginUpdate/EndUpdate ustawi go na Modified.
                         // Musi być w tym miejscu, ponieważ robienie tego wcześniej spajnuje acces violation
-                        if (stanRekordu == RodzajModyfikacji.Brak)
+                        if (stanRekordu == RodzajModyfikacji.BezZmian)
                         {
                             listowanyWiersz.RodzajModyfikacji = stanRekordu;
                         }

@@ -97,7 +97,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                     }
 
                     //Po przeniesieniu danych oznaczamy osobę do usunięcia jako usuniętą 
-                    if (widok.WybranaOsoba.RodzajModyfikacji != RodzajModyfikacji.Wstawiono)
+                    if (widok.WybranaOsoba.RodzajModyfikacji != RodzajModyfikacji.Dodano)
                         widok.WybranaOsoba.RodzajModyfikacji = RodzajModyfikacji.Usunieto;
 
                     // Only the selected person is passed here. Its state becomes Usunieto above
@@ -150,10 +150,10 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                             // An entry that was inserted in this session and never saved is marked
                             // Brak rather than Usunieto, so saving does not try to delete a row
                             // the database has never held.
-                            if (platnoscItem.RodzajModyfikacji != RodzajModyfikacji.Wstawiono)
+                            if (platnoscItem.RodzajModyfikacji != RodzajModyfikacji.Dodano)
                                 platnoscItem.RodzajModyfikacji = RodzajModyfikacji.Usunieto;
                             else
-                                platnoscItem.RodzajModyfikacji = RodzajModyfikacji.Brak;
+                                platnoscItem.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
                         }
                     }
                     // The whole collection is saved while the marked entries are still in it.

@@ -46,7 +46,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                         try
                         {
                             pojazd.NazwaGrupyOsob = grupaOsobPoEdycji.NazwaGrupy;
-                            if (rodzajModyfikacji == RodzajModyfikacji.Brak)
+                            if (rodzajModyfikacji == RodzajModyfikacji.BezZmian)
                                 pojazd.RodzajModyfikacji = rodzajModyfikacji;
                         }
                         finally
@@ -71,7 +71,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                         try
                         {
                             pojazdPrzeglad.NazwaGrupyOsob = grupaOsobPoEdycji.NazwaGrupy;
-                            if (rodzajModyfikacji == RodzajModyfikacji.Brak)
+                            if (rodzajModyfikacji == RodzajModyfikacji.BezZmian)
                                 pojazdPrzeglad.RodzajModyfikacji = rodzajModyfikacji;
                         }
                         finally
@@ -93,7 +93,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                         try
                         {
                             pojazdSerwis.NazwaGrupyOsob = grupaOsobPoEdycji.NazwaGrupy;
-                            if (rodzajModyfikacji == RodzajModyfikacji.Brak)
+                            if (rodzajModyfikacji == RodzajModyfikacji.BezZmian)
                                 pojazdSerwis.RodzajModyfikacji = rodzajModyfikacji;
                         }
                         finally
@@ -115,7 +115,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                         try
                         {
                             pojazdTankowanie.NazwaGrupyOsob = grupaOsobPoEdycji.NazwaGrupy;
-                            if (rodzajModyfikacji == RodzajModyfikacji.Brak)
+                            if (rodzajModyfikacji == RodzajModyfikacji.BezZmian)
                                 pojazdTankowanie.RodzajModyfikacji = rodzajModyfikacji;
                         }
                         finally
@@ -137,7 +137,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                         try
                         {
                             pojazdUbezpieczenie.NazwaGrupyOsob = grupaOsobPoEdycji.NazwaGrupy;
-                            if (rodzajModyfikacji == RodzajModyfikacji.Brak)
+                            if (rodzajModyfikacji == RodzajModyfikacji.BezZmian)
                                 pojazdUbezpieczenie.RodzajModyfikacji = rodzajModyfikacji;
                         }
                         finally
@@ -160,7 +160,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                         try
                         {
                             nieruchomoscRemont.NazwaGrupyOsob = grupaOsobPoEdycji.NazwaGrupy;
-                            if (rodzajModyfikacji == RodzajModyfikacji.Brak)
+                            if (rodzajModyfikacji == RodzajModyfikacji.BezZmian)
                                 nieruchomoscRemont.RodzajModyfikacji = rodzajModyfikacji;
                         }
                         finally
@@ -181,7 +181,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                         try
                         {
                             nieruchomoscUbezpieczenie.NazwaGrupyOsob = grupaOsobPoEdycji.NazwaGrupy;
-                            if (rodzajModyfikacji == RodzajModyfikacji.Brak)
+                            if (rodzajModyfikacji == RodzajModyfikacji.BezZmian)
                                 nieruchomoscUbezpieczenie.RodzajModyfikacji = rodzajModyfikacji;
                         }
                         finally
@@ -202,7 +202,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                         try
                         {
                             nieruchomoscOdczytLicznika.NazwaGrupyOsob = grupaOsobPoEdycji.NazwaGrupy;
-                            if (rodzajModyfikacji == RodzajModyfikacji.Brak)
+                            if (rodzajModyfikacji == RodzajModyfikacji.BezZmian)
                                 nieruchomoscOdczytLicznika.RodzajModyfikacji = rodzajModyfikacji;
                         }
                         finally
@@ -223,7 +223,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                         try
                         {
                             nieruchomoscInwentarz.NazwaGrupyOsob = grupaOsobPoEdycji.NazwaGrupy;
-                            if (rodzajModyfikacji == RodzajModyfikacji.Brak)
+                            if (rodzajModyfikacji == RodzajModyfikacji.BezZmian)
                                 nieruchomoscInwentarz.RodzajModyfikacji = rodzajModyfikacji;
                         }
                         finally
@@ -244,7 +244,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                         try
                         {
                             nieruchomosc.NazwaGrupyOsob = grupaOsobPoEdycji.NazwaGrupy;
-                            if (rodzajModyfikacji == RodzajModyfikacji.Brak)
+                            if (rodzajModyfikacji == RodzajModyfikacji.BezZmian)
                                 nieruchomosc.RodzajModyfikacji = rodzajModyfikacji;
                         }
                         finally
@@ -266,7 +266,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                         try
                         {
                             aktywo.NazwaGrupyOsob = grupaOsobPoEdycji.NazwaGrupy;
-                            if (rodzajModyfikacji == RodzajModyfikacji.Brak)
+                            if (rodzajModyfikacji == RodzajModyfikacji.BezZmian)
                                 aktywo.RodzajModyfikacji = rodzajModyfikacji;
                         }
                         finally
@@ -288,7 +288,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                         try
                         {
                             paragon.NazwaGrupyOsob = grupaOsobPoEdycji.NazwaGrupy;
-                            if (rodzajModyfikacji == RodzajModyfikacji.Brak)
+                            if (rodzajModyfikacji == RodzajModyfikacji.BezZmian)
                                 paragon.RodzajModyfikacji = rodzajModyfikacji;
                         }
                         finally
@@ -310,7 +310,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                         try
                         {
                             wierzytelnosc.NazwaGrupyOsob = grupaOsobPoEdycji.NazwaGrupy;
-                            if (rodzajModyfikacji == RodzajModyfikacji.Brak)
+                            if (rodzajModyfikacji == RodzajModyfikacji.BezZmian)
                                 wierzytelnosc.RodzajModyfikacji = rodzajModyfikacji;
                         }
                         finally
@@ -337,7 +337,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                             // In this view the group name is held in OsobaNazwaGrupy rather than
                             // NazwaGrupyOsob.
                             historiaZlecenStalych.OsobaNazwaGrupy = grupaOsobPoEdycji.NazwaGrupy;
-                            if (rodzajModyfikacji == RodzajModyfikacji.Brak)
+                            if (rodzajModyfikacji == RodzajModyfikacji.BezZmian)
                                 historiaZlecenStalych.RodzajModyfikacji = rodzajModyfikacji;
                         }
                         finally
@@ -360,7 +360,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                         try
                         {
                             planowanyPrzychod.NazwaGrupy = grupaOsobPoEdycji.NazwaGrupy;
-                            if (rodzajModyfikacji == RodzajModyfikacji.Brak)
+                            if (rodzajModyfikacji == RodzajModyfikacji.BezZmian)
                                 planowanyPrzychod.RodzajModyfikacji = rodzajModyfikacji;
                         }
                         finally
@@ -380,7 +380,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                         {
                             // Planned payments store the name in NazwaGrupy.
                             planowanyWydatek.NazwaGrupy = grupaOsobPoEdycji.NazwaGrupy;
-                            if (rodzajModyfikacji == RodzajModyfikacji.Brak)
+                            if (rodzajModyfikacji == RodzajModyfikacji.BezZmian)
                                 planowanyWydatek.RodzajModyfikacji = rodzajModyfikacji;
                         }
                         finally
@@ -406,7 +406,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                         try
                         {
                             rowHistoriaPrzelewowOszczednosci.NazwaGrupy = grupaOsobPoEdycji.NazwaGrupy;
-                            if (rodzajModyfikacji == RodzajModyfikacji.Brak)
+                            if (rodzajModyfikacji == RodzajModyfikacji.BezZmian)
                                 rowHistoriaPrzelewowOszczednosci.RodzajModyfikacji = rodzajModyfikacji;
                         }
                         finally
@@ -428,7 +428,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                         try
                         {
                             vOgraniczenie.OsobaNazwaGrupy = grupaOsobPoEdycji.NazwaGrupy;
-                            if (rodzajModyfikacji == RodzajModyfikacji.Brak)
+                            if (rodzajModyfikacji == RodzajModyfikacji.BezZmian)
                                 vOgraniczenie.RodzajModyfikacji = rodzajModyfikacji;
                         }
                         finally
@@ -450,7 +450,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                         try
                         {
                             osoba.NazwaGrupyOsob = grupaOsobPoEdycji.NazwaGrupy;
-                            if (rodzajModyfikacji == RodzajModyfikacji.Brak)
+                            if (rodzajModyfikacji == RodzajModyfikacji.BezZmian)
                                 osoba.RodzajModyfikacji = rodzajModyfikacji;
 
                             // The view's list may hold a different object for the same IdOsoba. It
@@ -465,7 +465,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                                 try
                                 {
                                     osobaIsniejaca.NazwaGrupyOsob = grupaOsobPoEdycji.NazwaGrupy;
-                                    if (rodzajModyfikacji == RodzajModyfikacji.Brak)
+                                    if (rodzajModyfikacji == RodzajModyfikacji.BezZmian)
                                         osobaIsniejaca.RodzajModyfikacji = rodzajModyfikacji;
                                     // continue moves on to the next person. The finally blocks
                                     // still run before the loop advances.
@@ -582,7 +582,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
 
                     // A group that was only inserted in memory keeps its Wstawiono state. Any
                     // other state is marked Usunieto before the delete call.
-                    if (widok.WybranaGrupaOsob.RodzajModyfikacji != RodzajModyfikacji.Wstawiono)
+                    if (widok.WybranaGrupaOsob.RodzajModyfikacji != RodzajModyfikacji.Dodano)
                         widok.WybranaGrupaOsob.RodzajModyfikacji = RodzajModyfikacji.Usunieto;
 
                     // The database row is deleted before the group is removed from the view's

@@ -50,7 +50,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
 							IdPlatnosc = idPlatnosc,
 							RodzajPlatnosci = rodzajPlatnosci,
 							IdGrupaOsob = Widok.ZalogowanyUzytkownik.IdGrupaOsob,
-							RodzajModyfikacji = RodzajModyfikacji.Insert,
+							RodzajModyfikacji = RodzajModyfikacji.Dodano,
 						};
 
 						// Each link is written to the database before it is shown, so a failed
@@ -121,13 +121,13 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
 							// A link created in this session and not yet stored is marked None, so
 							// the save below writes nothing for it; a stored link is marked
 							// Delete.
-							if (osobaPlatnoscDoUsuniecia.RodzajModyfikacji != RodzajModyfikacji.Insert)
+							if (osobaPlatnoscDoUsuniecia.RodzajModyfikacji != RodzajModyfikacji.Dodano)
 							{
-								osobaPlatnoscDoUsuniecia.RodzajModyfikacji = RodzajModyfikacji.Delete;
+								osobaPlatnoscDoUsuniecia.RodzajModyfikacji = RodzajModyfikacji.Usunieto;
 							}
 							else
 							{
-								osobaPlatnoscDoUsuniecia.RodzajModyfikacji = RodzajModyfikacji.None;
+								osobaPlatnoscDoUsuniecia.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
 							}
 						}
 					}

@@ -67,7 +67,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                             wierzytelnoscHistoriaSplaty.WalutaSkrot = oszczednoscPoEdycji.WalutaSkrot;
                             wierzytelnoscHistoriaSplaty.WalutaNazwaKultury = oszczednoscPoEdycji.NazwaKultury;
 
-                            if (modyfikacja == RodzajModyfikacji.Brak)
+                            if (modyfikacja == RodzajModyfikacji.BezZmian)
                             {
                                 wierzytelnoscHistoriaSplaty.RodzajModyfikacji = modyfikacja;
                             }
@@ -105,7 +105,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                             wierzytelnosc.WalutaSkrot = oszczednoscPoEdycji.WalutaSkrot;
                             wierzytelnosc.WalutaNazwaKultury = oszczednoscPoEdycji.NazwaKultury;
 
-                            if (modyfikacja == RodzajModyfikacji.Brak)
+                            if (modyfikacja == RodzajModyfikacji.BezZmian)
                             {
                                 wierzytelnosc.RodzajModyfikacji = modyfikacja;
                             }
@@ -140,7 +140,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                             operacja.NazwaKultury = oszczednoscPoEdycji.NazwaKultury;
                             operacja.DataModyfikacji = DateTime.UtcNow;
 
-                            if (modyfikacja == RodzajModyfikacji.Brak)
+                            if (modyfikacja == RodzajModyfikacji.BezZmian)
                             {
                                 operacja.RodzajModyfikacji = modyfikacja;
                             }
@@ -174,7 +174,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                             wykonaneZlecenieStale.NazwaKultury = oszczednoscPoEdycji.NazwaKultury;
                             wykonaneZlecenieStale.DataModyfikacji = DateTime.UtcNow;
 
-                            if (modyfikacja == RodzajModyfikacji.Brak)
+                            if (modyfikacja == RodzajModyfikacji.BezZmian)
                             {
                                 wykonaneZlecenieStale.RodzajModyfikacji = modyfikacja;
                             }
@@ -208,7 +208,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                             lokata.WalutaSkrot = oszczednoscPoEdycji.WalutaSkrot;
                             lokata.NazwaKultury = oszczednoscPoEdycji.NazwaKultury;
 
-                            if (modyfikacja == RodzajModyfikacji.Brak)
+                            if (modyfikacja == RodzajModyfikacji.BezZmian)
                             {
                                 lokata.RodzajModyfikacji = modyfikacja;
                             }
@@ -244,7 +244,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                             planowanyPrzychod.NazwaKultury = oszczednoscPoEdycji.NazwaKultury;
                             planowanyPrzychod.DataModyfikacji = DateTime.UtcNow;
 
-                            if (modyfikacja == RodzajModyfikacji.Brak)
+                            if (modyfikacja == RodzajModyfikacji.BezZmian)
                             {
                                 planowanyPrzychod.RodzajModyfikacji = modyfikacja;
                             }
@@ -275,7 +275,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                             planowanyWydatek.NazwaKultury = oszczednoscPoEdycji.NazwaKultury;
                             planowanyWydatek.DataModyfikacji = DateTime.UtcNow;
 
-                            if (modyfikacja == RodzajModyfikacji.Brak)
+                            if (modyfikacja == RodzajModyfikacji.BezZmian)
                             {
                                 planowanyWydatek.RodzajModyfikacji = modyfikacja;
                             }
@@ -317,7 +317,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                             przelewPrzychodzacy.WalutaNaNazwaKultury = oszczednoscPoEdycji.NazwaKultury;
                             przelewPrzychodzacy.DataModyfikacji = DateTime.UtcNow;
 
-                            if (modyfikacja == RodzajModyfikacji.Brak)
+                            if (modyfikacja == RodzajModyfikacji.BezZmian)
                             {
                                 przelewPrzychodzacy.RodzajModyfikacji = modyfikacja;
                             }
@@ -351,7 +351,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                             przelewPrzychodzacy.WalutaZNazwaKultury = oszczednoscPoEdycji.NazwaKultury;
                             przelewPrzychodzacy.DataModyfikacji = DateTime.UtcNow;
 
-                            if (modyfikacja == RodzajModyfikacji.Brak)
+                            if (modyfikacja == RodzajModyfikacji.BezZmian)
                             {
                                 przelewPrzychodzacy.RodzajModyfikacji = modyfikacja;
                             }
@@ -390,7 +390,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                             przychod.NazwaKultury = oszczednoscPoEdycji.NazwaKultury;
                             przychod.DataModyfikacji = DateTime.UtcNow;
 
-                            if (modyfikacja == RodzajModyfikacji.Brak)
+                            if (modyfikacja == RodzajModyfikacji.BezZmian)
                             {
                                 przychod.RodzajModyfikacji = modyfikacja;
                             }
@@ -422,7 +422,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                             wydatek.NazwaKultury = oszczednoscPoEdycji.NazwaKultury;
                             wydatek.DataModyfikacji = DateTime.UtcNow;
 
-                            if (modyfikacja == RodzajModyfikacji.Brak)
+                            if (modyfikacja == RodzajModyfikacji.BezZmian)
                             {
                                 wydatek.RodzajModyfikacji = modyfikacja;
                             }
@@ -454,7 +454,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                             zlecenieStalePrzychod.NazwaKultury = oszczednoscPoEdycji.NazwaKultury;
                             zlecenieStalePrzychod.DataModyfikacji = DateTime.UtcNow;
 
-                            if (modyfikacja == RodzajModyfikacji.Brak)
+                            if (modyfikacja == RodzajModyfikacji.BezZmian)
                             {
                                 zlecenieStalePrzychod.RodzajModyfikacji = modyfikacja;
                             }
@@ -485,7 +485,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                             zlecenieStaleWydatek.NazwaKultury = oszczednoscPoEdycji.NazwaKultury;
                             zlecenieStaleWydatek.DataModyfikacji = DateTime.UtcNow;
 
-                            if (modyfikacja == RodzajModyfikacji.Brak)
+                            if (modyfikacja == RodzajModyfikacji.BezZmian)
                             {
                                 zlecenieStaleWydatek.RodzajModyfikacji = modyfikacja;
                             }
@@ -516,7 +516,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                             korekta.NazwaKultury = oszczednoscPoEdycji.NazwaKultury;
                             korekta.DataModyfikacji = DateTime.UtcNow;
 
-                            if (modyfikacja == RodzajModyfikacji.Brak)
+                            if (modyfikacja == RodzajModyfikacji.BezZmian)
                             {
                                 korekta.RodzajModyfikacji = modyfikacja;
                             }
@@ -545,10 +545,10 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
             {
                 switch (oszczednosc.RodzajModyfikacji)
                 {
-                    case RodzajModyfikacji.Dodawanie:
+                    case RodzajModyfikacji.Dodano:
                         _bazaDanych.InsertOszczednosc(oszczednosc);
                         break;
-                    case RodzajModyfikacji.Edycja:
+                    case RodzajModyfikacji.Zmieniono:
                         _bazaDanych.UpdateOszczednosc(oszczednosc);
                         break;
                 }
@@ -561,10 +561,10 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                     {
                         switch (subkontoOszczednosci.RodzajModyfikacji)
                         {
-                            case RodzajModyfikacji.Dodawanie:
+                            case RodzajModyfikacji.Dodano:
                                 _bazaDanych.InsertOszczednosc(subkontoOszczednosci);
                                 break;
-                            case RodzajModyfikacji.Edycja:
+                            case RodzajModyfikacji.Zmieniono:
                                 _bazaDanych.UpdateOszczednosc(subkontoOszczednosci);
                                 break;
                         }

@@ -163,11 +163,11 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                         wyczyscNadrzednyZasobFinansowy(widok.SubkontaPowiazaneZOszczednoscia);
                     }
                     // Usunięcie głowny obiektu
-                    if (widok.WybranaOszczednosc.RodzajModyfikacji != RodzajModyfikacji.UTWORZ)
+                    if (widok.WybranaOszczednosc.RodzajModyfikacji != RodzajModyfikacji.Dodano)
                     {
                         // A record created in this session keeps UTWORZ, unlike
                         // usunKolekcjeOszczednosci, which sets such records to BRAK.
-                        widok.WybranaOszczednosc.RodzajModyfikacji = RodzajModyfikacji.USUN;
+                        widok.WybranaOszczednosc.RodzajModyfikacji = RodzajModyfikacji.Usunieto;
                     }
                     // Removing the entity from the bound list updates the UI right away.
                     // Persisting the change is left to a later save.
@@ -203,16 +203,16 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                         if (oszczednoscEncja != null)
                         {
                             // wyłączenie encji w celu poprawnego w działania metody zapiszDane
-                            if (oszczednoscEncja.RodzajModyfikacji != RodzajModyfikacji.UTWORZ)
+                            if (oszczednoscEncja.RodzajModyfikacji != RodzajModyfikacji.Dodano)
                             {
                                 // Existing records are marked for deletion in the database.
                                 // Records never saved are set to BRAK so ZapiszDane does not
                                 // insert them.
-                                oszczednoscEncja.RodzajModyfikacji = RodzajModyfikacji.USUN;
+                                oszczednoscEncja.RodzajModyfikacji = RodzajModyfikacji.Usunieto;
                             }
                             else
                             {
-                                oszczednoscEncja.RodzajModyfikacji = RodzajModyfikacji.BRAK;
+                                oszczednoscEncja.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
                             }
                         }
                     });

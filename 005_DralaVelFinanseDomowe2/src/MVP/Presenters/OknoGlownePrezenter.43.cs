@@ -71,10 +71,10 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                         {
                             // A row added and not yet saved is only reset to Brak. A row that is
                             // already stored is marked for deletion.
-                            if (historiaDoEdycji.RodzajModyfikacji != RodzajModyfikacji.Dodanie)
-                                historiaDoEdycji.RodzajModyfikacji = RodzajModyfikacji.Usuwanie;
+                            if (historiaDoEdycji.RodzajModyfikacji != RodzajModyfikacji.Dodano)
+                                historiaDoEdycji.RodzajModyfikacji = RodzajModyfikacji.Usunieto;
                             else
-                                historiaDoEdycji.RodzajModyfikacji = RodzajModyfikacji.Brak;
+                                historiaDoEdycji.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
                         }
                     });
 
@@ -142,8 +142,8 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
 
                 // A row that is still a pending addition keeps its Dodanie flag here, unlike in
                 // the collection removal, which sets such rows to Brak.
-                if (widok.HistoriaPrzelewowOszczednosci.RodzajModyfikacji != RodzajModyfikacji.Dodanie)
-                    widok.HistoriaPrzelewowOszczednosci.RodzajModyfikacji = RodzajModyfikacji.Usuwanie;
+                if (widok.HistoriaPrzelewowOszczednosci.RodzajModyfikacji != RodzajModyfikacji.Dodano)
+                    widok.HistoriaPrzelewowOszczednosci.RodzajModyfikacji = RodzajModyfikacji.Usunieto;
 
                 Widok.HistoriaPrzelewowOszczednosci.Remove(widok.HistoriaPrzelewowOszczednosci);
 
@@ -487,11 +487,11 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                     // skips saving, and the method then only refreshes the list from the model.
                     switch (korektaOszczednosci.RodzajModyfikacji)
                     {
-                        case RodzajModyfikacji.Dodanie:
+                        case RodzajModyfikacji.Dodano:
                             _bazaDanych.InsertKorekta(korektaOszczednosci);
                             break;
 
-                        case RodzajModyfikacji.Edycja:
+                        case RodzajModyfikacji.Zmieniono:
                             _bazaDanych.UpdateKorekta(korektaOszczednosci);
 
                             vKorekta starejKorektaOszczednosci = Widok.KorektyOszczednosci.FirstOrDefault(f => f.IdKorektaOszczednosci == korektaOszczednosci.IdKorektaOszczednosci);
@@ -587,10 +587,10 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                         var korektaDoEdycji = Widok.KorektyOszczednosci.FirstOrDefault(w => w.IdKorektaOszczednosci == korekta.IdKorektaOszczednosci);
                         if (korektaDoEdycji != null)
                         {
-                            if (korektaDoEdycji.RodzajModyfikacji != RodzajModyfikacji.Dodanie)
-                                korektaDoEdycji.RodzajModyfikacji = RodzajModyfikacji.Usuwanie;
+                            if (korektaDoEdycji.RodzajModyfikacji != RodzajModyfikacji.Dodano)
+                                korektaDoEdycji.RodzajModyfikacji = RodzajModyfikacji.Usunieto;
                             else
-                                korektaDoEdycji.RodzajModyfikacji = RodzajModyfikacji.Brak;
+                                korektaDoEdycji.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
                         }
                     }
 

@@ -355,13 +355,13 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                             // An expense still marked Dodanie was never saved, so it is reset to
                             // Brak and the save does not treat it as a deletion. Anything already
                             // stored is marked Usuniecie.
-                            if (wydatekZKolekcji_Wydatki.RodzajModyfikacji == RodzajModyfikacji.Dodanie)
+                            if (wydatekZKolekcji_Wydatki.RodzajModyfikacji == RodzajModyfikacji.Dodano)
                             {
-                                wydatekZKolekcji_Wydatki.RodzajModyfikacji = RodzajModyfikacji.Brak;
+                                wydatekZKolekcji_Wydatki.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
                             }
                             else
                             {
-                                wydatekZKolekcji_Wydatki.RodzajModyfikacji = RodzajModyfikacji.Usuniecie;
+                                wydatekZKolekcji_Wydatki.RodzajModyfikacji = RodzajModyfikacji.Usunieto;
                             }
 
                             // Callers that handle the planned expense or standing-order history

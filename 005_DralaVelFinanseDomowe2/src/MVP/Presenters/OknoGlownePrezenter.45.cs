@@ -67,15 +67,15 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                         // instead of Edycja, so no database update is issued for a row that was
                         // never stored. Every other existing row is marked as edited so the save
                         // below writes its cleared link.
-                        if (paragonPlatnosc.RodzajModyfikacji != RodzajModyfikacji.Dodanie)
+                        if (paragonPlatnosc.RodzajModyfikacji != RodzajModyfikacji.Dodano)
                         {
                             paragonPlatnosc.RodzajModyfikacji
-                                = RodzajModyfikacji.Edycja;
+                                = RodzajModyfikacji.Zmieniono;
                         }
                         else
                         {
                             paragonPlatnosc.RodzajModyfikacji
-                                = RodzajModyfikacji.Nieokreslona;
+                                = RodzajModyfikacji.BezZmian;
                         }
                     }
                 }
@@ -107,15 +107,15 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                     {
                         // Same rule as for receipt payments: an unsaved addition is reset to
                         // Nieokreslona, and everything else is saved as an edit.
-                        if (nieruchomoscPlatnosc.RodzajModyfikacji != RodzajModyfikacji.Dodanie)
+                        if (nieruchomoscPlatnosc.RodzajModyfikacji != RodzajModyfikacji.Dodano)
                         {
                             nieruchomoscPlatnosc.RodzajModyfikacji
-                                = RodzajModyfikacji.Edycja;
+                                = RodzajModyfikacji.Zmieniono;
                         }
                         else
                         {
                             nieruchomoscPlatnosc.RodzajModyfikacji
-                                = RodzajModyfikacji.Nieokreslona;
+                                = RodzajModyfikacji.BezZmian;
                         }
                     }
                 }
@@ -144,15 +144,15 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                     {
                         // Same rule as for receipt payments: an unsaved addition is reset to
                         // Nieokreslona, and everything else is saved as an edit.
-                        if (osobaPlatnosc.RodzajModyfikacji != RodzajModyfikacji.Dodanie)
+                        if (osobaPlatnosc.RodzajModyfikacji != RodzajModyfikacji.Dodano)
                         {
                             osobaPlatnosc.RodzajModyfikacji
-                                = RodzajModyfikacji.Edycja;
+                                = RodzajModyfikacji.Zmieniono;
                         }
                         else
                         {
                             osobaPlatnosc.RodzajModyfikacji
-                                = RodzajModyfikacji.Nieokreslona;
+                                = RodzajModyfikacji.BezZmian;
                         }
                     }
                 }
@@ -181,15 +181,15 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                     {
                         // Same rule as for receipt payments: an unsaved addition is reset to
                         // Nieokreslona, and everything else is saved as an edit.
-                        if (pojazdPlatnosc.RodzajModyfikacji != RodzajModyfikacji.Dodanie)
+                        if (pojazdPlatnosc.RodzajModyfikacji != RodzajModyfikacji.Dodano)
                         {
                             pojazdPlatnosc.RodzajModyfikacji
-                                = RodzajModyfikacji.Edycja;
+                                = RodzajModyfikacji.Zmieniono;
                         }
                         else
                         {
                             pojazdPlatnosc.RodzajModyfikacji
-                                = RodzajModyfikacji.Nieokreslona;
+                                = RodzajModyfikacji.BezZmian;
                         }
                     }
                 }
@@ -330,7 +330,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                 {
                     wydatek.IdGrupaWydatkow = null;
                     wydatek.DataModyfikacji = DateTime.UtcNow;
-                    wydatek.RodzajModyfikacji = RodzajModyfikacji.Usuniecie;
+                    wydatek.RodzajModyfikacji = RodzajModyfikacji.Usunieto;
                 }
             }
         }

@@ -161,9 +161,9 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                             // that marker; every other entity is marked as removed or hidden
                             // before it leaves the list.
                             if (widok.WybranaKategoria.RodzajModyfikacji !=
-                                RodzajModyfikacji.DodanieEncjiBezZmianWarstwyPrezentacjii)
+                                RodzajModyfikacji.Dodano)
                                 widok.WybranaKategoria.RodzajModyfikacji =
-                                    RodzajModyfikacji.UsuwanieLubUstawianieWidocznosciEncji;
+                                    RodzajModyfikacji.Usunieto;
                             // In this mode and in the delete mode the category is removed from the
                             // list, while hiding keeps it in the list with its visibility turned
                             // off.
@@ -179,9 +179,9 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                             usunKolekcjeZlecenStalychWydatkow(widok.ZleceniaStaleWydatkowPowiazaneZKategoria);
                             usunKolekcjeOgraniczen(widok.OgraniczeniaPowiazaneZKategoria);
                             if (widok.WybranaKategoria.RodzajModyfikacji !=
-                                RodzajModyfikacji.DodanieEncjiBezZmianWarstwyPrezentacjii)
+                                RodzajModyfikacji.Dodano)
                                 widok.WybranaKategoria.RodzajModyfikacji =
-                                    RodzajModyfikacji.UsuwanieLubUstawianieWidocznosciEncji;
+                                    RodzajModyfikacji.Usunieto;
                             Widok.KategorieWydatkow.Remove(widok.WybranaKategoria);
                             break;
                         default:
@@ -196,9 +196,9 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                     // With no linked records the mode is ignored and the category is removed
                     // directly, with the same marker rule as the other removal paths.
                     if (widok.WybranaKategoria.RodzajModyfikacji !=
-                        RodzajModyfikacji.DodanieEncjiBezZmianWarstwyPrezentacjii)
+                        RodzajModyfikacji.Dodano)
                         widok.WybranaKategoria.RodzajModyfikacji =
-                            RodzajModyfikacji.UsuwanieLubUstawianieWidocznosciEncji;
+                            RodzajModyfikacji.Usunieto;
                     Widok.KategorieWydatkow.Remove(widok.WybranaKategoria);
                 }
             }

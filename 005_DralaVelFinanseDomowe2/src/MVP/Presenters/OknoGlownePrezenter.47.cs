@@ -106,8 +106,8 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                             usunKolekcjeKategoriiWydatkow(widok.KategorieWWybranejGrupie);
                             // A group that was only added locally keeps its Dodany state; any
                             // other group is marked Usunięty before it is taken out of the list.
-                            if (widok.WybranaGrupa.RodzajModyfikacji != RodzajModyfikacji.Dodany)
-                                widok.WybranaGrupa.RodzajModyfikacji = RodzajModyfikacji.Usunięty;
+                            if (widok.WybranaGrupa.RodzajModyfikacji != RodzajModyfikacji.Dodano)
+                                widok.WybranaGrupa.RodzajModyfikacji = RodzajModyfikacji.Usunieto;
                             // Removal from the bound list happens after the state change, so the
                             // group is already marked when it leaves the list.
                             Widok.GrupyKategoriiWydatkow.Remove(widok.WybranaGrupa);
@@ -123,8 +123,8 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                             usunKolekcjeZlecenStalychWydatkow(widok.ZleceniaStaleWydatkowPowiazaneZGrupa);
                             usunKolekcjeOgraniczen(widok.OgraniczeniaPowiazaneZGrupa);
                             usunKolekcjeKategoriiWydatkow(widok.KategorieWWybranejGrupie);
-                            if (widok.WybranaGrupa.RodzajModyfikacji != RodzajModyfikacji.Dodany)
-                                widok.WybranaGrupa.RodzajModyfikacji = RodzajModyfikacji.Usunięty;
+                            if (widok.WybranaGrupa.RodzajModyfikacji != RodzajModyfikacji.Dodano)
+                                widok.WybranaGrupa.RodzajModyfikacji = RodzajModyfikacji.Usunieto;
                             Widok.GrupyKategoriiWydatkow.Remove(widok.WybranaGrupa);
                             break;
 
@@ -135,8 +135,8 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                 }
                 else
                 {
-                    if (widok.WybranaGrupa.RodzajModyfikacji != RodzajModyfikacji.Dodany)
-                        widok.WybranaGrupa.RodzajModyfikacji = RodzajModyfikacji.Usunięty;
+                    if (widok.WybranaGrupa.RodzajModyfikacji != RodzajModyfikacji.Dodano)
+                        widok.WybranaGrupa.RodzajModyfikacji = RodzajModyfikacji.Usunieto;
                     Widok.GrupyKategoriiWydatkow.Remove(widok.WybranaGrupa);
                 }
             }
@@ -280,10 +280,10 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                         // A row that was only added locally (Dodany) never reached the database,
                         // so it is reset to Brak and nothing is deleted; any other row becomes
                         // Usunięty so the save deletes it.
-                        if (katWydDoUsuniecia.RodzajModyfikacji != RodzajModyfikacji.Dodany)
-                            katWydDoUsuniecia.RodzajModyfikacji = RodzajModyfikacji.Usunięty;
+                        if (katWydDoUsuniecia.RodzajModyfikacji != RodzajModyfikacji.Dodano)
+                            katWydDoUsuniecia.RodzajModyfikacji = RodzajModyfikacji.Usunieto;
                         else
-                            katWydDoUsuniecia.RodzajModyfikacji = RodzajModyfikacji.Brak;
+                            katWydDoUsuniecia.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
                     }
                 });
                 // Saving happens after marking and before removal from the list, so the save can
@@ -331,10 +331,10 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                     {
                         // Groups added locally and not yet stored are reset to Brak instead of
                         // Usunięty, so the save does not try to delete a row that does not exist.
-                        if (grupaWydatkowDoUsuniecia.RodzajModyfikacji != RodzajModyfikacji.Dodany)
-                            grupaWydatkowDoUsuniecia.RodzajModyfikacji = RodzajModyfikacji.Usunięty;
+                        if (grupaWydatkowDoUsuniecia.RodzajModyfikacji != RodzajModyfikacji.Dodano)
+                            grupaWydatkowDoUsuniecia.RodzajModyfikacji = RodzajModyfikacji.Usunieto;
                         else
-                            grupaWydatkowDoUsuniecia.RodzajModyfikacji = RodzajModyfikacji.Brak;
+                            grupaWydatkowDoUsuniecia.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
                     }
                 });
                 ZapiszDane();
@@ -396,8 +396,8 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                                 // get the replacement category before the chosen category is
                                 // marked and removed.
                                 ustawKategoriePrzychodowEncjomPowiazanym(widok);
-                                if (widok.WybranaKategoria.RodzajModyfikacji != RodzajModyfikacji.Dodany)
-                                    widok.WybranaKategoria.RodzajModyfikacji = RodzajModyfikacji.Usunięty;
+                                if (widok.WybranaKategoria.RodzajModyfikacji != RodzajModyfikacji.Dodano)
+                                    widok.WybranaKategoria.RodzajModyfikacji = RodzajModyfikacji.Usunieto;
                                 Widok.KategoriePrzychodow.Remove(widok.WybranaKategoria);
                                 break;
 
@@ -408,8 +408,8 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                                 usunKolekcjePlanowanychPrzychodow(widok.PlanowanePrzychodyPowiazaneZKategoria);
                                 usunKolekcjeHistoriiZlecenStalych(widok.HistoriaZlecenStalychPowiazanychZKategoria);
                                 usunKolekcjeZlecenStalychPrzychodow(widok.ZleceniaStalePrzychodowPowiazaneZKategoria);
-                                if (widok.WybranaKategoria.RodzajModyfikacji != RodzajModyfikacji.Dodany)
-                                    widok.WybranaKategoria.RodzajModyfikacji = RodzajModyfikacji.Usunięty;
+                                if (widok.WybranaKategoria.RodzajModyfikacji != RodzajModyfikacji.Dodano)
+                                    widok.WybranaKategoria.RodzajModyfikacji = RodzajModyfikacji.Usunieto;
                                 Widok.KategoriePrzychodow.Remove(widok.WybranaKategoria);
                                 break;
 
@@ -419,8 +419,8 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                     }
                     else
                     {
-                        if (widok.WybranaKategoria.RodzajModyfikacji != RodzajModyfikacji.Dodany)
-                            widok.WybranaKategoria.RodzajModyfikacji = RodzajModyfikacji.Usunięty;
+                        if (widok.WybranaKategoria.RodzajModyfikacji != RodzajModyfikacji.Dodano)
+                            widok.WybranaKategoria.RodzajModyfikacji = RodzajModyfikacji.Usunieto;
                         Widok.KategoriePrzychodow.Remove(widok.WybranaKategoria);
                     }
                 }

@@ -92,8 +92,8 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
 
 							// A draft (Szkic) group keeps its state rather than becoming Usuwany.
 							// It is only taken out of the list.
-							if (widok.WybranaGrupa.RodzajModyfikacji != RodzajModyfikacji.Szkic)
-								widok.WybranaGrupa.RodzajModyfikacji = RodzajModyfikacji.Usuwany;
+							if (widok.WybranaGrupa.RodzajModyfikacji != RodzajModyfikacji.BezZmian)
+								widok.WybranaGrupa.RodzajModyfikacji = RodzajModyfikacji.Usunieto;
 							this.Widok.GrupyKategoriiPrzychodow.Remove(widok.WybranaGrupa);
 							break;
 
@@ -106,8 +106,8 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
 							usunKolekcjeZlecenStalychPrzychodow(widok.ZleceniaStalePrzychodowPowiazaneZGrupa);
 							usunKolekcjeKategoriiPrzychodow(widok.KategorieWWybranejGrupie);
 
-							if (widok.WybranaGrupa.RodzajModyfikacji != RodzajModyfikacji.Szkic)
-								widok.WybranaGrupa.RodzajModyfikacji = RodzajModyfikacji.Usuwany;
+							if (widok.WybranaGrupa.RodzajModyfikacji != RodzajModyfikacji.BezZmian)
+								widok.WybranaGrupa.RodzajModyfikacji = RodzajModyfikacji.Usunieto;
 							this.Widok.GrupyKategoriiPrzychodow.Remove(widok.WybranaGrupa);
 							break;
 
@@ -121,8 +121,8 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
 				{
 					// With no related data the group is only flagged and removed from the list,
 					// and its categories are left untouched.
-					if (widok.WybranaGrupa.RodzajModyfikacji != RodzajModyfikacji.Szkic)
-						widok.WybranaGrupa.RodzajModyfikacji = RodzajModyfikacji.Usuwany;
+					if (widok.WybranaGrupa.RodzajModyfikacji != RodzajModyfikacji.BezZmian)
+						widok.WybranaGrupa.RodzajModyfikacji = RodzajModyfikacji.Usunieto;
 					this.Widok.GrupyKategoriiPrzychodow.Remove(widok.WybranaGrupa);
 				}
 			}
@@ -236,8 +236,8 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
 						{
 							// A draft category becomes BezZmian, so ZapiszDane writes nothing for
 							// it. Any other category is marked Usuwany, so the save deletes it.
-							if (kategoriaPrzychodowDoUsuniecia.RodzajModyfikacji != RodzajModyfikacji.Szkic)
-								kategoriaPrzychodowDoUsuniecia.RodzajModyfikacji = RodzajModyfikacji.Usuwany;
+							if (kategoriaPrzychodowDoUsuniecia.RodzajModyfikacji != RodzajModyfikacji.BezZmian)
+								kategoriaPrzychodowDoUsuniecia.RodzajModyfikacji = RodzajModyfikacji.Usunieto;
 							else
 								kategoriaPrzychodowDoUsuniecia.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
 						}
@@ -281,8 +281,8 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
 						var grupaDoUsuniecia = this.Widok.GrupyKategoriiPrzychodow.FirstOrDefault(w => w.IdGrupaKategoriaPrzychodow == grupa.IdGrupaKategoriaPrzychodow);
 						if (grupaDoUsuniecia != null)
 						{
-							if (grupaDoUsuniecia.RodzajModyfikacji != RodzajModyfikacji.Szkic)
-								grupaDoUsuniecia.RodzajModyfikacji = RodzajModyfikacji.Usuwany;
+							if (grupaDoUsuniecia.RodzajModyfikacji != RodzajModyfikacji.BezZmian)
+								grupaDoUsuniecia.RodzajModyfikacji = RodzajModyfikacji.Usunieto;
 							else
 								grupaDoUsuniecia.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
 						}

@@ -63,7 +63,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                                         historiaZlecenia.KategoriaWydatkowNazwaGrupy = grupa.NazwaGrupy;
                                         historiaZlecenia.KategoriaWydatkowIkonaGrupyBinarnie = grupa.IkonaBinarnie;
                                         historiaZlecenia.KategoriaWydatkowKolorGrupy = grupa.Kolor;
-                                        if (rodzaj == RodzajModyfikacji.Insert)
+                                        if (rodzaj == RodzajModyfikacji.Dodano)
                                         {
                                             historiaZlecenia.RodzajModyfikacji = rodzaj;
                                         }
@@ -85,7 +85,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                                         // not the category's own stored values.
                                         historiaZlecenia.NazwaKategorii = grupa.NazwaGrupy;
                                         historiaZlecenia.WagaKategorii = grupa.Waga;
-                                        if (rodzaj == RodzajModyfikacji.Insert)
+                                        if (rodzaj == RodzajModyfikacji.Dodano)
                                         {
                                             historiaZlecenia.RodzajModyfikacji = rodzaj;
                                         }
@@ -114,7 +114,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                                     try
                                     {
                                         ograniczenie.KategoriaWydatkowNazwaGrupy = grupa.NazwaGrupy;
-                                        if (rodzaj == RodzajModyfikacji.Insert)
+                                        if (rodzaj == RodzajModyfikacji.Dodano)
                                         {
                                             ograniczenie.RodzajModyfikacji = rodzaj;
                                         }
@@ -132,7 +132,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                                     {
                                         ograniczenie.NazwaKategorii = grupa.NazwaGrupy;
                                         ograniczenie.WagaKategorii = grupa.Waga;
-                                        if (rodzaj == RodzajModyfikacji.Insert)
+                                        if (rodzaj == RodzajModyfikacji.Dodano)
                                         {
                                             ograniczenie.RodzajModyfikacji = rodzaj;
                                         }
@@ -159,7 +159,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                                         planowaneWydatki.KategoriaWydatkowNazwaGrupy = grupa.NazwaGrupy;
                                         planowaneWydatki.KategoriaWydatkowIkonaGrupyBinarnie = grupa.IkonaBinarnie;
                                         planowaneWydatki.KategoriaWydatkowKolorGrupy = grupa.Kolor;
-                                        if (rodzaj == RodzajModyfikacji.Insert)
+                                        if (rodzaj == RodzajModyfikacji.Dodano)
                                         {
                                             planowaneWydatki.RodzajModyfikacji = rodzaj;
                                         }
@@ -177,7 +177,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                                         // This writes the group's name into the category-name
                                         // field, matching what the other row types receive.
                                         planowaneWydatki.KategoriaWydatkowNazwaKategorii = grupa.NazwaGrupy;
-                                        if (rodzaj == RodzajModyfikacji.Insert)
+                                        if (rodzaj == RodzajModyfikacji.Dodano)
                                         {
                                             planowaneWydatki.RodzajModyfikacji = rodzaj;
                                         }
@@ -206,7 +206,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                                         zlecenieStaleWydatki.KategoriaWydatkowNazwaGrupy = grupa.NazwaGrupy;
                                         zlecenieStaleWydatki.KategoriaWydatkowIkonaGrupyBinarnie = grupa.IkonaBinarnie;
                                         zlecenieStaleWydatki.KategoriaWydatkowKolorGrupy = grupa.Kolor;
-                                        if (rodzaj == RodzajModyfikacji.Insert)
+                                        if (rodzaj == RodzajModyfikacji.Dodano)
                                         {
                                             zlecenieStaleWydatki.RodzajModyfikacji = rodzaj;
                                         }
@@ -225,7 +225,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                                         zlecenieStaleWydatki.NazwaKategorii = grupa.NazwaGrupy;
                                         zlecenieStaleWydatki.WagaKategorii = grupa.Waga;
 
-                                        if (rodzaj == RodzajModyfikacji.Insert)
+                                        if (rodzaj == RodzajModyfikacji.Dodano)
                                         {
                                             zlecenieStaleWydatki.RodzajModyfikacji = rodzaj;
                                         }
@@ -256,7 +256,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                                         wydatek.KategoriaWydatkowIkonaGrupyBinarnie = grupa.IkonaBinarnie;
                                         wydatek.KategoriaWydatkowKolorGrupy = grupa.Kolor;
 
-                                        if (rodzaj == RodzajModyfikacji.Insert)
+                                        if (rodzaj == RodzajModyfikacji.Dodano)
                                         {
                                             wydatek.RodzajModyfikacji = rodzaj;
                                         }
@@ -278,7 +278,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                                         // the group.
                                         wydatek.KolorKategorii = grupa.Kolor;
                                         wydatek.IkonaKategoriiBinarnie = grupa.IkonaBinarnie;
-                                        if (rodzaj == RodzajModyfikacji.Insert)
+                                        if (rodzaj == RodzajModyfikacji.Dodano)
                                         {
                                             wydatek.RodzajModyfikacji = rodzaj;
                                         }
@@ -316,7 +316,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                                 {
                                     historiaZlecenia.NazwaKategorii = kWyd.NazwaKategorii;
                                     historiaZlecenia.WagaKategorii = kWyd.Waga;
-                                    if (rodzaj == RodzajModyfikacji.Insert)
+                                    if (rodzaj == RodzajModyfikacji.Dodano)
                                     {
                                         historiaZlecenia.RodzajModyfikacji = rodzaj;
                                     }
@@ -342,7 +342,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                                 {
                                     ograniczenie.NazwaKategorii = kWyd.NazwaKategorii;
                                     ograniczenie.WagaKategorii = kWyd.Waga;
-                                    if (rodzaj == RodzajModyfikacji.Insert)
+                                    if (rodzaj == RodzajModyfikacji.Dodano)
                                     {
                                         ograniczenie.RodzajModyfikacji = rodzaj;
                                     }
@@ -366,7 +366,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                                 try
                                 {
                                     planowaneWydatki.KategoriaWydatkowNazwaKategorii = kWyd.NazwaKategorii;
-                                    if (rodzaj == RodzajModyfikacji.Insert)
+                                    if (rodzaj == RodzajModyfikacji.Dodano)
                                     {
                                         planowaneWydatki.RodzajModyfikacji = rodzaj;
                                     }
@@ -394,7 +394,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                                     zlecenieStaleWydatki.NazwaKategorii = kWyd.NazwaKategorii;
                                     zlecenieStaleWydatki.WagaKategorii = kWyd.Waga;
 
-                                    if (rodzaj == RodzajModyfikacji.Insert)
+                                    if (rodzaj == RodzajModyfikacji.Dodano)
                                     {
                                         zlecenieStaleWydatki.RodzajModyfikacji = rodzaj;
                                     }
@@ -425,7 +425,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                                     wydatek.WagaKategorii = kWyd.Waga;
                                     wydatek.KolorKategorii = kWyd.Kolor;
                                     wydatek.IkonaKategoriiBinarnie = kWyd.IkonaBinarnie;
-                                    if (rodzaj == RodzajModyfikacji.Insert)
+                                    if (rodzaj == RodzajModyfikacji.Dodano)
                                     {
                                         wydatek.RodzajModyfikacji = rodzaj;
                                     }
@@ -478,7 +478,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                                         historiaZlecenia.KategoriaPrzychodowNazwaGrupy = grupa.NazwaGrupy;
                                         historiaZlecenia.KategoriaPrzychodowIkonaGrupyBinarnie = grupa.IkonaBinarnie;
                                         historiaZlecenia.KategoriaPrzychodowKolorGrupy = grupa.Kolor;
-                                        if (rodzaj == RodzajModyfikacji.Insert)
+                                        if (rodzaj == RodzajModyfikacji.Dodano)
                                         {
                                             historiaZlecenia.RodzajModyfikacji = rodzaj;
                                         }
@@ -498,7 +498,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                                     {
                                         historiaZlecenia.NazwaKategorii = grupa.NazwaGrupy;
                                         historiaZlecenia.WagaKategorii = grupa.Waga;
-                                        if (rodzaj == RodzajModyfikacji.Insert)
+                                        if (rodzaj == RodzajModyfikacji.Dodano)
                                         {
                                             historiaZlecenia.RodzajModyfikacji = rodzaj;
                                         }
@@ -524,7 +524,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                                         planowanePrzychody.KategoriaPrzychodowNazwaGrupy = grupa.NazwaGrupy;
                                         planowanePrzychody.KategoriaPrzychodowIkonaGrupyBinarnie = grupa.IkonaBinarnie;
                                         planowanePrzychody.KategoriaPrzychodowKolorGrupy = grupa.Kolor;
-                                        if (rodzaj == RodzajModyfikacji.Insert)
+                                        if (rodzaj == RodzajModyfikacji.Dodano)
                                         {
                                             planowanePrzychody.RodzajModyfikacji = rodzaj;
                                         }
@@ -542,7 +542,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                                         // This writes the group's name into the category-name
                                         // field of a planned income.
                                         planowanePrzychody.KategoriaPrzychodowNazwaKategorii = grupa.NazwaGrupy;
-                                        if (rodzaj == RodzajModyfikacji.Insert)
+                                        if (rodzaj == RodzajModyfikacji.Dodano)
                                         {
                                             planowanePrzychody.RodzajModyfikacji = rodzaj;
                                         }
@@ -571,7 +571,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                                         zlecenieStaleWydatki.KategoriaPrzychodowNazwaGrupy = grupa.NazwaGrupy;
                                         zlecenieStaleWydatki.KategoriaPrzychodowIkonaGrupyBinarnie = grupa.IkonaBinarnie;
                                         zlecenieStaleWydatki.KategoriaPrzychodowKolorGrupy = grupa.Kolor;
-                                        if (rodzaj == RodzajModyfikacji.Insert)
+                                        if (rodzaj == RodzajModyfikacji.Dodano)
                                         {
                                             zlecenieStaleWydatki.RodzajModyfikacji = rodzaj;
                                         }
@@ -590,7 +590,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                                         zlecenieStaleWydatki.NazwaKategorii = grupa.NazwaGrupy;
                                         zlecenieStaleWydatki.WagaKategorii = grupa.Waga;
 
-                                        if (rodzaj == RodzajModyfikacji.Insert)
+                                        if (rodzaj == RodzajModyfikacji.Dodano)
                                         {
                                             zlecenieStaleWydatki.RodzajModyfikacji = rodzaj;
                                         }
@@ -619,7 +619,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                                         wydatek.KategoriaPrzychodowIkonaGrupyBinarnie = grupa.IkonaBinarnie;
                                         wydatek.KategoriaPrzychodowKolorGrupy = grupa.Kolor;
 
-                                        if (rodzaj == RodzajModyfikacji.Insert)
+                                        if (rodzaj == RodzajModyfikacji.Dodano)
                                         {
                                             wydatek.RodzajModyfikacji = rodzaj;
                                         }
@@ -641,7 +641,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                                         wydatek.WagaKategorii = grupa.Waga;
                                         wydatek.KolorKategorii = grupa.Kolor;
                                         wydatek.IkonaKategoriiBinarnie = grupa.IkonaBinarnie;
-                                        if (rodzaj == RodzajModyfikacji.Insert)
+                                        if (rodzaj == RodzajModyfikacji.Dodano)
                                         {
                                             wydatek.RodzajModyfikacji = rodzaj;
                                         }
@@ -676,7 +676,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                                 {
                                     historiaZlecenia.NazwaKategorii = kPrzych.NazwaKategorii;
                                     historiaZlecenia.WagaKategorii = kPrzych.Waga;
-                                    if (rodzaj == RodzajModyfikacji.Insert)
+                                    if (rodzaj == RodzajModyfikacji.Dodano)
                                     {
                                         historiaZlecenia.RodzajModyfikacji = rodzaj;
                                     }
@@ -701,7 +701,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                                 try
                                 {
                                     planowaneWydatki.KategoriaPrzychodowNazwaKategorii = kPrzych.NazwaKategorii;
-                                    if (rodzaj == RodzajModyfikacji.Insert)
+                                    if (rodzaj == RodzajModyfikacji.Dodano)
                                     {
                                         planowaneWydatki.RodzajModyfikacji = rodzaj;
                                     }
@@ -729,7 +729,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                                     zlecenieStaleWydatki.NazwaKategorii = kPrzych.NazwaKategorii;
                                     zlecenieStaleWydatki.WagaKategorii = kPrzych.Waga;
 
-                                    if (rodzaj == RodzajModyfikacji.Insert)
+                                    if (rodzaj == RodzajModyfikacji.Dodano)
                                     {
                                         zlecenieStaleWydatki.RodzajModyfikacji = rodzaj;
                                     }
@@ -759,7 +759,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                                     wydatek.WagaKategorii = kPrzych.Waga;
                                     wydatek.KolorKategorii = kPrzych.Kolor;
                                     wydatek.IkonaKategoriiBinarnie = kPrzych.IkonaBinarnie;
-                                    if (rodzaj == RodzajModyfikacji.Insert)
+                                    if (rodzaj == RodzajModyfikacji.Dodano)
                                     {
                                         wydatek.RodzajModyfikacji = rodzaj;
                                     }

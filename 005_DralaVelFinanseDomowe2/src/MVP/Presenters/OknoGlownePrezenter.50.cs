@@ -253,9 +253,9 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                         // An entry that was only inserted and never saved needs no database
                         // delete, so its state drops to Brak; any other entry is marked Delete for
                         // ZapiszDane to remove.
-                        przychodDoUsuniecia.RodzajModyfikacji = przychodDoUsuniecia.RodzajModyfikacji != RodzajModyfikacji.Insert
-                                                                    ? RodzajModyfikacji.Delete
-                                                                    : RodzajModyfikacji.Brak;
+                        przychodDoUsuniecia.RodzajModyfikacji = przychodDoUsuniecia.RodzajModyfikacji != RodzajModyfikacji.Dodano
+                                                                    ? RodzajModyfikacji.Usunieto
+                                                                    : RodzajModyfikacji.BezZmian;
 
                         if (usunDanePowiazane)
                         {

@@ -101,13 +101,13 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                     // instead of Deleted, leaving the save call nothing to delete for it.
                     if (paragonPlatnosc != null)
                     {
-                        if (paragonPlatnosc.RodzajModyfikacji != RodzajModyfikacji.Inserted)
+                        if (paragonPlatnosc.RodzajModyfikacji != RodzajModyfikacji.Dodano)
                         {
-                            paragonPlatnosc.RodzajModyfikacji = RodzajModyfikacji.Deleted;
+                            paragonPlatnosc.RodzajModyfikacji = RodzajModyfikacji.Usunieto;
                         }
                         else
                         {
-                            paragonPlatnosc.RodzajModyfikacji = RodzajModyfikacji.Bez_zmian;
+                            paragonPlatnosc.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
                         }
                     }
                 }
@@ -142,13 +142,13 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                 {
                     if (nieruchomoscPlatnosc != null)
                     {
-                        if (nieruchomoscPlatnosc.RodzajModyfikacji != RodzajModyfikacji.Inserted)
+                        if (nieruchomoscPlatnosc.RodzajModyfikacji != RodzajModyfikacji.Dodano)
                         {
-                            nieruchomoscPlatnosc.RodzajModyfikacji = RodzajModyfikacji.Deleted;
+                            nieruchomoscPlatnosc.RodzajModyfikacji = RodzajModyfikacji.Usunieto;
                         }
                         else
                         {
-                            nieruchomoscPlatnosc.RodzajModyfikacji = RodzajModyfikacji.Bez_zmian;
+                            nieruchomoscPlatnosc.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
                         }
                     }
                 }
@@ -176,13 +176,13 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                 {
                     if (osobaPlatnosc != null)
                     {
-                        if (osobaPlatnosc.RodzajModyfikacji != RodzajModyfikacji.Inserted)
+                        if (osobaPlatnosc.RodzajModyfikacji != RodzajModyfikacji.Dodano)
                         {
-                            osobaPlatnosc.RodzajModyfikacji = RodzajModyfikacji.Deleted;
+                            osobaPlatnosc.RodzajModyfikacji = RodzajModyfikacji.Usunieto;
                         }
                         else
                         {
-                            osobaPlatnosc.RodzajModyfikacji = RodzajModyfikacji.Bez_zmian;
+                            osobaPlatnosc.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
                         }
                     }
                 }
@@ -210,13 +210,13 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                 {
                     if (pojazdPlatnosc != null)
                     {
-                        if (pojazdPlatnosc.RodzajModyfikacji != RodzajModyfikacji.Inserted)
+                        if (pojazdPlatnosc.RodzajModyfikacji != RodzajModyfikacji.Dodano)
                         {
-                            pojazdPlatnosc.RodzajModyfikacji = RodzajModyfikacji.Deleted;
+                            pojazdPlatnosc.RodzajModyfikacji = RodzajModyfikacji.Usunieto;
                         }
                         else
                         {
-                            pojazdPlatnosc.RodzajModyfikacji = RodzajModyfikacji.Bez_zmian;
+                            pojazdPlatnosc.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
                         }
                     }
                 }

@@ -109,7 +109,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                             {
                                 item.NazwaDlugu = dlugPoEdycji.Nazwa;
 
-                                if (aktualnyRodzajModyfikacji == RodzajModyfikacji.Brak)
+                                if (aktualnyRodzajModyfikacji == RodzajModyfikacji.BezZmian)
                                 {
                                     item.RodzajModyfikacji = aktualnyRodzajModyfikacji;
                                 }
@@ -137,7 +137,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                         {
                             item.NazwaDlugu = dlugPoEdycji.Nazwa;
 
-                            if (aktualnyRodzajModyfikacji == RodzajModyfikacji.Brak)
+                            if (aktualnyRodzajModyfikacji == RodzajModyfikacji.BezZmian)
                             {
                                 item.RodzajModyfikacji = aktualnyRodzajModyfikacji;
                             }
@@ -163,7 +163,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                         {
                             item.NazwaDlugu = dlugPoEdycji.Nazwa;
 
-                            if (aktualnyRodzajModyfikacji == RodzajModyfikacji.Brak)
+                            if (aktualnyRodzajModyfikacji == RodzajModyfikacji.BezZmian)
                             {
                                 item.RodzajModyfikacji = aktualnyRodzajModyfikacji;
                             }
@@ -326,9 +326,9 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
 
                     // A debt still marked Dodanie keeps that state, and only records that already
                     // had another state are marked Usuniecie.
-                    if (widok.WybranyDlug.RodzajModyfikacji != RodzajModyfikacji.Dodanie)
+                    if (widok.WybranyDlug.RodzajModyfikacji != RodzajModyfikacji.Dodano)
                     {
-                        widok.WybranyDlug.RodzajModyfikacji = RodzajModyfikacji.Usuniecie;
+                        widok.WybranyDlug.RodzajModyfikacji = RodzajModyfikacji.Usunieto;
                     }
 
                     // The debt is removed from the savings collection through its vOszczednosc
@@ -413,13 +413,13 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                             // A debt added but never saved gets Brak, since there is no database
                             // row to delete. Any other debt is marked Usuniecie so that saving
                             // removes it.
-                            if (znalezionyDlug.RodzajModyfikacji != RodzajModyfikacji.Dodanie)
+                            if (znalezionyDlug.RodzajModyfikacji != RodzajModyfikacji.Dodano)
                             {
-                                znalezionyDlug.RodzajModyfikacji = RodzajModyfikacji.Usuniecie;
+                                znalezionyDlug.RodzajModyfikacji = RodzajModyfikacji.Usunieto;
                             }
                             else
                             {
-                                znalezionyDlug.RodzajModyfikacji = RodzajModyfikacji.Brak;
+                                znalezionyDlug.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
                             }
                         }
                     });

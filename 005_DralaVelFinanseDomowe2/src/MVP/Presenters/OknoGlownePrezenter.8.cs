@@ -191,13 +191,13 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                             // An entry still marked as an addition is reset to Brak rather than
                             // flagged Usuniecie. Only entries not marked as additions are flagged
                             // for deletion.
-                            if (element.RodzajModyfikacji == RodzajModyfikacji.Dodanie)
+                            if (element.RodzajModyfikacji == RodzajModyfikacji.Dodano)
                             {
-                                element.RodzajModyfikacji = RodzajModyfikacji.Brak;
+                                element.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
                             }
                             else
                             {
-                                element.RodzajModyfikacji = RodzajModyfikacji.Usuniecie;
+                                element.RodzajModyfikacji = RodzajModyfikacji.Usunieto;
                             }                             
                         }
                     });

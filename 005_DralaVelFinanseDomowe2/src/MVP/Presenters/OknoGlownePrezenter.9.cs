@@ -42,16 +42,16 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                             // An entry that is still Nowa has never been stored. Setting it to
                             // Niezdefiniowana keeps ZapiszDane from inserting it, instead of
                             // marking a record for deletion that does not exist.
-                            if (h.RodzajModyfikacji == RodzajModyfikacji.Nowa)
+                            if (h.RodzajModyfikacji == RodzajModyfikacji.Dodano)
                             {
-                                h.RodzajModyfikacji = RodzajModyfikacji.Niezdefiniowana;
+                                h.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
                             }
                             else
                             {
                                 // A stored entry has to reach ZapiszDane as Usunieta so the
                                 // deletion is written. Removing it from the list first would lose
                                 // that change.
-                                h.RodzajModyfikacji = RodzajModyfikacji.Usunieta;
+                                h.RodzajModyfikacji = RodzajModyfikacji.Usunieto;
                             }
                         }
                     }));
@@ -143,7 +143,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                     WalutaSkrot = oszczednosc.WalutaSkrot,
                     OsobaNazwaWyswietlana = osoba.NazwaWyswietlana,
                     NazwaOszczednosci = oszczednosc.Nazwa,
-                    RodzajModyfikacji = RodzajModyfikacji.Nowa
+                    RodzajModyfikacji = RodzajModyfikacji.Dodano
                 };
 
                 // The entry is inserted into the database first, then shown at the top of the
@@ -183,7 +183,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                     WalutaSkrot = oszczednosc.WalutaSkrot,
                     OsobaNazwaWyswietlana = osoba.NazwaWyswietlana,
                     NazwaOszczednosci = oszczednosc.Nazwa,
-                    RodzajModyfikacji = RodzajModyfikacji.Nowa
+                    RodzajModyfikacji = RodzajModyfikacji.Dodano
                 };
 
                 _bazaDanych.InsertHistorieOperacji(historiaOperacji);
@@ -219,7 +219,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                     WalutaSkrot = oszczednosc.WalutaSkrot,
                     OsobaNazwaWyswietlana = osoba.NazwaWyswietlana,
                     NazwaOszczednosci = oszczednosc.Nazwa,
-                    RodzajModyfikacji = RodzajModyfikacji.Nowa
+                    RodzajModyfikacji = RodzajModyfikacji.Dodano
                 };
 
                 _bazaDanych.InsertHistorieOperacji(historiaOperacji);
@@ -258,7 +258,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                     WalutaSkrot = waluta.Skrot,
                     OsobaNazwaWyswietlana = dodawanyWydatek.OsobaNazwaWyswietlana,
                     NazwaOszczednosci = oszczednosc.Nazwa,
-                    RodzajModyfikacji = RodzajModyfikacji.Nowa
+                    RodzajModyfikacji = RodzajModyfikacji.Dodano
                 };
 
                 _bazaDanych.InsertHistorieOperacji(historiaOperacji);
@@ -300,7 +300,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                     WalutaSkrot = widok.Waluta.Skrot,
                     OsobaNazwaWyswietlana = widok.Osoba.NazwaWyswietlana,
                     NazwaOszczednosci = widok.Oszczednosc.Nazwa,
-                    RodzajModyfikacji = RodzajModyfikacji.Nowa
+                    RodzajModyfikacji = RodzajModyfikacji.Dodano
                 };
 
                 _bazaDanych.InsertHistorieOperacji(historiaOperacji);
@@ -340,7 +340,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                     WalutaSkrot = widok.Waluta.Skrot,
                     OsobaNazwaWyswietlana = widok.Osoba.NazwaWyswietlana,
                     NazwaOszczednosci = widok.Oszczednosc.Nazwa,
-                    RodzajModyfikacji = RodzajModyfikacji.Nowa
+                    RodzajModyfikacji = RodzajModyfikacji.Dodano
                 };
 
                 _bazaDanych.InsertHistorieOperacji(historiaOperacji);
@@ -380,7 +380,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                     WalutaSkrot = waluta.Skrot,
                     OsobaNazwaWyswietlana = osoba.NazwaWyswietlana,
                     NazwaOszczednosci = oszczednosc.Nazwa,
-                    RodzajModyfikacji = RodzajModyfikacji.Nowa
+                    RodzajModyfikacji = RodzajModyfikacji.Dodano
                 };
 
                 _bazaDanych.InsertHistorieOperacji(historiaOperacji);
@@ -444,7 +444,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                     WalutaSkrot = waluta.Skrot,
                     OsobaNazwaWyswietlana = dodawanyPrzychod.OsobaNazwaWyswietlana,
                     NazwaOszczednosci = oszczednosc.Nazwa,
-                    RodzajModyfikacji = RodzajModyfikacji.Nowa
+                    RodzajModyfikacji = RodzajModyfikacji.Dodano
                 };
 
                 _bazaDanych.InsertHistorieOperacji(historiaOperacji);
@@ -484,7 +484,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                     WalutaSkrot = widok.Waluta.Skrot,
                     OsobaNazwaWyswietlana = widok.Osoba.NazwaWyswietlana,
                     NazwaOszczednosci = widok.Oszczednosc.Nazwa,
-                    RodzajModyfikacji = RodzajModyfikacji.Nowa
+                    RodzajModyfikacji = RodzajModyfikacji.Dodano
                 };
 
                 _bazaDanych.InsertHistorieOperacji(historiaOperacji);

@@ -80,13 +80,13 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                             // A row inserted but never saved has no database counterpart, so it is
                             // marked Brak rather than Usuniecie and the save leaves it out; any
                             // other row is marked for deletion.
-                            if (vpojazd.RodzajModyfikacji != RodzajModyfikacji.Wstawienie)
+                            if (vpojazd.RodzajModyfikacji != RodzajModyfikacji.Dodano)
                             {
-                                vpojazd.RodzajModyfikacji = RodzajModyfikacji.Usuniecie;
+                                vpojazd.RodzajModyfikacji = RodzajModyfikacji.Usunieto;
                             }
                             else
                             {
-                                vpojazd.RodzajModyfikacji = RodzajModyfikacji.Brak;
+                                vpojazd.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
                             }
                         }
                     }
@@ -248,10 +248,10 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                     // modification kind is only reloaded from the model.
                     switch (tankowanie.RodzajModyfikacji)
                     {
-                        case RodzajModyfikacji.Wstawienie:
+                        case RodzajModyfikacji.Dodano:
                             _bazaDanych.InsertPojazdTankowanie(tankowanie);
                             break;
-                        case RodzajModyfikacji.Aktualizacja:
+                        case RodzajModyfikacji.Zmieniono:
                             _bazaDanych.UpdatePojazdTankowanie(tankowanie);
                             // The old row is removed from the list after the update, so the fresh
                             // copy read from the model below takes its place.
@@ -370,13 +370,13 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                         vPojazdTankowanie vTankowanie = Widok.PojazdyTankowania.FirstOrDefault(w => w.IdTankowanie == pojazdTankowanie.IdTankowanie);
                         if (vTankowanie != null)
                         {
-                            if (vTankowanie.RodzajModyfikacji != RodzajModyfikacji.Wstawienie)
+                            if (vTankowanie.RodzajModyfikacji != RodzajModyfikacji.Dodano)
                             {
-                                vTankowanie.RodzajModyfikacji = RodzajModyfikacji.Usuniecie;
+                                vTankowanie.RodzajModyfikacji = RodzajModyfikacji.Usunieto;
                             }
                             else
                             {
-                                vTankowanie.RodzajModyfikacji = RodzajModyfikacji.Brak;
+                                vTankowanie.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
                             }
                         }
                     }
@@ -476,10 +476,10 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
 
                     switch (serwis.RodzajModyfikacji)
                     {
-                        case RodzajModyfikacji.Wstawienie:
+                        case RodzajModyfikacji.Dodano:
                             _bazaDanych.InsertPojazdSerwis(serwis);
                             break;
-                        case RodzajModyfikacji.Aktualizacja:
+                        case RodzajModyfikacji.Zmieniono:
                             _bazaDanych.UpdatePojazdSerwis(serwis);
                             vPojazdSerwis vSerwisUsun = Widok.PojazdySerwisy.FirstOrDefault(f => f.IdSerwis == serwis.IdSerwis);
                             if (vSerwisUsun != null)

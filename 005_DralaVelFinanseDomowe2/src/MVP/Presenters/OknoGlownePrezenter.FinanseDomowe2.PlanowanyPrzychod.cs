@@ -280,7 +280,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
 								}
 								else
                                 {
-									encjaPlanowanyPrzychod.RodzajModyfikacji = RodzajModyfikacji.Oczekuje;
+									encjaPlanowanyPrzychod.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
 								}
 							}
 							finally

@@ -79,9 +79,9 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
 
                 // An order created automatically keeps that kind; any other order is marked
                 // Usuniety.
-                if (widok.ZlecenieStaleWydatkowDoUsuniecia.RodzajModyfikacji != RodzajModyfikacji.StworzonyAutomatycznie)
+                if (widok.ZlecenieStaleWydatkowDoUsuniecia.RodzajModyfikacji != RodzajModyfikacji.Dodano)
                 {
-                    widok.ZlecenieStaleWydatkowDoUsuniecia.RodzajModyfikacji = RodzajModyfikacji.Usuniety;
+                    widok.ZlecenieStaleWydatkowDoUsuniecia.RodzajModyfikacji = RodzajModyfikacji.Usunieto;
                 }
 
                 Widok.ZleceniaStaleWydatkow.Remove(widok.ZlecenieStaleWydatkowDoUsuniecia);

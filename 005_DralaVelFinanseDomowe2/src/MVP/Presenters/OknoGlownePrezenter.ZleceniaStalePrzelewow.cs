@@ -105,7 +105,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                             history.OsobaNazwaWyswietlana = zlecenieStalePrzelewowPoEdycji.OsobaNazwaWyswietlana;
 
                             // The kind is written back only when it was Brak.
-                            if (zrodlowyRodzajModyfikacji == RodzajModyfikacji.Brak)
+                            if (zrodlowyRodzajModyfikacji == RodzajModyfikacji.BezZmian)
                             {
                                 history.RodzajModyfikacji = zrodlowyRodzajModyfikacji;
                             }

@@ -153,7 +153,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                             history.NazwaMiejscaPrzychodu = zlecenieStalePrzychodowPoEdycji.NazwaMiejscaPrzychodow;
 
                             // The kind is written back only when it was Brak.
-                            if (zrodlowyRodzajModyfikacji == RodzajModyfikacji.Brak)
+                            if (zrodlowyRodzajModyfikacji == RodzajModyfikacji.BezZmian)
                             {
                                 history.RodzajModyfikacji = zrodlowyRodzajModyfikacji;
                             }

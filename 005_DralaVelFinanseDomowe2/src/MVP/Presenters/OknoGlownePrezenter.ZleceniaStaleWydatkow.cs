@@ -166,7 +166,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
 
                             // Only a row whose kind was Brak gets that kind written back, so the
                             // row's other kinds are left as they were.
-                            if (zrodlowyRodzajModyfikacji == RodzajModyfikacji.Brak)
+                            if (zrodlowyRodzajModyfikacji == RodzajModyfikacji.BezZmian)
                             {
                                 history.RodzajModyfikacji = zrodlowyRodzajModyfikacji;
                             }

@@ -94,10 +94,10 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                     Widok.Dokumenty.RaiseListChangedEvents = false;
                     switch (dokument.RodzajModyfikacji)
                     {
-                        case RodzajModyfikacji.Dodaj:
+                        case RodzajModyfikacji.Dodano:
                             _bazaDanych.InsertDokument(dokument);
                             break;
-                        case RodzajModyfikacji.Aktualizuj:
+                        case RodzajModyfikacji.Zmieniono:
                             _bazaDanych.UpdateDokument(dokument);
 
                             var dokDoZmiany = Widok.Dokumenty.FirstOrDefault(f => f.IdDokument == dokument.IdDokument);
@@ -160,10 +160,10 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                             // A document still marked Dodaj was never written to the database, so
                             // it is set to Brak and simply dropped. Only documents that already
                             // exist are marked Usun for ZapiszDane to delete.
-                            if (dok.RodzajModyfikacji != RodzajModyfikacji.Dodaj)
-                                dok.RodzajModyfikacji = RodzajModyfikacji.Usun;
+                            if (dok.RodzajModyfikacji != RodzajModyfikacji.Dodano)
+                                dok.RodzajModyfikacji = RodzajModyfikacji.Usunieto;
                             else
-                                dok.RodzajModyfikacji = RodzajModyfikacji.Brak;
+                                dok.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
                         }
                     });
 
@@ -232,7 +232,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                     {
                         k.BeginUpdate();
                         k.IdOsoba = idNowaOsoba;
-                        k.RodzajModyfikacji = RodzajModyfikacji.Brak;
+                        k.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
                         k.EndUpdate(false);
                     }
                 }

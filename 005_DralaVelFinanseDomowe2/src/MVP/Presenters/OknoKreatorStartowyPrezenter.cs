@@ -103,7 +103,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                     Widocznosc = true,
                     MoznaDodacPlatnosc = true,
                     IkonaBinarnie = Konwersje.ImageToByteArray(ikategoria.Ikona),
-                    RodzajModyfikacji = RodzajModyfikacji.NOWY,
+                    RodzajModyfikacji = RodzajModyfikacji.Dodano,
                     Skrot = skrot,
                     Waga = idpodkat
                 });
@@ -123,7 +123,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                     Widocznosc = true,
                     Usuniety = true,
                     MoznaDodacPlatnosc = true,
-                    RodzajModyfikacji = RodzajModyfikacji.NOWY,
+                    RodzajModyfikacji = RodzajModyfikacji.Dodano,
                     Skrot = skrot
                 });
                 idpodkat++;
@@ -146,7 +146,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                             Widocznosc = true,
                             MoznaDodacPlatnosc = true,
                             IkonaBinarnie = Konwersje.ImageToByteArray(jitem.Ikona),
-                            RodzajModyfikacji = RodzajModyfikacji.NOWY,
+                            RodzajModyfikacji = RodzajModyfikacji.Dodano,
                             Skrot = string.Format("{0} {1}", MetodyStatyczne.UtworzSkrotZNazwy(Podnazwa), skrot),
                             Waga = idpodkat++
                         });
@@ -176,7 +176,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                     Widocznosc = true,
                     MoznaDodacPlatnosc = true,
                     IkonaBinarnie = Konwersje.ImageToByteArray(ikategoria.Ikona),
-                    RodzajModyfikacji = RodzajModyfikacji.NOWY,
+                    RodzajModyfikacji = RodzajModyfikacji.Dodano,
                     Skrot = skrot,
                     Waga = idpodkat
                 });
@@ -197,7 +197,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                     Widocznosc = true,
                     Usuniety = true,
                     MoznaDodacPlatnosc = true,
-                    RodzajModyfikacji = RodzajModyfikacji.NOWY,
+                    RodzajModyfikacji = RodzajModyfikacji.Dodano,
                     Skrot = skrot,
                     Dobroczynnosc_Uwzglednij = true
                 });
@@ -220,7 +220,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                             Widocznosc = true,
                             MoznaDodacPlatnosc = true,
                             IkonaBinarnie = Konwersje.ImageToByteArray(jitem.Ikona),
-                            RodzajModyfikacji = RodzajModyfikacji.NOWY,
+                            RodzajModyfikacji = RodzajModyfikacji.Dodano,
                             Skrot = string.Format("{0} {1}", MetodyStatyczne.UtworzSkrotZNazwy(Podnazwa), skrot),
                             Dobroczynnosc_Uwzglednij = true,
                             Waga = idpodkat++

@@ -70,7 +70,7 @@ namespace DralaVel.FinanseDomowe2.BLL.ImportDanych.ObslugiwaneImporty
                                                 Dobroczynnosc_Uwzglednij = true,
                                                 DataModyfikacji = DateTime.UtcNow,
                                                 GUID = Encja.GetNewGuid(),
-                                                RodzajModyfikacji = RodzajModyfikacji.Utworzony
+                                                RodzajModyfikacji = RodzajModyfikacji.Dodano
                                             }).OrderBy(o => o.NazwaKategorii)
                                             .ToList();
                 }
@@ -100,7 +100,7 @@ namespace DralaVel.FinanseDomowe2.BLL.ImportDanych.ObslugiwaneImporty
                                                 MoznaDodacPlatnosc = true,
                                                 DataModyfikacji = DateTime.UtcNow,
                                                 GUID = Encja.GetNewGuid(),
-                                                RodzajModyfikacji = RodzajModyfikacji.Utworzony
+                                                RodzajModyfikacji = RodzajModyfikacji.Dodano
                                             }).OrderBy(o => o.NazwaKategorii)
                                             .ToList();
                 }
@@ -128,7 +128,7 @@ namespace DralaVel.FinanseDomowe2.BLL.ImportDanych.ObslugiwaneImporty
                                             ZdjecieBinarnie = Konwersje.ImageToByteArray(Resources.user1_32x32),
                                             DataModyfikacji = DateTime.UtcNow,
                                             GUID = Encja.GetNewGuid(),
-                                            RodzajModyfikacji = RodzajModyfikacji.Utworzony
+                                            RodzajModyfikacji = RodzajModyfikacji.Dodano
                                         }).ToList();
                 }
             }
@@ -156,7 +156,7 @@ namespace DralaVel.FinanseDomowe2.BLL.ImportDanych.ObslugiwaneImporty
                                                       Waga = Convert.ToInt32(c["Waga"]),
                                                       DomyslnaDlaPrzychoduZLokaty = c.Field<bool>("MoznaZaplacic"),
                                                       Usuniety = Convert.ToInt32(c["Dlug"]) == 1,
-                                                      RodzajModyfikacji = RodzajModyfikacji.Utworzony
+                                                      RodzajModyfikacji = RodzajModyfikacji.Dodano
                                                   })
                                                   .ToList();
                 }
@@ -178,7 +178,7 @@ namespace DralaVel.FinanseDomowe2.BLL.ImportDanych.ObslugiwaneImporty
                                                          IdWaluta = Convert.ToInt32(c["TypOszczednosci"]),
                                                          DataModyfikacji = c.Field<DateTime>("Data").ToUniversalTime(),
                                                          GUID = Encja.GetNewGuid(),
-                                                         RodzajModyfikacji = RodzajModyfikacji.Utworzony
+                                                         RodzajModyfikacji = RodzajModyfikacji.Dodano
                                                      })
                                                      .ToList();
                 }
@@ -222,7 +222,7 @@ namespace DralaVel.FinanseDomowe2.BLL.ImportDanych.ObslugiwaneImporty
                                     Aktywna = true,
                                     DataModyfikacji = istniejacaOszczednosc.DataModyfikacji,
                                     GUID = istniejacaOszczednosc.GUID,
-                                    RodzajModyfikacji = RodzajModyfikacji.Utworzony
+                                    RodzajModyfikacji = RodzajModyfikacji.Dodano
                                 });
                             }
                             else // działa jak zwykły dług
@@ -243,7 +243,7 @@ namespace DralaVel.FinanseDomowe2.BLL.ImportDanych.ObslugiwaneImporty
                                     Aktywna = true,
                                     DataModyfikacji = istniejacaOszczednosc.DataModyfikacji,
                                     GUID = istniejacaOszczednosc.GUID,
-                                    RodzajModyfikacji = RodzajModyfikacji.Utworzony
+                                    RodzajModyfikacji = RodzajModyfikacji.Dodano
                                 });
                             }
                         }
@@ -264,7 +264,7 @@ namespace DralaVel.FinanseDomowe2.BLL.ImportDanych.ObslugiwaneImporty
                                 Aktywna = true,
                                 DataModyfikacji = istniejacaOszczednosc.DataModyfikacji,
                                 GUID = istniejacaOszczednosc.GUID,
-                                RodzajModyfikacji = RodzajModyfikacji.Utworzony
+                                RodzajModyfikacji = RodzajModyfikacji.Dodano
                             });
 
                         }
@@ -302,7 +302,7 @@ namespace DralaVel.FinanseDomowe2.BLL.ImportDanych.ObslugiwaneImporty
                                 WykluczZAnaliz = false,
                                 DataModyfikacji = dane.Field<DateTime>("Data").ToUniversalTime(),
                                 GUID = Encja.GetNewGuid(),
-                                RodzajModyfikacji = RodzajModyfikacji.Utworzony
+                                RodzajModyfikacji = RodzajModyfikacji.Dodano
                             });
                         }
                         else // przychód
@@ -323,7 +323,7 @@ namespace DralaVel.FinanseDomowe2.BLL.ImportDanych.ObslugiwaneImporty
                                 WykluczZAnaliz = false,
                                 DataModyfikacji = dane.Field<DateTime>("Data").ToUniversalTime(),
                                 GUID = Encja.GetNewGuid(),
-                                RodzajModyfikacji = RodzajModyfikacji.Utworzony
+                                RodzajModyfikacji = RodzajModyfikacji.Dodano
                             });
                         }
                     }
@@ -374,7 +374,7 @@ namespace DralaVel.FinanseDomowe2.BLL.ImportDanych.ObslugiwaneImporty
                                 AktualizujAutomatycznieOszczednosc = ((OpcjeImportuDanychFD1)OpcjeImportu).DodajPrzychody,
                                 DataModyfikacji = dane.Field<DateTime>("Data").ToUniversalTime(),
                                 GUID = Encja.GetNewGuid(),
-                                RodzajModyfikacji = RodzajModyfikacji.Utworzony,
+                                RodzajModyfikacji = RodzajModyfikacji.Dodano,
                             });
                         }
                     }
@@ -430,7 +430,7 @@ namespace DralaVel.FinanseDomowe2.BLL.ImportDanych.ObslugiwaneImporty
                                 AktualizujAutomatycznieOszczednosc = ((OpcjeImportuDanychFD1)OpcjeImportu).OdejmijWydatki,
                                 DataModyfikacji = dane.Field<DateTime>("Data").ToUniversalTime(),
                                 GUID = Encja.GetNewGuid(),
-                                RodzajModyfikacji = RodzajModyfikacji.Utworzony,
+                                RodzajModyfikacji = RodzajModyfikacji.Dodano,
                             });
                         }
                     }
@@ -496,7 +496,7 @@ namespace DralaVel.FinanseDomowe2.BLL.ImportDanych.ObslugiwaneImporty
                             AktualizujAutomatycznieOszczednosc = true,
                             DataModyfikacji = dane.Field<DateTime>("Data").Date.ToUniversalTime(),
                             GUID = Encja.GetNewGuid(),
-                            RodzajModyfikacji = RodzajModyfikacji.Utworzony
+                            RodzajModyfikacji = RodzajModyfikacji.Dodano
                         });
                     }
                     else // przychód
@@ -515,7 +515,7 @@ namespace DralaVel.FinanseDomowe2.BLL.ImportDanych.ObslugiwaneImporty
                             AktualizujAutomatycznieOszczednosc = true,
                             DataModyfikacji = dane.Field<DateTime>("Data").Date.ToUniversalTime(),
                             GUID = Encja.GetNewGuid(),
-                            RodzajModyfikacji = RodzajModyfikacji.Utworzony
+                            RodzajModyfikacji = RodzajModyfikacji.Dodano
                         });
                     }
                 }
@@ -558,7 +558,7 @@ namespace DralaVel.FinanseDomowe2.BLL.ImportDanych.ObslugiwaneImporty
                                                        IdWaluta = Convert.ToInt32(c["IdKategorii"]),
                                                        DataModyfikacji = c.Field<DateTime>("Data").ToUniversalTime(),
                                                        GUID = Encja.GetNewGuid(),
-                                                       RodzajModyfikacji = RodzajModyfikacji.Utworzony
+                                                       RodzajModyfikacji = RodzajModyfikacji.Dodano
                                                    })
                                                    .ToList();
             if (historia != null)
@@ -587,7 +587,7 @@ namespace DralaVel.FinanseDomowe2.BLL.ImportDanych.ObslugiwaneImporty
                             IdOszczednosc = h.IdOszczednosc,
                             DataModyfikacji = h.DataWykonaniaZlecenia.ToUniversalTime(),
                             GUID = Encja.GetNewGuid(),
-                            RodzajModyfikacji = RodzajModyfikacji.Utworzony
+                            RodzajModyfikacji = RodzajModyfikacji.Dodano
                         });
                     }
                     else if (ZleceniaStalePrzychodow != null && ZleceniaStalePrzychodow.Any(a => a.IdZlecenieStale == h.IdZlecenieStale))
@@ -606,7 +606,7 @@ namespace DralaVel.FinanseDomowe2.BLL.ImportDanych.ObslugiwaneImporty
                             IdOszczednosc = h.IdOszczednosc,
                             DataModyfikacji = h.DataWykonaniaZlecenia.ToUniversalTime(),
                             GUID = Encja.GetNewGuid(),
-                            RodzajModyfikacji = RodzajModyfikacji.Utworzony
+                            RodzajModyfikacji = RodzajModyfikacji.Dodano
                         });
                     }
                 }
@@ -652,7 +652,7 @@ namespace DralaVel.FinanseDomowe2.BLL.ImportDanych.ObslugiwaneImporty
                             AktualizujAutomatycznieOszczednosci = ((OpcjeImportuDanychFD1)OpcjeImportu).AktualizujOszczednosciPrzelewami,
                             DataModyfikacji = dane.Field<DateTime>("Data").ToUniversalTime(),
                             GUID = Encja.GetNewGuid(),
-                            RodzajModyfikacji = RodzajModyfikacji.Utworzony
+                            RodzajModyfikacji = RodzajModyfikacji.Dodano
                         });
                     }
                 }
@@ -675,7 +675,7 @@ namespace DralaVel.FinanseDomowe2.BLL.ImportDanych.ObslugiwaneImporty
                                       RokOgraniczenia = Convert.ToInt32(c["RokOgraniczenia"]),
                                       DataModyfikacji = c.Field<DateTime>("Data").ToUniversalTime(),
                                       GUID = Encja.GetNewGuid(),
-                                      RodzajModyfikacji = RodzajModyfikacji.Utworzony
+                                      RodzajModyfikacji = RodzajModyfikacji.Dodano
                                   })
                                   .ToList();
             }
@@ -709,7 +709,7 @@ namespace DralaVel.FinanseDomowe2.BLL.ImportDanych.ObslugiwaneImporty
                                       AktualizujAutomatycznieOszczednosc = true,
                                       DataModyfikacji = c.Field<DateTime>("DataRozpoczecia").ToUniversalTime(),
                                       GUID = Encja.GetNewGuid(),
-                                      RodzajModyfikacji = RodzajModyfikacji.Utworzony
+                                      RodzajModyfikacji = RodzajModyfikacji.Dodano
                                   })
                                   .ToList();
             }
@@ -743,7 +743,7 @@ namespace DralaVel.FinanseDomowe2.BLL.ImportDanych.ObslugiwaneImporty
                                       DataDodania = c.Field<DateTime>("DataDodania"),
                                       DataModyfikacji = c.Field<DateTime>("DataDodania").ToUniversalTime(),
                                       GUID = Encja.GetNewGuid(),
-                                      RodzajModyfikacji = RodzajModyfikacji.Utworzony
+                                      RodzajModyfikacji = RodzajModyfikacji.Dodano
                                   })
                                   .ToList();
             }

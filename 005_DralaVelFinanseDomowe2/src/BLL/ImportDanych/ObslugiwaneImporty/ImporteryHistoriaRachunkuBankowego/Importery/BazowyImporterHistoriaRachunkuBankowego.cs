@@ -310,7 +310,7 @@ namespace DralaVel.FinanseDomowe2.BLL.ImportDanych.ObslugiwaneImporty.ImporteryH
                                                             Tytul = s.Tytul,
                                                             OpisTransakcji = s.OpisTransakcji,
                                                             NazwaKonta = string.IsNullOrEmpty(s.NazwaKonta) ? s.NumerRachunkuNadawcy : s.NazwaKonta,
-                                                            RodzajModyfikacji = RodzajModyfikacji.Insert,
+                                                            RodzajModyfikacji = RodzajModyfikacji.Dodano,
                                                         }));
             }
 
@@ -367,7 +367,7 @@ namespace DralaVel.FinanseDomowe2.BLL.ImportDanych.ObslugiwaneImporty.ImporteryH
                                                               Tytul = s.Tytul,
                                                               OpisTransakcji = s.OpisTransakcji,
                                                               NazwaKonta = string.IsNullOrEmpty(s.NazwaKonta) ? s.NumerRachunkuNadawcy : s.NazwaKonta,
-                                                              RodzajModyfikacji = RodzajModyfikacji.Insert,
+                                                              RodzajModyfikacji = RodzajModyfikacji.Dodano,
                                                           }));
             }
 
@@ -413,7 +413,7 @@ namespace DralaVel.FinanseDomowe2.BLL.ImportDanych.ObslugiwaneImporty.ImporteryH
                                                                                   GUID = DralaVel.BazaDanych._KlasaBazowa.Encja.GetNewGuid(),
                                                                                   NrWiersza = s.NumerWiersza,
                                                                                   OszczednoscNa = zwrocOszczednoscPasujacaDoNazwyKonta(s.NumerRachunkuOdbiorcy, RodzajImportowanejOperacji.Przelew, OpcjeImportu.ZrodloImportowanychDanych, daneUzywaneWprogramie.UzywaneOszczednosciWPrzelewach),
-                                                                                  RodzajModyfikacji = RodzajModyfikacji.Insert,
+                                                                                  RodzajModyfikacji = RodzajModyfikacji.Dodano,
                                                                               }));
             }
 
@@ -464,7 +464,7 @@ namespace DralaVel.FinanseDomowe2.BLL.ImportDanych.ObslugiwaneImporty.ImporteryH
                                                                    DataModyfikacji = s.Data.ToUniversalTime(),
                                                                    GUID = DralaVel.BazaDanych._KlasaBazowa.Encja.GetNewGuid(),
                                                                    NrWiersza = s.NumerWiersza,
-                                                                   RodzajModyfikacji = RodzajModyfikacji.Insert,
+                                                                   RodzajModyfikacji = RodzajModyfikacji.Dodano,
                                                                }));
             }
 
@@ -787,7 +787,7 @@ namespace DralaVel.FinanseDomowe2.BLL.ImportDanych.ObslugiwaneImporty.ImporteryH
                             OpisOperacji = SpreparujTytulOperacji(wydIm.Tytul),
                             RodzajOperacji = RodzajImportowanejOperacji.Wydatek,
                             ZrodloImportu = OpcjeImportu.ZrodloImportowanychDanych,
-                            RodzajModyfikacji = RodzajModyfikacji.Insert,
+                            RodzajModyfikacji = RodzajModyfikacji.Dodano,
                         };
                         OperacjeKategorie.Add(wydatekDopasowany);
                     }
@@ -816,7 +816,7 @@ namespace DralaVel.FinanseDomowe2.BLL.ImportDanych.ObslugiwaneImporty.ImporteryH
                             OpisOperacji = SpreparujTytulOperacji(wydIm.Tytul),
                             RodzajOperacji = RodzajImportowanejOperacji.Wydatek,
                             ZrodloImportu = OpcjeImportu.ZrodloImportowanychDanych,
-                            RodzajModyfikacji = RodzajModyfikacji.Insert,
+                            RodzajModyfikacji = RodzajModyfikacji.Dodano,
                         };
                         OperacjeMiejsca.Add(miejsceDopasowane);
                     }
@@ -844,7 +844,7 @@ namespace DralaVel.FinanseDomowe2.BLL.ImportDanych.ObslugiwaneImporty.ImporteryH
                             NazwaKonta = wydIm.NazwaKonta,
                             IdOszczednosc = wydIm.Oszczednosc.IdOszczednosc,
                             ZrodloImportu = OpcjeImportu.ZrodloImportowanychDanych,
-                            RodzajModyfikacji = RodzajModyfikacji.Insert,
+                            RodzajModyfikacji = RodzajModyfikacji.Dodano,
                         };
                         NazwyKontOszczednosci.Add(oszczednoscDopasowana);
                     }
@@ -881,7 +881,7 @@ namespace DralaVel.FinanseDomowe2.BLL.ImportDanych.ObslugiwaneImporty.ImporteryH
                         OpisOperacji = SpreparujTytulOperacji(prIm.Tytul),
                         RodzajOperacji = RodzajImportowanejOperacji.Przychod,
                         ZrodloImportu = OpcjeImportu.ZrodloImportowanychDanych,
-                        RodzajModyfikacji = RodzajModyfikacji.Insert,
+                        RodzajModyfikacji = RodzajModyfikacji.Dodano,
                     };
                     OperacjeKategorie.Add(przychodDopasowany);
                 }
@@ -909,7 +909,7 @@ namespace DralaVel.FinanseDomowe2.BLL.ImportDanych.ObslugiwaneImporty.ImporteryH
                             OpisOperacji = SpreparujTytulOperacji(prIm.Tytul),
                             RodzajOperacji = RodzajImportowanejOperacji.Przychod,
                             ZrodloImportu = OpcjeImportu.ZrodloImportowanychDanych,
-                            RodzajModyfikacji = RodzajModyfikacji.Insert,
+                            RodzajModyfikacji = RodzajModyfikacji.Dodano,
                         };
                         OperacjeMiejsca.Add(miejsceDopasowane);
                     }
@@ -937,7 +937,7 @@ namespace DralaVel.FinanseDomowe2.BLL.ImportDanych.ObslugiwaneImporty.ImporteryH
                             NazwaKonta = prIm.NazwaKonta,
                             IdOszczednosc = prIm.Oszczednosc.IdOszczednosc,
                             ZrodloImportu = OpcjeImportu.ZrodloImportowanychDanych,
-                            RodzajModyfikacji = RodzajModyfikacji.Insert,
+                            RodzajModyfikacji = RodzajModyfikacji.Dodano,
                         };
                         NazwyKontOszczednosci.Add(oszczednoscDopasowana);
                     }
@@ -983,7 +983,7 @@ namespace DralaVel.FinanseDomowe2.BLL.ImportDanych.ObslugiwaneImporty.ImporteryH
                                 OpisTransakcji = wiersz.OpisTransakcji,
                                 RodzajOperacji = wiersz.RodzajOperacji.Value,
                                 ZrodloImportu = OpcjeImportu.ZrodloImportowanychDanych,
-                                RodzajModyfikacji = RodzajModyfikacji.Insert,
+                                RodzajModyfikacji = RodzajModyfikacji.Dodano,
                             };
                             OpisyTransakcjiRodzajeOperacji.Add(dopasowanyRodzaj);
                         }
@@ -1086,7 +1086,7 @@ namespace DralaVel.FinanseDomowe2.BLL.ImportDanych.ObslugiwaneImporty.ImporteryH
                 AktualizujSaldo = true,
                 GUID = DralaVel.BazaDanych._KlasaBazowa.Encja.GetNewGuid(),
                 DataModyfikacji = DateTime.Now,
-                RodzajModyfikacji = RodzajModyfikacji.Insert,
+                RodzajModyfikacji = RodzajModyfikacji.Dodano,
             };
 
             return logNowyWpis;
@@ -1118,7 +1118,7 @@ namespace DralaVel.FinanseDomowe2.BLL.ImportDanych.ObslugiwaneImporty.ImporteryH
                 AktualizujSaldo = true,
                 GUID = DralaVel.BazaDanych._KlasaBazowa.Encja.GetNewGuid(),
                 DataModyfikacji = DateTime.Now,
-                RodzajModyfikacji = RodzajModyfikacji.Insert,
+                RodzajModyfikacji = RodzajModyfikacji.Dodano,
             };
 
             return logNowyWpis;
@@ -1151,7 +1151,7 @@ namespace DralaVel.FinanseDomowe2.BLL.ImportDanych.ObslugiwaneImporty.ImporteryH
                 TypOperacji = TypHistoriiOperacji.PrzelewZOszczednosci,
                 GUID = DralaVel.BazaDanych._KlasaBazowa.Encja.GetNewGuid(),
                 DataModyfikacji = DateTime.Now,
-                RodzajModyfikacji = RodzajModyfikacji.Insert,
+                RodzajModyfikacji = RodzajModyfikacji.Dodano,
             };
 
             historiaPrzelewowOszczednosciImport.OszczednoscNa.BeginUpdate();
@@ -1177,7 +1177,7 @@ namespace DralaVel.FinanseDomowe2.BLL.ImportDanych.ObslugiwaneImporty.ImporteryH
                 TypOperacji = TypHistoriiOperacji.PrzelewNaOszczednosc,
                 GUID = DralaVel.BazaDanych._KlasaBazowa.Encja.GetNewGuid(),
                 DataModyfikacji = DateTime.Now,
-                RodzajModyfikacji = RodzajModyfikacji.Insert,
+                RodzajModyfikacji = RodzajModyfikacji.Dodano,
             };
 
             return new Tuple<HistoriaOperacji, HistoriaOperacji>(logNowyWpisZ, logNowyWpisNa);
@@ -1210,7 +1210,7 @@ namespace DralaVel.FinanseDomowe2.BLL.ImportDanych.ObslugiwaneImporty.ImporteryH
                 TypOperacji = TypHistoriiOperacji.DodanieWierzytelnosci,
                 GUID = DralaVel.BazaDanych._KlasaBazowa.Encja.GetNewGuid(),
                 DataModyfikacji = DateTime.Now,
-                RodzajModyfikacji = RodzajModyfikacji.Insert,
+                RodzajModyfikacji = RodzajModyfikacji.Dodano,
             };
 
             return logNowyWpis;
