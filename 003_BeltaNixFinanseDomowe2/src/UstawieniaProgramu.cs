@@ -216,7 +216,7 @@ namespace BeltaNix.FinanseDomowe2
 				}
 				else
 				{
-					JezykProgramu = Jezyk.ENU;
+					JezykProgramu = Jezyk.ENG;
 					JezykUzytkownikaIstniejeNaLiscie = false;
 				}
 			}

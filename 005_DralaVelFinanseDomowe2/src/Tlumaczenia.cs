@@ -244,7 +244,7 @@ namespace DralaVel.FinanseDomowe2 {
         /// </summary>
         public Tlumacz Tlumacz { get => _tlumacz; }
         /// <summary>
-        /// Language of the program, defaulting to Jezyk.pl. Setting it also pushes the value to the
+        /// Language of the program, defaulting to Jezyk.POL. Setting it also pushes the value to the
         /// Tlumacz as its output language. After Dispose the field still changes, but nothing is
         /// passed on.
         /// </summary>
@@ -258,7 +258,7 @@ namespace DralaVel.FinanseDomowe2 {
                 }
             }
         }
-        private Jezyk _jezykProgramu = Jezyk.pl;
+        private Jezyk _jezykProgramu = Jezyk.POL;
 
         /// <summary>
         /// The Tlumacz created here is owned by this instance and is released in Dispose.

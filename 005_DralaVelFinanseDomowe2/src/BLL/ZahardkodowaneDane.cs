@@ -47,14 +47,14 @@ namespace DralaVel.FinanseDomowe2.BLL
             {
                 // First throws InvalidOperationException if EN was dropped for lack of flag
                 // images.
-                return Jezyki.First<Jezyk>(j => j.Skrot == DralaVel.Wspolne.Jezyk.EN);
+                return Jezyki.First<Jezyk>(j => j.Skrot == DralaVel.Wspolne.Jezyk.ENG);
             }
         }
         public static Jezyk JezykPolski
         {
             get
             {
-                return Jezyki.First<Jezyk>(j => j.Skrot == DralaVel.Wspolne.Jezyk.PL);
+                return Jezyki.First<Jezyk>(j => j.Skrot == DralaVel.Wspolne.Jezyk.POL);
             }
         }
         public static IEnumerable<Jezyk> JezykiAktywne
@@ -82,8 +82,8 @@ namespace DralaVel.FinanseDomowe2.BLL
 
             List<Tuple<DralaVel.Wspolne.Jezyk, string, string, bool>> configJezyki = new List<Tuple<DralaVel.Wspolne.Jezyk, string, string, bool>>();
 
-            configJezyki.Add(new Tuple<DralaVel.Wspolne.Jezyk, string, string, bool>(DralaVel.Wspolne.Jezyk.PL, "Polish", "polski", true));
-            configJezyki.Add(new Tuple<DralaVel.Wspolne.Jezyk, string, string, bool>(DralaVel.Wspolne.Jezyk.EN, "English", "English", true));
+            configJezyki.Add(new Tuple<DralaVel.Wspolne.Jezyk, string, string, bool>(DralaVel.Wspolne.Jezyk.POL, "Polish", "polski", true));
+            configJezyki.Add(new Tuple<DralaVel.Wspolne.Jezyk, string, string, bool>(DralaVel.Wspolne.Jezyk.ENG, "English", "English", true));
 
             foreach (var conf in configJezyki)
             {
