@@ -69,7 +69,17 @@ namespace DralaVel.Wspolne.OperacjeNaFolderach
 
             // This may throw for a missing folder or one whose ACL cannot be read; the caller's
             // catch turns that into "read-only".
-            var accessControl = Directory.GetAccessControl (sciezka);
+            DirectorySecurity accessControl;
+            try
+            {
+                accessControl = Directory.GetAccessControl (sciezka);
+            }
+            catch (PlatformNotSupportedException)
+            {
+                // No ACLs on this platform (Mono on Unix): a test file shows whether the folder
+                // can be written to.
+                return probaZapisu (sciezka);
+            }
 
             if (accessControl == null)
                 return false;   // Nie można ustalić uprawnień
@@ -132,30 +142,38 @@ namespace DralaVel.Wspolne.OperacjeNaFolderach
                 return false;
             else
             {
-                // A fresh GUID name keeps the probe from colliding with an existing file or with
-                // another check running at the same time.
-                string sPlikTestowy = Path.Combine (sciezka, Guid.NewGuid ().ToString () + ".tmp");
-
-                try
-                {
-                    // The stream must be closed before File.Delete, or the delete fails on the
-                    // open handle and the folder is reported as unwritable.
-                    using (File.Create (sPlikTestowy))
-                    {
-                    };
-
-                    // Success requires both create and delete; a folder that allows creating but
-                    // not deleting returns false.
-                    File.Delete (sPlikTestowy);
-
-                    return true;    // Dałem radę skasować plik testowy.
-                }
-                catch
-                {
-                    return false;
-                }
+                return probaZapisu (sciezka);
             }
         } // MoznaUtworzycPlikW()
+
+        /// <summary>
+        /// Tworzy i usuwa w folderze plik testowy; zwraca true, gdy oba kroki się udały.
+        /// </summary>
+        private static bool probaZapisu (string sciezka)
+        {
+            // A fresh GUID name keeps the probe from colliding with an existing file or with
+            // another check running at the same time.
+            string sPlikTestowy = Path.Combine (sciezka, Guid.NewGuid ().ToString () + ".tmp");
+
+            try
+            {
+                // The stream must be closed before File.Delete, or the delete fails on the
+                // open handle and the folder is reported as unwritable.
+                using (File.Create (sPlikTestowy))
+                {
+                };
+
+                // Success requires both create and delete; a folder that allows creating but
+                // not deleting returns false.
+                File.Delete (sPlikTestowy);
+
+                return true;    // Dałem radę skasować plik testowy.
+            }
+            catch
+            {
+                return false;
+            }
+        }
 
         /// <summary>
         /// Metoda zwraca informację: czy folder zawiera pliki?
