@@ -1,0 +1,23 @@
+// Stand-in for DevExpress (DevExpress.XtraEditors): editor-level enumerations.
+namespace DevExpress.XtraEditors
+{
+    public enum ImageLocation { Default, TopLeft, TopCenter, TopRight, MiddleLeft, MiddleCenter, MiddleRight, BottomLeft, BottomCenter, BottomRight }
+    public enum ImageAlignToText { None, LeftTop, LeftCenter, LeftBottom, RightTop, RightCenter, RightBottom, TopLeft, TopCenter, TopRight, BottomLeft, BottomCenter, BottomRight }
+    public enum LabelAutoSizeMode { Default, None, Horizontal, Vertical }
+    public enum PopupFilterMode { Default, StartsWith, Contains }
+    public enum SplitCollapsePanel { None, Panel1, Panel2 }
+    public enum SplitFixedPanel { None, Panel1, Panel2 }
+    public enum SplitPanelVisibility { Both, Panel1, Panel2 }
+    public enum DropDownArrowStyle { Default, Show, Hide, SplitButton }
+    public enum VistaCalendarViewStyle { Default = 0, MonthView = 1, YearView = 2, YearsGroupView = 4, CenturyView = 8, QuarterView = 16, All = 31 }
+    public enum VistaCalendarInitialViewStyle { MonthView, YearView, YearsGroupView, CenturyView, QuarterView }
+    public enum TokenEditMode { Default, Manual, TokenList }
+    public enum TokenEditPopupFilterMode { Default, StartWith, Contains }
+    public enum RadioGroupItemsLayout { Default, Column, Flow }
+    public enum TileItemContentAlignment { Default, TopLeft, TopCenter, TopRight, MiddleLeft, MiddleCenter, MiddleRight, BottomLeft, BottomCenter, BottomRight, Manual }
+    public enum FormatConditionComparisonType { Greater, GreaterOrEqual }
+    public enum FormatConditionValueType { Automatic, Number, Percent }
+    public enum HighlightStyle { Default, Standard, Skinned }
+    public enum PopupBorderStyles { Default, NoBorder, Simple, Flat, Style3D }
+    public enum TextEditAutoHeight { Default }
+}

@@ -1,0 +1,433 @@
+// Stand-in for DevExpress (DevExpress.XtraEditors): drop-down editors (ComboBoxEdit, MRUEdit, ImageComboBoxEdit, LookUpEdit,
+// CheckedComboBoxEdit, PopupContainerEdit, ColorPickEdit) built on a WinForms ComboBox.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Globalization;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.Utils;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraEditors.Repository;
+
+namespace DevExpress.XtraEditors
+{
+    /// <summary>An editor with a drop-down: ShowPopup/ClosePopup raise QueryPopUp, Popup, QueryCloseUp, CloseUp and Closed.</summary>
+    public class PopupBaseEdit : ButtonEdit
+    {
+        private bool _popupOpen;
+
+        public PopupBaseEdit() : this(new RepositoryItemPopupBase(), true) { }
+        protected internal PopupBaseEdit(RepositoryItemPopupBase properties, bool createTextBox) : base(properties, createTextBox) { }
+
+        public new RepositoryItemPopupBase Properties { get { return (RepositoryItemPopupBase)PropertiesCore; } }
+        public bool IsPopupOpen { get { return _popupOpen; } }
+
+        public event CancelEventHandler QueryPopUp { add { Properties.QueryPopUp += value; } remove { Properties.QueryPopUp -= value; } }
+        public event EventHandler Popup { add { Properties.Popup += value; } remove { Properties.Popup -= value; } }
+        public event CloseUpEventHandler CloseUp { add { Properties.CloseUp += value; } remove { Properties.CloseUp -= value; } }
+        public event ClosedEventHandler Closed { add { Properties.Closed += value; } remove { Properties.Closed -= value; } }
+        public event CancelEventHandler QueryCloseUp { add { Properties.QueryCloseUp += value; } remove { Properties.QueryCloseUp -= value; } }
+
+        public void ShowPopup()
+        {
+            if (_popupOpen || Properties.ReadOnly) return;
+            var e = new CancelEventArgs();
+            Properties.RaiseQueryPopUp(this, e);
+            if (e.Cancel) return;
+            _popupOpen = true;
+            OpenDropDown(true);
+            Properties.RaisePopup(this, EventArgs.Empty);
+        }
+
+        public void ClosePopup() { ClosePopup(PopupCloseMode.Normal); }
+
+        public void ClosePopup(PopupCloseMode mode)
+        {
+            if (!_popupOpen) return;
+            var q = new CancelEventArgs();
+            Properties.RaiseQueryCloseUp(this, q);
+            if (q.Cancel) return;
+            _popupOpen = false;
+            OpenDropDown(false);
+            var e = new CloseUpEventArgs(EditValue, mode != PopupCloseMode.Cancel, mode);
+            Properties.RaiseCloseUp(this, e);
+            if (e.AcceptValue && !Equals(e.Value, EditValue)) EditValue = e.Value;
+            Properties.RaiseClosed(this, new ClosedEventArgs(mode));
+        }
+
+        public void CancelPopup() { ClosePopup(PopupCloseMode.Cancel); }
+
+        /// <summary>Drops the inner control's list down or up.</summary>
+        protected virtual void OpenDropDown(bool open) { }
+
+        /// <summary>Lets a drop-down the user opened go through the same events.</summary>
+        protected void OnInnerDropDown(bool open)
+        {
+            if (open && !_popupOpen) { _popupOpen = true; Properties.RaisePopup(this, EventArgs.Empty); }
+            else if (!open && _popupOpen)
+            {
+                _popupOpen = false;
+                var e = new CloseUpEventArgs(EditValue, true);
+                Properties.RaiseCloseUp(this, e);
+                if (e.AcceptValue && !Equals(e.Value, EditValue)) EditValue = e.Value;
+                Properties.RaiseClosed(this, new ClosedEventArgs(PopupCloseMode.Normal));
+            }
+        }
+
+        protected override void OnButtonClick(EditorButton button)
+        {
+            if (button.Kind == ButtonPredefines.Combo || button.Kind == ButtonPredefines.DropDown) { if (_popupOpen) ClosePopup(); else ShowPopup(); }
+        }
+    }
+
+    /// <summary>Base of the editors whose value is picked from a ComboBox list.</summary>
+    public class ComboBoxBasedEdit : PopupBaseEdit
+    {
+        private readonly ComboBox _combo;
+        private bool _filling;
+
+        protected internal ComboBoxBasedEdit(RepositoryItemPopupBase properties) : base(properties, false)
+        {
+            _combo = new ComboBox { FormattingEnabled = false, IntegralHeight = false };
+            _combo.SelectedIndexChanged += (s, e) => { if (!_filling) { ReadValueFromInner(); OnSelectedIndexChanged(); } };
+            _combo.TextChanged += (s, e) => { if (!_filling) { if (_combo.DropDownStyle == ComboBoxStyle.DropDown && _combo.SelectedIndex < 0) ReadValueFromInner(); OnTextChanged(e); } };
+            _combo.DropDown += (s, e) => OnInnerDropDown(true);
+            _combo.DropDownClosed += (s, e) => OnInnerDropDown(false);
+            SetInnerControl(_combo);
+        }
+
+        protected ComboBox ComboBox { get { return _combo; } }
+
+        public int SelectedIndex
+        {
+            get { return _combo.SelectedIndex; }
+            set { _combo.SelectedIndex = value < _combo.Items.Count ? value : -1; if (value < 0) ReadValueFromInner(); }
+        }
+
+        public object SelectedItem
+        {
+            get { return _combo.SelectedIndex < 0 ? null : ItemAt(_combo.SelectedIndex); }
+            set { EditValue = ValueOfItem(value); }
+        }
+
+        public event EventHandler SelectedIndexChanged;
+        public event EventHandler SelectedValueChanged;
+        protected virtual void OnSelectedIndexChanged()
+        {
+            SelectedIndexChanged?.Invoke(this, EventArgs.Empty);
+            SelectedValueChanged?.Invoke(this, EventArgs.Empty);
+            (PropertiesCore as RepositoryItemComboBox)?.RaiseSelectedIndexChanged(this, EventArgs.Empty);
+        }
+
+        /// <summary>The list entries, in order.</summary>
+        protected virtual IList ListItems { get { return new object[0]; } }
+        /// <summary>The edit value that an entry stands for.</summary>
+        protected virtual object ValueOfItem(object item) { return item; }
+        /// <summary>The text shown for an entry.</summary>
+        protected virtual string TextOfItem(object item) { return Convert.ToString(item, CultureInfo.CurrentCulture); }
+        protected object ItemAt(int index) { var items = ListItems; return index >= 0 && index < items.Count ? items[index] : null; }
+
+        /// <summary>Fills the ComboBox from ListItems and shows the current value.</summary>
+        protected void RefillList()
+        {
+            _filling = true;
+            try
+            {
+                _combo.BeginUpdate();
+                _combo.Items.Clear();
+                foreach (var item in ListItems) _combo.Items.Add(TextOfItem(item) ?? string.Empty);
+                _combo.EndUpdate();
+            }
+            finally { _filling = false; }
+            WriteValueToInner(EditValue);
+        }
+
+        protected override object ReadValueFromInnerCore()
+        {
+            int i = _combo.SelectedIndex;
+            if (i >= 0) return ValueOfItem(ItemAt(i));
+            return _combo.DropDownStyle == ComboBoxStyle.DropDown ? ValueOfText(_combo.Text) : null;
+        }
+
+        /// <summary>The value for text typed that matches no entry.</summary>
+        protected virtual object ValueOfText(string text) { return text.Length == 0 ? null : text; }
+
+        protected override void WriteValueToInner(object value)
+        {
+            _filling = true;
+            try
+            {
+                var items = ListItems;
+                int index = -1;
+                for (int i = 0; i < items.Count; i++)
+                    if (RepositoryItemLookUpEditBase.KeysEqual(ValueOfItem(items[i]), value)) { index = i; break; }
+                if (_combo.Items.Count != items.Count) { _combo.Items.Clear(); foreach (var it in items) _combo.Items.Add(TextOfItem(it) ?? string.Empty); }
+                _combo.SelectedIndex = index;
+                if (index < 0) _combo.Text = _combo.DropDownStyle == ComboBoxStyle.DropDown && value != null ? Properties.GetDisplayText(value) : string.Empty;
+            }
+            finally { _filling = false; }
+        }
+
+        protected override void OnPropertiesChanged()
+        {
+            _combo.DropDownStyle = Properties.TextEditStyle == TextEditStyles.Standard && AllowsTyping ? ComboBoxStyle.DropDown : ComboBoxStyle.DropDownList;
+            RefillList();
+            base.OnPropertiesChanged();
+        }
+
+        /// <summary>Whether text not in the list may be typed.</summary>
+        protected virtual bool AllowsTyping { get { return true; } }
+
+        protected override void ApplyReadOnly() { _combo.Enabled = !Properties.ReadOnly; }
+        protected override void OpenDropDown(bool open) { if (_combo.IsHandleCreated) _combo.DroppedDown = open; }
+
+        public override string Text { get { return _combo.Text; } set { EditValue = value; } }
+    }
+
+    /// <summary>A combo box: the value is one of Properties.Items (or typed text).</summary>
+    public class ComboBoxEdit : ComboBoxBasedEdit
+    {
+        public ComboBoxEdit() : this(new RepositoryItemComboBox()) { }
+        protected internal ComboBoxEdit(RepositoryItemComboBox properties) : base(properties)
+        {
+            properties.Items.CollectionChanged += (s, e) => RefillList();
+            RefillList();
+        }
+        public new RepositoryItemComboBox Properties { get { return (RepositoryItemComboBox)PropertiesCore; } }
+        protected override IList ListItems { get { return Properties.Items; } }
+        protected override bool AllowsTyping { get { return true; } }
+    }
+
+    /// <summary>A combo box that remembers the values entered, newest first.</summary>
+    public class MRUEdit : ComboBoxEdit
+    {
+        public MRUEdit() : this(new RepositoryItemMRUEdit()) { }
+        protected internal MRUEdit(RepositoryItemMRUEdit properties) : base(properties) { }
+        public new RepositoryItemMRUEdit Properties { get { return (RepositoryItemMRUEdit)PropertiesCore; } }
+
+        public event RemovingMRUItemEventHandler RemovingMRUItem { add { Properties.RemovingMRUItem += value; } remove { Properties.RemovingMRUItem -= value; } }
+        public event AddingMRUItemEventHandler AddingMRUItem { add { Properties.AddingMRUItem += value; } remove { Properties.AddingMRUItem -= value; } }
+
+        /// <summary>Adds the value in the editor to the list when the editor is left.</summary>
+        protected override void OnValidated(EventArgs e)
+        {
+            base.OnValidated(e);
+            if (EditValue != null) Properties.AddItem(EditValue);
+        }
+
+        /// <summary>Removes an item (when RemovingMRUItem allows it).</summary>
+        public bool RemoveItem(object item)
+        {
+            if (!Properties.AllowRemoveMRUItems || !Properties.RaiseRemovingMRUItem(this, item)) return false;
+            return Properties.Items.Remove(item);
+        }
+    }
+
+    /// <summary>A combo box of ImageComboBoxItems: shows the Description, holds the Value.</summary>
+    public class ImageComboBoxEdit : ComboBoxBasedEdit
+    {
+        public ImageComboBoxEdit() : this(new RepositoryItemImageComboBox()) { }
+        protected internal ImageComboBoxEdit(RepositoryItemImageComboBox properties) : base(properties)
+        {
+            properties.Items.CollectionChanged += (s, e) => RefillList();
+            RefillList();
+        }
+        public new RepositoryItemImageComboBox Properties { get { return (RepositoryItemImageComboBox)PropertiesCore; } }
+        protected override IList ListItems { get { return Properties.Items; } }
+        protected override object ValueOfItem(object item) { return item is ImageComboBoxItem i ? i.Value : item; }
+        protected override string TextOfItem(object item) { return item is ImageComboBoxItem i ? i.Description : base.TextOfItem(item); }
+        protected override bool AllowsTyping { get { return false; } }
+        public new ImageComboBoxItem SelectedItem { get { return base.SelectedItem as ImageComboBoxItem; } set { EditValue = value?.Value; } }
+    }
+
+    public class LookUpEditBase : ComboBoxBasedEdit
+    {
+        protected internal LookUpEditBase(RepositoryItemLookUpEditBase properties) : base(properties) { }
+        public new RepositoryItemLookUpEditBase Properties { get { return (RepositoryItemLookUpEditBase)PropertiesCore; } }
+        public event ProcessNewValueEventHandler ProcessNewValue { add { Properties.ProcessNewValue += value; } remove { Properties.ProcessNewValue -= value; } }
+        protected override IList ListItems { get { return Properties.GetRows(); } }
+        protected override object ValueOfItem(object item) { return RepositoryItemLookUpEditBase.GetMemberValue(item, Properties.ValueMember); }
+        protected override string TextOfItem(object item)
+        {
+            var v = RepositoryItemLookUpEditBase.GetMemberValue(item, Properties.DisplayMember);
+            return Convert.ToString(v, CultureInfo.CurrentCulture);
+        }
+        protected override bool AllowsTyping { get { return false; } }
+
+        /// <summary>The data-source row of the current value.</summary>
+        public object GetSelectedDataRow() { return Properties.GetDataSourceRowByKeyValue(EditValue); }
+        public object GetColumnValue(string fieldName) { return RepositoryItemLookUpEditBase.GetMemberValue(GetSelectedDataRow(), fieldName); }
+    }
+
+    /// <summary>A lookup: lists the DataSource rows by DisplayMember and holds the ValueMember of the chosen row.</summary>
+    public class LookUpEdit : LookUpEditBase
+    {
+        public LookUpEdit() : this(new RepositoryItemLookUpEdit()) { }
+        protected internal LookUpEdit(RepositoryItemLookUpEdit properties) : base(properties) { }
+        public new RepositoryItemLookUpEdit Properties { get { return (RepositoryItemLookUpEdit)PropertiesCore; } }
+        public int ItemIndex
+        {
+            get { return SelectedIndex; }
+            set { EditValue = value < 0 ? null : ValueOfItem(ItemAt(value)); }
+        }
+        public object GetDataSourceRowByKeyValue(object keyValue) { return Properties.GetDataSourceRowByKeyValue(keyValue); }
+        public object GetDisplayValueByKeyValue(object keyValue) { return Properties.GetDisplayValueByKeyValue(keyValue); }
+    }
+
+    /// <summary>A drop-down of check boxes; EditValue is the checked values joined by the separator.</summary>
+    public class CheckedComboBoxEdit : PopupBaseEdit
+    {
+        private readonly CheckedListBox _list;
+
+        public CheckedComboBoxEdit() : this(new RepositoryItemCheckedComboBoxEdit()) { }
+        protected internal CheckedComboBoxEdit(RepositoryItemCheckedComboBoxEdit properties) : base(properties, true)
+        {
+            _list = new CheckedListBox { CheckOnClick = true, Visible = false, IntegralHeight = false, Height = 120 };
+            _list.ItemCheck += (s, e) => BeginInvokeIfCreated(SyncFromList);
+            properties.Items.CollectionChanged += (s, e) => RefillList();
+            TextBox.ReadOnly = true;
+            RefillList();
+        }
+
+        public new RepositoryItemCheckedComboBoxEdit Properties { get { return (RepositoryItemCheckedComboBoxEdit)PropertiesCore; } }
+
+        private void BeginInvokeIfCreated(Action a) { if (IsHandleCreated) BeginInvoke(a); else a(); }
+
+        private IList<CheckedListBoxItem> AllItems()
+        {
+            if (Properties.DataSource == null) return Properties.Items;
+            var rb = new RepositoryItemLookUpEditBase { DataSource = Properties.DataSource };
+            return rb.GetRows().Cast<object>().Select(r => new CheckedListBoxItem(RepositoryItemLookUpEditBase.GetMemberValue(r, Properties.ValueMember),
+                Convert.ToString(RepositoryItemLookUpEditBase.GetMemberValue(r, Properties.DisplayMember)))).ToList();
+        }
+
+        private void RefillList()
+        {
+            _list.Items.Clear();
+            foreach (var item in AllItems()) _list.Items.Add(item, item.CheckState == CheckState.Checked);
+        }
+
+        private void SyncFromList()
+        {
+            for (int i = 0; i < _list.Items.Count; i++) ((CheckedListBoxItem)_list.Items[i]).CheckState = _list.GetItemCheckState(i);
+            EditValue = JoinChecked();
+        }
+
+        private string JoinChecked()
+        {
+            return string.Join(Properties.SeparatorChar + " ", _list.Items.Cast<CheckedListBoxItem>().Where(i => i.CheckState == CheckState.Checked).Select(i => Convert.ToString(i.Value, CultureInfo.CurrentCulture)));
+        }
+
+        protected override object ReadValueFromInnerCore() { return EditValue; }
+
+        protected override void WriteValueToInner(object value)
+        {
+            var parts = new HashSet<string>((Convert.ToString(value, CultureInfo.CurrentCulture) ?? string.Empty).Split(Properties.SeparatorChar).Select(p => p.Trim()).Where(p => p.Length > 0));
+            for (int i = 0; i < _list.Items.Count; i++)
+            {
+                var item = (CheckedListBoxItem)_list.Items[i];
+                bool check = parts.Contains(Convert.ToString(item.Value, CultureInfo.CurrentCulture));
+                item.CheckState = check ? CheckState.Checked : CheckState.Unchecked;
+                _list.SetItemChecked(i, check);
+            }
+            if (TextBox != null) TextBox.Text = string.Join(Properties.SeparatorChar + " ", _list.Items.Cast<CheckedListBoxItem>().Where(i => i.Checked).Select(i => i.ToString()));
+        }
+
+        /// <summary>Checks every item (or none).</summary>
+        public void CheckAll() { for (int i = 0; i < _list.Items.Count; i++) _list.SetItemChecked(i, true); SyncFromList(); }
+        public void SetEditValue(object value) { EditValue = value; }
+
+        protected override void OpenDropDown(bool open)
+        {
+            var form = FindForm();
+            if (form == null) return;
+            if (open)
+            {
+                _list.Width = Math.Max(Width, 120);
+                var p = form.PointToClient(PointToScreen(new Point(0, Height)));
+                _list.Location = p;
+                if (_list.Parent != form) form.Controls.Add(_list);
+                _list.BringToFront(); _list.Visible = true; _list.Focus();
+                _list.Leave += (s, e) => ClosePopup();
+            }
+            else _list.Visible = false;
+        }
+    }
+
+    /// <summary>An editor whose drop-down is a PopupContainerControl of the form's own controls.</summary>
+    public class PopupContainerEdit : PopupBaseEdit
+    {
+        public PopupContainerEdit() : this(new RepositoryItemPopupContainerEdit()) { }
+        protected internal PopupContainerEdit(RepositoryItemPopupContainerEdit properties) : base(properties, true) { TextBox.ReadOnly = true; }
+        public new RepositoryItemPopupContainerEdit Properties { get { return (RepositoryItemPopupContainerEdit)PropertiesCore; } }
+        public event QueryResultValueEventHandler QueryResultValue { add { Properties.QueryResultValue += value; } remove { Properties.QueryResultValue -= value; } }
+        public event QueryDisplayTextEventHandler QueryDisplayText { add { Properties.QueryDisplayText += value; } remove { Properties.QueryDisplayText -= value; } }
+
+        protected override void OpenDropDown(bool open)
+        {
+            var popup = Properties.PopupControl;
+            var form = FindForm();
+            if (popup == null || form == null) return;
+            if (open)
+            {
+                if (popup.Parent != form) form.Controls.Add(popup);
+                popup.Location = form.PointToClient(PointToScreen(new Point(0, Height)));
+                popup.OwnerEdit = this;
+                popup.BringToFront(); popup.Visible = true;
+            }
+            else
+            {
+                popup.Visible = false;
+                var e = new QueryResultValueEventArgs { Value = EditValue };
+                Properties.RaiseQueryResultValue(this, e);
+                EditValue = e.Value;
+            }
+        }
+
+        protected override void WriteValueToInner(object value)
+        {
+            var e = new QueryDisplayTextEventArgs(value, Convert.ToString(value, CultureInfo.CurrentCulture));
+            Properties.RaiseQueryDisplayText(this, e);
+            if (TextBox != null) TextBox.Text = e.DisplayText ?? string.Empty;
+        }
+
+        protected override object ReadValueFromInnerCore() { return EditValue; }
+    }
+
+    /// <summary>The panel shown as a PopupContainerEdit's drop-down.</summary>
+    public class PopupContainerControl : PanelControl
+    {
+        public PopupContainerControl() { Visible = false; }
+        public PopupContainerEdit OwnerEdit { get; internal set; }
+    }
+
+    /// <summary>A colour picker; EditValue is a Color.</summary>
+    public class ColorPickEdit : PopupBaseEdit
+    {
+        public ColorPickEdit() : this(new RepositoryItemColorPickEdit()) { }
+        protected internal ColorPickEdit(RepositoryItemColorPickEdit properties) : base(properties, true) { TextBox.ReadOnly = true; EditValue = Color.Empty; }
+        public new RepositoryItemColorPickEdit Properties { get { return (RepositoryItemColorPickEdit)PropertiesCore; } }
+        public Color Color { get { return EditValue is Color c ? c : Color.Empty; } set { EditValue = value; } }
+
+        protected override void OpenDropDown(bool open)
+        {
+            if (!open) return;
+            using (var dlg = new ColorDialog { Color = Color })
+                if (dlg.ShowDialog(FindForm()) == DialogResult.OK) EditValue = dlg.Color;
+            ClosePopup();
+        }
+
+        protected override void WriteValueToInner(object value)
+        {
+            if (TextBox == null) return;
+            var c = value is Color col ? col : Color.Empty;
+            TextBox.BackColor = c.IsEmpty || c.A < 255 ? SystemColors.Window : c;
+            TextBox.Text = c.IsEmpty ? string.Empty : (c.IsNamedColor ? c.Name : ColorTranslator.ToHtml(c));
+        }
+
+        protected override object ReadValueFromInnerCore() { return EditValue; }
+    }
+}

@@ -1,0 +1,366 @@
+// Stand-in for DevExpress (DevExpress.XtraEditors): text-based editors (TextEdit, ButtonEdit, MemoEdit, SpinEdit, CalcEdit, TimeEdit, DateEdit)
+// built on TextBox, NumericUpDown and DateTimePicker.
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Globalization;
+using System.Windows.Forms;
+using DevExpress.Utils;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraEditors.Mask;
+using DevExpress.XtraEditors.Repository;
+
+namespace DevExpress.XtraEditors
+{
+    /// <summary>A one-line text editor over a TextBox; EditValue is the text (or, with a numeric/date mask, the parsed value).</summary>
+    public class TextEdit : BaseEdit
+    {
+        private readonly TextBox _box;
+
+        public TextEdit() : this(new RepositoryItemTextEdit()) { }
+        protected internal TextEdit(RepositoryItemTextEdit properties) : this(properties, true) { }
+
+        /// <summary>Editors whose value lives in another control (combo box, date picker) pass false and call SetInnerControl themselves.</summary>
+        protected internal TextEdit(RepositoryItemTextEdit properties, bool createTextBox) : base(properties)
+        {
+            if (!createTextBox) return;
+            _box = new TextBox { BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle };
+            _box.TextChanged += (s, e) => { OnInnerTextChanged(); ReadValueFromInner(); };
+            SetInnerControl(_box);
+        }
+
+        public new RepositoryItemTextEdit Properties { get { return (RepositoryItemTextEdit)PropertiesCore; } }
+        protected TextBox TextBox { get { return _box; } }
+        public MaskBox MaskBox { get { return new MaskBox(_box); } }
+
+        public int SelectionStart { get { return _box?.SelectionStart ?? 0; } set { if (_box != null) _box.SelectionStart = value; } }
+        public int SelectionLength { get { return _box?.SelectionLength ?? 0; } set { if (_box != null) _box.SelectionLength = value; } }
+        public string SelectedText { get { return _box?.SelectedText ?? string.Empty; } set { if (_box != null) _box.SelectedText = value; } }
+        public void Select(int start, int length) { _box?.Select(start, length); }
+        public void ScrollToCaret() { _box?.ScrollToCaret(); }
+        public void Copy() { _box?.Copy(); }
+        public void Paste() { _box?.Paste(); }
+        public void Cut() { _box?.Cut(); }
+        public void Undo() { _box?.Undo(); }
+
+        public event EventHandler InnerTextChanged;
+        protected void OnInnerTextChanged() { InnerTextChanged?.Invoke(this, EventArgs.Empty); OnTextChanged(EventArgs.Empty); }
+
+        protected override object ReadValueFromInnerCore()
+        {
+            if (_box == null) return EditValue;
+            string text = _box.Text;
+            var mask = Properties.Mask;
+            if (text.Length == 0) return EditValue is string ? (object)string.Empty : (EditValue == null ? null : (object)string.Empty);
+            if (mask.MaskType == MaskType.Numeric)
+            {
+                decimal d;
+                if (decimal.TryParse(text, NumberStyles.Any, CultureInfo.CurrentCulture, out d)) return ConvertNumber(d, EditValue);
+                return EditValue;
+            }
+            if (mask.MaskType == MaskType.DateTime || mask.MaskType == MaskType.DateTimeAdvancingCaret)
+            {
+                DateTime dt;
+                if (DateTime.TryParse(text, CultureInfo.CurrentCulture, DateTimeStyles.None, out dt)) return dt;
+                return EditValue;
+            }
+            return text;
+        }
+
+        /// <summary>A typed number in the type the editor already holds (int stays int).</summary>
+        internal static object ConvertNumber(decimal d, object current)
+        {
+            try
+            {
+                if (current is int) return (int)d;
+                if (current is long) return (long)d;
+                if (current is double) return (double)d;
+                if (current is float) return (float)d;
+                if (current is short) return (short)d;
+            }
+            catch (OverflowException) { }
+            return d;
+        }
+
+        protected override void WriteValueToInner(object value)
+        {
+            if (_box == null) return;
+            string text;
+            if (value == null || value == DBNull.Value) text = string.Empty;
+            else if (value is string s) text = s;
+            else if (Properties.Mask.MaskType == MaskType.Numeric && !string.IsNullOrEmpty(Properties.Mask.EditMask))
+                text = new FormatInfo(FormatType.Numeric, Properties.Mask.EditMask).GetDisplayText(value);
+            else if (!Properties.EditFormat.IsEmpty) text = Properties.EditFormat.GetDisplayText(value);
+            else text = Convert.ToString(value, CultureInfo.CurrentCulture);
+            if (_box.Text != text) _box.Text = text;
+        }
+
+        protected override void OnPropertiesChanged()
+        {
+            if (_box == null) { base.OnPropertiesChanged(); return; }
+            _box.MaxLength = Properties.MaxLength > 0 ? Properties.MaxLength : 32767;
+            _box.CharacterCasing = Properties.CharacterCasing;
+            if (Properties.PasswordChar != '\0') _box.PasswordChar = Properties.PasswordChar;
+            _box.UseSystemPasswordChar = Properties.UseSystemPasswordChar;
+            base.OnPropertiesChanged();
+        }
+
+        protected override void ApplyReadOnly() { if (_box != null) _box.ReadOnly = Properties.ReadOnly; }
+
+        public override string Text
+        {
+            get { return _box != null ? _box.Text : base.Text; }
+            set { EditValue = value; }
+        }
+    }
+
+    /// <summary>The inner text box of a text editor.</summary>
+    public class MaskBox
+    {
+        private readonly TextBox _box;
+        public MaskBox(TextBox box) { _box = box; }
+        public string MaskBoxText { get { return _box.Text; } set { _box.Text = value; } }
+        public int SelectionStart { get { return _box.SelectionStart; } set { _box.SelectionStart = value; } }
+        public int MaskBoxSelectionStart { get { return _box.SelectionStart; } set { _box.SelectionStart = value; } }
+        public void MaskBoxSelectAll() { _box.SelectAll(); }
+    }
+
+    /// <summary>A text editor with buttons at its side; a button raises ButtonClick and ButtonPressed.</summary>
+    public class ButtonEdit : TextEdit
+    {
+        private readonly FlowLayoutPanel _buttonPanel;
+
+        public ButtonEdit() : this(new RepositoryItemButtonEdit()) { }
+        protected internal ButtonEdit(RepositoryItemButtonEdit properties) : this(properties, true) { }
+        protected internal ButtonEdit(RepositoryItemButtonEdit properties, bool createTextBox) : base(properties, createTextBox)
+        {
+            _buttonPanel = new FlowLayoutPanel { Dock = DockStyle.Right, AutoSize = true, AutoSizeMode = AutoSizeMode.GrowAndShrink, WrapContents = false, Margin = Padding.Empty, Padding = Padding.Empty };
+            Controls.Add(_buttonPanel);
+            properties.Buttons.CollectionChanged += (s, e) => BuildButtons();
+            BuildButtons();
+        }
+
+        public new RepositoryItemButtonEdit Properties { get { return (RepositoryItemButtonEdit)PropertiesCore; } }
+
+        public event ButtonPressedEventHandler ButtonClick;
+        public event ButtonPressedEventHandler ButtonPressed;
+
+        /// <summary>Acts as a click on <paramref name="button"/>.</summary>
+        public void PerformClick(EditorButton button)
+        {
+            if (button == null || !button.Enabled) return;
+            var e = new ButtonPressedEventArgs(button);
+            ButtonPressed?.Invoke(this, e);
+            Properties.RaiseButtonPressed(this, e);
+            OnButtonClick(button);
+            ButtonClick?.Invoke(this, e);
+            Properties.RaiseButtonClick(this, e);
+        }
+
+        /// <summary>What a button does besides raising its events (a combo arrow opens the list).</summary>
+        protected virtual void OnButtonClick(EditorButton button) { }
+
+        private void BuildButtons()
+        {
+            if (_buttonPanel == null) return;
+            _buttonPanel.Controls.Clear();
+            foreach (var b in Properties.Buttons)
+            {
+                // Without a text box the inner control (combo box, date picker) has its own drop-down arrow.
+                if (!b.Visible || (TextBox == null && b.Kind == ButtonPredefines.Combo)) continue;
+                var btn = new Button { Text = b.Image == null ? b.DisplayText : string.Empty, Image = b.Image, Enabled = b.Enabled, Width = b.Width > 0 ? b.Width : 20, Dock = DockStyle.Right, Margin = Padding.Empty, FlatStyle = FlatStyle.Flat, TabStop = false, Tag = b };
+                btn.FlatAppearance.BorderSize = 0;
+                var eb = b;
+                btn.Click += (s, e) => PerformClick(eb);
+                _buttonPanel.Controls.Add(btn);
+            }
+        }
+
+        protected override void OnPropertiesChanged()
+        {
+            base.OnPropertiesChanged();
+            if (TextBox != null) TextBox.ReadOnly = Properties.ReadOnly || Properties.TextEditStyle != TextEditStyles.Standard;
+        }
+
+        protected override void ApplyReadOnly()
+        {
+            if (TextBox != null) TextBox.ReadOnly = Properties.ReadOnly || Properties.TextEditStyle != TextEditStyles.Standard;
+        }
+    }
+
+    /// <summary>A multi-line text editor.</summary>
+    public class MemoEdit : TextEdit
+    {
+        public MemoEdit() : this(new RepositoryItemMemoEdit()) { }
+        protected internal MemoEdit(RepositoryItemMemoEdit properties) : base(properties)
+        {
+            TextBox.Multiline = true;
+            TextBox.AcceptsReturn = true;
+            TextBox.ScrollBars = properties.ScrollBars;
+            TextBox.WordWrap = properties.WordWrap;
+            Size = new Size(100, 96);
+        }
+        public new RepositoryItemMemoEdit Properties { get { return (RepositoryItemMemoEdit)PropertiesCore; } }
+        public string[] Lines { get { return TextBox.Lines; } set { TextBox.Lines = value; } }
+        protected override void OnPropertiesChanged()
+        {
+            base.OnPropertiesChanged();
+            TextBox.ScrollBars = Properties.ScrollBars;
+            TextBox.WordWrap = Properties.WordWrap;
+        }
+    }
+
+    /// <summary>A numeric editor over a NumericUpDown; EditValue is a decimal.</summary>
+    public class SpinEdit : ButtonEdit
+    {
+        private readonly NumericUpDown _spin;
+
+        public SpinEdit() : this(new RepositoryItemSpinEdit()) { }
+        protected internal SpinEdit(RepositoryItemSpinEdit properties) : base(properties, false)
+        {
+            _spin = new NumericUpDown { Minimum = decimal.MinValue, Maximum = decimal.MaxValue, DecimalPlaces = 0 };
+            _spin.ValueChanged += (s, e) => ReadValueFromInner();
+            _spin.TextChanged += (s, e) => OnTextChanged(e);
+            SetInnerControl(_spin);
+            EditValue = 0m;
+        }
+
+        public new RepositoryItemSpinEdit Properties { get { return (RepositoryItemSpinEdit)PropertiesCore; } }
+        public event SpinEventHandler Spin { add { Properties.Spin += value; } remove { Properties.Spin -= value; } }
+
+        public decimal Value
+        {
+            get { return EditValue == null || EditValue == DBNull.Value ? 0m : Convert.ToDecimal(EditValue, CultureInfo.CurrentCulture); }
+            set { EditValue = value; }
+        }
+
+        protected override object ReadValueFromInnerCore() { return _spin.Value; }
+
+        protected override void WriteValueToInner(object value)
+        {
+            decimal d = 0m;
+            if (value != null && value != DBNull.Value)
+            {
+                if (value is string s) decimal.TryParse(s, NumberStyles.Any, CultureInfo.CurrentCulture, out d);
+                else try { d = Convert.ToDecimal(value, CultureInfo.CurrentCulture); } catch (InvalidCastException) { }
+            }
+            _spin.Value = Math.Max(_spin.Minimum, Math.Min(_spin.Maximum, d));
+        }
+
+        protected override void OnPropertiesChanged()
+        {
+            bool limited = Properties.MinValue != 0m || Properties.MaxValue != 0m;
+            _spin.Minimum = limited ? Properties.MinValue : decimal.MinValue;
+            _spin.Maximum = limited ? Math.Max(Properties.MinValue, Properties.MaxValue) : decimal.MaxValue;
+            _spin.Increment = Properties.Increment;
+            _spin.DecimalPlaces = Properties.IsFloatValue ? DecimalsOf(Properties) : 0;
+            base.OnPropertiesChanged();
+        }
+
+        private static int DecimalsOf(RepositoryItemSpinEdit p)
+        {
+            string mask = p.Mask.EditMask ?? string.Empty;
+            int dot = mask.IndexOf('.');
+            if (mask.StartsWith("n", StringComparison.OrdinalIgnoreCase) || mask.StartsWith("c", StringComparison.OrdinalIgnoreCase) || mask.StartsWith("f", StringComparison.OrdinalIgnoreCase))
+            { int n; return mask.Length > 1 && int.TryParse(mask.Substring(1), out n) ? n : 2; }
+            if (dot >= 0) return mask.Length - dot - 1;
+            return 2;
+        }
+
+        protected override void ApplyReadOnly() { _spin.ReadOnly = Properties.ReadOnly; _spin.Increment = Properties.ReadOnly ? 0 : Properties.Increment; }
+        public override string Text { get { return _spin.Text; } set { EditValue = value; } }
+    }
+
+    /// <summary>A calculator editor: a numeric text box; EditValue is a decimal.</summary>
+    public class CalcEdit : PopupBaseEdit
+    {
+        public CalcEdit() : this(new RepositoryItemCalcEdit()) { }
+        protected internal CalcEdit(RepositoryItemCalcEdit properties) : base(properties, true) { Properties.Mask.MaskType = MaskType.Numeric; EditValue = 0m; }
+        public new RepositoryItemCalcEdit Properties { get { return (RepositoryItemCalcEdit)PropertiesCore; } }
+        public decimal Value
+        {
+            get { return EditValue == null || EditValue == DBNull.Value ? 0m : Convert.ToDecimal(EditValue, CultureInfo.CurrentCulture); }
+            set { EditValue = value; }
+        }
+        protected override object ReadValueFromInnerCore()
+        {
+            string text = TextBox.Text;
+            decimal d;
+            if (text.Length == 0) return 0m;
+            return decimal.TryParse(text, NumberStyles.Any, CultureInfo.CurrentCulture, out d) ? Math.Round(d, Math.Max(0, Math.Min(28, Properties.Precision))) : EditValue;
+        }
+    }
+
+    /// <summary>A time editor over a DateTimePicker showing the time; EditValue is a DateTime.</summary>
+    public class TimeEdit : ButtonEdit
+    {
+        private readonly DateTimePicker _picker;
+
+        public TimeEdit() : this(new RepositoryItemTimeEdit()) { }
+        protected internal TimeEdit(RepositoryItemTimeEdit properties) : base(properties, false)
+        {
+            _picker = new DateTimePicker { Format = DateTimePickerFormat.Time, ShowUpDown = true };
+            _picker.ValueChanged += (s, e) => ReadValueFromInner();
+            SetInnerControl(_picker);
+        }
+        public new RepositoryItemTimeEdit Properties { get { return (RepositoryItemTimeEdit)PropertiesCore; } }
+        public DateTime Time { get { return EditValue is DateTime d ? d : DateTime.MinValue; } set { EditValue = value; } }
+        protected override object ReadValueFromInnerCore() { return _picker.Value; }
+        protected override void WriteValueToInner(object value)
+        {
+            if (value is DateTime d && d >= _picker.MinDate && d <= _picker.MaxDate) _picker.Value = d;
+            else if (value is TimeSpan ts) _picker.Value = DateTime.Today.Add(ts);
+        }
+        protected override void ApplyReadOnly() { _picker.Enabled = !Properties.ReadOnly; }
+    }
+
+    /// <summary>A date editor over a DateTimePicker (with a check box for "no date"); EditValue is a DateTime or null.</summary>
+    public class DateEdit : PopupBaseEdit
+    {
+        private readonly DateTimePicker _picker;
+
+        public DateEdit() : this(new RepositoryItemDateEdit()) { }
+        protected internal DateEdit(RepositoryItemDateEdit properties) : base(properties, false)
+        {
+            _picker = new DateTimePicker { Format = DateTimePickerFormat.Short, ShowCheckBox = true, Checked = false };
+            _picker.ValueChanged += (s, e) => ReadValueFromInner();
+            SetInnerControl(_picker);
+        }
+
+        public new RepositoryItemDateEdit Properties { get { return (RepositoryItemDateEdit)PropertiesCore; } }
+
+        public DateTime DateTime
+        {
+            get { return EditValue is DateTime d ? d : DateTime.MinValue; }
+            set { EditValue = value; }
+        }
+        public DateTime DateTimeOffset { get { return DateTime; } }
+
+        protected override object ReadValueFromInnerCore()
+        {
+            if (!_picker.Checked) return null;
+            return Properties.CalendarTimeEditing == DefaultBoolean.True || Properties.VistaEditTime == DefaultBoolean.True ? _picker.Value : _picker.Value.Date;
+        }
+
+        protected override void WriteValueToInner(object value)
+        {
+            if (value is DateTime d && d != DateTime.MinValue && d >= DateTimePicker.MinimumDateTime && d <= DateTimePicker.MaximumDateTime)
+            { _picker.Value = d; _picker.Checked = true; }
+            else if (value is string s && DateTime.TryParse(s, out d))
+            { _picker.Value = d; _picker.Checked = true; }
+            else _picker.Checked = false;
+        }
+
+        protected override void OnPropertiesChanged()
+        {
+            _picker.MinDate = Properties.MinValue > DateTimePicker.MinimumDateTime ? Properties.MinValue : DateTimePicker.MinimumDateTime;
+            _picker.MaxDate = Properties.MaxValue > _picker.MinDate ? Properties.MaxValue : DateTimePicker.MaximumDateTime;
+            string fmt = Properties.Mask.UseMaskAsDisplayFormat && !string.IsNullOrEmpty(Properties.Mask.EditMask) ? Properties.Mask.EditMask : Properties.DisplayFormat.FormatString;
+            if (!string.IsNullOrEmpty(fmt) && fmt.Length > 1) { _picker.Format = DateTimePickerFormat.Custom; _picker.CustomFormat = fmt; }
+            base.OnPropertiesChanged();
+        }
+
+        protected override void ApplyReadOnly() { _picker.Enabled = !Properties.ReadOnly; }
+        public override string Text { get { return EditValue == null ? string.Empty : Properties.GetDisplayText(EditValue); } set { EditValue = value; } }
+    }
+}
