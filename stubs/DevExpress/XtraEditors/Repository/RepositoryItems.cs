@@ -416,6 +416,7 @@ namespace DevExpress.XtraEditors.Repository
     {
         public int Precision { get; set; } = 6;
         public bool ShowCloseButton { get; set; }
+        public bool AllowSecondAction { get; set; } = true;
         public bool IsFloatValue { get; set; } = true;
         protected internal override BaseEdit CreateEditorCore() { return new CalcEdit(this); }
     }
