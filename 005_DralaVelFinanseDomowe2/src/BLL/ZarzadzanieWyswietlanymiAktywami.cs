@@ -1,6 +1,5 @@
 using DralaVel.Wspolne.Extensions;
 using DralaVel.FinanseDomowe2.DAL.Encje;
-using DralaVel.FinanseDomowe2.Extensions;
 using DralaVel.FinanseDomowe2.MVP.Views;
 using System;
 using System.Collections.Generic;

@@ -1,4 +1,3 @@
-using DralaVel.Wspolne.UI;
 using DralaVel.FinanseDomowe2.DAL.Encje;
 using DralaVel.FinanseDomowe2.MVP.Views;
 using System;

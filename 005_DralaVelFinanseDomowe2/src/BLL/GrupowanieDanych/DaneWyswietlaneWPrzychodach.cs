@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using DralaVel.FinanseDomowe2.DAL.Encje;
-using DralaVel.FinanseDomowe2.MVP.Abstrakcje;
 using DralaVel.FinanseDomowe2.MVP.Views;
 
 namespace DralaVel.FinanseDomowe2.BLL.GrupowanieDanych

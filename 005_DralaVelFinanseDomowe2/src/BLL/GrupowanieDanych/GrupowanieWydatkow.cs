@@ -6,7 +6,6 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraTreeList.Nodes;
 using DralaVel.FinanseDomowe2.BLL.OkresyRozliczeniowe;
 using DralaVel.FinanseDomowe2.DAL.Encje;
-using DralaVel.FinanseDomowe2.DAL.Rozne;
 using DralaVel.FinanseDomowe2.MVP.Views;
 using DralaVel.Wspolne.Extensions;
 

@@ -1,4 +1,3 @@
-using DralaVel.FinanseDomowe2.BLL.UstawieniTabel;
 using DralaVel.FinanseDomowe2.DAL.Encje;
 
 namespace DralaVel.FinanseDomowe2.BLL.GrupowanieDanych

@@ -7,7 +7,6 @@ using DralaVel.BazaDanych._KlasaBazowa;
 using DralaVel.FinanseDomowe2.BLL.ImportDanych.Encje;
 using DralaVel.FinanseDomowe2.DAL.BazaDanych;
 using DralaVel.FinanseDomowe2.DAL.Encje;
-using DralaVel.FinanseDomowe2.Wspolne;
 using DralaVel.FinanseDomowe2.BLL.Zalaczniki;
 using DralaVel.Wspolne.OperacjeNaPlikach;
 

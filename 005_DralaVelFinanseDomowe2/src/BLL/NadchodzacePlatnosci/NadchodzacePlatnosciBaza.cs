@@ -3,12 +3,9 @@ using DevExpress.XtraEditors.Controls;
 using DralaVel.FinanseDomowe2.BLL.OkresyRozliczeniowe;
 using DralaVel.FinanseDomowe2.DAL.Encje;
 using DralaVel.FinanseDomowe2.DAL.Encje.KlasyBazowe;
-using DralaVel.FinanseDomowe2.DAL.KontekstBazyDanych;
-using DralaVel.FinanseDomowe2.MVP.Presenters.KlasyBazowe;
 using DralaVel.FinanseDomowe2.MVP.Views;
 using System;
 using System.ComponentModel;
-using DralaVel.FinanseDomowe2.BLL.Godzina;
 
 namespace DralaVel.FinanseDomowe2.BLL.NadchodzacePlatnosci
 {

@@ -1,7 +1,5 @@
 using System.ComponentModel;
 using DralaVel.FinanseDomowe2.DAL.Encje;
-using DralaVel.FinanseDomowe2.DAL.Encje.Komunikacja;
-using DralaVel.FinanseDomowe2.DAL.ProceduryDB;
 using DralaVel.FinanseDomowe2.Interfejsy;
 
 namespace DralaVel.FinanseDomowe2.BLL.Obserwatory {

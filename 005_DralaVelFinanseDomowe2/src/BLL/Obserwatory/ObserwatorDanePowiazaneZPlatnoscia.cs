@@ -2,7 +2,6 @@ using DralaVel.FinanseDomowe2.DAL.Encje;
 using System;
 using System.ComponentModel;
 using DralaVel.FinanseDomowe2.MVP.Views;
-using DralaVel.FinanseDomowe2.BLL.Moduly;
 using DralaVel.FinanseDomowe2.Interfejsy;
 
 namespace DralaVel.FinanseDomowe2.BLL.Obserwatory

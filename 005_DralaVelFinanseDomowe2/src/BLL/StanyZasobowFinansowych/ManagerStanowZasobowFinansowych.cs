@@ -6,7 +6,6 @@ using System.Linq;
 using DralaVel.BazaDanych;
 using DralaVel.FinanseDomowe2.DAL.Encje;
 using DralaVel.FinanseDomowe2.DAL.Encje.KlasyBazowe;
-using DralaVel.FinanseDomowe2.DAL.Encje.Wyliczenia;
 using DralaVel.FinanseDomowe2.MVP.Views;
 using DralaVel.Wspolne.Extensions;
 

@@ -1,13 +1,7 @@
 using Newtonsoft.Json;
 using DralaVel.BazaDanych;
-using DralaVel.FinanseDomowe2.BLL.FinanseDomoweMobile.WebServisyUlu;
-using DralaVel.FinanseDomowe2.BLL.Logowanie;
-using DralaVel.FinanseDomowe2.BLL.Webservice;
 using DralaVel.Wspolne;
-using DralaVel.Wspolne.ObslugaPlikow;
 using DralaVel.Wspolne.ObslugaZIP;
-using DralaVel.Wspolne.Szyfrowanie;
-using DralaVel.Wspolne.UstawieniaAplikacji;
 using System;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;

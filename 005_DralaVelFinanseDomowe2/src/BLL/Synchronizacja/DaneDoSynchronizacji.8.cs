@@ -1,9 +1,6 @@
-using DralaVel.FinanseDomowe2.BLL.Synchronizacja.DTO;
 using DralaVel.FinanseDomowe2.BLL.Synchronizacja.Encje;
 using DralaVel.Wspolne;
-using DralaVel.Wspolne.Delegaty;
 using DralaVel.Wspolne.Extensions;
-using DralaVel.Wspolne.Interfejsy;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -1,7 +1,6 @@
 using Newtonsoft.Json;
 using DralaVel.Wspolne;
 using DralaVel.Wspolne.ObslugaZIP;
-using DralaVel.Wspolne.Szyfrowanie;
 using System;
 using DralaVel.FinanseDomowe2.BLL;
 

@@ -1,7 +1,6 @@
 using DralaVel.BazaDanych._KlasaBazowa;
 using DralaVel.Wspolne;
 using DralaVel.Wspolne.ObslugaZIP;
-using DralaVel.Wspolne.Szyfrowanie;
 using System;
 
 namespace DralaVel.FinanseDomowe2.BLL.Synchronizacja

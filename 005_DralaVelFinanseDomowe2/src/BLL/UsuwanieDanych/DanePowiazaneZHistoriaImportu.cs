@@ -1,6 +1,5 @@
 using DralaVel.FinanseDomowe2.DAL.Encje;
 using DralaVel.FinanseDomowe2.MVP.Views;
-using DralaVel.FinanseDomowe2.Wspolne.Enumy;
 using System;
 using System.Collections.Generic;
 using System.Linq;

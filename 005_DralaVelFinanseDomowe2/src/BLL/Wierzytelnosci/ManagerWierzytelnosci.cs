@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using DralaVel.FinanseDomowe2.DAL.Encje;
-using DralaVel.FinanseDomowe2.Wspolne.Enumy;
-using DralaVel.FinanseDomowe2.Obiekty.Interfejsy;
 
 namespace DralaVel.FinanseDomowe2.BLL.Wierzytelnosci
 {

@@ -1,6 +1,5 @@
 using DevExpress.Spreadsheet;
 using DralaVel.FinanseDomowe2.DAL.Encje;
-using DralaVel.FinanseDomowe2.MVP.Presenters.Analiza;
 using DralaVel.FinanseDomowe2.MVP.Views;
 using DralaVel.FinanseDomowe2.Wyliczenia.Analiza;
 using System.Collections.Generic;

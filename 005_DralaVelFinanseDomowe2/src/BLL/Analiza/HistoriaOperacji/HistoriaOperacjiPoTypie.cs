@@ -1,5 +1,3 @@
-using DralaVel.FinanseDomowe2.BLL.Analiza._KlasaBazowaAnalizy;
-using DralaVel.FinanseDomowe2.BLL.Analiza._KlasaBazowaAnalizy.Interfejsy;
 using DralaVel.FinanseDomowe2.Wyliczenia.Analiza;
 using System;
 using System.Collections.Generic;

@@ -1,4 +1,3 @@
-using DralaVel.FinanseDomowe2.BLL.PodzialDanychWzgledemWalut;
 using DralaVel.FinanseDomowe2.DAL.Encje;
 using System;
 

@@ -1,7 +1,3 @@
-using DralaVel.FinanseDomowe2.BLL.Analiza.OperacjeKategoriiNadrzednych;
-using DralaVel.FinanseDomowe2.BLL.Analiza.OperacjeWszystkichKategorii;
-using DralaVel.FinanseDomowe2.BLL.Mapowacze;
-using DralaVel.FinanseDomowe2.BLL.Molder;
 using DralaVel.FinanseDomowe2.Wyliczenia.Analiza;
 using System.Collections.Generic;
 using System.Linq;

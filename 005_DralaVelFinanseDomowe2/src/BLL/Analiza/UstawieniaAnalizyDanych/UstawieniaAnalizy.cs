@@ -1,4 +1,3 @@
-using DralaVel.FinanseDomowe2.Encje;
 
 namespace DralaVel.FinanseDomowe2.BLL.Analiza.UstawieniaAnalizyDanych
 {

@@ -1,4 +1,3 @@
-using DralaVel.FinanseDomowe2.Encje;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 

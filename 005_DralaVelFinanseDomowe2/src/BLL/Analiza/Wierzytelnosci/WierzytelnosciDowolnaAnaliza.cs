@@ -1,7 +1,5 @@
-using DralaVel.FinanseDomowe2.Encje;
 using DralaVel.FinanseDomowe2.Wyliczenia;
 using DralaVel.FinanseDomowe2.Wyliczenia.Analiza;
-using DralaVel.FinanseDomowe2.Wspolne;
 using System.Collections.Generic;
 using System.Linq;
 

@@ -1,7 +1,6 @@
 using System;
 using DralaVel.FinanseDomowe2.DAL.Encje;
 using DralaVel.FinanseDomowe2.DAL.Encje.Interfejsy;
-using DralaVel.Wspolne.Tekst;
 
 namespace DralaVel.FinanseDomowe2.BLL.ImportDanych.Encje
 {

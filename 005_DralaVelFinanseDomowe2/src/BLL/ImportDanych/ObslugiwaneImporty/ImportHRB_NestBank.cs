@@ -1,7 +1,5 @@
-using DralaVel.FinanseDomowe2.BLL.ImportDanych.Attributes;
 using DralaVel.FinanseDomowe2.BLL.ImportDanych.ObslugiwaneImporty.ImporteryHistoriaRachunkuBankowego;
 using DralaVel.FinanseDomowe2.DAL.BazaDanych;
-using DralaVel.Wspolne.Enum;
 
 namespace DralaVel.FinanseDomowe2.BLL.ImportDanych.ObslugiwaneImporty
 {

@@ -1,9 +1,7 @@
 using System;
 
 using DralaVel.FinanseDomowe2.BLL.ImportDanych.ObslugiwaneImporty.ImporteryHistoriaRachunkuBankowego;
-using DralaVel.FinanseDomowe2.Wspolne.Implementacja.DanePodreczne;
 using DralaVel.FinanseDomowe2.DAL.BazaDanych;
-using DralaVel.Wspolne.Wyjatki;
 
 namespace DralaVel.FinanseDomowe2.BLL.ImportDanych.ObslugiwaneImporty
 {

@@ -1,6 +1,5 @@
 using System;
 using DralaVel.FinanseDomowe2.BLL.ImportDanych.ObslugiwaneImporty.ImporteryHistoriaRachunkuBankowego;
-using DralaVel.FinanseDomowe2.Wspolne.Implementacja.DanePodreczne;
 using DralaVel.FinanseDomowe2.DAL.BazaDanych;
 using System.Linq;
 using System.Collections.Generic;

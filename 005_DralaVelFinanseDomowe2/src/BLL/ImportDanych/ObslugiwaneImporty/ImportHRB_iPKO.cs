@@ -1,8 +1,6 @@
-using DralaVel.FinanseDomowe2.BLL.ImportDanych.Attributes;
 using DralaVel.FinanseDomowe2.BLL.ImportDanych.ObslugiwaneImporty.ImporteryHistoriaRachunkuBankowego;
 using DralaVel.FinanseDomowe2.BLL.ImportDanych.ObslugiwaneImporty.ImporteryHistoriaRachunkuBankowego.Wyciagi;
 using DralaVel.FinanseDomowe2.DAL.BazaDanych;
-using DralaVel.Wspolne.Enum;
 using System;
 using System.Linq;
 

@@ -1,7 +1,4 @@
-using DralaVel.FinanseDomowe2.BLL.ConfiguratioWrapper;
 using DralaVel.FinanseDomowe2.BLL.ImportDanych.ObslugiwaneImporty.ImporteryHistoriaRachunkuBankowego;
-using DralaVel.FinanseDomowe2.BusinessLogic.DomainModel;
-using DralaVel.FinanseDomowe2.DAL.BazaDanych.Obiekty;
 
 namespace DralaVel.FinanseDomowe2.BLL.ImportDanych.ObslugiwaneImporty
 {

@@ -1,5 +1,4 @@
 using DralaVel.BazaDanych._KlasaBazowa;
-using DralaVel.FinanseDomowe2.BLL.Encje;
 using System;
 using System.Linq;
 

@@ -1,5 +1,3 @@
-using DralaVel.FinanseDomowe2.BLL.Helpery;
-using DralaVel.FinanseDomowe2.BLL.Walidacje;
 using DralaVel.FinanseDomowe2.DAL.Encje;
 using DralaVel.FinanseDomowe2.MVP.Views;
 using Newtonsoft.Json;

@@ -3,7 +3,6 @@ using System.Linq;
 using DralaVel.FinanseDomowe2.DAL.Encje;
 using DralaVel.FinanseDomowe2.MVP.Presenters;
 using DralaVel.FinanseDomowe2.MVP.Views;
-using DralaVel.Wspolne.Narzedzia;
 using Newtonsoft.Json;
 
 namespace DralaVel.FinanseDomowe2.BLL.Synchronizacja.Encje

@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using DralaVel.FinanseDomowe2.DAL.Encje;
 using DralaVel.FinanseDomowe2.MVP.Views;
-using DralaVel.Wspolne.Narzedzia;
 using Newtonsoft.Json;
 
 namespace DralaVel.FinanseDomowe2.BLL.Synchronizacja.Encje

@@ -1,5 +1,4 @@
 using Newtonsoft.Json;
-using DralaVel.Wspolne.Helpery;
 using System;
 using System.Linq;
 

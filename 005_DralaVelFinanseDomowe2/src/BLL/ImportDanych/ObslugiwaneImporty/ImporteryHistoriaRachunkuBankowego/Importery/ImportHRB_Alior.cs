@@ -1,7 +1,5 @@
 using System;
-using DralaVel.FinanseDomowe2.BLL.ConfiguratioWrapper;
 using DralaVel.FinanseDomowe2.BLL.ImportDanych.ObslugiwaneImporty.ImporteryHistoriaRachunkuBankowego.Wyciagi;
-using DralaVel.FinanseDomowe2.BusinessLogic.DomainModel;
 using DralaVel.FinanseDomowe2.DAL.BazaDanych;
 
 namespace DralaVel.FinanseDomowe2.BLL.ImportDanych.ObslugiwaneImporty.ImporteryHistoriaRachunkuBankowego.Importery

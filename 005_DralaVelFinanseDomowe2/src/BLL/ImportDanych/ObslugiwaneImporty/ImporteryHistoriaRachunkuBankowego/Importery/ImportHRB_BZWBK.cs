@@ -1,6 +1,4 @@
-using DralaVel.FinanseDomowe2.BLL.ConfiguratioWrapper;
 using DralaVel.FinanseDomowe2.BLL.ImportDanych.ObslugiwaneImporty.ImporteryHistoriaRachunkuBankowego.Wyciagi;
-using DralaVel.FinanseDomowe2.BusinessLogic.DomainModel;
 using DralaVel.FinanseDomowe2.DAL.BazaDanych;
 
 namespace DralaVel.FinanseDomowe2.BLL.ImportDanych.ObslugiwaneImporty.ImporteryHistoriaRachunkuBankowego.Importery

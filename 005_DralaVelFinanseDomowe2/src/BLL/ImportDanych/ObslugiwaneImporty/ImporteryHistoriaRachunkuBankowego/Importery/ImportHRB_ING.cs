@@ -1,11 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using DralaVel.FinanseDomowe2.BLL.ConfiguratioWrapper;
 using DralaVel.FinanseDomowe2.BLL.ImportDanych.ObslugiwaneImporty.ImporteryHistoriaRachunkuBankowego.Wyciagi;
 using System.Text.RegularExpressions;
 using DralaVel.FinanseDomowe2.DAL.BazaDanych;
-using DralaVel.FinanseDomowe2.BusinessLogic.DomainModel;
 
 namespace DralaVel.FinanseDomowe2.BLL.ImportDanych.ObslugiwaneImporty.ImporteryHistoriaRachunkuBankowego.Importery
 {

@@ -1,8 +1,6 @@
 using System;
-using DralaVel.FinanseDomowe2.BLL.ConfiguratioWrapper;
 using DralaVel.FinanseDomowe2.BLL.ImportDanych.ObslugiwaneImporty.ImporteryHistoriaRachunkuBankowego.Wyciagi;
 using DralaVel.FinanseDomowe2.DAL.BazaDanych;
-using DralaVel.FinanseDomowe2.BusinessLogic.DomainModel;
 
 namespace DralaVel.FinanseDomowe2.BLL.ImportDanych.ObslugiwaneImporty.ImporteryHistoriaRachunkuBankowego.Importery
 {
