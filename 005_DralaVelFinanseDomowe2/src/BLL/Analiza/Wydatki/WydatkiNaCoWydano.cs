@@ -8,16 +8,16 @@ namespace DralaVel.FinanseDomowe2.BLL.Analiza.Wydatki
     /// </summary>
     public class WydatkiNaCoWydano : ParametryDoAnalizy
     {
-        public override DralaVel.FinanseDomowe2.Wyliczenia.Analiza.KonkretnaAnaliza NazwaAnalizy
+        public override KonkretnaAnaliza NazwaAnalizy
         {
             get
             {
                 // The analysis kind follows the flag, so each variant is identified separately.
                 if (Podkategorie)
                 {
-                    return DralaVel.FinanseDomowe2.Wyliczenia.Analiza.KonkretnaAnaliza.WydatkiNaCoWydanoPodkategorie;
+                    return KonkretnaAnaliza.WydatkiNaCoWydanoPodkategorie;
                 }
-                return DralaVel.FinanseDomowe2.Wyliczenia.Analiza.KonkretnaAnaliza.WydatkiNaCoWydanoKategorie;
+                return KonkretnaAnaliza.WydatkiNaCoWydanoKategorie;
             }
         }
 

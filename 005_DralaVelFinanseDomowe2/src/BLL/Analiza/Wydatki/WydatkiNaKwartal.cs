@@ -9,7 +9,7 @@ namespace DralaVel.FinanseDomowe2.BLL.Analiza.Wydatki
     /// </summary>
     public class WydatkiNaKwartal : ParametryDoAnalizy
     {
-        public override DralaVel.FinanseDomowe2.Wyliczenia.Analiza.KonkretnaAnaliza NazwaAnalizy { get { return Wyliczenia.Analiza.KonkretnaAnaliza.WydatkiNaKwartal; } }
+        public override KonkretnaAnaliza NazwaAnalizy { get { return KonkretnaAnaliza.WydatkiNaKwartal; } }
 
         public override List<DXViewType> MozliweWykresy { get; set; }
 

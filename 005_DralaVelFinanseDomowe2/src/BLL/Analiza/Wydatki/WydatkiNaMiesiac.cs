@@ -9,7 +9,7 @@ namespace DralaVel.FinanseDomowe2.BLL.Analiza.Wydatki
     /// </summary>
     public class WydatkiNaMiesiac : ParametryDoAnalizy
     {
-        public override DralaVel.FinanseDomowe2.Wyliczenia.Analiza.KonkretnaAnaliza NazwaAnalizy { get { return Wyliczenia.Analiza.KonkretnaAnaliza.WydatkiNaMiesiac; } }
+        public override KonkretnaAnaliza NazwaAnalizy { get { return KonkretnaAnaliza.WydatkiNaMiesiac; } }
 
         public override List<DXViewType> MozliweWykresy { get; set; }
 

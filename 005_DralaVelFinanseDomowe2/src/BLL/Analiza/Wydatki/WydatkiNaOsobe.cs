@@ -11,7 +11,7 @@ namespace DralaVel.FinanseDomowe2.BLL.Analiza.Wydatki
     /// </summary>
     public class WydatkiNaOsobe : ParametryDoAnalizy
     {
-        public override DralaVel.FinanseDomowe2.Wyliczenia.Analiza.KonkretnaAnaliza NazwaAnalizy
+        public override KonkretnaAnaliza NazwaAnalizy
         {
             get
             {
@@ -19,9 +19,9 @@ namespace DralaVel.FinanseDomowe2.BLL.Analiza.Wydatki
                 // the same for both directions.
                 if (Sortowanie == ListSortDirection.Ascending)
                 {
-                    return DralaVel.FinanseDomowe2.Wyliczenia.Analiza.KonkretnaAnaliza.WydatkiNaOsobeRosnaco;
+                    return KonkretnaAnaliza.WydatkiNaOsobeRosnaco;
                 }
-                return DralaVel.FinanseDomowe2.Wyliczenia.Analiza.KonkretnaAnaliza.WydatkiNaOsobeMalejaco;
+                return KonkretnaAnaliza.WydatkiNaOsobeMalejaco;
             }
         }
 

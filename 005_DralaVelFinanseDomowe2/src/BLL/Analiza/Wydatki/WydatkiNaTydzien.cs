@@ -8,7 +8,7 @@ namespace DralaVel.FinanseDomowe2.BLL.Analiza.Wydatki
     /// </summary>
     public class WydatkiNaTydzien : ParametryDoAnalizy
     {
-        public override DralaVel.FinanseDomowe2.Wyliczenia.Analiza.KonkretnaAnaliza NazwaAnalizy { get { return Wyliczenia.Analiza.KonkretnaAnaliza.WydatkiNaTydzien; } }
+        public override KonkretnaAnaliza NazwaAnalizy { get { return KonkretnaAnaliza.WydatkiNaTydzien; } }
 
         public override List<DXViewType> MozliweWykresy { get; set; }
 

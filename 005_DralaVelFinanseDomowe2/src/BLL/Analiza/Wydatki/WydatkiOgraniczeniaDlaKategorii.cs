@@ -13,15 +13,15 @@ namespace DralaVel.FinanseDomowe2.BLL.Analiza.Wydatki
         /// The reported analysis kind follows the flag, so the two variants stay distinct analyses
         /// while sharing one class.
         /// </summary>
-        public override Wyliczenia.Analiza.KonkretnaAnaliza NazwaAnalizy
+        public override KonkretnaAnaliza NazwaAnalizy
         {
             get
             {
                 if (Podkategorie)
                 {
-                    return Wyliczenia.Analiza.KonkretnaAnaliza.WydatkiOgraniczeniaDlaPodkategorii;
+                    return KonkretnaAnaliza.WydatkiOgraniczeniaDlaPodkategorii;
                 }
-                return Wyliczenia.Analiza.KonkretnaAnaliza.WydatkiOgraniczeniaDlaKategorii;
+                return KonkretnaAnaliza.WydatkiOgraniczeniaDlaKategorii;
             }
         }
 

@@ -9,16 +9,16 @@ namespace DralaVel.FinanseDomowe2.BLL.Analiza.Wydatki
     /// </summary>
     public class WydatkiUzywalnoscKategorii : ParametryDoAnalizy
     {
-        public override DralaVel.FinanseDomowe2.Wyliczenia.Analiza.KonkretnaAnaliza NazwaAnalizy
+        public override KonkretnaAnaliza NazwaAnalizy
         {
             get
             {
                 // The analysis kind depends on the flag set in the constructor.
                 if (Podkategorie)
                 {
-                    return DralaVel.FinanseDomowe2.Wyliczenia.Analiza.KonkretnaAnaliza.WydatkiUzywalnoscPodkategorii;
+                    return KonkretnaAnaliza.WydatkiUzywalnoscPodkategorii;
                 }
-                return DralaVel.FinanseDomowe2.Wyliczenia.Analiza.KonkretnaAnaliza.WydatkiUzywalnoscKategorii;
+                return KonkretnaAnaliza.WydatkiUzywalnoscKategorii;
             }
         }
 

@@ -1,6 +1,7 @@
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using DralaVel.FinanseDomowe2.BLL.KursyWalut.ZrodlaKorsowWalut;
+using DralaVel.Wspolne;
 using System;
 using System.Collections.Generic;
 
