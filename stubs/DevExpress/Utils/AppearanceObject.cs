@@ -15,6 +15,7 @@ namespace DevExpress.Utils
         public bool UseBorderColor { get; set; }
         public bool UseTextOptions { get; set; }
         public bool UseImage { get; set; }
+        public bool UseImageAlign { get; set; }
 
         public void Assign(AppearanceOptions source)
         {

@@ -102,6 +102,12 @@ namespace DevExpress.Utils
     }
     public delegate void LayoutAllowEventHandler(object sender, LayoutAllowEventArgs e);
 
+    /// <summary>What BeforeLoadLayout hands out: the version of the layout being loaded.</summary>
+    public class LayoutUpgradeEventArgs : LayoutAllowEventArgs
+    {
+        public LayoutUpgradeEventArgs(string previousVersion) : base(previousVersion) { }
+    }
+
     public class OptionsLayoutBase
     {
         public string LayoutVersion { get; set; }

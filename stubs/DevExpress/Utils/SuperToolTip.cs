@@ -20,7 +20,7 @@ namespace DevExpress.Utils
         public Image Image { get; set; }
         public ToolTipIconType Icon { get; set; }
         public int LeftIndent { get; set; }
-        public bool AllowHtmlText { get; set; }
+        public DefaultBoolean AllowHtmlText { get; set; }
         public AppearanceObject Appearance { get; private set; }
         public ImageOptions ImageOptions { get { return _imageOptions ?? (_imageOptions = new ImageOptions()); } }
         private ImageOptions _imageOptions;
@@ -83,6 +83,7 @@ namespace DevExpress.Utils
         public ToolTipControlInfo(object obj, string text) { Object = obj; Text = text; }
         public ToolTipControlInfo(object obj, string text, string title) : this(obj, text) { Title = title; }
         public ToolTipControlInfo(object obj, string text, ToolTipIconType iconType) : this(obj, text) { IconType = iconType; }
+        public ToolTipControlInfo(object obj, string text, string title, ToolTipIconType iconType) : this(obj, text, title) { IconType = iconType; }
         public object Object { get; set; }
         public string Text { get; set; }
         public string Title { get; set; }

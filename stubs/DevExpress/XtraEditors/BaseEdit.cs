@@ -206,6 +206,7 @@ namespace DevExpress.XtraEditors
             inner.MouseDown += (s, e) => { OnMouseDown(e); PropertiesCore.RaiseMouseDown(this, e); };
             inner.MouseUp += (s, e) => { OnMouseUp(e); PropertiesCore.RaiseMouseUp(this, e); };
             inner.MouseMove += (s, e) => OnMouseMove(e);
+            inner.MouseWheel += (s, e) => { OnMouseWheel(e); PropertiesCore.RaiseMouseWheel(this, e); };
             inner.MouseEnter += (s, e) => OnMouseEnter(e);
             inner.MouseLeave += (s, e) => OnMouseLeave(e);
             ApplyAppearance();
@@ -261,6 +262,8 @@ namespace DevExpress.XtraEditors
         public void SendMouse(MouseEventArgs e) { }
         public void CancelEditValue() { }
         public void ShowToolTip() { }
+        /// <summary>Where the editor shows what; CalcHitInfo tells which part a point is over.</summary>
+        public virtual object GetViewInfo() { return new ViewInfo.BaseEditViewInfo(this); }
 
         internal void RaiseInvalidValue(InvalidValueExceptionEventArgs e) { InvalidValue?.Invoke(this, e); }
 

@@ -92,6 +92,7 @@ namespace DevExpress.XtraEditors
         }
         public AppearanceObject AppearanceCaption { get; private set; }
         public GroupCaptionImageOptions CaptionImageOptions { get; private set; }
+        public Image CaptionImage { get { return CaptionImageOptions.Image; } set { CaptionImageOptions.Image = value; Invalidate(); } }
         public bool ShowCaption { get { return _showCaption; } set { _showCaption = value; Padding = new Padding(2, value ? 22 : 2, 2, 2); Invalidate(); } }
         private bool _showCaption = true;
         public Locations CaptionLocation { get; set; }
@@ -219,8 +220,11 @@ namespace DevExpress.XtraEditors
         public object ImageList { get { return Images; } set { Images = value; } }
     }
 
+    /// <summary>The base of the editors' buttons.</summary>
+    public class BaseButton : Button { }
+
     /// <summary>A push button; AllowHtmlDraw takes the tags out of the caption shown.</summary>
-    public class SimpleButton : Button
+    public class SimpleButton : BaseButton
     {
         private string _rawText;
 
@@ -310,6 +314,11 @@ namespace DevExpress.XtraEditors
     /// <summary>A button with a drop-down menu (DropDownControl: a PopupMenu, a DXPopupMenu or a ContextMenuStrip).</summary>
     public class DropDownButton : SimpleButton
     {
+        public Utils.Menu.IDXMenuManager MenuManager { get; set; }
+        public AppearanceObject AppearanceDropDown { get; } = new AppearanceObject();
+        public AppearanceObject AppearanceDropDownHovered { get; } = new AppearanceObject();
+        public AppearanceObject AppearanceDropDownPressed { get; } = new AppearanceObject();
+        public AppearanceObject AppearanceDropDownDisabled { get; } = new AppearanceObject();
         public object DropDownControl { get; set; }
         public DropDownArrowStyle DropDownArrowStyle { get; set; }
         public bool ActAsDropDown { get; set; }
@@ -341,6 +350,9 @@ namespace DevExpress.XtraEditors
     public class SplitGroupPanel : XtraScrollableControl
     {
         public SplitGroupPanel() { AutoScroll = false; }
+        /// <summary>The least size (width or height along the split) the panel keeps when the splitter moves.</summary>
+        public int MinSize { get { return Owner == null ? 0 : Owner.GetPanelMinSize(this); } set { Owner?.SetPanelMinSize(this, value); } }
+        internal SplitContainerControl Owner { get; set; }
         public bool ShowCaption { get; set; }
         public string Caption { get { return Text; } set { Text = value; } }
     }
@@ -364,6 +376,7 @@ namespace DevExpress.XtraEditors
             _split = new SplitContainer { Dock = DockStyle.Fill };
             Panel1 = new SplitGroupPanel { Dock = DockStyle.Fill };
             Panel2 = new SplitGroupPanel { Dock = DockStyle.Fill };
+            Panel1.Owner = this; Panel2.Owner = this;
             _split.Panel1.Controls.Add(Panel1);
             _split.Panel2.Controls.Add(Panel2);
             _split.SplitterMoved += (s, e) => SplitterPositionChanged?.Invoke(this, EventArgs.Empty);
@@ -425,6 +438,27 @@ namespace DevExpress.XtraEditors
                 var panel = CollapsePanel == SplitCollapsePanel.Panel1 ? Panel1 : Panel2;
                 SplitGroupPanelCollapsed?.Invoke(this, new SplitGroupPanelCollapsedEventArgs(panel, value));
             }
+        }
+
+        internal int GetPanelMinSize(SplitGroupPanel p) { return p == Panel1 ? _split.Panel1MinSize : _split.Panel2MinSize; }
+        internal void SetPanelMinSize(SplitGroupPanel p, int value)
+        {
+            try { if (p == Panel1) _split.Panel1MinSize = value; else _split.Panel2MinSize = value; } catch (InvalidOperationException) { }
+        }
+
+        /// <summary>Writes the splitter position, the collapsed state and which panels are shown.</summary>
+        public void SaveLayoutToStream(Stream stream)
+        {
+            var w = new BinaryWriter(stream);
+            w.Write(SplitterPosition); w.Write(Collapsed); w.Write((int)PanelVisibility);
+            w.Flush();
+        }
+
+        public void RestoreLayoutFromStream(Stream stream)
+        {
+            var r = new BinaryReader(stream);
+            var position = r.ReadInt32(); var collapsed = r.ReadBoolean(); var visibility = (SplitPanelVisibility)r.ReadInt32();
+            SplitterPosition = position; Collapsed = collapsed; PanelVisibility = visibility;
         }
 
         public event SplitGroupPanelCollapsedEventHandler SplitGroupPanelCollapsed;

@@ -293,6 +293,8 @@ namespace DevExpress.XtraEditors
         }
 
         public new RepositoryItemCheckedComboBoxEdit Properties { get { return (RepositoryItemCheckedComboBoxEdit)PropertiesCore; } }
+        /// <summary>Owner drawing of the list's items (the WinForms checked list draws its own items).</summary>
+        public event ListBoxDrawItemEventHandler DrawListBoxItem;
 
         private void BeginInvokeIfCreated(Action a) { if (IsHandleCreated) BeginInvoke(a); else a(); }
 

@@ -192,6 +192,10 @@ namespace DevExpress.XtraEditors
             EditValueChanged += (s, e) => RaiseSelectedIndexChanged();
         }
 
+        /// <summary>The size that shows every item.</summary>
+        public Size CalcBestSize() { var s = _panel.GetPreferredSize(Size.Empty); return new Size(s.Width + 4, s.Height + 4); }
+        public int CalcMinHeight() { return CalcBestSize().Height; }
+
         public new RepositoryItemRadioGroup Properties { get { return (RepositoryItemRadioGroup)PropertiesCore; } }
 
         public event EventHandler SelectedIndexChanged;
@@ -240,6 +244,7 @@ namespace DevExpress.XtraEditors
     public class TrackBarValueToolTipEventArgs : EventArgs
     {
         public TrackBarValueToolTipEventArgs(ToolTipControllerShowEventArgs showArgs) { ShowArgs = showArgs; }
+        public bool Cancel { get; set; }
         public ToolTipControllerShowEventArgs ShowArgs { get; private set; }
     }
     public delegate void TrackBarValueToolTipEventHandler(object sender, TrackBarValueToolTipEventArgs e);
@@ -254,12 +259,26 @@ namespace DevExpress.XtraEditors
         {
             _bar = new TrackBar();
             _bar.ValueChanged += (s, e) => { ReadValueFromInner(); ValueChanged?.Invoke(this, EventArgs.Empty); };
+            _bar.Scroll += (s, e) => ShowValueToolTip();
             SetInnerControl(_bar);
             EditValue = 0;
         }
 
         public new RepositoryItemTrackBar Properties { get { return (RepositoryItemTrackBar)PropertiesCore; } }
         public event EventHandler ValueChanged;
+        public event TrackBarValueToolTipEventHandler BeforeShowValueToolTip { add { Properties.BeforeShowValueToolTip += value; } remove { Properties.BeforeShowValueToolTip -= value; } }
+        private readonly ToolTip _valueTip = new ToolTip();
+
+        /// <summary>Shows the value as a tool tip while the thumb moves, unless BeforeShowValueToolTip cancels it or changes its text.</summary>
+        private void ShowValueToolTip()
+        {
+            if (!Properties.ShowValueToolTip) return;
+            var show = new ToolTipControllerShowEventArgs { ToolTip = Properties.GetDisplayText(EditValue) };
+            var e = new TrackBarValueToolTipEventArgs(show);
+            Properties.RaiseBeforeShowValueToolTip(this, e);
+            if (e.Cancel) { _valueTip.Hide(_bar); return; }
+            _valueTip.Show(show.ToolTip, _bar, _bar.Width / 2, -20, 1500);
+        }
         public int Value
         {
             get { return EditValue == null || EditValue == DBNull.Value ? 0 : Convert.ToInt32(EditValue, CultureInfo.CurrentCulture); }
@@ -328,6 +347,9 @@ namespace DevExpress.XtraEditors
         public new RepositoryItemTokenEdit Properties { get { return (RepositoryItemTokenEdit)PropertiesCore; } }
 
         public event TokenEditValidateTokenEventHandler ValidateToken { add { Properties.ValidateToken += value; } remove { Properties.ValidateToken -= value; } }
+
+        /// <summary>The tokens now in the editor.</summary>
+        public IList<TokenEditToken> GetTokenList() { return SelectedItems; }
 
         /// <summary>The tokens in the editor; in Manual mode each typed word is checked by ValidateToken.</summary>
         public IList<TokenEditToken> SelectedItems

@@ -145,6 +145,8 @@ namespace DevExpress.XtraEditors.Repository
         internal void RaiseLeave(object sender, EventArgs e) { Leave?.Invoke(sender, e); }
         internal void RaiseValidating(object sender, CancelEventArgs e) { Validating?.Invoke(sender, e); }
         internal void RaiseMouseDown(object sender, MouseEventArgs e) { MouseDown?.Invoke(sender, e); }
+        public event MouseEventHandler MouseWheel;
+        internal void RaiseMouseWheel(object sender, MouseEventArgs e) { MouseWheel?.Invoke(sender, e); }
         internal void RaiseMouseUp(object sender, MouseEventArgs e) { MouseUp?.Invoke(sender, e); }
     }
 

@@ -28,8 +28,7 @@ namespace DevExpress.XtraEditors.Repository
         public bool NullValuePromptShowForEmptyValue { get; set; }
         public bool ShowNullValuePromptWhenFocused { get; set; }
         public bool HideSelection { get; set; } = true;
-        public bool AllowNullInput { get; set; } = true;
-        public DefaultBoolean AllowNullInputDefault { get; set; }
+        public DefaultBoolean AllowNullInput { get; set; }
         public TextCaseMode TextCaseMode { get; set; }
         public bool AutoSize { get; set; }
         public object ValidationRules { get; set; }
@@ -53,6 +52,7 @@ namespace DevExpress.XtraEditors.Repository
         public TextEditStyles TextEditStyle { get; set; }
         public BorderStyles ButtonsStyle { get; set; }
         public int ActionButtonIndex { get; set; }
+        public bool UseReadOnlyAppearance { get; set; } = true;
 
         public event ButtonPressedEventHandler ButtonClick;
         public event ButtonPressedEventHandler ButtonPressed;
@@ -161,6 +161,7 @@ namespace DevExpress.XtraEditors.Repository
         public string DisplayMember { get; set; }
         public string ValueMember { get; set; }
         public char SeparatorChar { get; set; } = ',';
+        public bool ItemAutoHeight { get; set; }
         public string SelectAllItemCaption { get; set; }
         public bool SelectAllItemVisible { get; set; } = true;
         public bool ShowButtons { get; set; } = true;
@@ -316,6 +317,8 @@ namespace DevExpress.XtraEditors.Repository
         public Image PictureUnchecked { get; set; }
         public Image PictureGrayed { get; set; }
         public bool FullFocusRect { get; set; }
+        public bool AutoWidth { get; set; }
+        public VertAlignment GlyphVerticalAlignment { get { return GlyphVAlignment; } set { GlyphVAlignment = value; } }
         public event EventHandler CheckedChanged;
         public event EventHandler CheckStateChanged;
         internal void RaiseCheckedChanged(object sender, EventArgs e) { CheckedChanged?.Invoke(sender, e); CheckStateChanged?.Invoke(sender, e); }
@@ -436,8 +439,9 @@ namespace DevExpress.XtraEditors.Repository
         public PictureSizeMode SizeMode { get; set; }
         public ContentAlignment PictureAlignment { get; set; } = ContentAlignment.MiddleCenter;
         public bool ShowMenu { get; set; } = true;
-        public bool ShowZoomSubMenu { get; set; }
-        public DefaultBoolean ShowCameraMenuItem { get; set; }
+        public DefaultBoolean ShowZoomSubMenu { get; set; }
+        public CameraMenuItemVisibility ShowCameraMenuItem { get; set; }
+        public Padding Padding { get; set; }
         public Image ErrorImage { get; set; }
         public Image InitialImage { get; set; }
         public PictureStoreMode PictureStoreMode { get; set; }
@@ -495,6 +499,7 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemRichTextEdit : RepositoryItem
     {
         public int DocumentFormat { get; set; }
+        public bool ShowCaretInReadOnly { get; set; } = true;
         public bool CustomHeight { get; set; }
         public int MaxHeight { get; set; }
         /// <summary>Plain text of RTF content.</summary>
@@ -570,7 +575,9 @@ namespace DevExpress.XtraEditors.Repository
         public bool AllowUseMaskAsDisplayFormat { get; set; }
         public System.Collections.ObjectModel.Collection<TrackBarLabel> Labels { get; private set; }
         public AppearanceObject LabelAppearance { get; private set; }
+        public bool AutoSize { get; set; } = true;
         public event TrackBarValueToolTipEventHandler BeforeShowValueToolTip;
+        internal void RaiseBeforeShowValueToolTip(object sender, TrackBarValueToolTipEventArgs e) { BeforeShowValueToolTip?.Invoke(sender, e); }
         protected internal override BaseEdit CreateEditorCore() { return new TrackBarControl(this); }
     }
 

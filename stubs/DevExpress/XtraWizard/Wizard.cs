@@ -1,0 +1,293 @@
+// Stand-in for DevExpress XtraWizard: a wizard control showing one page at a time, with Back, Next, Cancel and Finish buttons and their events.
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.Utils;
+using DevExpress.XtraEditors;
+
+namespace DevExpress.XtraWizard
+{
+    public enum Direction { Forward, Backward }
+    public enum WizardStyle { Wizard97, WizardAero }
+
+    public class WizardCommandButtonClickEventArgs : CancelEventArgs
+    {
+        public WizardCommandButtonClickEventArgs(BaseWizardPage page) { Page = page; }
+        public BaseWizardPage Page { get; private set; }
+        public bool Handled { get { return Cancel; } set { Cancel = value; } }
+    }
+    public delegate void WizardCommandButtonClickEventHandler(object sender, WizardCommandButtonClickEventArgs e);
+
+    public class WizardButtonClickEventArgs : CancelEventArgs
+    {
+        public WizardButtonClickEventArgs(BaseWizardPage page) { Page = page; }
+        public BaseWizardPage Page { get; private set; }
+    }
+    public delegate void WizardButtonClickEventHandler(object sender, WizardButtonClickEventArgs e);
+
+    public class WizardPageChangedEventArgs : EventArgs
+    {
+        public WizardPageChangedEventArgs(BaseWizardPage prevPage, BaseWizardPage page, Direction direction) { PrevPage = prevPage; Page = page; Direction = direction; }
+        public BaseWizardPage PrevPage { get; private set; }
+        public BaseWizardPage Page { get; private set; }
+        public Direction Direction { get; private set; }
+    }
+    public delegate void WizardPageChangedEventHandler(object sender, WizardPageChangedEventArgs e);
+
+    public class WizardPageChangingEventArgs : WizardPageChangedEventArgs
+    {
+        public WizardPageChangingEventArgs(BaseWizardPage prevPage, BaseWizardPage page, Direction direction) : base(prevPage, page, direction) { }
+        public bool Cancel { get; set; }
+        public new BaseWizardPage Page { get; set; }
+    }
+    public delegate void WizardPageChangingEventHandler(object sender, WizardPageChangingEventArgs e);
+
+    /// <summary>One command button of the wizard as CustomizeCommandButtons hands it out.</summary>
+    public class WizardButton
+    {
+        private readonly Button _button;
+        internal WizardButton(Button button) { _button = button; }
+        public string Text { get { return _button.Text; } set { _button.Text = value; } }
+        public bool Visible { get { return _button.Visible; } set { _button.Visible = value; } }
+        public bool Enabled { get { return _button.Enabled; } set { _button.Enabled = value; } }
+        public Button Button { get { return _button; } }
+    }
+
+    public class CustomizeCommandButtonsEventArgs : EventArgs
+    {
+        internal CustomizeCommandButtonsEventArgs(WizardControl wizard)
+        {
+            Page = wizard.SelectedPage;
+            PrevButton = new WizardButton(wizard.PrevButton);
+            NextButton = new WizardButton(wizard.NextButton);
+            CancelButton = new WizardButton(wizard.CancelButtonControl);
+            FinishButton = new WizardButton(wizard.FinishButton);
+            HelpButton = new WizardButton(new Button());
+        }
+        public BaseWizardPage Page { get; private set; }
+        public WizardButton PrevButton { get; private set; }
+        public WizardButton NextButton { get; private set; }
+        public WizardButton CancelButton { get; private set; }
+        public WizardButton FinishButton { get; private set; }
+        public WizardButton HelpButton { get; private set; }
+    }
+    public delegate void WizardCustomizeCommandButtonsEventHandler(object sender, CustomizeCommandButtonsEventArgs e);
+
+    public class WizardAppearanceCollection
+    {
+        public AppearanceObject PageTitle { get; } = new AppearanceObject();
+        public AppearanceObject Page { get; } = new AppearanceObject();
+        public AppearanceObject ExteriorPage { get; } = new AppearanceObject();
+    }
+
+    public class BaseWizardPage : XtraUserControl
+    {
+        private bool _allowNext = true, _allowBack = true, _allowCancel = true, _allowFinish = true;
+        public BaseWizardPage() { Dock = DockStyle.Fill; }
+        internal WizardControl Wizard { get { return Parent as WizardControl; } }
+        public bool AllowNext { get { return _allowNext; } set { _allowNext = value; Wizard?.UpdateButtons(); } }
+        public bool AllowBack { get { return _allowBack; } set { _allowBack = value; Wizard?.UpdateButtons(); } }
+        public bool AllowCancel { get { return _allowCancel; } set { _allowCancel = value; Wizard?.UpdateButtons(); } }
+        public bool AllowFinish { get { return _allowFinish; } set { _allowFinish = value; Wizard?.UpdateButtons(); } }
+        public event WizardPageValidatingEventHandler PageValidating;
+        public event EventHandler PageInit;
+        public event EventHandler PageCommit;
+        public event EventHandler PageRollback;
+        internal bool Validate(Direction d)
+        {
+            var e = new WizardPageValidatingEventArgs(d);
+            PageValidating?.Invoke(this, e);
+            if (!e.Valid && !string.IsNullOrEmpty(e.ErrorText)) XtraMessageBox.Show(e.ErrorText);
+            return e.Valid;
+        }
+        internal void RaiseInit() { PageInit?.Invoke(this, EventArgs.Empty); }
+        internal void RaiseCommit() { PageCommit?.Invoke(this, EventArgs.Empty); }
+        internal void RaiseRollback() { PageRollback?.Invoke(this, EventArgs.Empty); }
+    }
+
+    public class WizardPageValidatingEventArgs : EventArgs
+    {
+        public WizardPageValidatingEventArgs(Direction direction) { Direction = direction; }
+        public Direction Direction { get; private set; }
+        public bool Valid { get; set; } = true;
+        public string ErrorText { get; set; }
+    }
+    public delegate void WizardPageValidatingEventHandler(object sender, WizardPageValidatingEventArgs e);
+
+    public class WizardPage : BaseWizardPage
+    {
+        public string DescriptionText { get; set; }
+    }
+
+    public class WelcomeWizardPage : BaseWizardPage
+    {
+        public string IntroductionText { get; set; }
+        public string ProceedText { get; set; }
+    }
+
+    public class CompletionWizardPage : BaseWizardPage
+    {
+        public string FinishText { get; set; }
+        public string ProceedText { get; set; }
+    }
+
+    /// <summary>Shows its pages (the BaseWizardPage children, in order) one at a time; Back and Next move between them, Finish and Cancel end.</summary>
+    public class WizardControl : Control, ISupportInitialize
+    {
+        private readonly Panel _buttons = new Panel { Dock = DockStyle.Bottom, Height = 40 };
+        internal readonly Button PrevButton = new Button { Text = "< Back" };
+        internal readonly Button NextButton = new Button { Text = "Next >" };
+        internal readonly Button CancelButtonControl = new Button { Text = "Cancel" };
+        internal readonly Button FinishButton = new Button { Text = "Finish" };
+        private BaseWizardPage _selected;
+        private BaseWizardPage _nextPage;
+
+        public WizardControl()
+        {
+            Dock = DockStyle.Fill;
+            int x = 4;
+            foreach (var b in new[] { PrevButton, NextButton, FinishButton, CancelButtonControl }) { b.SetBounds(x, 8, 80, 24); x += 86; _buttons.Controls.Add(b); }
+            base.Controls.Add(_buttons);
+            PrevButton.Click += (s, e) => PerformBack();
+            NextButton.Click += (s, e) => PerformNext();
+            CancelButtonControl.Click += (s, e) => PerformCancel();
+            FinishButton.Click += (s, e) => PerformFinish();
+        }
+
+        public string Title { get; set; }
+        public Image Image { get; set; }
+        public ImageLayout ImageLayout { get; set; }
+        public WizardStyle WizardStyle { get; set; }
+        public string NextText { get { return NextButton.Text; } set { NextButton.Text = value; } }
+        public string PreviousText { get { return PrevButton.Text; } set { PrevButton.Text = value; } }
+        public string CancelText { get { return CancelButtonControl.Text; } set { CancelButtonControl.Text = value; } }
+        public string FinishText { get { return FinishButton.Text; } set { FinishButton.Text = value; } }
+        public bool UseCancelButton { get { return CancelButtonControl.Visible; } set { CancelButtonControl.Visible = value; } }
+        public bool UseNextButton { get { return NextButton.Visible; } set { NextButton.Visible = value; } }
+        public bool UseAcceptButton { get; set; } = true;
+        public bool UseCancelButtonForEscape { get; set; } = true;
+        public bool AllowPagePadding { get; set; } = true;
+        public bool AllowHtmlText { get; set; }
+        public LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new LookAndFeel.UserLookAndFeel(null);
+        public WizardAppearanceCollection Appearance { get; } = new WizardAppearanceCollection();
+        public bool ShowHeaderImage { get; set; } = true;
+        public int ImageWidth { get; set; }
+        public bool HelpVisible { get; set; }
+        public string HelpText { get; set; }
+        public bool CancelButtonCausesValidation { get { return CancelButtonControl.CausesValidation; } set { CancelButtonControl.CausesValidation = value; } }
+
+        /// <summary>The pages, in the order they were added.</summary>
+        public IList<BaseWizardPage> Pages { get { return base.Controls.OfType<BaseWizardPage>().ToList(); } }
+
+        public event WizardPageChangingEventHandler SelectedPageChanging;
+        public event WizardPageChangedEventHandler SelectedPageChanged;
+        public event WizardCommandButtonClickEventHandler NextClick;
+        public event WizardCommandButtonClickEventHandler PrevClick;
+        public event CancelEventHandler CancelClick;
+        public event CancelEventHandler FinishClick;
+        public event EventHandler HelpClick;
+        public event WizardCustomizeCommandButtonsEventHandler CustomizeCommandButtons;
+
+        protected override void OnControlAdded(ControlEventArgs e)
+        {
+            base.OnControlAdded(e);
+            if (e.Control is BaseWizardPage page)
+            {
+                page.Visible = _selected == null;
+                if (_selected == null) _selected = page;
+                _buttons.SendToBack();
+                UpdateButtons();
+            }
+        }
+
+        public BaseWizardPage SelectedPage
+        {
+            get { return _selected; }
+            set { ChangePage(value, IndexOf(value) >= IndexOf(_selected) ? Direction.Forward : Direction.Backward); }
+        }
+
+        public int SelectedPageIndex { get { return IndexOf(_selected); } set { var p = Pages; if (value >= 0 && value < p.Count) SelectedPage = p[value]; } }
+
+        private int IndexOf(BaseWizardPage page) { return page == null ? -1 : Pages.IndexOf(page); }
+
+        /// <summary>The page the next Next press goes to, once (instead of the following one).</summary>
+        public void SetNextPage(BaseWizardPage page) { _nextPage = page; }
+        public void SetPreviousPage() { PerformBack(); }
+        public void SetNextPage() { PerformNext(); }
+
+        private void ChangePage(BaseWizardPage page, Direction direction)
+        {
+            if (page == null || page == _selected) return;
+            var changing = new WizardPageChangingEventArgs(_selected, page, direction);
+            SelectedPageChanging?.Invoke(this, changing);
+            if (changing.Cancel) return;
+            page = changing.Page ?? page;
+            var prev = _selected;
+            if (prev != null) { if (direction == Direction.Forward) prev.RaiseCommit(); else prev.RaiseRollback(); prev.Visible = false; }
+            _selected = page;
+            page.Visible = true;
+            page.BringToFront();
+            page.RaiseInit();
+            UpdateButtons();
+            SelectedPageChanged?.Invoke(this, new WizardPageChangedEventArgs(prev, page, direction));
+        }
+
+        internal void UpdateButtons()
+        {
+            var pages = Pages;
+            var i = IndexOf(_selected);
+            PrevButton.Enabled = i > 0 && (_selected?.AllowBack ?? true);
+            var last = i == pages.Count - 1;
+            NextButton.Visible = !last;
+            FinishButton.Visible = last || _selected is CompletionWizardPage;
+            NextButton.Enabled = _selected?.AllowNext ?? true;
+            FinishButton.Enabled = _selected?.AllowFinish ?? true;
+            CancelButtonControl.Enabled = _selected?.AllowCancel ?? true;
+            CustomizeCommandButtons?.Invoke(this, new CustomizeCommandButtonsEventArgs(this));
+        }
+
+        public void PerformNext()
+        {
+            if (_selected != null && (!_selected.AllowNext || !_selected.Validate(Direction.Forward))) return;
+            var e = new WizardCommandButtonClickEventArgs(_selected);
+            NextClick?.Invoke(this, e);
+            if (e.Handled) return;
+            var target = _nextPage;
+            _nextPage = null;
+            if (target == null) { var pages = Pages; var i = IndexOf(_selected); if (i + 1 < pages.Count) target = pages[i + 1]; }
+            ChangePage(target, Direction.Forward);
+        }
+
+        public void PerformBack()
+        {
+            if (_selected != null && !_selected.AllowBack) return;
+            var e = new WizardCommandButtonClickEventArgs(_selected);
+            PrevClick?.Invoke(this, e);
+            if (e.Handled) return;
+            var pages = Pages;
+            var i = IndexOf(_selected);
+            if (i > 0) ChangePage(pages[i - 1], Direction.Backward);
+        }
+
+        private void PerformCancel()
+        {
+            var e = new CancelEventArgs();
+            CancelClick?.Invoke(this, e);
+            if (!e.Cancel) FindForm()?.Close();
+        }
+
+        private void PerformFinish()
+        {
+            if (_selected != null && !_selected.Validate(Direction.Forward)) return;
+            var e = new CancelEventArgs();
+            FinishClick?.Invoke(this, e);
+            if (!e.Cancel) FindForm()?.Close();
+        }
+
+        public void BeginInit() { }
+        public void EndInit() { UpdateButtons(); }
+    }
+}
