@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using DralaVel.FinanseDomowe2.BLL;
 using DralaVel.FinanseDomowe2.BLL.UsuwanieDanych;
-using DralaVel.FinanseDomowe2.BLL.Walidacja;
 using DralaVel.FinanseDomowe2.DAL.BazaDanych;
 using DralaVel.FinanseDomowe2.DAL.Encje;
 using DralaVel.FinanseDomowe2.MVP.Presenters;

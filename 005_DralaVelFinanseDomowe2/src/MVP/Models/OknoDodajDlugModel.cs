@@ -5,7 +5,6 @@ using System.Linq;
 using DralaVel.FinanseDomowe2.DAL.BazaDanych;
 using DralaVel.FinanseDomowe2.DAL.Encje;
 using DralaVel.Wspolne;
-using DralaVel.Wspolne.Events;
 
 namespace DralaVel.FinanseDomowe2.MVP.Models
 {

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using DralaVel.FinanseDomowe2.DAL.BazaDanych;
 using DralaVel.FinanseDomowe2.DAL.Encje;
 using DralaVel.Wspolne;
-using DralaVel.Wspolne.Events;
 
 namespace DralaVel.FinanseDomowe2.MVP.Models
 {

@@ -4,10 +4,7 @@ using System.Collections.Generic;
 using System.Linq;
 using DralaVel.FinanseDomowe2.DAL.BazaDanych;
 using DralaVel.FinanseDomowe2.DAL.Encje;
-using DralaVel.FinanseDomowe2.GoogleUsluga;
-using DralaVel.FinanseDomowe2.Utilities;
 using DralaVel.Wspolne;
-using DralaVel.Wspolne.Events;
 
 namespace DralaVel.FinanseDomowe2.MVP.Models
 {

@@ -1,9 +1,7 @@
-using DralaVel.FinanseDomowe2.BLL.Oblicz;
 using DralaVel.FinanseDomowe2.DAL.BazaDanych;
 using DralaVel.FinanseDomowe2.DAL.Encje;
 using DralaVel.FinanseDomowe2.MVP.Models;
 using DralaVel.FinanseDomowe2.MVP.Views;
-using DralaVel.FinanseDomowe2.Wspolne.Helpers;
 using System;
 using System.Linq;
 

@@ -2,26 +2,14 @@ using DevExpress.Spreadsheet;
 using Google.Apis.Calendar.v3.Data;
 using DralaVel.BazaDanych;
 using DralaVel.BazaDanych._KlasaBazowa;
-using DralaVel.FinanseDomowe2.BinarneWartosci;
 using DralaVel.FinanseDomowe2.BLL;
-using DralaVel.FinanseDomowe2.BLL.SpisWyplat;
 using DralaVel.FinanseDomowe2.BLL.UsuwanieDanych;
-using DralaVel.FinanseDomowe2.BLL.ZapisywanieDanych;
 using DralaVel.FinanseDomowe2.DAL.Encje;
-using DralaVel.FinanseDomowe2.DAL.Interfejsy.Zapytania;
-using DralaVel.FinanseDomowe2.MVP.Interactions;
 using DralaVel.FinanseDomowe2.MVP.Views;
-using DralaVel.FinanseDomowe2.OperacjeWKalendarzuGoogle;
-using DralaVel.Wspolne.Tekst;
-using DralaVel.Wspolne.UI.Prezenter;
-using DralaVel.Wspolne.UI.Widok;
-using DralaVel.Wspolne.UI.Window.Interfejsy;
-using DralaVel.Wspolne.Wyjatki;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
-using Aktualizacja = DralaVel.Wspolne.UI.Interfejs.Aktualizacja;
 
 
 namespace DralaVel.FinanseDomowe2.MVP.Presenters

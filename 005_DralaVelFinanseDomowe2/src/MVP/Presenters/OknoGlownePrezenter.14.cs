@@ -1,23 +1,17 @@
 using DevExpress.XtraEditors;
 using DralaVel.BazaDanych;
-using DralaVel.FinanseDomowe2.Api.Rest;
 using DralaVel.FinanseDomowe2.BLL;
-using DralaVel.FinanseDomowe2.BLL.KlasyPosrednie;
 using DralaVel.FinanseDomowe2.BLL.OkresyRozliczeniowe;
 using DralaVel.FinanseDomowe2.BLL.UsuwanieDanych;
 using DralaVel.FinanseDomowe2.DAL;
 using DralaVel.FinanseDomowe2.DAL.BazaDanych;
 using DralaVel.FinanseDomowe2.DAL.Encje;
 using DralaVel.FinanseDomowe2.DAL.Encje.KlasyBazowe;
-using DralaVel.FinanseDomowe2.DAL.Repozytoris;
 using DralaVel.FinanseDomowe2.MVP.Models;
 using DralaVel.FinanseDomowe2.MVP.Views;
-using DralaVel.Wspolne.Attributes;
-using DralaVel.Wspolne.Enums;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using DralaVel.FinanseDomowe2.BLL.PortableModulePaczki;
 using DralaVel.Wspolne;
 using DralaVel.Wspolne.Extensions;
 

@@ -1,19 +1,10 @@
 #region "Przestrzenie nazw"
 using DralaVel.FinanseDomowe2.BLL;
-using DralaVel.FinanseDomowe2.BLL.Synchronizacja.DostawcyDanychPerspektywStatystyk;
 using DralaVel.FinanseDomowe2.BLL.Synchronizacja.Encje;
-using DralaVel.FinanseDomowe2.BLL.Synchronizacja.Repozytoria;
-using DralaVel.FinanseDomowe2.DAL.Encje.Extensions;
 using DralaVel.FinanseDomowe2.DAL.Encje.Interfejsy;
 using DralaVel.FinanseDomowe2.DAL.Encje;
 using DralaVel.FinanseDomowe2.DAL.Encje.KlasyBazowe;
-using DralaVel.FinanseDomowe2.DAL.Repozytoria.Interfejsy;
-using DralaVel.FinanseDomowe2.DAL.Serwisy;
-using DralaVel.FinanseDomowe2.MVP.Commands;
-using DralaVel.FinanseDomowe2.MVP.Helpers;
-using DralaVel.FinanseDomowe2.MVP.HTTP.Client;
 using DralaVel.FinanseDomowe2.MVP.Models;
-using DralaVel.FinanseDomowe2.MVP.Presenters.Interfejsy;
 using DralaVel.FinanseDomowe2.MVP.Views;
 
 using System;

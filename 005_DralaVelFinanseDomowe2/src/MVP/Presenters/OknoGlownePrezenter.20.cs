@@ -5,9 +5,7 @@ using DralaVel.FinanseDomowe2.BLL;
 using DralaVel.FinanseDomowe2.BLL.KalkulatorKredytowy;
 using DralaVel.FinanseDomowe2.BLL.Powiadomienia;
 using DralaVel.FinanseDomowe2.DAL.Encje;
-using DralaVel.FinanseDomowe2.MVP.Presenters.InneOkna;
 using DralaVel.FinanseDomowe2.MVP.Views;
-using DralaVel.FinanseDomowe2.Properties;
 using DralaVel.Wspolne;
 
 

@@ -7,12 +7,7 @@ using DevExpress.Spreadsheet;
 using HtmlAgilityPack;
 using DralaVel.BazaDanych;
 using DralaVel.BazaDanych._KlasaBazowa;
-using DralaVel.FinanseDomowe2.BLL.Faktury;
-using DralaVel.FinanseDomowe2.BLL.ImportData;
-using DralaVel.FinanseDomowe2.BLL.OperacjeMagazynowe;
 using DralaVel.FinanseDomowe2.BLL.Powiadomienia;
-using DralaVel.FinanseDomowe2.BLL.Produkty;
-using DralaVel.FinanseDomowe2.BLL.PukanieDoUslugi;
 using DralaVel.FinanseDomowe2.BLL.UsuwanieDanych;
 using DralaVel.FinanseDomowe2.BLL.Zalaczniki;
 using DralaVel.FinanseDomowe2.DAL.BazaDanych;
@@ -20,10 +15,8 @@ using DralaVel.FinanseDomowe2.DAL.Encje;
 using DralaVel.FinanseDomowe2.Interfejsy;
 using DralaVel.FinanseDomowe2.MVP.Models;
 using DralaVel.FinanseDomowe2.MVP.Views;
-using DralaVel.OperacjeWSieci;
 using DralaVel.Wspolne;
 using DralaVel.Wspolne.Extensions;
-using DralaVel.Wspolne.Walidacje;
 
 namespace DralaVel.FinanseDomowe2.MVP.Presenters
 {

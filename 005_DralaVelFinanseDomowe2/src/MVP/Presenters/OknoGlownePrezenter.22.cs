@@ -10,11 +10,9 @@ using DralaVel.FinanseDomowe2.BLL.Zalaczniki;
 using DralaVel.FinanseDomowe2.DAL;
 using DralaVel.FinanseDomowe2.DAL.Encje;
 using DralaVel.FinanseDomowe2.Interfejsy;
-using DralaVel.FinanseDomowe2.MVC.Views;
 using DralaVel.FinanseDomowe2.MVP.Models;
 using DralaVel.FinanseDomowe2.MVP.Views;
 using DralaVel.Wspolne.Extensions;
-using static DralaVel.FinanseDomowe2.MVC.Controllers.Parametry;
 
 namespace DralaVel.FinanseDomowe2.MVP.Presenters
 {

@@ -6,9 +6,7 @@ using DralaVel.BazaDanych;
 using DralaVel.FinanseDomowe2.BLL;
 using DralaVel.FinanseDomowe2.BLL.UsuwanieDanych;
 using DralaVel.FinanseDomowe2.DAL.Encje;
-using DralaVel.FinanseDomowe2.Logika;
 using DralaVel.FinanseDomowe2.MVP.Views;
-using DralaVel.Wspolne.Exceptions;
 using DralaVel.Wspolne.Extensions;
 
 namespace DralaVel.FinanseDomowe2.MVP.Presenters

@@ -1,14 +1,8 @@
 using DralaVel.BazaDanych;
-using DralaVel.FinanseDomowe2.BLL.Eksport;
-using DralaVel.FinanseDomowe2.BLL.Import;
 using DralaVel.FinanseDomowe2.BLL.UsuwanieDanych;
 using DralaVel.FinanseDomowe2.DAL.BazaDanych;
 using DralaVel.FinanseDomowe2.DAL.Encje;
-using DralaVel.FinanseDomowe2.MVP.Presenters.Interfejsy;
 using DralaVel.FinanseDomowe2.MVP.Views;
-using DralaVel.FinanseDomowe2.MVP.Views.InterfejsyDlaPresenterow;
-using DralaVel.Wspolne.Ustawienia;
-using DralaVel.Wspolne.Wiadomości;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -2,15 +2,12 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
-using DralaVel.FinanseDomowe2.BLL.KomunikatyUzytkownika;
 using DralaVel.FinanseDomowe2.BLL.UsuwanieDanych;
 using DralaVel.FinanseDomowe2.DAL.BazaDanych;
 using DralaVel.FinanseDomowe2.DAL.Encje;
 using DralaVel.FinanseDomowe2.DAL.Encje.Interfejsy;
-using DralaVel.FinanseDomowe2.FinanseDomowe2.MVP.Enumeratory;
 using DralaVel.FinanseDomowe2.MVP.Views;
 using DralaVel.Wspolne.Extensions;
-using DralaVel.Wspolne.MVP.Prezenter;
 
 namespace DralaVel.FinanseDomowe2.MVP.Presenters
 {

@@ -1,14 +1,9 @@
 #region Użycia przestrzeni nazw
 
-using DralaVel.FinanseDomowe2.BLL.ModSQL.Kwerendy.Builder;
 using DralaVel.FinanseDomowe2.BLL.Synchronizacja.Encje;
 using DralaVel.FinanseDomowe2.DAL;
 using DralaVel.FinanseDomowe2.DAL.Encje;
 using DralaVel.FinanseDomowe2.DAL.Encje.Interfejsy;
-using DralaVel.FinanseDomowe2.DAL.Listy;
-using DralaVel.FinanseDomowe2.DAL.Przelicznik;
-using DralaVel.FinanseDomowe2.DAL.Struktury;
-using DralaVel.FinanseDomowe2.DAL.Struktury.Interfejsy;
 using DralaVel.FinanseDomowe2.MVP.Presenters;
 using DralaVel.FinanseDomowe2.MVP.Views;
 using System.Collections.Generic;

@@ -10,9 +10,7 @@ using DralaVel.FinanseDomowe2.MVP.Views;
 using DralaVel.FinanseDomowe2.DAL.Encje;
 
 using DralaVel.Wspolne;
-using DralaVel.Wspolne.Calendar;
 using DralaVel.Wspolne.Extensions;
-using DralaVel.FinanseDomowe2.Global;
 
 namespace DralaVel.FinanseDomowe2.MVP.Presenters
 {

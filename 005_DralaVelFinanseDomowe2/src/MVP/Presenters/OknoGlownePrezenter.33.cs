@@ -1,10 +1,7 @@
 using DralaVel.FinanseDomowe2.BLL.UsuwanieDanych;
 using DralaVel.FinanseDomowe2.DAL.BazaDanych;
 using DralaVel.FinanseDomowe2.DAL.Encje;
-using DralaVel.FinanseDomowe2.DAL.Zasoby;
 using DralaVel.FinanseDomowe2.MVP.Views;
-using DralaVel.Wspolne.Klasy;
-using DralaVel.Wspolne.Klasy.Rozszerzenia;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;

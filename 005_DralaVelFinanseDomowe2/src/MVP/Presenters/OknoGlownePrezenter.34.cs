@@ -1,16 +1,8 @@
 using DralaVel.BazaDanych;
 using DralaVel.FinanseDomowe2.BLL;
-using DralaVel.FinanseDomowe2.BLL.WalutyNBPService;
 using DralaVel.FinanseDomowe2.DAL.BazaDanych;
 using DralaVel.FinanseDomowe2.DAL.Encje;
-using DralaVel.FinanseDomowe2.DAL.Enumy;
-using DralaVel.FinanseDomowe2.Lib;
-using DralaVel.FinanseDomowe2.Lib.Uzytkownik;
-using DralaVel.FinanseDomowe2.MVP.Reports.Zestawienie;
 using DralaVel.FinanseDomowe2.MVP.Views;
-using DralaVel.FinanseDomowe2.MVP.Widgets;
-using DralaVel.Wspolne.Lib;
-using DralaVel.Wspolne.MVP;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -1,17 +1,7 @@
 using DralaVel.FinanseDomowe2.BLL;
-using DralaVel.FinanseDomowe2.BLL.DowolneAnalizy;
-using DralaVel.FinanseDomowe2.BLL.Finanse;
-using DralaVel.FinanseDomowe2.BLL.Grupy;
-using DralaVel.FinanseDomowe2.BLL.Import;
-using DralaVel.FinanseDomowe2.BLL.ImportCSV;
-using DralaVel.FinanseDomowe2.BLL.ImportCSV.BankPekao;
-using DralaVel.FinanseDomowe2.BLL.ImportCSV.BankToyota;
 using DralaVel.FinanseDomowe2.BLL.UsuwanieDanych;
-using DralaVel.FinanseDomowe2.BLL.ZleceniaStale;
 using DralaVel.FinanseDomowe2.DAL.Encje;
-using DralaVel.FinanseDomowe2.Properties;
 using DralaVel.Wspolne.Extensions;
-using DralaVel.Wspolne.Settings;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

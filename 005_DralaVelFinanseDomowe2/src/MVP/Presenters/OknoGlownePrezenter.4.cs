@@ -7,22 +7,11 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
     using System.Linq;
     using System.Windows.Forms;
     using BLL;
-    using BLL.GUI.Rysowniki;
     using BLL.Synchronizacja.Encje;
-    using BLL.WyszukiwaczeHierarchicznychGrupKategorii;
-    using DAL.DaneWejsciowe;
     using DAL.Encje;
-    using DAL.Encje.EncjeMapowane;
     using DAL.Encje.Interfejsy;
-    using Interfejsy.DAL;
-    using Kasa;
     using MVP.Views;
     using Wspolne;
-    using Wspolne.BazaDanych;
-    using Wspolne.BazaDanych.FiltrWyszukiwania;
-    using Wspolne.Interfejsy.BLL.Wyszukiwarki;
-    using ZlecenieStale;
-    using REGHELPER = Wspolne.BazaDanych.REGHELPER;
 
 #endregion
 

@@ -6,21 +6,15 @@ using System.Data;
 using System.Linq;
 using DralaVel.BazaDanych.SQLite;
 using DralaVel.FinanseDomowe2.BLL;
-using DralaVel.FinanseDomowe2.BLL.DataProvider;
 using DralaVel.FinanseDomowe2.BLL.StanyZasobowFinansowych;
 using DralaVel.FinanseDomowe2.BLL.UsuwanieDanych;
 using DralaVel.FinanseDomowe2.DAL.BazaDanych;
 using DralaVel.FinanseDomowe2.DAL.Encje;
 using DralaVel.FinanseDomowe2.MVP.Models;
 using DralaVel.FinanseDomowe2.MVP.Views;
-using DralaVel.FinanseDomowe2.MVP.Views.Podglady.Widoki;
-using DralaVel.FinanseDomowe2.Properties;
 using DralaVel.Wspolne.Extensions;
 using DralaVel.BazaDanych;
-using DralaVel.BazaDanych.Kolumny;
 using Newtonsoft.Json;
-using DralaVel.FinanseDomowe2.MVP.Views.Wydatki;
-using DralaVel.FinanseDomowe2.MVP.Views.Oszczednosci;
 using System.Windows.Forms;
 
 namespace DralaVel.FinanseDomowe2.MVP.Presenters

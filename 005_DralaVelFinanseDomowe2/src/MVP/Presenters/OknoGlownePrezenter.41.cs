@@ -1,34 +1,8 @@
 namespace DralaVel.FinanseDomowe2.MVP.Presenters
 {
-    using BLL.BrakujaceDane;
-    using BLL.Cache;
-    using BLL.DodatkoweOpcje;
-    using BLL.DostepneElementyFormularzy;
-    using BLL.DostoswanieWyswietlania;
-    using BLL.Eksport;
-    using BLL.FinalizacjaOperacji;
     using BLL.Interfejsy;
-    using BLL.KoszyczkiZakupowe;
-    using BLL.KoszyczkiZakupowe.Interfejsy;
-    using BLL.KoszyczkiZakupowe.KoszyczkiZakupoweZbiorcze.OpakowaniaDanych;
-    using BLL.KoszyczkiZakupowe.OpakowaniaDanych;
-    using BLL.Magazyn;
-    using BLL.Magazyn.Interfejsy;
-    using BLL.Notatki;
-    using BLL.ObliczanieStatystyk;
-    using BLL.OperacjeWygenerowaneZahistoriiStalych;
-    using BLL.PasekAlertow;
-    using BLL.SprawdzanieInicjalizacjiEncji;
     using BLL.StanyZasobowFinansowych;
-    using BLL.Struktury;
-    using BLL.Struktury.AutoWzorceDlaPrzewidywanejListyZakupow;
-    using BLL.Struktury.BalansowanieAdresatow;
-    using BLL.Struktury.PodsumowanieSumKwormPodlegajacychKlasyfikacji;
-    using BLL.UkladanieKwerend;
-    using BLL.UkladanieKwerend.UkladaczeWyrazenWHaving;
     using BLL.UsuwanieDanych;
-    using BLL.WalidajcaInformacjiZFormatek;
-    using Common;
     using DAL.Encje;
     using DevExpress.XtraEditors;
     using DevExpress.XtraEditors.DXErrorProvider;
@@ -37,18 +11,12 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
     using DevExpress.XtraGrid.Columns;
     using DevExpress.XtraGrid.Views.Base;
     using DevExpress.XtraTreeList;
-    using MVP.Common;
-    using PobieranieDanych.Finanse.Zlecenia;
-    using PobieranieDanych.Walidacja.NumeryKont;
-    using PobieranieDanych.Walidacja.NumeryRachunkow;
-    using Raporty;
     using System;
     using System.Collections.Generic;
     using System.ComponentModel;
     using System.Globalization;
     using System.Linq;
     using Views;
-    using BLL.LatajaceTablice;
 
     public partial class OknoGlownePrezenter : BazowyPrezenter<IOknoGlowneView>, INotifyPropertyChanged
     {

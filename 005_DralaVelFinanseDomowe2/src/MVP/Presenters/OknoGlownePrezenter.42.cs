@@ -11,11 +11,7 @@ using DralaVel.BazaDanych;
 using DralaVel.FinanseDomowe2.BLL.UsuwanieDanych;
 using DralaVel.FinanseDomowe2.DAL.BazaDanych;
 using DralaVel.FinanseDomowe2.DAL.Encje;
-using DralaVel.FinanseDomowe2.DTOs.NarzedziaAplikacji;
 using DralaVel.FinanseDomowe2.MVP.Views;
-using DralaVel.FinanseDomowe2.ProjektoweObiekty;
-using DralaVel.FinanseDomowe2.Properties;
-using DralaVel.FinanseDomowe2.Wspolne;
 
 using Timer = System.Timers.Timer;
 

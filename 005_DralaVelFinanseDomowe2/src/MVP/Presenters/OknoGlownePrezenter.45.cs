@@ -1,34 +1,11 @@
 using DralaVel.BazaDanych;
-using DralaVel.BazaDanych.Interfaces;
 using DralaVel.FinanseDomowe2.BLL;
-using DralaVel.FinanseDomowe2.BLL.CisnieniaKrwi;
-using DralaVel.FinanseDomowe2.BLL.DodawanieZdarzenGoogleKalendarz;
-using DralaVel.FinanseDomowe2.BLL.GooglePobierzZapisz;
 using DralaVel.FinanseDomowe2.BLL.GrupowanieDanych;
-using DralaVel.FinanseDomowe2.BLL.ImportEksport;
-using DralaVel.FinanseDomowe2.BLL.Interfaces;
-using DralaVel.FinanseDomowe2.BLL.KorektaZdarzenGoogleKalendarz;
-using DralaVel.FinanseDomowe2.BLL.Logowanie;
-using DralaVel.FinanseDomowe2.BLL.PodsumowaniaWydatkow;
-using DralaVel.FinanseDomowe2.BLL.Sortowanie;
 using DralaVel.FinanseDomowe2.BLL.UsuwanieDanych;
 using DralaVel.FinanseDomowe2.DAL.BazaDanych;
 using DralaVel.FinanseDomowe2.DAL.Encje;
-using DralaVel.FinanseDomowe2.DAL.Serwisy.Firma.Usluga.Lib.FinanseDomowe2.Serwisy;
-using DralaVel.FinanseDomowe2.DataStorage;
-using DralaVel.FinanseDomowe2.Extensions;
-using DralaVel.FinanseDomowe2.Forms;
-using DralaVel.FinanseDomowe2.MVP.Interfaces;
 using DralaVel.FinanseDomowe2.MVP.Views;
-using DralaVel.FinanseDomowe2.Properties;
-using DralaVel.FinanseDomowe2.TelegramWysylanieWiadomosci;
 using DralaVel.Wspolne;
-using DralaVel.Wspolne.Global;
-using DralaVel.Wspolne.Klasy;
-using DralaVel.Wspolne.Klasy.XmlSettings;
-using DralaVel.Wspolne.Tlumaczenie;
-using DralaVel.Wspolne.Wyjatki.Rzeczowe;
-using DralaVel.Wspolne.Wyjatki.Specjalizowane;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -38,9 +15,6 @@ using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using static DralaVel.FinanseDomowe2.DAL.Encje.KategoriaWydatkow;
-using static DralaVel.Wspolne.Dll;
-using static DralaVel.Wspolne.Global.FormatkaHelper;
-using static DralaVel.Wspolne.WspolneObslugaPlikow;
 
 namespace DralaVel.FinanseDomowe2.MVP.Presenters
 {

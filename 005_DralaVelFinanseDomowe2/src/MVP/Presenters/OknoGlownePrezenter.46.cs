@@ -6,10 +6,7 @@ using DralaVel.BazaDanych;
 using DralaVel.FinanseDomowe2.BLL.UsuwanieDanych;
 using DralaVel.FinanseDomowe2.DAL.BazaDanych;
 using DralaVel.FinanseDomowe2.DAL.Encje;
-using DralaVel.FinanseDomowe2.DAL.Serwisy;
 using DralaVel.FinanseDomowe2.MVP.Views;
-using DralaVel.Wspolne.Funkcje;
-using DralaVel.Wspolne.UstawieniaProgramu;
 
 namespace DralaVel.FinanseDomowe2.MVP.Presenters
 {

@@ -3,14 +3,11 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using DralaVel.BazaDanych;
-using DralaVel.BazaDanych.Encje;
-using DralaVel.BazaDanych.Wyjatki;
 using DralaVel.FinanseDomowe2.BLL;
 using DralaVel.FinanseDomowe2.DAL.BazaDanych;
 using DralaVel.FinanseDomowe2.DAL.Encje;
 using DralaVel.FinanseDomowe2.MVP.Models;
 using DralaVel.FinanseDomowe2.MVP.Views;
-using DralaVel.Wspolne.Enumeratory;
 
 namespace DralaVel.FinanseDomowe2.MVP.Presenters
 {

@@ -6,7 +6,6 @@ using DralaVel.FinanseDomowe2.BLL.UsuwanieDanych;
 using DralaVel.FinanseDomowe2.DAL.Encje;
 using DralaVel.FinanseDomowe2.MVP.Models;
 using DralaVel.FinanseDomowe2.MVP.Views;
-using DralaVel.ListyBase;
 using DralaVel.Wspolne;
 using System;
 using System.Linq;

@@ -1,12 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using DralaVel.FinanseDomowe2.MVP.Presenters.Interfejsy;
 using DralaVel.FinanseDomowe2.MVP.Views;
 using DralaVel.FinanseDomowe2.DAL;
 using System.Data.SqlClient;
 using System.ComponentModel;
-using DralaVel.FinanseDomowe2.MVP.Common.ObserwowaneWlasciwosci;
 
 namespace DralaVel.FinanseDomowe2.MVP.Presenters
 {	

@@ -1,12 +1,9 @@
-using DralaVel.EPP;
 using DralaVel.BazaDanych;
 using DralaVel.FinanseDomowe2.BLL;
-using DralaVel.FinanseDomowe2.BLL.Usuwanie;
 using DralaVel.FinanseDomowe2.BLL.UsuwanieDanych;
 using DralaVel.FinanseDomowe2.DAL.BazaDanych;
 using DralaVel.FinanseDomowe2.DAL.Encje;
 using DralaVel.FinanseDomowe2.MVP.Models;
-using DralaVel.FinanseDomowe2.MVP.Models.Grupa;
 using DralaVel.FinanseDomowe2.MVP.Views;
 using DralaVel.Wspolne;
 using System;
@@ -14,8 +11,6 @@ using System.Collections.Generic;
 using System.Linq;
 using DralaVel.FinanseDomowe2.BLL.GrupowanieDanych;
 using System.ComponentModel;
-using DralaVel.Wspolne.Model;
-using DralaVel.FinanseDomowe2.BLL.Raporty;
 
 namespace DralaVel.FinanseDomowe2.MVP.Presenters
 {

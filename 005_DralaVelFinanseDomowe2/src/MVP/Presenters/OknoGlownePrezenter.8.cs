@@ -1,17 +1,8 @@
 using DralaVel.BazaDanych;
-using DralaVel.FinanseDomowe2.BLL.DanePodstawowe;
-using DralaVel.FinanseDomowe2.BLL.ObslugaFinansow;
-using DralaVel.FinanseDomowe2.BLL.ObslugaKartKredytowych;
 using DralaVel.FinanseDomowe2.BLL.UsuwanieDanych;
 using DralaVel.FinanseDomowe2.DAL.BazaDanych;
 using DralaVel.FinanseDomowe2.DAL.Encje;
-using DralaVel.FinanseDomowe2.MVP.PolaczeniaDanychPoziomyMenu;
-using DralaVel.FinanseDomowe2.MVP.PolaczeniaDanychPrzyciskow;
-using DralaVel.FinanseDomowe2.MVP.PolaczeniaDanychZakladek;
 using DralaVel.FinanseDomowe2.MVP.Views;
-using DralaVel.FinanseDomowe2.Modele.DaneDoAgregacji;
-using DralaVel.FinanseDomowe2.Modele.ZunifikowaneDaneFinansow;
-using DralaVel.FinanseDomowe2.Statyczne;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

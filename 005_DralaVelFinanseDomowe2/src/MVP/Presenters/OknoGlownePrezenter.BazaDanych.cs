@@ -1,10 +1,8 @@
 using DralaVel.BazaDanych;
-using DralaVel.FinanseDomowe2.BLL.SerwisujAplikacje;
 using DralaVel.FinanseDomowe2.BLL.UsuwanieDanych;
 using DralaVel.FinanseDomowe2.DAL.BazaDanych;
 using DralaVel.FinanseDomowe2.DAL.Encje;
 using DralaVel.FinanseDomowe2.MVP.Models;
-using DralaVel.FinanseDomowe2.MVP.Presenters.PomocnicyPrezentera;
 using DralaVel.FinanseDomowe2.MVP.Views;
 using System;
 using System.Collections.Generic;

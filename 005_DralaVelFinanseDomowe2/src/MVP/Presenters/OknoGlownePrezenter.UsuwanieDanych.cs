@@ -5,21 +5,10 @@ using System.Linq;
 using DevExpress.XtraEditors;
 
 using DralaVel.BazaDanych;
-using DralaVel.Wspolne.Klasy.Wyjatki;
 using DralaVel.FinanseDomowe2.DAL.Encje;
-using DralaVel.FinanseDomowe2.DAL.Odczyt;
-using DralaVel.FinanseDomowe2.DAL.Odczyt.Zapytania;
-using DralaVel.FinanseDomowe2.DAL.Odczyt.Zapytania.RekordyZbiorcze;
-using DralaVel.FinanseDomowe2.DAL.Odczyt.Zapytania.Rekordy;
-using DralaVel.FinanseDomowe2.DAL.Zapis;
-using DralaVel.FinanseDomowe2.DAL.Zapis.Zapytania.RekordyZbiorcze;
 using DralaVel.FinanseDomowe2.MVP.Views;
-using DralaVel.FinanseDomowe2.Wspolne.Klasy.Raporty;
-using DralaVel.FinanseDomowe2.Wspolne.Enumy;
-using DralaVel.Wspolne.Helpery;
 using DralaVel.FinanseDomowe2.BLL.UsuwanieDanych;
 using DralaVel.FinanseDomowe2.BLL;
-using DralaVel.FinanseDomowe2.GoogleAPI.Calendar.Klienci;
 
 namespace DralaVel.FinanseDomowe2.MVP.Presenters
 {

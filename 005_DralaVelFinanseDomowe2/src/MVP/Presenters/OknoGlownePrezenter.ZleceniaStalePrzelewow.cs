@@ -1,21 +1,11 @@
 using DralaVel.BazaDanych;
 using DralaVel.FinanseDomowe2.BLL.UsuwanieDanych;
 using DralaVel.FinanseDomowe2.DAL.Encje;
-using DralaVel.FinanseDomowe2.DAL.Odczyt;
-using DralaVel.FinanseDomowe2.DAL.Zapis;
-using DralaVel.FinanseDomowe2.DAL.Zapis.Zapytania.RekordyZbiorcze;
-using DralaVel.FinanseDomowe2.GoogleAPI.Calendar.Klienci;
 using DralaVel.FinanseDomowe2.MVP.Views;
 using System.Linq;
 using System.Runtime.CompilerServices;
-using DralaVel.Wspolne.Helpery;
 using System;
 using DralaVel.FinanseDomowe2.BLL;
-using DralaVel.FinanseDomowe2.Wspolne.Enumy;
-using DralaVel.FinanseDomowe2.Wspolne.Klasy.Raporty;
-using DralaVel.Wspolne.Helpery.Helpery.Validation;
-using DralaVel.Wspolne.Klasy.Dane.Zapytania;
-using DralaVel.FinanseDomowe2.DAL.Odczyt.Zapytania;
 
 namespace DralaVel.FinanseDomowe2.MVP.Presenters
 {

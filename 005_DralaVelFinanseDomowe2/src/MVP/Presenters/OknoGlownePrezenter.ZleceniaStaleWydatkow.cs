@@ -2,22 +2,10 @@ using System;
 using System.Linq;
 
 using DralaVel.BazaDanych;
-using DralaVel.FinanseDomowe2.Wspolne.Ustawienia;
 using DralaVel.FinanseDomowe2.DAL.Encje;
-using DralaVel.FinanseDomowe2.DAL.Odczyt;
-using DralaVel.FinanseDomowe2.DAL.Zapis;
 using DralaVel.FinanseDomowe2.MVP.Views;
-using DralaVel.FinanseDomowe2.Wspolne.Klasy.Raporty;
-using DralaVel.FinanseDomowe2.Wspolne.Enumy;
-using DralaVel.Wspolne.Helpery;
-using DralaVel.Wspolne.Klasy.Dane;
 using DralaVel.FinanseDomowe2.BLL.UsuwanieDanych;
 using DralaVel.FinanseDomowe2.BLL;
-using DralaVel.FinanseDomowe2.GoogleAPI.Calendar.Klienci;
-using DralaVel.Wspolne.Klasy.Dane.Zapytania;
-using DralaVel.Wspolne.Helpery.Helpery.Validation;
-using DralaVel.FinanseDomowe2.DAL.Odczyt.Zapytania;
-using DralaVel.FinanseDomowe2.DAL.Zapis.Zapytania.RekordyZbiorcze;
 
 namespace DralaVel.FinanseDomowe2.MVP.Presenters
 {

@@ -6,14 +6,11 @@ using System.Linq;
 using DralaVel.BazaDanych;
 
 using DralaVel.FinanseDomowe2.BLL;
-using DralaVel.FinanseDomowe2.BLL.Filtry;
 using DralaVel.FinanseDomowe2.BLL.GrupowanieDanych;
 using DralaVel.FinanseDomowe2.BLL.KursyWalut;
 using DralaVel.FinanseDomowe2.BLL.Obserwatory;
 using DralaVel.FinanseDomowe2.BLL.Powiadomienia;
 using DralaVel.FinanseDomowe2.BLL.StanyZasobowFinansowych;
-using DralaVel.FinanseDomowe2.BLL.Statystyki;
-using DralaVel.FinanseDomowe2.BLL.UkladanieDanych;
 using DralaVel.FinanseDomowe2.BLL.Zalaczniki;
 using DralaVel.FinanseDomowe2.DAL;
 using DralaVel.FinanseDomowe2.DAL.Encje;
@@ -22,7 +19,6 @@ using DralaVel.FinanseDomowe2.MVP.Models;
 using DralaVel.FinanseDomowe2.MVP.Views;
 
 using DralaVel.Wspolne;
-using DralaVel.Wspolne.Interfejsy;
 
 namespace DralaVel.FinanseDomowe2.MVP.Presenters
 {

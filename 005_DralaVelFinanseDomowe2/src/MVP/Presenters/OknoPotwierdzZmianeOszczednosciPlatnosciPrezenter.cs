@@ -3,9 +3,6 @@ using System.Collections.Generic;
 using DralaVel.FinanseDomowe2.DAL;
 using DralaVel.FinanseDomowe2.DAL.Encje;
 using DralaVel.FinanseDomowe2.MVP.Views;
-using DralaVel.Wspolne.Modele;
-using DralaVel.Wspolne.Narzedzia;
-using DralaVel.Wspolne.Uslugi;
 
 
 namespace DralaVel.FinanseDomowe2.MVP.Presenters

@@ -1,7 +1,6 @@
 using DralaVel.FinanseDomowe2.BLL.StanyZasobowFinansowych;
 using DralaVel.FinanseDomowe2.DAL.Encje;
 using DralaVel.FinanseDomowe2.DAL.Encje.KlasyBazowe;
-using DralaVel.FinanseDomowe2.MVP.ExtensionsHelpers;
 using DralaVel.FinanseDomowe2.MVP.Views;
 using DralaVel.Wspolne.Extensions;
 using System;

@@ -1,6 +1,5 @@
 using DralaVel.FinanseDomowe2.BLL.UsuwanieDanych;
 using DralaVel.FinanseDomowe2.DAL.Encje;
-using DralaVel.FinanseDomowe2.MVP.ExtensionsHelpers;
 using DralaVel.FinanseDomowe2.MVP.Views;
 using DralaVel.Wspolne.OperacjeNaPlikach;
 using System;

@@ -1,6 +1,5 @@
 using DralaVel.FinanseDomowe2.BLL;
 using DralaVel.FinanseDomowe2.MVP.Models;
-using DralaVel.FinanseDomowe2.MVP.Models.Interfejsy;
 using DralaVel.FinanseDomowe2.MVP.Views;
 using System.ComponentModel;
 using System.Linq;

@@ -1,6 +1,5 @@
 using DralaVel.FinanseDomowe2.DAL.Encje;
 using DralaVel.FinanseDomowe2.DAL.Encje.Interfejsy;
-using DralaVel.Wspolne.Interfejsy;
 
 using System;
 using System.Collections.Generic;

@@ -1,4 +1,3 @@
-using DralaVel.Wspolne.Interfejsy;
 
 
 namespace DralaVel.FinanseDomowe2.MVP.Views

@@ -1,5 +1,4 @@
 using DralaVel.FinanseDomowe2.DAL.Encje;
-using DralaVel.Wspolne.Interfejsy;
 
 using System;
 using System.Collections.Generic;

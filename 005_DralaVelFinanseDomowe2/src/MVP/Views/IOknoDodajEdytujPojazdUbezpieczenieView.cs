@@ -1,4 +1,3 @@
-using DralaVel.Wspolne.Interfejsy;
 
 using DralaVel.FinanseDomowe2.DAL.Encje;
 
