@@ -14,7 +14,6 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
     public partial class OknoGlownePrezenter : BazowyPrezenter<IOknoGlowneView>, INotifyPropertyChanged
     {
         #region pola
-        private readonly Uzytkownik _zalogowanyUzytkownik;
         #endregion pola
 
         #region prywatne metody

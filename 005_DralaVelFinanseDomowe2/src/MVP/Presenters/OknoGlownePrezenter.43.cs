@@ -24,8 +24,6 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
     {
         #region Pola
 
-        private OknoGlowneModel _model;
-        private readonly BazaDanych _bazaDanych;
 
         #endregion Pola
 
