@@ -6,6 +6,7 @@ using DralaVel.FinanseDomowe2.DAL.Encje;
 
 namespace DralaVel.FinanseDomowe2.MVP.Models
 {
+    using BazaDanych = global::DralaVel.FinanseDomowe2.DAL.BazaDanych.BazaDanych;
     /// <summary>
     /// Model for the property windows; supplies currencies, group members and earlier entered texts
     /// as suggestions, all limited to one group of people.

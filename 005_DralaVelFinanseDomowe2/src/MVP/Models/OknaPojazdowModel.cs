@@ -6,6 +6,7 @@ using DralaVel.FinanseDomowe2.DAL.Encje;
 
 namespace DralaVel.FinanseDomowe2.MVP.Models
 {
+    using BazaDanych = global::DralaVel.FinanseDomowe2.DAL.BazaDanych.BazaDanych;
     /// <summary>
     /// Model for the vehicle windows; supplies currencies, group members and earlier refuelling,
     /// service, inspection and insurance texts as suggestions for one group.

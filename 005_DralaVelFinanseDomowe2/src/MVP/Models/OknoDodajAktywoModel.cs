@@ -6,6 +6,7 @@ using DralaVel.FinanseDomowe2.DAL.Encje;
 
 namespace DralaVel.FinanseDomowe2.MVP.Models
 {
+    using BazaDanych = global::DralaVel.FinanseDomowe2.DAL.BazaDanych.BazaDanych;
     /// <summary>
     /// Model for the add-asset window; supplies currencies and the members of one group.
     /// </summary>

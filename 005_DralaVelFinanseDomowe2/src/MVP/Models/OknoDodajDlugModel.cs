@@ -8,6 +8,7 @@ using DralaVel.Wspolne;
 
 namespace DralaVel.FinanseDomowe2.MVP.Models
 {
+    using BazaDanych = global::DralaVel.FinanseDomowe2.DAL.BazaDanych.BazaDanych;
     /// <summary>
     /// Model for the debt dialog. Debts come from the caller and are filtered in memory.
     /// </summary>

@@ -5,6 +5,7 @@ using DralaVel.FinanseDomowe2.DAL.Encje;
 
 namespace DralaVel.FinanseDomowe2.MVP.Models
 {
+    using BazaDanych = global::DralaVel.FinanseDomowe2.DAL.BazaDanych.BazaDanych;
     /// <summary>
     /// Model for the add-document window; supplies earlier document names and tags for one group as
     /// suggestions.

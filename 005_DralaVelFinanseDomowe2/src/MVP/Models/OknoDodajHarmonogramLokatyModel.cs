@@ -8,6 +8,7 @@ using DralaVel.Wspolne;
 
 namespace DralaVel.FinanseDomowe2.MVP.Models
 {
+    using BazaDanych = global::DralaVel.FinanseDomowe2.DAL.BazaDanych.BazaDanych;
     /// <summary>
     /// Model for the deposit plan dialog. Every list it returns is read from the database on each
     /// call, scoped to one group of people.

@@ -8,6 +8,7 @@ using DralaVel.Wspolne;
 
 namespace DralaVel.FinanseDomowe2.MVP.Models
 {
+    using BazaDanych = global::DralaVel.FinanseDomowe2.DAL.BazaDanych.BazaDanych;
     /// <summary>
     /// Model for the correction dialog. It keeps its own copy of the savings list taken when it is
     /// built.

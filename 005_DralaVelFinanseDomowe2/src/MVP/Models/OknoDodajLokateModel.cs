@@ -8,6 +8,7 @@ using DralaVel.Wspolne;
 
 namespace DralaVel.FinanseDomowe2.MVP.Models
 {
+    using BazaDanych = global::DralaVel.FinanseDomowe2.DAL.BazaDanych.BazaDanych;
     /// <summary>
     /// Model for the deposit dialog. Only savings marked for the deposit add or close window are
     /// kept.

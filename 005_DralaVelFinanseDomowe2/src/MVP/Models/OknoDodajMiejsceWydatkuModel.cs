@@ -7,6 +7,7 @@ using DralaVel.Wspolne;
 
 namespace DralaVel.FinanseDomowe2.MVP.Models
 {
+    using BazaDanych = global::DralaVel.FinanseDomowe2.DAL.BazaDanych.BazaDanych;
     /// <summary>
     /// Model for the spending place dialog; it lists the places of one group.
     /// </summary>

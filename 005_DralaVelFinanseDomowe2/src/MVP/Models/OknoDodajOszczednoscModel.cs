@@ -5,6 +5,7 @@ using DralaVel.FinanseDomowe2.DAL.Encje;
 
 namespace DralaVel.FinanseDomowe2.MVP.Models
 {
+    using BazaDanych = global::DralaVel.FinanseDomowe2.DAL.BazaDanych.BazaDanych;
     /// <summary>
     /// Model for the add-savings dialog: currencies, earlier comments, expense categories and
     /// single views looked up by id.

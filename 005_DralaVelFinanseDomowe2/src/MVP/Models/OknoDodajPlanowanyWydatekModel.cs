@@ -6,6 +6,7 @@ using DralaVel.FinanseDomowe2.Interfejsy;
 
 namespace DralaVel.FinanseDomowe2.MVP.Models
 {
+    using BazaDanych = global::DralaVel.FinanseDomowe2.DAL.BazaDanych.BazaDanych;
     /// <summary>
     /// Model for the planned-expense dialog; adds plan comments and tags to the expense model.
     /// </summary>

@@ -8,6 +8,7 @@ using DralaVel.FinanseDomowe2.Interfejsy;
 
 namespace DralaVel.FinanseDomowe2.MVP.Models
 {
+    using BazaDanych = global::DralaVel.FinanseDomowe2.DAL.BazaDanych.BazaDanych;
     /// <summary>
     /// Model for the add-income window; it keeps only the savings marked for income windows and
     /// caches the tags of the first group asked for.

@@ -6,6 +6,7 @@ using System.Linq;
 
 namespace DralaVel.FinanseDomowe2.MVP.Models
 {
+    using BazaDanych = global::DralaVel.FinanseDomowe2.DAL.BazaDanych.BazaDanych;
     /// <summary>
     /// Read-only source for the add/edit expense dialog; the savings and debts passed in are held
     /// for its lifetime.

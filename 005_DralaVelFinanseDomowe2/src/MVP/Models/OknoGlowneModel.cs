@@ -9,6 +9,7 @@ using System.Linq;
 
 namespace DralaVel.FinanseDomowe2.MVP.Models
 {
+    using BazaDanych = global::DralaVel.FinanseDomowe2.DAL.BazaDanych.BazaDanych;
     /// <summary>
     /// Main-window model for one group of people. Each query passes BazaDanych a condition text
     /// built from an int id, so the text holds only the column name and digits.

@@ -6,6 +6,7 @@ using DralaVel.FinanseDomowe2.DAL.BazaDanych;
 
 namespace DralaVel.FinanseDomowe2.MVP.Models
 {
+    using BazaDanych = global::DralaVel.FinanseDomowe2.DAL.BazaDanych.BazaDanych;
     /// <summary>
     /// Model for the login window; it reads people, their settings and person groups straight from
     /// the database.

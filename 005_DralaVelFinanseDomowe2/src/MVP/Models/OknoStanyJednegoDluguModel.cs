@@ -2,6 +2,7 @@ using DralaVel.FinanseDomowe2.DAL.BazaDanych;
 
 namespace DralaVel.FinanseDomowe2.MVP.Models
 {
+    using BazaDanych = global::DralaVel.FinanseDomowe2.DAL.BazaDanych.BazaDanych;
     /// <summary>
     /// Model for the single-debt history window; it only holds the database.
     /// </summary>

@@ -6,6 +6,7 @@ using DralaVel.FinanseDomowe2.DAL.BazaDanych;
 
 namespace DralaVel.FinanseDomowe2.MVP.Models
 {
+    using BazaDanych = global::DralaVel.FinanseDomowe2.DAL.BazaDanych.BazaDanych;
     /// <summary>
     /// Model for the window that closes a term deposit; it loads categories, groups, currencies and
     /// people for one person group and keeps only the savings that may be shown in this window.

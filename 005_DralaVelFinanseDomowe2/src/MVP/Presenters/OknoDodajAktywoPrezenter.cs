@@ -7,6 +7,7 @@ using DralaVel.FinanseDomowe2.MVP.Views;
 
 namespace DralaVel.FinanseDomowe2.MVP.Presenters
 {
+    using BazaDanych = global::DralaVel.FinanseDomowe2.DAL.BazaDanych.BazaDanych;
     /// <summary>
     /// Presenter for the dialog adding an asset, or editing one when an existing asset is passed
     /// in.

@@ -9,6 +9,7 @@ using System.Linq;
 
 namespace DralaVel.FinanseDomowe2.MVP.Presenters
 {
+    using BazaDanych = global::DralaVel.FinanseDomowe2.DAL.BazaDanych.BazaDanych;
     /// <summary>
     /// Presenter for the add or edit debt dialog. It fills the view with the debts, currencies and
     /// comments of the user's group, then copies the edited debt's values over those defaults when

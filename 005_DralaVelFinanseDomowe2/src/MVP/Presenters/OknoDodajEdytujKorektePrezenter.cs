@@ -9,6 +9,7 @@ using BLL = DralaVel.FinanseDomowe2.BLL;
 
 namespace DralaVel.FinanseDomowe2.MVP.Presenters
 {
+    using BazaDanych = global::DralaVel.FinanseDomowe2.DAL.BazaDanych.BazaDanych;
     /// <summary>
     /// Presenter for adding or editing a correction of one savings balance, chosen by the caller.
     /// </summary>

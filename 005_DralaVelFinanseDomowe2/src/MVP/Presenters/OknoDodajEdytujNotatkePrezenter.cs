@@ -8,6 +8,7 @@ using System.Linq;
 
 namespace DralaVel.FinanseDomowe2.MVP.Presenters
 {
+  using BazaDanych = global::DralaVel.FinanseDomowe2.DAL.BazaDanych.BazaDanych;
   /// <summary>
   /// Presenter for the dialog that adds a note or edits an existing one. A null note means a new
   /// note.

@@ -7,6 +7,7 @@ using DralaVel.FinanseDomowe2.MVP.Views;
 
 namespace DralaVel.FinanseDomowe2.MVP.Presenters
 {
+	using BazaDanych = global::DralaVel.FinanseDomowe2.DAL.BazaDanych.BazaDanych;
 	/// <summary>
 	/// Presenter for the window that adds or edits a billing period of the logged-in user's group;
 	/// the periods are kept as one string.

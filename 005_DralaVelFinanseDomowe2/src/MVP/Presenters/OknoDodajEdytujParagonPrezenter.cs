@@ -9,6 +9,7 @@ using DralaVel.FinanseDomowe2.MVP.Views;
 
 namespace DralaVel.FinanseDomowe2.MVP.Presenters
 {
+    using BazaDanych = global::DralaVel.FinanseDomowe2.DAL.BazaDanych.BazaDanych;
     /// <summary>
     /// Backs the window for adding or editing a receipt. One constructor edits an existing receipt;
     /// the other creates a receipt prefilled from an expense.

@@ -7,6 +7,7 @@ using System.Linq;
 
 namespace DralaVel.FinanseDomowe2.MVP.Presenters
 {
+    using BazaDanych = global::DralaVel.FinanseDomowe2.DAL.BazaDanych.BazaDanych;
     /// <summary>
     /// Presenter for creating a group of people. It checks that the name is free and then saves the
     /// group.

@@ -9,6 +9,7 @@ using System.Collections.Generic;
 
 namespace DralaVel.FinanseDomowe2.MVP.Presenters
 {
+    using BazaDanych = global::DralaVel.FinanseDomowe2.DAL.BazaDanych.BazaDanych;
     /// <summary>
     /// Presenter for adding or editing a deposit offer; a null offer means add mode.
     /// </summary>

@@ -9,6 +9,7 @@ using BLL = DralaVel.FinanseDomowe2.BLL;
 
 namespace DralaVel.FinanseDomowe2.MVP.Presenters
 {
+    using BazaDanych = global::DralaVel.FinanseDomowe2.DAL.BazaDanych.BazaDanych;
     /// <summary>
     /// Presenter for the dialog that adds a credit card or, when a card is passed in, edits it; it
     /// fills the view and decides whether OK may be pressed.

@@ -10,6 +10,7 @@ using BLL = DralaVel.FinanseDomowe2.BLL;
 
 namespace DralaVel.FinanseDomowe2.MVP.Presenters
 {
+    using BazaDanych = global::DralaVel.FinanseDomowe2.DAL.BazaDanych.BazaDanych;
     /// <summary>
     /// Presenter for adding or editing a bank account with a revolving credit line, with an
     /// optional standing expense order tied to the account.

@@ -11,6 +11,7 @@ using System.Linq;
 
 namespace DralaVel.FinanseDomowe2.MVP.Presenters
 {
+    using BazaDanych = global::DralaVel.FinanseDomowe2.DAL.BazaDanych.BazaDanych;
     /// <summary>
     /// Presenter for the bank account dialog, used both to add a new account and to edit the one
     /// passed in; it also handles an optional recurring payment tied to the account.

@@ -12,6 +12,7 @@ using DralaVel.Wspolne.Extensions;
 
 namespace DralaVel.FinanseDomowe2.MVP.Presenters
 {
+    using BazaDanych = global::DralaVel.FinanseDomowe2.DAL.BazaDanych.BazaDanych;
     /// <summary>
     /// Presenter for the dialog adding a loan, or editing one when an existing loan is passed in;
     /// it fills the choice lists, defaults and repayment schedule.

@@ -10,6 +10,7 @@ using System.Linq;
 
 namespace DralaVel.FinanseDomowe2.MVP.Presenters
 {
+    using BazaDanych = global::DralaVel.FinanseDomowe2.DAL.BazaDanych.BazaDanych;
     /// <summary>
     /// Presenter for adding or editing a bank deposit; a null deposit means add mode. Savings
     /// entries are handed to the model, which chooses from them the ones that can pay for the

@@ -8,6 +8,7 @@ using System.Collections.Generic;
 
 namespace DralaVel.FinanseDomowe2.MVP.Presenters
 {
+    using BazaDanych = global::DralaVel.FinanseDomowe2.DAL.BazaDanych.BazaDanych;
     /// <summary>
     /// Presenter for adding or editing a place income comes from. It has two constructors, each
     /// serving a different setup.

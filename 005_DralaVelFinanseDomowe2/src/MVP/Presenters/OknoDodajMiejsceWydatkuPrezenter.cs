@@ -7,6 +7,7 @@ using System.Collections.Generic;
 
 namespace DralaVel.FinanseDomowe2.MVP.Presenters
 {
+    using BazaDanych = global::DralaVel.FinanseDomowe2.DAL.BazaDanych.BazaDanych;
     /// <summary>
     /// Presenter for the dialog that adds or edits a place where money is spent. With an existing
     /// place it fills the view from it; otherwise the fields start empty.

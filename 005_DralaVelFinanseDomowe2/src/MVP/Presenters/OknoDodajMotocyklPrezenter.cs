@@ -9,6 +9,7 @@ using System.Linq;
 
 namespace DralaVel.FinanseDomowe2.MVP.Presenters
 {
+    using BazaDanych = global::DralaVel.FinanseDomowe2.DAL.BazaDanych.BazaDanych;
     /// <summary>
     /// Motorcycle window. Its engine list is a fixed subset and its fuel mapping is local to this
     /// presenter.

@@ -9,6 +9,7 @@ using DralaVel.FinanseDomowe2.MVP.Models;
 using DralaVel.FinanseDomowe2.MVP.Views;
 
 namespace DralaVel.FinanseDomowe2.MVP.Presenters {
+    using BazaDanych = global::DralaVel.FinanseDomowe2.DAL.BazaDanych.BazaDanych;
     /// <summary>
     /// Presenter for adding a meter reading to a property, or editing one when a reading is passed.
     /// </summary>

@@ -8,6 +8,7 @@ using System.Linq;
 
 namespace DralaVel.FinanseDomowe2.MVP.Presenters
 {
+  using BazaDanych = global::DralaVel.FinanseDomowe2.DAL.BazaDanych.BazaDanych;
   /// <summary>
   /// Presenter for the dialog that adds or edits an insurance policy of a property. One constructor
   /// edits an existing policy, the other prefills a new policy from an expense.

@@ -10,6 +10,7 @@ using System.Linq;
 
 namespace DralaVel.FinanseDomowe2.MVP.Presenters
 {
+    using BazaDanych = global::DralaVel.FinanseDomowe2.DAL.BazaDanych.BazaDanych;
     /// <summary>
     /// Presenter for the currency or cryptocurrency savings dialog; it works in add mode, or in
     /// edit mode when a record is passed in.

@@ -10,6 +10,7 @@ using DralaVel.FinanseDomowe2.MVP.Views;
 
 namespace DralaVel.FinanseDomowe2.MVP.Presenters
 {
+    using BazaDanych = global::DralaVel.FinanseDomowe2.DAL.BazaDanych.BazaDanych;
     /// <summary>
     /// Fills the form for adding a planned expense, or for editing one when a planned expense is
     /// passed in; the public constructors load the edited record before calling Inicjalizuj.

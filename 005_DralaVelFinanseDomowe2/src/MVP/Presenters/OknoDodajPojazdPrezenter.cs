@@ -8,6 +8,7 @@ using System.Linq;
 
 namespace DralaVel.FinanseDomowe2.MVP.Presenters
 {
+    using BazaDanych = global::DralaVel.FinanseDomowe2.DAL.BazaDanych.BazaDanych;
     /// <summary>
     /// Shared base for the vehicle add/edit dialogs. It checks arguments, owns the model and can
     /// pre-fill the view from an edited vehicle. Each derived dialog supplies its own OK-button

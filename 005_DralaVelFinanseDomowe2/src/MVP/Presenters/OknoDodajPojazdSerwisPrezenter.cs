@@ -9,6 +9,7 @@ using System.Linq;
 
 namespace DralaVel.FinanseDomowe2.MVP.Presenters
 {
+    using BazaDanych = global::DralaVel.FinanseDomowe2.DAL.BazaDanych.BazaDanych;
     /// <summary>
     /// Presenter for the vehicle repair dialog. One constructor edits an existing repair, the other
     /// starts a new one from a linked expense; neither path requires both.

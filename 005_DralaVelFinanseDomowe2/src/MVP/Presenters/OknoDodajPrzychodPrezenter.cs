@@ -10,6 +10,7 @@ using DralaVel.FinanseDomowe2.Interfejsy;
 
 namespace DralaVel.FinanseDomowe2.MVP.Presenters
 {
+    using BazaDanych = global::DralaVel.FinanseDomowe2.DAL.BazaDanych.BazaDanych;
     public class OknoDodajPrzychodPrezenter : BazowyPrezenter<IOknoDodajPrzychodView>
     {
         #region FIELDS

@@ -7,6 +7,7 @@ using System.Linq;
 
 namespace DralaVel.FinanseDomowe2.MVP.Presenters
 {
+    using BazaDanych = global::DralaVel.FinanseDomowe2.DAL.BazaDanych.BazaDanych;
     /// <summary>
     /// Bicycle window. Unlike the engine vehicles, it sets no engine, fuel or power fields.
     /// </summary>

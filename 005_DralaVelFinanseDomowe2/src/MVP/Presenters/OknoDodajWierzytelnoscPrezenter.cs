@@ -9,6 +9,7 @@ using DralaVel.FinanseDomowe2.MVP.Views;
 
 namespace DralaVel.FinanseDomowe2.MVP.Presenters
 {
+    using BazaDanych = global::DralaVel.FinanseDomowe2.DAL.BazaDanych.BazaDanych;
     /// <summary>
     /// Presenter for the add/edit loan dialog. Edit mode is chosen by passing a non-null loan to
     /// edit; with null the form gets defaults for a new entry.

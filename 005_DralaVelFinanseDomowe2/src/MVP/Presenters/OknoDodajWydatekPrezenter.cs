@@ -13,6 +13,7 @@ using System.Linq;
 
 namespace DralaVel.FinanseDomowe2.MVP.Presenters
 {
+    using BazaDanych = global::DralaVel.FinanseDomowe2.DAL.BazaDanych.BazaDanych;
     /// <summary>
     /// Presenter for the add/edit expense dialog. Each public constructor assigns its own fields
     /// first and then calls Inicjalizuj, because Inicjalizuj reads those fields to fill the view.

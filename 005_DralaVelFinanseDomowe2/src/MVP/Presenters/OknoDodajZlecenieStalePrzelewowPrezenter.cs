@@ -10,6 +10,7 @@ using System.Linq;
 
 namespace DralaVel.FinanseDomowe2.MVP.Presenters
 {
+    using BazaDanych = global::DralaVel.FinanseDomowe2.DAL.BazaDanych.BazaDanych;
     public class OknoDodajZlecenieStalePrzelewowPrezenter : BazowyPrezenter<IOknoDodajZlecenieStalePrzelewuView>
     {
         private OknoPrzelewPieniedzyModel _model;

@@ -10,6 +10,7 @@ using System.Collections.Generic;
 
 namespace DralaVel.FinanseDomowe2.MVP.Presenters
 {
+    using BazaDanych = global::DralaVel.FinanseDomowe2.DAL.BazaDanych.BazaDanych;
     /// <summary>
     /// Presenter for the dialog that adds, edits or copies from an income a recurring income order.
     /// It fills the view's choices, prefills values and decides whether OK may be pressed.

@@ -10,6 +10,7 @@ using System.Linq;
 
 namespace DralaVel.FinanseDomowe2.MVP.Presenters
 {
+    using BazaDanych = global::DralaVel.FinanseDomowe2.DAL.BazaDanych.BazaDanych;
     public class OknoDodajZlecenieStaleWydatkowPrezenter : BazowyPrezenter<IOknoDodajZlecenieStaleWydatkowView>
     {
         private OknoDodajZlecenieStaleWydatkowModel _model;

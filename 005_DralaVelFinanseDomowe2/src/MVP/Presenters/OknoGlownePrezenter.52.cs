@@ -19,6 +19,7 @@ using System.Threading;
 
 namespace DralaVel.FinanseDomowe2.MVP.Presenters
 {
+    using BazaDanych = global::DralaVel.FinanseDomowe2.DAL.BazaDanych.BazaDanych;
     public partial class OknoGlownePrezenter : BazowyPrezenter<IOknoGlowneView>, INotifyPropertyChanged
     {
         public void UstawSaldoPrzychodom(IOknoUstawSaldoPrzychoduView widok)

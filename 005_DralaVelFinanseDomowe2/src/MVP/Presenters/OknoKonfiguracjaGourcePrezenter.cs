@@ -9,6 +9,7 @@ using DralaVel.Wspolne;
 
 namespace DralaVel.FinanseDomowe2.MVP.Presenters
 {
+	using BazaDanych = global::DralaVel.FinanseDomowe2.DAL.BazaDanych.BazaDanych;
 	/// <summary>
 	/// Presenter for the Gource settings window: hands the view the income and expense lists, loads
 	/// the user's saved settings and launches the visualisation.

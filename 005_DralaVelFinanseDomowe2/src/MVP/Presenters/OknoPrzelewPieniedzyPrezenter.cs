@@ -9,6 +9,7 @@ using System.Collections.Generic;
 using System.Linq;
 namespace DralaVel.FinanseDomowe2.MVP.Presenters
 {
+    using BazaDanych = global::DralaVel.FinanseDomowe2.DAL.BazaDanych.BazaDanych;
     /// <summary>
     /// Presenter for the money transfer window: fills the view's lists and picks defaults, or
     /// prefills from a stored transfer or a standing transfer, then keeps the enable and visibility

@@ -6,6 +6,7 @@ using System;
 using System.ComponentModel;
 namespace DralaVel.FinanseDomowe2.MVP.Presenters
 {
+    using BazaDanych = global::DralaVel.FinanseDomowe2.DAL.BazaDanych.BazaDanych;
     /// <summary>
     /// Presenter for one debt's balance window. It passes the given debt and its balance list to
     /// the view.

@@ -7,6 +7,7 @@ using System.ComponentModel;
 
 namespace DralaVel.FinanseDomowe2.MVP.Presenters
 {
+    using BazaDanych = global::DralaVel.FinanseDomowe2.DAL.BazaDanych.BazaDanych;
     /// <summary>
     /// Presenter that lists the balance history of a single savings account.
     /// </summary>

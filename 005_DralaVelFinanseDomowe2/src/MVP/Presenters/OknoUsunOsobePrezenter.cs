@@ -9,6 +9,7 @@ using OperacjeNaPlikach = DralaVel.Wspolne.OperacjeNaPlikach;
 
 namespace DralaVel.FinanseDomowe2.MVP.Presenters
 {
+    using BazaDanych = global::DralaVel.FinanseDomowe2.DAL.BazaDanych.BazaDanych;
     /// <summary>
     /// Prezenter okna usuwania Osoby
     /// </summary>

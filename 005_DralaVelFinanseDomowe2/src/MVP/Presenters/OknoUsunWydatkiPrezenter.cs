@@ -9,6 +9,7 @@ using DralaVel.FinanseDomowe2.MVP.Views;
 using DralaVel.Wspolne.OperacjeNaPlikach;
 
 namespace DralaVel.FinanseDomowe2.MVP.Presenters {
+    using BazaDanych = global::DralaVel.FinanseDomowe2.DAL.BazaDanych.BazaDanych;
     /// <summary>
     /// Presenter for the dialog that deletes a selection of expenses; plain expenses and planned
     /// payments are shown on separate tabs.
