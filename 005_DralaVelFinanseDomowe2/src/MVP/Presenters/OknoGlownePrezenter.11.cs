@@ -53,7 +53,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                     WalutaSkrot = oszczednosc?.WalutaSkrot,
                     OsobaNazwaWyswietlana = osoba.NazwaWyswietlana,
                     NazwaOszczednosci = oszczednosc?.Nazwa,
-                    RodzajModyfikacji = RodzajModyfikacji.Operacja,
+                    RodzajModyfikacji = RodzajModyfikacji.Dodano,
                 };
 
                 _bazaDanych.InsertHistorieOperacji(historiaOperacji);
@@ -99,7 +99,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                     WalutaSkrot = oszczednosc?.WalutaSkrot,
                     OsobaNazwaWyswietlana = osoba.NazwaWyswietlana,
                     NazwaOszczednosci = oszczednosc?.Nazwa,
-                    RodzajModyfikacji = RodzajModyfikacji.Operacja,
+                    RodzajModyfikacji = RodzajModyfikacji.Dodano,
                 };
 
                 _bazaDanych.InsertHistorieOperacji(historiaOperacji);
@@ -141,7 +141,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                     WalutaSkrot = oszczednosc?.WalutaSkrot,
                     OsobaNazwaWyswietlana = osoba.NazwaWyswietlana,
                     NazwaOszczednosci = oszczednosc?.Nazwa,
-                    RodzajModyfikacji = RodzajModyfikacji.Operacja,
+                    RodzajModyfikacji = RodzajModyfikacji.Dodano,
                 };
 
                 _bazaDanych.InsertHistorieOperacji(historiaOperacji);
@@ -219,7 +219,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                     WalutaSkrot = waluta?.Skrot,
                     OsobaNazwaWyswietlana = osoba.NazwaWyswietlana,
                     NazwaOszczednosci = null,
-                    RodzajModyfikacji = RodzajModyfikacji.Operacja,
+                    RodzajModyfikacji = RodzajModyfikacji.Dodano,
                 };
 
                 _bazaDanych.InsertHistorieOperacji(historiaOperacji);
@@ -262,7 +262,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                     WalutaSkrot = waluta?.Skrot,
                     OsobaNazwaWyswietlana = osoba.NazwaWyswietlana,
                     NazwaOszczednosci = null,
-                    RodzajModyfikacji = RodzajModyfikacji.Operacja,
+                    RodzajModyfikacji = RodzajModyfikacji.Dodano,
                 };
 
                 _bazaDanych.InsertHistorieOperacji(historiaOperacji);
@@ -338,7 +338,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                     WalutaSkrot = waluta?.Skrot,
                     OsobaNazwaWyswietlana = osoba?.NazwaWyswietlana ?? Widok.ZalogowanyUzytkownik.NazwaWyswietlana,
                     NazwaOszczednosci = null,
-                    RodzajModyfikacji = RodzajModyfikacji.Operacja,
+                    RodzajModyfikacji = RodzajModyfikacji.Dodano,
                 };
 
                 _bazaDanych.InsertHistorieOperacji(historiaOperacji);

@@ -99,7 +99,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                             IdPlatnosc = idPlatnosc,
                             RodzajPlatnosci = rodzajPlatnosci,
                             IdGrupaOsob = Widok.ZalogowanyUzytkownik.IdGrupaOsob,
-                            RodzajModyfikacji = RodzajModyfikacji.Dodanie
+                            RodzajModyfikacji = RodzajModyfikacji.Dodano
                         };
 
                         // Each row is written to the database before it joins the list, so a
@@ -175,13 +175,13 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                             // An entry not yet persisted (still marked as Dodanie) goes to Brak
                             // instead of Usuwanie, so the save below has no database row to delete
                             // for it. Every other entry is marked for deletion.
-                            if (pp.RodzajModyfikacji != RodzajModyfikacji.Dodanie)
+                            if (pp.RodzajModyfikacji != RodzajModyfikacji.Dodano)
                             {
-                                pp.RodzajModyfikacji = RodzajModyfikacji.Usuwanie;
+                                pp.RodzajModyfikacji = RodzajModyfikacji.Usunieto;
                             }
                             else
                             {
-                                pp.RodzajModyfikacji = RodzajModyfikacji.Brak;
+                                pp.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
                             }
                         }
                     }
@@ -240,11 +240,11 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
             {
                 switch (nieruchomosc.RodzajModyfikacji)
                 {
-                    case RodzajModyfikacji.Dodanie:
+                    case RodzajModyfikacji.Dodano:
                         _bazaDanych.InsertNieruchomosc(nieruchomosc);
                         break;
 
-                    case RodzajModyfikacji.Edycja:
+                    case RodzajModyfikacji.Zmieniono:
                         _bazaDanych.UpdateNieruchomosc(nieruchomosc);
                         break;
                 }
@@ -386,7 +386,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                                     // are repeated in the related records.
                                     item.NazwaNieruchomosci = nieruchomoscPoEdycji.Nazwa;
 
-                                    if (rm == RodzajModyfikacji.Brak)
+                                    if (rm == RodzajModyfikacji.BezZmian)
                                     {
                                         item.RodzajModyfikacji = rm;
                                     }
@@ -417,7 +417,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                                 {
                                     item.NazwaNieruchomosci = nieruchomoscPoEdycji.Nazwa;
 
-                                    if (rm == RodzajModyfikacji.Brak)
+                                    if (rm == RodzajModyfikacji.BezZmian)
                                     {
                                         item.RodzajModyfikacji = rm;
                                     }
@@ -446,7 +446,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                                 {
                                     item.NazwaNieruchomosci = nieruchomoscPoEdycji.Nazwa;
 
-                                    if (rm == RodzajModyfikacji.Brak)
+                                    if (rm == RodzajModyfikacji.BezZmian)
                                     {
                                         item.RodzajModyfikacji = rm;
                                     }
@@ -475,7 +475,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                                 {
                                     item.NazwaNieruchomosci = nieruchomoscPoEdycji.Nazwa;
 
-                                    if (rm == RodzajModyfikacji.Brak)
+                                    if (rm == RodzajModyfikacji.BezZmian)
                                     {
                                         item.RodzajModyfikacji = rm;
                                     }
@@ -555,13 +555,13 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                             // This uses the same marking rule as the vehicle payments: unsaved
                             // additions become Brak, anything else becomes Usuwanie, so that
                             // ZapiszDane deletes only rows that exist.
-                            if (nieruchomoscDoUsuniecia1.RodzajModyfikacji != RodzajModyfikacji.Dodanie)
+                            if (nieruchomoscDoUsuniecia1.RodzajModyfikacji != RodzajModyfikacji.Dodano)
                             {
-                                nieruchomoscDoUsuniecia1.RodzajModyfikacji = RodzajModyfikacji.Usuwanie;
+                                nieruchomoscDoUsuniecia1.RodzajModyfikacji = RodzajModyfikacji.Usunieto;
                             }
                             else
                             {
-                                nieruchomoscDoUsuniecia1.RodzajModyfikacji = RodzajModyfikacji.Brak;
+                                nieruchomoscDoUsuniecia1.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
                             }
                         }
                     }

@@ -66,7 +66,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                         listowanyWiersz.OsobaNazwaWyswietlana = osobaPoEdycji.NazwaWyswietlana;
                         // Jeżeli wiersz był unmodified, ustawienie RodzajModyfikacji na BeginUpdate/EndUpdate ustawi go na Modified.
                         // Musi być w tym miejscu, ponieważ robienie tego wcześniej spajnuje acces violation
-                        if (stanRekordu == RodzajModyfikacji.Brak)
+                        if (stanRekordu == RodzajModyfikacji.BezZmian)
                         {
                             listowanyWiersz.RodzajModyfikacji = stanRekordu;
                         }
@@ -102,7 +102,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                         listowanyWiersz.OsobaNazwaWyswietlana = osobaPoEdycji.NazwaWyswietlana;
                         // Jeżeli wiersz był unmodified, ustawienie RodzajModyfikacji na BeginUpdate/EndUpdate ustawi go na Modified.
                         // Musi być w tym miejscu, ponieważ robienie tego wcześniej spajnuje acces violation
-                        if (stanRekordu == RodzajModyfikacji.Brak)
+                        if (stanRekordu == RodzajModyfikacji.BezZmian)
                         {
                             listowanyWiersz.RodzajModyfikacji = stanRekordu;
                         }
@@ -131,7 +131,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                         listowanyWiersz.OsobaNazwaWyswietlana = osobaPoEdycji.NazwaWyswietlana;
                         // Jeżeli wiersz był unmodified, ustawienie RodzajModyfikacji na BeginUpdate/EndUpdate ustawi go na Modified.
                         // Musi być w tym miejscu, ponieważ robienie tego wcześniej spajnuje acces violation
-                        if (stanRekordu == RodzajModyfikacji.Brak)
+                        if (stanRekordu == RodzajModyfikacji.BezZmian)
                         {
                             listowanyWiersz.RodzajModyfikacji = stanRekordu;
                         }
@@ -160,7 +160,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                         listowanyWiersz.OsobaNazwaWyswietlana = osobaPoEdycji.NazwaWyswietlana;
                         // Jeżeli wiersz był unmodified, ustawienie RodzajModyfikacji na BeginUpdate/EndUpdate ustawi go na Modified.
                         // Musi być w tym miejscu, ponieważ robienie tego wcześniej spajnuje acces violation
-                        if (stanRekordu == RodzajModyfikacji.Brak)
+                        if (stanRekordu == RodzajModyfikacji.BezZmian)
                         {
                             listowanyWiersz.RodzajModyfikacji = stanRekordu;
                         }
@@ -189,7 +189,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                         listowanyWiersz.OsobaNazwaWyswietlana = osobaPoEdycji.NazwaWyswietlana;
                         // Jeżeli wiersz był unmodified, ustawienie RodzajModyfikacji na BeginUpdate/EndUpdate ustawi go na Modified.
                         // Musi być w tym miejscu, ponieważ robienie tego wcześniej spajnuje acces violation
-                        if (stanRekordu == RodzajModyfikacji.Brak)
+                        if (stanRekordu == RodzajModyfikacji.BezZmian)
                         {
                             listowanyWiersz.RodzajModyfikacji = stanRekordu;
                         }
@@ -222,7 +222,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                         listowanyWiersz.OsobaNazwaWyswietlana = osobaPoEdycji.NazwaWyswietlana;
                         // Jeżeli wiersz był unmodified, ustawienie RodzajModyfikacji na BeginUpdate/EndUpdate ustawi go na Modified.
                         // Musi być w tym miejscu, ponieważ robienie tego wcześniej spajnuje acces violation
-                        if (stanRekordu == RodzajModyfikacji.Brak)
+                        if (stanRekordu == RodzajModyfikacji.BezZmian)
                         {
                             listowanyWiersz.RodzajModyfikacji = stanRekordu;
                         }
@@ -251,7 +251,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                         listowanyWiersz.OsobaNazwaWyswietlana = osobaPoEdycji.NazwaWyswietlana;
                         // Jeżeli wiersz był unmodified, ustawienie RodzajModyfikacji na BeginUpdate/EndUpdate ustawi go na Modified.
                         // Musi być w tym miejscu, ponieważ robienie tego wcześniej spajnuje acces violation
-                        if (stanRekordu == RodzajModyfikacji.Brak)
+                        if (stanRekordu == RodzajModyfikacji.BezZmian)
                         {
                             listowanyWiersz.RodzajModyfikacji = stanRekordu;
                         }
@@ -282,7 +282,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                         listowanyWiersz.OsobaNazwaWyswietlana = osobaPoEdycji.NazwaWyswietlana;
                         // Jeżeli wiersz był unmodified, ustawienie RodzajModyfikacji na BeginUpdate/EndUpdate ustawi go na Modified.
                         // Musi być w tym miejscu, ponieważ robienie tego wcześniej spajnuje acces violation
-                        if (stanRekordu == RodzajModyfikacji.Brak)
+                        if (stanRekordu == RodzajModyfikacji.BezZmian)
                         {
                             listowanyWiersz.RodzajModyfikacji = stanRekordu;
                         }
@@ -311,7 +311,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                         listowanyWiersz.OsobaNazwaWyswietlana = osobaPoEdycji.NazwaWyswietlana;
                         // Jeżeli wiersz był unmodified, ustawienie RodzajModyfikacji na BeginUpdate/EndUpdate ustawi go na Modified.
                         // Musi być w tym miejscu, ponieważ robienie tego wcześniej spajnuje acces violation
-                        if (stanRekordu == RodzajModyfikacji.Brak)
+                        if (stanRekordu == RodzajModyfikacji.BezZmian)
                         {
                             listowanyWiersz.RodzajModyfikacji = stanRekordu;
                         }
@@ -340,7 +340,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                         listowanyWiersz.OsobaNazwaWyswietlana = osobaPoEdycji.NazwaWyswietlana;
                         // Jeżeli wiersz był unmodified, ustawienie RodzajModyfikacji na BeginUpdate/EndUpdate ustawi go na Modified.
                         // Musi być w tym miejscu, ponieważ robienie tego wcześniej spajnuje acces violation
-                        if (stanRekordu == RodzajModyfikacji.Brak)
+                        if (stanRekordu == RodzajModyfikacji.BezZmian)
                         {
                             listowanyWiersz.RodzajModyfikacji = stanRekordu;
                         }
@@ -371,7 +371,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                         listowanyWiersz.OsobaNazwaWyswietlana = osobaPoEdycji.NazwaWyswietlana;
                         // Jeżeli wiersz był unmodified, ustawienie RodzajModyfikacji na BeginUpdate/EndUpdate ustawi go na Modified.
                         // Musi być w tym miejscu, ponieważ robienie tego wcześniej spajnuje acces violation
-                        if (stanRekordu == RodzajModyfikacji.Brak)
+                        if (stanRekordu == RodzajModyfikacji.BezZmian)
                         {
                             listowanyWiersz.RodzajModyfikacji = stanRekordu;
                         }
@@ -406,7 +406,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                         listowanyWiersz.OsobaRobiacaZwrotNazwaWyswietlana = osobaPoEdycji.NazwaWyswietlana;
                         // Jeżeli wiersz był unmodified, ustawienie RodzajModyfikacji na BeginUpdate/EndUpdate ustawi go na Modified.
                         // Musi być w tym miejscu, ponieważ robienie tego wcześniej spajnuje acces violation
-                        if (stanRekordu == RodzajModyfikacji.Brak)
+                        if (stanRekordu == RodzajModyfikacji.BezZmian)
                         {
                             listowanyWiersz.RodzajModyfikacji = stanRekordu;
                         }
@@ -439,7 +439,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                         listowanyWiersz.OsobaPozyczajacaNazwaWyswietlana = osobaPoEdycji.NazwaWyswietlana;
                         // Jeżeli wiersz był unmodified, ustawienie RodzajModyfikacji na BeginUpdate/EndUpdate ustawi go na Modified.
                         // Musi być w tym miejscu, ponieważ robienie tego wcześniej spajnuje acces violation
-                        if (stanRekordu == RodzajModyfikacji.Brak)
+                        if (stanRekordu == RodzajModyfikacji.BezZmian)
                         {
                             listowanyWiersz.RodzajModyfikacji = stanRekordu;
                         }
@@ -472,7 +472,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                         listowanyWiersz.OsobaNazwaWyswietlana = osobaPoEdycji.NazwaWyswietlana;
                         // Jeżeli wiersz był unmodified, ustawienie RodzajModyfikacji na BeginUpdate/EndUpdate ustawi go na Modified.
                         // Musi być w tym miejscu, ponieważ robienie tego wcześniej spajnuje acces violation
-                        if (stanRekordu == RodzajModyfikacji.Brak)
+                        if (stanRekordu == RodzajModyfikacji.BezZmian)
                         {
                             listowanyWiersz.RodzajModyfikacji = stanRekordu;
                         }
@@ -502,7 +502,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                         listowanyWiersz.OsobaNazwaWyswietlana = osobaPoEdycji.NazwaWyswietlana;
                         // Jeżeli wiersz był unmodified, ustawienie RodzajModyfikacji na BeginUpdate/EndUpdate ustawi go na Modified.
                         // Musi być w tym miejscu, ponieważ robienie tego wcześniej spajnuje acces violation
-                        if (stanRekordu == RodzajModyfikacji.Brak)
+                        if (stanRekordu == RodzajModyfikacji.BezZmian)
                         {
                             listowanyWiersz.RodzajModyfikacji = stanRekordu;
                         }
@@ -531,7 +531,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                         listowanyWiersz.OsobaNazwaWyswietlana = osobaPoEdycji.NazwaWyswietlana;
                         // Jeżeli wiersz był unmodified, ustawienie RodzajModyfikacji na BeginUpdate/EndUpdate ustawi go na Modified.
                         // Musi być w tym miejscu, ponieważ robienie tego wcześniej spajnuje acces violation
-                        if (stanRekordu == RodzajModyfikacji.Brak)
+                        if (stanRekordu == RodzajModyfikacji.BezZmian)
                         {
                             listowanyWiersz.RodzajModyfikacji = stanRekordu;
                         }
@@ -561,7 +561,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                         listowanyWiersz.OsobaNazwaWyswietlana = osobaPoEdycji.NazwaWyswietlana;
                         // Jeżeli wiersz był unmodified, ustawienie RodzajModyfikacji na BeginUpdate/EndUpdate ustawi go na Modified.
                         // Musi być w tym miejscu, ponieważ robienie tego wcześniej spajnuje acces violation
-                        if (stanRekordu == RodzajModyfikacji.Brak)
+                        if (stanRekordu == RodzajModyfikacji.BezZmian)
                         {
                             listowanyWiersz.RodzajModyfikacji = stanRekordu;
                         }
@@ -590,7 +590,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                         listowanyWiersz.OsobaNazwaWyswietlana = osobaPoEdycji.NazwaWyswietlana;
                         // Jeżeli wiersz był unmodified, ustawienie RodzajModyfikacji na BeginUpdate/EndUpdate ustawi go na Modified.
                         // Musi być w tym miejscu, ponieważ robienie tego wcześniej spajnuje acces violation
-                        if (stanRekordu == RodzajModyfikacji.Brak)
+                        if (stanRekordu == RodzajModyfikacji.BezZmian)
                         {
                             listowanyWiersz.RodzajModyfikacji = stanRekordu;
                         }
@@ -627,7 +627,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                         listowanyWiersz.OsobaNazwaWyswietlana = osobaPoEdycji.NazwaWyswietlana;
                         // Jeżeli wiersz był unmodified, ustawienie RodzajModyfikacji na BeginUpdate/EndUpdate ustawi go na Modified.
                         // Musi być w tym miejscu, ponieważ robienie tego wcześniej spajnuje acces violation
-                        if (stanRekordu == RodzajModyfikacji.Brak)
+                        if (stanRekordu == RodzajModyfikacji.BezZmian)
                         {
                             listowanyWiersz.RodzajModyfikacji = stanRekordu;
                         }
@@ -657,7 +657,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                         listowanyWiersz.OsobaNazwaWyswietlana = osobaPoEdycji.NazwaWyswietlana;
                         // Jeżeli wiersz był unmodified, ustawienie RodzajModyfikacji na BeginUpdate/EndUpdate ustawi go na Modified.
                         // Musi być w tym miejscu, ponieważ robienie tego wcześniej spajnuje acces violation
-                        if (stanRekordu == RodzajModyfikacji.Brak)
+                        if (stanRekordu == RodzajModyfikacji.BezZmian)
                         {
                             listowanyWiersz.RodzajModyfikacji = stanRekordu;
                         }
@@ -687,7 +687,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                         listowanyWiersz.OsobaNazwaWyswietlana = osobaPoEdycji.NazwaWyswietlana;
                         // Jeżeli wiersz był unmodified, ustawienie RodzajModyfikacji na BeginUpdate/EndUpdate ustawi go na Modified.
                         // Musi być w tym miejscu, ponieważ robienie tego wcześniej spajnuje acces violation
-                        if (stanRekordu == RodzajModyfikacji.Brak)
+                        if (stanRekordu == RodzajModyfikacji.BezZmian)
                         {
                             listowanyWiersz.RodzajModyfikacji = stanRekordu;
                         }
@@ -716,7 +716,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                         listowanyWiersz.OsobaNazwaWyswietlana = osobaPoEdycji.NazwaWyswietlana;
                         // Jeżeli wiersz był unmodified, ustawienie RodzajModyfikacji na BeginUpdate/EndUpdate ustawi go na Modified.
                         // Musi być w tym miejscu, ponieważ robienie tego wcześniej spajnuje acces violation
-                        if (stanRekordu == RodzajModyfikacji.Brak)
+                        if (stanRekordu == RodzajModyfikacji.BezZmian)
                         {
                             listowanyWiersz.RodzajModyfikacji = stanRekordu;
                         }
@@ -745,7 +745,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                         listowanyWiersz.OsobaNazwaWyswietlana = osobaPoEdycji.NazwaWyswietlana;
                         // Jeżeli wiersz był unmodified, ustawienie RodzajModyfikacji na BeginUpdate/EndUpdate ustawi go na Modified.
                         // Musi być w tym miejscu, ponieważ robienie tego wcześniej spajnuje acces violation
-                        if (stanRekordu == RodzajModyfikacji.Brak)
+                        if (stanRekordu == RodzajModyfikacji.BezZmian)
                         {
                             listowanyWiersz.RodzajModyfikacji = stanRekordu;
                         }
@@ -776,7 +776,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                         listowanyWiersz.OsobaNazwaWyswietlana = osobaPoEdycji.NazwaWyswietlana;
                         // Jeżeli wiersz był unmodified, ustawienie RodzajModyfikacji na BeginUpdate/EndUpdate ustawi go na Modified.
                         // Musi być w tym miejscu, ponieważ robienie tego wcześniej spajnuje acces violation
-                        if (stanRekordu == RodzajModyfikacji.Brak)
+                        if (stanRekordu == RodzajModyfikacji.BezZmian)
                         {
                             listowanyWiersz.RodzajModyfikacji = stanRekordu;
                         }
@@ -806,7 +806,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                         listowanyWiersz.OsobaNazwaWyswietlana = osobaPoEdycji.NazwaWyswietlana;
                         // Jeżeli wiersz był unmodified, ustawienie RodzajModyfikacji na BeginUpdate/EndUpdate ustawi go na Modified.
                         // Musi być w tym miejscu, ponieważ robienie tego wcześniej spajnuje acces violation
-                        if (stanRekordu == RodzajModyfikacji.Brak)
+                        if (stanRekordu == RodzajModyfikacji.BezZmian)
                         {
                             listowanyWiersz.RodzajModyfikacji = stanRekordu;
                         }

@@ -45,7 +45,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                         try
                         {
                             pojazd.NazwaGrupyOsob = grupaOsobPoEdycji.NazwaGrupy;
-                            if (rodzajModyfikacji == RodzajModyfikacji.Brak)
+                            if (rodzajModyfikacji == RodzajModyfikacji.BezZmian)
                                 pojazd.RodzajModyfikacji = rodzajModyfikacji;
                         }
                         finally
@@ -70,7 +70,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                         try
                         {
                             pojazdPrzeglad.NazwaGrupyOsob = grupaOsobPoEdycji.NazwaGrupy;
-                            if (rodzajModyfikacji == RodzajModyfikacji.Brak)
+                            if (rodzajModyfikacji == RodzajModyfikacji.BezZmian)
                                 pojazdPrzeglad.RodzajModyfikacji = rodzajModyfikacji;
                         }
                         finally
@@ -92,7 +92,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                         try
                         {
                             pojazdSerwis.NazwaGrupyOsob = grupaOsobPoEdycji.NazwaGrupy;
-                            if (rodzajModyfikacji == RodzajModyfikacji.Brak)
+                            if (rodzajModyfikacji == RodzajModyfikacji.BezZmian)
                                 pojazdSerwis.RodzajModyfikacji = rodzajModyfikacji;
                         }
                         finally
@@ -114,7 +114,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                         try
                         {
                             pojazdTankowanie.NazwaGrupyOsob = grupaOsobPoEdycji.NazwaGrupy;
-                            if (rodzajModyfikacji == RodzajModyfikacji.Brak)
+                            if (rodzajModyfikacji == RodzajModyfikacji.BezZmian)
                                 pojazdTankowanie.RodzajModyfikacji = rodzajModyfikacji;
                         }
                         finally
@@ -136,7 +136,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                         try
                         {
                             pojazdUbezpieczenie.NazwaGrupyOsob = grupaOsobPoEdycji.NazwaGrupy;
-                            if (rodzajModyfikacji == RodzajModyfikacji.Brak)
+                            if (rodzajModyfikacji == RodzajModyfikacji.BezZmian)
                                 pojazdUbezpieczenie.RodzajModyfikacji = rodzajModyfikacji;
                         }
                         finally
@@ -159,7 +159,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                         try
                         {
                             nieruchomoscRemont.NazwaGrupyOsob = grupaOsobPoEdycji.NazwaGrupy;
-                            if (rodzajModyfikacji == RodzajModyfikacji.Brak)
+                            if (rodzajModyfikacji == RodzajModyfikacji.BezZmian)
                                 nieruchomoscRemont.RodzajModyfikacji = rodzajModyfikacji;
                         }
                         finally
@@ -180,7 +180,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                         try
                         {
                             nieruchomoscUbezpieczenie.NazwaGrupyOsob = grupaOsobPoEdycji.NazwaGrupy;
-                            if (rodzajModyfikacji == RodzajModyfikacji.Brak)
+                            if (rodzajModyfikacji == RodzajModyfikacji.BezZmian)
                                 nieruchomoscUbezpieczenie.RodzajModyfikacji = rodzajModyfikacji;
                         }
                         finally
@@ -201,7 +201,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                         try
                         {
                             nieruchomoscOdczytLicznika.NazwaGrupyOsob = grupaOsobPoEdycji.NazwaGrupy;
-                            if (rodzajModyfikacji == RodzajModyfikacji.Brak)
+                            if (rodzajModyfikacji == RodzajModyfikacji.BezZmian)
                                 nieruchomoscOdczytLicznika.RodzajModyfikacji = rodzajModyfikacji;
                         }
                         finally
@@ -222,7 +222,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                         try
                         {
                             nieruchomoscInwentarz.NazwaGrupyOsob = grupaOsobPoEdycji.NazwaGrupy;
-                            if (rodzajModyfikacji == RodzajModyfikacji.Brak)
+                            if (rodzajModyfikacji == RodzajModyfikacji.BezZmian)
                                 nieruchomoscInwentarz.RodzajModyfikacji = rodzajModyfikacji;
                         }
                         finally
@@ -243,7 +243,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                         try
                         {
                             nieruchomosc.NazwaGrupyOsob = grupaOsobPoEdycji.NazwaGrupy;
-                            if (rodzajModyfikacji == RodzajModyfikacji.Brak)
+                            if (rodzajModyfikacji == RodzajModyfikacji.BezZmian)
                                 nieruchomosc.RodzajModyfikacji = rodzajModyfikacji;
                         }
                         finally
@@ -265,7 +265,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                         try
                         {
                             aktywo.NazwaGrupyOsob = grupaOsobPoEdycji.NazwaGrupy;
-                            if (rodzajModyfikacji == RodzajModyfikacji.Brak)
+                            if (rodzajModyfikacji == RodzajModyfikacji.BezZmian)
                                 aktywo.RodzajModyfikacji = rodzajModyfikacji;
                         }
                         finally
@@ -287,7 +287,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                         try
                         {
                             paragon.NazwaGrupyOsob = grupaOsobPoEdycji.NazwaGrupy;
-                            if (rodzajModyfikacji == RodzajModyfikacji.Brak)
+                            if (rodzajModyfikacji == RodzajModyfikacji.BezZmian)
                                 paragon.RodzajModyfikacji = rodzajModyfikacji;
                         }
                         finally
@@ -309,7 +309,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                         try
                         {
                             wierzytelnosc.NazwaGrupyOsob = grupaOsobPoEdycji.NazwaGrupy;
-                            if (rodzajModyfikacji == RodzajModyfikacji.Brak)
+                            if (rodzajModyfikacji == RodzajModyfikacji.BezZmian)
                                 wierzytelnosc.RodzajModyfikacji = rodzajModyfikacji;
                         }
                         finally
@@ -336,7 +336,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                             // In this view the group name is held in OsobaNazwaGrupy rather than
                             // NazwaGrupyOsob.
                             historiaZlecenStalych.OsobaNazwaGrupy = grupaOsobPoEdycji.NazwaGrupy;
-                            if (rodzajModyfikacji == RodzajModyfikacji.Brak)
+                            if (rodzajModyfikacji == RodzajModyfikacji.BezZmian)
                                 historiaZlecenStalych.RodzajModyfikacji = rodzajModyfikacji;
                         }
                         finally
@@ -359,7 +359,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                         try
                         {
                             planowanyPrzychod.NazwaGrupy = grupaOsobPoEdycji.NazwaGrupy;
-                            if (rodzajModyfikacji == RodzajModyfikacji.Brak)
+                            if (rodzajModyfikacji == RodzajModyfikacji.BezZmian)
                                 planowanyPrzychod.RodzajModyfikacji = rodzajModyfikacji;
                         }
                         finally
@@ -379,7 +379,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                         {
                             // Planned payments store the name in NazwaGrupy.
                             planowanyWydatek.NazwaGrupy = grupaOsobPoEdycji.NazwaGrupy;
-                            if (rodzajModyfikacji == RodzajModyfikacji.Brak)
+                            if (rodzajModyfikacji == RodzajModyfikacji.BezZmian)
                                 planowanyWydatek.RodzajModyfikacji = rodzajModyfikacji;
                         }
                         finally
@@ -405,7 +405,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                         try
                         {
                             rowHistoriaPrzelewowOszczednosci.NazwaGrupy = grupaOsobPoEdycji.NazwaGrupy;
-                            if (rodzajModyfikacji == RodzajModyfikacji.Brak)
+                            if (rodzajModyfikacji == RodzajModyfikacji.BezZmian)
                                 rowHistoriaPrzelewowOszczednosci.RodzajModyfikacji = rodzajModyfikacji;
                         }
                         finally
@@ -427,7 +427,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                         try
                         {
                             vOgraniczenie.OsobaNazwaGrupy = grupaOsobPoEdycji.NazwaGrupy;
-                            if (rodzajModyfikacji == RodzajModyfikacji.Brak)
+                            if (rodzajModyfikacji == RodzajModyfikacji.BezZmian)
                                 vOgraniczenie.RodzajModyfikacji = rodzajModyfikacji;
                         }
                         finally
@@ -449,7 +449,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                         try
                         {
                             osoba.NazwaGrupyOsob = grupaOsobPoEdycji.NazwaGrupy;
-                            if (rodzajModyfikacji == RodzajModyfikacji.Brak)
+                            if (rodzajModyfikacji == RodzajModyfikacji.BezZmian)
                                 osoba.RodzajModyfikacji = rodzajModyfikacji;
 
                             // The view's list may hold a different object for the same IdOsoba. It
@@ -464,7 +464,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                                 try
                                 {
                                     osobaIsniejaca.NazwaGrupyOsob = grupaOsobPoEdycji.NazwaGrupy;
-                                    if (rodzajModyfikacji == RodzajModyfikacji.Brak)
+                                    if (rodzajModyfikacji == RodzajModyfikacji.BezZmian)
                                         osobaIsniejaca.RodzajModyfikacji = rodzajModyfikacji;
                                     // continue moves on to the next person. The finally blocks
                                     // still run before the loop advances.
@@ -581,7 +581,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
 
                     // A group that was only inserted in memory keeps its Wstawiono state. Any
                     // other state is marked Usunieto before the delete call.
-                    if (widok.WybranaGrupaOsob.RodzajModyfikacji != RodzajModyfikacji.Wstawiono)
+                    if (widok.WybranaGrupaOsob.RodzajModyfikacji != RodzajModyfikacji.Dodano)
                         widok.WybranaGrupaOsob.RodzajModyfikacji = RodzajModyfikacji.Usunieto;
 
                     // The database row is deleted before the group is removed from the view's

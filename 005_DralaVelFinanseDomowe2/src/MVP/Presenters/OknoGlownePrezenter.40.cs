@@ -61,7 +61,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                             wierzytelnoscHistoriaSplaty.WalutaSkrot = oszczednoscPoEdycji.WalutaSkrot;
                             wierzytelnoscHistoriaSplaty.WalutaNazwaKultury = oszczednoscPoEdycji.NazwaKultury;
 
-                            if (modyfikacja == RodzajModyfikacji.Brak)
+                            if (modyfikacja == RodzajModyfikacji.BezZmian)
                             {
                                 wierzytelnoscHistoriaSplaty.RodzajModyfikacji = modyfikacja;
                             }
@@ -99,7 +99,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                             wierzytelnosc.WalutaSkrot = oszczednoscPoEdycji.WalutaSkrot;
                             wierzytelnosc.WalutaNazwaKultury = oszczednoscPoEdycji.NazwaKultury;
 
-                            if (modyfikacja == RodzajModyfikacji.Brak)
+                            if (modyfikacja == RodzajModyfikacji.BezZmian)
                             {
                                 wierzytelnosc.RodzajModyfikacji = modyfikacja;
                             }
@@ -134,7 +134,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                             operacja.NazwaKultury = oszczednoscPoEdycji.NazwaKultury;
                             operacja.DataModyfikacji = DateTime.UtcNow;
 
-                            if (modyfikacja == RodzajModyfikacji.Brak)
+                            if (modyfikacja == RodzajModyfikacji.BezZmian)
                             {
                                 operacja.RodzajModyfikacji = modyfikacja;
                             }
@@ -168,7 +168,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                             wykonaneZlecenieStale.NazwaKultury = oszczednoscPoEdycji.NazwaKultury;
                             wykonaneZlecenieStale.DataModyfikacji = DateTime.UtcNow;
 
-                            if (modyfikacja == RodzajModyfikacji.Brak)
+                            if (modyfikacja == RodzajModyfikacji.BezZmian)
                             {
                                 wykonaneZlecenieStale.RodzajModyfikacji = modyfikacja;
                             }
@@ -202,7 +202,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                             lokata.WalutaSkrot = oszczednoscPoEdycji.WalutaSkrot;
                             lokata.NazwaKultury = oszczednoscPoEdycji.NazwaKultury;
 
-                            if (modyfikacja == RodzajModyfikacji.Brak)
+                            if (modyfikacja == RodzajModyfikacji.BezZmian)
                             {
                                 lokata.RodzajModyfikacji = modyfikacja;
                             }
@@ -238,7 +238,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                             planowanyPrzychod.NazwaKultury = oszczednoscPoEdycji.NazwaKultury;
                             planowanyPrzychod.DataModyfikacji = DateTime.UtcNow;
 
-                            if (modyfikacja == RodzajModyfikacji.Brak)
+                            if (modyfikacja == RodzajModyfikacji.BezZmian)
                             {
                                 planowanyPrzychod.RodzajModyfikacji = modyfikacja;
                             }
@@ -269,7 +269,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                             planowanyWydatek.NazwaKultury = oszczednoscPoEdycji.NazwaKultury;
                             planowanyWydatek.DataModyfikacji = DateTime.UtcNow;
 
-                            if (modyfikacja == RodzajModyfikacji.Brak)
+                            if (modyfikacja == RodzajModyfikacji.BezZmian)
                             {
                                 planowanyWydatek.RodzajModyfikacji = modyfikacja;
                             }
@@ -311,7 +311,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                             przelewPrzychodzacy.WalutaNaNazwaKultury = oszczednoscPoEdycji.NazwaKultury;
                             przelewPrzychodzacy.DataModyfikacji = DateTime.UtcNow;
 
-                            if (modyfikacja == RodzajModyfikacji.Brak)
+                            if (modyfikacja == RodzajModyfikacji.BezZmian)
                             {
                                 przelewPrzychodzacy.RodzajModyfikacji = modyfikacja;
                             }
@@ -345,7 +345,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                             przelewPrzychodzacy.WalutaZNazwaKultury = oszczednoscPoEdycji.NazwaKultury;
                             przelewPrzychodzacy.DataModyfikacji = DateTime.UtcNow;
 
-                            if (modyfikacja == RodzajModyfikacji.Brak)
+                            if (modyfikacja == RodzajModyfikacji.BezZmian)
                             {
                                 przelewPrzychodzacy.RodzajModyfikacji = modyfikacja;
                             }
@@ -384,7 +384,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                             przychod.NazwaKultury = oszczednoscPoEdycji.NazwaKultury;
                             przychod.DataModyfikacji = DateTime.UtcNow;
 
-                            if (modyfikacja == RodzajModyfikacji.Brak)
+                            if (modyfikacja == RodzajModyfikacji.BezZmian)
                             {
                                 przychod.RodzajModyfikacji = modyfikacja;
                             }
@@ -416,7 +416,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                             wydatek.NazwaKultury = oszczednoscPoEdycji.NazwaKultury;
                             wydatek.DataModyfikacji = DateTime.UtcNow;
 
-                            if (modyfikacja == RodzajModyfikacji.Brak)
+                            if (modyfikacja == RodzajModyfikacji.BezZmian)
                             {
                                 wydatek.RodzajModyfikacji = modyfikacja;
                             }
@@ -448,7 +448,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                             zlecenieStalePrzychod.NazwaKultury = oszczednoscPoEdycji.NazwaKultury;
                             zlecenieStalePrzychod.DataModyfikacji = DateTime.UtcNow;
 
-                            if (modyfikacja == RodzajModyfikacji.Brak)
+                            if (modyfikacja == RodzajModyfikacji.BezZmian)
                             {
                                 zlecenieStalePrzychod.RodzajModyfikacji = modyfikacja;
                             }
@@ -479,7 +479,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                             zlecenieStaleWydatek.NazwaKultury = oszczednoscPoEdycji.NazwaKultury;
                             zlecenieStaleWydatek.DataModyfikacji = DateTime.UtcNow;
 
-                            if (modyfikacja == RodzajModyfikacji.Brak)
+                            if (modyfikacja == RodzajModyfikacji.BezZmian)
                             {
                                 zlecenieStaleWydatek.RodzajModyfikacji = modyfikacja;
                             }
@@ -510,7 +510,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                             korekta.NazwaKultury = oszczednoscPoEdycji.NazwaKultury;
                             korekta.DataModyfikacji = DateTime.UtcNow;
 
-                            if (modyfikacja == RodzajModyfikacji.Brak)
+                            if (modyfikacja == RodzajModyfikacji.BezZmian)
                             {
                                 korekta.RodzajModyfikacji = modyfikacja;
                             }
@@ -539,10 +539,10 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
             {
                 switch (oszczednosc.RodzajModyfikacji)
                 {
-                    case RodzajModyfikacji.Dodawanie:
+                    case RodzajModyfikacji.Dodano:
                         _bazaDanych.InsertOszczednosc(oszczednosc);
                         break;
-                    case RodzajModyfikacji.Edycja:
+                    case RodzajModyfikacji.Zmieniono:
                         _bazaDanych.UpdateOszczednosc(oszczednosc);
                         break;
                 }
@@ -555,10 +555,10 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                     {
                         switch (subkontoOszczednosci.RodzajModyfikacji)
                         {
-                            case RodzajModyfikacji.Dodawanie:
+                            case RodzajModyfikacji.Dodano:
                                 _bazaDanych.InsertOszczednosc(subkontoOszczednosci);
                                 break;
-                            case RodzajModyfikacji.Edycja:
+                            case RodzajModyfikacji.Zmieniono:
                                 _bazaDanych.UpdateOszczednosc(subkontoOszczednosci);
                                 break;
                         }

@@ -62,7 +62,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                                         historiaZlecenia.KategoriaWydatkowNazwaGrupy = grupa.NazwaGrupy;
                                         historiaZlecenia.KategoriaWydatkowIkonaGrupyBinarnie = grupa.IkonaBinarnie;
                                         historiaZlecenia.KategoriaWydatkowKolorGrupy = grupa.Kolor;
-                                        if (rodzaj == RodzajModyfikacji.Insert)
+                                        if (rodzaj == RodzajModyfikacji.Dodano)
                                         {
                                             historiaZlecenia.RodzajModyfikacji = rodzaj;
                                         }
@@ -84,7 +84,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                                         // not the category's own stored values.
                                         historiaZlecenia.NazwaKategorii = grupa.NazwaGrupy;
                                         historiaZlecenia.WagaKategorii = grupa.Waga;
-                                        if (rodzaj == RodzajModyfikacji.Insert)
+                                        if (rodzaj == RodzajModyfikacji.Dodano)
                                         {
                                             historiaZlecenia.RodzajModyfikacji = rodzaj;
                                         }
@@ -113,7 +113,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                                     try
                                     {
                                         ograniczenie.KategoriaWydatkowNazwaGrupy = grupa.NazwaGrupy;
-                                        if (rodzaj == RodzajModyfikacji.Insert)
+                                        if (rodzaj == RodzajModyfikacji.Dodano)
                                         {
                                             ograniczenie.RodzajModyfikacji = rodzaj;
                                         }
@@ -131,7 +131,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                                     {
                                         ograniczenie.NazwaKategorii = grupa.NazwaGrupy;
                                         ograniczenie.WagaKategorii = grupa.Waga;
-                                        if (rodzaj == RodzajModyfikacji.Insert)
+                                        if (rodzaj == RodzajModyfikacji.Dodano)
                                         {
                                             ograniczenie.RodzajModyfikacji = rodzaj;
                                         }
@@ -158,7 +158,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                                         planowaneWydatki.KategoriaWydatkowNazwaGrupy = grupa.NazwaGrupy;
                                         planowaneWydatki.KategoriaWydatkowIkonaGrupyBinarnie = grupa.IkonaBinarnie;
                                         planowaneWydatki.KategoriaWydatkowKolorGrupy = grupa.Kolor;
-                                        if (rodzaj == RodzajModyfikacji.Insert)
+                                        if (rodzaj == RodzajModyfikacji.Dodano)
                                         {
                                             planowaneWydatki.RodzajModyfikacji = rodzaj;
                                         }
@@ -176,7 +176,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                                         // This writes the group's name into the category-name
                                         // field, matching what the other row types receive.
                                         planowaneWydatki.KategoriaWydatkowNazwaKategorii = grupa.NazwaGrupy;
-                                        if (rodzaj == RodzajModyfikacji.Insert)
+                                        if (rodzaj == RodzajModyfikacji.Dodano)
                                         {
                                             planowaneWydatki.RodzajModyfikacji = rodzaj;
                                         }
@@ -205,7 +205,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                                         zlecenieStaleWydatki.KategoriaWydatkowNazwaGrupy = grupa.NazwaGrupy;
                                         zlecenieStaleWydatki.KategoriaWydatkowIkonaGrupyBinarnie = grupa.IkonaBinarnie;
                                         zlecenieStaleWydatki.KategoriaWydatkowKolorGrupy = grupa.Kolor;
-                                        if (rodzaj == RodzajModyfikacji.Insert)
+                                        if (rodzaj == RodzajModyfikacji.Dodano)
                                         {
                                             zlecenieStaleWydatki.RodzajModyfikacji = rodzaj;
                                         }
@@ -224,7 +224,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                                         zlecenieStaleWydatki.NazwaKategorii = grupa.NazwaGrupy;
                                         zlecenieStaleWydatki.WagaKategorii = grupa.Waga;
 
-                                        if (rodzaj == RodzajModyfikacji.Insert)
+                                        if (rodzaj == RodzajModyfikacji.Dodano)
                                         {
                                             zlecenieStaleWydatki.RodzajModyfikacji = rodzaj;
                                         }
@@ -255,7 +255,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                                         wydatek.KategoriaWydatkowIkonaGrupyBinarnie = grupa.IkonaBinarnie;
                                         wydatek.KategoriaWydatkowKolorGrupy = grupa.Kolor;
 
-                                        if (rodzaj == RodzajModyfikacji.Insert)
+                                        if (rodzaj == RodzajModyfikacji.Dodano)
                                         {
                                             wydatek.RodzajModyfikacji = rodzaj;
                                         }
@@ -277,7 +277,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                                         // the group.
                                         wydatek.KolorKategorii = grupa.Kolor;
                                         wydatek.IkonaKategoriiBinarnie = grupa.IkonaBinarnie;
-                                        if (rodzaj == RodzajModyfikacji.Insert)
+                                        if (rodzaj == RodzajModyfikacji.Dodano)
                                         {
                                             wydatek.RodzajModyfikacji = rodzaj;
                                         }
@@ -315,7 +315,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                                 {
                                     historiaZlecenia.NazwaKategorii = kWyd.NazwaKategorii;
                                     historiaZlecenia.WagaKategorii = kWyd.Waga;
-                                    if (rodzaj == RodzajModyfikacji.Insert)
+                                    if (rodzaj == RodzajModyfikacji.Dodano)
                                     {
                                         historiaZlecenia.RodzajModyfikacji = rodzaj;
                                     }
@@ -341,7 +341,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                                 {
                                     ograniczenie.NazwaKategorii = kWyd.NazwaKategorii;
                                     ograniczenie.WagaKategorii = kWyd.Waga;
-                                    if (rodzaj == RodzajModyfikacji.Insert)
+                                    if (rodzaj == RodzajModyfikacji.Dodano)
                                     {
                                         ograniczenie.RodzajModyfikacji = rodzaj;
                                     }
@@ -365,7 +365,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                                 try
                                 {
                                     planowaneWydatki.KategoriaWydatkowNazwaKategorii = kWyd.NazwaKategorii;
-                                    if (rodzaj == RodzajModyfikacji.Insert)
+                                    if (rodzaj == RodzajModyfikacji.Dodano)
                                     {
                                         planowaneWydatki.RodzajModyfikacji = rodzaj;
                                     }
@@ -393,7 +393,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                                     zlecenieStaleWydatki.NazwaKategorii = kWyd.NazwaKategorii;
                                     zlecenieStaleWydatki.WagaKategorii = kWyd.Waga;
 
-                                    if (rodzaj == RodzajModyfikacji.Insert)
+                                    if (rodzaj == RodzajModyfikacji.Dodano)
                                     {
                                         zlecenieStaleWydatki.RodzajModyfikacji = rodzaj;
                                     }
@@ -424,7 +424,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                                     wydatek.WagaKategorii = kWyd.Waga;
                                     wydatek.KolorKategorii = kWyd.Kolor;
                                     wydatek.IkonaKategoriiBinarnie = kWyd.IkonaBinarnie;
-                                    if (rodzaj == RodzajModyfikacji.Insert)
+                                    if (rodzaj == RodzajModyfikacji.Dodano)
                                     {
                                         wydatek.RodzajModyfikacji = rodzaj;
                                     }
@@ -477,7 +477,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                                         historiaZlecenia.KategoriaPrzychodowNazwaGrupy = grupa.NazwaGrupy;
                                         historiaZlecenia.KategoriaPrzychodowIkonaGrupyBinarnie = grupa.IkonaBinarnie;
                                         historiaZlecenia.KategoriaPrzychodowKolorGrupy = grupa.Kolor;
-                                        if (rodzaj == RodzajModyfikacji.Insert)
+                                        if (rodzaj == RodzajModyfikacji.Dodano)
                                         {
                                             historiaZlecenia.RodzajModyfikacji = rodzaj;
                                         }
@@ -497,7 +497,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                                     {
                                         historiaZlecenia.NazwaKategorii = grupa.NazwaGrupy;
                                         historiaZlecenia.WagaKategorii = grupa.Waga;
-                                        if (rodzaj == RodzajModyfikacji.Insert)
+                                        if (rodzaj == RodzajModyfikacji.Dodano)
                                         {
                                             historiaZlecenia.RodzajModyfikacji = rodzaj;
                                         }
@@ -523,7 +523,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                                         planowanePrzychody.KategoriaPrzychodowNazwaGrupy = grupa.NazwaGrupy;
                                         planowanePrzychody.KategoriaPrzychodowIkonaGrupyBinarnie = grupa.IkonaBinarnie;
                                         planowanePrzychody.KategoriaPrzychodowKolorGrupy = grupa.Kolor;
-                                        if (rodzaj == RodzajModyfikacji.Insert)
+                                        if (rodzaj == RodzajModyfikacji.Dodano)
                                         {
                                             planowanePrzychody.RodzajModyfikacji = rodzaj;
                                         }
@@ -541,7 +541,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                                         // This writes the group's name into the category-name
                                         // field of a planned income.
                                         planowanePrzychody.KategoriaPrzychodowNazwaKategorii = grupa.NazwaGrupy;
-                                        if (rodzaj == RodzajModyfikacji.Insert)
+                                        if (rodzaj == RodzajModyfikacji.Dodano)
                                         {
                                             planowanePrzychody.RodzajModyfikacji = rodzaj;
                                         }
@@ -570,7 +570,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                                         zlecenieStaleWydatki.KategoriaPrzychodowNazwaGrupy = grupa.NazwaGrupy;
                                         zlecenieStaleWydatki.KategoriaPrzychodowIkonaGrupyBinarnie = grupa.IkonaBinarnie;
                                         zlecenieStaleWydatki.KategoriaPrzychodowKolorGrupy = grupa.Kolor;
-                                        if (rodzaj == RodzajModyfikacji.Insert)
+                                        if (rodzaj == RodzajModyfikacji.Dodano)
                                         {
                                             zlecenieStaleWydatki.RodzajModyfikacji = rodzaj;
                                         }
@@ -589,7 +589,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                                         zlecenieStaleWydatki.NazwaKategorii = grupa.NazwaGrupy;
                                         zlecenieStaleWydatki.WagaKategorii = grupa.Waga;
 
-                                        if (rodzaj == RodzajModyfikacji.Insert)
+                                        if (rodzaj == RodzajModyfikacji.Dodano)
                                         {
                                             zlecenieStaleWydatki.RodzajModyfikacji = rodzaj;
                                         }
@@ -618,7 +618,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                                         wydatek.KategoriaPrzychodowIkonaGrupyBinarnie = grupa.IkonaBinarnie;
                                         wydatek.KategoriaPrzychodowKolorGrupy = grupa.Kolor;
 
-                                        if (rodzaj == RodzajModyfikacji.Insert)
+                                        if (rodzaj == RodzajModyfikacji.Dodano)
                                         {
                                             wydatek.RodzajModyfikacji = rodzaj;
                                         }
@@ -640,7 +640,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                                         wydatek.WagaKategorii = grupa.Waga;
                                         wydatek.KolorKategorii = grupa.Kolor;
                                         wydatek.IkonaKategoriiBinarnie = grupa.IkonaBinarnie;
-                                        if (rodzaj == RodzajModyfikacji.Insert)
+                                        if (rodzaj == RodzajModyfikacji.Dodano)
                                         {
                                             wydatek.RodzajModyfikacji = rodzaj;
                                         }
@@ -675,7 +675,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                                 {
                                     historiaZlecenia.NazwaKategorii = kPrzych.NazwaKategorii;
                                     historiaZlecenia.WagaKategorii = kPrzych.Waga;
-                                    if (rodzaj == RodzajModyfikacji.Insert)
+                                    if (rodzaj == RodzajModyfikacji.Dodano)
                                     {
                                         historiaZlecenia.RodzajModyfikacji = rodzaj;
                                     }
@@ -700,7 +700,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                                 try
                                 {
                                     planowaneWydatki.KategoriaPrzychodowNazwaKategorii = kPrzych.NazwaKategorii;
-                                    if (rodzaj == RodzajModyfikacji.Insert)
+                                    if (rodzaj == RodzajModyfikacji.Dodano)
                                     {
                                         planowaneWydatki.RodzajModyfikacji = rodzaj;
                                     }
@@ -728,7 +728,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                                     zlecenieStaleWydatki.NazwaKategorii = kPrzych.NazwaKategorii;
                                     zlecenieStaleWydatki.WagaKategorii = kPrzych.Waga;
 
-                                    if (rodzaj == RodzajModyfikacji.Insert)
+                                    if (rodzaj == RodzajModyfikacji.Dodano)
                                     {
                                         zlecenieStaleWydatki.RodzajModyfikacji = rodzaj;
                                     }
@@ -758,7 +758,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                                     wydatek.WagaKategorii = kPrzych.Waga;
                                     wydatek.KolorKategorii = kPrzych.Kolor;
                                     wydatek.IkonaKategoriiBinarnie = kPrzych.IkonaBinarnie;
-                                    if (rodzaj == RodzajModyfikacji.Insert)
+                                    if (rodzaj == RodzajModyfikacji.Dodano)
                                     {
                                         wydatek.RodzajModyfikacji = rodzaj;
                                     }
