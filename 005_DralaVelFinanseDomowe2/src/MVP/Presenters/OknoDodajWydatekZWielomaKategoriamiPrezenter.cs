@@ -226,7 +226,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                     IdKategoriaWydatkow = _wybranyWydatekDoPodzielenia.IdKategoriaWydatkow,
                     Kwota = _wybranyWydatekDoPodzielenia.Kwota,
                     Komentarz = _wybranyWydatekDoPodzielenia.Komentarz,
-                    RodzajModyfikacji = DralaVel.BazaDanych.RodzajModyfikacji.Dodanie
+                    RodzajModyfikacji = DralaVel.BazaDanych.RodzajModyfikacji.Dodano
                 });
                 Widok.WydatkiDoDodania.RaiseListChangedEvents = true;
             }

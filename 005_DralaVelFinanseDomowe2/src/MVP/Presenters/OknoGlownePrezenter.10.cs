@@ -202,7 +202,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
           {
             // The end of an update block runs even if an assignment throws, and raises no list
             // event, because the single reset below refreshes the list.
-            wpisZOszczednosci.EndUpdate(raiseListChangedEvent: false);
+            wpisZOszczednosci.EndUpdate(false);
           }
 
           _bazaDanych.UpdateHistorieOperacji(wpisZOszczednosci);
@@ -231,7 +231,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
           }
           finally
           {
-            wpisNaOszczednoscZ.EndUpdate(raiseListChangedEvent: false);
+            wpisNaOszczednoscZ.EndUpdate(false);
           }
 
           _bazaDanych.UpdateHistorieOperacji(wpisNaOszczednoscZ);

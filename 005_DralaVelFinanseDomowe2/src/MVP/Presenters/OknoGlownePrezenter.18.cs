@@ -128,7 +128,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                     // EndUpdate runs in finally, so the object leaves edit mode even when a setter
                     // throws. The save call also runs in that case and stores whatever fields were
                     // assigned before the exception.
-                    nieruchomoscOdczytLicznika.EndUpdate(editState: false); //zmiany w obiekcie są zatwierdzane do bazy danych, gdy editState jest = false;
+                    nieruchomoscOdczytLicznika.EndUpdate(false); //zmiany w obiekcie są zatwierdzane do bazy danych, gdy editState jest = false;
                     // This must come after EndUpdate, because the object is sent to the database
                     // in its committed state.
                     dodajEdytujNieruchomoscOdczytLicznika(nieruchomoscOdczytLicznika);
@@ -313,7 +313,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                 {
                     // EndUpdate runs before the save so the database sees the finished object.
                     // Because it sits in finally, the save runs even if a setter failed partway.
-                    remontDoEdycji.EndUpdate(editState: false); //zmiany w obiekcie są zatwierdzane do bazy danych, gdy editState jest = false;
+                    remontDoEdycji.EndUpdate(false); //zmiany w obiekcie są zatwierdzane do bazy danych, gdy editState jest = false;
                     dodajEdytujNieruchomoscRemont(remontDoEdycji);
                 } 
             }
@@ -574,7 +574,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                 {
                     // EndUpdate sits in finally, so the save on the next line runs even after a
                     // failed assignment.
-                    ubezpieczenieDoEdycji.EndUpdate(editState: false); //zmiany w obiekcie są zatwierdzane do bazy danych, gdy editState jest = false;
+                    ubezpieczenieDoEdycji.EndUpdate(false); //zmiany w obiekcie są zatwierdzane do bazy danych, gdy editState jest = false;
                     dodajEdytujNieruchomoscUbezpieczenie(ubezpieczenieDoEdycji);
                 } 
             }

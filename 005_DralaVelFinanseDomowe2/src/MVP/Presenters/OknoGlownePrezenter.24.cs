@@ -23,7 +23,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
 
                 if (widok.SaDanePowiazaneZHarmonogramemLokaty)
                 {
-                    usunKolekcjeLokat(widok.LokatyZHarmonogramemLokaty, skopiujDoArchiwalnej: true);
+                    usunKolekcjeLokat(widok.LokatyZHarmonogramemLokaty, zalogujUsuniecieWieluLokat: true);
                 }
 
                 if (widok.HarmonogramLokatyDoUsuniecia.RodzajModyfikacji != RodzajModyfikacji.Dodano)
@@ -78,7 +78,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
 
                 if (widok.SaDanePowiazaneZHarmonogramamiLokat)
                 {
-                    usunKolekcjeLokat(widok.LokatyZHarmonogramamiLokat, skopiujDoArchiwalnej: true);
+                    usunKolekcjeLokat(widok.LokatyZHarmonogramamiLokat, zalogujUsuniecieWieluLokat: true);
                 }
 
                 usunKolekcjeHarmonogramowLokat(widok.HarmonogramyLokatDoUsuniecia);
@@ -449,7 +449,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                         {
                             // czyPrzeliczycZasoby is false because only the displayed name changes
                             // here; no amount changes, so nothing needs to be recalculated.
-                            wydatek.EndUpdate(czyPrzeliczycZasoby: false);
+                            wydatek.EndUpdate(false);
                         }
                     }
 
@@ -477,7 +477,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                         }
                         finally
                         {
-                            zlecenieStaleWydatek.EndUpdate(czyPrzeliczycZasoby: false);
+                            zlecenieStaleWydatek.EndUpdate(false);
                         }
                     }
 
@@ -505,7 +505,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                         }
                         finally
                         {
-                            historiaZlecenStalychWydatkow.EndUpdate(czyPrzeliczycZasoby: false);
+                            historiaZlecenStalychWydatkow.EndUpdate(false);
                         }
                     }
 

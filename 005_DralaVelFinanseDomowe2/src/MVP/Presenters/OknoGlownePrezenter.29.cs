@@ -188,7 +188,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                 TypZleceniaStalego = TypZleceniaStalego.Przychod,
                 DataModyfikacji = DateTime.UtcNow,
                 GUID = BazaDanych._KlasaBazowa.Encja.GetNewGuid(),
-                RodzajModyfikacji = BazaDanych.RodzajModyfikacji.Dodanie,
+                RodzajModyfikacji = BazaDanych.RodzajModyfikacji.Dodano,
             };
 
             _bazaDanych.InsertHistoriaZlecenStalych(historia);
@@ -246,7 +246,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                 TypZleceniaStalego = TypZleceniaStalego.Wydatek,
                 DataModyfikacji = DateTime.UtcNow,
                 GUID = BazaDanych._KlasaBazowa.Encja.GetNewGuid(),
-                RodzajModyfikacji = BazaDanych.RodzajModyfikacji.Dodanie,
+                RodzajModyfikacji = BazaDanych.RodzajModyfikacji.Dodano,
             };
 
             _bazaDanych.InsertHistoriaZlecenStalych(historia);
@@ -307,7 +307,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                 Komentarz = zlecenieStalePrzelewu.Nazwa,
                 DataModyfikacji = DateTime.UtcNow,
                 GUID = BazaDanych._KlasaBazowa.Encja.GetNewGuid(),
-                RodzajModyfikacji = BazaDanych.RodzajModyfikacji.Dodanie,
+                RodzajModyfikacji = BazaDanych.RodzajModyfikacji.Dodano,
             };
 
             _bazaDanych.InsertHistoriaPrzelewowOszczednosci(historia);
@@ -410,9 +410,9 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
 
                 // An entry still marked as an addition keeps that mark. Any other entry is marked
                 // as a deletion before it leaves the list.
-                if (historiaZlecenStalych.RodzajModyfikacji != BazaDanych.RodzajModyfikacji.Dodanie)
+                if (historiaZlecenStalych.RodzajModyfikacji != BazaDanych.RodzajModyfikacji.Dodano)
                 {
-                    historiaZlecenStalych.RodzajModyfikacji = BazaDanych.RodzajModyfikacji.Usuniecie;
+                    historiaZlecenStalych.RodzajModyfikacji = BazaDanych.RodzajModyfikacji.Usunieto;
                 }
 
                 Widok.HistoriaZlecenStalych.Remove(historiaZlecenStalych);

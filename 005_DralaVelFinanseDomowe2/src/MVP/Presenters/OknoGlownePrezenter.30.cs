@@ -142,7 +142,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                 {
                     // Closed with wykonajZatwiedzenie false, unlike EdytujOsobe, which passes
                     // true.
-                    przychod.EndUpdate(wykonajZatwiedzenie: false);
+                    przychod.EndUpdate(false);
                     Widok.HistoriaZlecenStalych.RaiseListChangedEvents = true;
                     Widok.HistoriaZlecenStalych.ResetBindings();
                 }
@@ -179,7 +179,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                 }
                 finally
                 {
-                    wydatek.EndUpdate(wykonajZatwiedzenie: false);
+                    wydatek.EndUpdate(false);
                     Widok.HistoriaZlecenStalych.RaiseListChangedEvents = true;
                     Widok.HistoriaZlecenStalych.ResetBindings();
                 }
@@ -342,7 +342,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
             }
             finally
             {
-                osobaDoEdycji.EndUpdate(wykonajZatwiedzenie: true);
+                osobaDoEdycji.EndUpdate(true);
                 // Reset after EndUpdate so the grid redraws with the committed values.
                 Widok.Osoby.ResetBindings();
             }

@@ -1,3 +1,4 @@
+using DralaVel.BazaDanych;
 using DralaVel.FinanseDomowe2.BLL.UsuwanieDanych;
 using DralaVel.FinanseDomowe2.BLL.Zalaczniki;
 using DralaVel.FinanseDomowe2.DAL.BazaDanych;
@@ -351,9 +352,9 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
 
                         if (wydatekZKolekcji_Wydatki != null)
                         {
-                            // An expense still marked Dodanie was never saved, so it is reset to
-                            // Brak and the save does not treat it as a deletion. Anything already
-                            // stored is marked Usuniecie.
+                            // An expense still marked Dodano was never saved, so it is reset to
+                            // BezZmian and the save does not treat it as a deletion. Anything already
+                            // stored is marked Usunieto.
                             if (wydatekZKolekcji_Wydatki.RodzajModyfikacji == RodzajModyfikacji.Dodano)
                             {
                                 wydatekZKolekcji_Wydatki.RodzajModyfikacji = RodzajModyfikacji.BezZmian;

@@ -50,7 +50,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
 
                     // Balances are recalculated before the history entry is logged, so the log
                     // sees the savings amounts that include the new income.
-                    obliczAktualneKwotyOszczednosci(zAktualizacjaFormy: true);
+                    obliczAktualneKwotyOszczednosci(odpalResetBindings: true);
                     var daneHistoriiOperacji = zalogujDodaniePrzychodu(noweVPrzychod);
                     noweVPrzychod.UstawDaneZHistoriiOperacji(daneHistoriiOperacji);
                 }
@@ -99,7 +99,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
 
                 // Links and linked data are refreshed after the balance recalculation, using the
                 // collections chosen in the dialog.
-                obliczAktualneKwotyOszczednosci(zAktualizacjaFormy: true);
+                obliczAktualneKwotyOszczednosci(odpalResetBindings: true);
                 powiazPrzychodZNieruchomosciami(przychodDoEdycji, widok.NieruchomosciPowiazaneZPrzychodem);
                 powiazPrzychodZParagonami(przychodDoEdycji, widok.ParagonyPowiazaneZPrzychodem);
                 powiazPrzychodZOsobami(przychodDoEdycji, widok.OsobyPowiazaneZPrzychodem);
@@ -211,7 +211,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
             // income is added.
             if (zalogujZmianePrzychodu)
             {
-                obliczAktualneKwotyOszczednosci(zAktualizacjaFormy: true);
+                obliczAktualneKwotyOszczednosci(odpalResetBindings: true);
                 var daneHistoriiOperacji = zalogujEdycjePrzychodu(przychodDoEdycji, widok);
                 przychodDoEdycji.UstawDaneZHistoriiOperacji(daneHistoriiOperacji);
             }
@@ -313,7 +313,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
 
                 // Savings balances are recalculated only after the entries have left vPrzychody,
                 // so the removed amounts are no longer included.
-                obliczAktualneKwotyOszczednosci(zAktualizacjaFormy: true);
+                obliczAktualneKwotyOszczednosci(odpalResetBindings: true);
                 
                 if (zalogujUsuniecieWieluPrzychodow)
                 {

@@ -160,7 +160,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                     pojazd.PrzebiegWyliczony = przebiegi.Any() ? przebiegi.Max() : (Decimal?)null;
                     // Changing PrzebiegWyliczony raises no property change notification, so the
                     // grid shows the new value only after something else refreshes it.
-                    pojazd.EndUpdate(czyZdarzycZmianaWlasciwosci: false);
+                    pojazd.EndUpdate(false);
                 }
             }
         }
@@ -223,7 +223,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                 }
                 finally
                 {
-                    tankowanieDoEdycji.EndUpdate(czyZdarzycZmianaWlasciwosci: false);
+                    tankowanieDoEdycji.EndUpdate(false);
                     dodajEdytujPojazdTankowanie(tankowanieDoEdycji);
                 }
             }
@@ -455,7 +455,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                 }
                 finally
                 {
-                    serwisDoEdycji.EndUpdate(czyZdarzycZmianaWlasciwosci: false);
+                    serwisDoEdycji.EndUpdate(false);
                     dodajEdytujPojazdSerwis(serwisDoEdycji);
                 }
             }

@@ -101,7 +101,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
 				}
 				finally
 				{
-					planowanyPrzychodDoEdycji.EndUpdate(applyChanges: true);
+					planowanyPrzychodDoEdycji.EndUpdate(true);
 				}
 			}
 		}
@@ -185,7 +185,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
 				}
 				finally
 				{
-					planowanyPrzychodZZakladkiPrzychodyDoEdycji.EndUpdate(applyChanges: true);
+					planowanyPrzychodZZakladkiPrzychodyDoEdycji.EndUpdate(true);
 				}
 			}
 		}
@@ -279,7 +279,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
 							}
 							finally
 							{
-								encjaPlanowanyPrzychod.EndUpdate(applyChanges: false);
+								encjaPlanowanyPrzychod.EndUpdate(false);
 							}
 						}
 					});
@@ -346,7 +346,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
 				}
 				finally
 				{
-					vPlanowanyPrzychod.EndUpdate(applyChanges: true);
+					vPlanowanyPrzychod.EndUpdate(true);
 				}
 			}
         }

@@ -27,7 +27,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Views
         List<vZlecenieStaleWydatek> ZleceniaStaleWydatkowPowiazaneZDlugiem { get; set; }
         List<vZlecenieStalePrzychod> ZleceniaStalePrzychodowPowiazaneZDlugiem { get; set; }
         List<vZlecenieStalePrzelewu> ZleceniaStalePrzelewowPowiazaneZDlugiem { get; set; }
-        List<vHistoriaZlecenStalych> HistoriaZlecenStalychPowiazanymZDlugiem { get; set; }
+        List<vHistoriaZlecenStalych> HistoriaZlecenStalychPowiazanychZDlugiem { get; set; }
         List<vHistoriaOperacji> HistoriaOperacjiPowiazanychZDlugiem { get; set; }
         List<vLokata> LokatyPowiazaneZDlugiem { get; set; }
         List<vKorekta> KorektyOszczednosciPowiazaneZDlugiem { get; set; }

@@ -8,6 +8,6 @@ namespace DralaVel.FinanseDomowe2.MVP.Views
     /// Called with the model so the view can bind its controls; keep it before any data is read
     /// back.
     /// </summary>
-    void UstawBindowania(IModel model);
+    void UstawBindowania(IModel model = null);
   }
 }
