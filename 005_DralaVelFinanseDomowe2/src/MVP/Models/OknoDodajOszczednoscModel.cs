@@ -42,13 +42,13 @@ namespace DralaVel.FinanseDomowe2.MVP.Models
         public List<string> PobierzKomentarzeWOszczednosciach(int idGrupyOsob)
         {
             // Limits the comments to the given person group, for example "IdGrupaOsob = 3".
-            return _bazaDanych.PobierzKomentarzeOszczednosci($"{nameof(EncjeGlobalne.Oszczednosc.IdGrupaOsob)} = {idGrupyOsob}");
+            return _bazaDanych.PobierzKomentarzeOszczednosci($"{nameof(Oszczednosc.IdGrupaOsob)} = {idGrupyOsob}");
         }
 
         public List<GrupaKategoriaWydatkow> PobierzGrupyKategoriiWydatkow(int idGrupyOsob, SortowanieKategorii sortowanieKategorii)
         {
             // Only groups of the given person group with visibility set to 1 are returned.
-            var grupy = _bazaDanych.PobierzGrupyKategoriiWydatkow($"IdGrupaOsob={idGrupyOsob} AND {nameof(EncjeGlobalne.GrupaKategoriaWydatkow.Widocznosc)}=1");
+            var grupy = _bazaDanych.PobierzGrupyKategoriiWydatkow($"IdGrupaOsob={idGrupyOsob} AND {nameof(GrupaKategoriaWydatkow.Widocznosc)}=1");
 
             switch (sortowanieKategorii)
             {

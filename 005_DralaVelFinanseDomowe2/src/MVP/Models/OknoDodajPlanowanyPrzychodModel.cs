@@ -40,7 +40,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Models
 
         public List<string> PobierzKomentarzeWPlanach(int idGrupyOsob)
         {
-            return _bazaDanych.PobierzKomentarzePlany($"{nameof(PlanowanaPlatnosc.IdGrupaOsob)} = {idGrupyOsob}");
+            return _bazaDanych.PobierzKomentarzePlany($"{nameof(DAL.Encje.KlasyBazowe.BazowavPlanowanaPlatnosc.IdGrupaOsob)} = {idGrupyOsob}");
         }
 
         #endregion Metody publiczne
@@ -49,7 +49,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Models
         {
             // The first person-group id asked for fills the cache; later calls with another id
             // still get those tags.
-            return tagi ?? (tagi = _bazaDanych.PobierzTagiPlany($"{nameof(vArchiwum.IdGrupaOsob)} = {idGrupyOsob}"));
+            return tagi ?? (tagi = _bazaDanych.PobierzTagiPlany($"{nameof(vPlanowanyPrzychod.IdGrupaOsob)} = {idGrupyOsob}"));
         }
         internal vPlanowanyPrzychod PobierzPlanowanyPrzychodPoID(int idvPlanowanyPrzychod)
         {

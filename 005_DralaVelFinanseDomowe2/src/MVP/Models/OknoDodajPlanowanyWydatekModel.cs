@@ -37,13 +37,13 @@ namespace DralaVel.FinanseDomowe2.MVP.Models
 
         public List<string> PobierzKomentarzeWPlanach(int idGrupyOsob)
         {
-            return _bazaDanych.PobierzKomentarzePlany($"{nameof(PlanowanaPlatnosc.IdGrupaOsob)} = {idGrupyOsob}");
+            return _bazaDanych.PobierzKomentarzePlany($"{nameof(DAL.Encje.KlasyBazowe.BazowavPlanowanaPlatnosc.IdGrupaOsob)} = {idGrupyOsob}");
         }
 
         /// <summary>
         /// Cached after the first call, so the group id of later calls has no effect.
         /// </summary>
-        public List<string> PobierzTagiWPlanach(int idGrupyOsob) => tagi ?? (tagi = _bazaDanych.PobierzTagiPlany($"{nameof(vArchiwum.IdGrupaOsob)} = {idGrupyOsob}"));
+        public List<string> PobierzTagiWPlanach(int idGrupyOsob) => tagi ?? (tagi = _bazaDanych.PobierzTagiPlany($"{nameof(vPlanowanyWydatek.IdGrupaOsob)} = {idGrupyOsob}"));
 
         internal vPlanowanyWydatek PobierzPlanowanyWydatekPoID(int idvPlanowanyWydatek)
         {

@@ -36,7 +36,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Models
 
         public List<string> PobierzKomentarzeWZleceniachStalychPrzychodow(int idGrupyOsob)
         {
-            return _bazaDanych.PobierzKomentarzeZleceniaStalePrzychody($"{nameof(ZlecenieStalePrzychody.IdGrupaOsob)} = {idGrupyOsob}");
+            return _bazaDanych.PobierzKomentarzeZleceniaStalePrzychody($"{nameof(vZlecenieStalePrzychod.IdGrupaOsob)} = {idGrupyOsob}");
         }
 
         #endregion Metody publiczne
@@ -46,6 +46,6 @@ namespace DralaVel.FinanseDomowe2.MVP.Models
         /// this model.
         /// </summary>
         internal List<string> PobierzTagiWZleceniachStalychPrzychodow(int idGrupyOsob) => tagi
-            ?? (tagi = _bazaDanych.PobierzTagiZleceniaStalePrzychody($"{nameof(vArchiwum.IdGrupaOsob)} = {idGrupyOsob}"));
+            ?? (tagi = _bazaDanych.PobierzTagiZleceniaStalePrzychody($"{nameof(vZlecenieStalePrzychod.IdGrupaOsob)} = {idGrupyOsob}"));
     }
 }

@@ -37,7 +37,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Models
 
         public List<string> PobierzKomentarzeWZleceniachStalychWydatkow(int idGrupyOsob)
         {
-            return _bazaDanych.PobierzKomentarzeZleceniaStaleWydatki($"{nameof(ZlecenieStaleWydatki.IdGrupaOsob)} = {idGrupyOsob}");
+            return _bazaDanych.PobierzKomentarzeZleceniaStaleWydatki($"{nameof(vZlecenieStaleWydatek.IdGrupaOsob)} = {idGrupyOsob}");
         }
 
         /// <summary>
@@ -45,7 +45,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Models
         /// this model.
         /// </summary>
         internal List<string> PobierzTagiWZleceniachStalychWydatkow(int idGrupyOsob) => tagi
-            ?? (tagi = _bazaDanych.PobierzTagiZleceniaStaleWydatki($"{nameof(vArchiwum.IdGrupaOsob)} = {idGrupyOsob}"));
+            ?? (tagi = _bazaDanych.PobierzTagiZleceniaStaleWydatki($"{nameof(vZlecenieStaleWydatek.IdGrupaOsob)} = {idGrupyOsob}"));
 
         #endregion Metody publiczne
     }

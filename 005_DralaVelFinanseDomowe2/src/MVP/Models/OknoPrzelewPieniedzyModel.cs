@@ -60,20 +60,20 @@ namespace DralaVel.FinanseDomowe2.MVP.Models
 
         public List<string> PobierzKomentarzeWPrzelewachOszczednosci(int idGrupyOsob)
         {
-            return _bazaDanych.PobierzKomentarzePrzelewyOszczednosci($"{nameof(EncjeGlobalne.PrzelewOszczednosci.IdGrupaOsob)} = {idGrupyOsob}");
+            return _bazaDanych.PobierzKomentarzePrzelewyOszczednosci($"{nameof(vHistoriaPrzelewowOszczednosci.IdGrupaOsob)} = {idGrupyOsob}");
         }
 
         public List<vOsobaUstawienia> PobierzOsobyWGrupie(int idGrupyOsob)
         {
             // People in the group are ordered by their own comparer.
-            return _bazaDanych.PobierzvOsobyUstawienia($"{nameof(EncjeGlobalne.PrzelewOszczednosci.IdGrupaOsob)} = {idGrupyOsob}")
+            return _bazaDanych.PobierzvOsobyUstawienia($"{nameof(vOsobaUstawienia.IdGrupaOsob)} = {idGrupyOsob}")
                               .OrderBy(w => w, new vOsobaUstawieniaComparer())
                               .ToList();
         }
 
         public List<string> PobierzKomentarzeWZleceniachStalychPrzelewow(int idGrupyOsob)
         {
-            return _bazaDanych.PobierzKomentarzeZleceniaStalePrzelewow($"{nameof(EncjeGlobalne.ZlecenieStalePrzelewOszczednosci.IdGrupaOsob)} = {idGrupyOsob}");
+            return _bazaDanych.PobierzKomentarzeZleceniaStalePrzelewow($"{nameof(vZlecenieStalePrzelewu.IdGrupaOsob)} = {idGrupyOsob}");
         }
 
         #endregion Metody publiczne
@@ -82,7 +82,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Models
         {
             // Tags are loaded once; whatever group was asked for first stays cached for the life
             // of this model.
-            return tagi ?? (tagi = _bazaDanych.PobierzTagiPrzelewyOszczednosci($"{nameof(vArchiwum.IdGrupaOsob)} = {idGrupyOsob}"));
+            return tagi ?? (tagi = _bazaDanych.PobierzTagiPrzelewyOszczednosci($"{nameof(vHistoriaPrzelewowOszczednosci.IdGrupaOsob)} = {idGrupyOsob}"));
         }
     }
 }
