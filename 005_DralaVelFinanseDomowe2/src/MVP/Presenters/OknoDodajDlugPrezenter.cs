@@ -93,7 +93,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                 // The two amounts are equal exactly when the repaid sum is the same as the
                 // borrowed one, so that option is inferred from them. For example, 1000 and 1000
                 // gives TakaSamaJakPozyczona, while 1000 and 1200 gives the other option.
-                Widok.SplacanaKwotaDlugu = _dlugDoEdycji.KwotaCalegoDlugu == _dlugDoEdycji.KwotaDoSplacenia ? SplacanaKwotaDlugu.TakaSamaJakPozyczona : SplacanaKwotaDlugu.KwotaPoDodaniuDluguCzesciowa;
+                Widok.SplacanaKwotaDlugu = _dlugDoEdycji.KwotaCalegoDlugu == _dlugDoEdycji.KwotaDoSplacenia ? SplacanaKwotaDlugu.TakaSamaJakPozyczona : SplacanaKwotaDlugu.RoznaOdPozyczonej;
                 // Overrides the user's default currency. Unlike the default at line 73, this line
                 // assumes DostepneWaluty is not null.
                 Widok.Waluta = Widok.DostepneWaluty.FirstOrDefault(w => w.IdWaluta == _dlugDoEdycji.IdWaluta);

@@ -93,7 +93,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                 // 10000 of 10000 is new, and 9500 of 10000 is being repaid.
                 Widok.PoziomSplaceniaKredytu = _kredytDoEdycji.KwotaCalegoDlugu == _kredytDoEdycji.KwotaDoSplacenia
                     ? PoziomSplaceniaKredytu.Nowy
-                    : PoziomSplaceniaKredytu.Spłacany;
+                    : PoziomSplaceniaKredytu.PoCzesciSplacony;
                 // Without the null guard the defaults use, this fails if the currencies could not
                 // be loaded, and yields null if the loan's currency is no longer listed.
                 Widok.Waluta = Widok.DostepneWaluty.FirstOrDefault(w => w.IdWaluta == _kredytDoEdycji.IdWaluta);

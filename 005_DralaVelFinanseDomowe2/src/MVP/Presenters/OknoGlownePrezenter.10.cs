@@ -339,7 +339,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
           Data             = DateTime.Now,
           Nazwa       = $"{{0}} <b>{oszczednosc.Nazwa}</b>",
           Saldo       = oszczednosc.DostepneSrodki,
-          TypOperacji = oszczednosc.RodzajPlatnosci == RodzajPlatnosci.Gotowka ? TypHistoriiOperacji.KorektaGotowki : TypHistoriiOperacji.KorektaRachunku,
+          TypOperacji = oszczednosc.RodzajPlatnosci == OszczednosAlboDlug.Oszczednosc ? TypHistoriiOperacji.KorektaOszczednosci : TypHistoriiOperacji.KorektaDlugu,
           GUID        = Encja.GetNewGuid(),
           DataModyfikacji = DateTime.Now,
           IdGrupaOsob   = _zalogowanyUzytkownik.IdGrupaOsob,
