@@ -1,5 +1,3 @@
-using DevExpress.LookAndFeel;
-using DevExpress.Skins;
 using DralaVel.Wspolne.Extensions;
 
 namespace DralaVel.FinanseDomowe2

@@ -1,4 +1,5 @@
 using System.ComponentModel;
+using DralaVel.FinanseDomowe2.BLL.Moduly;
 
 
 namespace DralaVel.FinanseDomowe2.Interfejsy

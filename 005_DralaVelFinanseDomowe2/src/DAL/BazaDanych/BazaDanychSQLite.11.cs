@@ -1,4 +1,3 @@
-using Google.Apis.Calendar.v3.Data;
 using HtmlAgilityPack;
 using DralaVel.BazaDanych;
 using DralaVel.FinanseDomowe2.DAL.Encje;

@@ -7,7 +7,6 @@ using System.Drawing;
 using DralaVel.FinanseDomowe2.DAL.Interfejsy;
 using DralaVel.FinanseDomowe2.DAL.Encje;
 using DralaVel.BazaDanych;
-using Google.Apis.Calendar.v3.Data;
 using System.Data.Common;
 using DralaVel.FinanseDomowe2.DAL.Encje.KlasyBazowe;
 using DralaVel.Wspolne;
@@ -15,7 +14,7 @@ using DralaVel.Wspolne.Extensions;
 
 namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
 {
-    public class BazaDanychSQLite : BazaDanych
+    public partial class BazaDanychSQLite : BazaDanych
     {
 
         #region planowaneplatnosci

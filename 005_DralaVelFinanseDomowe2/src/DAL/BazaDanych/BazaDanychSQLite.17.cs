@@ -12,7 +12,7 @@ using DralaVel.Wspolne.Helpers;
 
 namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
 {
-    public class BazaDanychSQLite : BazaDanych
+    public partial class BazaDanychSQLite : BazaDanych
     {
         #region Metody abstrakcyjne
 

@@ -1,11 +1,5 @@
-using DevExpress.Spreadsheet;
-using DevExpress.XtraSpreadsheet.Model;
-using DevExpress.XtraSpreadsheet.Services;
-using DevExpress.XtraSpreadsheet.Services.Implementation;
 using HtmlAgilityPack;
 using Newtonsoft.Json;
-using NodaTime;
-using NodaTime.Text;
 using DralaVel.BazaDanych;
 using DralaVel.FinanseDomowe2.DAL.Encje;
 using DralaVel.Wspolne.Extensions;
@@ -18,7 +12,7 @@ using System.Linq;
 
 namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
 {
-    public class BazaDanychSQLite : BazaDanych
+    public partial class BazaDanychSQLite : BazaDanych
     {
         #region Metody prywatne
 

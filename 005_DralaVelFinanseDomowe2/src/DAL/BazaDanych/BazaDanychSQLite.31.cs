@@ -9,7 +9,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
     /// <summary>
     /// Klasa implementuje komunikację z bazą danych SQLite
     /// </summary>
-    public class BazaDanychSQLite : BazaDanych
+    public partial class BazaDanychSQLite : BazaDanych
     {
         /// <summary>
         /// Metoda tworzy listę poleceń SQL, które tworzą strukturę tabel w bazie danych

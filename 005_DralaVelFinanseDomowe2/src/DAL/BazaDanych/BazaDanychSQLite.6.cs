@@ -7,7 +7,7 @@ using System.Data;
 
 namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
 {
-    public class BazaDanychSQLite : BazaDanych
+    public partial class BazaDanychSQLite : BazaDanych
     {
 
         /// <summary>

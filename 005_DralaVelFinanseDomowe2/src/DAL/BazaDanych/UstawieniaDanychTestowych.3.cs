@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using NodaTime;
 using DralaVel.BazaDanych;
 using DralaVel.BazaDanych._KlasaBazowa;
 using DralaVel.FinanseDomowe2.BLL.OgraniczeniaWydatkow;

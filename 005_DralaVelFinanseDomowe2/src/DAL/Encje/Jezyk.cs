@@ -7,7 +7,7 @@ namespace DralaVel.FinanseDomowe2.DAL.Encje
     /// <summary>
     ///     Encja mapująca tabelę <b> Jezyk </b>.
     /// </summary>
-    public class Jezyk : BazaDanych._KlasaBazowa.Encja
+    public class Jezyk : DralaVel.BazaDanych._KlasaBazowa.Encja
     {
         #region --== Pola prywatne ==--
 

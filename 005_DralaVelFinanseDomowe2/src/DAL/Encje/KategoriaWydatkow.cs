@@ -1,5 +1,4 @@
 using HtmlAgilityPack;
-using LibF = DralaVel.Wspolne.Funkcje;
 using DralaVel.FinanseDomowe2.DAL.Encje;
 using DralaVel.FinanseDomowe2.DAL.Encje.KlasyBazowe;
 using DralaVel.FinanseDomowe2.MVP.Views;
@@ -10,7 +9,6 @@ using DralaVel.Wspolne;
 using System.Data;
 using System.Windows.Forms;
 using DralaVel.BazaDanych;
-using DevExpress.XtraEditors.DXErrorProvider;
 using DralaVel.FinanseDomowe2.MVP;
 using Encja = DralaVel.BazaDanych._KlasaBazowa.Encja;
 

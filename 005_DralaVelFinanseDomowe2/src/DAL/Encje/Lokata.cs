@@ -9,7 +9,7 @@ namespace DralaVel.FinanseDomowe2.DAL.Encje
     /// <summary>
     ///     Encja mapująca tabelę <b>Lokata</b> wraz z dodatkowymi polami ułatwiającymi na co dzień pracę w programie.
     /// </summary>
-    public class Lokata : BazaDanych._KlasaBazowa.Encja, IEncjaWplywaNaStanOszczednosci
+    public class Lokata : DralaVel.BazaDanych._KlasaBazowa.Encja, IEncjaWplywaNaStanOszczednosci
     {
         #region --== Metody statyczne ==--
         

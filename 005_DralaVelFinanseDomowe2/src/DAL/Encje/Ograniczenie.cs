@@ -5,7 +5,7 @@ namespace DralaVel.FinanseDomowe2.DAL.Encje
     /// <summary>
     ///     Encja mapująca tabelę <b> Ograniczenie </b>.
     /// </summary>
-    public class Ograniczenie : BazaDanych._KlasaBazowa.Encja
+    public class Ograniczenie : DralaVel.BazaDanych._KlasaBazowa.Encja
     {
         #region --== Pola prywatne ==--
 

@@ -6,7 +6,7 @@ namespace DralaVel.FinanseDomowe2.DAL.Encje
     /// <summary>
     ///     Encja mapująca tabelę <b> OsobaGrupaOsob </b>.
     /// </summary>
-    public class OsobaGrupaOsob : BazaDanych._KlasaBazowa.Encja, IOsobaGrupaOsob
+    public class OsobaGrupaOsob : DralaVel.BazaDanych._KlasaBazowa.Encja, IOsobaGrupaOsob
     {
         #region --== Pola prywatne ==--
 

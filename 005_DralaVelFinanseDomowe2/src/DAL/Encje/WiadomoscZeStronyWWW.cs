@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 
 using DralaVel.BazaDanych._KlasaBazowa;
-using NodaTime;
 using DralaVel.Wspolne.ParsowanieHTML;
 using DralaVel.BazaDanych;
 using DralaVel.Wspolne.Extensions;

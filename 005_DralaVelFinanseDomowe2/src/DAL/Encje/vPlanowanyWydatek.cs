@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Linq;
-using DevExpress.Spreadsheet;
 using DralaVel.FinanseDomowe2.BLL.Analiza;
 using DralaVel.FinanseDomowe2.BLL.OkresyRozliczeniowe;
 using DralaVel.FinanseDomowe2.DAL.Encje.Interfejsy;

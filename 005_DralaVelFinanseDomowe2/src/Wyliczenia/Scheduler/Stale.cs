@@ -1,8 +1,3 @@
-using Google;
-using Google.Apis.Calendar.v3;
-using Google.Apis.Util.Store;
-using Google.Apis.Services;
-using Google.Apis.Auth.OAuth2;
 
 
 namespace DralaVel.FinanseDomowe2.Wyliczenia.Scheduler {

@@ -1,6 +1,7 @@
 using System.Globalization;
 
 using DralaVel.FinanseDomowe2.DAL.Encje.Interfejsy;
+using DralaVel.FinanseDomowe2.BLL.Analiza;
 
 namespace DralaVel.FinanseDomowe2.DAL.Encje.KlasyBazowe
 {

@@ -1,4 +1,4 @@
-namespace DralaVel.SolleVik.DAL.Encje
+namespace DralaVel.FinanseDomowe2.DAL.Encje
 {
     using System;
     using System.Linq;
@@ -36,19 +36,19 @@ namespace DralaVel.SolleVik.DAL.Encje
 
         private global::System.String _UstawieniaOknaWydatkiXML;
 
-        private global::DralaVel.SolleVik.Klasy.UstawieniaOkna _UstawieniaOknaWydatki;
+        private global::DralaVel.FinanseDomowe2.Klasy.UstawieniaOkna _UstawieniaOknaWydatki;
 
         private global::System.Boolean _ZresetujUstawieniaOknaWydatki;
 
         private global::System.String _UstawieniaOknaPrzychodyXML;
 
-        private global::DralaVel.SolleVik.Klasy.UstawieniaOkna _UstawieniaOknaPrzychody;
+        private global::DralaVel.FinanseDomowe2.Klasy.UstawieniaOkna _UstawieniaOknaPrzychody;
 
         private global::System.Boolean _ZresetujUstawieniaOknaPrzychody;
 
         private global::System.String _UstawieniaOknaWydatkiWieleKatXML;
 
-        private global::DralaVel.SolleVik.Klasy.UstawieniaOkna _UstawieniaOknaWydatkiWieleKat;
+        private global::DralaVel.FinanseDomowe2.Klasy.UstawieniaOkna _UstawieniaOknaWydatkiWieleKat;
 
         private global::System.Boolean _ZresetujUstawieniaOknaWydatkiWieleKat;
 
@@ -66,7 +66,7 @@ namespace DralaVel.SolleVik.DAL.Encje
 
         private string _KonfiguracjaGourceXML;
 
-        private global::DralaVel.SolleVik.BLL.Gource.KonfiguracjaGource _KonfiguracjaGource;
+        private global::DralaVel.FinanseDomowe2.BLL.Gource.KonfiguracjaGource _KonfiguracjaGource;
 
         private global::System.String _KonfiguracjaModulowXML;
 
@@ -82,7 +82,7 @@ namespace DralaVel.SolleVik.DAL.Encje
 
         private TrybDodawaniaWydatku _TrybDodawaniaWydatku;
 
-        private global::DralaVel.SolleVik.BLL.KursyWalut.ZrodloKursowWalut _ZrodloKursowWalut;
+        private global::DralaVel.FinanseDomowe2.BLL.KursyWalut.ZrodloKursowWalut _ZrodloKursowWalut;
 
         private global::System.String _UstawieniaKontrolkiKosztyPojazdow;
 
@@ -353,7 +353,7 @@ namespace DralaVel.SolleVik.DAL.Encje
         /// </summary>
         public void ZresetujUstawieniaAnaliz() => UstawieniaAnaliz = null;
 
-        public DralaVel.SolleVik.BLL.Analiza.UstawieniaAnalizyDanych.OstatnioWybranaAnaliza OstatniaAnaliza
+        public DralaVel.FinanseDomowe2.BLL.Analiza.UstawieniaAnalizyDanych.OstatnioWybranaAnaliza OstatniaAnaliza
         {
             get
             {
@@ -394,14 +394,14 @@ namespace DralaVel.SolleVik.DAL.Encje
         /// <summary>
         /// Ustawienia okna dodawania wydatków.
         /// </summary>
-        public global::DralaVel.SolleVik.Klasy.UstawieniaOkna UstawieniaOknaWydatki
+        public global::DralaVel.FinanseDomowe2.Klasy.UstawieniaOkna UstawieniaOknaWydatki
         {
             get
             {
                 if (_UstawieniaOknaWydatki == null)
                 {
                     _UstawieniaOknaWydatki = string.IsNullOrWhiteSpace(_UstawieniaOknaWydatkiXML) ?
-                        null : global::DralaVel.Wspolne.XMLSerializer.Deserializuj<DralaVel.SolleVik.Klasy.UstawieniaOkna>(_UstawieniaOknaWydatkiXML);
+                        null : global::DralaVel.Wspolne.XMLSerializer.Deserializuj<DralaVel.FinanseDomowe2.Klasy.UstawieniaOkna>(_UstawieniaOknaWydatkiXML);
                 }
                 return _UstawieniaOknaWydatki;
             }
@@ -442,14 +442,14 @@ namespace DralaVel.SolleVik.DAL.Encje
         /// <summary>
         /// Ustawienia okna dodawania przychodów.
         /// </summary>
-        public global::DralaVel.SolleVik.Klasy.UstawieniaOkna UstawieniaOknaPrzychody
+        public global::DralaVel.FinanseDomowe2.Klasy.UstawieniaOkna UstawieniaOknaPrzychody
         {
             get
             {
                 if (_UstawieniaOknaPrzychody == null)
                 {
                     _UstawieniaOknaPrzychody = string.IsNullOrWhiteSpace(_UstawieniaOknaPrzychodyXML) ?
-                        null : global::DralaVel.Wspolne.XMLSerializer.Deserializuj<DralaVel.SolleVik.Klasy.UstawieniaOkna>(_UstawieniaOknaPrzychodyXML);
+                        null : global::DralaVel.Wspolne.XMLSerializer.Deserializuj<DralaVel.FinanseDomowe2.Klasy.UstawieniaOkna>(_UstawieniaOknaPrzychodyXML);
                 }
                 return _UstawieniaOknaPrzychody;
             }
@@ -490,14 +490,14 @@ namespace DralaVel.SolleVik.DAL.Encje
         /// <summary>
         /// Ustawienia okna dodawania wydatków na wiele kategorii.
         /// </summary>
-        public global::DralaVel.SolleVik.Klasy.UstawieniaOkna UstawieniaOknaWydatkiWieleKat
+        public global::DralaVel.FinanseDomowe2.Klasy.UstawieniaOkna UstawieniaOknaWydatkiWieleKat
         {
             get
             {
                 if (_UstawieniaOknaWydatkiWieleKat == null)
                 {
                     _UstawieniaOknaWydatkiWieleKat = string.IsNullOrWhiteSpace(_UstawieniaOknaWydatkiWieleKatXML) ?
-                        null : global::DralaVel.Wspolne.XMLSerializer.Deserializuj<DralaVel.SolleVik.Klasy.UstawieniaOkna>(_UstawieniaOknaWydatkiWieleKatXML);
+                        null : global::DralaVel.Wspolne.XMLSerializer.Deserializuj<DralaVel.FinanseDomowe2.Klasy.UstawieniaOkna>(_UstawieniaOknaWydatkiWieleKatXML);
                 }
                 return _UstawieniaOknaWydatkiWieleKat;
             }
@@ -632,14 +632,14 @@ namespace DralaVel.SolleVik.DAL.Encje
         /// <summary>
         /// Konfiguracja gource.
         /// </summary>
-        public global::DralaVel.SolleVik.BLL.Gource.KonfiguracjaGource KonfiguracjaGource
+        public global::DralaVel.FinanseDomowe2.BLL.Gource.KonfiguracjaGource KonfiguracjaGource
         {
             get
             {
                 if (_KonfiguracjaGource == null)
                 {
                     _KonfiguracjaGource = string.IsNullOrWhiteSpace(_KonfiguracjaGourceXML) ?
-                        null : global::DralaVel.Wspolne.XMLSerializer.Deserializuj<DralaVel.SolleVik.BLL.Gource.KonfiguracjaGource>(_KonfiguracjaGourceXML);
+                        null : global::DralaVel.Wspolne.XMLSerializer.Deserializuj<DralaVel.FinanseDomowe2.BLL.Gource.KonfiguracjaGource>(_KonfiguracjaGourceXML);
                 }
                 return _KonfiguracjaGource;
             }
@@ -711,7 +711,7 @@ namespace DralaVel.SolleVik.DAL.Encje
             set { if (_TrybDodawaniaWydatku != value) {  _TrybDodawaniaWydatku = value; onPropertyChangedPlusModyfikacja(nameof(TrybDodawaniaWydatku)); } }
         }
 
-        public global::DralaVel.SolleVik.BLL.KursyWalut.ZrodloKursowWalut ZrodloKursowWalut
+        public global::DralaVel.FinanseDomowe2.BLL.KursyWalut.ZrodloKursowWalut ZrodloKursowWalut
         {
             get => _ZrodloKursowWalut;
             set { if (_ZrodloKursowWalut != value) { _ZrodloKursowWalut = value; onPropertyChangedPlusModyfikacja(nameof(ZrodloKursowWalut)); } }
