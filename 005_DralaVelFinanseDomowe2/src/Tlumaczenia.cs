@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Text;
 using DralaVel.Wspolne;
+using DralaVel.Wspolne.DziennikZdarzen;
 using DralaVel.FinanseDomowe2.DAL.BazaDanych;
 
 namespace DralaVel.FinanseDomowe2 {

@@ -3,7 +3,6 @@ using DralaVel.FinanseDomowe2.BLL.UsuwanieDanych;
 using DralaVel.FinanseDomowe2.DAL.Encje;
 using System;
 using System.Collections.Generic;
-using static DralaVel.FinanseDomowe2.BLL.UsuwanieDanych.UsuwanieDanychPowiazanychZOszczednoscia;
 
 namespace DralaVel.FinanseDomowe2.EventArgsDlaEncji
 {

@@ -3,7 +3,6 @@ using System.Data.SQLite;
 using DralaVel.BazaDanych;
 using DralaVel.FinanseDomowe2.DAL.Encje;
 using DralaVel.FinanseDomowe2.BLL;
-using static DralaVel.FinanseDomowe2.BLL.OkresyRozliczeniowe;
 using DralaVel.Wspolne.ObslugaZIP;
 using DralaVel.Wspolne.Extensions;
 using System.Data.Common;

@@ -31,12 +31,12 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
             // Keeps only balance-changing history rows tied to an expense. Both TypOperacji values
             // come from the C# enum cast to int, so the SQL numbers follow the enum. This view
             // must exist before vWydatek, which groups over it.
-            polecenie = "CREATE VIEW IF NOT EXISTS \"vHistoriaOperacjiWydatki\" AS SELECT vHistoriaOperacji.* FROM vHistoriaOperacji WHERE (IdEncjaPowiazana IS NOT NULL) AND (AktualizujSaldo = 1) AND ((TypOperacji=" + ((int)TypOperacji.WydatekRozchodSaldoNieZmieniaOszczednosci).ToString() + ") OR (TypOperacji=" + ((int)TypOperacji.WydatekRozchodSaldoZmienia).ToString() + "));";
+            polecenie = "CREATE VIEW IF NOT EXISTS \"vHistoriaOperacjiWydatki\" AS SELECT vHistoriaOperacji.* FROM vHistoriaOperacji WHERE (IdEncjaPowiazana IS NOT NULL) AND (AktualizujSaldo = 1) AND ((TypOperacji=" + ((int)TypHistoriiOperacji.EdycjaWydatku).ToString() + ") OR (TypOperacji=" + ((int)TypHistoriiOperacji.DodanieWydatku).ToString() + "));";
             lstPolecenia.Add(polecenie);
 
             // Same filter as the expense view, but for the two income operation types. It must
             // come before vPrzychod, which reads from it.
-            polecenie = "CREATE VIEW IF NOT EXISTS \"vHistoriaOperacjiPrzychody\" AS SELECT vHistoriaOperacji.* FROM vHistoriaOperacji WHERE (IdEncjaPowiazana IS NOT NULL) AND (AktualizujSaldo = 1) AND ((TypOperacji=" + ((int)TypOperacji.DodanoPrzychodSaldoZmieniaOszczednosci).ToString() + ") OR (TypOperacji=" + ((int)TypOperacji.DodanoPrzychodSaldoNieZmieniaOszczednosci).ToString() + "));";
+            polecenie = "CREATE VIEW IF NOT EXISTS \"vHistoriaOperacjiPrzychody\" AS SELECT vHistoriaOperacji.* FROM vHistoriaOperacji WHERE (IdEncjaPowiazana IS NOT NULL) AND (AktualizujSaldo = 1) AND ((TypOperacji=" + ((int)TypHistoriiOperacji.DodaniePrzychodu).ToString() + ") OR (TypOperacji=" + ((int)TypHistoriiOperacji.EdycjaPrzychodu).ToString() + "));";
             lstPolecenia.Add(polecenie);
 
             // Subquery H takes, for each expense, the history row with the highest

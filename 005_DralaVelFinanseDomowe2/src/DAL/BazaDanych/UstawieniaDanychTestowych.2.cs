@@ -5,8 +5,6 @@ using DralaVel.Wspolne.Helpers;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using static DralaVel.FinanseDomowe2.DAL.BazaDanych.InicjalizatorBazyDanych;
-using static DralaVel.FinanseDomowe2.DAL.Encje.Slownik;
 
 namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
 {

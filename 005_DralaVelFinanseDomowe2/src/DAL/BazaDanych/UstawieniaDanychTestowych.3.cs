@@ -5,7 +5,6 @@ using DralaVel.BazaDanych;
 using DralaVel.BazaDanych._KlasaBazowa;
 using DralaVel.FinanseDomowe2.BLL.OgraniczeniaWydatkow;
 using DralaVel.FinanseDomowe2.DAL.Encje;
-using static DralaVel.FinanseDomowe2.DAL.Encje.ZlecenieStale;
 
 namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
 {

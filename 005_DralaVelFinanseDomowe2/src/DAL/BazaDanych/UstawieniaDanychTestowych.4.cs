@@ -9,7 +9,6 @@ using System.Data.SQLite;
 using System.Linq;
 
 using Encja = DralaVel.FinanseDomowe2.DAL.Encje;
-using DTO = DralaVel.FinanseDomowe2.DAL.DTO;
 
 namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
 {

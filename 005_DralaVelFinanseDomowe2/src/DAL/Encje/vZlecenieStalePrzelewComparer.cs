@@ -8,7 +8,7 @@ namespace DralaVel.FinanseDomowe2.DAL.Encje
     /// Lista zwrócona jest posortowana - najpierw zlecenia na najwcześniejszy termin.
     /// Przy porówaniu daty najwcześniejsze ma mniejszy indeks i jest ustawiane przez algorytm sortowania na górze.
     /// </summary>
-    public class vZlecenieStalePrzelewComparer : BazoweZlecenieStaleComparer<vZlecenieStalePrzelewu>
+    public class vZlecenieStalePrzelewComparer : BazoweZlecenieStaleComparer
     {
         /// <summary>
         /// Ties on the base ordering are broken by source savings name, then by target savings

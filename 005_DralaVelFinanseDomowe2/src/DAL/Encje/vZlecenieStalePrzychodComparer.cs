@@ -2,7 +2,7 @@ using System;
 
 namespace DralaVel.FinanseDomowe2.DAL.Encje
 {
-    public class vZlecenieStalePrzychodComparer : KlasyBazowe.BazoweZlecenieStaleComparer<vZlecenieStalePrzychod>
+    public class vZlecenieStalePrzychodComparer : KlasyBazowe.BazoweZlecenieStaleComparer
     {
         /// <summary>
         /// Ties on the base ordering are broken by category name, then by category group name,
