@@ -1,35 +1,15 @@
 using DralaVel.BazaDanych;
-using DralaVel.FinanseDomowe2.BLL.Finanse;
-using DralaVel.FinanseDomowe2.BLL.Finanse.Korekty;
-using DralaVel.FinanseDomowe2.BLL.Finanse.Oszczednosci;
-using DralaVel.FinanseDomowe2.BLL.Finanse.Przelewy;
-using DralaVel.FinanseDomowe2.BLL.Finanse.Wplyw;
-using DralaVel.FinanseDomowe2.BLL.HistoriePrzelewowOszczednosci;
-using DralaVel.FinanseDomowe2.BLL.Import;
-using DralaVel.FinanseDomowe2.BLL.KategorieWydatkow;
-using DralaVel.FinanseDomowe2.BLL.Miary;
-using DralaVel.FinanseDomowe2.BLL.OpisWydatku;
-using DralaVel.FinanseDomowe2.BLL.Osoby;
 using DralaVel.FinanseDomowe2.BLL.Pojazdy;
-using DralaVel.FinanseDomowe2.BLL.Sklepy;
 using DralaVel.FinanseDomowe2.BLL.UsuwanieDanych;
-using DralaVel.FinanseDomowe2.BLL.Waluty;
-using DralaVel.FinanseDomowe2.BLL.Wydatki;
-using DralaVel.FinanseDomowe2.BLL.Zabudowania;
 using DralaVel.FinanseDomowe2.BLL.Zalaczniki;
-using DralaVel.FinanseDomowe2.BLL.Zarzadzanie;
 using DralaVel.FinanseDomowe2.DAL.BazaDanych;
 using DralaVel.FinanseDomowe2.DAL.Encje;
 using DralaVel.FinanseDomowe2.DAL.Encje.KlasyBazowe;
-using DralaVel.FinanseDomowe2.DAL.Encje.Przelewy;
 using DralaVel.FinanseDomowe2.Interfejsy;
 using DralaVel.FinanseDomowe2.MVP.Models;
 using DralaVel.FinanseDomowe2.MVP.Views;
-using DralaVel.FinanseDomowe2.Zabudowania.DAL.Encje;
 using DralaVel.Wspolne;
 using DralaVel.Wspolne.Extensions;
-using DralaVel.Wspolne.MVP;
-using DralaVel.Wspolne.NotificationCenter;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -44,8 +24,6 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
     {
         #region Pola
 
-        private OknoGlowneModel _model;
-        private readonly BazaDanych _bazaDanych;
 
         #endregion Pola
 

@@ -12,13 +12,7 @@ using DralaVel.FinanseDomowe2.BLL.UsuwanieDanych;
 using DralaVel.FinanseDomowe2.DAL.BazaDanych;
 using DralaVel.FinanseDomowe2.DAL.Encje;
 using DralaVel.FinanseDomowe2.DAL.Encje.KlasyBazowe;
-using DralaVel.FinanseDomowe2.DAL.Widok;
-using DralaVel.FinanseDomowe2.DAL.Widok.Raporty;
-using DralaVel.FinanseDomowe2.Lokalizacja;
 using DralaVel.FinanseDomowe2.MVP.Views;
-using DralaVel.FinanseDomowe2.Okna.MVP;
-using DralaVel.Wspolne.Klasy;
-using DralaVel.Wspolne.RodzajeZnakowInformacji;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -107,7 +101,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
 				}
 				finally
 				{
-					planowanyPrzychodDoEdycji.EndUpdate(applyChanges: true);
+					planowanyPrzychodDoEdycji.EndUpdate(true);
 				}
 			}
 		}
@@ -191,7 +185,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
 				}
 				finally
 				{
-					planowanyPrzychodZZakladkiPrzychodyDoEdycji.EndUpdate(applyChanges: true);
+					planowanyPrzychodZZakladkiPrzychodyDoEdycji.EndUpdate(true);
 				}
 			}
 		}
@@ -285,7 +279,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
 							}
 							finally
 							{
-								encjaPlanowanyPrzychod.EndUpdate(applyChanges: false);
+								encjaPlanowanyPrzychod.EndUpdate(false);
 							}
 						}
 					});
@@ -352,7 +346,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
 				}
 				finally
 				{
-					vPlanowanyPrzychod.EndUpdate(applyChanges: true);
+					vPlanowanyPrzychod.EndUpdate(true);
 				}
 			}
         }
