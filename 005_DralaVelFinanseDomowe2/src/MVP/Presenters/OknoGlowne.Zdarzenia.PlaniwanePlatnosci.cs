@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
-using DevExpress.Spreadsheet;
 using DevExpress.XtraEditors;
 using DralaVel.BazaDanych;
 using DralaVel.FinanseDomowe2.BLL.UsuwanieDanych;

@@ -1,4 +1,3 @@
-using DevExpress.Spreadsheet;
 using Google.Apis.Calendar.v3.Data;
 using DralaVel.BazaDanych;
 using DralaVel.BazaDanych._KlasaBazowa;

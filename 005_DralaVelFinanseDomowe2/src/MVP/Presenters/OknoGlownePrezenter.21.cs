@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Linq;
-using DevExpress.Spreadsheet;
 using HtmlAgilityPack;
 using DralaVel.BazaDanych;
 using DralaVel.BazaDanych._KlasaBazowa;

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Linq;
 
-using DevExpress.Spreadsheet;
 using DralaVel.FinanseDomowe2.DAL.Encje;
 using DralaVel.FinanseDomowe2.MVP.Views;
 

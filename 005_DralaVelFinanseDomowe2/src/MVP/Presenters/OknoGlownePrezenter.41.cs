@@ -7,10 +7,6 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
     using DevExpress.XtraEditors;
     using DevExpress.XtraEditors.DXErrorProvider;
     using DevExpress.XtraEditors.Repository;
-    using DevExpress.XtraGrid;
-    using DevExpress.XtraGrid.Columns;
-    using DevExpress.XtraGrid.Views.Base;
-    using DevExpress.XtraTreeList;
     using System;
     using System.Collections.Generic;
     using System.ComponentModel;

@@ -1,4 +1,3 @@
-using DevExpress.XtraSpreadsheet.Commands;
 using DralaVel.BazaDanych;
 using DralaVel.BazaDanych._KlasaBazowa;
 using DralaVel.FinanseDomowe2.BLL;

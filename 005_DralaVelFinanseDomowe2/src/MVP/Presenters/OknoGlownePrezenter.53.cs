@@ -1,7 +1,4 @@
-using DevExpress.Spreadsheet;
 using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraEditors.ViewInfo;
-using DevExpress.XtraTreeList;
 using DralaVel.FinanseDomowe2.BLL;
 using DralaVel.FinanseDomowe2.BLL.GrupowanieDanych;
 using DralaVel.FinanseDomowe2.BLL.KursyWalut;

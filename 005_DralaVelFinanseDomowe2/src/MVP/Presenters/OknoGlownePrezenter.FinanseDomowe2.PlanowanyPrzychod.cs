@@ -1,10 +1,5 @@
 using DevExpress.Utils;
-using DevExpress.XtraBars;
 using DevExpress.XtraEditors.DXErrorProvider;
-using DevExpress.XtraEditors.Filtering;
-using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraSpellChecker;
 using DevExpress.XtraTab;
 using DralaVel.BazaDanych;
 using DralaVel.FinanseDomowe2.BLL;
