@@ -309,6 +309,11 @@ namespace DevExpress.Spreadsheet
         public Fill Fill => new Fill(this);
         public Borders Borders => new Borders(this);
         public Protection Protection => new Protection(this);
+        public Color FillColor { get { return Fill.BackgroundColor; } set { Fill.BackgroundColor = value == Color.Transparent ? Color.Empty : value; } }
+        public double RowHeight { get { return Worksheet.Rows[TopRowIndex].Height; } set { for (int r = TopRowIndex; r <= Math.Min(BottomRowIndex, TopRowIndex + 10000); r++) Worksheet.RowHeights[r] = value; Worksheet.Touch(); } }
+        /// <summary>Lets the rows take the height their content needs (forgets set heights).</summary>
+        public void AutoFitRows() { foreach (var r in Worksheet.RowHeights.Keys.Where(r => r >= TopRowIndex && r <= BottomRowIndex).ToList()) Worksheet.RowHeights.Remove(r); Worksheet.Touch(); }
+        public void ClearComments() { foreach (var c in Worksheet.Comments.GetComments(this)) Worksheet.Comments.Remove(c); }
         public bool IsMerged => Worksheet.MergedCells.Any(m => m.Intersects(this));
 
         public bool Intersects(Range other) => other != null && other.Worksheet == Worksheet &&
@@ -427,7 +432,7 @@ namespace DevExpress.Spreadsheet
         internal Row(Worksheet sheet, int index) : base(sheet, index, 0, index, Worksheet.MaxColumns - 1) { }
         public int Index => TopRowIndex;
         public bool Visible { get { return !Worksheet.HiddenRows.Contains(Index); } set { if (value) Worksheet.HiddenRows.Remove(Index); else Worksheet.HiddenRows.Add(Index); Worksheet.Touch(); } }
-        public double Height { get; set; } = 20;
+        public double Height { get { double h; return Worksheet.RowHeights.TryGetValue(Index, out h) ? h : 20; } set { Worksheet.RowHeights[Index] = value; Worksheet.Touch(); } }
         public void AutoFit() { }
     }
 

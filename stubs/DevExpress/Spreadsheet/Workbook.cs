@@ -33,6 +33,8 @@ namespace DevExpress.Spreadsheet
     {
         WorksheetCollection Worksheets { get; }
         WorkbookOptions Options { get; }
+        History History { get; }
+        TableStyleCollection TableStyles { get; }
         bool Modified { get; set; }
         void CreateNewDocument();
         bool LoadDocument(string fileName);
@@ -67,6 +69,8 @@ namespace DevExpress.Spreadsheet
 
         public WorksheetCollection Worksheets { get; }
         public WorkbookOptions Options { get; }
+        public History History { get; } = new History();
+        public TableStyleCollection TableStyles { get; } = new TableStyleCollection();
         public bool Modified { get; set; }
         public Worksheet ActiveWorksheet => Worksheets.ActiveWorksheet;
 

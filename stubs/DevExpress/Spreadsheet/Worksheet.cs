@@ -46,6 +46,15 @@ namespace DevExpress.Spreadsheet
         public ChartCollection Charts { get; } = new ChartCollection();
         public DataValidationCollection DataValidations { get; } = new DataValidationCollection();
         public WorksheetView ActiveView { get; } = new WorksheetView();
+        public TableCollection Tables { get; } = new TableCollection();
+        public HyperlinkCollection Hyperlinks { get; } = new HyperlinkCollection();
+        public ConditionalFormattingCollection ConditionalFormattings { get; } = new ConditionalFormattingCollection();
+        /// <summary>Rows kept in view when scrolling (the index of the last frozen row), -1 for none.</summary>
+        public int FrozenRows { get; private set; } = -1;
+        public void FreezeRows(int rowOffset) { FrozenRows = rowOffset; Touch(); }
+        public void UnfreezePanes() { FrozenRows = -1; Touch(); }
+        public Range PrintRange { get; private set; }
+        public void SetPrintRange(Range range) { PrintRange = range; }
         public bool Visible { get; set; } = true;
         public bool IsProtected { get; private set; }
         public WorksheetProtectionPermissions ProtectionPermissions { get; private set; }
@@ -53,6 +62,7 @@ namespace DevExpress.Spreadsheet
         internal List<Range> MergedCells { get; } = new List<Range>();
         internal Dictionary<int, double> ColumnWidths { get; } = new Dictionary<int, double>();
         internal HashSet<int> HiddenColumns { get; } = new HashSet<int>();
+        internal Dictionary<int, double> RowHeights { get; } = new Dictionary<int, double>();
         internal HashSet<int> HiddenRows { get; } = new HashSet<int>();
         internal IEnumerable<(int, int)> AllKeys => cells.Keys;
         internal IEnumerable<(int, int)> Keys => cells.Where(kv => !kv.Value.IsBlank).Select(kv => kv.Key);
@@ -74,7 +84,7 @@ namespace DevExpress.Spreadsheet
             get { return selection ?? GetCell(0, 0); }
             set { selection = value; Workbook?.OnSelectionChanged(this); }
         }
-        public Cell SelectedCell => GetCell(Selection.TopRowIndex, Selection.LeftColumnIndex);
+        public Range SelectedCell => GetCell(Selection.TopRowIndex, Selection.LeftColumnIndex);
 
         internal Cell GetCell(int row, int column)
         {

@@ -1,0 +1,224 @@
+// Stand-in for DevExpress XtraSpreadsheet: the spreadsheet control shows the active sheet's used range in a grid and hands back its workbook.
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.Spreadsheet;
+using DevExpress.XtraEditors;
+using SRange = DevExpress.Spreadsheet.Range;
+
+namespace DevExpress.XtraSpreadsheet
+{
+    public enum DocumentCapability { Default, Disabled, Enabled, Hidden }
+
+    public class WorksheetBehaviorOptions
+    {
+        public DocumentCapability Delete { get; set; }
+        public DocumentCapability Hide { get; set; }
+        public DocumentCapability Insert { get; set; }
+        public DocumentCapability Rename { get; set; }
+        public DocumentCapability TabColor { get; set; }
+        public DocumentCapability Unhide { get; set; }
+    }
+
+    public class SpreadsheetBehaviorOptions
+    {
+        public DocumentCapability Cut { get; set; }
+        public DocumentCapability Copy { get; set; }
+        public DocumentCapability Paste { get; set; }
+        public DocumentCapability Drag { get; set; }
+        public DocumentCapability Drop { get; set; }
+        public DocumentCapability ShowPopupMenu { get; set; }
+        public DocumentCapability Zooming { get; set; }
+        public WorksheetBehaviorOptions Worksheet { get; } = new WorksheetBehaviorOptions();
+        public RowBehaviorOptions Row { get; } = new RowBehaviorOptions();
+    }
+
+    public class RowBehaviorOptions
+    {
+        public DocumentCapability AutoFit { get; set; }
+        public DocumentCapability Resize { get; set; }
+    }
+
+    public class SpreadsheetViewOptions
+    {
+        public bool ShowColumnHeaders { get; set; } = true;
+        public bool ShowRowHeaders { get; set; } = true;
+        public bool ShowPrintArea { get; set; } = true;
+    }
+
+    public class SpreadsheetControlOptions : WorkbookOptions
+    {
+        public SpreadsheetBehaviorOptions Behavior { get; } = new SpreadsheetBehaviorOptions();
+        public SpreadsheetViewOptions View { get; } = new SpreadsheetViewOptions();
+    }
+
+    public delegate void SpreadsheetCellCancelEventHandler(object sender, SpreadsheetCellCancelEventArgs e);
+
+    public class SpreadsheetCellCancelEventArgs : CancelEventArgs
+    {
+        public SpreadsheetCellCancelEventArgs(Cell cell) { Cell = cell; }
+        public Cell Cell { get; }
+        public Worksheet Worksheet => Cell.Worksheet;
+        public int RowIndex => Cell.RowIndex;
+        public int ColumnIndex => Cell.ColumnIndex;
+    }
+
+    /// <summary>A grid over the active worksheet's used range (from A1): typing a value writes it to the cell
+    /// (unless ReadOnly, a cancelled CellBeginEdit or a locked cell of a protected sheet stops it).</summary>
+    public class SpreadsheetControl : BaseControl, ISupportInitialize
+    {
+        readonly DataGridView grid;
+        readonly SpreadsheetControlOptions options = new SpreadsheetControlOptions();
+        int updateLock;
+        bool filling;
+
+        public SpreadsheetControl()
+        {
+            grid = new DataGridView
+            {
+                Dock = DockStyle.Fill, AllowUserToAddRows = false, AllowUserToDeleteRows = false, AllowUserToResizeRows = false,
+                RowHeadersWidth = 50, SelectionMode = DataGridViewSelectionMode.CellSelect, VirtualMode = false
+            };
+            grid.CellBeginEdit += (s, e) =>
+            {
+                var cell = ActiveWorksheet.Cells[e.RowIndex, e.ColumnIndex];
+                var args = new SpreadsheetCellCancelEventArgs(cell);
+                if (ReadOnly || (ActiveWorksheet.IsProtected && cell.Protection.Locked)) args.Cancel = true;
+                else CellBeginEdit?.Invoke(this, args);
+                e.Cancel = args.Cancel;
+            };
+            grid.CellEndEdit += (s, e) =>
+            {
+                var text = Convert.ToString(grid[e.ColumnIndex, e.RowIndex].Value);
+                var cell = ActiveWorksheet.Cells[e.RowIndex, e.ColumnIndex];
+                if (text.StartsWith("=")) cell.Formula = text; else cell.Value = parse(text);
+                CellValueChanged?.Invoke(this, EventArgs.Empty);
+            };
+            grid.SelectionChanged += (s, e) =>
+            {
+                if (filling || grid.SelectedCells.Count == 0) return;
+                var sel = grid.SelectedCells.Cast<DataGridViewCell>().ToList();
+                ActiveWorksheet.Selection = ActiveWorksheet.Range.FromLTRB(sel.Min(c => c.ColumnIndex), sel.Min(c => c.RowIndex), sel.Max(c => c.ColumnIndex), sel.Max(c => c.RowIndex));
+            };
+            grid.KeyDown += (s, e) => OnKeyDown(e);
+            grid.MouseDown += (s, e) => OnMouseDown(e);
+            Controls.Add(grid);
+            Document = new Workbook(options);
+            Document.ContentChanged += (s, e) => { if (updateLock == 0) RefreshGrid(); };
+            Document.DocumentLoaded += (s, e) => DocumentLoaded?.Invoke(this, EventArgs.Empty);
+            Document.SelectionChanged += (s, e) => { if (!filling) showSelection(); SelectionChanged?.Invoke(this, EventArgs.Empty); };
+            RefreshGrid();
+        }
+
+        /// <summary>The workbook shown.</summary>
+        public Workbook Document { get; }
+        public SpreadsheetControlOptions Options => options;
+        public Worksheet ActiveWorksheet => Document.Worksheets.ActiveWorksheet;
+        public bool ReadOnly { get; set; }
+        public bool Modified { get { return Document.Modified; } set { Document.Modified = value; } }
+        public SRange Selection { get { return ActiveWorksheet.Selection; } set { ActiveWorksheet.Selection = value; } }
+        public SRange SelectedCell => ActiveWorksheet.SelectedCell;
+
+        public event EventHandler DocumentLoaded;
+        public event EventHandler SelectionChanged;
+        public event EventHandler CellValueChanged;
+        public event SpreadsheetCellCancelEventHandler CellBeginEdit;
+
+        public void BeginInit() { }
+        public void EndInit() { }
+        public void BeginUpdate() { updateLock++; Document.BeginUpdate(); }
+        public void EndUpdate()
+        {
+            Document.EndUpdate();
+            if (updateLock > 0 && --updateLock == 0) RefreshGrid();
+        }
+
+        public bool LoadDocument(string fileName) => Document.LoadDocument(fileName);
+        public bool LoadDocument(string fileName, DocumentFormat format) => Document.LoadDocument(fileName, format);
+        public bool LoadDocument(Stream stream, DocumentFormat format) => Document.LoadDocument(stream, format);
+        public void SaveDocument(string fileName) => Document.SaveDocument(fileName);
+        public void SaveDocument(string fileName, DocumentFormat format) => Document.SaveDocument(fileName, format);
+        public void CreateNewDocument() => Document.CreateNewDocument();
+
+        public IList<SRange> GetSelectedRanges() => new List<SRange> { ActiveWorksheet.Selection };
+        public void SetSelectedRanges(IList<SRange> ranges)
+        {
+            if (ranges == null || ranges.Count == 0) return;
+            ActiveWorksheet.Selection = ranges[0];
+        }
+
+        CellValue parse(string text)
+        {
+            double d;
+            DateTime dt;
+            if (string.IsNullOrEmpty(text)) return CellValue.Empty;
+            if (double.TryParse(text, NumberStyles.Number, options.Culture, out d)) return d;
+            if (DateTime.TryParse(text, options.Culture, DateTimeStyles.None, out dt)) return dt;
+            return text;
+        }
+
+        /// <summary>Fills the grid with the display texts of the used range (A1 to its far corner).</summary>
+        public void RefreshGrid()
+        {
+            var ws = ActiveWorksheet;
+            if (ws == null) return;
+            filling = true;
+            try
+            {
+                var used = ws.GetUsedRange();
+                int rows = used.BottomRowIndex + 1, cols = used.RightColumnIndex + 1;
+                grid.ReadOnly = ReadOnly;
+                grid.ColumnHeadersVisible = options.View.ShowColumnHeaders && ws.ActiveView.ShowHeadings;
+                grid.RowHeadersVisible = options.View.ShowRowHeaders && ws.ActiveView.ShowHeadings;
+                grid.CellBorderStyle = ws.ActiveView.ShowGridlines ? DataGridViewCellBorderStyle.Single : DataGridViewCellBorderStyle.None;
+                grid.Rows.Clear();
+                grid.Columns.Clear();
+                for (int c = 0; c < cols; c++)
+                {
+                    var col = new DataGridViewTextBoxColumn { HeaderText = CellReference.ColumnName(c), SortMode = DataGridViewColumnSortMode.NotSortable };
+                    col.Width = (int)Math.Max(20, ws.Columns[c].WidthInPixels);
+                    col.Visible = ws.Columns[c].Visible;
+                    grid.Columns.Add(col);
+                }
+                for (int r = 0; r < rows && cols > 0; r++)
+                {
+                    int i = grid.Rows.Add();
+                    var row = grid.Rows[i];
+                    row.HeaderCell.Value = (r + 1).ToString(CultureInfo.InvariantCulture);
+                    for (int c = 0; c < cols; c++)
+                    {
+                        var cell = ws.Cells[r, c];
+                        row.Cells[c].Value = cell.DisplayText;
+                        var fill = cell.Fill.BackgroundColor;
+                        if (!fill.IsEmpty) row.Cells[c].Style.BackColor = fill;
+                        if (cell.Font.Bold) row.Cells[c].Style.Font = new Font(grid.Font, FontStyle.Bold);
+                        if (cell.Alignment.WrapText) row.Cells[c].Style.WrapMode = DataGridViewTriState.True;
+                    }
+                }
+                showSelection();
+            }
+            finally { filling = false; }
+        }
+
+        void showSelection()
+        {
+            var sel = ActiveWorksheet.Selection;
+            if (grid.Rows.Count == 0 || grid.Columns.Count == 0) return;
+            bool was = filling;
+            filling = true;
+            try
+            {
+                grid.ClearSelection();
+                for (int r = sel.TopRowIndex; r <= Math.Min(sel.BottomRowIndex, grid.Rows.Count - 1); r++)
+                    for (int c = sel.LeftColumnIndex; c <= Math.Min(sel.RightColumnIndex, grid.Columns.Count - 1); c++)
+                        grid[c, r].Selected = true;
+            }
+            finally { filling = was; }
+        }
+    }
+}
