@@ -1,0 +1,364 @@
+// Stand-in for DevExpress XtraGrid: the grid control, which shows its main view's rows through a DataGridView inside.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.ComponentModel;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.LookAndFeel;
+using DevExpress.Utils;
+using DevExpress.Utils.Menu;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Base;
+using DevExpress.XtraGrid.Views.Grid;
+
+namespace DevExpress.XtraGrid
+{
+    public enum ColumnSortMode { Default, Value, DisplayText, Custom }
+    public enum ColumnFilterMode { Value, DisplayText }
+
+    /// <summary>A grid whose MainView decides which rows and columns of DataSource are shown.</summary>
+    public class GridControl : UserControl, ISupportInitialize
+    {
+        public const int InvalidRowHandle = int.MinValue;
+        public const int NewItemRowHandle = int.MinValue + 1;
+        public const int AutoFilterRowHandle = int.MinValue + 2;
+
+        private object _dataSource;
+        private string _dataMember = string.Empty;
+        private BaseView _mainView;
+        private int _updateCount;
+        private bool _syncing;
+        internal readonly DataGridView Table;
+
+        public GridControl()
+        {
+            ViewCollection = new ViewRepositoryCollection(this);
+            LevelTree = new GridLevelTree(this);
+            RepositoryItems = new RepositoryItemCollection();
+            LookAndFeel = new UserLookAndFeel(this);
+            Table = new DataGridView
+            {
+                Dock = DockStyle.Fill,
+                VirtualMode = true,
+                ReadOnly = true,
+                AllowUserToAddRows = false,
+                AllowUserToDeleteRows = false,
+                AllowUserToResizeRows = false,
+                RowHeadersVisible = false,
+                SelectionMode = DataGridViewSelectionMode.FullRowSelect,
+                AutoGenerateColumns = false,
+                BackgroundColor = SystemColors.Window,
+            };
+            Table.CellValueNeeded += onCellValueNeeded;
+            Table.CellClick += onCellClick;
+            Table.CellDoubleClick += (s, e) => { if (e.RowIndex >= 0) OnTableDoubleClick(); };
+            Table.ColumnHeaderMouseClick += onHeaderMouseClick;
+            Table.CellMouseClick += onCellMouseClick;
+            Table.SelectionChanged += onTableSelectionChanged;
+            Table.CellFormatting += onCellFormatting;
+            Table.ColumnWidthChanged += (s, e) => { if (!_syncing && e.Column.Tag is GridColumn c) c.SetWidthFromDisplay(e.Column.Width); };
+            Table.KeyDown += (s, e) => OnKeyDown(e);
+            Table.MouseDown += (s, e) => OnMouseDown(e);
+            Table.MouseUp += (s, e) => OnMouseUp(e);
+            Controls.Add(Table);
+        }
+
+        [DefaultValue(null), AttributeProvider(typeof(IListSource))]
+        public object DataSource
+        {
+            get { return _dataSource; }
+            set
+            {
+                if (ReferenceEquals(_dataSource, value)) return;
+                if (_dataSource is IBindingList oldList) oldList.ListChanged -= onListChanged;
+                if (_dataSource is BindingSource oldSource) oldSource.ListChanged -= onListChanged;
+                _dataSource = value;
+                if (_dataSource is IBindingList newList) newList.ListChanged += onListChanged;
+                else if (_dataSource is BindingSource newSource) newSource.ListChanged += onListChanged;
+                DataSourceChanged?.Invoke(this, EventArgs.Empty);
+                foreach (var view in AllViews) view.OnDataSourceChanged();
+            }
+        }
+
+        public string DataMember
+        {
+            get { return _dataMember; }
+            set { _dataMember = value ?? string.Empty; foreach (var view in AllViews) view.OnDataSourceChanged(); }
+        }
+
+        public new event EventHandler DataSourceChanged;
+
+        /// <summary>The rows of DataSource (through DataMember) as a list.</summary>
+        internal IList GetDataList()
+        {
+            if (_dataSource == null) return null;
+            try { return ListBindingHelper.GetList(_dataSource, _dataMember) as IList ?? (ListBindingHelper.GetList(_dataSource, _dataMember) as IEnumerable)?.Cast<object>().ToList(); }
+            catch (ArgumentException) { return null; }
+        }
+
+        public BaseView MainView
+        {
+            get { return _mainView; }
+            set
+            {
+                if (ReferenceEquals(_mainView, value)) return;
+                _mainView = value;
+                if (value != null)
+                {
+                    value.SetGridControl(this);
+                    if (!ViewCollection.Contains(value)) ViewCollection.Add(value);
+                    value.OnDataSourceChanged();
+                }
+                RefreshTable();
+            }
+        }
+
+        public BaseView DefaultView { get { return _mainView; } }
+        public BaseView FocusedView { get { return _mainView; } set { } }
+        public ViewRepositoryCollection ViewCollection { get; private set; }
+        public GridLevelTree LevelTree { get; private set; }
+        public RepositoryItemCollection RepositoryItems { get; private set; }
+        public UserLookAndFeel LookAndFeel { get; private set; }
+        public IDXMenuManager MenuManager { get; set; }
+        public ToolTipController ToolTipController { get; set; }
+        public bool ShowOnlyPredefinedDetails { get; set; }
+        public bool UseEmbeddedNavigator { get; set; }
+        public bool UseDisabledStatePainter { get; set; } = true;
+
+        internal IEnumerable<BaseView> AllViews { get { return ViewCollection.Cast<BaseView>(); } }
+
+        public void BeginUpdate() { _updateCount++; }
+        public void EndUpdate() { if (_updateCount > 0 && --_updateCount == 0) RefreshTable(); }
+        public void BeginInit() { _updateCount++; }
+        public void EndInit() { EndUpdate(); }
+        public void ForceInitialize() { _mainView?.OnDataSourceChanged(); }
+
+        /// <summary>Reads the data source again (rows added or removed outside a binding list).</summary>
+        public void RefreshDataSource()
+        {
+            foreach (var view in AllViews) view.RefreshData();
+        }
+
+        public BaseView GetViewAt(Point pt) { return _mainView; }
+
+        private void onListChanged(object sender, ListChangedEventArgs e)
+        {
+            if (e.ListChangedType == ListChangedType.PropertyDescriptorAdded || e.ListChangedType == ListChangedType.PropertyDescriptorDeleted
+                || e.ListChangedType == ListChangedType.PropertyDescriptorChanged)
+                return;
+            foreach (var view in AllViews) view.RefreshData();
+        }
+
+        #region The table that shows the main view
+
+        internal ColumnView ShownView { get { return _mainView as ColumnView; } }
+
+        /// <summary>Rebuilds the table's columns and row count from the main view.</summary>
+        internal void RefreshTable()
+        {
+            if (_updateCount > 0 || _syncing) return;
+            var view = ShownView;
+            _syncing = true;
+            try
+            {
+                var columns = view != null ? view.GetShownColumns() : new List<GridColumn>();
+                bool same = Table.Columns.Count == columns.Count;
+                for (int i = 0; same && i < columns.Count; i++) same = ReferenceEquals(Table.Columns[i].Tag, columns[i]);
+                if (!same)
+                {
+                    Table.Rows.Clear();
+                    Table.Columns.Clear();
+                    foreach (var column in columns)
+                    {
+                        var tc = new DataGridViewTextBoxColumn { Tag = column, SortMode = DataGridViewColumnSortMode.Programmatic };
+                        Table.Columns.Add(tc);
+                    }
+                }
+                for (int i = 0; i < columns.Count; i++)
+                {
+                    var tc = Table.Columns[i];
+                    var column = columns[i];
+                    tc.HeaderText = column.GetCaption();
+                    tc.Width = Math.Max(column.Width, 5);
+                    tc.HeaderCell.SortGlyphDirection = column.SortOrder == Data.ColumnSortOrder.Ascending ? SortOrder.Ascending
+                        : column.SortOrder == Data.ColumnSortOrder.Descending ? SortOrder.Descending : SortOrder.None;
+                }
+                var grid = view as GridView;
+                Table.ColumnHeadersVisible = grid == null || grid.OptionsView.ShowColumnHeaders;
+                Table.AutoSizeColumnsMode = grid != null && grid.OptionsView.ColumnAutoWidth ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
+                Table.MultiSelect = view != null && view.IsMultiSelect;
+                int rows = view != null && columns.Count > 0 ? view.RowCount : 0;
+                if (Table.RowCount != rows) { Table.Rows.Clear(); if (rows > 0) Table.RowCount = rows; }
+                showSelection(view);
+                Table.Invalidate();
+            }
+            finally { _syncing = false; }
+        }
+
+        private void showSelection(ColumnView view)
+        {
+            if (view == null || Table.RowCount == 0) return;
+            Table.ClearSelection();
+            foreach (int handle in view.GetSelectedRows())
+                if (handle >= 0 && handle < Table.RowCount) Table.Rows[handle].Selected = true;
+            int focused = view.FocusedRowHandle;
+            if (focused >= 0 && focused < Table.RowCount && Table.Columns.Count > 0)
+            {
+                Table.CurrentCell = Table.Rows[focused].Cells[0];
+                if (!view.IsMultiSelect) Table.Rows[focused].Selected = true;
+            }
+        }
+
+        /// <summary>Called by the view when focus or selection moved in code.</summary>
+        internal void ShowFocus()
+        {
+            if (_updateCount > 0 || _syncing) return;
+            _syncing = true;
+            try { showSelection(ShownView); }
+            finally { _syncing = false; }
+        }
+
+        private void onCellValueNeeded(object sender, DataGridViewCellValueEventArgs e)
+        {
+            var view = ShownView;
+            if (view == null || !(Table.Columns[e.ColumnIndex].Tag is GridColumn column)) return;
+            e.Value = view.GetRowCellDisplayText(e.RowIndex, column);
+        }
+
+        private void onCellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
+        {
+            var view = ShownView as GridView;
+            if (view == null || e.RowIndex < 0 || !(Table.Columns[e.ColumnIndex].Tag is GridColumn column)) return;
+            var appearance = view.GetRowCellAppearance(e.RowIndex, column);
+            if (appearance == null) return;
+            if (!appearance.BackColor.IsEmpty) e.CellStyle.BackColor = appearance.BackColor;
+            if (!appearance.ForeColor.IsEmpty) e.CellStyle.ForeColor = appearance.ForeColor;
+            if (appearance.Font != null) e.CellStyle.Font = appearance.Font;
+        }
+
+        private void onCellClick(object sender, DataGridViewCellEventArgs e)
+        {
+            var view = ShownView;
+            if (view == null || e.RowIndex < 0 || _syncing) return;
+            var column = e.ColumnIndex >= 0 ? Table.Columns[e.ColumnIndex].Tag as GridColumn : null;
+            view.FocusedColumn = column;
+            view.FocusedRowHandle = e.RowIndex;
+        }
+
+        private void onCellMouseClick(object sender, DataGridViewCellMouseEventArgs e)
+        {
+            var view = ShownView;
+            if (view == null || _syncing) return;
+            var column = e.ColumnIndex >= 0 ? Table.Columns[e.ColumnIndex].Tag as GridColumn : null;
+            if (e.RowIndex >= 0)
+            {
+                if (e.Button == MouseButtons.Right) view.FocusedRowHandle = e.RowIndex;
+                view.RaiseRowCellClick(e.RowIndex, column, e.Button, e.Clicks, e.Location);
+                if (e.Button == MouseButtons.Right && view is GridView grid)
+                    grid.ShowPopupMenu(GridMenuType.Row, column, e.RowIndex, Table.PointToClient(Cursor.Position));
+            }
+        }
+
+        private void onHeaderMouseClick(object sender, DataGridViewCellMouseEventArgs e)
+        {
+            var view = ShownView;
+            if (view == null || e.ColumnIndex < 0 || !(Table.Columns[e.ColumnIndex].Tag is GridColumn column)) return;
+            if (e.Button == MouseButtons.Right && view is GridView grid)
+            {
+                grid.ShowPopupMenu(GridMenuType.Column, column, InvalidRowHandle, Table.PointToClient(Cursor.Position));
+                return;
+            }
+            if (e.Button != MouseButtons.Left || !view.CanSortColumn(column)) return;
+            var order = column.SortOrder == Data.ColumnSortOrder.Ascending ? Data.ColumnSortOrder.Descending : Data.ColumnSortOrder.Ascending;
+            view.BeginSort();
+            try
+            {
+                if ((ModifierKeys & Keys.Shift) == 0)
+                    foreach (var other in view.SortedColumnsList().Where(c => c != column && c.GroupIndex < 0).ToList()) other.SortOrder = Data.ColumnSortOrder.None;
+                column.SortOrder = order;
+            }
+            finally { view.EndSort(); }
+        }
+
+        private void onTableSelectionChanged(object sender, EventArgs e)
+        {
+            var view = ShownView;
+            if (view == null || _syncing) return;
+            var handles = Table.SelectedRows.Cast<DataGridViewRow>().Select(r => r.Index).ToList();
+            if (Table.CurrentCell != null) view.FocusedRowHandle = Table.CurrentCell.RowIndex;
+            if (view.IsMultiSelect) view.SetSelectionFromDisplay(handles);
+        }
+
+        /// <summary>Double click on a cell: the view raises DoubleClick (and RowClick) for the focused row.</summary>
+        private void OnTableDoubleClick() { ShownView?.RaiseDoubleClick(); }
+
+        /// <summary>Table coordinates of a point given in this control's coordinates: row, column, or header.</summary>
+        internal DataGridView.HitTestInfo HitTest(Point pt)
+        {
+            var p = Table.PointToClient(PointToScreen(pt));
+            return Table.HitTest(p.X, p.Y);
+        }
+
+        #endregion
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                if (_dataSource is IBindingList list) list.ListChanged -= onListChanged;
+                if (_dataSource is BindingSource source) source.ListChanged -= onListChanged;
+            }
+            base.Dispose(disposing);
+        }
+    }
+
+    /// <summary>The views a grid owns (the designer adds them all here).</summary>
+    public class ViewRepositoryCollection : CollectionBase
+    {
+        private readonly GridControl _grid;
+        internal ViewRepositoryCollection(GridControl grid) { _grid = grid; }
+        public BaseView this[int index] { get { return (BaseView)List[index]; } }
+        public int Add(BaseView view) { return List.Add(view); }
+        public void AddRange(BaseView[] views) { foreach (var v in views) Add(v); }
+        public bool Contains(BaseView view) { return List.Contains(view); }
+        public void Remove(BaseView view) { List.Remove(view); }
+        protected override void OnInsertComplete(int index, object value) { ((BaseView)value).SetGridControl(_grid); }
+    }
+
+    /// <summary>A detail level: which view shows the rows of a master row's relation.</summary>
+    public class GridLevelNode
+    {
+        public GridLevelNode() { Nodes = new GridLevelNodeCollection(this); }
+        public string RelationName { get; set; }
+        public BaseView LevelTemplate { get; set; }
+        public GridLevelNodeCollection Nodes { get; private set; }
+        public GridLevelNode Parent { get; internal set; }
+        public bool IsRootLevel { get { return Parent == null; } }
+        public bool HasChildren { get { return Nodes.Count > 0; } }
+    }
+
+    public class GridLevelTree : GridLevelNode
+    {
+        internal GridLevelTree(GridControl grid) { Grid = grid; }
+        public GridControl Grid { get; private set; }
+    }
+
+    public class GridLevelNodeCollection : Collection<GridLevelNode>
+    {
+        private readonly GridLevelNode _owner;
+        internal GridLevelNodeCollection(GridLevelNode owner) { _owner = owner; }
+        public void AddRange(GridLevelNode[] nodes) { foreach (var n in nodes) Add(n); }
+        public GridLevelNode Add(string relationName, BaseView template)
+        {
+            var node = new GridLevelNode { RelationName = relationName, LevelTemplate = template };
+            Add(node);
+            return node;
+        }
+        public GridLevelNode this[string relationName] { get { return this.FirstOrDefault(n => n.RelationName == relationName); } }
+        protected override void InsertItem(int index, GridLevelNode item) { item.Parent = _owner; base.InsertItem(index, item); }
+    }
+}

@@ -1,0 +1,314 @@
+// Stand-in for DevExpress XtraGrid: the grid view (rows in columns), its options, appearances and menus.
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.Utils;
+using DevExpress.Utils.Drawing;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Drawing;
+using DevExpress.XtraGrid.Menu;
+using DevExpress.XtraGrid.Views.Base;
+using DevExpress.XtraGrid.Views.Grid.ViewInfo;
+
+namespace DevExpress.XtraGrid.Views.Grid
+{
+    /// <summary>Shows rows in columns; the grid control's table displays it.</summary>
+    public class GridView : ColumnView
+    {
+        private bool _findPanelVisible;
+        private GridViewInfo _viewInfo;
+
+        public GridView()
+        {
+            OptionsView = new GridOptionsView(this);
+            OptionsBehavior = new GridOptionsBehavior();
+            OptionsSelection = new GridOptionsSelection(this);
+            OptionsCustomization = new GridOptionsCustomization();
+            OptionsMenu = new GridOptionsMenu();
+            OptionsFilter = new GridOptionsFilter();
+            OptionsFind = new ColumnViewOptionsFind();
+            OptionsDetail = new GridOptionsDetail();
+            OptionsPrint = new GridOptionsPrint();
+            OptionsNavigation = new GridOptionsNavigation();
+            OptionsHint = new GridOptionsHint();
+            OptionsClipboard = new GridOptionsClipboard();
+            OptionsEditForm = new GridOptionsEditForm();
+            OptionsImageLoad = new GridOptionsImageLoad();
+            Appearance = new GridViewAppearances();
+            AppearancePrint = new GridViewPrintAppearances();
+        }
+
+        public GridView(GridControl grid) : this() { grid.MainView = this; }
+
+        public GridOptionsView OptionsView { get; private set; }
+        public GridOptionsBehavior OptionsBehavior { get; private set; }
+        public GridOptionsSelection OptionsSelection { get; private set; }
+        public GridOptionsCustomization OptionsCustomization { get; private set; }
+        public GridOptionsMenu OptionsMenu { get; private set; }
+        public GridOptionsFilter OptionsFilter { get; private set; }
+        public ColumnViewOptionsFind OptionsFind { get; private set; }
+        public GridOptionsDetail OptionsDetail { get; private set; }
+        public GridOptionsPrint OptionsPrint { get; private set; }
+        public GridOptionsNavigation OptionsNavigation { get; private set; }
+        public GridOptionsHint OptionsHint { get; private set; }
+        public GridOptionsClipboard OptionsClipboard { get; private set; }
+        public GridOptionsEditForm OptionsEditForm { get; private set; }
+        public GridOptionsImageLoad OptionsImageLoad { get; private set; }
+        public GridViewAppearances Appearance { get; private set; }
+        public GridViewPrintAppearances AppearancePrint { get; private set; }
+        public FixedStyle FixedLineWidth { get; set; }
+        public int RowHeight { get; set; } = -1;
+        public int ColumnPanelRowHeight { get; set; } = -1;
+        public int FooterPanelHeight { get; set; } = -1;
+        public int GroupRowHeight { get; set; } = -1;
+        public int IndicatorWidth { get; set; } = -1;
+        public int RowSeparatorHeight { get; set; }
+        public int LevelIndent { get; set; } = -1;
+        public int PreviewIndent { get; set; } = -1;
+        public int HorzScrollStep { get; set; }
+        public int TopRowIndex { get; set; }
+        public int LeftCoord { get; set; }
+        public ScrollVisibility HorzScrollVisibility { get; set; }
+        public ScrollVisibility VertScrollVisibility { get; set; }
+        public string PreviewFieldName { get; set; }
+        public string NewItemRowText { get; set; }
+        public GridColumn PressedColumn { get; private set; }
+        public bool IsFindPanelVisible { get { return _findPanelVisible; } }
+        public bool IsMultiSelectEnabled { get { return OptionsSelection.MultiSelect; } }
+        internal override bool IsMultiSelect { get { return OptionsSelection.MultiSelect; } }
+        internal override bool AllowSorting { get { return OptionsCustomization.AllowSort; } }
+        public override bool Editable { get { return OptionsBehavior.Editable && !OptionsBehavior.ReadOnly; } }
+
+        public event PopupMenuShowingEventHandler PopupMenuShowing;
+        public event RowCellClickEventHandler RowCellClick;
+        public event RowClickEventHandler RowClick;
+        public event RowStyleEventHandler RowStyle;
+        public event RowCellStyleEventHandler RowCellStyle;
+        public event FooterCellCustomDrawEventHandler CustomDrawFooterCell;
+        public event RowObjectCustomDrawEventHandler CustomDrawFooter;
+        public event RowObjectCustomDrawEventHandler CustomDrawGroupRow;
+        public event RowCellCustomDrawEventHandler CustomDrawRowPreview;
+        public event RowIndicatorCustomDrawEventHandler CustomDrawRowIndicator;
+        public event CustomDrawEventHandler CustomDrawEmptyForeground;
+        public event CustomRowCellEditEventHandler CustomRowCellEdit;
+        public event CustomRowCellEditEventHandler CustomRowCellEditForEditing;
+        public event RowHeightEventHandler CalcRowHeight;
+        public event CellMergeEventHandler CellMerge;
+        public event CustomMasterRowEventHandler MasterRowExpanded;
+        public event CustomMasterRowEventHandler MasterRowCollapsed;
+        public event MasterRowGetChildListEventHandler MasterRowGetChildList;
+        public event MasterRowEmptyEventHandler MasterRowEmpty;
+        public event MasterRowGetRelationCountEventHandler MasterRowGetRelationCount;
+        public event MasterRowGetRelationNameEventHandler MasterRowGetRelationName;
+        public event FilterPopupExcelDataEventHandler FilterPopupExcelData;
+        public event FilterPopupListBoxEventHandler ShowFilterPopupListBox;
+        public event FilterPopupCheckedListBoxEventHandler ShowFilterPopupCheckedListBox;
+        public event EventHandler ShowCustomizationForm;
+        public event EventHandler HideCustomizationForm;
+        public event EventHandler TopRowChanged;
+        public event RowObjectCustomDrawEventHandler GroupLevelStyle;
+        public event EventHandler GroupRowExpanded;
+        public event EventHandler GroupRowCollapsed;
+
+        #region Appearance of rows (RowStyle / RowCellStyle)
+
+        /// <summary>Appearance of a cell: view rows, even/odd, then RowStyle and RowCellStyle handlers.</summary>
+        internal AppearanceObject GetRowCellAppearance(int rowHandle, GridColumn column)
+        {
+            var appearance = new AppearanceObject();
+            appearance.Assign(Appearance.Row);
+            if (OptionsView.EnableAppearanceEvenRow && rowHandle % 2 == 0) GridAppearanceHelper.Combine(appearance, Appearance.EvenRow);
+            if (OptionsView.EnableAppearanceOddRow && rowHandle % 2 == 1) GridAppearanceHelper.Combine(appearance, Appearance.OddRow);
+            if (column != null) GridAppearanceHelper.Combine(appearance, column.AppearanceCell);
+            if (RowStyle != null)
+            {
+                var e = new RowStyleEventArgs(rowHandle, appearance, IsRowSelected(rowHandle) ? GridRowCellState.Selected : GridRowCellState.Default);
+                RowStyle(this, e);
+            }
+            if (RowCellStyle != null && column != null)
+            {
+                var e = new RowCellStyleEventArgs(rowHandle, column, appearance, GetRowCellValue(rowHandle, column), IsRowSelected(rowHandle) ? GridRowCellState.Selected : GridRowCellState.Default);
+                RowCellStyle(this, e);
+            }
+            return appearance;
+        }
+
+        #endregion
+
+        #region Menus and clicks
+
+        /// <summary>Builds the menu of the kind, lets PopupMenuShowing change it, and shows it where the user clicked.</summary>
+        internal void ShowPopupMenu(GridMenuType type, GridColumn column, int rowHandle, Point point)
+        {
+            GridViewMenu menu = null;
+            if (type == GridMenuType.Column && OptionsMenu.EnableColumnMenu)
+            {
+                var columnMenu = new GridViewColumnMenu(this);
+                columnMenu.Init(column);
+                menu = columnMenu;
+            }
+            else if (type == GridMenuType.Summary && OptionsMenu.EnableFooterMenu)
+            {
+                var footer = new GridViewFooterMenu(this);
+                footer.Init(column);
+                menu = footer;
+            }
+            var hit = new GridHitInfo(this, point) { Column = column, RowHandle = rowHandle };
+            hit.HitTest = type == GridMenuType.Column ? GridHitTest.Column : type == GridMenuType.Row ? GridHitTest.RowCell : GridHitTest.Footer;
+            var e = new PopupMenuShowingEventArgs(type, menu, hit, point, true);
+            PopupMenuShowing?.Invoke(this, e);
+            if (e.Allow && e.Menu != null && e.Menu.Items.Count > 0 && GridControl != null)
+                Utils.Menu.MenuManagerHelper.ShowMenu(e.Menu, null, null, GridControl.Table, point);
+        }
+
+        /// <summary>Raises PopupMenuShowing for the column header menu without showing it; gives back the menu the handlers left.</summary>
+        public GridViewColumnMenu CreateColumnMenu(GridColumn column)
+        {
+            var menu = new GridViewColumnMenu(this);
+            menu.Init(column);
+            var hit = new GridHitInfo(this, Point.Empty) { Column = column, HitTest = GridHitTest.Column };
+            PopupMenuShowing?.Invoke(this, new PopupMenuShowingEventArgs(GridMenuType.Column, menu, hit, Point.Empty, true));
+            return menu;
+        }
+
+        protected override void OnRowCellClick(int rowHandle, GridColumn column, MouseButtons button, int clicks, Point location)
+        {
+            var hit = new GridHitInfo(this, location) { Column = column, RowHandle = rowHandle, HitTest = GridHitTest.RowCell };
+            RowCellClick?.Invoke(this, new RowCellClickEventArgs(new DXMouseEventArgs(button, clicks, location.X, location.Y, 0), rowHandle, column));
+            RowClick?.Invoke(this, new RowClickEventArgs(new DXMouseEventArgs(button, clicks, location.X, location.Y, 0), hit));
+        }
+
+        /// <summary>What is at a point of the grid control: a row cell, a column header, the footer or nothing.</summary>
+        public GridHitInfo CalcHitInfo(Point pt)
+        {
+            var hit = new GridHitInfo(this, pt);
+            if (GridControl == null) return hit;
+            var t = GridControl.HitTest(pt);
+            var column = t.ColumnIndex >= 0 && t.ColumnIndex < GridControl.Table.Columns.Count ? GridControl.Table.Columns[t.ColumnIndex].Tag as GridColumn : null;
+            switch (t.Type)
+            {
+                case DataGridViewHitTestType.Cell: hit.HitTest = GridHitTest.RowCell; hit.RowHandle = t.RowIndex; hit.Column = column; break;
+                case DataGridViewHitTestType.ColumnHeader: hit.HitTest = GridHitTest.Column; hit.Column = column; break;
+                case DataGridViewHitTestType.RowHeader: hit.HitTest = GridHitTest.RowIndicator; hit.RowHandle = t.RowIndex; break;
+                case DataGridViewHitTestType.None: hit.HitTest = RowCount == 0 ? GridHitTest.EmptyRow : GridHitTest.None; break;
+            }
+            return hit;
+        }
+        public GridHitInfo CalcHitInfo(int x, int y) { return CalcHitInfo(new Point(x, y)); }
+
+        public GridViewInfo GetViewInfo() { return _viewInfo ?? (_viewInfo = new GridViewInfo(this)); }
+
+        #endregion
+
+        #region Columns and panels
+
+        public void BestFitColumns() { BestFitColumns(false); }
+        public void BestFitColumns(bool fast)
+        {
+            BeginUpdate();
+            try { foreach (var c in VisibleColumnsList()) if (!c.OptionsColumn.FixedWidth) c.Width = c.GetBestWidth(); }
+            finally { EndUpdate(); }
+        }
+
+        public void ShowFindPanel() { _findPanelVisible = true; }
+        public void HideFindPanel() { _findPanelVisible = false; ApplyFindFilter(null); }
+        public void ShowCustomization() { ShowCustomizationForm?.Invoke(this, EventArgs.Empty); }
+        public void HideCustomization() { HideCustomizationForm?.Invoke(this, EventArgs.Empty); }
+        public void ShowFilterEditor(GridColumn column) { }
+        public void ExpandAllGroups() { }
+        public void CollapseAllGroups() { }
+        public void ExpandGroupRow(int rowHandle) { }
+        public void CollapseGroupRow(int rowHandle) { }
+        public bool GetRowExpanded(int rowHandle) { return true; }
+        public void SetRowExpanded(int rowHandle, bool expanded) { }
+        public int GetChildRowCount(int groupRowHandle) { return 0; }
+        public int GetChildRowHandle(int groupRowHandle, int childIndex) { return GridControl.InvalidRowHandle; }
+        public int GetParentRowHandle(int rowHandle) { return GridControl.InvalidRowHandle; }
+        public int GetRowLevel(int rowHandle) { return 0; }
+        public object GetGroupRowValue(int rowHandle) { return null; }
+        public object GetGroupRowValue(int rowHandle, GridColumn column) { return null; }
+        public string GetGroupRowDisplayText(int rowHandle) { return string.Empty; }
+
+        /// <summary>Scrolls the table so that the row shows.</summary>
+        public void MakeRowVisible(int rowHandle) { MakeRowVisible(rowHandle, false); }
+        public void MakeRowVisible(int rowHandle, bool invalidate)
+        {
+            var table = GridControl?.Table;
+            if (table == null || rowHandle < 0 || rowHandle >= table.RowCount) return;
+            if (table.DisplayedRowCount(false) > 0 && (rowHandle < table.FirstDisplayedScrollingRowIndex || rowHandle >= table.FirstDisplayedScrollingRowIndex + table.DisplayedRowCount(false)))
+                table.FirstDisplayedScrollingRowIndex = rowHandle;
+        }
+
+        /// <summary>Whether the row is on screen: fully, partly or hidden (scrolled away or not shown).</summary>
+        public RowVisibleState IsRowVisible(int rowHandle)
+        {
+            if (!IsValidRowHandle(rowHandle)) return RowVisibleState.Hidden;
+            var table = GridControl?.Table;
+            if (table == null || !table.IsHandleCreated || rowHandle >= table.RowCount) return RowVisibleState.Visible;
+            var rect = table.GetRowDisplayRectangle(rowHandle, false);
+            if (rect.Height == 0) return RowVisibleState.Hidden;
+            return rect.Height < table.GetRowDisplayRectangle(rowHandle, true).Height ? RowVisibleState.Partially : RowVisibleState.Visible;
+        }
+
+        public void SetMasterRowExpanded(int rowHandle, bool expand) { SetMasterRowExpanded(rowHandle, 0, expand); }
+        public void SetMasterRowExpanded(int rowHandle, int relationIndex, bool expand)
+        {
+            if (!IsValidRowHandle(rowHandle)) return;
+            var e = new CustomMasterRowEventArgs(rowHandle, relationIndex);
+            if (expand) MasterRowExpanded?.Invoke(this, e); else MasterRowCollapsed?.Invoke(this, e);
+        }
+        public bool GetMasterRowExpanded(int rowHandle) { return false; }
+        public void ExpandMasterRow(int rowHandle) { SetMasterRowExpanded(rowHandle, true); }
+        public void CollapseMasterRow(int rowHandle) { SetMasterRowExpanded(rowHandle, false); }
+        public void CollapseAllDetails() { }
+        public BaseView GetDetailView(int rowHandle, int relationIndex) { return null; }
+        public BaseView GetVisibleDetailView(int rowHandle) { return null; }
+
+        /// <summary>Text of the column's footer cell (its first summary), as drawn.</summary>
+        public string GetFooterCellText(GridColumn column)
+        {
+            if (column == null || column.Summary.Count == 0) return string.Empty;
+            var item = column.Summary[0];
+            return item.GetDisplayText(item.SummaryValue, false);
+        }
+
+        internal string GetFooterDisplayText(GridColumn column, GridSummaryItem item)
+        {
+            var value = item.SummaryValue;
+            var info = new GridFooterCellInfoArgs { Column = column, SummaryItem = item, Value = value, DisplayText = item.GetDisplayText(value, false) };
+            CustomDrawFooterCell?.Invoke(this, new FooterCellCustomDrawEventArgs(null, -1, column, info, Rectangle.Empty, new AppearanceObject()));
+            return info.DisplayText;
+        }
+
+        public override void Assign(BaseView v, bool copyEvents)
+        {
+            base.Assign(v, copyEvents);
+            if (v is GridView g)
+            {
+                OptionsView.ShowGroupPanel = g.OptionsView.ShowGroupPanel;
+                OptionsView.ShowFooter = g.OptionsView.ShowFooter;
+                OptionsView.ShowAutoFilterRow = g.OptionsView.ShowAutoFilterRow;
+                OptionsView.ColumnAutoWidth = g.OptionsView.ColumnAutoWidth;
+            }
+        }
+
+        #endregion
+    }
+
+    public enum ScrollVisibility { Auto, Always, Never }
+
+    internal static class GridAppearanceHelper
+    {
+        /// <summary>Takes the colors and font that <paramref name="source"/> sets over those of <paramref name="target"/>.</summary>
+        public static void Combine(AppearanceObject target, AppearanceObject source)
+        {
+            if (source == null) return;
+            if (!source.BackColor.IsEmpty) target.BackColor = source.BackColor;
+            if (!source.ForeColor.IsEmpty) target.ForeColor = source.ForeColor;
+            if (source.FontIsSet) target.Font = source.Font;
+        }
+    }
+}
