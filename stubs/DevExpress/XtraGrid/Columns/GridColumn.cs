@@ -190,7 +190,7 @@ namespace DevExpress.XtraGrid.Columns
         public System.Drawing.Image Image { get { return ImageOptions.Image; } set { ImageOptions.Image = value; } }
         public System.Drawing.StringAlignment ImageAlignment { get; set; }
         public int ImageIndex { get; set; } = -1;
-        public bool ShowButtonMode { get; set; }
+        public ShowButtonModeEnum ShowButtonMode { get; set; }
 
         /// <summary>Text the column filter keeps rows by (like the auto-filter row): shown rows contain it.</summary>
         public string FilterText
@@ -219,7 +219,25 @@ namespace DevExpress.XtraGrid.Columns
 
         public string SummaryText { get { return _summary.Count > 0 ? _summary[0].GetDisplayText(_summary[0].SummaryValue, false) : string.Empty; } }
 
+        /// <summary>Groups the view's rows by this column (as the last group level).</summary>
+        public void Group() { if (_groupIndex < 0) GroupIndex = View?.GroupCount ?? 0; }
+        public void UnGroup() { GroupIndex = -1; }
+        public void ClearFilter() { FilterText = null; }
+
         public override string ToString() { return GetCaption(); }
+    }
+
+    public class LayoutViewColumn : GridColumn
+    {
+        public LayoutViewColumn() { LayoutViewField = new DevExpress.XtraGrid.Views.Layout.LayoutViewField { Column = this }; }
+        private DevExpress.XtraGrid.Views.Layout.LayoutViewField _field;
+        public DevExpress.XtraGrid.Views.Layout.LayoutViewField LayoutViewField { get { return _field; } set { _field = value; if (value != null) value.Column = this; } }
+        public new DevExpress.XtraGrid.Views.Layout.LayoutView View { get { return base.View as DevExpress.XtraGrid.Views.Layout.LayoutView; } }
+    }
+
+    /// <summary>A column of a tile view: its values go to the tile elements that name it.</summary>
+    public class TileViewColumn : GridColumn
+    {
     }
 
     public enum ColumnGroupInterval { Default, Value, Date, DateMonth, DateYear, DateRange, Alphabetical, DisplayText }
@@ -299,8 +317,16 @@ namespace DevExpress.XtraGrid.Columns
         public void Add(GridColumn column, ColumnSortOrder order) { Add(new GridColumnSortInfo(column, order)); }
         public void AddRange(GridColumnSortInfo[] infos)
         {
+            int groups = _view.TakePendingGroupCount();
             _view.BeginSort();
-            try { foreach (var i in infos) Add(i); }
+            try
+            {
+                for (int i = 0; i < infos.Length; i++)
+                {
+                    Add(infos[i]);
+                    if (i < groups && infos[i].Column != null) infos[i].Column.GroupIndex = i;
+                }
+            }
             finally { _view.EndSort(); }
         }
         public void Clear() { _view.ClearSorting(); }

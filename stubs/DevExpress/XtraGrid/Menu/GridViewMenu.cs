@@ -14,6 +14,12 @@ namespace DevExpress.XtraGrid.Menu
         public GridView View { get; private set; }
         public virtual void Init(object info) { }
 
+        /// <summary>Shows the menu at a point of the view's grid control.</summary>
+        public void Show(System.Drawing.Point point)
+        {
+            if (View?.GridControl != null) MenuManagerHelper.ShowMenu(this, null, View.MenuManager, View.GridControl, point);
+        }
+
         protected DXMenuItem CreateMenuItem(GridStringId id, EventHandler click, bool enabled = true, bool beginGroup = false)
         {
             var item = new DXMenuItem(GridLocalizer.Active.GetLocalizedString(id), click) { Tag = id, Enabled = enabled, BeginGroup = beginGroup };

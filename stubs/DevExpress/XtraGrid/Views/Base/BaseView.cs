@@ -22,7 +22,19 @@ namespace DevExpress.XtraGrid.Views.Base
         private int _updateCount;
         protected int InitCount;
 
-        public GridControl GridControl { get; private set; }
+        private GridControl _grid;
+
+        /// <summary>The grid that shows this view (the designer sets it; the view joins the grid's views).</summary>
+        public GridControl GridControl
+        {
+            get { return _grid; }
+            set
+            {
+                if (ReferenceEquals(_grid, value)) return;
+                if (value != null && !value.ViewCollection.Contains(this)) value.ViewCollection.Add(this);
+                else SetGridControl(value);
+            }
+        }
         public string Name { get; set; } = string.Empty;
         public object Tag { get; set; }
         public string ViewCaption { get; set; }
@@ -35,7 +47,17 @@ namespace DevExpress.XtraGrid.Views.Base
         public int SourceRowHandle { get; internal set; } = GridControl.InvalidRowHandle;
         public Utils.Menu.IDXMenuManager MenuManager { get { return GridControl?.MenuManager; } }
 
-        internal virtual void SetGridControl(GridControl grid) { GridControl = grid; }
+        internal virtual void SetGridControl(GridControl grid) { _grid = grid; }
+        public virtual object GetRow(int rowHandle) { return null; }
+        public virtual int RowCount { get { return 0; } }
+        public virtual void SaveLayoutToStream(System.IO.Stream stream) { }
+        public virtual void RestoreLayoutFromStream(System.IO.Stream stream) { }
+        public void SaveLayoutToStream(System.IO.Stream stream, OptionsLayoutBase options) { SaveLayoutToStream(stream); }
+        public void RestoreLayoutFromStream(System.IO.Stream stream, OptionsLayoutBase options) { RestoreLayoutFromStream(stream); }
+        public void SaveLayoutToXml(string xmlFile) { using (var f = System.IO.File.Create(xmlFile)) SaveLayoutToStream(f); }
+        public void SaveLayoutToXml(string xmlFile, OptionsLayoutBase options) { SaveLayoutToXml(xmlFile); }
+        public void RestoreLayoutFromXml(string xmlFile) { using (var f = System.IO.File.OpenRead(xmlFile)) RestoreLayoutFromStream(f); }
+        public void RestoreLayoutFromXml(string xmlFile, OptionsLayoutBase options) { RestoreLayoutFromXml(xmlFile); }
         internal virtual void OnDataSourceChanged() { }
         public virtual void RefreshData() { }
 
@@ -72,7 +94,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public event EventHandler DataSourceChanged;
         public event EventHandler Layout;
         public event LayoutAllowEventHandler BeforeLoadLayout;
-        public event LayoutUpgradeEventHandler LayoutUpgrade;
 
         internal void RaiseClick() { Click?.Invoke(this, EventArgs.Empty); }
         internal void RaiseDoubleClickEvent() { DoubleClick?.Invoke(this, new DXMouseEventArgs(MouseButtons.Left, 2, 0, 0, 0)); }
@@ -89,16 +110,7 @@ namespace DevExpress.XtraGrid.Views.Base
             BeforeLoadLayout?.Invoke(this, e);
             return e.Allow;
         }
-        protected void RaiseLayoutUpgrade(string previousVersion) { LayoutUpgrade?.Invoke(this, new LayoutUpgradeEventArgs(previousVersion)); }
     }
-
-    public class LayoutUpgradeEventArgs : EventArgs
-    {
-        public LayoutUpgradeEventArgs(string previousVersion) { PreviousVersion = previousVersion; }
-        public string PreviousVersion { get; private set; }
-        public bool NewHeight { get; set; }
-    }
-    public delegate void LayoutUpgradeEventHandler(object sender, LayoutUpgradeEventArgs e);
 
     /// <summary>Clears the view's filter (its ActiveFilter).</summary>
     public class ViewFilter
@@ -181,6 +193,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public event ColumnEventHandler ColumnChanged;
         public event EventHandler ColumnPositionChanged;
         public event EventHandler ColumnWidthChanged;
+        public event CustomColumnSortEventHandler CustomColumnGroup;
 
         #region Data source
 
@@ -424,7 +437,7 @@ namespace DevExpress.XtraGrid.Views.Base
             return text;
         }
 
-        public virtual int RowCount { get { ensure(); return _shown.Count; } }
+        public override int RowCount { get { ensure(); return _shown.Count; } }
         public int DataRowCount { get { ensure(); return _shown.Count; } }
         public int SelectedRowsCount { get { return GetSelectedRows().Length; } }
 
@@ -442,7 +455,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public int GetNextVisibleRow(int visibleIndex) { return visibleIndex + 1 < RowCount ? visibleIndex + 1 : -1; }
         public int GetPrevVisibleRow(int visibleIndex) { return visibleIndex - 1 >= 0 && RowCount > 0 ? visibleIndex - 1 : -1; }
 
-        public object GetRow(int rowHandle) { return IsValidRowHandle(rowHandle) ? _list[_shown[rowHandle]] : null; }
+        public override object GetRow(int rowHandle) { return IsValidRowHandle(rowHandle) ? _list[_shown[rowHandle]] : null; }
         public DataRow GetDataRow(int rowHandle) { return (GetRow(rowHandle) as DataRowView)?.Row; }
         public object GetFocusedRow() { return GetRow(FocusedRowHandle); }
         public DataRow GetFocusedDataRow() { return GetDataRow(FocusedRowHandle); }
@@ -747,7 +760,15 @@ namespace DevExpress.XtraGrid.Views.Base
         public GridColumnReadOnlyCollection VisibleColumns { get { return new GridColumnReadOnlyCollection(VisibleColumnsList()); } }
         public GridColumnReadOnlyCollection SortedColumns { get { return new GridColumnReadOnlyCollection(SortedColumnsList()); } }
         public GridColumnReadOnlyCollection GroupedColumns { get { return new GridColumnReadOnlyCollection(GroupedColumnsList()); } }
-        public int GroupCount { get { return GroupedColumnsList().Count; } }
+        private int _pendingGroupCount;
+
+        /// <summary>Grouped columns; the designer sets it before SortInfo, whose first items then become the groups.</summary>
+        public int GroupCount
+        {
+            get { return GroupedColumnsList().Count; }
+            set { _pendingGroupCount = value; }
+        }
+        internal int TakePendingGroupCount() { int n = _pendingGroupCount; _pendingGroupCount = 0; return n; }
 
         public GridColumn GetVisibleColumn(int visibleIndex) { var l = VisibleColumnsList(); return visibleIndex >= 0 && visibleIndex < l.Count ? l[visibleIndex] : null; }
 
@@ -959,17 +980,10 @@ namespace DevExpress.XtraGrid.Views.Base
 
         #region Layout
 
-        public void SaveLayoutToStream(Stream stream) { SaveLayoutToStream(stream, OptionsLayout); }
-        public void SaveLayoutToStream(Stream stream, OptionsLayoutBase options) { ViewLayoutSerializer.Save(this, stream); }
-        public void RestoreLayoutFromStream(Stream stream) { RestoreLayoutFromStream(stream, OptionsLayout); }
-        public void RestoreLayoutFromStream(Stream stream, OptionsLayoutBase options) { ViewLayoutSerializer.Restore(this, stream); }
-        public void SaveLayoutToXml(string xmlFile) { SaveLayoutToXml(xmlFile, OptionsLayout); }
-        public void SaveLayoutToXml(string xmlFile, OptionsLayoutBase options) { using (var f = File.Create(xmlFile)) SaveLayoutToStream(f, options); }
-        public void RestoreLayoutFromXml(string xmlFile) { RestoreLayoutFromXml(xmlFile, OptionsLayout); }
-        public void RestoreLayoutFromXml(string xmlFile, OptionsLayoutBase options) { using (var f = File.OpenRead(xmlFile)) RestoreLayoutFromStream(f, options); }
+        public override void SaveLayoutToStream(Stream stream) { ViewLayoutSerializer.Save(this, stream); }
+        public override void RestoreLayoutFromStream(Stream stream) { ViewLayoutSerializer.Restore(this, stream); }
 
         internal bool AllowLayout(string previousVersion) { return AllowLoadLayout(previousVersion); }
-        internal void LayoutUpgraded(string previousVersion) { RaiseLayoutUpgrade(previousVersion); }
         internal void LayoutRestored() { normalizeVisibleIndexes(); renumberSort(); changed(); GridControl?.RefreshTable(); }
 
         /// <summary>Copies columns (by field name), sorting, filter and options from another view.</summary>

@@ -93,7 +93,6 @@ namespace DevExpress.XtraGrid.Views.Base
                 view.EndSort();
                 view.EndUpdate();
             }
-            if (version != current) view.LayoutUpgraded(version);
             view.LayoutRestored();
         }
     }

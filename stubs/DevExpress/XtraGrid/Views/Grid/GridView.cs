@@ -76,6 +76,16 @@ namespace DevExpress.XtraGrid.Views.Grid
         public string PreviewFieldName { get; set; }
         public string NewItemRowText { get; set; }
         public GridColumn PressedColumn { get; private set; }
+        public DrawFocusRectStyle FocusRectStyle { get { return OptionsView.FocusRectStyle; } set { OptionsView.FocusRectStyle = value; } }
+        public System.Windows.Forms.Padding UserCellPadding { get; set; }
+        public bool IsEditorFocused { get { return false; } }
+        private int _selectionLock;
+        public void BeginSelection() { _selectionLock++; }
+        public void EndSelection() { if (_selectionLock > 0) _selectionLock--; }
+        public int CalcColumnBestWidth(GridColumn column) { return column?.GetBestWidth() ?? 0; }
+        /// <summary>Whether the master row has no detail rows (the stand-in shows no details).</summary>
+        public bool IsMasterRowEmpty(int rowHandle) { return true; }
+        public bool IsMasterRowEmptyEx(int rowHandle, int relationIndex) { return true; }
         public bool IsFindPanelVisible { get { return _findPanelVisible; } }
         public bool IsMultiSelectEnabled { get { return OptionsSelection.MultiSelect; } }
         internal override bool IsMultiSelect { get { return OptionsSelection.MultiSelect; } }

@@ -2,6 +2,7 @@
 using System;
 using DevExpress.Utils;
 using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Base;
 
 namespace DevExpress.XtraGrid.Views.Grid
 {
@@ -44,7 +45,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool ShowViewCaption { get; set; }
         public bool ShowIndentAsRowStyle { get; set; }
         public bool ShowFilterHeaders { get; set; }
-        public bool ShowButtonMode { get; set; }
+        public ShowButtonModeEnum ShowButtonMode { get; set; }
         public ShowFilterPanelMode ShowFilterPanelMode { get; set; }
         public GroupFooterShowMode GroupFooterShowMode { get; set; }
         public bool EnableAppearanceEvenRow { get; set; }

@@ -35,7 +35,7 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
         RowFooter, RowPreview, Column, ColumnEdge, ColumnButton, ColumnFilterButton, ColumnPanel, GroupPanel, GroupPanelColumn,
         GroupPanelColumnFilterButton, Footer, FilterPanel, FilterPanelCloseButton, FilterPanelActiveButton, FilterPanelText,
         FilterPanelMRUButton, FilterPanelCustomizeButton, EmptyRow, VScrollBar, HScrollBar, FixedLeftDiv, FixedRightDiv,
-        MasterTabPageHeader, CellButton, ViewCaption, Band, BandEdge, BandPanel, BandButton, BandFilterButton, CustomizationForm
+        MasterTabPageHeader, MasterRowExpandButton, GridFilterRemoveButton, CellButton, ViewCaption, Band, BandEdge, BandPanel, BandButton, BandFilterButton, CustomizationForm
     }
 
     /// <summary>What is under a point of the grid.</summary>
@@ -99,6 +99,8 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
         public object CellValue { get; set; }
         public Rectangle Bounds { get; set; }
         public Rectangle CellValueRect { get { return Bounds; } }
+        /// <summary>Where an editor button of the cell sits: its right part, as wide as it is high.</summary>
+        public Rectangle CellButtonRect { get { return Bounds.IsEmpty ? Rectangle.Empty : new Rectangle(Bounds.Right - Math.Min(Bounds.Height, Bounds.Width), Bounds.Top, Math.Min(Bounds.Height, Bounds.Width), Bounds.Height); } }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public GridCellEditViewInfo ViewInfo { get; set; }
         public GridRowCellState State { get; set; }
