@@ -4,10 +4,8 @@ using DralaVel.BazaDanych;
 using DralaVel.FinanseDomowe2.DAL.Encje;
 using DralaVel.FinanseDomowe2.BLL;
 using static DralaVel.FinanseDomowe2.BLL.OkresyRozliczeniowe;
-using DralaVel.FinanseDomowe2.DAL.Encje.LogEdycjiObiektow;
 using DralaVel.Wspolne.ObslugaZIP;
 using DralaVel.Wspolne.Extensions;
-using DralaVel.BazaDanych.Base;
 using System.Data.Common;
 using DralaVel.Wspolne;
 
@@ -155,7 +153,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
             // stay marked as modified after the insert. The id is not taken from the value
             // DodajDoBazy returns, because settings are identified by IdOsoba.
             if (ustawienie.IdOsoba != -1)
-                    ustawienie.RodzajModyfikacji = RodzajModyfikacji.Brak;
+                    ustawienie.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
         }
 
         /// <summary>
@@ -176,7 +174,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
 
                 // The flag is cleared regardless of how many rows ZmienWBazie changed, so updating
                 // settings for a person with no settings row still marks the object as saved.
-                ustawienie.RodzajModyfikacji = RodzajModyfikacji.Brak;
+                ustawienie.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
             }
         }
 
@@ -305,7 +303,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
             if (ret != -1)
             {
                 grupaOsob.IdGrupaOsob = ret;
-                grupaOsob.RodzajModyfikacji = RodzajModyfikacji.Brak;
+                grupaOsob.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
             }
         }
 
@@ -322,7 +320,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
 
                 _baza.ZmienWBazie("GrupaOsob", parametry, new SQLiteParameter("@IdGrupaOsob", grupaOsob.IdGrupaOsob));
 
-                grupaOsob.RodzajModyfikacji = RodzajModyfikacji.Brak;
+                grupaOsob.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
             }        }
 
         
@@ -379,7 +377,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
             if (ret != -1)
             {
                 osobaGrupaOsob.IdOsobaGrupaOsob = ret;
-                osobaGrupaOsob.RodzajModyfikacji = RodzajModyfikacji.Brak;
+                osobaGrupaOsob.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
             }
         }
     }

@@ -3,16 +3,9 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using DralaVel.BazaDanych;
-using DralaVel.BazaDanych.Factories;
-using DralaVel.BazaDanych.Metadane;
-using DralaVel.BazaDanych.Metadane.Atrybuty;
-using DralaVel.BazaDanych.Metadane.Typy.Schematy;
 using DralaVel.FinanseDomowe2.DAL.Encje;
-using DralaVel.FinanseDomowe2.DAL.Schematy;
 using DralaVel.Wspolne;
 using DralaVel.Wspolne.ObslugaZIP;
-using DralaVel.Wspolne.Encje;
-using DralaVel.Wspolne.Utils;
 using System.ServiceModel;
 using DralaVel.Wspolne.Extensions;
 
@@ -95,7 +88,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
                         Wydatek3WalutaSkrot = c.Field<string>("Wydatek3WalutaSkrot"),
                         GUID = c.Field<string>("GUID"),
                         DataModyfikacji = Convert.ToInt64(c["DataModyfikacji"]).FromUnixTime(),
-                        RodzajModyfikacji = RodzajModyfikacji.Dodanie
+                        RodzajModyfikacji = RodzajModyfikacji.Dodano
                     };
                     // RodzajModyfikacji is always set to Dodanie for every loaded record, whatever
                     // its state in the database. DataModyfikacji is stored as a Unix time integer

@@ -4,7 +4,6 @@ using System.Data.Linq.Mapping;
 
 using DralaVel.FinanseDomowe2;
 using DralaVel.FinanseDomowe2.DAL.Encje.KlasyBazowe;
-using DralaVel.FinanseDomowe2.MVP.ViewModels;
 using DralaVel.FinanseDomowe2.MVP.Views;
 using DralaVel.BazaDanych;
 using DralaVel.BazaDanych._KlasaBazowa;
@@ -65,7 +64,7 @@ namespace DralaVel.FinanseDomowe2.DAL.Encje
 
                 DataModyfikacji = DateTime.UtcNow,
                 GUID = GetNewGuid(),
-                RodzajModyfikacji = RodzajModyfikacji.Dodanie
+                RodzajModyfikacji = RodzajModyfikacji.Dodano
             };            
         }
 
@@ -122,7 +121,7 @@ namespace DralaVel.FinanseDomowe2.DAL.Encje
 
                 DataModyfikacji = DateTime.UtcNow,
                 GUID = GetNewGuid(),
-                RodzajModyfikacji = RodzajModyfikacji.Dodanie
+                RodzajModyfikacji = RodzajModyfikacji.Dodano
             };            
         }
 

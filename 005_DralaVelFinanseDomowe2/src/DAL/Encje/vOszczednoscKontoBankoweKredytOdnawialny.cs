@@ -1,11 +1,8 @@
 using DralaVel.BazaDanych;
 using DralaVel.BazaDanych._KlasaBazowa;
-using DralaVel.FinanseDomowe2.MVP.Common;
 using DralaVel.FinanseDomowe2.MVP.Views;
 using System;
 using DralaVel.Wspolne;
-using DralaVel.Wspolne.ZewnetrzneBiby;
-using static DralaVel.FinanseDomowe2.DAL.Common.StalePolaEncji;
 
 namespace DralaVel.FinanseDomowe2.DAL.Encje
 {
@@ -45,7 +42,7 @@ namespace DralaVel.FinanseDomowe2.DAL.Encje
                 TypZasobuFinansowego = TypZasobuFinansowego.KontoBankoweKredytOdnawialny,
                 DataModyfikacji = DateTime.UtcNow,
                 GUID = Encja.GetNewGuid(),
-                RodzajModyfikacji = RodzajModyfikacji.Dodanie
+                RodzajModyfikacji = RodzajModyfikacji.Dodano
             };
             // The record is marked as an addition with a fresh GUID and a UTC modification time,
             // so it is treated as a new row.
