@@ -33,6 +33,7 @@ namespace DevExpress.XtraGrid
         private int _updateCount;
         private bool _syncing;
         internal readonly DataGridView Table;
+        private readonly Panel _footer;
 
         public GridControl()
         {
@@ -65,6 +66,27 @@ namespace DevExpress.XtraGrid
             Table.MouseDown += (s, e) => OnMouseDown(e);
             Table.MouseUp += (s, e) => OnMouseUp(e);
             Controls.Add(Table);
+            _footer = new Panel { Dock = DockStyle.Bottom, Height = Font.Height + 8, Visible = false };
+            _footer.Paint += onFooterPaint;
+            Table.Scroll += (s, e) => _footer.Invalidate();
+            Table.ColumnWidthChanged += (s, e) => _footer.Invalidate();
+            Controls.Add(_footer);
+        }
+
+        /// <summary>The footer: each column's summaries under the column (CustomDrawFooterCell may change the text).</summary>
+        private void onFooterPaint(object sender, PaintEventArgs e)
+        {
+            if (!(ShownView is GridView view)) return;
+            view.UpdateSummaries();
+            for (int i = 0; i < Table.Columns.Count; i++)
+            {
+                if (!(Table.Columns[i].Tag is GridColumn column) || column.Summary.Count == 0) continue;
+                var rect = Table.GetColumnDisplayRectangle(i, false);
+                if (rect.Width <= 0) continue;
+                var texts = column.Summary.Where(s => s.SummaryType != Data.SummaryItemType.None).Select(s => view.GetFooterDisplayText(column, s)).Where(t => !string.IsNullOrEmpty(t));
+                TextRenderer.DrawText(e.Graphics, string.Join(" ", texts), Font, new Rectangle(rect.X, 2, rect.Width, _footer.Height - 4), ForeColor,
+                    TextFormatFlags.EndEllipsis | TextFormatFlags.VerticalCenter | TextFormatFlags.Right);
+            }
         }
 
         [DefaultValue(null), AttributeProvider(typeof(IListSource))]
@@ -191,6 +213,8 @@ namespace DevExpress.XtraGrid
                 Table.ColumnHeadersVisible = grid == null || grid.OptionsView.ShowColumnHeaders;
                 Table.AutoSizeColumnsMode = grid != null && grid.OptionsView.ColumnAutoWidth ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
                 Table.MultiSelect = view != null && view.IsMultiSelect;
+                _footer.Visible = grid != null && grid.OptionsView.ShowFooter;
+                _footer.Invalidate();
                 int rows = view != null && columns.Count > 0 ? view.RowCount : 0;
                 if (Table.RowCount != rows) { Table.Rows.Clear(); if (rows > 0) Table.RowCount = rows; }
                 showSelection(view);

@@ -29,7 +29,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         internal GridOptionsView(GridView view) { _view = view; }
 
         public bool ShowGroupPanel { get; set; } = true;
-        public bool ShowFooter { get; set; }
+        private bool _showFooter;
+        public bool ShowFooter { get { return _showFooter; } set { _showFooter = value; _view.LayoutChanged(); } }
         public bool ShowAutoFilterRow { get; set; }
         public bool ShowIndicator { get; set; } = true;
         public bool ShowHorizontalLines { get; set; } = true;
