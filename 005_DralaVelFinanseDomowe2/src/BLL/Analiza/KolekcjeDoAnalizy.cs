@@ -396,7 +396,7 @@ namespace DralaVel.FinanseDomowe2.BLL.Analiza
             get { return oknoGlowne.ManagerOkresow; }
         }
 
-        public OgraniczeniaWydatkow OgraniczeniaWydatkow
+        public BLL.OgraniczeniaWydatkow.OgraniczeniaWydatkow OgraniczeniaWydatkow
         {
             get { return oknoGlowne.OgraniczeniaWydatkow; }
         }

@@ -16,7 +16,7 @@ namespace DralaVel.FinanseDomowe2.BLL.ImportDanych
     {
         #region Pola
             protected InstancjaBazyDanych bazaDanychZrodlowa;
-            protected BazaDanych BazaDocelowa;
+            protected DAL.BazaDanych.BazaDanych BazaDocelowa;
         #endregion
         #region Właściwości
             public List<WalutaImport> Waluty { get; protected set; }
@@ -43,7 +43,7 @@ namespace DralaVel.FinanseDomowe2.BLL.ImportDanych
             public List<WierzytelnoscImport> Wierzytelnosci { get; protected set; }
             public OpcjeImportuDanych OpcjeImportu { get; private set; }
         #endregion
-        public Import(BazaDanych bazaDocelowa, OpcjeImportuDanych opcjeImportu)
+        public Import(DAL.BazaDanych.BazaDanych bazaDocelowa, OpcjeImportuDanych opcjeImportu)
         {
             this.OpcjeImportu = opcjeImportu;
             this.BazaDocelowa = bazaDocelowa;

@@ -13,7 +13,7 @@ namespace DralaVel.FinanseDomowe2.BLL.ImportDanych
         /// Returns null when no class is registered for the source. The matching class must have a
         /// public constructor taking (database, options) in that order, or CreateInstance throws.
         /// </summary>
-        internal static Import Inicjuj(BazaDanych bazaDocelowa, ZrodloImportowanychDanych zrodloImportowanychDanych, OpcjeImportuDanych opcjeImportu)
+        internal static Import Inicjuj(DAL.BazaDanych.BazaDanych bazaDocelowa, ZrodloImportowanychDanych zrodloImportowanychDanych, OpcjeImportuDanych opcjeImportu)
         {
             Dictionary<ZrodloImportowanychDanych, string> dostempneKlasyImportu = PokazWszystkieKlasyImportu();
             if (dostempneKlasyImportu.ContainsKey(zrodloImportowanychDanych))

@@ -24,7 +24,7 @@ namespace DralaVel.FinanseDomowe2.BLL.ImportDanych
         /// Imp is null when no class is registered for the source. The step list is still built,
         /// but skipping is not applied and Importuj would fail on the null Imp.
         /// </summary>
-        public Importer(BazaDanych bazaDocelowa, ZrodloImportowanychDanych zrodloImportowanychDanych, OpcjeImportuDanych opcjeImportu)
+        public Importer(DAL.BazaDanych.BazaDanych bazaDocelowa, ZrodloImportowanychDanych zrodloImportowanychDanych, OpcjeImportuDanych opcjeImportu)
         {
             Imp = ImportFactory.Inicjuj(
                 bazaDocelowa: bazaDocelowa,

@@ -3,6 +3,7 @@ using System;
 using System.ComponentModel;
 using DralaVel.FinanseDomowe2.MVP.Views;
 using DralaVel.FinanseDomowe2.Interfejsy;
+using DralaVel.FinanseDomowe2.BLL.Moduly;
 
 namespace DralaVel.FinanseDomowe2.BLL.Obserwatory
 {

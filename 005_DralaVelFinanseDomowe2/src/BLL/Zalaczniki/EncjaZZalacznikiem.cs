@@ -8,7 +8,7 @@ namespace DralaVel.FinanseDomowe2.BLL.Zalaczniki
 	/// Wraps a record that has an attached file and exposes its kind, id, relevant date and file
 	/// details in one shape. The kind, date and id mappings must list the same set of entity types.
 	/// </summary>
-	public class EncjaZZalacznikiem : Interfejsy.IZalacznik
+	public class EncjaZZalacznikiem : FinanseDomowe2.Interfejsy.IZalacznik
 	{
 		private string nazwaPlikuZalacznikaWyswietlana;
 
@@ -18,11 +18,11 @@ namespace DralaVel.FinanseDomowe2.BLL.Zalaczniki
 			{
 				// The path lives only on the wrapped entity, so reads and writes go straight to
 				// it.
-				return (this.Encja as Interfejsy.IZalacznik).Zalacznik;
+				return (this.Encja as FinanseDomowe2.Interfejsy.IZalacznik).Zalacznik;
 			}
 			set
 			{
-				(this.Encja as Interfejsy.IZalacznik).Zalacznik = value;
+				(this.Encja as FinanseDomowe2.Interfejsy.IZalacznik).Zalacznik = value;
 
 				// Clearing the cached display name makes the next read of
 				// NazwaPlikuZalacznikaWyswietlana rebuild it from the new path. Without this, the
@@ -221,7 +221,7 @@ namespace DralaVel.FinanseDomowe2.BLL.Zalaczniki
         /// The argument is cast with "as". If it implements IZalacznik but does not derive from
         /// Encja, Encja is null, so TypEncji, Data and IdEncji all return null.
         /// </summary>
-        public EncjaZZalacznikiem(Interfejsy.IZalacznik encjaZZalacznikiem) : this(encjaZZalacznikiem as BazaDanych._KlasaBazowa.Encja)
+        public EncjaZZalacznikiem(FinanseDomowe2.Interfejsy.IZalacznik encjaZZalacznikiem) : this(encjaZZalacznikiem as BazaDanych._KlasaBazowa.Encja)
         { }
     }
 }

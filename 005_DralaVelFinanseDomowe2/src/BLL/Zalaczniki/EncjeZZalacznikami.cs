@@ -97,7 +97,7 @@ namespace DralaVel.FinanseDomowe2.BLL.Zalaczniki
 
             odswiezKolekcjeZZalacznikami(_dane.Dokumenty);
         }
-        private void odswiezKolekcjeZZalacznikami(IEnumerable<Interfejsy.IZalaczniki> encjeZZalacznikami)
+        private void odswiezKolekcjeZZalacznikami(IEnumerable<FinanseDomowe2.Interfejsy.IZalaczniki> encjeZZalacznikami)
         {
             if (encjeZZalacznikami != null)
             {
@@ -107,7 +107,7 @@ namespace DralaVel.FinanseDomowe2.BLL.Zalaczniki
             }
         }
 
-        private void odswiezKolekcjeZZalacznikami(IEnumerable<Interfejsy.IZalacznik> encjeZZalacznikiem)
+        private void odswiezKolekcjeZZalacznikami(IEnumerable<FinanseDomowe2.Interfejsy.IZalacznik> encjeZZalacznikiem)
         {
             // An empty or null source returns here, so it causes no sort and no reset
             // notification.

@@ -1095,8 +1095,8 @@ namespace DralaVel.FinanseDomowe2.BLL.Analiza.NaPulpit
             public Osoba WybranaOsoba => throw new NotSupportedException();
             public BindingList<GrupaOsob> GrupyOsob { get => throw new NotSupportedException(); set => throw new NotSupportedException(); }
             public GrupaOsob WybranaGrupaOsob => throw new NotSupportedException();
-            public BindingList<Jezyk> Jezyki { get => throw new NotSupportedException(); set => throw new NotSupportedException(); }
-            public OgraniczeniaWydatkow.OgraniczeniaWydatkow OgraniczeniaWydatkow { get => throw new NotSupportedException(); set => throw new NotSupportedException(); }
+            public BindingList<DAL.Encje.Jezyk> Jezyki { get => throw new NotSupportedException(); set => throw new NotSupportedException(); }
+            public BLL.OgraniczeniaWydatkow.OgraniczeniaWydatkow OgraniczeniaWydatkow { get => throw new NotSupportedException(); set => throw new NotSupportedException(); }
             public SzacowanePrzychody SzacowanePrzychody { get => throw new NotSupportedException(); set => throw new NotSupportedException(); }
             public BindingList<BazowavPlanowanaPlatnosc> vPlanowanePlatnosci { get => throw new NotSupportedException(); set => throw new NotSupportedException(); }
             public BazowavPlanowanaPlatnosc WybranaPlanowanaPlatnosc => throw new NotSupportedException();

@@ -17,22 +17,22 @@ namespace DralaVel.FinanseDomowe2.BLL.Analiza.Nieruchomosci
 				// Maps the meter type to its analysis identity.
 				switch (Typ)
 				{
-					case Wyliczenia.Mieszkanie.TypLicznika.Woda:
+					case TypLicznika.Woda:
 						{
 							return KonkretnaAnaliza.LicznikiWodyRozniceOdczytow;
 						}
 
-					case Wyliczenia.Mieszkanie.TypLicznika.Prad:
+					case TypLicznika.Prad:
 						{
 							return KonkretnaAnaliza.LicznikiPraduRozniceOdczytow;
 						}
 
-					case Wyliczenia.Mieszkanie.TypLicznika.Gaz:
+					case TypLicznika.Gaz:
 						{
 							return KonkretnaAnaliza.LicznikiGazuRozniceOdczytow;
 						}
 
-					case Wyliczenia.Mieszkanie.TypLicznika.Cieplo:
+					case TypLicznika.Cieplo:
 						{
 							return KonkretnaAnaliza.LicznikiCieplaRozniceOdczytow;
 						}
@@ -43,10 +43,10 @@ namespace DralaVel.FinanseDomowe2.BLL.Analiza.Nieruchomosci
 			}
 		}
 
-		public Wyliczenia.Mieszkanie.TypLicznika Typ { get; set; }
+		public TypLicznika Typ { get; set; }
 		public override List<DXViewType> MozliweWykresy { get; set; }
 
-		public LicznikiRozniceOdczytow(Wyliczenia.Mieszkanie.TypLicznika typ) : base()
+		public LicznikiRozniceOdczytow(TypLicznika typ) : base()
 		{
 			Typ = typ;
 
@@ -118,25 +118,25 @@ namespace DralaVel.FinanseDomowe2.BLL.Analiza.Nieruchomosci
 			// GJ. Any other type leaves Jednostka at its base value.
 			switch (Typ)
 			{
-				case Wyliczenia.Mieszkanie.TypLicznika.Woda: //woda
+				case TypLicznika.Woda: //woda
 					{
 						Jednostka = "m³";
 						break;
 					}
 
-				case Wyliczenia.Mieszkanie.TypLicznika.Prad: //prąd
+				case TypLicznika.Prad: //prąd
 					{
 						Jednostka = "kWh";
 						break;
 					}
 
-				case Wyliczenia.Mieszkanie.TypLicznika.Gaz: //gaz
+				case TypLicznika.Gaz: //gaz
 					{
 						Jednostka = "m³";
 						break;
 					}
 
-				case Wyliczenia.Mieszkanie.TypLicznika.Cieplo: //ciepło
+				case TypLicznika.Cieplo: //ciepło
 					{
 						Jednostka = "GJ";
 						break;
@@ -153,25 +153,25 @@ namespace DralaVel.FinanseDomowe2.BLL.Analiza.Nieruchomosci
 
 			switch (Typ)
 			{
-				case Wyliczenia.Mieszkanie.TypLicznika.Woda:
+				case TypLicznika.Woda:
 					{
 						tytul = "Licznik wody różnice odczytów";
 						break;
 					}
 
-				case Wyliczenia.Mieszkanie.TypLicznika.Prad:
+				case TypLicznika.Prad:
 					{
 						tytul = "Licznik prądu różnice odczytów";
 						break;
 					}
 
-				case Wyliczenia.Mieszkanie.TypLicznika.Gaz:
+				case TypLicznika.Gaz:
 					{
 						tytul = "Licznik gazu różnice odczytów";
 						break;
 					}
 
-				case Wyliczenia.Mieszkanie.TypLicznika.Cieplo:
+				case TypLicznika.Cieplo:
 					{
 						tytul = "Licznik ciepła różnice odczytów";
 						break;

@@ -123,7 +123,7 @@ namespace DralaVel.FinanseDomowe2.BLL.Synchronizacja.Encje
         /// IdNieruchomosc -1; a person that cannot be found falls back to the logged-in user; the
         /// person group always comes from the logged-in user.
         /// </summary>
-        public override _KlasaBazowa.Encja Encja(IOknoGlowneView wszystkieDane)
+        public override DralaVel.BazaDanych._KlasaBazowa.Encja Encja(IOknoGlowneView wszystkieDane)
         {
             var nieruchomoscZagr = wszystkieDane.Nieruchomosci.FirstOrDefault(f => f.GUID == IdNieruchomosc);
             var osobaNadrz = wszystkieDane.Osoby.FirstOrDefault(f => f.GUID == IdOsoba);

@@ -2,7 +2,6 @@ using Newtonsoft.Json;
 using DralaVel.BazaDanych;
 using DralaVel.FinanseDomowe2.DAL.Encje;
 using DralaVel.FinanseDomowe2.MVP.Views;
-using DralaVel.FinanseDomowe2.Properties;
 using DralaVel.Wspolne.Extensions;
 using System;
 using System.Linq;
@@ -108,7 +107,7 @@ namespace DralaVel.FinanseDomowe2.BLL.Synchronizacja.Encje
         /// Missing property maps to -1 and missing person maps to the logged-in user; the person
         /// group is always the logged-in user's.
         /// </summary>
-        public override _KlasaBazowa.Encja Encja(IOknoGlowneView wszystkieDane)
+        public override DralaVel.BazaDanych._KlasaBazowa.Encja Encja(IOknoGlowneView wszystkieDane)
         {
             var nieruchomoscZagr = wszystkieDane.Nieruchomosci.FirstOrDefault(f => f.GUID == IdNieruchomosc);
             var osobaNadrz = wszystkieDane.Osoby.FirstOrDefault(f => f.GUID == IdOsoba);

@@ -121,7 +121,7 @@ namespace DralaVel.FinanseDomowe2.BLL.Synchronizacja.Encje
         /// Rebuilds a local view row, resolving GUIDs back to local integer keys; lookups that find
         /// nothing fall back instead of throwing.
         /// </summary>
-        public override Lib.BazaDanych._KlasaBazowa.Encja Encja(IOknoGlowneView wszystkieDane)
+        public override DralaVel.BazaDanych._KlasaBazowa.Encja Encja(IOknoGlowneView wszystkieDane)
         {
             // All four lookups run before the object is built so each field can use a
             // null-propagating fallback.

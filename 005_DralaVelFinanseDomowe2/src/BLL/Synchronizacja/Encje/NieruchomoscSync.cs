@@ -124,7 +124,7 @@ namespace DralaVel.FinanseDomowe2.BLL.Synchronizacja.Encje
         /// Rebuilds a local view row; an owner GUID with no local match falls back to the logged-in
         /// user, and the person group always comes from that user.
         /// </summary>
-        public override Lib.BazaDanych._KlasaBazowa.Encja Encja(IOknoGlowneView wszystkieDane)
+        public override DralaVel.BazaDanych._KlasaBazowa.Encja Encja(IOknoGlowneView wszystkieDane)
         {
             var osoba = wszystkieDane.Osoby.FirstOrDefault(f => f.GUID == this.IdOsoba);
             // Currency is matched on the integer id carried in the record, not on a GUID.

@@ -62,7 +62,7 @@ namespace DralaVel.FinanseDomowe2.BLL.Synchronizacja.Encje
         /// An unknown person GUID falls back to the logged-in user's id, but the display name is
         /// then left null.
         /// </summary>
-        public override _KlasaBazowa.Encja Encja(IOknoGlowneView wszystkieDane)
+        public override DralaVel.BazaDanych._KlasaBazowa.Encja Encja(IOknoGlowneView wszystkieDane)
         {
             var osobaNadrz = wszystkieDane.Osoby.FirstOrDefault(f => f.GUID == IdOsoba);
             return new vNotatka

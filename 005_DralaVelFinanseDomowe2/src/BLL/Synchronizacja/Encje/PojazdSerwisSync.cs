@@ -125,7 +125,7 @@ namespace DralaVel.FinanseDomowe2.BLL.Synchronizacja.Encje
 		/// falls back to the logged-in user. The person group always comes from the logged-in user,
 		/// whatever the payload held.
 		/// </summary>
-		public override Lib.BazaDanych._KlasaBazowa.Encja Encja(IOknoGlowneView wszystkieDane)
+		public override DralaVel.BazaDanych._KlasaBazowa.Encja Encja(IOknoGlowneView wszystkieDane)
 		{
 			var pojazd = wszystkieDane.Pojazdy.FirstOrDefault(f => f.GUID == IdPojazd);
 			var osoba = wszystkieDane.Osoby.FirstOrDefault(f => f.GUID == IdOsoba);

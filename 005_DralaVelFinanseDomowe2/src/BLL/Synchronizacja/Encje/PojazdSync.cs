@@ -176,7 +176,7 @@ namespace DralaVel.FinanseDomowe2.BLL.Synchronizacja.Encje
 		/// Rebuilds the local vehicle. An unknown owner GUID falls back to the logged-in user, and
 		/// the person group is always the logged-in user's.
 		/// </summary>
-		public override Lib.BazaDanych._KlasaBazowa.Encja Encja(IOknoGlowneView wszystkieDane)
+		public override DralaVel.BazaDanych._KlasaBazowa.Encja Encja(IOknoGlowneView wszystkieDane)
 		{
 			var osoba = wszystkieDane.Osoby.FirstOrDefault(f => f.GUID == IdOsoba);
 			var waluta = wszystkieDane.Waluty.FirstOrDefault(f => f.IdWaluta == IdWaluta);

@@ -218,7 +218,7 @@ namespace DralaVel.FinanseDomowe2.BLL.Synchronizacja.Encje
         /// Rebuilds a local view of the income by resolving every GUID against this device's data.
         /// Links that cannot be resolved are skipped or replaced by defaults instead of failing.
         /// </summary>
-        public override _KlasaBazowa.Encja Encja(IOknoGlowneView wszystkieDane)
+        public override DralaVel.BazaDanych._KlasaBazowa.Encja Encja(IOknoGlowneView wszystkieDane)
         {
             var kategoriaPrzychodow = wszystkieDane.KategoriePrzychodow.FirstOrDefault(f => f.GUID == IdKategoriaPrzychodow);
             var osoba = wszystkieDane.Osoby.FirstOrDefault(f => f.GUID == IdOsoba);

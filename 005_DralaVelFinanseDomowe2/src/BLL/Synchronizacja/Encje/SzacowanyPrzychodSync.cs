@@ -3,7 +3,7 @@ using Newtonsoft.Json.Linq;
 using DralaVel.BazaDanych;
 using System;
 using System.Linq;
-using static DralaVel.BazaDanych._KlasaBazowa;
+using DralaVel.BazaDanych._KlasaBazowa;
 
 namespace DralaVel.FinanseDomowe2.BLL.Synchronizacja.Encje
 {
