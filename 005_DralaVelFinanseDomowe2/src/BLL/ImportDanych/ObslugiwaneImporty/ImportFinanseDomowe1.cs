@@ -786,6 +786,20 @@ namespace DralaVel.FinanseDomowe2.BLL.ImportDanych.ObslugiwaneImporty
         }
 
         /// <summary>
+        /// The first version has no person groups, places or receivables, and its debts come from
+        /// PobierzOszczednosci: these read steps are skipped (ZwrocKrokiOdczytuDanychDoPominiecia).
+        /// </summary>
+        public override void PobierzGrupyOsob() { throw new NotImplementedException(); }
+
+        public override void PobierzMiejscaWydatkow() { throw new NotImplementedException(); }
+
+        public override void PobierzMiejscaPrzychodow() { throw new NotImplementedException(); }
+
+        public override void PobierzDlugi() { throw new NotImplementedException(); }
+
+        public override void PobierzWierzytelnosci() { throw new NotImplementedException(); }
+
+        /// <summary>
         /// Runs after all loaders. It assigns the chosen person group and the culture's default
         /// currency, because the source has no groups and currency import is turned off.
         /// </summary>
