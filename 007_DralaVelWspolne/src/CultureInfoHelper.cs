@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
 using System.Text;
@@ -11,12 +12,47 @@ namespace DralaVel.Wspolne
     public static class CultureInfoHelper
     {
         /// <summary>
+        /// Kryptowaluty i jednostki, które nie są kulturami systemu: nazwa daje kulturę polską
+        /// z symbolem jednostki (po kwocie) i jej liczbą miejsc po przecinku.
+        /// </summary>
+        public static readonly Dictionary<string, CultureInfo> Cultures = new Dictionary<string, CultureInfo>()
+        {
+            { "Bitcoin", kulturaJednostki("BTC", 8) },
+            { "Litecoin", kulturaJednostki("LTC", 8) },
+            { "Ven", kulturaJednostki("VEN", 2) },
+            { "Sztuki", kulturaJednostki("szt.", 0) },
+            { "Punkty", kulturaJednostki("pkt", 0) },
+            { "Litr", kulturaJednostki("l", 2) },
+            { "Kilogram", kulturaJednostki("kg", 3) },
+            { "Tona", kulturaJednostki("t", 3) },
+            { "Kwintal", kulturaJednostki("q", 3) },
+            { "Uncja", kulturaJednostki("oz", 3) },
+            { "Kubik", kulturaJednostki("m³", 3) },
+            { "Bitcoin Cash", kulturaJednostki("BCH", 8) },
+            { "XRP", kulturaJednostki("XRP", 6) },
+            { "Ether", kulturaJednostki("ETH", 8) },
+        };
+
+        private static CultureInfo kulturaJednostki(string symbol, int miejscPoPrzecinku)
+        {
+            var kultura = (CultureInfo)new CultureInfo("pl-PL").Clone();
+            kultura.NumberFormat.CurrencySymbol = symbol;
+            kultura.NumberFormat.CurrencyDecimalDigits = miejscPoPrzecinku;
+            kultura.NumberFormat.CurrencyPositivePattern = 3;
+            kultura.NumberFormat.CurrencyNegativePattern = 8;
+            return kultura;
+        }
+
+        /// <summary>
         /// Kultura o podanej nazwie, np. "pl-PL"; pusta lub nieznana nazwa daje kulturę bieżącą.
         /// </summary>
         public static CultureInfo GetCultureInfo(string nazwaKultury)
         {
             if (string.IsNullOrEmpty(nazwaKultury))
                 return CultureInfo.CurrentCulture;
+
+            if (Cultures.TryGetValue(nazwaKultury, out CultureInfo kulturaUzytkownika))
+                return kulturaUzytkownika;
 
             try
             {

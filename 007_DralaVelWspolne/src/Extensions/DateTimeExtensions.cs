@@ -1,0 +1,83 @@
+using System;
+
+namespace DralaVel.Wspolne.Extensions
+{
+    /// <summary>
+    /// Daty: czas uniksowy (sekundy od 1970-01-01 UTC, tak zapisywana jest DataModyfikacji),
+    /// rocznice i liczbowy zapis chwili.
+    /// </summary>
+    public static class DateTimeExtensions
+    {
+        private static readonly DateTime poczatekEpoki = new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc);
+
+        public static DateTime FromUnixTime(this long sekundy)
+        {
+            return poczatekEpoki.AddSeconds(sekundy);
+        }
+
+        /// <summary>
+        /// Data bez rodzaju (Unspecified) liczona jest jak UTC, data lokalna jest przeliczana na UTC.
+        /// </summary>
+        public static long ToUnixTime(this DateTime data)
+        {
+            if (data.Kind == DateTimeKind.Local)
+                data = data.ToUniversalTime();
+            return (long)(data - new DateTime(poczatekEpoki.Ticks, data.Kind)).TotalSeconds;
+        }
+
+        public static long? ToUnixTime(this DateTime? data)
+        {
+            return data?.ToUnixTime();
+        }
+
+        /// <summary>
+        /// Ten sam dzień z bieżącą godziną.
+        /// </summary>
+        public static DateTime AktualizujCzasNaAktualny(this DateTime data)
+        {
+            return data.Date + DateTime.Now.TimeOfDay;
+        }
+
+        /// <summary>
+        /// Najbliższa rocznica daty (np. urodzin) przypadająca dziś lub później; 29 lutego
+        /// w roku nieprzestępnym przypada 28 lutego.
+        /// </summary>
+        public static DateTime ObliczNajblizszaRocznice(this DateTime data)
+        {
+            DateTime dzis = DateTime.Today;
+            DateTime rocznica = rocznicaWRoku(data, dzis.Year);
+            return rocznica < dzis ? rocznicaWRoku(data, dzis.Year + 1) : rocznica;
+        }
+
+        /// <summary>
+        /// Chwila jako liczba MMddHHmmss, np. 12 marca 14:05:09 daje 312140509.
+        /// </summary>
+        public static int ToInt(this DateTime data)
+        {
+            return int.Parse(data.ToString("MMddHHmmss"));
+        }
+
+        private static DateTime rocznicaWRoku(DateTime data, int rok)
+        {
+            int dzien = Math.Min(data.Day, DateTime.DaysInMonth(rok, data.Month));
+            return new DateTime(rok, data.Month, dzien);
+        }
+    }
+
+    /// <summary>
+    /// Rzutowanie tablic obiektów.
+    /// </summary>
+    public static class ConvertExtensions
+    {
+        public static T[] ConvertObjects<T>(object[] obiekty)
+        {
+            if (obiekty == null)
+                return null;
+
+            var wynik = new T[obiekty.Length];
+            for (int i = 0; i < obiekty.Length; i++)
+                wynik[i] = (T)obiekty[i];
+            return wynik;
+        }
+    }
+}
