@@ -73,7 +73,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
         {
             if (grupaOsob != null)
             {
-                _bazaDanych.ZapiszGrupyOsob(grupaOsob);
+                _bazaDanych.ZapiszGrupyOsob(new[] { grupaOsob });
             }
             else
             {

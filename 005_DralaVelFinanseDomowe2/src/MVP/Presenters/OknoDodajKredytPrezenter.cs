@@ -119,11 +119,11 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                 Widok.UbezpieczenieOdUtratyPracy = _kredytDoEdycji.UbezpieczenieOdUtratyPracy;
                 
                 // Each instalment is cloned so edits in the dialog do not change the original loan
-                // until it is saved; a missing schedule is treated as empty, and the rows are
-                // added sorted.
+                // until it is saved; a missing schedule is treated as empty, and bound controls
+                // get one reset.
                 Widok.Harmonogram.AddRange(
                     (_kredytDoEdycji.Harmonogram ?? new List<RataKredytu>())
-                    .Select (s => s.Clone() as RataKredytu), sortuj: true);
+                    .Select (s => s.Clone() as RataKredytu), fireResetBindings: true);
 
                 // Called after the schedule is filled, so the instalments show the loan's
                 // currency.

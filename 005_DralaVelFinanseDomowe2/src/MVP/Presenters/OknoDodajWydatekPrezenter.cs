@@ -126,7 +126,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
             // The planned expense is turned into an expense and then handled like an edit, so its
             // values are copied into the view in section 4.
             _wybranyWydatekDoEdycji =
-                vPlanowanyWydatek.KonwertujNavWydatek(planowanyWydatekDoWykonania, menadzerOkresow: null);
+                vPlanowanyWydatek.KonwertujNavWydatek(planowanyWydatekDoWykonania, managerOkresow: null);
             Inicjalizuj();
         }
 
@@ -149,7 +149,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
             // The standing order becomes an expense in the same way as a planned one. The amount
             // may then be adjusted by the overpayment settlement before the view is filled.
             _wybranyWydatekDoEdycji =
-                vZlecenieStaleWydatek.KonwertujNavWydatek(zlecenieStaleWydatekDoWykonania, menadzerOkresow: null);
+                vZlecenieStaleWydatek.KonwertujNavWydatek(zlecenieStaleWydatekDoWykonania, managerOkresow: null);
 
             if (rozliczenieNadplaty != null)
             {

@@ -585,7 +585,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                     var rodzic = Widok.Oszczednosci.FirstOrDefault(f => f.IdOszczednosc == grupa.Key);
                     if (rodzic != null)
                     {
-                        rodzic.Subkonta = grupa.OrderBy(w => w, new vOszczednoscComparer()).ToList();
+                        rodzic.Subkonta = grupa.OrderBy(w => w, new vOszczednoscComparer(true)).ToList();
                     }
                 }
             }

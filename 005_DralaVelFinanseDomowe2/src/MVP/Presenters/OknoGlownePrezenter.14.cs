@@ -68,14 +68,14 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
         private void zalogowanyUzytkownik_PropertyChanged(object sender, System.ComponentModel.PropertyChangedEventArgs e)
         {
             // Only the last segment of a dotted property path is kept, so
-            // "UstawieniaProgramu.OkresyRozliczeniowe" matches the switch below. A null event or a
+            // "GrupaOsob.OkresyRozliczeniowe" matches the switch below. A null event or a
             // null name gives an empty string.
             string propertyName = e?.PropertyName?.Split('.').Last() ?? string.Empty;
             if (PropertyChanged != null)
             {
                 // A change to RodzajModyfikacji alone, or a change with no name, is reported as a
                 // change to the whole logged-in user.
-                if (string.Compare(propertyName, nameof(Uzytkownik.RodzajModyfikacji),
+                if (string.Compare(propertyName, nameof(GrupaOsob.RodzajModyfikacji),
                         StringComparison.OrdinalIgnoreCase) == 0 || string.IsNullOrWhiteSpace(propertyName))
                 {
                     propertyName = "ZalogowanyUzytkownik";
@@ -103,7 +103,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                     onChange(sender, propertyName, new System.ComponentModel.ListChangedEventArgs(System.ComponentModel.ListChangedType.Reset, -1));
                     break;
                 }
-                case nameof(_zalogowanyUzytkownik.UstawieniaProgramu.OkresyRozliczeniowe):
+                case nameof(_zalogowanyUzytkownik.GrupaOsob.OkresyRozliczeniowe):
                 {
                     // The group is saved before the periods are rebuilt, so the period settings
                     // are written before they are read back.
@@ -127,7 +127,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
 
                     break;
                 }
-                case nameof(_zalogowanyUzytkownik.KonfiguracjaModulowXML):
+                case nameof(_zalogowanyUzytkownik.UstawieniaProgramu.KonfiguracjaModulowXML):
                 {
                     // A module configuration change can alter what savings hold, so deposits are
                     // added to savings again.

@@ -302,7 +302,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                     nieruchomoscDoEdycji.KolumnaString1 = widok.KolumnaString1;
                     nieruchomoscDoEdycji.KolumnaString2 = widok.KolumnaString2;
                     nieruchomoscDoEdycji.KolumnaString3 = widok.KolumnaString3;
-                    nieruchomoscDoEdycji.ZdjecieBinarnie = widok.Zdjecie.ImageToByteArray();
+                    nieruchomoscDoEdycji.ZdjecieBinarnie = Konwersje.ImageToByteArray(widok.Zdjecie);
                     nieruchomoscDoEdycji.WykluczZAnaliz = widok.WykluczZAnaliz;
                     nieruchomoscDoEdycji.Sprzedana = widok.Sprzedana;
                     nieruchomoscDoEdycji.ZalacznikiPodzielone = widok.Zalaczniki;

@@ -6,6 +6,7 @@ using DralaVel.BazaDanych;
 using DralaVel.FinanseDomowe2.BLL.UsuwanieDanych;
 using DralaVel.FinanseDomowe2.DAL.Encje;
 using DralaVel.FinanseDomowe2.MVP.Views;
+using Konwersje = DralaVel.Wspolne.Konwersje;
 
 namespace DralaVel.FinanseDomowe2.MVP.Presenters
 {

@@ -73,7 +73,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
             else
             {
                 Widok.Okresy.Clear();
-                Widok.Okresy.AddRange(_model.PobierzOkresy(_zalogowanyUzytkownik.UstawieniaProgramu), wylaczPowiadomienia: true);
+                Widok.Okresy.AddRange(_model.PobierzOkresy(_zalogowanyUzytkownik.UstawieniaProgramu), fireResetBindings: true);
             }
 
             if (ManagerOkresow != null)

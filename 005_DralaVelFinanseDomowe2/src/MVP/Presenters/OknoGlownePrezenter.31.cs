@@ -40,7 +40,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
 
             // Every section below works on this one result. Each collection in it may be null or
             // empty, and then that section is skipped along with its ResetBindings call.
-            UsuwanieDanych.DanePowiazaneZOsoba danePowiazane = ZwrocDanePowiazaneZOsoba(osobaPoEdycji);
+            BLL.UsuwanieDanych.DanePowiazaneZOsoba danePowiazane = ZwrocDanePowiazaneZOsoba(osobaPoEdycji);
 
             #region Operacje na wszystkich pozostałych wyświetlanych danych
 

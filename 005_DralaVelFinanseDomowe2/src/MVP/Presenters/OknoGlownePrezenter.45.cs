@@ -402,7 +402,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                 istniejacyWydatek.KategoriaWydatkowIkonaGrupyBinarnie = edytowanaKategoriaWydatkow?.IdGrupaKategoriaWydatkow != null ? Widok.GrupyKategoriiWydatkow.Single(w => w.IdGrupaKategoriaWydatkow == edytowanaKategoriaWydatkow.IdGrupaKategoriaWydatkow.Value).IkonaBinarnie : null;
                 // A category without a group gets a transparent colour rather than null, unlike
                 // the group name and icon above.
-                istniejacyWydatek.KategoriaWydatkowKolorGrupy = edytowanaKategoriaWydatkow?.IdGrupaKategoriaWydatkow != null ? Widok.GrupyKategoriiWydatkow.Single(w => w.IdGrupaKategoriaWydatkow == edytowanaKategoriaWydatkow.IdGrupaKategoriaWydatkow.Value).Kolor : (Color?)Color.Transparent;
+                istniejacyWydatek.KategoriaWydatkowKolorGrupy = edytowanaKategoriaWydatkow?.IdGrupaKategoriaWydatkow != null ? Widok.GrupyKategoriiWydatkow.Single(w => w.IdGrupaKategoriaWydatkow == edytowanaKategoriaWydatkow.IdGrupaKategoriaWydatkow.Value).Kolor : Color.Transparent;
                 istniejacyWydatek.DataModyfikacji = DateTime.UtcNow;
             }
             finally

@@ -28,7 +28,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
         private string przetlumacz(string tekstDoTlumaczenia)
         {
             // With no user or language, falls back to the default Jezyk value rather than failing.
-            return _tlumaczenia.Przetlumacz(tekstDoTlumaczenia, _zalogowanyUzytkownik?.Jezyk?.Skrot ?? default(Jezyk));
+            return _tlumaczenia.Przetlumacz(tekstDoTlumaczenia, _zalogowanyUzytkownik?.Jezyk?.Skrot ?? default(Wspolne.Jezyk));
         }
 
         /// <summary>

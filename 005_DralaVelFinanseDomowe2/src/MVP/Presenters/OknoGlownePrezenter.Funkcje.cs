@@ -53,7 +53,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
             {
                 // Payment links serve several payment kinds, so the kind must be checked too.
                 // Otherwise a link to another kind of payment with the same id would be matched.
-                var paragonyPlatnosci = wszystkieDane.ParagonyPlatnosci.Where(w => w.RodzajPlatnosci == v8RodzajPlatnosci.Wydatek
+                var paragonyPlatnosci = wszystkieDane.ParagonyPlatnosci.Where(w => w.RodzajPlatnosci == RodzajPlatnosci.Wydatek
                 && idWydatkow.Contains(w.IdPlatnosc));
                 // Receipts are reached only through their payment links. A receipt linked to two
                 // of the given expenses still appears once, because the receipts list itself is
@@ -64,11 +64,11 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                 var nieruchomosciInwentarz = wszystkieDane.NieruchomosciInwentarz.Where(w => w.IdWydatek.HasValue && idWydatkow.Contains(w.IdWydatek.Value));
                 var nieruchomosciUbezpieczenia = wszystkieDane.NieruchomosciUbezpieczenia.Where(w => w.IdWydatek.HasValue && idWydatkow.Contains(w.IdWydatek.Value));
                 var nieruchomosciRemonty = wszystkieDane.NieruchomosciRemonty.Where(w => w.IdWydatek.HasValue && idWydatkow.Contains(w.IdWydatek.Value));
-                var nieruchomosciPlatnosci = wszystkieDane.NieruchomosciPlatnosci.Where(w => w.RodzajPlatnosci == v8RodzajPlatnosci.Wydatek
+                var nieruchomosciPlatnosci = wszystkieDane.NieruchomosciPlatnosci.Where(w => w.RodzajPlatnosci == RodzajPlatnosci.Wydatek
                 && idWydatkow.Contains(w.IdPlatnosc));
                 var nieruchomosci = wszystkieDane.Nieruchomosci.Where(w => nieruchomosciPlatnosci.Any(a => a.IdNieruchomosc == w.IdNieruchomosc));
 
-                var osobyPlatnosci = wszystkieDane.OsobyPlatnosci.Where(w => w.RodzajPlatnosci == v8RodzajPlatnosci.Wydatek
+                var osobyPlatnosci = wszystkieDane.OsobyPlatnosci.Where(w => w.RodzajPlatnosci == RodzajPlatnosci.Wydatek
                 && idWydatkow.Contains(w.IdPlatnosc));
                 var osoby = wszystkieDane.Osoby.Where(w => osobyPlatnosci.Any(a => a.IdOsoba == w.IdOsoba));
 
@@ -80,7 +80,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                 var pojazdySerwisy = wszystkieDane.PojazdySerwisy.Where(w => w.IdWydatek.HasValue && idWydatkow.Contains(w.IdWydatek.Value));
                 var pojazdyUbezpieczenia = wszystkieDane.PojazdyUbezpieczenia.Where(w => w.IdWydatek.HasValue && idWydatkow.Contains(w.IdWydatek.Value));
                 var pojazdyPrzeglady = wszystkieDane.PojazdyPrzeglady.Where(w => w.IdWydatek.HasValue && idWydatkow.Contains(w.IdWydatek.Value));
-                var pojazdyPlatnosci = wszystkieDane.PojazdyPlatnosci.Where(w => w.RodzajPlatnosci == v8RodzajPlatnosci.Wydatek
+                var pojazdyPlatnosci = wszystkieDane.PojazdyPlatnosci.Where(w => w.RodzajPlatnosci == RodzajPlatnosci.Wydatek
                 && idWydatkow.Contains(w.IdPlatnosc));
                 var pojazdy = wszystkieDane.Pojazdy.Where(w => pojazdyPlatnosci.Any(a => a.IdPojazd == w.IdPojazd));
 

@@ -103,7 +103,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
             if (Widok.PokazWszystkieOperacje == true)
             {
                 var stany = mszf.WygenerujStany(_przychod.IdOszczednosc).Where(w => w.DataDodania >= _przychod.DataDodania
-                                                && w.TypEncjiPowiazanejZeStanem != TypEncjiPowiazanej.Nieokreslony
+                                                && w.TypEncjiPowiazanejZeStanem != TypEncjiPowiazanej.Wydatek
                                                 && w.TypEncjiPowiazanejZeStanem != TypEncjiPowiazanej.Przychod
                                                 && w.TypEncjiPowiazanejZeStanem != TypEncjiPowiazanej.Oszczednosc
                                                 && w.TypEncjiPowiazanejZeStanem != TypEncjiPowiazanej.Dlug).ToList();
@@ -165,11 +165,11 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
 
                         //wszystkie operacje (przychody, wydatki)
                         wyliczenieStanuFinansowego.AddRange(stanyPotencjalnieZmienioneOperacje.Where(w =>
-                            w.TypEncjiPowiazanejZeStanem == TypEncjiPowiazanej.Nieokreslony
+                            w.TypEncjiPowiazanejZeStanem == TypEncjiPowiazanej.Wydatek
                             && w.DataDodania >= edytowanaPlatnosc.DataDodania && w.DataDodania <= platnosc.DataDodania && w.IdEncja != platnosc.IdEncja));
 
                         //wszystkie operacje, oprócz przychodów
-                        wyliczenieStanuFinansowego.AddRange(stanyPotencjalnieZmienioneOperacje.Where(w => w.TypEncjiPowiazanejZeStanem != TypEncjiPowiazanej.Nieokreslony
+                        wyliczenieStanuFinansowego.AddRange(stanyPotencjalnieZmienioneOperacje.Where(w => w.TypEncjiPowiazanejZeStanem != TypEncjiPowiazanej.Wydatek
                             && w.TypEncjiPowiazanejZeStanem != TypEncjiPowiazanej.Przychod
                             && w.DataDodania >= edytowanaPlatnosc.DataDodania && w.DataDodania <= platnosc.DataDodania));
 

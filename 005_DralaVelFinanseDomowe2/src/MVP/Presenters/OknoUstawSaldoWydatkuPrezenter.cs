@@ -95,7 +95,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
             {
                 // Incomes, savings and debts are left out here; they come from the incomes list or
                 // do not belong in this view.
-                var stany = mszf.WygenerujStany(_wydatek.IdOszczednosc).Where(w => w.DataDodania >= _wydatek.DataDodania && w.TypEncjiPowiazanejZeStanem != TypEncjiPowiazanej.Nieustawiony && w.TypEncjiPowiazanejZeStanem != TypEncjiPowiazanej.Przychod && w.TypEncjiPowiazanejZeStanem != TypEncjiPowiazanej.Oszczednosc && (w.TypEncjiPowiazanejZeStanem != TypEncjiPowiazanej.Dlug)).ToList();
+                var stany = mszf.WygenerujStany(_wydatek.IdOszczednosc).Where(w => w.DataDodania >= _wydatek.DataDodania && w.TypEncjiPowiazanejZeStanem != TypEncjiPowiazanej.Wydatek && w.TypEncjiPowiazanejZeStanem != TypEncjiPowiazanej.Przychod && w.TypEncjiPowiazanejZeStanem != TypEncjiPowiazanej.Oszczednosc && (w.TypEncjiPowiazanejZeStanem != TypEncjiPowiazanej.Dlug)).ToList();
                 retVal.AddRange(stany.Select(s => CzescWspolna_vWydatekvPrzychodSaldo.UtworzInstancje(s)));
             }
             return retVal;
@@ -140,13 +140,13 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                         var stanyDoUwzglednienia = new List<BazowyStan>();
                         // Unlinked states strictly after the edited expense and before this
                         // payment (ties on date broken by id) are added back to the start.
-                        stanyDoUwzglednienia.AddRange(stany.Where(w => w.TypEncjiPowiazanejZeStanem == TypEncjiPowiazanej.Nieustawiony && (w.DataDodania == edytowanaPlatnosc.DataDodania ? w.IdEncja > edytowanaPlatnosc.IdEncja : w.DataDodania > edytowanaPlatnosc.DataDodania) && (w.DataDodania == platnosc.DataDodania ? w.IdEncja < platnosc.IdEncja : w.DataDodania <= platnosc.DataDodania)
+                        stanyDoUwzglednienia.AddRange(stany.Where(w => w.TypEncjiPowiazanejZeStanem == TypEncjiPowiazanej.Wydatek && (w.DataDodania == edytowanaPlatnosc.DataDodania ? w.IdEncja > edytowanaPlatnosc.IdEncja : w.DataDodania > edytowanaPlatnosc.DataDodania) && (w.DataDodania == platnosc.DataDodania ? w.IdEncja < platnosc.IdEncja : w.DataDodania <= platnosc.DataDodania)
                             && w.IdEncja != platnosc.IdEncja));//Aktywacja kwot jej wydatków
                         // Incomes between the two dates are added, except the state of the current
                         // payment itself.
                         stanyDoUwzglednienia.AddRange(stany.Where(w => w.TypEncjiPowiazanejZeStanem == TypEncjiPowiazanej.Przychod && w.DataDodania >= edytowanaPlatnosc.DataDodania && w.DataDodania <= platnosc.DataDodania //Dodanie kwot przychodów
                             && w.IdEncja != platnosc.IdEncja));
-                        stanyDoUwzglednienia.AddRange(stany.Where(w => w.TypEncjiPowiazanejZeStanem != TypEncjiPowiazanej.Nieustawiony && w.TypEncjiPowiazanejZeStanem != TypEncjiPowiazanej.Przychod && w.DataDodania >= edytowanaPlatnosc.DataDodania && w.DataDodania <= platnosc.DataDodania));//Dezaktywacja kwot innych wydatków
+                        stanyDoUwzglednienia.AddRange(stany.Where(w => w.TypEncjiPowiazanejZeStanem != TypEncjiPowiazanej.Wydatek && w.TypEncjiPowiazanejZeStanem != TypEncjiPowiazanej.Przychod && w.DataDodania >= edytowanaPlatnosc.DataDodania && w.DataDodania <= platnosc.DataDodania));//Dezaktywacja kwot innych wydatków
                         // The payment's own amount is then applied with an inverted sign for
                         // incomes. For example, start 100, expense 20 gives 120, and income 20
                         // gives 80.

@@ -95,12 +95,12 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
             {
                 // Any stops at the first existing attachment, and the leading short-circuit skips
                 // the check once one has been found.
-                saZalaczniki = saZalaczniki || Widok.PrzychodyPowiazaneZGrupa.Any(a => a.Zalacznik.SprawdzCzyIstnieje() == true);
+                saZalaczniki = saZalaczniki || Widok.PrzychodyPowiazaneZGrupa.Any(a => Plik.SprawdzCzyIstnieje(a.Zalacznik) == true);
             }
 
             if (SaPlanowanePrzychodyPowiazaneZGrupa())
             {
-                saZalaczniki = saZalaczniki || Widok.PlanowanePrzychodyPowiazaneZGrupa.Any(a => a.Zalacznik.SprawdzCzyIstnieje() == true);
+                saZalaczniki = saZalaczniki || Widok.PlanowanePrzychodyPowiazaneZGrupa.Any(a => Plik.SprawdzCzyIstnieje(a.Zalacznik) == true);
             }
             
             return saZalaczniki;

@@ -44,7 +44,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                                             wszsytkieGrupy.Where(w => w.IdGrupaKategoriaWydatkow != usuwanaGrupaKategoriaWydatkow.IdGrupaKategoriaWydatkow),
                                             wszystkieKategorie.Where(w => w.IdGrupaKategoriaWydatkow != usuwanaGrupaKategoriaWydatkow.IdGrupaKategoriaWydatkow), 
                                             zalogowanyUzytkownik.UstawieniaProgramu.SortowanieKategoriiWydatkow, 
-                                            pokazujUkryte: true);
+                                            uwzglednijWidocznosc: false);
             
             // Runs last, after every field is set, because Inicjalizuj reads them.
             Inicjalizuj();

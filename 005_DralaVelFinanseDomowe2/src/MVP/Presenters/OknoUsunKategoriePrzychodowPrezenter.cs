@@ -46,7 +46,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                                                             (w.IdGrupaKategoriaPrzychodow != usuwanaKategoriaPrzychodow.IdGrupaKategoriaPrzychodow):
                                                             w.IdKategoriaPrzychodow!= usuwanaKategoriaPrzychodow.IdKategoriaPrzychodow), 
                                             zalogowanyUzytkownik.UstawieniaProgramu.SortowanieKategoriiPrzychodow, 
-                                            pokazujUkryte: true);
+                                            uwzglednijWidocznosc: false);
             
             // Runs last, after every field is set, because Inicjalizuj reads them.
             Inicjalizuj();

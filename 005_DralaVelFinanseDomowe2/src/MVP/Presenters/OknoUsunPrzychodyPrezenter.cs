@@ -62,9 +62,9 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
         {
             bool wynik = false;
             if (SaPrzychodyDoUsuniecia())
-                wynik = wynik || Widok.UsuwanePrzychody.Any(a => OperacjeNaPlikach.Plik.SprawdzCzyIstnieje(a.Zalacznik));
+                wynik = wynik || Widok.UsuwanePrzychody.Any(a => Wspolne.OperacjeNaPlikach.Plik.SprawdzCzyIstnieje(a.Zalacznik));
             if (SaPlanowanePrzychodyDoUsuniecia())
-                wynik = wynik || Widok.UsuwanePlanowanePrzychody.Any(a => OperacjeNaPlikach.Plik.SprawdzCzyIstnieje(a.Zalacznik));
+                wynik = wynik || Widok.UsuwanePlanowanePrzychody.Any(a => Wspolne.OperacjeNaPlikach.Plik.SprawdzCzyIstnieje(a.Zalacznik));
             return wynik;
         }
 
