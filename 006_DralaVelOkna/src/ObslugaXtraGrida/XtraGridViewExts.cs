@@ -98,7 +98,7 @@ namespace DralaVel.Okna.ObslugaXtraGrida
         /// </summary>
         /// <param name="view"></param>
         /// <returns>Zserializowane ustawienia grida.</returns>
-        public static string SerializujUstawieniaGrida(GridView view)
+        public static string SerializujUstawieniaGrida(this GridView view)
         {
             // A null view gives null rather than an empty string.
             if (view == null) { return null; }
@@ -123,7 +123,7 @@ namespace DralaVel.Okna.ObslugaXtraGrida
         /// </summary>
         /// <param name="view"></param>
         /// <returns>Zserializowane ustawienia grida.</returns>
-        public static string SerializujUstawieniaGrida(LayoutView view)
+        public static string SerializujUstawieniaGrida(this LayoutView view)
         {
             if (view == null) { return null; }
 
@@ -143,7 +143,7 @@ namespace DralaVel.Okna.ObslugaXtraGrida
         /// </summary>
         /// <param name="view"></param>
         /// <param name="zserializowaneUstawienia"></param>
-        public static void DeserializujIUstawUstawieniaGrida(GridView view, string zserializowaneUstawienia)
+        public static void DeserializujIUstawUstawieniaGrida(this GridView view, string zserializowaneUstawienia)
         {
             // Null, empty or whitespace-only text leaves the current layout untouched.
             if (view == null || string.IsNullOrWhiteSpace(zserializowaneUstawienia)) { return; }
@@ -162,7 +162,7 @@ namespace DralaVel.Okna.ObslugaXtraGrida
         /// </summary>
         /// <param name="view"></param>
         /// <param name="zserializowaneUstawienia"></param>
-        public static void DeserializujIUstawUstawieniaGrida(LayoutView view, string zserializowaneUstawienia)
+        public static void DeserializujIUstawUstawieniaGrida(this LayoutView view, string zserializowaneUstawienia)
         {
             if (view == null || string.IsNullOrWhiteSpace(zserializowaneUstawienia)) { return; }
 
@@ -191,7 +191,7 @@ namespace DralaVel.Okna.ObslugaXtraGrida
         /// Usuwa grupowanie.
         /// </summary>
         /// <param name="view"></param>
-        public static void UsunGrupowanie(GridView view)
+        public static void UsunGrupowanie(this GridView view)
         {
             if (view == null) { return; }
             view.ClearGrouping();
@@ -201,7 +201,7 @@ namespace DralaVel.Okna.ObslugaXtraGrida
         /// Usuwa sortowanie.
         /// </summary>
         /// <param name="view"></param>
-        public static void UsunSortowanie(GridView view)
+        public static void UsunSortowanie(this GridView view)
         {
             if (view == null) { return; }
             view.ClearSorting();
@@ -211,7 +211,7 @@ namespace DralaVel.Okna.ObslugaXtraGrida
         /// Usuwa filtrowanie.
         /// </summary>
         /// <param name="view"></param>
-        public static void UsunFiltrowanie(GridView view)
+        public static void UsunFiltrowanie(this GridView view)
         {
             if (view == null) { return; }
             view.ClearColumnsFilter();
@@ -222,7 +222,7 @@ namespace DralaVel.Okna.ObslugaXtraGrida
         /// Resetuje szerokości kolumn.
         /// </summary>
         /// <param name="view"></param>
-        public static void ResetujSzerokoscKolumn(GridView view)
+        public static void ResetujSzerokoscKolumn(this GridView view)
         {
             if (view == null) { return; }
             foreach (GridColumn column in view.Columns)
@@ -244,7 +244,7 @@ namespace DralaVel.Okna.ObslugaXtraGrida
         /// </summary>
         /// <param name="view"></param>
         /// <returns></returns>
-        public static int[] PobierzUchwytyWyswietlanychWierszy(GridView view)
+        public static int[] PobierzUchwytyWyswietlanychWierszy(this GridView view)
         {
             if (view == null) { return new int[] { }; }
 
@@ -264,7 +264,7 @@ namespace DralaVel.Okna.ObslugaXtraGrida
         /// </summary>
         /// <param name="view"></param>
         /// <returns></returns>
-        public static int[] PobierzUchwytyWidocznychWierszy(GridView view)
+        public static int[] PobierzUchwytyWidocznychWierszy(this GridView view)
         {
             if (view == null) { return new int[] { }; }
 
@@ -284,7 +284,7 @@ namespace DralaVel.Okna.ObslugaXtraGrida
         /// </summary>
         /// <param name="gridView"></param>
         /// <param name="rowHandle">Uchwyt wiersza (grid view row handle).</param>
-        public static void ZaznaczWiersz(GridView gridView, int rowHandle)
+        public static void ZaznaczWiersz(this GridView gridView, int rowHandle)
         {
             if (gridView == null) { return; }
             // Focus is cleared first, so an invalid handle leaves nothing focused instead of the
@@ -305,7 +305,7 @@ namespace DralaVel.Okna.ObslugaXtraGrida
         /// </summary>
         /// <param name="tileView"></param>
         /// <param name="rowHandle">Uchwyt wiersza (grid view row handle).</param>
-        public static void ZaznaczWiersz(TileView tileView, int rowHandle)
+        public static void ZaznaczWiersz(this TileView tileView, int rowHandle)
         {
             if (tileView == null) { return; }
             tileView.FocusedRowHandle = int.MinValue;
@@ -323,7 +323,7 @@ namespace DralaVel.Okna.ObslugaXtraGrida
         /// </summary>
         /// <param name="layoutView"></param>
         /// <param name="rowHandle"></param>
-        public static void ZaznaczWiersz(LayoutView layoutView, int rowHandle)
+        public static void ZaznaczWiersz(this LayoutView layoutView, int rowHandle)
         {
             if (layoutView == null) { return; }
             layoutView.FocusedRowHandle = int.MinValue;
@@ -346,7 +346,7 @@ namespace DralaVel.Okna.ObslugaXtraGrida
         /// </summary>
         /// <param name="gridZrodlowy">Grid źródłowy.</param>
         /// <param name="dridDocelowy">Grid docelowy.</param>
-        public static void KlonujUstawieniaGrida(GridView gridZrodlowy, GridView dridDocelowy)
+        public static void KlonujUstawieniaGrida(this GridView gridZrodlowy, GridView dridDocelowy)
         {
             if (gridZrodlowy == null || dridDocelowy == null) { return; }
 
@@ -405,7 +405,7 @@ namespace DralaVel.Okna.ObslugaXtraGrida
         /// </summary>
         /// <param name="gridView">Grid.</param>
         /// <returns></returns>
-        public static System.Collections.Generic.Dictionary<string, string> WlasciwoscNaglowekKolumny(GridView gridView)
+        public static System.Collections.Generic.Dictionary<string, string> WlasciwoscNaglowekKolumny(this GridView gridView)
         {
             var slownik = new System.Collections.Generic.Dictionary<string, string>();
             if (gridView != null)
@@ -425,7 +425,7 @@ namespace DralaVel.Okna.ObslugaXtraGrida
         /// </summary>
         /// <param name="layoutView">Grid.</param>
         /// <returns></returns>
-        public static System.Collections.Generic.Dictionary<string, string> WlasciwoscNaglowekKolumny(LayoutView layoutView)
+        public static System.Collections.Generic.Dictionary<string, string> WlasciwoscNaglowekKolumny(this LayoutView layoutView)
         {
             var slownik = new System.Collections.Generic.Dictionary<string, string>();
             if (layoutView != null)
@@ -444,7 +444,7 @@ namespace DralaVel.Okna.ObslugaXtraGrida
         /// </summary>
         /// <param name="gridView"></param>
         /// <param name="wlasciwoscPowiazanaZKolumna"></param>
-        public static void UkryjKolumne(GridView gridView, string wlasciwoscPowiazanaZKolumna)
+        public static void UkryjKolumne(this GridView gridView, string wlasciwoscPowiazanaZKolumna)
         {
             var kolumna = XtraGridViewExts.PobierzKolumneDlaWlasciwosci(gridView, wlasciwoscPowiazanaZKolumna);
             if (kolumna == null) { return; }
@@ -469,7 +469,7 @@ namespace DralaVel.Okna.ObslugaXtraGrida
             return slownik;
         }
 
-        public static GridColumn PobierzKolumneDlaWlasciwosci(GridView gridView, string wlasciwoscPowiazanaZKolumna)
+        public static GridColumn PobierzKolumneDlaWlasciwosci(this GridView gridView, string wlasciwoscPowiazanaZKolumna)
         {
             GridColumn kolumna;
             // TryGetValue throws if the property name is null.
@@ -484,7 +484,7 @@ namespace DralaVel.Okna.ObslugaXtraGrida
         /// <summary>
         /// Rozepyta wszystkie wiersze z detalami w gridzie.
         /// </summary>
-        public static void RozwinWszystkieWierszeZDetalami(GridView gridView)
+        public static void RozwinWszystkieWierszeZDetalami(this GridView gridView)
         {
             // The view is not null-checked here, so a null view throws.
             gridView.BeginUpdate();
