@@ -1,0 +1,448 @@
+// Stand-in for DevExpress XtraPivotGrid: the pivot grid, which sums the rows of its data source for
+// each row and column field value, raises the summary and cell events, and saves/restores its layout.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Text;
+using System.Windows.Forms;
+using System.Xml;
+using System.Xml.Linq;
+using DevExpress.Data.PivotGrid;
+
+namespace DevExpress.XtraPivotGrid
+{
+    public class PivotGridControl : Control, ISupportInitialize
+    {
+        object dataSource;
+        int blokada;
+        bool wczytywanie;
+        List<PivotKomorka> komorki = new List<PivotKomorka>();
+
+        public PivotGridControl()
+        {
+            Fields = new PivotGridFieldCollection(this);
+            Cells = new PivotGridCells(this);
+        }
+
+        public PivotGridFieldCollection Fields { get; }
+        public PivotGridGroupCollection Groups { get; } = new PivotGridGroupCollection();
+        public PivotGridOptionsView OptionsView { get; } = new PivotGridOptionsView();
+        public PivotGridOptionsChartDataSource OptionsChartDataSource { get; } = new PivotGridOptionsChartDataSource();
+        public PivotGridOptionsDataField OptionsDataField { get; } = new PivotGridOptionsDataField();
+        public PivotGridOptionsLayout OptionsLayout { get; } = new PivotGridOptionsLayout();
+        public PivotGridOptionsCustomization OptionsCustomization { get; } = new PivotGridOptionsCustomization();
+        public PivotGridOptionsBehavior OptionsBehavior { get; } = new PivotGridOptionsBehavior();
+        public PivotGridOptionsSelection OptionsSelection { get; } = new PivotGridOptionsSelection();
+        public PrefilterBase Prefilter { get; } = new PrefilterBase();
+        public PivotGridCells Cells { get; }
+
+        public object DataSource
+        {
+            get { return dataSource; }
+            set { dataSource = value; Przelicz(); }
+        }
+
+        public event PivotAreaChangingEventHandler FieldAreaChanging;
+        public event PivotFieldEventHandler FieldAreaChanged;
+        public event PivotFieldEventHandler FieldAreaIndexChanged;
+        public event PivotCustomFilterPopupItemsEventHandler CustomFilterPopupItems;
+        public event PivotGridCustomSummaryEventHandler CustomSummary;
+        public event PivotFieldDisplayTextEventHandler FieldValueDisplayText;
+        public event EventHandler<PivotCellValueEventArgs> CustomCellValue;
+        public event PivotCellEventHandler CellDoubleClick;
+        public event PivotCustomDrawCellEventHandler CustomDrawCell;
+        public event PivotCustomAppearanceEventHandler CustomAppearance;
+        /// <summary>Raised after the cells have been worked out anew.</summary>
+        public event EventHandler DataSourceChanged;
+
+        public void BeginUpdate() { blokada++; }
+
+        public void EndUpdate()
+        {
+            if (blokada > 0) blokada--;
+            Przelicz();
+        }
+
+        public void BeginInit() { BeginUpdate(); }
+        public void EndInit() { EndUpdate(); }
+
+        public void RefreshData() { Przelicz(); }
+
+        /// <summary>Field list shown beside the grid: the stand-in keeps the field headers in the grid.</summary>
+        public void FieldsCustomization(Control parent) { }
+        public void HideCustomization() { }
+        public void BestFitColumnArea() { }
+
+        #region Layout
+
+        public void SaveLayoutToStream(Stream stream) { SaveLayoutToStream(stream, OptionsLayout); }
+
+        /// <summary>Writes the fields (area, place, visibility, width, summary, sort, grouping, caption) and view options as XML.</summary>
+        public void SaveLayoutToStream(Stream stream, PivotGridOptionsLayout options)
+        {
+            var pola = new XElement("Fields");
+            foreach (PivotGridField f in Fields)
+                pola.Add(new XElement("Field",
+                    new XAttribute("Name", f.Name ?? string.Empty),
+                    new XAttribute("FieldName", f.FieldName ?? string.Empty),
+                    new XAttribute("Caption", f.Caption ?? string.Empty),
+                    new XAttribute("Area", f.Area),
+                    new XAttribute("AreaIndex", f.AreaIndex),
+                    new XAttribute("Visible", f.Visible),
+                    new XAttribute("Width", f.Width),
+                    new XAttribute("SummaryType", f.SummaryType),
+                    new XAttribute("SortOrder", f.SortOrder),
+                    new XAttribute("GroupInterval", f.GroupInterval)));
+            var widok = new XElement("OptionsView");
+            foreach (var p in typeof(PivotGridOptionsView).GetProperties())
+                widok.Add(new XAttribute(p.Name, p.GetValue(OptionsView, null)));
+            var doc = new XDocument(new XElement("PivotGridLayout", pola, widok));
+            var ustawienia = new XmlWriterSettings { Encoding = new UTF8Encoding(false), Indent = true };
+            using (var w = XmlWriter.Create(stream, ustawienia))
+                doc.Save(w);
+        }
+
+        /// <summary>Reads a layout written by <see cref="SaveLayoutToStream(Stream, PivotGridOptionsLayout)"/>; fields missing from the grid are added.</summary>
+        public void RestoreLayoutFromStream(Stream stream)
+        {
+            XDocument doc;
+            using (var r = new StreamReader(stream, Encoding.UTF8, true, 1024, true))
+                doc = XDocument.Load(r);
+            BeginUpdate();
+            wczytywanie = true;
+            try
+            {
+                foreach (var e in doc.Root.Elements("Fields").Elements("Field"))
+                {
+                    string nazwa = (string)e.Attribute("Name"), pole = (string)e.Attribute("FieldName");
+                    var f = Fields.Cast<PivotGridField>().FirstOrDefault(x => !string.IsNullOrEmpty(nazwa) && x.Name == nazwa)
+                            ?? Fields.Cast<PivotGridField>().FirstOrDefault(x => x.FieldName == pole);
+                    if (f == null)
+                    {
+                        f = new PivotGridField { Name = nazwa, FieldName = pole };
+                        Fields.Add(f);
+                    }
+                    f.Caption = (string)e.Attribute("Caption");
+                    f.Area = Wylicz<PivotArea>(e, "Area");
+                    f.AreaIndex = (int)e.Attribute("AreaIndex");
+                    f.Visible = (bool)e.Attribute("Visible");
+                    f.Width = (int)e.Attribute("Width");
+                    f.SummaryType = Wylicz<PivotSummaryType>(e, "SummaryType");
+                    f.SortOrder = Wylicz<PivotSortOrder>(e, "SortOrder");
+                    f.GroupInterval = Wylicz<PivotGroupInterval>(e, "GroupInterval");
+                }
+                var widok = doc.Root.Element("OptionsView");
+                if (widok != null)
+                    foreach (var p in typeof(PivotGridOptionsView).GetProperties())
+                    {
+                        var a = widok.Attribute(p.Name);
+                        if (a != null && p.CanWrite) p.SetValue(OptionsView, Convert.ChangeType(a.Value, p.PropertyType, CultureInfo.InvariantCulture), null);
+                    }
+            }
+            finally
+            {
+                wczytywanie = false;
+                EndUpdate();
+            }
+        }
+
+        static T Wylicz<T>(XElement e, string nazwa) { return (T)Enum.Parse(typeof(T), (string)e.Attribute(nazwa)); }
+
+        #endregion
+
+        #region Pola
+
+        /// <summary>Called by a field whose area or place changed: keeps the places of each area in a row 0..n-1.</summary>
+        internal void ZmienionoPole(PivotGridFieldBase pole, bool zmianaObszaru)
+        {
+            if (pole.Owner != this || wczytywanie) { Przelicz(); return; }
+            if (zmianaObszaru)
+            {
+                int naKoncu = Fields.Cast<PivotGridField>().Count(f => f != pole && f.Area == pole.Area && f.AreaIndex >= 0);
+                if (pole.AreaIndex < 0 || pole.AreaIndex > naKoncu)
+                {
+                    wczytywanie = true;
+                    pole.AreaIndex = naKoncu;
+                    wczytywanie = false;
+                }
+            }
+            Przelicz();
+        }
+
+        internal void ZglosZmianeObszaru(PivotGridField pole, PivotArea nowy)
+        {
+            var e = new PivotAreaChangingEventArgs(pole, nowy, pole.AreaIndex);
+            FieldAreaChanging?.Invoke(this, e);
+            if (!e.Allow) return;
+            pole.Area = nowy;
+            FieldAreaChanged?.Invoke(this, new PivotFieldEventArgs(pole));
+        }
+
+        /// <summary>The visible fields of an area in their order.</summary>
+        public List<PivotGridField> GetFieldsByArea(PivotArea area)
+        {
+            return Fields.Cast<PivotGridField>().Where(f => f.Visible && f.Area == area)
+                .OrderBy(f => f.AreaIndex < 0 ? int.MaxValue : f.AreaIndex).ThenBy(f => f.Index).ToList();
+        }
+
+        #endregion
+
+        #region Liczenie
+
+        /// <summary>The rows of the data source, each with its index in the source list.</summary>
+        internal List<KeyValuePair<int, object>> Wiersze()
+        {
+            var wynik = new List<KeyValuePair<int, object>>();
+            object zrodlo = dataSource is IListSource ls ? ls.GetList() : dataSource;
+            if (zrodlo is IEnumerable en)
+            {
+                int i = 0;
+                foreach (var w in en) wynik.Add(new KeyValuePair<int, object>(i++, w));
+            }
+            return wynik;
+        }
+
+        internal static object WartoscPola(object wiersz, string nazwa)
+        {
+            if (wiersz == null || string.IsNullOrEmpty(nazwa)) return null;
+            if (wiersz is DataRowView drv) return drv.Row.Table.Columns.Contains(nazwa) ? drv[nazwa] : null;
+            if (wiersz is DataRow dr) return dr.Table.Columns.Contains(nazwa) ? dr[nazwa] : null;
+            var p = TypeDescriptor.GetProperties(wiersz).Find(nazwa, false);
+            return p?.GetValue(wiersz);
+        }
+
+        internal object WartoscGrupy(PivotGridFieldBase pole, object wiersz)
+        {
+            var w = pole.WartoscGrupy(WartoscPola(wiersz, pole.FieldName));
+            return w == DBNull.Value ? null : w;
+        }
+
+        /// <summary>Works out every cell again (unless inside BeginUpdate/EndUpdate) and raises the summary and cell events.</summary>
+        internal void Przelicz()
+        {
+            if (blokada > 0 || wczytywanie) return;
+            komorki = Licz();
+            DataSourceChanged?.Invoke(this, EventArgs.Empty);
+            Invalidate();
+        }
+
+        List<PivotKomorka> Licz()
+        {
+            var wynik = new List<PivotKomorka>();
+            var dane = GetFieldsByArea(PivotArea.DataArea);
+            if (dataSource == null || dane.Count == 0) return wynik;
+            var poWierszach = GetFieldsByArea(PivotArea.RowArea);
+            var poKolumnach = GetFieldsByArea(PivotArea.ColumnArea);
+            var wiersze = Wiersze().Where(w => Prefilter.Pasuje(n => WartoscPola(w.Value, n))).ToList();
+
+            var kluczeWierszy = Klucze(poWierszach, wiersze);
+            var kluczeKolumn = Klucze(poKolumnach, wiersze);
+            foreach (var kw in kluczeWierszy)
+                foreach (var kk in kluczeKolumn)
+                {
+                    var pasujace = wiersze.Where(w => Pasuje(poWierszach, kw, w.Value) && Pasuje(poKolumnach, kk, w.Value)).ToList();
+                    if (pasujace.Count == 0 && kw.Length == poWierszach.Count && kk.Length == poKolumnach.Count) continue;
+                    foreach (var d in dane)
+                    {
+                        var k = new PivotKomorka
+                        {
+                            Grid = this, DataField = d, RowValues = kw, ColumnValues = kk, Wiersze = pasujace,
+                            RowField = kw.Length == 0 ? null : poWierszach[kw.Length - 1],
+                            ColumnField = kk.Length == 0 ? null : poKolumnach[kk.Length - 1],
+                            RowValueType = kw.Length == 0 ? PivotGridValueType.GrandTotal : kw.Length < poWierszach.Count ? PivotGridValueType.Total : PivotGridValueType.Value,
+                            ColumnValueType = kk.Length == 0 ? PivotGridValueType.GrandTotal : kk.Length < poKolumnach.Count ? PivotGridValueType.Total : PivotGridValueType.Value,
+                        };
+                        k.Value = Podsumuj(k);
+                        var ev = new PivotCellValueEventArgs(k);
+                        CustomCellValue?.Invoke(this, ev);
+                        k.Value = ev.Value;
+                        wynik.Add(k);
+                    }
+                }
+            return wynik;
+        }
+
+        static bool Pasuje(List<PivotGridField> pola, object[] klucz, object wiersz)
+        {
+            for (int i = 0; i < klucz.Length; i++)
+                if (!Equals(pola[i].Owner.WartoscGrupy(pola[i], wiersz), klucz[i])) return false;
+            return true;
+        }
+
+        /// <summary>
+        /// The keys of one axis: each combination of field values (sorted by each field's SortOrder), with
+        /// the totals of shorter keys after their children and the grand total (empty key) last.
+        /// </summary>
+        List<object[]> Klucze(List<PivotGridField> pola, List<KeyValuePair<int, object>> wiersze)
+        {
+            var wynik = new List<object[]>();
+            Dodaj(pola, wiersze, new object[0], wynik);
+            return wynik;
+        }
+
+        void Dodaj(List<PivotGridField> pola, List<KeyValuePair<int, object>> wiersze, object[] przedrostek, List<object[]> wynik)
+        {
+            if (przedrostek.Length < pola.Count)
+            {
+                var pole = pola[przedrostek.Length];
+                var grupy = wiersze.GroupBy(w => WartoscGrupy(pole, w.Value)).ToList();
+                var porzadek = pole.SortOrder == PivotSortOrder.Descending
+                    ? grupy.OrderByDescending(g => g.Key, Porownanie.Instancja)
+                    : grupy.OrderBy(g => g.Key, Porownanie.Instancja);
+                foreach (var g in porzadek)
+                    Dodaj(pola, g.ToList(), przedrostek.Concat(new[] { g.Key }).ToArray(), wynik);
+            }
+            wynik.Add(przedrostek);
+        }
+
+        object Podsumuj(PivotKomorka k)
+        {
+            var liczby = new List<decimal>();
+            var wartosci = k.Wiersze.Select(w => WartoscPola(w.Value, k.DataField.FieldName)).Where(v => v != null && v != DBNull.Value).ToList();
+            foreach (var v in wartosci)
+                try { liczby.Add(Convert.ToDecimal(v, CultureInfo.InvariantCulture)); } catch { }
+            var sv = new PivotSummaryValue(liczby, wartosci.Count);
+            switch (k.DataField.SummaryType)
+            {
+                case PivotSummaryType.Count: return sv.Count;
+                case PivotSummaryType.Sum: return sv.Summary;
+                case PivotSummaryType.Min: return sv.Min;
+                case PivotSummaryType.Max: return sv.Max;
+                case PivotSummaryType.Average: return sv.Average;
+                case PivotSummaryType.StdDev: return sv.StdDev;
+                case PivotSummaryType.StdDevp: return sv.StdDevp;
+                case PivotSummaryType.Var: return sv.Var;
+                case PivotSummaryType.Varp: return sv.Varp;
+                default:
+                    var e = new PivotGridCustomSummaryEventArgs(k, sv);
+                    CustomSummary?.Invoke(this, e);
+                    return e.CustomValue;
+            }
+        }
+
+        /// <summary>The cells worked out last, grand totals included.</summary>
+        internal IList<PivotKomorka> Komorki { get { return komorki; } }
+
+        #endregion
+
+        #region Zdarzenia widoku
+
+        internal string TekstWartosci(PivotGridField pole, object wartosc)
+        {
+            var e = new PivotFieldDisplayTextEventArgs(pole, wartosc, PivotGridValueType.Value);
+            FieldValueDisplayText?.Invoke(this, e);
+            return e.DisplayText;
+        }
+
+        #endregion
+    }
+
+    /// <summary>Orders field values: nulls first, numbers and dates by value, the rest as text.</summary>
+    internal class Porownanie : IComparer<object>
+    {
+        public static readonly Porownanie Instancja = new Porownanie();
+        public int Compare(object a, object b)
+        {
+            if (a == null) return b == null ? 0 : -1;
+            if (b == null) return 1;
+            if (a.GetType() == b.GetType() && a is IComparable c) return c.CompareTo(b);
+            return string.Compare(Convert.ToString(a, CultureInfo.CurrentCulture), Convert.ToString(b, CultureInfo.CurrentCulture), StringComparison.CurrentCulture);
+        }
+    }
+
+    /// <summary>One worked-out cell: the row and column values it sums over and its data field.</summary>
+    internal class PivotKomorka
+    {
+        public PivotGridControl Grid;
+        public PivotGridField DataField, RowField, ColumnField;
+        public object[] RowValues, ColumnValues;
+        public PivotGridValueType RowValueType, ColumnValueType;
+        public List<KeyValuePair<int, object>> Wiersze;
+        public object Value;
+    }
+
+    /// <summary>The cells as a table: a row per row value (totals included), a column per column value and data field.</summary>
+    public class PivotGridCells
+    {
+        readonly PivotGridControl grid;
+        internal PivotGridCells(PivotGridControl grid) { this.grid = grid; }
+
+        public int RowCount { get { return grid.Komorki.Select(k => string.Join("\u0001", k.RowValues)).Distinct().Count(); } }
+        public int ColumnCount { get { return grid.Komorki.Select(k => string.Join("\u0001", k.ColumnValues) + "\u0002" + k.DataField.Index).Distinct().Count(); } }
+        /// <summary>The selected block of cells (column, row, width, height).</summary>
+        public Rectangle Selection { get; set; }
+    }
+
+    public class PrefilterBase
+    {
+        public string CriteriaString { get; set; }
+        public bool Enabled { get; set; } = true;
+        public DevExpress.Data.Filtering.CriteriaOperator Criteria { get; set; }
+
+        internal bool Pasuje(Func<string, object> pole)
+        {
+            return !Enabled || ReferenceEquals(Criteria, null) || DevExpress.Data.Filtering.CriteriaOperator.Fit(Criteria, pole);
+        }
+    }
+
+    public class PivotGridOptionsView
+    {
+        public bool ShowFilterHeaders { get; set; } = true;
+        public bool ShowDataHeaders { get; set; } = true;
+        public bool ShowColumnHeaders { get; set; } = true;
+        public bool ShowRowHeaders { get; set; } = true;
+        public bool ShowRowTotals { get; set; } = true;
+        public bool ShowColumnTotals { get; set; } = true;
+        public bool ShowRowGrandTotals { get; set; } = true;
+        public bool ShowColumnGrandTotals { get; set; } = true;
+        public bool ShowCustomTotalsForSingleValues { get; set; }
+        public bool ShowGrandTotalsForSingleValues { get; set; }
+        public bool ShowTotalsForSingleValues { get; set; }
+    }
+
+    public class PivotGridOptionsChartDataSource
+    {
+        public bool ProvideDataByColumns { get; set; } = true;
+        public bool ProvideDataFieldsOnSeries { get; set; }
+        public bool ProvideColumnGrandTotals { get; set; }
+        public bool ProvideRowGrandTotals { get; set; }
+        public bool ProvideColumnTotals { get; set; }
+        public bool ProvideRowTotals { get; set; }
+        public int MaxAllowedPointCountInSeries { get; set; }
+        public int MaxAllowedSeriesCount { get; set; }
+    }
+
+    public class PivotGridOptionsDataField
+    {
+        public int RowHeaderWidth { get; set; }
+        public PivotArea Area { get; set; }
+    }
+
+    public class PivotGridOptionsLayout : DevExpress.Utils.OptionsLayoutBase
+    {
+        public PivotGridResetOptions ResetOptions { get; set; }
+    }
+
+    public class PivotGridOptionsCustomization
+    {
+        public bool AllowDrag { get; set; } = true;
+        public bool AllowFilter { get; set; } = true;
+        public bool AllowSort { get; set; } = true;
+    }
+
+    public class PivotGridOptionsBehavior
+    {
+        public bool CopyToClipboardWithFieldValues { get; set; }
+    }
+
+    public class PivotGridOptionsSelection
+    {
+        public bool MultiSelect { get; set; } = true;
+    }
+}
