@@ -41,6 +41,7 @@ namespace DevExpress.XtraPivotGrid
         public PivotGridOptionsSelection OptionsSelection { get; } = new PivotGridOptionsSelection();
         public PrefilterBase Prefilter { get; } = new PrefilterBase();
         public PivotGridCells Cells { get; }
+        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel(null);
 
         public object DataSource
         {

@@ -1,0 +1,57 @@
+// Stand-in for DevExpress XtraCharts: series built from a pivot grid bound as a chart's data source.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using DevExpress.XtraPivotGrid;
+
+namespace DevExpress.XtraCharts
+{
+    /// <summary>The argument, series and value of a chart point taken from a pivot grid cell.</summary>
+    public class PivotChartDataSourceRowItem
+    {
+        internal PivotChartDataSourceRowItem(object argument, object series, object value) { Argument = argument; Series = series; Value = value; }
+        public object Argument { get; }
+        public object Series { get; }
+        public object Value { get; }
+    }
+
+    internal static class PivotChartBuilder
+    {
+        /// <summary>
+        /// One series per column value (per row value when OptionsChartDataSource.ProvideDataByColumns is
+        /// false), one point per value of the other axis, from the innermost cells (no totals).
+        /// </summary>
+        public static List<Series> Serie(PivotGridControl pivot, SeriesBase wzor)
+        {
+            var wynik = new List<Series>();
+            var poKolumnach = pivot.OptionsChartDataSource.ProvideDataByColumns;
+            var komorki = pivot.Komorki.Where(k => k.RowValueType == PivotGridValueType.Value && k.ColumnValueType == PivotGridValueType.Value);
+            var wieleDanych = pivot.GetFieldsByArea(PivotArea.DataArea).Count > 1;
+            foreach (var grupa in komorki.GroupBy(k => Nazwa(poKolumnach ? k.ColumnValues : k.RowValues, wieleDanych || pivot.OptionsChartDataSource.ProvideDataFieldsOnSeries ? k.DataField.Caption : null)))
+            {
+                var s = new Series { Name = grupa.Key, View = SkopiujWidok(wzor.View), Label = wzor.Label };
+                foreach (var k in grupa)
+                {
+                    var arg = Nazwa(poKolumnach ? k.RowValues : k.ColumnValues, null);
+                    double v = k.Value == null ? double.NaN : Convert.ToDouble(k.Value);
+                    var p = new SeriesPoint(arg, v) { Tag = new PivotChartDataSourceRowItem(arg, grupa.Key, k.Value) };
+                    s.Points.Add(p);
+                }
+                wynik.Add(s);
+            }
+            return wynik;
+        }
+
+        static string Nazwa(object[] wartosci, string pole)
+        {
+            var czesci = wartosci.Select(v => Convert.ToString(v)).ToList();
+            if (pole != null) czesci.Add(pole);
+            return string.Join(" | ", czesci);
+        }
+
+        static SeriesViewBase SkopiujWidok(SeriesViewBase v)
+        {
+            return v == null ? null : (SeriesViewBase)Activator.CreateInstance(v.GetType());
+        }
+    }
+}

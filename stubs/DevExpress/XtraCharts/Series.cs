@@ -1,0 +1,286 @@
+// Stand-in for DevExpress XtraCharts: series, their points and views (plain holders of what the code puts in).
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Linq;
+using DevExpress.Utils;
+
+namespace DevExpress.XtraCharts
+{
+    /// <summary>A base of chart parts the designer initialises through ISupportInitialize.</summary>
+    public class ChartElement : ISupportInitialize
+    {
+        public void BeginInit() { }
+        public void EndInit() { }
+        public object Tag { get; set; }
+    }
+
+    /// <summary>What a series and the chart's SeriesTemplate share.</summary>
+    public class SeriesBase : ChartElement
+    {
+        SeriesViewBase view;
+        public SeriesViewBase View { get { return view ?? (view = new SideBySideBarSeriesView()); } set { view = value; } }
+        public SeriesLabelBase Label { get; set; }
+        public ScaleType ArgumentScaleType { get; set; } = ScaleType.Auto;
+        public ScaleType ValueScaleType { get; set; } = ScaleType.Numerical;
+        public string ArgumentDataMember { get; set; }
+        public string[] ValueDataMembersSerializable { get; set; }
+        public DataMemberCollection ValueDataMembers { get; } = new DataMemberCollection();
+        public DefaultBoolean LabelsVisibility { get; set; }
+        public DefaultBoolean CrosshairEnabled { get; set; }
+        public DefaultBoolean CrosshairLabelVisibility { get; set; }
+        public string CrosshairLabelPattern { get; set; }
+        public string LegendTextPattern { get; set; }
+        public string ToolTipPointPattern { get; set; }
+        public bool ShowInLegend { get; set; } = true;
+        public bool CheckableInLegend { get; set; }
+        public bool CheckedInLegend { get; set; } = true;
+        public SortingMode SeriesPointsSorting { get; set; }
+        public SeriesPointKey SeriesPointsSortingKey { get; set; }
+        public void ChangeView(ViewType type) { View = SeriesViewFactory.Create(type); }
+    }
+
+    public class DataMemberCollection : List<string>
+    {
+        public void AddRange(string[] members) { base.AddRange(members); }
+    }
+
+    public class Series : SeriesBase
+    {
+        public Series() { Points = new SeriesPointCollection(this); }
+        public Series(string name, ViewType viewType) : this() { Name = name; View = SeriesViewFactory.Create(viewType); }
+
+        public string Name { get; set; }
+        public string LegendText { get; set; }
+        public string LegendName { get; set; }
+        public bool Visible { get; set; } = true;
+        public SeriesPointCollection Points { get; }
+        public object DataSource { get; set; }
+        public SeriesTitleCollection Titles { get { return (View as SimpleDiagramSeriesViewBase)?.Titles; } }
+        internal ChartControl Owner { get; set; }
+
+        public override string ToString() { return Name; }
+    }
+
+    public class SeriesCollection : CollectionBase, IEnumerable<Series>
+    {
+        readonly ChartControl owner;
+        internal SeriesCollection(ChartControl owner) { this.owner = owner; }
+
+        public Series this[int index] { get { return (Series)List[index]; } }
+        public Series this[string name] { get { return this.FirstOrDefault(s => s.Name == name); } }
+        public int Add(Series series) { return List.Add(series); }
+        public void AddRange(Series[] series) { foreach (var s in series) List.Add(s); }
+        public void Remove(Series series) { List.Remove(series); }
+        public bool Contains(Series series) { return List.Contains(series); }
+        public int IndexOf(Series series) { return List.IndexOf(series); }
+        public void Insert(int index, Series series) { List.Insert(index, series); }
+        public void BeginUpdate() { owner?.BeginInit(); }
+        public void EndUpdate() { owner?.EndInit(); }
+
+        protected override void OnInsertComplete(int index, object value) { ((Series)value).Owner = owner; }
+
+        IEnumerator<Series> IEnumerable<Series>.GetEnumerator() { foreach (Series s in List) yield return s; }
+    }
+
+    /// <summary>One point: its argument and its values.</summary>
+    public class SeriesPoint : ChartElement
+    {
+        public SeriesPoint() { Values = new double[0]; }
+        public SeriesPoint(object argument, params double[] values) { Argument = argument; Values = values ?? new double[0]; }
+        public SeriesPoint(object argument, params object[] values)
+        {
+            Argument = argument;
+            Values = values == null ? new double[0] : values.Select(v => v == null ? double.NaN : Convert.ToDouble(v)).ToArray();
+        }
+        public SeriesPoint(DateTime argument, params double[] values) : this((object)argument, values) { }
+        public SeriesPoint(double argument, params double[] values) : this((object)argument, values) { }
+
+        public object Argument { get; set; }
+        public string ArgumentSerializable { get { return Convert.ToString(Argument); } set { Argument = value; } }
+        public double[] Values { get; set; }
+        public double NumericalArgument { get { return Argument is IConvertible && !(Argument is string) && !(Argument is DateTime) ? Convert.ToDouble(Argument) : double.NaN; } }
+        public DateTime DateTimeArgument { get { return Argument is DateTime d ? d : DateTime.MinValue; } }
+        public bool IsEmpty { get { return Values == null || Values.Length == 0; } }
+        public Color Color { get; set; }
+        public SeriesPointColorizer Colorizer { get; set; }
+
+        /// <summary>The value of a given kind (the first value stands for Value).</summary>
+        public double GetValue(ValueLevel level) { return Values != null && Values.Length > (int)level ? Values[(int)level] : double.NaN; }
+
+        public override string ToString() { return Convert.ToString(Argument); }
+    }
+
+    public class SeriesPointColorizer { }
+
+    public class SeriesPointCollection : CollectionBase, IEnumerable<SeriesPoint>
+    {
+        internal SeriesPointCollection(Series series) { Series = series; }
+        public Series Series { get; }
+        public SeriesPoint this[int index] { get { return (SeriesPoint)List[index]; } }
+        public int Add(SeriesPoint point) { return List.Add(point); }
+        public void AddRange(SeriesPoint[] points) { foreach (var p in points) List.Add(p); }
+        public void Remove(SeriesPoint point) { List.Remove(point); }
+        public SeriesPoint AddPoint(object argument, double value) { var p = new SeriesPoint(argument, value); List.Add(p); return p; }
+        public SeriesPoint AddPoint(object argument, decimal value) { return AddPoint(argument, (double)value); }
+        public void BeginUpdate() { }
+        public void EndUpdate() { }
+        IEnumerator<SeriesPoint> IEnumerable<SeriesPoint>.GetEnumerator() { foreach (SeriesPoint p in List) yield return p; }
+    }
+
+    internal static class SeriesViewFactory
+    {
+        public static SeriesViewBase Create(ViewType type)
+        {
+            switch (type)
+            {
+                case ViewType.Line: return new LineSeriesView();
+                case ViewType.Spline: return new SplineSeriesView();
+                case ViewType.StepLine: return new StepLineSeriesView();
+                case ViewType.Point: return new PointSeriesView();
+                case ViewType.Area: return new AreaSeriesView();
+                case ViewType.SplineArea: return new SplineAreaSeriesView();
+                case ViewType.StackedArea: return new StackedAreaSeriesView();
+                case ViewType.StackedBar: return new StackedBarSeriesView();
+                case ViewType.FullStackedBar: return new FullStackedBarSeriesView();
+                case ViewType.Pie: return new PieSeriesView();
+                case ViewType.Doughnut: return new DoughnutSeriesView();
+                case ViewType.Gantt: return new GanttSeriesView();
+                default: return new SideBySideBarSeriesView();
+            }
+        }
+    }
+
+    public abstract class SeriesViewBase : ChartElement
+    {
+        public Color Color { get; set; }
+        public bool ColorEach { get; set; }
+        public string PaneName { get; set; }
+        public Color PaneColor { get; set; }
+    }
+
+    public abstract class XYDiagramSeriesViewBase : SeriesViewBase
+    {
+        public AxisXBase AxisX { get; set; }
+        public AxisYBase AxisY { get; set; }
+        public XYDiagramPaneBase Pane { get; set; }
+        public IndicatorCollection Indicators { get; } = new IndicatorCollection();
+        public AggregateFunction AggregateFunction { get; set; }
+    }
+
+    public abstract class XYDiagram2DSeriesViewBase : XYDiagramSeriesViewBase { }
+
+    public class LineSeriesView : XYDiagram2DSeriesViewBase
+    {
+        public LineStyle LineStyle { get; } = new LineStyle();
+        public MarkerBase LineMarkerOptions { get; } = new MarkerBase();
+        public DefaultBoolean MarkerVisibility { get; set; }
+        public bool ColorEach { get; set; }
+    }
+    public class SplineSeriesView : LineSeriesView { public int LineTensionPercent { get; set; } = 80; }
+    public class StepLineSeriesView : LineSeriesView { }
+    public class PointSeriesView : XYDiagram2DSeriesViewBase { public MarkerBase PointMarkerOptions { get; } = new MarkerBase(); }
+    public class AreaSeriesView : XYDiagram2DSeriesViewBase { public byte Transparency { get; set; } }
+    public class SplineAreaSeriesView : AreaSeriesView { }
+    public class StackedAreaSeriesView : AreaSeriesView { }
+
+    public abstract class BarSeriesView : XYDiagram2DSeriesViewBase
+    {
+        public double BarWidth { get; set; } = 0.6;
+        public FillStyle2D FillStyle { get; } = new FillStyle2D();
+        public Border Border { get; } = new Border();
+    }
+    public class SideBySideBarSeriesView : BarSeriesView { public int BarDistanceFixed { get; set; } }
+    public class StackedBarSeriesView : BarSeriesView { }
+    public class FullStackedBarSeriesView : BarSeriesView { }
+    public class GanttSeriesView : BarSeriesView { }
+
+    public abstract class SimpleDiagramSeriesViewBase : SeriesViewBase
+    {
+        public SeriesTitleCollection Titles { get; } = new SeriesTitleCollection();
+    }
+    public abstract class PieSeriesViewBase : SimpleDiagramSeriesViewBase
+    {
+        public int ExplodedDistancePercentage { get; set; }
+        public PieExplodeMode ExplodeMode { get; set; }
+        public PieSweepDirection SweepDirection { get; set; }
+        public Border Border { get; } = new Border();
+    }
+    public class PieSeriesView : PieSeriesViewBase { public int MinAllowedSizePercentage { get; set; } }
+    public class DoughnutSeriesView : PieSeriesView { public int HoleRadiusPercent { get; set; } = 60; }
+
+    public class SeriesTitle : ChartElement
+    {
+        public string Text { get; set; }
+        public DefaultBoolean Visibility { get; set; }
+        public Font Font { get; set; }
+        public Color TextColor { get; set; }
+        public StringAlignment Alignment { get; set; }
+        public bool WordWrap { get; set; }
+        public int MaxLineCount { get; set; }
+        public bool Visible { get; set; } = true;
+        public ChartTitleDockStyle Dock { get; set; }
+    }
+
+    public class SeriesTitleCollection : List<SeriesTitle>
+    {
+        public void AddRange(SeriesTitle[] titles) { base.AddRange(titles); }
+    }
+
+    public class LineStyle { public int Thickness { get; set; } = 1; public DashStyle DashStyle { get; set; } }
+    public class MarkerBase { public int Size { get; set; } public MarkerKind Kind { get; set; } public Color Color { get; set; } public bool Visible { get; set; } = true; }
+    public class FillStyle2D { public FillMode FillMode { get; set; } }
+    public class Border { public DefaultBoolean Visibility { get; set; } public Color Color { get; set; } public int Thickness { get; set; } }
+
+    public class IndicatorCollection : List<Indicator>
+    {
+        public void AddRange(Indicator[] indicators) { base.AddRange(indicators); }
+    }
+    public abstract class Indicator : ChartElement
+    {
+        public string Name { get; set; }
+        public bool Visible { get; set; } = true;
+        public Color Color { get; set; }
+        public LineStyle LineStyle { get; } = new LineStyle();
+        public bool ShowInLegend { get; set; }
+        public bool CheckableInLegend { get; set; }
+        public string LegendText { get; set; }
+        public bool CheckedInLegend { get; set; } = true;
+    }
+    /// <summary>The trend line of a series (least squares over its points).</summary>
+    public class RegressionLine : Indicator
+    {
+        public RegressionLine() { }
+        public RegressionLine(ValueLevel valueLevel) { ValueLevel = valueLevel; }
+        public RegressionLine(string name) { Name = name; }
+        public ValueLevel ValueLevel { get; set; }
+    }
+
+    /// <summary>Labels shown on a series' points.</summary>
+    public class SeriesLabelBase : ChartElement
+    {
+        public string TextPattern { get; set; }
+        public DefaultBoolean Visible2 { get; set; }
+        public bool Visible { get; set; } = true;
+        public Font Font { get; set; }
+        public Color TextColor { get; set; }
+        public Color BackColor { get; set; }
+        public TextOrientation TextOrientation { get; set; }
+        public ResolveOverlappingMode ResolveOverlappingMode { get; set; }
+        public Border Border { get; } = new Border();
+        public LineStyle LineStyle { get; } = new LineStyle();
+        public DefaultBoolean LineVisibility { get; set; }
+        public bool EnableAntialiasing { get; set; }
+        public int MaxLineCount { get; set; }
+        public int MaxWidth { get; set; }
+    }
+    public class PointSeriesLabel : SeriesLabelBase { }
+    public class BarSeriesLabel : SeriesLabelBase { public BarSeriesLabelPosition Position { get; set; } }
+    public class SideBySideBarSeriesLabel : BarSeriesLabel { }
+    public class StackedBarSeriesLabel : BarSeriesLabel { }
+    public class FullStackedBarSeriesLabel : BarSeriesLabel { }
+    public class PieSeriesLabel : SeriesLabelBase { public PieSeriesLabelPosition Position { get; set; } public int ColumnIndent { get; set; } }
+    public class DoughnutSeriesLabel : PieSeriesLabel { }
+}
