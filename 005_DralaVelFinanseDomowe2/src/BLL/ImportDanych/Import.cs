@@ -7,7 +7,6 @@ using DralaVel.BazaDanych._KlasaBazowa;
 using DralaVel.FinanseDomowe2.BLL.ImportDanych.Encje;
 using DralaVel.FinanseDomowe2.DAL.BazaDanych;
 using DralaVel.FinanseDomowe2.DAL.Encje;
-using DralaVel.FinanseDomowe2.Wspolne;
 using DralaVel.FinanseDomowe2.BLL.Zalaczniki;
 using DralaVel.Wspolne.OperacjeNaPlikach;
 
@@ -290,7 +289,7 @@ namespace DralaVel.FinanseDomowe2.BLL.ImportDanych
                     Saldo = null,
                     GUID = Encja.GetNewGuid(),
                     DataModyfikacji = DateTime.Now,
-                    RodzajModyfikacji = RodzajModyfikacji.Dodanie
+                    RodzajModyfikacji = RodzajModyfikacji.Dodano
                 };
                 
                 BazaDocelowa.InsertHistorieOperacji(wpis);
@@ -723,7 +722,7 @@ namespace DralaVel.FinanseDomowe2.BLL.ImportDanych
                                         Komentarz = string.IsNullOrEmpty(przychod.vZlecenieStale.Komentarz) ? przychod.vZlecenieStale.Nazwa : przychod.vZlecenieStale.Komentarz,
                                         DataModyfikacji = DateTime.UtcNow,
                                         GUID = Encja.GetNewGuid(),
-                                        RodzajModyfikacji = RodzajModyfikacji.Dodanie
+                                        RodzajModyfikacji = RodzajModyfikacji.Dodano
                                     };
                                     BazaDocelowa.InsertHistoriaZlecenStalych(operacjaZleceniaStale);
                                     idEncjaPowiazana = operacjaZleceniaStale.IdHistoriaZlecenStalych;
@@ -798,7 +797,7 @@ namespace DralaVel.FinanseDomowe2.BLL.ImportDanych
                                         Komentarz = string.IsNullOrEmpty(wydatek.vZlecenieStale.Komentarz) ? wydatek.vZlecenieStale.Nazwa : wydatek.vZlecenieStale.Komentarz,
                                         DataModyfikacji = DateTime.UtcNow,
                                         GUID = Encja.GetNewGuid(),
-                                        RodzajModyfikacji = RodzajModyfikacji.Dodanie
+                                        RodzajModyfikacji = RodzajModyfikacji.Dodano
                                     };
                                     BazaDocelowa.InsertHistoriaZlecenStalych(operacjaZleceniaStale);
                                     idEncjaPowiazana = operacjaZleceniaStale.IdHistoriaZlecenStalych;

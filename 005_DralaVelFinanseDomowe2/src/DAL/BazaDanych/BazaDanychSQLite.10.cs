@@ -1,7 +1,6 @@
 using DralaVel.BazaDanych;
 using DralaVel.FinanseDomowe2.DAL.Encje;
 using DralaVel.Wspolne.Extensions;
-using DralaVel.Wspolne.MetodyStatyczne;
 using DralaVel.Wspolne.ObslugaZIP;
 using System.Collections.Generic;
 using System.Data.SQLite;
@@ -106,7 +105,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
                 // deletes target this row.
                 przeglad.IdPrzeglad = indeksRekordu;
                 // A saved record is marked unchanged, so it is not written again.
-                przeglad.RodzajModyfikacji = RodzajModyfikacji.BrakModyfikacji;
+                przeglad.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
             }
         }
 
@@ -120,7 +119,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
                 _baza.ZmienWBazie("PojazdPrzeglad", parametry, new SQLiteParameter("@IdPrzeglad", przeglad.IdPrzeglad));
                 // The record is marked unchanged whatever the update helper reports. A null entry
                 // is skipped without error.
-                przeglad.RodzajModyfikacji = RodzajModyfikacji.BrakModyfikacji;
+                przeglad.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
             }
         }
 
@@ -182,7 +181,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
             if(indeksRekordu != -1)
             {
                 serwis.IdSerwis = indeksRekordu;
-                serwis.RodzajModyfikacji = RodzajModyfikacji.BrakModyfikacji;
+                serwis.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
             }
         }
 
@@ -195,7 +194,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
                 _baza.ZmienWBazie("PojazdSerwis", parametry, new SQLiteParameter("@IdSerwis", serwis.IdSerwis));
                 // The entry is marked unchanged regardless of the update outcome. A null entry is
                 // skipped.
-                serwis.RodzajModyfikacji = RodzajModyfikacji.BrakModyfikacji;
+                serwis.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
             }
         }
 

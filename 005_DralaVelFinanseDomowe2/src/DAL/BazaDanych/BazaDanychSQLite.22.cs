@@ -7,7 +7,6 @@ using System.Data.SQLite;
 using System.Data.Common;
 using DralaVel.FinanseDomowe2.DAL.BazaDanych;
 using DralaVel.FinanseDomowe2.DAL.Encje;
-using DralaVel.FinanseDomowe2.DAL.Encje.Enumy;
 using DralaVel.Wspolne.Extensions;
 using DralaVel.BazaDanych;
 
@@ -56,7 +55,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
                         KolumnaString10 = MetodyStatyczne.DekodujTekst(dr.Field<string>("KolumnaString10")),
                         GUID = dr.Field<string>("GUID"),
                         DataModyfikacji = Convert.ToInt64(dr["DataModyfikacji"]).FromUnixTime(),
-                        RodzajModyfikacji = RodzajModyfikacji.Oryginalny
+                        RodzajModyfikacji = RodzajModyfikacji.BezZmian
                     })
                     .OrderBy(o => o.DataDodania).ToList();
 
@@ -91,7 +90,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
             {
                 oszczednosc.IdOszczednosc = idAktywo;
 
-                oszczednosc.RodzajModyfikacji = RodzajModyfikacji.Oryginalny;
+                oszczednosc.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
             }
         }
         public override void UpdateOszczednosc(Oszczednosc oszczednosc)
@@ -107,7 +106,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
 
                 // The object is marked unmodified right after the call, whatever ZmienWBazie
                 // reports.
-                oszczednosc.RodzajModyfikacji = RodzajModyfikacji.Oryginalny;
+                oszczednosc.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
             }
         }
         /// <summary>
@@ -191,7 +190,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
             {
                 korekta.IdKorektaOszczednosci = idKorekty;
 
-                korekta.RodzajModyfikacji = RodzajModyfikacji.Oryginalny;
+                korekta.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
             }
         }
         public override void UpdateKorekta(Korekta korekta)
@@ -202,7 +201,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
 
                 _baza.ZmienWBazie("Oszczednosc_Korekta", kolekcjaParametrow, new SQLiteParameter("@IdKorektaOszczednosci", korekta.IdKorektaOszczednosci));
 
-                korekta.RodzajModyfikacji = RodzajModyfikacji.Oryginalny;
+                korekta.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
             }
         }
         /// <summary>

@@ -3,8 +3,6 @@ using DralaVel.FinanseDomowe2.DAL.Encje.Interfejsy;
 using DralaVel.FinanseDomowe2.DAL.Encje.KlasyBazowe;
 using DralaVel.FinanseDomowe2.Interfejsy;
 using DralaVel.FinanseDomowe2.MVP.Views;
-using DralaVel.Wspolne.DateTimeProcessingExtensions;
-using DralaVel.Wspolne.Kolekcje;
 using System;
 using System.Collections.Generic;
 
@@ -68,7 +66,7 @@ namespace DralaVel.FinanseDomowe2.DAL.Encje
                 WlasciwoscAktualizujacaSaldoUleglaZmianie = true,
                 DataModyfikacji = DateTime.UtcNow,
                 GUID = Encja.GetNewGuid(),
-                RodzajModyfikacji = RodzajModyfikacji.Insert,
+                RodzajModyfikacji = RodzajModyfikacji.Dodano,
             };
         }
         // koniec statyczne metody

@@ -2,7 +2,6 @@ using DralaVel.BazaDanych;
 using DralaVel.BazaDanych._KlasaBazowa;
 using DralaVel.FinanseDomowe2.DAL.Encje.Interfejsy;
 using DralaVel.FinanseDomowe2.MVP.Views;
-using DralaVel.Wspolne.Pomocnicze;
 using System;
 
 namespace DralaVel.FinanseDomowe2.DAL.Encje
@@ -59,7 +58,7 @@ namespace DralaVel.FinanseDomowe2.DAL.Encje
                 OddanaWCalosci = widok.OddanaWCalosci,
                 DataModyfikacji = DateTime.UtcNow,
                 GUID = Encja.GetNewGuid(),
-                RodzajModyfikacji = RodzajModyfikacji.Insert
+                RodzajModyfikacji = RodzajModyfikacji.Dodano
             };
         }
 

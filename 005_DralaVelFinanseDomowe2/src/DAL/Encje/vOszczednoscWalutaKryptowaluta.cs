@@ -1,9 +1,7 @@
 using DralaVel.BazaDanych;
 using DralaVel.BazaDanych._KlasaBazowa;
-using DralaVel.FinanseDomowe2.MVP.Common;
 using DralaVel.FinanseDomowe2.MVP.Views;
 using System;
-using static DralaVel.FinanseDomowe2.DAL.Common.StalePolaEncji;
 
 namespace DralaVel.FinanseDomowe2.DAL.Encje
 {
@@ -41,7 +39,7 @@ namespace DralaVel.FinanseDomowe2.DAL.Encje
                 TypZasobuFinansowego= TypZasobuFinansowego.WalutaKryptowaluta,
                 DataModyfikacji = DateTime.UtcNow,
                 GUID = Encja.GetNewGuid(),
-                RodzajModyfikacji = RodzajModyfikacji.Dodanie
+                RodzajModyfikacji = RodzajModyfikacji.Dodano
             };
             return item;
         }
