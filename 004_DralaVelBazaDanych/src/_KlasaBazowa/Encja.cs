@@ -46,7 +46,7 @@ namespace DralaVel.BazaDanych._KlasaBazowa
         /// Only BezZmian becomes Zmieniono; other states are kept. The field is written directly,
         /// so no RodzajModyfikacji notification is raised.
         /// </summary>
-        protected void onPropertyChangedPlusModyfikacja(string propertyName)
+        protected void onPropertyChangedPlusModyfikacja([System.Runtime.CompilerServices.CallerMemberName] string propertyName = null)
         {
             if (rodzajModyfikacji == RodzajModyfikacji.BezZmian)
                 rodzajModyfikacji = RodzajModyfikacji.Zmieniono;

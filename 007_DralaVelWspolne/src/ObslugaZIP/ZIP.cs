@@ -1,4 +1,3 @@
-using System;
 using System.IO;
 using System.IO.Compression;
 using System.Text;
@@ -6,14 +5,14 @@ using System.Text;
 namespace DralaVel.Wspolne.ObslugaZIP
 {
     /// <summary>
-    /// Kompresja długich tekstów zapisywanych w bazie: UTF-8, GZip, Base64.
+    /// Kompresja długich tekstów zapisywanych w bazie w kolumnach BLOB: tekst UTF-8 w GZip.
     /// </summary>
     public static class ZIP
     {
         /// <summary>
         /// null zostaje null.
         /// </summary>
-        public static string KompresujString(this string tekst)
+        public static byte[] KompresujString(this string tekst)
         {
             if (tekst == null)
                 return null;
@@ -25,19 +24,19 @@ namespace DralaVel.Wspolne.ObslugaZIP
                     byte[] bajty = Encoding.UTF8.GetBytes(tekst);
                     gzip.Write(bajty, 0, bajty.Length);
                 }
-                return Convert.ToBase64String(wynik.ToArray());
+                return wynik.ToArray();
             }
         }
 
         /// <summary>
         /// null zostaje null.
         /// </summary>
-        public static string DekompresujString(this string tekst)
+        public static string DekompresujString(this byte[] bajty)
         {
-            if (tekst == null)
+            if (bajty == null)
                 return null;
 
-            using (var wejscie = new MemoryStream(Convert.FromBase64String(tekst)))
+            using (var wejscie = new MemoryStream(bajty))
             using (var gzip = new GZipStream(wejscie, CompressionMode.Decompress))
             using (var czytnik = new StreamReader(gzip, Encoding.UTF8))
                 return czytnik.ReadToEnd();

@@ -105,7 +105,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
             if (idHistoriaZlecenStalych != -1)
             {
                 historiaZlecenStalych.IdHistoriaZlecenStalych = idHistoriaZlecenStalych;
-                historiaZlecenStalych.RodzajModyfikacji = DralaVel.BazaDanych.RodzajModyfikacji.None;
+                historiaZlecenStalych.RodzajModyfikacji = DralaVel.BazaDanych.RodzajModyfikacji.BezZmian;
             }
         }
 
@@ -122,7 +122,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
                 // The row is matched by IdHistoriaZlecenStalych, so the entry must already carry
                 // the id assigned on insert.
                 _baza.ZmienWBazie("HistoriaZlecenStalych", parametry, new SQLiteParameter("@IdHistoriaZlecenStalych", historiaZlecenStalych.IdHistoriaZlecenStalych));
-                historiaZlecenStalych.RodzajModyfikacji = DralaVel.BazaDanych.RodzajModyfikacji.None;
+                historiaZlecenStalych.RodzajModyfikacji = DralaVel.BazaDanych.RodzajModyfikacji.BezZmian;
             }
         }
 

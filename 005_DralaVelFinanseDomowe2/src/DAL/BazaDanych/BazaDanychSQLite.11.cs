@@ -45,7 +45,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
             // Every row is marked RodzajModyfikacji.Dodano on read, the same state set after a
             // successful insert or update, so entities loaded from the database and freshly saved
             // ones look alike to callers.
-            using (DataTable dtHarmonogramLokaty = _baza.PobierzZawartoscTabeli("HarmonogramLokaty", where: warunek))
+            using (DataTable dtHarmonogramLokaty = _baza.PobierzZawartoscTabeli("HarmonogramLokaty", warunek: warunek))
             {
                 // Minimum and maximum amounts are decoded with DataDodania as the second input, so
                 // the stored DataDodania must stay unchanged for as long as the amounts are
@@ -90,7 +90,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
             // Rows come back ordered by the deposit's state, then estimated days left, then newest
             // start first; the two keys are computed on the entity after mapping, so the order is
             // applied in memory rather than in the query.
-            using (DataTable dtLokaty = _baza.PobierzZawartoscTabeli("vLokata", where: warunek))
+            using (DataTable dtLokaty = _baza.PobierzZawartoscTabeli("vLokata", warunek: warunek))
             {
                 // Nullable columns (schedule link, its term, unit, capitalization, rate and the
                 // end date) are tested with IsDBNull before converting, because Convert.ToInt32 or
@@ -311,7 +311,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
         {
             // OdczytaneZBazy is set only on this read path, which lets callers tell loaded events
             // from ones built in memory.
-            using (DataTable dtWydarzenie = _baza.PobierzZawartoscTabeli("vWydarzenie", where: warunek))
+            using (DataTable dtWydarzenie = _baza.PobierzZawartoscTabeli("vWydarzenie", warunek: warunek))
             {
                 // The entity field Typ is stored in the EventType column on both read and write;
                 // renaming either side must keep that pairing.

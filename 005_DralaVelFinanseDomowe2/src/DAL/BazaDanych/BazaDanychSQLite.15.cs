@@ -259,7 +259,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
                 // Distinct runs before decoding, so duplicates are matched on the stored form of
                 // the text, and blank entries are dropped on that stored form too. Only the
                 // decoded text is sorted, with the program-wide comparer.
-                return PobierzKolumneZDataTable(dtKomentarze, nazwaKolumndy:"Komentarz").Where(w => !String.IsNullOrWhiteSpace(w)).Distinct().Select(s => MetodyStatyczne.DekodujTekst(s)).OrderBy(w => w, DaneGlobalne.String_Comparer).ToList();
+                return PobierzKolumneZDataTable(dtKomentarze, nazwaKolumny:"Komentarz").Where(w => !String.IsNullOrWhiteSpace(w)).Distinct().Select(s => MetodyStatyczne.DekodujTekst(s)).OrderBy(w => w, DaneGlobalne.String_Comparer).ToList();
             }
         }
 
@@ -274,7 +274,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
             {
                 // Blank values are dropped before decoding. The decoded tag strings are then
                 // handed on whole to be split.
-                var tagi = PobierzKolumneZDataTable(dtTagi, nazwaKolumndy:"Tagi").Where(w => !String.IsNullOrWhiteSpace(w)).Select(s => MetodyStatyczne.DekodujTekst(s)).ToList();
+                var tagi = PobierzKolumneZDataTable(dtTagi, nazwaKolumny:"Tagi").Where(w => !String.IsNullOrWhiteSpace(w)).Select(s => MetodyStatyczne.DekodujTekst(s)).ToList();
                 // The tag strings are split into single tags here. The 50 is passed through as it
                 // stands.
                 return MetodyStatyczne.RozbijTagi(tagi, 50);

@@ -67,32 +67,13 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
         }
 
         /// <summary>
-        /// Reads the vPrzychod view. The nullable category and group ids are checked for DBNull,
-        /// while IdOsoba, IdPrzychod, Data and Kwota are read directly, so a NULL in any of those
-        /// makes the read throw. Text fields are returned as stored, with no decoding.
+        /// Reads the vPrzychod view; each row is mapped by tk.MapujPrzychod.
         /// </summary>
         public override List<Encje.vPrzychod> PobierzvPrzychody(string warunek = null)
         {
             using (DataTable dt = _baza.PobierzZawartoscTabeli("vPrzychod", warunek: warunek))
             {
-                return dt.AsEnumerable().Select(dr => new Encje.vPrzychod()
-                {
-                    Data = dr.Field<DateTime>("Data"),
-                    GrupaKategoriaDocelowa = dr.Field<string>("GrupaKategoriaDocelowa"),
-                    IdGrupaKategoriaDocelowa = Convert.IsDBNull(dr["IdGrupaKategoriaDocelowa"]) ? (int?)null : Convert.ToInt32(dr["IdGrupaKategoriaDocelowa"]),
-                    IdGrupaKategoriaZrodlowa = Convert.IsDBNull(dr["IdGrupaKategoriaZrodlowa"]) ? (int?)null : Convert.ToInt32(dr["IdGrupaKategoriaZrodlowa"]),
-                    IdKategoriaDocelowa = Convert.IsDBNull(dr["IdKategoriaDocelowa"]) ? (int?)null : Convert.ToInt32(dr["IdKategoriaDocelowa"]),
-                    IdKategoriaZrodlowa = Convert.IsDBNull(dr["IdKategoriaZrodlowa"]) ? (int?)null : Convert.ToInt32(dr["IdKategoriaZrodlowa"]),
-                    IdOsoba = Convert.ToInt32(dr["IdOsoba"]),
-                    IdPrzychod = Convert.ToInt32(dr["IdPrzychod"]),
-                    Kwota = dr.Field<decimal>("Kwota"),
-                    KategoriaDocelowa = dr.Field<string>("KategoriaDocelowa"),
-                    KategoriaZrodlowa = dr.Field<string>("KategoriaZrodlowa"),
-                    Komentarz = dr.Field<string>("Komentarz"),
-                    GrupaKategoriaZrodlowa = dr.Field<string>("GrupaKategoriaZrodlowa"),
-                    NazwaWaluty = dr.Field<string>("NazwaWaluty"),
-                    Symbol = dr.Field<string>("NazwaSkrotu"),
-                }).ToList();
+                return dt.AsEnumerable().Select(dr => new tk().MapujPrzychod(dr)).ToList();
             }
         }
 
@@ -117,7 +98,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
                     Skrot = MetodyStatyczne.DekodujTekst(dr.Field<string>("Skrot")),
                     MoznaDodacPlatnosc = dr.Field<bool>("MoznaDodacPlatnosc"),
                     DataModyfikacji = DateTimeExtensions.FromUnixTime(Convert.ToInt64(dr["DataModyfikacji"])),
-                    RodzajModyfikacji = DralaVel.BazaDanych.RodzajModyfikacji.Brak,
+                    RodzajModyfikacji = DralaVel.BazaDanych.RodzajModyfikacji.BezZmian,
                 }).ToList();
             }
         }
@@ -149,7 +130,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
                     MoznaDodacPlatnosc = dr.Field<bool>("MoznaDodacPlatnosc"),
                     Dobroczynnosc_Uwzglednij = dr.Field<bool>("Dobroczynnosc_Uwzglednij"),
                     DataModyfikacji = DateTimeExtensions.FromUnixTime(Convert.ToInt64(dr["DataModyfikacji"])),
-                    RodzajModyfikacji = DralaVel.BazaDanych.RodzajModyfikacji.Brak,
+                    RodzajModyfikacji = DralaVel.BazaDanych.RodzajModyfikacji.BezZmian,
                 }).ToList();
             }
         }

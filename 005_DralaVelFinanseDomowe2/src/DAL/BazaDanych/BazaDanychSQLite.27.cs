@@ -202,7 +202,8 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
         #region Pobieranie zawartości widoków
 
         /// <summary>
-        /// The condition is passed through unchanged to the table read.
+        /// The condition is passed through unchanged to the table read; each row is mapped by
+        /// tk.MapujWydatek.
         /// </summary>
         public override List<vWydatek> PobierzvWydatki(string warunek = null)
         {
@@ -210,7 +211,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
             // a deferred query would otherwise read a disposed table.
             using (DataTable tabela = this._baza.PobierzZawartoscTabeli("vWydatek", warunek))
             {
-                return tabela.AsEnumerable().Select(dr => new vWydatek()).ToList();
+                return tabela.AsEnumerable().Select(dr => new tk().MapujWydatek(dr)).ToList();
             }
         }
 

@@ -90,7 +90,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
                     KolumnaString9 = c.Field<string>("KolumnaString9").DekodujTekst(),
                     KolumnaString10 = c.Field<string>("KolumnaString10").DekodujTekst(),
                     DataModyfikacji = Convert.ToInt64(c["DataModyfikacji"]).FromUnixTime(),
-                    RodzajModyfikacji = global::DralaVel.BazaDanych.RodzajModyfikacji.Niezmieniony,
+                    RodzajModyfikacji = global::DralaVel.BazaDanych.RodzajModyfikacji.BezZmian,
                 }).ToList();
             }
         }
@@ -165,7 +165,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
                 // InsertKategoriaWydatkow throws, the group row already exists in the database but
                 // the entity still carries its old id.
                 grupaKategoriaWydatkow.IdGrupaKategoriaWydatkow = id;
-                grupaKategoriaWydatkow.RodzajModyfikacji = global::DralaVel.BazaDanych.RodzajModyfikacji.Niezmieniony;
+                grupaKategoriaWydatkow.RodzajModyfikacji = global::DralaVel.BazaDanych.RodzajModyfikacji.BezZmian;
             }
         }
 
@@ -182,7 +182,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
                     new SQLiteParameter("@IdGrupaKategoriaWydatkow", grupaKategoriaWydatkow.IdGrupaKategoriaWydatkow)
                 );
 
-                grupaKategoriaWydatkow.RodzajModyfikacji = global::DralaVel.BazaDanych.RodzajModyfikacji.Niezmieniony;
+                grupaKategoriaWydatkow.RodzajModyfikacji = global::DralaVel.BazaDanych.RodzajModyfikacji.BezZmian;
             }
         }
 
@@ -228,7 +228,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
             if (id != -1)
             {
                 kategoriaWydatkow.IdKategoriaWydatkow = id;
-                kategoriaWydatkow.RodzajModyfikacji = global::DralaVel.BazaDanych.RodzajModyfikacji.Niezmieniony;
+                kategoriaWydatkow.RodzajModyfikacji = global::DralaVel.BazaDanych.RodzajModyfikacji.BezZmian;
             }
         }
 
@@ -241,7 +241,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
 
                 _baza.ZmienWBazie("KategoriaWydatkow", _parametry, 
                     new SQLiteParameter("@IdKategoriaWydatkow", kategoriaWydatkow.IdKategoriaWydatkow));
-                kategoriaWydatkow.RodzajModyfikacji = global::DralaVel.BazaDanych.RodzajModyfikacji.Niezmieniony;
+                kategoriaWydatkow.RodzajModyfikacji = global::DralaVel.BazaDanych.RodzajModyfikacji.BezZmian;
             }
         }
 
@@ -336,7 +336,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
                     PokazujOgraniczenieOkres = c.Field<bool>("PokazujNaOkres"),
                     PokazujOgraniczenieRok = c.Field<bool>("PokazujNaRok"),
                     DataModyfikacji = Convert.ToInt64(c["DataModyfikacji"]).FromUnixTime(),
-                    RodzajModyfikacji = global::DralaVel.BazaDanych.RodzajModyfikacji.Niezmieniony,
+                    RodzajModyfikacji = global::DralaVel.BazaDanych.RodzajModyfikacji.BezZmian,
                 }).ToList();
             }
         }

@@ -1169,7 +1169,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
 
             // The default is an enum value turned into an integer when the SQL is built.
             // Renumbering the enum does not change existing tables.
-            sql += @"""TypWydatku"" INTEGER NOT NULL DEFAULT " + (int)TypWydatku.Standardowy + ", ";
+            sql += @"""TypWydatku"" INTEGER NOT NULL DEFAULT " + (int)TypWydatku.Normalny + ", ";
             sql += @"""WykluczZAnaliz"" BOOL NOT NULL DEFAULT 0, ";
 
             // AktualizujOszczednosc defaults to 1, meaning an expense lowers the balance of its
@@ -1250,7 +1250,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
 
             // As with expenses, the default type is the enum value as it was when the table was
             // created.
-            sql += @"""TypPrzychodu"" INTEGER NOT NULL DEFAULT " + (int)TypPrzychodu.Zwykly + ", ";
+            sql += @"""TypPrzychodu"" INTEGER NOT NULL DEFAULT " + (int)TypPrzychodu.Normalny + ", ";
             sql += @"""WykluczZAnaliz"" BOOL NOT NULL DEFAULT 0, ";
             sql += @"""AktualizujOszczednosc"" BOOL NOT NULL DEFAULT 1, ";
 
@@ -1647,9 +1647,9 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
             sql += @"""Ograniczenia_PokazujNaOkres"" BOOL NOT NULL DEFAULT 1, ";
             sql += @"""Ograniczenia_PokazujNaRok"" BOOL NOT NULL DEFAULT 1, ";
 
-            sql += @"""TrybDodawaniaWydatku"" INTEGER NOT NULL DEFAULT " + (int)TrybDodawaniaWydatku.Szybki + ", ";
+            sql += @"""TrybDodawaniaWydatku"" INTEGER NOT NULL DEFAULT " + (int)TrybDodawaniaWydatku.DodaniePojedynczegoWydatku + ", ";
 
-            sql += @"""ZrodloKursowWalut"" INTEGER NOT NULL DEFAULT " + (int)ZrodlaKursowWalut.Domyslne + ", ";
+            sql += @"""ZrodloKursowWalut"" INTEGER NOT NULL DEFAULT " + (int)BLL.KursyWalut.ZrodloKursowWalut.NBP_A + ", ";
 
             // The default date format is read from the current culture of the process that builds
             // the list. It is stored as text in single quotes, and existing rows keep it.

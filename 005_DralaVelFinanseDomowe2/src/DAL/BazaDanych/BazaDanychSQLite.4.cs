@@ -41,11 +41,11 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
 							Ubezpieczyciel = c.Field<String>(columnName: "Ubezpieczyciel").DekodujTekst(),
 							DataDodania = c.Field<DateTime>(columnName: "DataDodania"),
 							WykluczZAnaliz = c.Field<Boolean>(columnName: "WykluczZAnaliz"),
-							KolumnaFloat1 = Convert.IsDBNull(value: c["KolumnaFloat1"]) ? (decimal?)null : MetodyStatyczne.DekodujKwoteData(zaszyfrowaneDane: c.Field<Decimal>(columnName: "KolumnaFloat1"), data: c.Field<DateTime>(columnName: "DataDodania")),
-							KolumnaFloat2 = Convert.IsDBNull(value: c["KolumnaFloat2"]) ? (decimal?)null : MetodyStatyczne.DekodujKwoteData(zaszyfrowaneDane: c.Field<Decimal>(columnName: "KolumnaFloat2"), data: c.Field<DateTime>(columnName: "DataDodania")),
-							KolumnaFloat3 = Convert.IsDBNull(value: c["KolumnaFloat3"]) ? (decimal?)null : MetodyStatyczne.DekodujKwoteData(zaszyfrowaneDane: c.Field<Decimal>(columnName: "KolumnaFloat3"), data: c.Field<DateTime>(columnName: "DataDodania")),
-							KolumnaFloat4 = Convert.IsDBNull(value: c["KolumnaFloat4"]) ? (decimal?)null : MetodyStatyczne.DekodujKwoteData(zaszyfrowaneDane: c.Field<Decimal>(columnName: "KolumnaFloat4"), data: c.Field<DateTime>(columnName: "DataDodania")),
-							KolumnaFloat5 = Convert.IsDBNull(value: c["KolumnaFloat5"]) ? (decimal?)null : MetodyStatyczne.DekodujKwoteData(zaszyfrowaneDane: c.Field<Decimal>(columnName: "KolumnaFloat5"), data: c.Field<DateTime>(columnName: "DataDodania")),
+							KolumnaFloat1 = Convert.IsDBNull(value: c["KolumnaFloat1"]) ? (decimal?)null : MetodyStatyczne.DekodujKwoteData(kwotaZakodowana: c.Field<Decimal>(columnName: "KolumnaFloat1"), data: c.Field<DateTime>(columnName: "DataDodania")),
+							KolumnaFloat2 = Convert.IsDBNull(value: c["KolumnaFloat2"]) ? (decimal?)null : MetodyStatyczne.DekodujKwoteData(kwotaZakodowana: c.Field<Decimal>(columnName: "KolumnaFloat2"), data: c.Field<DateTime>(columnName: "DataDodania")),
+							KolumnaFloat3 = Convert.IsDBNull(value: c["KolumnaFloat3"]) ? (decimal?)null : MetodyStatyczne.DekodujKwoteData(kwotaZakodowana: c.Field<Decimal>(columnName: "KolumnaFloat3"), data: c.Field<DateTime>(columnName: "DataDodania")),
+							KolumnaFloat4 = Convert.IsDBNull(value: c["KolumnaFloat4"]) ? (decimal?)null : MetodyStatyczne.DekodujKwoteData(kwotaZakodowana: c.Field<Decimal>(columnName: "KolumnaFloat4"), data: c.Field<DateTime>(columnName: "DataDodania")),
+							KolumnaFloat5 = Convert.IsDBNull(value: c["KolumnaFloat5"]) ? (decimal?)null : MetodyStatyczne.DekodujKwoteData(kwotaZakodowana: c.Field<Decimal>(columnName: "KolumnaFloat5"), data: c.Field<DateTime>(columnName: "DataDodania")),
 							KolumnaString1 = c.Field<String>(columnName: "KolumnaString1").DekodujTekst(),
 							KolumnaString2 = c.Field<String>(columnName: "KolumnaString2").DekodujTekst(),
 							KolumnaString3 = c.Field<String>(columnName: "KolumnaString3").DekodujTekst(),
@@ -64,7 +64,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
 							NazwaGrupyOsob = c.Field<String>(columnName: "NazwaGrupyOsob").DekodujTekst(),
 							WydatekWalutaNazwaKultury = c.Field<String>(columnName: "WydatekWalutaNazwaKultury"),
 							WydatekDataDodania = Convert.IsDBNull(value: c["WydatekDataDodania"]) ? (DateTime?)null : Convert.ToDateTime(value: c["WydatekDataDodania"]),
-							WydatekKwota = (Convert.IsDBNull(value: c["WydatekKwota"]) || Convert.IsDBNull(value: c["WydatekDataDodania"])) ? (decimal?)null : MetodyStatyczne.DekodujKwoteData(zaszyfrowaneDane: c.Field<Decimal>(columnName: "WydatekKwota"), data: c.Field<DateTime>(columnName: "WydatekDataDodania")),
+							WydatekKwota = (Convert.IsDBNull(value: c["WydatekKwota"]) || Convert.IsDBNull(value: c["WydatekDataDodania"])) ? (decimal?)null : MetodyStatyczne.DekodujKwoteData(kwotaZakodowana: c.Field<Decimal>(columnName: "WydatekKwota"), data: c.Field<DateTime>(columnName: "WydatekDataDodania")),
 							WydatekWalutaSkrot = c.Field<String>(columnName: "WydatekWalutaSkrot"),
 							GUID = c.Field<String>(columnName: "GUID"),
 							DataModyfikacji = Convert.ToInt64(value: c["DataModyfikacji"]).FromUnixTime(),
@@ -84,7 +84,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
 			using (var tabela = _baza.PobierzZawartoscKolumnyZTabeli("Komentarz", "vNieruchomoscUbezpieczenie", warunek, distinct: true))
 				return (from w in this.PobierzKolumneZDataTable(tabela, "Komentarz")
 						where !String.IsNullOrWhiteSpace(w)
-						select MetodyStatyczne.DekodujTekst(s: (string)w)).Distinct(comparer: DaneGlobalne.String_Comparer).OrderBy(keySelector: w => (string)w, comparer: DaneGlobalne.String_Comparer).ToList();
+						select MetodyStatyczne.DekodujTekst(tekst: (string)w)).Distinct(comparer: DaneGlobalne.String_Comparer).OrderBy(keySelector: w => (string)w, comparer: DaneGlobalne.String_Comparer).ToList();
 		}
 
 
@@ -96,7 +96,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
 			using (var tabela = _baza.PobierzZawartoscKolumnyZTabeli("Ubezpieczyciel", "vNieruchomoscUbezpieczenie", warunek, distinct: true))
 				return (from w in this.PobierzKolumneZDataTable(tabela, "Ubezpieczyciel")
 						where !String.IsNullOrWhiteSpace(w)
-						select MetodyStatyczne.DekodujTekst(s: (string)w)).Distinct(comparer: DaneGlobalne.String_Comparer).OrderBy(keySelector: w => (string)w, comparer: DaneGlobalne.String_Comparer).ToList();
+						select MetodyStatyczne.DekodujTekst(tekst: (string)w)).Distinct(comparer: DaneGlobalne.String_Comparer).OrderBy(keySelector: w => (string)w, comparer: DaneGlobalne.String_Comparer).ToList();
 		}
 
 
@@ -108,7 +108,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
 			using (var tabela = _baza.PobierzZawartoscKolumnyZTabeli("ZakresUbezpieczenia", "vNieruchomoscUbezpieczenie", warunek, distinct: true))
 				return (from w in this.PobierzKolumneZDataTable(tabela, "ZakresUbezpieczenia")
 						where !String.IsNullOrWhiteSpace(w)
-						select MetodyStatyczne.DekodujTekst(s: (string)w)).Distinct(comparer: DaneGlobalne.String_Comparer).OrderBy(keySelector: w => (string)w, comparer: DaneGlobalne.String_Comparer).ToList();
+						select MetodyStatyczne.DekodujTekst(tekst: (string)w)).Distinct(comparer: DaneGlobalne.String_Comparer).OrderBy(keySelector: w => (string)w, comparer: DaneGlobalne.String_Comparer).ToList();
 		}
 
 		#endregion
@@ -139,11 +139,11 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
 							Wykonawca = c.Field<String>(columnName: "Wykonawca").DekodujTekst(),
 							DataDodania = c.Field<DateTime>(columnName: "DataDodania"),
 							WykluczZAnaliz = c.Field<Boolean>(columnName: "WykluczZAnaliz"),
-							KolumnaFloat1 = Convert.IsDBNull(value: c["KolumnaFloat1"]) ? (decimal?)null : MetodyStatyczne.DekodujKwoteData(zaszyfrowaneDane: c.Field<Decimal>(columnName: "KolumnaFloat1"), data: c.Field<DateTime>(columnName: "DataDodania")),
-							KolumnaFloat2 = Convert.IsDBNull(value: c["KolumnaFloat2"]) ? (decimal?)null : MetodyStatyczne.DekodujKwoteData(zaszyfrowaneDane: c.Field<Decimal>(columnName: "KolumnaFloat2"), data: c.Field<DateTime>(columnName: "DataDodania")),
-							KolumnaFloat3 = Convert.IsDBNull(value: c["KolumnaFloat3"]) ? (decimal?)null : MetodyStatyczne.DekodujKwoteData(zaszyfrowaneDane: c.Field<Decimal>(columnName: "KolumnaFloat3"), data: c.Field<DateTime>(columnName: "DataDodania")),
-							KolumnaFloat4 = Convert.IsDBNull(value: c["KolumnaFloat4"]) ? (decimal?)null : MetodyStatyczne.DekodujKwoteData(zaszyfrowaneDane: c.Field<Decimal>(columnName: "KolumnaFloat4"), data: c.Field<DateTime>(columnName: "DataDodania")),
-							KolumnaFloat5 = Convert.IsDBNull(value: c["KolumnaFloat5"]) ? (decimal?)null : MetodyStatyczne.DekodujKwoteData(zaszyfrowaneDane: c.Field<Decimal>(columnName: "KolumnaFloat5"), data: c.Field<DateTime>(columnName: "DataDodania")),
+							KolumnaFloat1 = Convert.IsDBNull(value: c["KolumnaFloat1"]) ? (decimal?)null : MetodyStatyczne.DekodujKwoteData(kwotaZakodowana: c.Field<Decimal>(columnName: "KolumnaFloat1"), data: c.Field<DateTime>(columnName: "DataDodania")),
+							KolumnaFloat2 = Convert.IsDBNull(value: c["KolumnaFloat2"]) ? (decimal?)null : MetodyStatyczne.DekodujKwoteData(kwotaZakodowana: c.Field<Decimal>(columnName: "KolumnaFloat2"), data: c.Field<DateTime>(columnName: "DataDodania")),
+							KolumnaFloat3 = Convert.IsDBNull(value: c["KolumnaFloat3"]) ? (decimal?)null : MetodyStatyczne.DekodujKwoteData(kwotaZakodowana: c.Field<Decimal>(columnName: "KolumnaFloat3"), data: c.Field<DateTime>(columnName: "DataDodania")),
+							KolumnaFloat4 = Convert.IsDBNull(value: c["KolumnaFloat4"]) ? (decimal?)null : MetodyStatyczne.DekodujKwoteData(kwotaZakodowana: c.Field<Decimal>(columnName: "KolumnaFloat4"), data: c.Field<DateTime>(columnName: "DataDodania")),
+							KolumnaFloat5 = Convert.IsDBNull(value: c["KolumnaFloat5"]) ? (decimal?)null : MetodyStatyczne.DekodujKwoteData(kwotaZakodowana: c.Field<Decimal>(columnName: "KolumnaFloat5"), data: c.Field<DateTime>(columnName: "DataDodania")),
 							KolumnaString1 = c.Field<String>(columnName: "KolumnaString1").DekodujTekst(),
 							KolumnaString2 = c.Field<String>(columnName: "KolumnaString2").DekodujTekst(),
 							KolumnaString3 = c.Field<String>(columnName: "KolumnaString3").DekodujTekst(),
@@ -159,7 +159,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
 							NazwaGrupyOsob = c.Field<String>(columnName: "NazwaGrupyOsob").DekodujTekst(),
 							WydatekWalutaNazwaKultury = c.Field<String>(columnName: "WydatekWalutaNazwaKultury"),
 							WydatekDataDodania = Convert.IsDBNull(value: c["WydatekDataDodania"]) ? (DateTime?)null : Convert.ToDateTime(value: c["WydatekDataDodania"]),
-							WydatekKwota = (Convert.IsDBNull(value: c["WydatekKwota"]) || Convert.IsDBNull(value: c["WydatekDataDodania"])) ? (decimal?)null : MetodyStatyczne.DekodujKwoteData(zaszyfrowaneDane: c.Field<Decimal>(columnName: "WydatekKwota"), data: c.Field<DateTime>(columnName: "WydatekDataDodania")),
+							WydatekKwota = (Convert.IsDBNull(value: c["WydatekKwota"]) || Convert.IsDBNull(value: c["WydatekDataDodania"])) ? (decimal?)null : MetodyStatyczne.DekodujKwoteData(kwotaZakodowana: c.Field<Decimal>(columnName: "WydatekKwota"), data: c.Field<DateTime>(columnName: "WydatekDataDodania")),
 							WydatekWalutaSkrot = c.Field<String>(columnName: "WydatekWalutaSkrot"),
 							GUID = c.Field<String>(columnName: "GUID"),
 							DataModyfikacji = Convert.ToInt64(value: c["DataModyfikacji"]).FromUnixTime(),
@@ -176,7 +176,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
 			using (var tabela = _baza.PobierzZawartoscKolumnyZTabeli("OpisRemontu", "vNieruchomoscRemont", warunek, distinct: true))
 				return (from w in this.PobierzKolumneZDataTable(tabela, "OpisRemontu")
 						where !String.IsNullOrWhiteSpace(w)
-						select MetodyStatyczne.DekodujTekst(s: (string)w)).Distinct(comparer: DaneGlobalne.String_Comparer).OrderBy(keySelector: w => (string)w, comparer: DaneGlobalne.String_Comparer).ToList();
+						select MetodyStatyczne.DekodujTekst(tekst: (string)w)).Distinct(comparer: DaneGlobalne.String_Comparer).OrderBy(keySelector: w => (string)w, comparer: DaneGlobalne.String_Comparer).ToList();
 		}
 
 
@@ -188,7 +188,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
 			using (var tabela = _baza.PobierzZawartoscKolumnyZTabeli("Wykonawca", "vNieruchomoscRemont", warunek, distinct: true))
 				return (from w in this.PobierzKolumneZDataTable(tabela, "Wykonawca")
 						where !String.IsNullOrWhiteSpace(w)
-						select MetodyStatyczne.DekodujTekst(s: (string)w)).Distinct(comparer: DaneGlobalne.String_Comparer).OrderBy(keySelector: w => (string)w, comparer: DaneGlobalne.String_Comparer).ToList();
+						select MetodyStatyczne.DekodujTekst(tekst: (string)w)).Distinct(comparer: DaneGlobalne.String_Comparer).OrderBy(keySelector: w => (string)w, comparer: DaneGlobalne.String_Comparer).ToList();
 		}
 
 		#endregion
@@ -205,7 +205,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
 			// is the same in both cases.
 			var requestParameters = this.utworzKolekcjeParametrowDlaNieruchomosci(nieruchomosc: nieruchomosc);
 
-			int idNieruchomosc = this._baza.DodajDoBazy(nazwaTabeli: "Nieruchomosc", kolekcjaSqlParameter: requestParameters);
+			int idNieruchomosc = this._baza.DodajDoBazy(tabela: "Nieruchomosc", parametry: requestParameters);
 
 			// A result of -1 from DodajDoBazy is treated as a failed insert: the object then keeps
 			// its old id and modification state, so the caller still sees it as unsaved.
@@ -232,7 +232,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
 
 				// The row to change is picked by IdNieruchomosc, so the object must already carry
 				// the id that InsertNieruchomosc or a read assigned to it.
-				this._baza.ZmienWBazie(nazwaTabeli: "Nieruchomosc", kolekcjaSqlParameter: requestParameters, warunekWhere: new SQLiteParameter("@IdNieruchomosc", nieruchomosc.IdNieruchomosc));
+				this._baza.ZmienWBazie(tabela: "Nieruchomosc", parametry: requestParameters, warunek: new SQLiteParameter("@IdNieruchomosc", nieruchomosc.IdNieruchomosc));
 
 				// The object is marked unchanged straight after the write, whatever ZmienWBazie
 				// returns.
@@ -248,7 +248,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
 		{
 			// Only the row with this id in the Nieruchomosc table is removed; an id that matches
 			// no row simply deletes nothing.
-			this._baza.UsunZBazy(nazwaTabeli: "Nieruchomosc", warunekWhere: new SQLiteParameter("@IdNieruchomosc", idNieruchomosc));
+			this._baza.UsunZBazy(tabela: "Nieruchomosc", warunek: new SQLiteParameter("@IdNieruchomosc", idNieruchomosc));
 		}
 
 		#endregion

@@ -66,7 +66,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
                             WydatekWalutaSkrot = c.Field<string>("WydatekWalutaSkrot"),
                             GUID = c.Field<string>("GUID"),
                             DataModyfikacji = Convert.ToInt64(c["DataModyfikacji"]).FromUnixTime(),
-                            RodzajModyfikacji = DralaVel.BazaDanych.RodzajModyfikacji.Brak
+                            RodzajModyfikacji = DralaVel.BazaDanych.RodzajModyfikacji.BezZmian
                         }).ToList();
             }
         }
@@ -121,7 +121,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
                             , IdPlatnosc = Convert.ToInt32(c["IdPlatnosc"])
                             , RodzajPlatnosci = (RodzajPlatnosci)Convert.ToInt32(c["RodzajPlatnosci"])
                             , IdGrupaOsob = Convert.ToInt32(c["IdGrupaOsob"])
-                            , RodzajModyfikacji = DralaVel.BazaDanych.RodzajModyfikacji.Brak
+                            , RodzajModyfikacji = DralaVel.BazaDanych.RodzajModyfikacji.BezZmian
                         }).ToList();
             }
         }
@@ -135,7 +135,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
             {
                 // The entity is marked as saved only after it has received the new key.
                 pojazd.IdPojazd = idDodany;
-                pojazd.RodzajModyfikacji = DralaVel.BazaDanych.RodzajModyfikacji.Brak;
+                pojazd.RodzajModyfikacji = DralaVel.BazaDanych.RodzajModyfikacji.BezZmian;
             }
         }
         public override void UpdatePojazd(Pojazd pojazd)
@@ -149,7 +149,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
                 var parametry = utworzKolekcjeParametrowDlaPojazdu(pojazd);
                 _baza.ZmienWBazie("Pojazd", parametry, new SQLiteParameter("@IdPojazd", pojazd.IdPojazd));
                 // The entity is marked as saved regardless of how many rows ZmienWBazie touched.
-                pojazd.RodzajModyfikacji = DralaVel.BazaDanych.RodzajModyfikacji.Brak;
+                pojazd.RodzajModyfikacji = DralaVel.BazaDanych.RodzajModyfikacji.BezZmian;
             }
         }
     }

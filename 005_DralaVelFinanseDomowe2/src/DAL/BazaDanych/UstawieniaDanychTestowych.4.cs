@@ -55,7 +55,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
                         TypZleceniaStalego = TypZleceniaStalego.PrzelewMiedzyOszczednosciami,
                         DataModyfikacji = DateTime.UtcNow,
                         GUID = DralaVel.BazaDanych._KlasaBazowa.Encja.GetNewGuid(),
-                        RodzajModyfikacji = DralaVel.BazaDanych.RodzajModyfikacji.Dodanie
+                        RodzajModyfikacji = DralaVel.BazaDanych.RodzajModyfikacji.Dodano
                     }
                         );
                 }
@@ -96,7 +96,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
                     NumerTransakcji = randomString(1),
                     DataModyfikacji = DateTime.UtcNow,
                     GUID = DralaVel.BazaDanych._KlasaBazowa.Encja.GetNewGuid(),
-                    RodzajModyfikacji = DralaVel.BazaDanych.RodzajModyfikacji.Dodanie
+                    RodzajModyfikacji = DralaVel.BazaDanych.RodzajModyfikacji.Dodano
                 }
                    );
             }
@@ -139,7 +139,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
                     NumerTransakcji = randomString(1),
                     DataModyfikacji = DateTime.UtcNow,
                     GUID = DralaVel.BazaDanych._KlasaBazowa.Encja.GetNewGuid(),
-                    RodzajModyfikacji = DralaVel.BazaDanych.RodzajModyfikacji.Dodanie
+                    RodzajModyfikacji = DralaVel.BazaDanych.RodzajModyfikacji.Dodano
                 }
                    );
             }

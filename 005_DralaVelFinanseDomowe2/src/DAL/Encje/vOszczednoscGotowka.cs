@@ -35,7 +35,7 @@ namespace DralaVel.FinanseDomowe2.DAL.Encje
                 TypZasobuFinansowego = TypZasobuFinansowego.Gotowka,
                 DataModyfikacji = DateTime.UtcNow,
                 GUID = Encja.GetNewGuid(),
-                RodzajModyfikacji = DralaVel.BazaDanych.RodzajModyfikacji.DodajRekord
+                RodzajModyfikacji = DralaVel.BazaDanych.RodzajModyfikacji.Dodano
             };
         }
 

@@ -40,7 +40,7 @@ namespace DralaVel.FinanseDomowe2.DAL.Encje
                 NazwaGrupyOsob = uzytkownik.GrupaOsob.NazwaGrupy,
                 OsobaNazwaWyswietlana = uzytkownik.NazwaWyswietlana,
 
-                RodzajModyfikacji = DralaVel.BazaDanych.RodzajModyfikacji.Utworzenie
+                RodzajModyfikacji = DralaVel.BazaDanych.RodzajModyfikacji.Dodano
             };
         }
 

@@ -35,7 +35,7 @@ namespace DralaVel.FinanseDomowe2.DAL.Encje
                 Komentarz = widok.Komentarz,
                 Kwota = widok.Kwota,
                 OsobaNazwaWyswietlana = widok.Osoba.NazwaWyswietlana,
-                RodzajModyfikacji = DralaVel.BazaDanych.RodzajModyfikacji.Utworzenie
+                RodzajModyfikacji = DralaVel.BazaDanych.RodzajModyfikacji.Dodano
             };
         }
 
