@@ -1,11 +1,5 @@
-using DevExpress.Spreadsheet;
-using DevExpress.XtraSpreadsheet.Model;
-using DevExpress.XtraSpreadsheet.Services;
-using DevExpress.XtraSpreadsheet.Services.Implementation;
 using HtmlAgilityPack;
 using Newtonsoft.Json;
-using NodaTime;
-using NodaTime.Text;
 using DralaVel.BazaDanych;
 using DralaVel.FinanseDomowe2.DAL.Encje;
 using DralaVel.Wspolne.Extensions;
@@ -18,7 +12,7 @@ using System.Linq;
 
 namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
 {
-    public class BazaDanychSQLite : BazaDanych
+    public partial class BazaDanychSQLite : BazaDanych
     {
         #region Metody prywatne
 
@@ -208,7 +202,8 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
         #region Pobieranie zawartości widoków
 
         /// <summary>
-        /// The condition is passed through unchanged to the table read.
+        /// The condition is passed through unchanged to the table read; each row is mapped by
+        /// tk.MapujWydatek.
         /// </summary>
         public override List<vWydatek> PobierzvWydatki(string warunek = null)
         {
@@ -216,7 +211,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
             // a deferred query would otherwise read a disposed table.
             using (DataTable tabela = this._baza.PobierzZawartoscTabeli("vWydatek", warunek))
             {
-                return tabela.AsEnumerable().Select(dr => new vWydatek()).ToList();
+                return tabela.AsEnumerable().Select(dr => new tk().MapujWydatek(dr)).ToList();
             }
         }
 

@@ -9,7 +9,6 @@ using System.Data.SQLite;
 using System.Linq;
 
 using Encja = DralaVel.FinanseDomowe2.DAL.Encje;
-using DTO = DralaVel.FinanseDomowe2.DAL.DTO;
 
 namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
 {
@@ -56,7 +55,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
                         TypZleceniaStalego = TypZleceniaStalego.PrzelewMiedzyOszczednosciami,
                         DataModyfikacji = DateTime.UtcNow,
                         GUID = DralaVel.BazaDanych._KlasaBazowa.Encja.GetNewGuid(),
-                        RodzajModyfikacji = DralaVel.BazaDanych.RodzajModyfikacji.Dodanie
+                        RodzajModyfikacji = DralaVel.BazaDanych.RodzajModyfikacji.Dodano
                     }
                         );
                 }
@@ -97,7 +96,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
                     NumerTransakcji = randomString(1),
                     DataModyfikacji = DateTime.UtcNow,
                     GUID = DralaVel.BazaDanych._KlasaBazowa.Encja.GetNewGuid(),
-                    RodzajModyfikacji = DralaVel.BazaDanych.RodzajModyfikacji.Dodanie
+                    RodzajModyfikacji = DralaVel.BazaDanych.RodzajModyfikacji.Dodano
                 }
                    );
             }
@@ -140,7 +139,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
                     NumerTransakcji = randomString(1),
                     DataModyfikacji = DateTime.UtcNow,
                     GUID = DralaVel.BazaDanych._KlasaBazowa.Encja.GetNewGuid(),
-                    RodzajModyfikacji = DralaVel.BazaDanych.RodzajModyfikacji.Dodanie
+                    RodzajModyfikacji = DralaVel.BazaDanych.RodzajModyfikacji.Dodano
                 }
                    );
             }
