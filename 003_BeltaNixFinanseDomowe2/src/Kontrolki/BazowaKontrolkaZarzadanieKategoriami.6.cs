@@ -1,13 +1,7 @@
 using DevExpress.Utils;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Nodes;
-using BeltaNix.FinanseDomowe2.Kontrolki.Kompilacja500;
-using DralaVel.FinanseDomowe2.Biblioteki;
 using DralaVel.FinanseDomowe2.DAL.Encje.KlasyBazowe;
-using DralaVel.FinanseDomowe2.DAL.interfejsy;
-using DralaVel.FinanseDomowe2.DAL.klasyDoSerializacji;
-using DralaVel.FinanseDomowe2.TlumaczeniaStatyczne;
-using DralaVel.Wspolne.JezykiKrajowe;
 using System;
 
 namespace BeltaNix.FinanseDomowe2.Kontrolki

@@ -8,10 +8,8 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors.DXErrorProvider;
 using System.Drawing;
-using DralaVel.FinanseDomowe2.DAL.Zapytania;
 using DralaVel.Wspolne;
 using DralaVel.FinanseDomowe2.DAL.BazaDanych;
-using DralaVel.Wspolne.ObslugaWyjatkow;
 using DevExpress.Utils;
 
 namespace BeltaNix.FinanseDomowe2.Kontrolki

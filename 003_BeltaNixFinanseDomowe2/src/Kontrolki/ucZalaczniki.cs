@@ -10,7 +10,6 @@ using DevExpress.XtraEditors.Controls;
 using DralaVel.FinanseDomowe2.BLL;
 using DralaVel.FinanseDomowe2.BLL.Zalaczniki;
 using DralaVel.FinanseDomowe2.DAL.Encje;
-using DralaVel.FinanseDomowe2.DAL.Tlumaczenia;
 using DralaVel.Wspolne;
 using DralaVel.Wspolne.OperacjeNaFolderach;
 using DralaVel.Wspolne.OperacjeNaPlikach;

@@ -18,7 +18,6 @@ using DralaVel.FinanseDomowe2.Interfejsy;
 using DralaVel.FinanseDomowe2.MVP.Models;
 using DralaVel.FinanseDomowe2.MVP.Presenters;
 using DralaVel.FinanseDomowe2.MVP.Views;
-using DralaVel.Wspolne.Delegaty;
 using DralaVel.Wspolne.Extensions;
 using DralaVel.Wspolne.OperacjeNaPlikach;
 

@@ -7,7 +7,6 @@ using DralaVel.FinanseDomowe2.DAL.Encje;
 using DralaVel.FinanseDomowe2.MVP.Models;
 using DralaVel.FinanseDomowe2.MVP.Presenters;
 using DralaVel.FinanseDomowe2.MVP.Views;
-using DralaVel.Kontrolki.Extensions;
 using System;
 using System.Collections.Generic;
 using System.Drawing;

@@ -2,7 +2,6 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Layout;
 using DralaVel.FinanseDomowe2;
 using DralaVel.FinanseDomowe2.BLL;
-using DralaVel.FinanseDomowe2.BLL.DTOs;
 using DralaVel.FinanseDomowe2.DAL.BazaDanych;
 using DralaVel.FinanseDomowe2.DAL.Encje;
 using DralaVel.FinanseDomowe2.DAL.Encje.KlasyBazowe;

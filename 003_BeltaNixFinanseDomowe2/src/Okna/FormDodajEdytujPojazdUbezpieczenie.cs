@@ -12,7 +12,6 @@ using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 
-using BeltaNix.FinanseDomowe2.Common;
 using DralaVel.FinanseDomowe2;
 using DralaVel.FinanseDomowe2.BLL;
 using DralaVel.FinanseDomowe2.BLL.Zalaczniki;
@@ -23,8 +22,7 @@ using DralaVel.FinanseDomowe2.DAL.Interfejsy;
 using DralaVel.FinanseDomowe2.MVP.Models;
 using DralaVel.FinanseDomowe2.MVP.Presenters;
 using DralaVel.FinanseDomowe2.MVP.Views;
-using DralaVel.Kontrolki.Common;
-using DralaVel.Kontrolki.Enums;
+using DralaVel.Wspolne;
 
 
 namespace BeltaNix.FinanseDomowe2.Okna

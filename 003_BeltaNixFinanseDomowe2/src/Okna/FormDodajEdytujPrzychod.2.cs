@@ -18,15 +18,10 @@ namespace BeltaNix.FinanseDomowe2.Okna
     using DevExpress.XtraLayout;
     using DevExpress.XtraLayout.Converter;
     using DevExpress.XtraLayout.Utils;
-    using BeltaNix.FinanseDomowe2.Wspolne;
     using DralaVel.BazaDanych;
-    using DralaVel.BazaDanych.Wspolne;
     using DralaVel.FinanseDomowe2;
     using DralaVel.FinanseDomowe2.MVP.Presenters;
     using DralaVel.FinanseDomowe2.MVP.Views;
-    using DralaVel.FinanseDomowe2.MVP.Views._Wspolne.DTO;
-    using DralaVel.FinanseDomowe2.Walidacja;
-    using DralaVel.Kontrolki.Wspolne;
 
     /// <summary>
     /// Okno do dodawania i edycji przychodu.

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using System.Collections.Generic;
-using DralaVel.Wspolne.Komunikaty;
 using DralaVel.BazaDanych;
 using DralaVel.FinanseDomowe2.Model;
 using DralaVel.FinanseDomowe2;

@@ -1,11 +1,8 @@
 using DevExpress.XtraEditors;
-using DralaVel.FinanseDomowe2.Dokumenty;
 using DralaVel.FinanseDomowe2.MVP.Presenters;
 using DralaVel.FinanseDomowe2.MVP.Views;
-using DralaVel.FinanseDomowe2.MVP.Wiązania;
 using DralaVel.Kontrolki;
 using DralaVel.Okna;
-using DralaVel.Wspolne.Narzedzia;
 using System.ComponentModel;
 
 namespace BeltaNix.FinanseDomowe2.Okna

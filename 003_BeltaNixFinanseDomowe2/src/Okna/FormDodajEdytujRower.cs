@@ -10,7 +10,6 @@ using DralaVel.FinanseDomowe2;
 using DralaVel.FinanseDomowe2.BLL;
 using DralaVel.FinanseDomowe2.BLL.Zalaczniki;
 using DralaVel.FinanseDomowe2.DAL.BazaDanych;
-using DralaVel.FinanseDomowe2.DAL.DAO;
 using DralaVel.FinanseDomowe2.DAL.Encje;
 using DralaVel.FinanseDomowe2.DAL.Encje.Interfejsy;
 using DralaVel.FinanseDomowe2.MVP.Models;

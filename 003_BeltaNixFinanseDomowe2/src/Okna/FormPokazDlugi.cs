@@ -12,8 +12,6 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DralaVel.FinanseDomowe2.DAL.Encje;
 using DralaVel.Okna.ObslugaXtraGrida;
-using DralaVel.Wspolne.Waluty;
-using DralaVel.Wspolne.OgolneRozszerzeniaIKlasy;
 
 namespace BeltaNix.FinanseDomowe2.Okna
 {

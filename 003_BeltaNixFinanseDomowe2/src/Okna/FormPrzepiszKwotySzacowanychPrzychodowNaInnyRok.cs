@@ -6,7 +6,6 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Columns;
-using DralaVel.Wspolne.Interfejsy;
 using DralaVel.FinanseDomowe2.DAL.Encje;
 
 namespace BeltaNix.FinanseDomowe2.Okna

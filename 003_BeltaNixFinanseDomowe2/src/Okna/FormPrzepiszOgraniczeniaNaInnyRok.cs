@@ -2,8 +2,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Views.Base;
 using DralaVel.FinanseDomowe2.DAL.Encje;
-using DralaVel.Wspolne.Klasy;
-using DralaVel.Wspolne.Narzedzia;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -5,24 +5,14 @@ using System.ComponentModel;
 using DralaVel.FinanseDomowe2.BLL.Synchronizacja;
 using System.Windows.Forms;
 using DevExpress.XtraWizard;
-using DralaVel.BazaDanych.Narzedzia;
-using DralaVel.Kontrolki.Extensions;
-using DralaVel.FinanseDomowe2.MVP.Presenters.PrezenterNawigatora;
 using DralaVel.FinanseDomowe2.MVP.Views;
-using DralaVel.BazaDanych.Extensions;
 using DralaVel.Wspolne.Extensions;
 using DevExpress.XtraGrid.Views.Base;
-using DralaVel.FinanseDomowe2.BLL.Narzedzia;
 using System.Drawing;
 using DevExpress.XtraGrid.Views.Grid;
-using DralaVel.FinanseDomowe2.Narzedzia;
-using DralaVel.FinanseDomowe2.DAL.Pojazdy;
 using DevExpress.XtraBars;
-using DralaVel.FinanseDomowe2.Dane;
 using DevExpress.XtraEditors.Repository;
-using DralaVel.BazaDanych.MenadzerBD;
 using DralaVel.FinanseDomowe2.DAL.BazaDanych;
-using DralaVel.FinanseDomowe2.Okna.ZarzadzanieBazaDanych;
 
 namespace BeltaNix.FinanseDomowe2.Okna
 {

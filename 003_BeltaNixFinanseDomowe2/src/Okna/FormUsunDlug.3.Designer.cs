@@ -1,11 +1,5 @@
-using DralaVel.FinanseDomowe2.MVP.Presenters._Wspolne;
 using DralaVel.FinanseDomowe2.MVP.Views._Wspolne;
-using DralaVel.FinanseDomowe2.Tabele;
-using DralaVel.Kontrolki.Do_wszystkich_formularzy.Kontrolki;
 using DralaVel.Okna;
-using DralaVel.Okna.Kontrolki;
-using DralaVel.Wspolne.Tabele.Dane;
-using DralaVel.Wspolne.UstawieniaLokalne.Obiekty;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -7,8 +7,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraSpreadsheet.Model;
 using DevExpress.XtraSplashScreen;
 
-using BeltaNix.FinanseDomowe2.Kontrolki_uzytkownika.RozliczeniaInne;
-using DralaVel.BazaDanych.FinanseDomowe2;
 using DralaVel.FinanseDomowe2.MVP.Views;
 using DralaVel.FinanseDomowe2.MVP.Views._Wspolne;
 

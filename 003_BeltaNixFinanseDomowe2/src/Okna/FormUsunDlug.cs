@@ -4,15 +4,12 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraTab;
-using BeltaNix.FinanseDomowe2.Wspolne;
 using BeltaNix.FinanseDomowe2.Kontrolki;
 using DralaVel.FinanseDomowe2.MVP.Presenters;
 using DralaVel.FinanseDomowe2.MVP.Views;
 using DralaVel.FinanseDomowe2.MVP.Views._Wspolne;
 using System.ComponentModel;
 using System.Windows.Forms;
-using DralaVel.FinanseDomowe2.MVP.Presenters._Wspolne;
-using BeltaNix.FinanseDomowe2.Klasy;
 using DralaVel.FinanseDomowe2.BLL.UsuwanieDanych;
 using DralaVel.FinanseDomowe2.DAL.Encje;
 

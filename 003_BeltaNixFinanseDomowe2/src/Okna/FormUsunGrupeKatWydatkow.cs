@@ -12,7 +12,6 @@ using DralaVel.FinanseDomowe2.BLL.UsuwanieDanych;
 using DralaVel.FinanseDomowe2.MVP.Models;
 using DralaVel.FinanseDomowe2.MVP.Presenters;
 using DralaVel.FinanseDomowe2.MVP.Views;
-using DralaVel.FinanseDomowe2.MVP.Wspolne;
 using DralaVel.Wspolne.Extensions;
 using DralaVel.FinanseDomowe2;
 using DralaVel.Wspolne;

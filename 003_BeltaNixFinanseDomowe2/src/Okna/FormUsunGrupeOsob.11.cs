@@ -9,8 +9,6 @@ using DralaVel.FinanseDomowe2.MVP.Models;
 using DralaVel.FinanseDomowe2.MVP.Presenters;
 using DralaVel.FinanseDomowe2.MVP.Views;
 using DralaVel.FinanseDomowe2.MVP.Views._Wspolne;
-using DralaVel.Wspolne.ExtensionMethod;
-using DralaVel.Wspolne.to_delete;
 
 namespace BeltaNix.FinanseDomowe2.Okna
 {

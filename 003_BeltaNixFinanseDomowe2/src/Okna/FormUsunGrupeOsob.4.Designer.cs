@@ -1,10 +1,6 @@
 using DevExpress.XtraEditors;
-using BeltaNix.FinanseDomowe2.KontrolkiWspolne;
-using DralaVel.FinanseDomowe2.Funkcje;
-using DralaVel.FinanseDomowe2.MVP._Wspolne;
 using DralaVel.FinanseDomowe2.MVP.Views;
 using DralaVel.FinanseDomowe2.MVP.Views._Wspolne;
-using DralaVel.FinanseDomowe2.Results;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -13,10 +9,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraGrid.Columns;
-using DralaVel.FinanseDomowe2.Baza;
-using DralaVel.FinanseDomowe2.Funkcje.Dane;
-using DralaVel.FinanseDomowe2.MVP.Commands.Wspolne;
-using DralaVel.FinanseDomowe2.MVP.ViewModels;
 using DevExpress.XtraEditors.Repository;
 
 namespace BeltaNix.FinanseDomowe2.Okna

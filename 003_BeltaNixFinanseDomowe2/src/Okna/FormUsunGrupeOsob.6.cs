@@ -5,11 +5,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
     using DevExpress.XtraEditors.DXErrorProvider;
     using DevExpress.XtraGrid.Columns;
     using DralaVel.BazaDanych;
-    using DralaVel.FinanseDomowe2.Dane;
-    using DralaVel.FinanseDomowe2.MVP.Presenters._Wspolne;
-    using DralaVel.FinanseDomowe2.MVP.Presenters.OknoUsunGropeOsob;
     using DralaVel.FinanseDomowe2.MVP.Views;
-    using DralaVel.Wspolne.Pomoc;
 
     /// <summary>
     /// Okno pobierajace od urzytkownika informacje czy usunac zalaczniki a jezeli tak to do jakiego katalogu

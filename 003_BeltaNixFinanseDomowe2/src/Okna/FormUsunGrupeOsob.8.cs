@@ -1,15 +1,8 @@
 using DevExpress.XtraGrid.Columns;
-using BeltaNix.FinanseDomowe2.KontrolkiData;
-using DralaVel.FinanseDomowe2.BazaDanych;
-using DralaVel.FinanseDomowe2.BazaDanych.Dao;
-using DralaVel.FinanseDomowe2.Dane;
 using DralaVel.FinanseDomowe2.MVP.Presenters;
-using DralaVel.FinanseDomowe2.MVP.Services;
 using DralaVel.FinanseDomowe2.MVP.Views;
 using DralaVel.FinanseDomowe2.MVP.Views._Wspolne;
 using DralaVel.Okna;
-using DralaVel.Wspolne.App.Service;
-using DralaVel.Wspolne.Class;
 using DevExpress.XtraEditors;
 using System.Windows.Forms;
 

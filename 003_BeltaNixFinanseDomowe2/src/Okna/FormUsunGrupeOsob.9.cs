@@ -17,9 +17,6 @@ namespace BeltaNix.FinanseDomowe2.Okna
     using DevExpress.XtraGrid.Columns;
     using DevExpress.XtraScheduler;
 
-    using BeltaNix.FinanseDomowe2._;
-    using BeltaNix.FinanseDomowe2.BazaDanych;
-    using BeltaNix.FinanseDomowe2.BazaDanych.EntityFramework;
     using DralaVel.BazaDanych;
     using DralaVel.FinanseDomowe2;
     using DralaVel.FinanseDomowe2.MVP.Models;
@@ -27,8 +24,6 @@ namespace BeltaNix.FinanseDomowe2.Okna
     using DralaVel.FinanseDomowe2.MVP.Views;
     using DralaVel.FinanseDomowe2.MVP.Views._Wspolne;
 
-    using DralaVel.FinanseDomowe2.Encje;
-    using DralaVel.Wspolne.SlownikInformacji;
 
     public partial class FormUsunGrupeOsob : BazoweOknoOKCancel, IOknoUsunGropeOsobView, IUsuniecieDanychZawierajacychZalaczniki
     {

@@ -11,7 +11,6 @@ using DevExpress.XtraSpreadsheet;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Columns;
 using DralaVel.FinanseDomowe2.MVP.Views;
-using DralaVel.Wspolne.Okna;
 using System.ComponentModel;
 
 namespace BeltaNix.FinanseDomowe2.Okna

@@ -1,13 +1,10 @@
 using DevExpress.XtraEditors;
-using BeltaNix.FinanseDomowe2.Extensions;
 using BeltaNix.FinanseDomowe2.Properties;
-using DralaVel.FinanseDomowe2.BLL.Obliczenia;
 using DralaVel.FinanseDomowe2.BLL.UsuwanieDanych;
 using DralaVel.FinanseDomowe2.DAL.Encje;
 using DralaVel.FinanseDomowe2.MVP.Models;
 using DralaVel.FinanseDomowe2.MVP.Presenters;
 using DralaVel.FinanseDomowe2.MVP.Views;
-using DralaVel.Kontrolki.Common.Abstract;
 using DralaVel.Wspolne.Extensions;
 using System;
 using System.Collections.Generic;

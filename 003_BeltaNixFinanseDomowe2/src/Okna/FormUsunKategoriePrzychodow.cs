@@ -5,7 +5,6 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraLayout.Customization;
-using FinanseDomowe2.Okna;
 using DralaVel.FinanseDomowe2;
 using DralaVel.FinanseDomowe2.BLL.UsuwanieDanych;
 using DralaVel.FinanseDomowe2.DAL.Encje;

@@ -3,13 +3,11 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Linq;
-using DralaVel.Wspolne.UstawieniaAplikacji;
 using DralaVel.FinanseDomowe2;
 using DralaVel.FinanseDomowe2.MVP.Views;
 using DralaVel.FinanseDomowe2.DAL.Encje;
 using DralaVel.FinanseDomowe2.MVP.Presenters;
 using DralaVel.FinanseDomowe2.BLL.UsuwanieDanych;
-using DralaVel.Wspolne.Interfejsy;
 using DralaVel.Wspolne.Extensions;
 
 namespace BeltaNix.FinanseDomowe2.Okna

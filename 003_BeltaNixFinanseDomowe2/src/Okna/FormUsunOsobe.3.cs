@@ -6,16 +6,12 @@ using DralaVel.FinanseDomowe2.DAL.Encje.KlasyBazowe;
 using DralaVel.FinanseDomowe2.Helpery;
 using DralaVel.FinanseDomowe2.MVP.Views;
 using DralaVel.FinanseDomowe2.MVP.Views._Wspolne;
-using DralaVel.Wspolne.Excel;
 using DralaVel.Wspolne.Extensions;
-using DralaVel.Wspolne.Logowanie.DomenoweKonteksty.Uzytkownicy;
-using DralaVel.Wspolne.Uzytkownicy;
 using System;
 using System.Collections.Generic;
 using System.Drawing.Printing;
 using System.Linq;
 using System.Windows.Forms;
-using DralaVel.Wspolne.Interfejsy.MVP;
 using DralaVel.FinanseDomowe2.BLL.Zalaczniki;
 using DevExpress.XtraGrid.Views.Grid;
 

@@ -1,13 +1,6 @@
-using DralaVel.FinanseDomowe2.Kategorie;
 using DralaVel.FinanseDomowe2.MVP.Presenters;
 using DralaVel.FinanseDomowe2.MVP.Views;
-using DralaVel.FinanseDomowe2.ModelWidoku;
 using System.Collections.Generic;
-using DralaVel.Wspolne.Y2021.Przydatne;
-using DralaVel.Okna.Okna;
-using DralaVel.Kontrolki.Kontrolki;
-using DralaVel.BazaDanych.FinanseDomowe2;
-using DralaVel.FinanseDomowe2.MVP.Presenters._Wspolne;
 
 namespace BeltaNix.FinanseDomowe2.Okna
 {

@@ -4,7 +4,6 @@ using DralaVel.FinanseDomowe2.DAL.Encje;
 using DralaVel.FinanseDomowe2.DAL.Encje.KlasyBazowe;
 using DralaVel.FinanseDomowe2.Helpery;
 using DralaVel.FinanseDomowe2.MVP.Views;
-using DralaVel.Okna.BazoweOkna;
 using System;
 using System.Linq;
 using System.Windows.Forms;

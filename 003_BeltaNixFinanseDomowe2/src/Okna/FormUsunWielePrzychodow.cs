@@ -22,12 +22,9 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DralaVel.Okna.ObslugaXtraGrida;
 using DralaVel.Wspolne.OperacjeNaPlikach;
 
-using BeltaNix.FinanseDomowe2.Okna.BazoweOkna;
 using BeltaNix.FinanseDomowe2.Properties;
 using DralaVel.FinanseDomowe2.BLL.UsuwanieDanych;
-using DralaVel.FinanseDomowe2.DAL.Format;
 using DralaVel.FinanseDomowe2.MVP.Views._Wspolne;
-using DralaVel.Okna.ObslugaXtraGrida.Repozytorium;
 
 using DevExpress.LookAndFeel;
 using DevExpress.Skins;

@@ -5,7 +5,6 @@ using DralaVel.FinanseDomowe2.DAL.Encje;
 using DralaVel.FinanseDomowe2.MVP;
 using DralaVel.FinanseDomowe2.MVP.Views;
 using DralaVel.FinanseDomowe2.MVP.Views._Wspolne;
-using DralaVel.Kontrolki.WinForms.Grid;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -3,8 +3,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DralaVel.FinanseDomowe2.BLL;
 using DralaVel.FinanseDomowe2.DAL.Encje;
-using DralaVel.FinanseDomowe2.MVP.Behaviors;
-using DralaVel.FinanseDomowe2.MVP.Interfaces;
 using DralaVel.FinanseDomowe2.MVP.Models;
 using DralaVel.FinanseDomowe2.MVP.Presenters;
 using DralaVel.FinanseDomowe2.MVP.Views;

@@ -5,13 +5,10 @@ using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DralaVel.FinanseDomowe2.BLL.UsuwanieDanych;
 using DralaVel.FinanseDomowe2.DAL.Encje;
-using DralaVel.FinanseDomowe2.MVP.HelperModels;
 using DralaVel.FinanseDomowe2.MVP.Models;
 using DralaVel.FinanseDomowe2.MVP.Presenters;
 using DralaVel.FinanseDomowe2.MVP.Views;
 using DralaVel.FinanseDomowe2.MVP.Views._Wspolne;
-using DralaVel.Wspolne.Wyjatki;
-using DralaVel.Wspolne.Wyjatki.Helpers;
 
 namespace BeltaNix.FinanseDomowe2.Okna
 {

@@ -5,20 +5,15 @@ using System.Windows.Forms;
 using DevExpress.XtraCharts;
 using DevExpress.XtraPivotGrid;
 using DralaVel.FinanseDomowe2.BLL.Analiza;
-using DralaVel.FinanseDomowe2.BLL.Analiza.UniwersalnaPivotTable;
 using DralaVel.FinanseDomowe2.BLL.Analiza.Dekoratory;
 using DralaVel.FinanseDomowe2.DAL.Encje;
 using DralaVel.FinanseDomowe2.BLL.Interfejsy;
-using DralaVel.FinanseDomowe2.Properties;
 using DralaVel.FinanseDomowe2;
 using DevExpress.XtraPivotGrid.Data;
 using DevExpress.XtraSpreadsheet.Services;
 using DevExpress.XtraSpreadsheet.Services.Implementation;
-using DralaVel.Okna.Messages;
 using DralaVel.Okna.ObslugaPivotGrida;
-using DralaVel.Okna.Przegladarki;
 using DralaVel.Wspolne;
-using DralaVel.BazaDanych.BLL.Interfejsy;
 using DralaVel.Okna;
 
 namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych

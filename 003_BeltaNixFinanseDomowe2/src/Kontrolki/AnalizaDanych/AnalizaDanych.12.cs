@@ -1,12 +1,9 @@
 using DevExpress.XtraScheduler;
 using DevExpress.XtraScheduler.Native;
 using DevExpress.XtraTreeList;
-using BeltaNix.FinanseDomowe2.Formularze;
 using BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych;
 using DralaVel.Wspolne;
 using DralaVel.FinanseDomowe2;
-using DralaVel.FinanseDomowe2.Narzedzia;
-using DralaVel.FinanseDomowe2.TabeleClasses;
 using System;
 using System.ComponentModel;
 using System.Linq;

@@ -2,30 +2,21 @@ using DevExpress.Charts.Native;
 using DevExpress.Data;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraCharts;
-using DralaVel.BazaDanych.Dane;
-using DralaVel.BazaDanych.Dane.KlasyBazowe;
 using DralaVel.FinanseDomowe2.BLL.Analiza;
 using DralaVel.FinanseDomowe2.BLL.Analiza.UstawieniaAnalizyDanych;
 using DralaVel.FinanseDomowe2.DAL.Encje;
 using DralaVel.FinanseDomowe2.DAL.Encje.Interfejsy;
 using DralaVel.FinanseDomowe2.DAL.Encje.KlasyBazowe;
-using DralaVel.FinanseDomowe2.Konfiguracja;
 using DralaVel.FinanseDomowe2.Wyliczenia.Analiza;
-using DralaVel.Wspolne.Obslugabledow;
 using System.Windows.Forms;
 using static DralaVel.FinanseDomowe2.BLL.Analiza.ParametryDoAnalizy;
-using DralaVel.FinanseDomowe2.BLL.Analiza.MyBLL;
 using DevExpress.XtraEditors.ViewInfo;
 using DevExpress.XtraSpreadsheet.Model;
-using DralaVel.FinanseDomowe2.Kontrolki;
-using BeltaNix.FinanseDomowe2.Wspolne.Tlumaczenia;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraPivotGrid;
 using DevExpress.XtraBars.Alerter;
-using DralaVel.FinanseDomowe2.Kontrolki.Alerty;
 using DevExpress.XtraSpreadsheet.Forms;
 using DevExpress.Data.PivotGrid.CriteriaFunctions;
-using DralaVel.FinanseDomowe2.BLL.Analiza.Interfejsy;
 
 namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
 {

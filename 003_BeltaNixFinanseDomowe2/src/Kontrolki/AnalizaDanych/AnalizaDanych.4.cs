@@ -10,7 +10,6 @@ using DralaVel.FinanseDomowe2.BLL.Interfejsy;
 using DralaVel.FinanseDomowe2.DAL.Encje;
 using DralaVel.FinanseDomowe2.DAL.Encje.KlasyBazowe;
 using DralaVel.FinanseDomowe2.Wyliczenia.Analiza;
-using DralaVel.Kontrolki.Wspolne;
 using DralaVel.Wspolne.Extensions;
 using DralaVel.Wspolne.Helpers;
 using System;

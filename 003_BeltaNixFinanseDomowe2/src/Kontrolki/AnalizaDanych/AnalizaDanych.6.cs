@@ -18,13 +18,11 @@ using DevExpress.XtraEditors.Repository;
 using DralaVel.FinanseDomowe2.DAL.Encje;
 using DevExpress.XtraEditors.Controls;
 using static DralaVel.FinanseDomowe2.Stale;
-using DralaVel.Okna.Kontrolki;
 using static System.String;
 using System;
 using DralaVel.FinanseDomowe2.BLL.OkresyRozliczeniowe;
 using DralaVel.FinanseDomowe2.BLL.Interfejsy;
 using DralaVel.Wspolne.Tlumacz;
-using DralaVel.Okna.Tlumaczenia;
 using DralaVel.FinanseDomowe2.BLL.Analiza;
 
 #endregion

@@ -4,30 +4,12 @@ using DevExpress.XtraBars;
 using DevExpress.XtraBars.Docking;
 using DevExpress.XtraBars.Ribbon;
 using DralaVel.FinanseDomowe2;
-using DralaVel.Wspolne.Helpery;
-using DralaVel.Wspolne.ObiektyPomocnicze;
-using DralaVel.Wspolne.ObiektyPomocnicze.Analiza;
-using DralaVel.Wspolne.ObiektyPomocnicze.BazaDanych;
-using DralaVel.Wspolne.ObiektyPomocnicze.Enumy;
-using DralaVel.Wspolne.ObiektyPomocnicze.Wyjatki;
-using BeltaNix.FinanseDomowe2.Formularze.Okna;
 using BeltaNix.FinanseDomowe2.Kontrolki;
-using BeltaNix.FinanseDomowe2.Kontrolki.Analiza;
-using BeltaNix.FinanseDomowe2.Kontrolki.Analiza.AnalizaSyntezaPorownanie;
 using DralaVel.FinanseDomowe2.BLL.Analiza;
 using DralaVel.FinanseDomowe2.BLL.Interfejsy;
-using DralaVel.FinanseDomowe2.BLL.Razem;
 using DralaVel.FinanseDomowe2.DAL.Encje;
-using DralaVel.Okna.Okno;
-using DralaVel.Okna.Okno.OknoDodawania;
-using DralaVel.Wspolne.Klasy.TlumaczeniaKlas;
 using DevExpress.XtraCharts;
 using DevExpress.XtraCharts.UserDesigner;
-using DralaVel.Wspolne.Klasy.Kontrolki;
-using DralaVel.Wspolne.Klasy.Kontrolki.XtraBars;
-using DralaVel.Wspolne.ObiektyPomocnicze.Fraza;
-using DralaVel.Wspolne.ObiektyPomocnicze.Formatki;
-using BeltaNix.FinanseDomowe2.Kontrolki.Analiza.Analiza;
 
 namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
 {

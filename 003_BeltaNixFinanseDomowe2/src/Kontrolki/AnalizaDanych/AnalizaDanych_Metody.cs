@@ -4,15 +4,10 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraLayout;
 using DevExpress.XtraTreeList;
-using DralaVel.BazaDanych.EdmxEdytor;
 using DralaVel.FinanseDomowe2;
 using DralaVel.FinanseDomowe2.BLL.Analiza;
-using DralaVel.FinanseDomowe2.BLL.Grid;
-using DralaVel.FinanseDomowe2.Encje;
-using DralaVel.Kontrolki.Forms;
 using DralaVel.Wspolne;
 using DralaVel.Wspolne.Helpers;
-using DralaVel.Wspolne.Tlumaczenia;
 using System;
 using System.Linq;
 

@@ -4,7 +4,6 @@ using DralaVel.FinanseDomowe2;
 using DralaVel.FinanseDomowe2.BLL.Analiza;
 using DralaVel.FinanseDomowe2.BLL.Interfejsy;
 using DralaVel.FinanseDomowe2.MVP.Views;
-using DralaVel.Kontrolki.Base;
 using DralaVel.Wspolne;
 using DralaVel.Wspolne.Extensions;
 using DralaVel.Wspolne.OperacjeNaPlikach;

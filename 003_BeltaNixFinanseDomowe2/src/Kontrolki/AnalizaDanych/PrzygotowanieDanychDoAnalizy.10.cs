@@ -6,11 +6,8 @@ using DralaVel.FinanseDomowe2.BLL.Analiza;
 using DralaVel.FinanseDomowe2.BLL.Analiza.WydatkiVsPrzychody;
 using DralaVel.FinanseDomowe2.DAL.Encje;
 using DralaVel.FinanseDomowe2.DAL.Encje.KlasyBazowe;
-using DralaVel.FinanseDomowe2.MVP.Model;
 using DralaVel.FinanseDomowe2.MVP.Presenters;
 using DralaVel.FinanseDomowe2.MVP.Views;
-using DralaVel.Wspolne.Logika;
-using DralaVel.Wspolne.Wyjatki;
 
 namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
 {

@@ -1,12 +1,10 @@
 using DevExpress.XtraEditors;
 using DralaVel.FinanseDomowe2;
 using DralaVel.FinanseDomowe2.BLL.Analiza;
-using DralaVel.FinanseDomowe2.BLL.Analiza.Licznik;
 using DralaVel.FinanseDomowe2.BLL.Interfejsy;
 using DralaVel.FinanseDomowe2.DAL.Encje;
 using DralaVel.FinanseDomowe2.DAL.Encje.KlasyBazowe;
 using DralaVel.FinanseDomowe2.MVP.Views;
-using DralaVel.FinanseDomowe2.Narzedzia;
 using System;
 using System.Collections;
 using System.Collections.Generic;

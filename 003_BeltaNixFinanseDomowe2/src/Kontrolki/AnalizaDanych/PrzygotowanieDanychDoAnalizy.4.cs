@@ -1,13 +1,11 @@
 namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
 {
-    using BeltaNix.FinanseDomowe2.GlobalneUstawienia;
     using DralaVel.FinanseDomowe2;
     using DralaVel.FinanseDomowe2.BLL;
     using DralaVel.FinanseDomowe2.BLL.Analiza.Przychody;
     using DralaVel.FinanseDomowe2.BLL.Analiza.WydatkiVsPrzychody;
     using DralaVel.FinanseDomowe2.DAL.Encje;
     using DralaVel.FinanseDomowe2.DAL.Encje.KlasyBazowe;
-    using DralaVel.Okna.Data.Appearance;
     using DralaVel.Wspolne;
     using DralaVel.Wspolne.ObliczeniaMatematyczne;
     using System;

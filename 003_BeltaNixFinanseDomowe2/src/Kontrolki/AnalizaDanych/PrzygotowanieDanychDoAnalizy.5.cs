@@ -1,15 +1,11 @@
 using DevExpress.XtraCharts;
 using DevExpress.XtraScheduler.Internal.UI;
-using BeltaNix.FinanseDomowe2.Kontrolki.Analiza;
 using DralaVel.FinanseDomowe2;
 using DralaVel.FinanseDomowe2.BLL;
-using DralaVel.FinanseDomowe2.BLL.Analiza.PrzegladanieDanych;
-using DralaVel.FinanseDomowe2.BLL.Analiza.PrzygotowanieDanychDlaWykresu;
 using DralaVel.FinanseDomowe2.BLL.Analiza.WydatkiVsPrzychody;
 using DralaVel.FinanseDomowe2.BLL.Interfejsy;
 using DralaVel.FinanseDomowe2.DAL.Encje;
 using DralaVel.FinanseDomowe2.DAL.Encje.KlasyBazowe;
-using DralaVel.FinanseDomowe2.Ustawienia;
 using System;
 using System.Collections.Generic;
 using System.Linq;

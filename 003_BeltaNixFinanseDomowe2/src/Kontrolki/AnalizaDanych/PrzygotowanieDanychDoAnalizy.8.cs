@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using DralaVel.FinanseDomowe2.DAL.Encje;
 using DralaVel.FinanseDomowe2;
-using DralaVel.FinanseDomowe2.BLL.Statyczne;
 using DralaVel.FinanseDomowe2.BLL.Interfejsy;
 namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
 {

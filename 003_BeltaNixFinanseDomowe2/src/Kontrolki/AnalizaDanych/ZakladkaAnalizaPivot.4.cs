@@ -4,7 +4,6 @@ using DralaVel.FinanseDomowe2.BLL.Analiza;
 using System.Windows.Forms;
 using DralaVel.Okna;
 using DralaVel.Wspolne;
-using DralaVel.Wspolne.Typy;
 
 namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
 {

@@ -1,6 +1,5 @@
 using DevExpress.XtraLayout;
 
-using DralaVel.FinanseDomowe2.BLL.Analizy;
 using DralaVel.FinanseDomowe2.BLL.Interfejsy;
 using DralaVel.FinanseDomowe2.DAL;
 using DralaVel.FinanseDomowe2.DAL.Encje;
@@ -15,11 +14,6 @@ using System.Diagnostics.SymbolStore;
 
 using DralaVel.FinanseDomowe2.BLL;
 using DralaVel.FinanseDomowe2.MVP.Views;
-using DralaVel.Wspolne.Czas;
-using DralaVel.Wspolne.Listy;
-using DralaVel.Wspolne.MonitorowanieCzasu;
-using DralaVel.Wspolne.Raportowanie.DevExpress;
-using DralaVel.Wspolne.Wyjatki;
 
 using RaportowanieDevExpress = DralaVel.Wspolne.Raportowanie.DevExpress;
 

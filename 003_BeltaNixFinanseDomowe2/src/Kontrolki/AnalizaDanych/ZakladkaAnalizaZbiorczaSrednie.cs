@@ -1,11 +1,6 @@
 using System;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using DralaVel.Wspolne.Consts;
-using DralaVel.Okna.Helpers;
-using DralaVel.Wspolne.ModulyAplikacji;
-using DralaVel.Wspolne.Interfejsy.MVP.Views;
-using DralaVel.FinanseDomowe2.DaneBazyStale;
 using DralaVel.FinanseDomowe2.MVP.Views;
 
 namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych

@@ -6,8 +6,6 @@ using DevExpress.XtraBars.Ribbon;
 using BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych.Raporty;
 using DralaVel.BazaDanych;
 using DralaVel.FinanseDomowe2.MVP.Views;
-using DralaVel.Okna.Ekrany;
-using DralaVel.Wspolne.Bledy;
 
 namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
 {

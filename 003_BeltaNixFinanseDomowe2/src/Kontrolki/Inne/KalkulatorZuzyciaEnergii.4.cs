@@ -10,14 +10,7 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.Grid;
-using BeltaNix.FinanseDomowe2.Kalkulatory;
-using BeltaNix.FinanseDomowe2.Kontrolki.Widok;
-using BeltaNix.FinanseDomowe2.OknaDialogoweForm;
-using BeltaNix.FinanseDomowe2.Preferencje;
 using BeltaNix.FinanseDomowe2.Properties;
-using DralaVel.BazaDanych.BazyDanych.BazaSql;
-using DralaVel.FinanseDomowe2.Wspolne.Slowniki;
-using DralaVel.Okna.FormularzeUstawienArkusza.Wywolania;
 using DralaVel.Wspolne;
 
 namespace BeltaNix.FinanseDomowe2.Kontrolki.Inne

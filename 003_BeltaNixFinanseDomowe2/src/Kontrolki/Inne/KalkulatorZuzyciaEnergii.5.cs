@@ -4,7 +4,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
-using BeltaNix.FinanseDomowe2.Dokumenty.Raporty;
 using DralaVel.FinanseDomowe2.DAL.Encje;
 using DralaVel.Okna.ObslugaXtraGrida;
 using DralaVel.Wspolne.Extensions;

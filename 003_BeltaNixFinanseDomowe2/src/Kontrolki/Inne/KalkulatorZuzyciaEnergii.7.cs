@@ -1,7 +1,6 @@
 using DevExpress.XtraGrid.Views.Base;
 using DralaVel.BazaDanych._KlasaBazowa;
 using DralaVel.FinanseDomowe2;
-using DralaVel.Kontrolki.BazoweKontrolki;
 using DralaVel.Okna;
 using System;
 using System.Collections.Generic;

@@ -1,6 +1,4 @@
 using System.Linq;
-using BeltaNix.FinanseDomowe2.Klasy;
-using DralaVel.FinanseDomowe2.Urzadzenia;
 
 namespace BeltaNix.FinanseDomowe2.Kontrolki.Inne
 {

@@ -9,7 +9,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraTreeList;
-using BeltaNix.FinanseDomowe2.Kontrolki.UstawieniaOgolne.Ogolne;
 using DralaVel.FinanseDomowe2.BLL.Promocje;
 using DralaVel.FinanseDomowe2.DAL.Encje;
 using DralaVel.Okna.ObslugaXtraGrida;

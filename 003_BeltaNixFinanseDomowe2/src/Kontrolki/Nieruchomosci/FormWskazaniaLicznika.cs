@@ -1,7 +1,5 @@
 using DevExpress.Data;
 using DevExpress.XtraEditors.Controls;
-using DralaVel.FinanseDomowe2.Narzedzia;
-using DralaVel.Okna.Translator;
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;

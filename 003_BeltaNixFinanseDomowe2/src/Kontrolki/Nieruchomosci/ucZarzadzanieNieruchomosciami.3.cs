@@ -40,26 +40,14 @@ using DevExpress.XtraSpreadsheet.Commands;
 using DevExpress.XtraSpreadsheet.Utils;
 using DevExpress.XtraWizard;
 
-using BeltaNix.FinanseDomowe2.Helpers;
-using BeltaNix.FinanseDomowe2.Kontrolki.Dokumenty;
-using BeltaNix.FinanseDomowe2.Okna.Filtry;
-using BeltaNix.FinanseDomowe2.Okna.PopupNieruchomosci;
-using BeltaNix.FinanseDomowe2.Okna.PopupNieruchomosci.Remonty;
-using BeltaNix.FinanseDomowe2.Wydruki;
 using DralaVel.BazaDanych;
-using DralaVel.BazaDanych.Interfejsy;
 using DralaVel.FinanseDomowe2;
 using DralaVel.FinanseDomowe2.BLL;
 using DralaVel.FinanseDomowe2.BLL.Interfejsy;
-using DralaVel.FinanseDomowe2.BLL.Logika;
-using DralaVel.FinanseDomowe2.BLL.Wyjatki;
 using DralaVel.FinanseDomowe2.DAL.Encje;
 using DralaVel.FinanseDomowe2.DAL.Encje.KlasyBazowe;
-using DralaVel.FinanseDomowe2.Helpers;
-using DralaVel.FinanseDomowe2.Okna.OknaFormatek;
 using DralaVel.Kontrolki;
 using DralaVel.Okna.ObslugaXtraGrida;
-using DralaVel.Okna.XtraDialogs;
 using DralaVel.Wspolne.Extensions;
 #endregion
 namespace BeltaNix.FinanseDomowe2.Kontrolki.Nieruchomosci

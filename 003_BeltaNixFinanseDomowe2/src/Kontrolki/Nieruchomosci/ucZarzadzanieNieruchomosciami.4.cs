@@ -13,17 +13,12 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using BeltaNix.FinanseDomowe2.Dane.translations;
-using BeltaNix.FinanseDomowe2.Formy;
 using DralaVel.FinanseDomowe2;
 using DralaVel.FinanseDomowe2.BLL;
 using DralaVel.FinanseDomowe2.BLL.Interfejsy;
-using DralaVel.FinanseDomowe2.BLL.KlasyBazowe;
 using DralaVel.FinanseDomowe2.DAL.Encje;
 using DralaVel.FinanseDomowe2.Helpery;
-using DralaVel.Okna.Helpery;
 using DralaVel.Okna.ObslugaXtraGrida;
-using DralaVel.Wspolne.Conversions;
 using DralaVel.Wspolne.Extensions;
 
 namespace BeltaNix.FinanseDomowe2.Kontrolki.Nieruchomosci

@@ -9,18 +9,12 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Layout;
-using BeltaNix.FinanseDomowe2.Edytory.Nieruchomosci;
-using DralaVel.BazaDanych.Extensions;
 using DralaVel.FinanseDomowe2;
 using DralaVel.FinanseDomowe2.BLL;
-using DralaVel.FinanseDomowe2.BLL.Edytory;
 using DralaVel.FinanseDomowe2.BLL.Interfejsy;
-using DralaVel.FinanseDomowe2.DAL.Context;
 using DralaVel.FinanseDomowe2.DAL.Encje;
 using DralaVel.FinanseDomowe2.DAL.Encje.KlasyBazowe;
 using DralaVel.FinanseDomowe2.Helpery;
-using DralaVel.FinanseDomowe2.Narzedzia;
-using DralaVel.FinanseDomowe2.Statystyki;
 using DralaVel.Wspolne;
 using DralaVel.Wspolne.Extensions;
 using DralaVel.Okna;
@@ -34,9 +28,6 @@ using DevExpress.Utils.Drawing;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using static DralaVel.FinanseDomowe2.ManagerOkresow;
-using DralaVel.FinanseDomowe2.BLL.Statystyki;
-using DralaVel.FinanseDomowe2.DAL.UserSettings;
-using DralaVel.FinanseDomowe2.Opcje;
 
 namespace BeltaNix.FinanseDomowe2.Kontrolki.Nieruchomosci
 {

@@ -17,7 +17,6 @@ using System.Linq;
 using System.Windows.Forms;
 
 using DralaVel.FinanseDomowe2;
-using DralaVel.Okna.Kontrolki;
 
 namespace BeltaNix.FinanseDomowe2.Kontrolki.Oszczednosci
 {

@@ -5,7 +5,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DralaVel.FinanseDomowe2.DAL.Encje;
 using DralaVel.FinanseDomowe2.EventArgsDlaEncji;
-using DralaVel.Okna.Interfejsy;
 using DralaVel.Okna.ObslugaXtraGrida;
 using DralaVel.Wspolne.Extensions;
 using System;

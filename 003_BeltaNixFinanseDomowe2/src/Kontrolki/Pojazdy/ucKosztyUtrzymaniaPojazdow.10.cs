@@ -8,7 +8,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DralaVel.FinanseDomowe2.MVP.Views;
 using DralaVel.FinanseDomowe2.MVP.Presenters;
 using DralaVel.FinanseDomowe2.DAL.Encje;
-using DralaVel.FinanseDomowe2.Listy_rozwijane;
 using DralaVel.FinanseDomowe2.BLL.Interfejsy;
 using DralaVel.FinanseDomowe2.BLL.OkresyRozliczeniowe;
 using DralaVel.FinanseDomowe2.Helpery;

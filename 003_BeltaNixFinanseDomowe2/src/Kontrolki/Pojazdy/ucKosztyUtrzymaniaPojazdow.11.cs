@@ -1,6 +1,5 @@
 namespace BeltaNix.FinanseDomowe2.Kontrolki.Pojazdy
 {
-    using DralaVel.Wspolne.Stale;
     using System.ComponentModel;
 
     /// <summary>

@@ -5,24 +5,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Charts.Native;
-using DralaVel.Okna.Wyszukaj;
-using DralaVel.FinanseDomowe2.BLL.Obliczenia;
 using DralaVel.FinanseDomowe2.BLL.Interfejsy;
-using DralaVel.Kontrolki.DevExpress.Okna;
-using DralaVel.FinanseDomowe2.Enumy;
-using BeltaNix.FinanseDomowe2.Wspolne;
-using DralaVel.FinanseDomowe2.Pomoc;
-using DralaVel.FinanseDomowe2.Pomoc.Interfejsy;
-using DralaVel.Okna.Okna.Pomoc;
-using DralaVel.Kontrolki.Grid;
-using DralaVel.FinanseDomowe2.BLL.Wyswietlanie;
-using BeltaNix.FinanseDomowe2.Pliki;
-using DralaVel.FinanseDomowe2.Funkcje;
-using DralaVel.FinanseDomowe2.Komunikaty;
-using DralaVel.FinanseDomowe2.BLL.Eksport;
-using DralaVel.FinanseDomowe2.BLL.Pliki;
-using DralaVel.FinanseDomowe2.Pliki;
-using DralaVel.Kontrolki.WykresyPomoc;
 
 namespace BeltaNix.FinanseDomowe2.Kontrolki.Pojazdy
 {

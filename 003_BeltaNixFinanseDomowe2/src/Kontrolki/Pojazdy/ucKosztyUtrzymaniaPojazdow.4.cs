@@ -7,13 +7,10 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Pojazdy
     using System.Globalization;
     using System.Linq;
     using System.Windows.Forms;
-    using Lib.FinanseDomowe2.BLL.Interfejsy;
-    using Lib.FinanseDomowe2;
-    using Lib.FinanseDomowe2.BLL;
-    using Lib.FinanseDomowe2.DAL.Encje;
-    using Lib.FinanseDomowe2.EventArgsDlaEncji;
-    using Lib.Okna.ObslugaXtraGrida;
-    using Utils;
+    using DralaVel.FinanseDomowe2.BLL.Interfejsy;
+    using DralaVel.FinanseDomowe2;
+    using DralaVel.FinanseDomowe2.DAL.Encje;
+    using DralaVel.FinanseDomowe2.EventArgsDlaEncji;
 
     public partial class ucKosztyUtrzymaniaPojazdow : BazowaKontrolkaZTlumaczem, IKolekcjeDoAnalizy
     {

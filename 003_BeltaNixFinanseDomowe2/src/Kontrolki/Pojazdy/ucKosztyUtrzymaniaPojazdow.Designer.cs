@@ -19,7 +19,6 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Pojazdy
 	using BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych;
 	using BeltaNix.FinanseDomowe2.Properties;
 	using DralaVel.FinanseDomowe2;
-	using DralaVel.FinanseDomowe2.BazyDanych.Pojazdy;
 	using DralaVel.FinanseDomowe2.BLL.Analiza;
 	using DralaVel.FinanseDomowe2.BLL.Interfejsy;
 	using DralaVel.FinanseDomowe2.DAL.Encje.KlasyBazowe;

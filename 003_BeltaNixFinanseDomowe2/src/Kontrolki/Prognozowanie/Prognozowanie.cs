@@ -4,8 +4,6 @@ using DevExpress.XtraEditors;
 using BeltaNix.FinanseDomowe2.Okna;
 using DralaVel.FinanseDomowe2.BLL;
 using DralaVel.FinanseDomowe2.MVP.Views;
-using DralaVel.FinanseDomowe2.Slowniki;
-using DralaVel.FinanseDomowe2.Tabele;
 using DralaVel.Okna;
 using DralaVel.Wspolne;
 

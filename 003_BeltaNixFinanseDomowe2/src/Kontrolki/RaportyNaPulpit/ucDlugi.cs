@@ -12,10 +12,7 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DralaVel.FinanseDomowe2.DAL.Encje;
 using DralaVel.FinanseDomowe2.Interfejsy;
 using DralaVel.FinanseDomowe2.MVP.Views;
-using DralaVel.Kontrolki.Okna;
-using DralaVel.Okna.KontrolkaBazowa;
 using DralaVel.Okna.ObslugaXtraGrida;
-using DralaVel.Wspolne.Enumeratory;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Grid;
 

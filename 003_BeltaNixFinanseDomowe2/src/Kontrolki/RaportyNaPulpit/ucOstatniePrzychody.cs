@@ -7,19 +7,11 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Layout;
-using DralaVel.BazaDanych.DAL;
 using DralaVel.FinanseDomowe2.DAL;
 using DralaVel.FinanseDomowe2.DAL.Encje;
-using DralaVel.FinanseDomowe2.DAL.Repo;
-using DralaVel.FinanseDomowe2.Fabryki;
 using DralaVel.FinanseDomowe2.Interfejsy;
-using DralaVel.FinanseDomowe2.Kategorie;
-using DralaVel.FinanseDomowe2.MVP.Okna;
 using DralaVel.FinanseDomowe2.MVP.Views;
-using DralaVel.Kontrolki.FormatGridControl;
 using DralaVel.Okna;
-using DralaVel.Wspolne.Wyjatki;
-using DralaVel.Wspolne.WyjatkiInne;
 
 namespace BeltaNix.FinanseDomowe2.Kontrolki.RaportyNaPulpit
 {

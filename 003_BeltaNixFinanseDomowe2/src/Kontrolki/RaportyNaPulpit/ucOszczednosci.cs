@@ -19,13 +19,10 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.RaportyNaPulpit
     using DevExpress.XtraGrid.Views.Base;
     using DevExpress.XtraGrid.Views.Grid;
     using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-    using Lib.FinanseDomowe2;
-    using Lib.FinanseDomowe2.Helpery;
-    using Lib.BazaDanych.Ustawienia;
-    using Lib.FinanseDomowe2.DAL.Encje;
-    using Lib.FinanseDomowe2.DAL.Encje.KlasyBazowe;
-    using Lib.FinanseDomowe2.Interfejsy;
-    using Lib.Okna.ObslugaXtraGrida;
+    using DralaVel.FinanseDomowe2;
+    using DralaVel.FinanseDomowe2.Helpery;
+    using DralaVel.FinanseDomowe2.DAL.Encje;
+    using DralaVel.FinanseDomowe2.Interfejsy;
 
     /// <summary>
     /// OSzczędności - kontrolka UI do prezentowania danych o oszczędnościach.

@@ -5,14 +5,11 @@ using System.Windows.Forms;
 using System.ComponentModel;
 
 using DralaVel.Okna;
-using DralaVel.Okna.Klasy;
-using DralaVel.Okna.Interfejsy;
 using DralaVel.Kontrolki;
 using DralaVel.FinanseDomowe2;
 using DralaVel.FinanseDomowe2.Wyliczenia;
 using DralaVel.FinanseDomowe2.Wyliczenia.Scheduler;
 using DralaVel.FinanseDomowe2.DAL.Encje;
-using DralaVel.FinanseDomowe2.Slowniki;
 using DralaVel.FinanseDomowe2.Helpery;
 using DralaVel.Wspolne.Extensions;
 

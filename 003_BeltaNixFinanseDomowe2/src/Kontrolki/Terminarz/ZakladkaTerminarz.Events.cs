@@ -4,7 +4,6 @@ using System.Linq;
 using System.Windows.Forms;
 using DralaVel.BazaDanych;
 using DralaVel.Kontrolki;
-using DralaVel.Wspolne.Klasy;
 using DralaVel.Wspolne.Extensions;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
@@ -14,18 +13,13 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DralaVel.FinanseDomowe2.DAL.Encje;
 using DralaVel.FinanseDomowe2.Klasy;
-using DralaVel.FinanseDomowe2.Kontrolki;
 using DevExpress.XtraBars;
 using DevExpress.XtraScheduler;
 using DevExpress.XtraScheduler.UI;
 using DevExpress.Utils;
 using DralaVel.FinanseDomowe2.EventArgsDlaEncji;
 using DralaVel.FinanseDomowe2.Wyliczenia.Scheduler;
-using DralaVel.FinanseDomowe2.Zdarzenia;
-using DralaVel.Wspolne.Interfejsy;
-using DralaVel.Wspolne.Metody;
 using DralaVel.FinanseDomowe2.DAL.Encje.Interfejsy;
-using DralaVel.FinanseDomowe2.Kontrolki.Terminarz;
 
 
 namespace BeltaNix.FinanseDomowe2.Kontrolki.Terminarz

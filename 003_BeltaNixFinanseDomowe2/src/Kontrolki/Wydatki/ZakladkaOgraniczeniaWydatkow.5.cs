@@ -1,12 +1,9 @@
 using System.ComponentModel;
 using System.Windows.Forms;
 using DralaVel.FinanseDomowe2.BLL;
-using DralaVel.FinanseDomowe2.BLL.Interfaces;
 using DralaVel.FinanseDomowe2.BLL.OgraniczeniaWydatkow;
 using DralaVel.FinanseDomowe2.DAL;
 using DralaVel.FinanseDomowe2.DAL.Encje;
-using DralaVel.FinanseDomowe2.Lib;
-using DralaVel.Wspolne.Methods;
 
 namespace BeltaNix.FinanseDomowe2.Kontrolki.Wydatki
 {

@@ -21,9 +21,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Tile;
 using DevExpress.XtraGrid.Views.Card;
 using DevExpress.XtraGrid.Views.Card.ViewInfo;
-using DralaVel.Klasy.BazaDanych.Zapytania;
-using DralaVel.Kontrolki.CommonEventsHandlers;
-using DralaVel.Klasy.Biblioteki;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraScheduler;
 

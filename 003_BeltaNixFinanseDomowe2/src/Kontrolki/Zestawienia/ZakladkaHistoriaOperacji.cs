@@ -15,8 +15,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DralaVel.FinanseDomowe2;
 using DralaVel.FinanseDomowe2.DAL.Encje;
 using DralaVel.FinanseDomowe2.Helpery;
-using DralaVel.Kontrolki.Kontrolki.ListaOperacji;
-using DralaVel.Okna.KontrolkiZGridem;
 using DralaVel.Okna.ObslugaXtraGrida;
 using DralaVel.Wspolne.Extensions;
 

@@ -15,9 +15,6 @@ using BeltaNix.FinanseDomowe2.Properties;
 using DralaVel.FinanseDomowe2;
 using DralaVel.FinanseDomowe2.DAL.Encje;
 using DralaVel.FinanseDomowe2.EventArgsDlaEncji;
-using DralaVel.FinanseDomowe2.Pamiec;
-using DralaVel.FinanseDomowe2.Rozliczenia.ZakresyRozliczen;
-using DralaVel.FinanseDomowe2.SciezkaPowiazania;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -26,10 +23,8 @@ using System.Drawing.Printing;
 using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
-using DralaVel.BazaDanych.Statyczne;
 using DralaVel.Okna.ObslugaXtraGrida;
 using DralaVel.Wspolne;
-using DralaVel.Wspolne.Formatowanie;
 
 #endregion
 

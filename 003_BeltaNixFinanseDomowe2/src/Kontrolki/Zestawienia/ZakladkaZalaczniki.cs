@@ -21,19 +21,14 @@ using DralaVel.FinanseDomowe2;
 using DralaVel.FinanseDomowe2.DAL.Encje;
 using DralaVel.Okna.ObslugaXtraGrida;
 using DralaVel.Wspolne.Extensions;
-using BeltaNix.FinanseDomowe2.Kontrolki.KartyZakladek;
 using DralaVel.FinanseDomowe2.BLL.Zalaczniki;
 using DralaVel.FinanseDomowe2.DAL;
-using DralaVel.FinanseDomowe2.DAL.Encje.Generyczne;
 using DralaVel.FinanseDomowe2.Interfejsy;
 using DralaVel.FinanseDomowe2.MVP.Presenters;
-using DralaVel.FinanseDomowe2.MVP.Settings;
 using DralaVel.FinanseDomowe2.MVP.Views;
 using DralaVel.Kontrolki;
 using DralaVel.Okna;
-using DralaVel.Okna.XtraGridHelpers;
 using DralaVel.Wspolne;
-using DralaVel.Wspolne.Controls;
 using DevExpress.XtraGrid;
 
 

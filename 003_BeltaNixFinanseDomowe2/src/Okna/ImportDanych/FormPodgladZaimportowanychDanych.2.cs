@@ -10,17 +10,8 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using BeltaNix.FinanseDomowe2.Kontrolki.FinanseDomowe;
 using DralaVel.FinanseDomowe2.DAL.Encje;
-using DralaVel.Wspolne.Importery;
-using DralaVel.Wspolne.Importery.ArkuszeExcel;
-using DralaVel.Wspolne.NarzedziaGraficzne;
-using DralaVel.Wspolne.OknoOczekiwania.GUI;
 using DralaVel.Wspolne.OperacjeNaPlikach;
-using DralaVel.Wspolne.OperacjeNaPlikach.Text;
-using DralaVel.Wspolne.Sortowanie;
-using DralaVel.Wspolne.Tekst;
-using DralaVel.Wspolne.WidokiAkcji;
 
 namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
 {

@@ -18,18 +18,10 @@ using DevExpress.XtraPrinting;
 using DralaVel.FinanseDomowe2.DAL;
 using DralaVel.FinanseDomowe2.DAL.Encje;
 using DralaVel.FinanseDomowe2.DAL.Encje.KlasyBazowe;
-using DralaVel.Kontrolki.ObslugaXtraEditorow.Abstrakcyjne;
 using DralaVel.Okna.ObslugaXtraGrida;
-using DralaVel.Okna.Wspolne;
-using DralaVel.Wspolne.ObslugaObiektowGraficznych;
 using DralaVel.Wspolne.Wspolne;
 using DralaVel.Wspolne.OperacjeNaPlikach;
-using DralaVel.Wspolne.StalePolaczenie.Usluga;
 using DralaVel.Okna;
-using DralaVel.Okna.ObslugaXtraGrida.Render.CustomRender;
-using DralaVel.Okna.ObslugaXtraGrida.Render.CustomRender.CustomDrawFooterCell;
-using DralaVel.Okna.ObslugaXtraGrida.SzablonyKolumn;
-using DralaVel.Okna.Controls;
 using BeltaNix.FinanseDomowe2.Okna;
 
 namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych

@@ -1,10 +1,7 @@
 using DevExpress.Utils;
 using DevExpress.Utils.Menu;
 using DevExpress.XtraEditors.Controls;
-using BeltaNix.FinanseDomowe2.DeveloperExpress.MBox;
 using DralaVel.FinanseDomowe2.DAL.Encje;
-using DralaVel.FinanseDomowe2.Logika;
-using DralaVel.FinanseDomowe2.Logika.ModelWidoku;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -10,13 +10,10 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraTab;
 using DralaVel.FinanseDomowe2.BLL.UsuwanieDanych;
-using DralaVel.FinanseDomowe2.CoreUI;
 using DralaVel.FinanseDomowe2.DAL.Encje;
 using DralaVel.FinanseDomowe2.MVP.Views;
-using DralaVel.Kontrolki.Zalacznik;
 using DralaVel.Okna;
 using DralaVel.Okna.ObslugaXtraGrida;
-using DralaVel.Wspolne.Zalaczniki.Encje;
 
 namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
 {

@@ -9,18 +9,8 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
     using DevExpress.XtraEditors;
     using DevExpress.XtraGrid;
     using DevExpress.XtraGrid.Columns;
-    using BeltaNix.FinanseDomowe2.Obiekty;
-    using BeltaNix.FinanseDomowe2.Tabele;
-    using BeltaNix.FinanseDomowe2.Widoki;
-    using BeltaNix.FinanseDomowe2.Wspolne;
-    using DralaVel.BazaDanych.Interfejsy;
-    using DralaVel.BazaDanych.Odczyt;
-    using DralaVel.BazaDanych.Zapis;
     using DralaVel.Kontrolki;
-    using DralaVel.Kontrolki.Interfejsy;
     using DralaVel.Wspolne;
-    using DralaVel.Wspolne.Enumeratory;
-    using DralaVel.Wspolne.Interfejsy;
 
     public class ImportFD1 : ImportKontrolkaBazowa
     {

@@ -16,7 +16,6 @@ using DralaVel.FinanseDomowe2.BLL.ImportDanych.Encje;
 using DralaVel.FinanseDomowe2.BLL.ImportDanych.ObslugiwaneImporty;
 using DralaVel.FinanseDomowe2.DAL.Encje;
 using DralaVel.FinanseDomowe2.DAL.Encje.KlasyBazowe;
-using DralaVel.Wspolne.Miedzyjezykowosc;
 using System;
 using System.ComponentModel;
 using System.Drawing;

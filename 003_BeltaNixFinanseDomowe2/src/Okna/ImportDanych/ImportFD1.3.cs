@@ -4,15 +4,11 @@ using System.ComponentModel;
 using System.Linq;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraTreeList.Nodes;
-using DralaVel.Wspolne.Klasy;
 using DralaVel.FinanseDomowe2.BLL.ImportDanych;
 using DralaVel.FinanseDomowe2.DAL.Encje;
 using static DralaVel.Wspolne.Objekty.Delegaty;
-using DralaVel.Okna.Obsluga;
 using System.Windows.Forms;
 using DralaVel.FinanseDomowe2.BLL.ImportDanych.Encje;
-using DralaVel.Wspolne.Interfejsy;
-using DralaVel.FinanseDomowe2.BLL.Rozliczenia;
 using DralaVel.FinanseDomowe2.BLL;
 using DralaVel.FinanseDomowe2.DAL.Encje.KlasyBazowe;
 

@@ -6,7 +6,6 @@ using DralaVel.FinanseDomowe2.BLL.ImportDanych.Encje;
 using DralaVel.FinanseDomowe2.BLL.ImportDanych.ObslugiwaneImporty;
 using DralaVel.FinanseDomowe2.DAL.Encje;
 using DralaVel.Wspolne;
-using DralaVel.Wspolne.Formatki;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

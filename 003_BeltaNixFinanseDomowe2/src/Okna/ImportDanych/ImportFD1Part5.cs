@@ -4,14 +4,8 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using DralaVel.Wspolne.Extensions;
-using DralaVel.Wspolne.Kultury;
 
-using DralaVel.FinanseDomowe2.Danepodst;
-using DralaVel.FinanseDomowe2.Dane;
-using DralaVel.Dane.Korzenie;
-using DralaVel.Dane.Korzenie.FinanseDomowe;
 
-using DralaVel.Okna.Komunikaty;
 using DralaVel.Okna;
 
 using DevExpress.XtraGrid.Columns;

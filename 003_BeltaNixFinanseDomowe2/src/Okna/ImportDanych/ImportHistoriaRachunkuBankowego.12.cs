@@ -7,7 +7,6 @@ using DralaVel.BazaDanych;
 using DralaVel.FinanseDomowe2.BLL.ImportDanych;
 using DralaVel.FinanseDomowe2.BLL.ImportDanych.Encje;
 using DralaVel.FinanseDomowe2.DAL.Encje;
-using DralaVel.FinanseDomowe2.Enumeratory;
 using DralaVel.Kontrolki;
 using DralaVel.Okna;
 using DralaVel.Wspolne;

@@ -6,7 +6,6 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraTreeList;
 using DralaVel.FinanseDomowe2.BLL.ImportDanych;
 using DralaVel.FinanseDomowe2.BLL.ImportDanych.Encje;
-using DralaVel.FinanseDomowe2.DAL.FinanseDomoweDataSetTableAdapters;
 using DralaVel.Wspolne.Extensions;
 using System;
 using System.ComponentModel;

@@ -12,7 +12,6 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
     using DralaVel.FinanseDomowe2.BLL.ImportDanych.Encje.Interfejsy;
     using DralaVel.FinanseDomowe2.BLL.ImportDanych.ObslugiwaneImporty.ImporteryHistoriaRachunkuBankowego.Importery;
     using DralaVel.FinanseDomowe2.DAL.Encje;
-    using DralaVel.FinanseDomowe2.Tlumaczenie;
     using DralaVel.Okna;
     using System;
     using System.Collections.Generic;

@@ -17,9 +17,6 @@ using DralaVel.FinanseDomowe2.BLL.ImportDanych.ObslugiwaneImporty.ImporteryHisto
 using DralaVel.FinanseDomowe2.BLL.ImportDanych.ObslugiwaneImporty.ImporteryHistoriaRachunkuBankowego.Importery;
 using DralaVel.FinanseDomowe2.DAL.Encje;
 using DralaVel.FinanseDomowe2.DAL.Encje.KlasyBazowe;
-using DralaVel.FinanseDomowe2.DAL.GenerowanieZbiorow.Pliki;
-using DralaVel.FinanseDomowe2.DAL.SzablonDAO.OperacjeSlownikowe;
-using DralaVel.Wspolne.Slowniki;
 
 namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
 {

@@ -1,7 +1,6 @@
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Menu;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using OS.GUI.App.FinanseDomowe2.BLL;
 using DralaVel.FinanseDomowe2.BLL.ImportDanych;
 using System.Collections.Generic;
 using System.Drawing;

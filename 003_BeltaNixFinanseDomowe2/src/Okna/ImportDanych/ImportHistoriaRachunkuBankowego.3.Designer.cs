@@ -1,4 +1,3 @@
-using OS.GUI.App.FinanseDomowe2.BLL;
 namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
 {
     partial class ImportHistoriaRachunkuBankowego

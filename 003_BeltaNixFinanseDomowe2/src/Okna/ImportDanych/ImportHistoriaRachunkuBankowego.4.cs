@@ -1,13 +1,10 @@
 using DralaVel.FinanseDomowe2.BLL.ImportDanych;
 using DralaVel.FinanseDomowe2.BLL.ImportDanych.ObslugiwaneImporty.ImporteryHistoriaRachunkuBankowego.Importery;
-using DralaVel.FinanseDomowe2.BLL.Oszczednosci;
 using DralaVel.FinanseDomowe2.DAL.Encje;
 using DralaVel.FinanseDomowe2.Helpery;
-using DralaVel.FinanseDomowe2.Konfiguracja;
 using DralaVel.Wspolne.Extensions;
 using DralaVel.Wspolne.OperacjeNaPlikach;
-using DralaVel.Wspolne.Tlumaczenia;
-using DralaVel.Wspolne.Wyjatki;
+using DralaVel.Wspolne;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

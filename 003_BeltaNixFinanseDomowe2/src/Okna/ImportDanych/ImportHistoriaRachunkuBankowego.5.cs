@@ -10,17 +10,11 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraSpreadsheet;
 using DevExpress.XtraWizard;
-using BeltaNix.FinanseDomowe2.StaleAplikacji;
 using DralaVel.FinanseDomowe2.BLL.ImportDanych;
 using DralaVel.FinanseDomowe2.BLL.ImportDanych.ObslugiwaneImporty.ImporteryHistoriaRachunkuBankowego.Importery;
-using DralaVel.FinanseDomowe2.DAL.BO;
 using DralaVel.FinanseDomowe2.DAL.Encje;
 using DralaVel.FinanseDomowe2.Helpery;
-using DralaVel.Kontrolki.Trendy;
 using DralaVel.Wspolne;
-using DralaVel.Wspolne.DevExpress;
-using DralaVel.Wspolne.EntityFramework;
-using DralaVel.Wspolne.Types;
 
 namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
 {

@@ -11,21 +11,12 @@ using DevExpress.XtraSpreadsheet.Commands;
 using DevExpress.XtraSpreadsheet.Localization;
 using DevExpress.XtraSpreadsheet.Model;
 using DevExpress.XtraTab;
-using BeltaNix.FinanseDomowe2.Glowne;
 using DralaVel.BazaDanych;
 using DralaVel.FinanseDomowe2;
-using DralaVel.FinanseDomowe2.BD;
 using DralaVel.FinanseDomowe2.BLL;
 using DralaVel.FinanseDomowe2.BLL.ImportDanych;
 using DralaVel.FinanseDomowe2.BLL.ImportDanych.ObslugiwaneImporty.ImporteryHistoriaRachunkuBankowego.Importery;
-using DralaVel.FinanseDomowe2.BLL.Listy;
-using DralaVel.Kontrolki.Ikonki;
-using DralaVel.Windows.FinanseDomowe2;
-using DralaVel.BazaDanych.XDialog;
-using DralaVel.FinanseDomowe2.BLL.WspolneKontrolki.PrzyciskiFiltrowaniaZKalendarza;
 using DralaVel.Kontrolki;
-using DralaVel.Windows;
-using DralaVel.BazaDanych.Okna;
 
 namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
 {

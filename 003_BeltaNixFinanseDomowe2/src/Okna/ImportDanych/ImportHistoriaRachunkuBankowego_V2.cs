@@ -8,7 +8,6 @@ using DralaVel.FinanseDomowe2.BLL.ImportDanych.Encje.Interfejsy;
 using DralaVel.FinanseDomowe2.BLL.ImportDanych.ObslugiwaneImporty.ImporteryHistoriaRachunkuBankowego.Importery;
 using DralaVel.FinanseDomowe2.DAL.Encje;
 using DralaVel.FinanseDomowe2.DAL.Encje.KlasyBazowe;
-using DralaVel.FinanseDomowe2.DAL.Encje.KlasyBazowe.Interfejsy;
 using DralaVel.Okna;
 using System;
 using System.Collections.Generic;

@@ -8,8 +8,6 @@ using DralaVel.FinanseDomowe2.BLL;
 using DralaVel.FinanseDomowe2.BLL.ImportDanych;
 using DralaVel.FinanseDomowe2.BLL.ImportDanych.ObslugiwaneImporty.ImportZPlikow;
 using DralaVel.FinanseDomowe2.Interfejsy;
-using DralaVel.FinanseDomowe2.Kontrolki.Ustawienia;
-using DralaVel.Kontrolki.SuperTooltipHelper;
 using DralaVel.Wspolne.Extensions;
 using System;
 using System.Data;

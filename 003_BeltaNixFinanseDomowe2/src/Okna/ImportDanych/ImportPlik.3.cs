@@ -17,25 +17,13 @@ using DevExpress.XtraPrintingLinks;
 using DevExpress.XtraSpreadsheet;
 using DevExpress.XtraSplashScreen;
 using DevExpress.XtraWizard;
-using BeltaNix.FinanseDomowe2.Komponenty.Okna;
-using BeltaNix.FinanseDomowe2.Komponenty.Wskazowki;
-using BeltaNix.FinanseDomowe2.Komponenty.Wyszukiwanie;
-using BeltaNix.FinanseDomowe2.Okna.Bankowosc;
-using BeltaNix.FinanseDomowe2.Okna.Wydatki;
-using BeltaNix.FinanseDomowe2.Okna.WydatkiICele.Oszczednosci;
-using BeltaNix.FinanseDomowe2.Okna.WydatkiICele.Przychody;
 using DralaVel.FinanseDomowe2.BLL.ImportDanych;
 using DralaVel.FinanseDomowe2.BLL.ImportDanych.Encje;
 using DralaVel.FinanseDomowe2.BLL.ImportDanych.Encje.Interfejsy;
 using DralaVel.FinanseDomowe2.BLL.ImportDanych.ObslugiwaneImporty.ImportZPlikow;
 using DralaVel.FinanseDomowe2.DAL;
 using DralaVel.FinanseDomowe2.DAL.Encje;
-using DralaVel.FinanseDomowe2.ListyWyboru;
-using DralaVel.FinanseDomowe2.Pomoce.Grafika;
-using DralaVel.FinanseDomowe2.Pomoce.Okna;
-using DralaVel.Kontrolki.Grafika;
 using DralaVel.Okna;
-using DralaVel.Wspolne.Locale;
 using DralaVel.Wspolne.OperacjeNaPlikach;
 
 namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych

@@ -10,7 +10,6 @@ using DralaVel.FinanseDomowe2;
 using DralaVel.FinanseDomowe2.BLL.ImportDanych;
 using DralaVel.FinanseDomowe2.BLL.ImportDanych.Encje;
 using DralaVel.FinanseDomowe2.BLL.ImportDanych.ObslugiwaneImporty.ImportZPlikow;
-using Shared;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -13,8 +13,6 @@ using DevExpress.XtraLayout;
 using DevExpress.XtraSpreadsheet;
 using DevExpress.XtraSpreadsheet.Commands;
 using DralaVel.BazaDanych._KlasaBazowa;
-using DralaVel.FinanseDomowe2.Adaptery.Encje;
-using DralaVel.FinanseDomowe2.Adaptery.Tabele;
 using DralaVel.FinanseDomowe2.BLL.ImportDanych;
 using DralaVel.FinanseDomowe2.DAL.Encje;
 using DralaVel.FinanseDomowe2.Helpery;

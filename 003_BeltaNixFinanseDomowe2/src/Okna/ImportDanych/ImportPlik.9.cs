@@ -17,25 +17,10 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
     using DevExpress.XtraEditors.Popup;
     using DevExpress.XtraSpreadsheet.Services;
 
-    using DralaVel.Wspolne.Linq;
     using DralaVel.Wspolne.Extensions;
-    using DralaVel.Wspolne.Wyjatki;
-    using DralaVel.Wspolne.Extensions.ControlExtensions;
-    using DralaVel.FinanseDomowe2.Ustawienia.EncjeUstawien;
-    using DralaVel.FinanseDomowe2.BLL.SerwisyLogow;
-    using DralaVel.FinanseDomowe2.DAL.Encje.Ksiazki;
     using DralaVel.FinanseDomowe2.DAL.Encje.KlasyBazowe;
-    using DralaVel.FinanseDomowe2.BLL.ImportDanychBLL;
     using DralaVel.FinanseDomowe2.BLL.ImportDanych;
-    using DralaVel.FinanseDomowe2.BLL.Serwisy;
-    using DralaVel.FinanseDomowe2.BLL.Serwisy.DAL;
-    using DralaVel.FinanseDomowe2.BLL.Serwisy.Arkusz;
-    using DralaVel.FinanseDomowe2.BLL.Serwisy.EncjeDAL;
     using DralaVel.FinanseDomowe2.DAL.Encje;
-    using DralaVel.FinanseDomowe2.BLL.Komunikaty;
-    using DralaVel.FinanseDomowe2.BLL.Okna;
-    using DralaVel.FinanseDomowe2.WspolneBLL;
-    using DralaVel.FinanseDomowe2.Slownik;
     
     public partial class ImportPlik: ImportKontrolkaBazowa
     {

@@ -1,16 +1,11 @@
 namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
 {
-    using BeltaNix.FinanseDomowe2.Okna.Wspolne;
     using DralaVel.FinanseDomowe2;
     using DralaVel.FinanseDomowe2.BLL.ImportDanych.ObslugiwaneImporty.ImportZPlikow;
     using DralaVel.FinanseDomowe2.DAL.BazaDanych;
     using DralaVel.FinanseDomowe2.MVP.Views;
-    using DralaVel.Wspolne.Komunikaty;
-    using DralaVel.Wspolne.Logika.Walidacja;
-    using DralaVel.Wspolne.Rozszerzenia.Int;
     using System;
     using System.Windows.Forms;
-    using Wspolne.Tlumaczenia;
 
     public partial class ImportPlik : ImportKontrolkaBazowa
     {

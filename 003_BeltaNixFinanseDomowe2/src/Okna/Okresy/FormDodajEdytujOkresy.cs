@@ -11,7 +11,6 @@ using DralaVel.FinanseDomowe2.DAL.BazaDanych;
 using DralaVel.FinanseDomowe2.MVP.Models;
 using DralaVel.FinanseDomowe2.MVP.Presenters;
 using DralaVel.FinanseDomowe2.MVP.Views;
-using DralaVel.FinanseDomowe2.Okna;
 
 namespace BeltaNix.FinanseDomowe2.Okna.Okresy
 {

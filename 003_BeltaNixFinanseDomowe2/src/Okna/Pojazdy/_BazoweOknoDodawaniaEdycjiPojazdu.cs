@@ -7,7 +7,7 @@ using DralaVel.FinanseDomowe2.BLL.Zalaczniki;
 using DralaVel.FinanseDomowe2.DAL.BazaDanych;
 using DralaVel.FinanseDomowe2.DAL.Encje;
 using DralaVel.FinanseDomowe2.MVP.Models;
-using DralaVel.FinanseDomowe2.Okno_MessageBox;
+using DralaVel.Wspolne;
 using DralaVel.Kontrolki;
 using System;
 using System.Collections.Generic;

@@ -3,8 +3,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using DralaVel.FinanseDomowe2;
-using DralaVel.FinanseDomowe2.Rozne.Struktury;
-using DralaVel.FinanseDomowe2.Rozne.Enumy;
 using DralaVel.FinanseDomowe2.Interfejsy;
 using DralaVel.FinanseDomowe2.MVP.Views;
 using DralaVel.Okna;

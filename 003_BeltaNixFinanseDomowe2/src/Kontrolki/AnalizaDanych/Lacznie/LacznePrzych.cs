@@ -1,14 +1,7 @@
 using DralaVel.FinanseDomowe2.DAL.Encje;
 using DralaVel.FinanseDomowe2.Helpery;
-using DralaVel.FinanseDomowe2.Lista;
-using DralaVel.FinanseDomowe2.Statics;
-using DralaVel.FinanseDomowe2.ViewsModels.RZiS;
 using DralaVel.Okna;
-using DralaVel.Okna.Komunikaty;
 using DralaVel.Wspolne;
-using DralaVel.Wspolne.Argumenty;
-using DralaVel.Wspolne.Kolekcje;
-using DralaVel.Wspolne.Narzedzia;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,6 +1,5 @@
 using DralaVel.FinanseDomowe2.BLL.Analiza.AnalizyOparteNaSzablonieXLS;
 using DevExpress.Spreadsheet;
-using DralaVel.Wspolne.Obsluga;
 
 namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych.Raporty
 {
