@@ -18,7 +18,6 @@ using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
 using Debug = System.Diagnostics.Debug;
-using Log = DralaVel.Wspolne.Log;
 
 namespace BeltaNix.FinanseDomowe2.Okna
 {

@@ -26,7 +26,6 @@ using DralaVel.Wspolne.Helpers;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
-using static DralaVel.Wspolne.EventHandlers.ScrollBarEventsHandler;
 
 namespace BeltaNix.FinanseDomowe2.Okna
 {

@@ -16,7 +16,6 @@ using DralaVel.FinanseDomowe2.MVP.Views._Wspolne;
 using DralaVel.Wspolne.Extensions;
 using System;
 using System.Linq;
-using static DralaVel.FinanseDomowe2.MVP.Helpers;
 
 namespace BeltaNix.FinanseDomowe2.Okna
 {

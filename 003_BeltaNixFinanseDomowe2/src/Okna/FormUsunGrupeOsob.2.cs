@@ -7,7 +7,6 @@ using DralaVel.FinanseDomowe2.MVP.Presenters;
 using DralaVel.FinanseDomowe2.MVP.Views;
 using DralaVel.FinanseDomowe2.MVP.Views._Wspolne;
 using DralaVel.Wspolne.Extensions;
-using static BeltaNix.FinanseDomowe2.Okna.FormUsunPodopiecznego;
 
 namespace BeltaNix.FinanseDomowe2.Okna {
     public partial class FormUsunGrupeOsob : BazoweOknoOKCancel, IOknoUsunGropeOsobView {

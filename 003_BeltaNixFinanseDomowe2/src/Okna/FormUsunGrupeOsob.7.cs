@@ -9,7 +9,6 @@ using DralaVel.FinanseDomowe2.MVP.Models;
 using DralaVel.FinanseDomowe2.MVP.Presenters;
 using DralaVel.FinanseDomowe2.MVP.Views;
 using DralaVel.FinanseDomowe2.MVP.Views._Wspolne;
-using WspolneZachowania = DralaVel.Wspolne.Obiekty.MVP.Views.WspolneZachowania;
 
 namespace BeltaNix.FinanseDomowe2.Okna
 {

@@ -17,7 +17,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DralaVel.FinanseDomowe2.DAL.Encje;
 using DevExpress.XtraEditors.Controls;
-using static DralaVel.FinanseDomowe2.Stale;
 using static System.String;
 using System;
 using DralaVel.FinanseDomowe2.BLL.OkresyRozliczeniowe;

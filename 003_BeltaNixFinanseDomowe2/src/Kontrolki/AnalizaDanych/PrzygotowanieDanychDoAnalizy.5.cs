@@ -9,7 +9,6 @@ using DralaVel.FinanseDomowe2.DAL.Encje.KlasyBazowe;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using static DralaVel.FinanseDomowe2.BLL.Analiza.PrzygotowanieDanychDlaWykresu.PrzygotowanieDanychDlaWykresuKolowego;
 namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
 {
     public partial class PrzygotowanieDanychDoAnalizy

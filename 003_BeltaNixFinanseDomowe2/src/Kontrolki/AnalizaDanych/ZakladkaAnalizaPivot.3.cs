@@ -7,7 +7,6 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
     using DralaVel.Wspolne.Helpers;
     using System.ComponentModel;
     using System.Linq;
-    using static DralaVel.FinanseDomowe2.Lang;
 
     public partial class ZakladkaAnalizaPivot : BazowaKontrolkaNaZakladke, IZakladka
     {

@@ -15,7 +15,6 @@ using System.Diagnostics.SymbolStore;
 using DralaVel.FinanseDomowe2.BLL;
 using DralaVel.FinanseDomowe2.MVP.Views;
 
-using RaportowanieDevExpress = DralaVel.Wspolne.Raportowanie.DevExpress;
 
 namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
 {

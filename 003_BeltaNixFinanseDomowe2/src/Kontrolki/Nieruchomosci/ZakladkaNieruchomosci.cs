@@ -13,11 +13,6 @@ using DralaVel.FinanseDomowe2.DAL.Encje;
 using DralaVel.FinanseDomowe2.EventArgsDlaEncji;
 using DralaVel.FinanseDomowe2.Interfejsy;
 using DralaVel.FinanseDomowe2.MVP.Views;
-using PListView = DralaVel.FinanseDomowe2.MVP.Views.IListView<DralaVel.FinanseDomowe2.DAL.Encje.vNieruchomosc, DralaVel.FinanseDomowe2.EventArgsDlaEncji.NieruchomoscEventArgs>;
-using PInventoryListView = DralaVel.FinanseDomowe2.MVP.Views.IListView<DralaVel.FinanseDomowe2.DAL.Encje.vNieruchomoscInwentarz, DralaVel.FinanseDomowe2.EventArgsDlaEncji.NieruchomoscInwentarzEventArgs>;
-using POomReadListView = DralaVel.FinanseDomowe2.MVP.Views.IListView<DralaVel.FinanseDomowe2.DAL.Encje.vNieruchomoscOdczytLicznika, DralaVel.FinanseDomowe2.EventArgsDlaEncji.NieruchomoscOdczytLicznikaEventArgs>;
-using PInsuranceListView = DralaVel.FinanseDomowe2.MVP.Views.IListView<DralaVel.FinanseDomowe2.DAL.Encje.vNieruchomoscUbezpieczenie, DralaVel.FinanseDomowe2.EventArgsDlaEncji.NieruchomoscUbezpieczenieEventArgs>;
-using PRepairListView = DralaVel.FinanseDomowe2.MVP.Views.IListView<DralaVel.FinanseDomowe2.DAL.Encje.vNieruchomoscRemont, DralaVel.FinanseDomowe2.EventArgsDlaEncji.NieruchomoscRemontEventArgs>;
 
 namespace BeltaNix.FinanseDomowe2.Kontrolki.Nieruchomosci
 {

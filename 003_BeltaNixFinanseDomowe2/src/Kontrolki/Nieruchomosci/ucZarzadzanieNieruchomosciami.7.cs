@@ -27,7 +27,6 @@ using DevExpress.Charts.Model;
 using DevExpress.Utils.Drawing;
 using System.Drawing;
 using System.Drawing.Drawing2D;
-using static DralaVel.FinanseDomowe2.ManagerOkresow;
 
 namespace BeltaNix.FinanseDomowe2.Kontrolki.Nieruchomosci
 {

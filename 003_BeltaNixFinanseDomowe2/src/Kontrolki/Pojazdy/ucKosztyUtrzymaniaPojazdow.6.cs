@@ -21,7 +21,6 @@ using DralaVel.Okna.ObslugaXtraGrida;
 using DralaVel.Wspolne;
 using DralaVel.Wspolne.Extensions;
 using DralaVel.Wspolne.OperacjeNaPlikach;
-using RekordWalutowy = DralaVel.FinanseDomowe2.DAL.Encje.RekordWalutowy;
 
 namespace BeltaNix.FinanseDomowe2.Kontrolki.Pojazdy
 {

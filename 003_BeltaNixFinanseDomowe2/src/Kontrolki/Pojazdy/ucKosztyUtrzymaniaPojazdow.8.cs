@@ -19,8 +19,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using static DralaVel.FinanseDomowe2.RachunkiUtils;
-using static DralaVel.Wspolne.TlumaczeniaUtils;
 namespace BeltaNix.FinanseDomowe2.Kontrolki.Pojazdy
 {
     public partial class ucKosztyUtrzymaniaPojazdow : BazowaKontrolkaZTlumaczem, IKolekcjeDoAnalizy

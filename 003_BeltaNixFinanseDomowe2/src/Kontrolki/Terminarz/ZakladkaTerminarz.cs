@@ -21,9 +21,6 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraScheduler;
 using DevExpress.XtraSplashScreen;
 using DevExpress.XtraTab;
-using static BeltaNix.FinanseDomowe2.MVP.WidokModel.Metody;
-using static DralaVel.Wspolne.Wiadomosci;
-using static DralaVel.FinanseDomowe2.MVP.Model.JezykInterface;
 
 namespace BeltaNix.FinanseDomowe2.Kontrolki.Terminarz
 {

@@ -6,7 +6,6 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraTreeList.Nodes;
 using DralaVel.FinanseDomowe2.BLL.ImportDanych;
 using DralaVel.FinanseDomowe2.DAL.Encje;
-using static DralaVel.Wspolne.Objekty.Delegaty;
 using System.Windows.Forms;
 using DralaVel.FinanseDomowe2.BLL.ImportDanych.Encje;
 using DralaVel.FinanseDomowe2.BLL;

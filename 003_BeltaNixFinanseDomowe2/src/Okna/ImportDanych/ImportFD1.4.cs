@@ -19,7 +19,6 @@ using DralaVel.FinanseDomowe2.DAL.Encje;
 using DralaVel.FinanseDomowe2.DAL.Encje.KlasyBazowe;
 using DralaVel.Wspolne.OperacjeNaFolderach;
 using DralaVel.Wspolne.OperacjeNaPlikach;
-using IProgressReporter = DralaVel.Wspolne.BackgroundWorkerOknoDialogowe.IProgressReporter;
 
 namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
 {

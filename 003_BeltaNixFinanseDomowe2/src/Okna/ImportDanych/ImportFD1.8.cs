@@ -27,7 +27,6 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Linq;
 using System.Windows.Forms;
-using Res = DralaVel.FinanseDomowe2.Properties.Resources;
 
 // ReSharper disable CoVariantArrayConversion
 

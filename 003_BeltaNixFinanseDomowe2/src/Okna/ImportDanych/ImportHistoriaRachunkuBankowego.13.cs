@@ -5,7 +5,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraWizard;
-using m = DralaVel.FinanseDomowe2.BLL.Manager;
 using DralaVel.Kontrolki;
 using DralaVel.FinanseDomowe2.BLL.ImportDanych;
 using DralaVel.FinanseDomowe2.BLL.ImportDanych.ObslugiwaneImporty.ImporteryHistoriaRachunkuBankowego.Importery;

@@ -12,7 +12,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using static DralaVel.FinanseDomowe2.BLL.Aplikacja;
 
 namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
 {
