@@ -155,40 +155,40 @@ namespace BeltaNix.FinanseDomowe2
 		protected override void OdczytajZRejestru(Dictionary<string, object> parametry = null)
 		{
 			base.OdczytajZRejestru(parametry);
-			NazwaSkina = ObslugaRejestru.Rejestr.OdczytajString(SciezkaWRejestrze, "NazwaSkina", "Office 2010 Silver");
-			_sciezkaDoBazyDanych = ObslugaRejestru.Rejestr.OdczytajString(SciezkaWRejestrze, "SciezkaDoBazyDanych");
-			_sciezkaDoBazyDanychWTrybieDebug = ObslugaRejestru.Rejestr.OdczytajString(SciezkaWRejestrze, "SciezkaDoBazyDanychWTrybieDebug");
+			NazwaSkina = DralaVel.Wspolne.ObslugaRejestru.Rejestr.OdczytajString(SciezkaWRejestrze, "NazwaSkina", "Office 2010 Silver");
+			_sciezkaDoBazyDanych = DralaVel.Wspolne.ObslugaRejestru.Rejestr.OdczytajString(SciezkaWRejestrze, "SciezkaDoBazyDanych");
+			_sciezkaDoBazyDanychWTrybieDebug = DralaVel.Wspolne.ObslugaRejestru.Rejestr.OdczytajString(SciezkaWRejestrze, "SciezkaDoBazyDanychWTrybieDebug");
 
 			PolozenieOknaGlownego = new Point(
-			ObslugaRejestru.Rejestr.OdczytajInt(SciezkaWRejestrze, "PolozenieOknaGlownego.X", 10),
-			ObslugaRejestru.Rejestr.OdczytajInt(SciezkaWRejestrze, "PolozenieOknaGlownego.Y", 10));
+			DralaVel.Wspolne.ObslugaRejestru.Rejestr.OdczytajInt(SciezkaWRejestrze, "PolozenieOknaGlownego.X", 10),
+			DralaVel.Wspolne.ObslugaRejestru.Rejestr.OdczytajInt(SciezkaWRejestrze, "PolozenieOknaGlownego.Y", 10));
 			RozmiarOknaGlownego = new Size(
-				ObslugaRejestru.Rejestr.OdczytajInt(SciezkaWRejestrze, "RozmiarOknaGlownego.Width", 600),
-				ObslugaRejestru.Rejestr.OdczytajInt(SciezkaWRejestrze, "RozmiarOknaGlownego.Height", 400));
+				DralaVel.Wspolne.ObslugaRejestru.Rejestr.OdczytajInt(SciezkaWRejestrze, "RozmiarOknaGlownego.Width", 600),
+				DralaVel.Wspolne.ObslugaRejestru.Rejestr.OdczytajInt(SciezkaWRejestrze, "RozmiarOknaGlownego.Height", 400));
 			// Enum.Parse throws if the stored text is not a FormWindowState name, so a hand-edited
 			// value breaks loading of all remaining settings.
-			StanOknaGlownego = (FormWindowState) Enum.Parse(typeof (FormWindowState), ObslugaRejestru.Rejestr.OdczytajString(SciezkaWRejestrze, "StanOknaGlownego", FormWindowState.Normal.ToString()));
+			StanOknaGlownego = (FormWindowState) Enum.Parse(typeof (FormWindowState), DralaVel.Wspolne.ObslugaRejestru.Rejestr.OdczytajString(SciezkaWRejestrze, "StanOknaGlownego", FormWindowState.Normal.ToString()));
 			// -1 means no group or person has been chosen yet.
-			IdOstatnioWybranaGrupaOsob = ObslugaRejestru.Rejestr.OdczytajInt(SciezkaWRejestrze, "OstatnioWybranaGrupaOsob", -1);
-			IdOstatnioWybranaOsoba = ObslugaRejestru.Rejestr.OdczytajInt(SciezkaWRejestrze, "OstatnioWybranaOsoba", -1);
+			IdOstatnioWybranaGrupaOsob = DralaVel.Wspolne.ObslugaRejestru.Rejestr.OdczytajInt(SciezkaWRejestrze, "OstatnioWybranaGrupaOsob", -1);
+			IdOstatnioWybranaOsoba = DralaVel.Wspolne.ObslugaRejestru.Rejestr.OdczytajInt(SciezkaWRejestrze, "OstatnioWybranaOsoba", -1);
 			// The stored int is a full ARGB value from ToArgb; the default 0 gives a fully
 			// transparent black.
-			SkinMaskColor = Color.FromArgb(Convert.ToInt32(ObslugaRejestru.Rejestr.OdczytajInt(SciezkaWRejestrze, "SkinMaskColor", 0)));
-			SkinMaskColor2 = Color.FromArgb(Convert.ToInt32(ObslugaRejestru.Rejestr.OdczytajInt(SciezkaWRejestrze, "SkinMaskColor2", 0)));
-			TworzKopieBazyPrzyStarcie = ObslugaRejestru.Rejestr.OdczytajBool(SciezkaWRejestrze, "TworzKopieBazyPrzyStarcie", false);
-			TworzKopieBazyPrzyZamykaniu = ObslugaRejestru.Rejestr.OdczytajBool(SciezkaWRejestrze, "TworzKopieBazyPrzyZamykaniu", false);
-			PytajZaKazdymRazemPrzedZrobieniemKopii = ObslugaRejestru.Rejestr.OdczytajBool(SciezkaWRejestrze, "PytajZaKazdymRazemPrzedZrobieniemKopii", false);
-			SciezkaDoFolderuKopiiBazyDanych = ObslugaRejestru.Rejestr.OdczytajString(SciezkaWRejestrze, "SciezkaDoFolderuKopiiBazyDanych");
-			SciezkaDoFolderuZalacznikow = ObslugaRejestru.Rejestr.OdczytajString(SciezkaWRejestrze, "SciezkaDoFolderuZalacznikow");
+			SkinMaskColor = Color.FromArgb(Convert.ToInt32(DralaVel.Wspolne.ObslugaRejestru.Rejestr.OdczytajInt(SciezkaWRejestrze, "SkinMaskColor", 0)));
+			SkinMaskColor2 = Color.FromArgb(Convert.ToInt32(DralaVel.Wspolne.ObslugaRejestru.Rejestr.OdczytajInt(SciezkaWRejestrze, "SkinMaskColor2", 0)));
+			TworzKopieBazyPrzyStarcie = DralaVel.Wspolne.ObslugaRejestru.Rejestr.OdczytajBool(SciezkaWRejestrze, "TworzKopieBazyPrzyStarcie", false);
+			TworzKopieBazyPrzyZamykaniu = DralaVel.Wspolne.ObslugaRejestru.Rejestr.OdczytajBool(SciezkaWRejestrze, "TworzKopieBazyPrzyZamykaniu", false);
+			PytajZaKazdymRazemPrzedZrobieniemKopii = DralaVel.Wspolne.ObslugaRejestru.Rejestr.OdczytajBool(SciezkaWRejestrze, "PytajZaKazdymRazemPrzedZrobieniemKopii", false);
+			SciezkaDoFolderuKopiiBazyDanych = DralaVel.Wspolne.ObslugaRejestru.Rejestr.OdczytajString(SciezkaWRejestrze, "SciezkaDoFolderuKopiiBazyDanych");
+			SciezkaDoFolderuZalacznikow = DralaVel.Wspolne.ObslugaRejestru.Rejestr.OdczytajString(SciezkaWRejestrze, "SciezkaDoFolderuZalacznikow");
 			// The icons folder defaults to "Icons" next to the executable.
-			SciezkaDoFolderuZIkonamiKategorii = ObslugaRejestru.Rejestr.OdczytajString(SciezkaWRejestrze, "SciezkaDoFolderuZIkonamiKategorii", Path.Combine(Path.GetDirectoryName((Application.ExecutablePath)), "Icons"));
+			SciezkaDoFolderuZIkonamiKategorii = DralaVel.Wspolne.ObslugaRejestru.Rejestr.OdczytajString(SciezkaWRejestrze, "SciezkaDoFolderuZIkonamiKategorii", Path.Combine(Path.GetDirectoryName((Application.ExecutablePath)), "Icons"));
 			// A null default is passed so that a missing value stays null and Czcionka falls back
 			// to DomyslnaCzcionka.
-			czcionka = Konwersje.DekodujZBase64String(ObslugaRejestru.Rejestr.OdczytajString(SciezkaWRejestrze, "Czcionka", null));
+			czcionka = Konwersje.DekodujZBase64String(DralaVel.Wspolne.ObslugaRejestru.Rejestr.OdczytajString(SciezkaWRejestrze, "Czcionka", null));
 			// The password and device list are only Base64-encoded in the registry, mirroring the
 			// encoding in ZapiszDoRejestru; this is not encryption.
-			HasloSynchronizacji = Konwersje.DekodujZBase64String(ObslugaRejestru.Rejestr.OdczytajString(SciezkaWRejestrze, "HasloSynchronizacji"));
-			Urzadzenia = Konwersje.DekodujZBase64String(ObslugaRejestru.Rejestr.OdczytajString(SciezkaWRejestrze, "Urzadzenia"));
+			HasloSynchronizacji = Konwersje.DekodujZBase64String(DralaVel.Wspolne.ObslugaRejestru.Rejestr.OdczytajString(SciezkaWRejestrze, "HasloSynchronizacji"));
+			Urzadzenia = Konwersje.DekodujZBase64String(DralaVel.Wspolne.ObslugaRejestru.Rejestr.OdczytajString(SciezkaWRejestrze, "Urzadzenia"));
 			// Runs last, after every other value has been read.
 			OdczytajJezykZRejestru();
 		}
@@ -201,7 +201,7 @@ namespace BeltaNix.FinanseDomowe2
 		private void OdczytajJezykZRejestru()
 		{
 			Jezyk jezyk;
-			if (Enum.TryParse(ObslugaRejestru.Rejestr.OdczytajString(SciezkaWRejestrze, "JezykProgramu"), out jezyk))
+			if (Enum.TryParse(DralaVel.Wspolne.ObslugaRejestru.Rejestr.OdczytajString(SciezkaWRejestrze, "JezykProgramu"), out jezyk))
 			{
 				JezykProgramu = jezyk;
 				JezykUzytkownikaIstniejeNaLiscie = true;
@@ -224,33 +224,33 @@ namespace BeltaNix.FinanseDomowe2
 		public override void ZapiszDoRejestru()
 		{
 			base.ZapiszDoRejestru();
-			ObslugaRejestru.Rejestr.Zapisz(SciezkaWRejestrze, "NazwaSkina", NazwaSkina);
+			DralaVel.Wspolne.ObslugaRejestru.Rejestr.Zapisz(SciezkaWRejestrze, "NazwaSkina", NazwaSkina);
 			// Both backing fields are saved directly rather than through the property, so
 			// whichever path was not in use this session is written back unchanged.
-			ObslugaRejestru.Rejestr.Zapisz(SciezkaWRejestrze, "SciezkaDoBazyDanych", _sciezkaDoBazyDanych);
-			ObslugaRejestru.Rejestr.Zapisz(SciezkaWRejestrze, "SciezkaDoBazyDanychWTrybieDebug", _sciezkaDoBazyDanychWTrybieDebug);
+			DralaVel.Wspolne.ObslugaRejestru.Rejestr.Zapisz(SciezkaWRejestrze, "SciezkaDoBazyDanych", _sciezkaDoBazyDanych);
+			DralaVel.Wspolne.ObslugaRejestru.Rejestr.Zapisz(SciezkaWRejestrze, "SciezkaDoBazyDanychWTrybieDebug", _sciezkaDoBazyDanychWTrybieDebug);
 			// Written as the enum name so that Enum.TryParse can read it back on the next start.
-			ObslugaRejestru.Rejestr.Zapisz(SciezkaWRejestrze, "JezykProgramu", JezykProgramu);
-			ObslugaRejestru.Rejestr.Zapisz(SciezkaWRejestrze, "PolozenieOknaGlownego.X", PolozenieOknaGlownego.X);
-			ObslugaRejestru.Rejestr.Zapisz(SciezkaWRejestrze, "PolozenieOknaGlownego.Y", PolozenieOknaGlownego.Y);
+			DralaVel.Wspolne.ObslugaRejestru.Rejestr.Zapisz(SciezkaWRejestrze, "JezykProgramu", JezykProgramu);
+			DralaVel.Wspolne.ObslugaRejestru.Rejestr.Zapisz(SciezkaWRejestrze, "PolozenieOknaGlownego.X", PolozenieOknaGlownego.X);
+			DralaVel.Wspolne.ObslugaRejestru.Rejestr.Zapisz(SciezkaWRejestrze, "PolozenieOknaGlownego.Y", PolozenieOknaGlownego.Y);
 			// Height and Width are saved in the opposite order to how they are read; only the
 			// names matter.
-			ObslugaRejestru.Rejestr.Zapisz(SciezkaWRejestrze, "RozmiarOknaGlownego.Height", RozmiarOknaGlownego.Height);
-			ObslugaRejestru.Rejestr.Zapisz(SciezkaWRejestrze, "RozmiarOknaGlownego.Width", RozmiarOknaGlownego.Width);
-			ObslugaRejestru.Rejestr.Zapisz(SciezkaWRejestrze, "StanOknaGlownego", StanOknaGlownego);
-			ObslugaRejestru.Rejestr.Zapisz(SciezkaWRejestrze, "OstatnioWybranaGrupaOsob", IdOstatnioWybranaGrupaOsob);
-			ObslugaRejestru.Rejestr.Zapisz(SciezkaWRejestrze, "OstatnioWybranaOsoba", IdOstatnioWybranaOsoba);
-			ObslugaRejestru.Rejestr.Zapisz(SciezkaWRejestrze, "SkinMaskColor", SkinMaskColor.ToArgb());
-			ObslugaRejestru.Rejestr.Zapisz(SciezkaWRejestrze, "SkinMaskColor2", SkinMaskColor2.ToArgb());
-			ObslugaRejestru.Rejestr.Zapisz(SciezkaWRejestrze, "TworzKopieBazyPrzyStarcie", TworzKopieBazyPrzyStarcie);
-			ObslugaRejestru.Rejestr.Zapisz(SciezkaWRejestrze, "TworzKopieBazyPrzyZamykaniu", TworzKopieBazyPrzyZamykaniu);
-			ObslugaRejestru.Rejestr.Zapisz(SciezkaWRejestrze, "PytajZaKazdymRazemPrzedZrobieniemKopii", PytajZaKazdymRazemPrzedZrobieniemKopii);
-			ObslugaRejestru.Rejestr.Zapisz(SciezkaWRejestrze, "SciezkaDoFolderuKopiiBazyDanych", SciezkaDoFolderuKopiiBazyDanych);
-			ObslugaRejestru.Rejestr.Zapisz(SciezkaWRejestrze, "SciezkaDoFolderuZalacznikow", SciezkaDoFolderuZalacznikow);
-			ObslugaRejestru.Rejestr.Zapisz(SciezkaWRejestrze, "SciezkaDoFolderuZIkonamiKategorii", SciezkaDoFolderuZIkonamiKategorii);
-			ObslugaRejestru.Rejestr.Zapisz(SciezkaWRejestrze, "Czcionka", Konwersje.KodujDoBase64String(czcionka));
-			ObslugaRejestru.Rejestr.Zapisz(SciezkaWRejestrze, "HasloSynchronizacji", Konwersje.KodujDoBase64String(HasloSynchronizacji));
-			ObslugaRejestru.Rejestr.Zapisz(SciezkaWRejestrze, "Urzadzenia", Konwersje.KodujDoBase64String(Urzadzenia));
+			DralaVel.Wspolne.ObslugaRejestru.Rejestr.Zapisz(SciezkaWRejestrze, "RozmiarOknaGlownego.Height", RozmiarOknaGlownego.Height);
+			DralaVel.Wspolne.ObslugaRejestru.Rejestr.Zapisz(SciezkaWRejestrze, "RozmiarOknaGlownego.Width", RozmiarOknaGlownego.Width);
+			DralaVel.Wspolne.ObslugaRejestru.Rejestr.Zapisz(SciezkaWRejestrze, "StanOknaGlownego", StanOknaGlownego);
+			DralaVel.Wspolne.ObslugaRejestru.Rejestr.Zapisz(SciezkaWRejestrze, "OstatnioWybranaGrupaOsob", IdOstatnioWybranaGrupaOsob);
+			DralaVel.Wspolne.ObslugaRejestru.Rejestr.Zapisz(SciezkaWRejestrze, "OstatnioWybranaOsoba", IdOstatnioWybranaOsoba);
+			DralaVel.Wspolne.ObslugaRejestru.Rejestr.Zapisz(SciezkaWRejestrze, "SkinMaskColor", SkinMaskColor.ToArgb());
+			DralaVel.Wspolne.ObslugaRejestru.Rejestr.Zapisz(SciezkaWRejestrze, "SkinMaskColor2", SkinMaskColor2.ToArgb());
+			DralaVel.Wspolne.ObslugaRejestru.Rejestr.Zapisz(SciezkaWRejestrze, "TworzKopieBazyPrzyStarcie", TworzKopieBazyPrzyStarcie);
+			DralaVel.Wspolne.ObslugaRejestru.Rejestr.Zapisz(SciezkaWRejestrze, "TworzKopieBazyPrzyZamykaniu", TworzKopieBazyPrzyZamykaniu);
+			DralaVel.Wspolne.ObslugaRejestru.Rejestr.Zapisz(SciezkaWRejestrze, "PytajZaKazdymRazemPrzedZrobieniemKopii", PytajZaKazdymRazemPrzedZrobieniemKopii);
+			DralaVel.Wspolne.ObslugaRejestru.Rejestr.Zapisz(SciezkaWRejestrze, "SciezkaDoFolderuKopiiBazyDanych", SciezkaDoFolderuKopiiBazyDanych);
+			DralaVel.Wspolne.ObslugaRejestru.Rejestr.Zapisz(SciezkaWRejestrze, "SciezkaDoFolderuZalacznikow", SciezkaDoFolderuZalacznikow);
+			DralaVel.Wspolne.ObslugaRejestru.Rejestr.Zapisz(SciezkaWRejestrze, "SciezkaDoFolderuZIkonamiKategorii", SciezkaDoFolderuZIkonamiKategorii);
+			DralaVel.Wspolne.ObslugaRejestru.Rejestr.Zapisz(SciezkaWRejestrze, "Czcionka", Konwersje.KodujDoBase64String(czcionka));
+			DralaVel.Wspolne.ObslugaRejestru.Rejestr.Zapisz(SciezkaWRejestrze, "HasloSynchronizacji", Konwersje.KodujDoBase64String(HasloSynchronizacji));
+			DralaVel.Wspolne.ObslugaRejestru.Rejestr.Zapisz(SciezkaWRejestrze, "Urzadzenia", Konwersje.KodujDoBase64String(Urzadzenia));
 		}
 
 		/// <summary>

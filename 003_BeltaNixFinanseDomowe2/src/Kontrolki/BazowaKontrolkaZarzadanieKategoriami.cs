@@ -130,7 +130,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki
 		/// Zalogowany użytkownik
 		/// </summary>
 		[Browsable(false)]
-		public Lib.FinanseDomowe2.BLL.Uzytkownik ZalogowanyUzytkownik { get; set; }
+		public DralaVel.FinanseDomowe2.BLL.Uzytkownik ZalogowanyUzytkownik { get; set; }
 
 		[Browsable(false)]
 		protected DevExpress.XtraTreeList.Nodes.TreeListNode DataSource

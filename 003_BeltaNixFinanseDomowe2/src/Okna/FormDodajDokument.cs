@@ -739,7 +739,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
     #endregion
 
     private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
-    private Lib.Kontrolki.MyMRUEdit mruEditNazwa;
+    private DralaVel.Kontrolki.MyMRUEdit mruEditNazwa;
     private LabelControl labelControl2;
     private ButtonEdit btneZalacznik;
     private LabelControl labelControl11;

@@ -421,16 +421,16 @@ namespace BeltaNix.FinanseDomowe2.Okna
 
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel;
         private DevExpress.XtraEditors.LabelControl labelControl1;
-        private Lib.Kontrolki.MyMRUEdit mruEditTaryfa;
+        private DralaVel.Kontrolki.MyMRUEdit mruEditTaryfa;
         private DevExpress.XtraEditors.LabelControl labelControl2;
         private DevExpress.XtraEditors.DateEdit dateEditData;
         private DevExpress.XtraEditors.LabelControl labelControl14;
         private DevExpress.XtraEditors.LabelControl labelControlJednostka;
         private DevExpress.XtraEditors.LabelControl labelControl4;
-        private Lib.Kontrolki.MyMRUEdit mruEditNumerLicznika;
+        private DralaVel.Kontrolki.MyMRUEdit mruEditNumerLicznika;
         private DevExpress.XtraEditors.LabelControl labelControl13;
-        private Lib.Kontrolki.MyCalcEdit calcEditOdczyt;
-        private Lib.Kontrolki.MyMRUEdit textEditKomentarz;
+        private DralaVel.Kontrolki.MyCalcEdit calcEditOdczyt;
+        private DralaVel.Kontrolki.MyMRUEdit textEditKomentarz;
         private DevExpress.XtraEditors.LabelControl labelControl3;
         private DevExpress.XtraEditors.GridLookUpEdit wydatkiGridLookUpEdit;
         private DevExpress.XtraGrid.Views.Grid.GridView gridLookUpEdit1View;

@@ -15,10 +15,10 @@ using DralaVel.FinanseDomowe2.MVP.Presenters;
 
 namespace BeltaNix.FinanseDomowe2.Okna
 {
-    public partial class FormDodajEdytujNieruchomoscOdczytLicznikaPradu : Nieruchomosci._BazoweOknoOdczytuLicznikow, Lib.FinanseDomowe2.MVP.Views.IOknoDodajEdytujNieruchomoscOdczytLicznikaView
+    public partial class FormDodajEdytujNieruchomoscOdczytLicznikaPradu : Nieruchomosci._BazoweOknoOdczytuLicznikow, DralaVel.FinanseDomowe2.MVP.Views.IOknoDodajEdytujNieruchomoscOdczytLicznikaView
     {
         //Init:
-        public FormDodajEdytujNieruchomoscOdczytLicznikaPradu(Lib.FinanseDomowe2.TrybPracyOkna trybPracy, BazaDanych db, Uzytkownik zalogowanyUzytkownik, Nieruchomosc nieruchomosc, Dictionary<string, string> kolumnyGridaOdczytyLicznikow, IList<vWydatek> wszystkieWydatki, vNieruchomoscOdczytLicznika nieruchomoscOdczytLicznikaDoEdycji = null) 
+        public FormDodajEdytujNieruchomoscOdczytLicznikaPradu(DralaVel.FinanseDomowe2.TrybPracyOkna trybPracy, BazaDanych db, Uzytkownik zalogowanyUzytkownik, Nieruchomosc nieruchomosc, Dictionary<string, string> kolumnyGridaOdczytyLicznikow, IList<vWydatek> wszystkieWydatki, vNieruchomoscOdczytLicznika nieruchomoscOdczytLicznikaDoEdycji = null) 
             : base(trybPracy, db, zalogowanyUzytkownik, nieruchomosc, kolumnyGridaOdczytyLicznikow, wszystkieWydatki, nieruchomoscOdczytLicznikaDoEdycji)
         {
             InitializeComponent();
@@ -38,7 +38,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
         /// the calculator editor handlers. Length limits and precision are applied only after the
         /// basic values are set.
         /// </summary>
-        protected override void ustawKontrolki(Lib.FinanseDomowe2.TrybPracyOkna trybPracy, Dictionary<string, string> kolumnyGridaOdczytyLicznikow)
+        protected override void ustawKontrolki(DralaVel.FinanseDomowe2.TrybPracyOkna trybPracy, Dictionary<string, string> kolumnyGridaOdczytyLicznikow)
         {
             base.ustawKontrolki(trybPracy, kolumnyGridaOdczytyLicznikow);
 

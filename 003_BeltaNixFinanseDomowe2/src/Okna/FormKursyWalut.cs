@@ -18,7 +18,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
                 return zakladkaKursyWalut.DataSource;
             }
         }
-        public FormKursyWalut(Lib.FinanseDomowe2.BLL.Uzytkownik zalogowanyUzytkownik, OknoGlownePrezenter prezenter, Waluta walutaBazowa)
+        public FormKursyWalut(DralaVel.FinanseDomowe2.BLL.Uzytkownik zalogowanyUzytkownik, OknoGlownePrezenter prezenter, Waluta walutaBazowa)
             : base()
         {
             InitializeComponent();

@@ -241,7 +241,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
                             }
                         }
 
-                        e.Graphics.TextRenderingHint = Lib.FinanseDomowe2.UstawieniaProgramu.TextRenderingHint;
+                        e.Graphics.TextRenderingHint = BeltaNix.FinanseDomowe2.UstawieniaProgramu.TextRenderingHint;
                         e.Graphics.DrawString(przychod.NazwaKategorii ?? String.Empty, f, new SolidBrush(foreColor), textRect, stringFormat);
                     }
 
@@ -331,7 +331,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
                             }
                         }
 
-                        e.Graphics.TextRenderingHint = Lib.FinanseDomowe2.UstawieniaProgramu.TextRenderingHint;
+                        e.Graphics.TextRenderingHint = BeltaNix.FinanseDomowe2.UstawieniaProgramu.TextRenderingHint;
                         e.Graphics.DrawString(przychod.KategoriaPrzychodowNazwaGrupy ?? String.Empty, f, new SolidBrush(foreColor), textRect, stringFormat);
                     }
 

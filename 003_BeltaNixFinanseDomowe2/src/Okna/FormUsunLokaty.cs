@@ -167,7 +167,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
 
         #region IView Members
 
-        public void UstawBindowania(Lib.FinanseDomowe2.MVP.Models.IModel model)
+        public void UstawBindowania(DralaVel.FinanseDomowe2.MVP.Models.IModel model)
         {
         }
 

@@ -50,7 +50,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
                             Data = zaplanowaneWWybranymOkresie?.OkresRozliczeniowyDataPoczatkowa ?? przychodyWOkresie.Min(m => m.DataDodania),
                             NazwaOkresu = przychodyWOkresie.First(f => f.IdWaluta == grupa.Key.IdWaluta).NazwaOkresuDoAnaliz,
 
-                            Rodzaj = Lib.FinanseDomowe2.TypEncjiPowiazanej.Przychod,
+                            Rodzaj = DralaVel.FinanseDomowe2.TypEncjiPowiazanej.Przychod,
                             WalutaSkrot = przychodyWOkresie.First(f => f.IdWaluta == grupa.Key.IdWaluta).WalutaSkrot,
                             RokZNazwyOkresu = przychodyWOkresie.First(f => f.IdWaluta == grupa.Key.IdWaluta).RokZNazwyOkresu,
                             Kwota2 = zaplanowaneWWybranymOkresie?.SzacowanaKwotaPrzychodu ?? Decimal.Zero
@@ -87,7 +87,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
                         decimal oSumaPrzychodow = oOkresWCzasie.Where(o => o.RodzajPlatnosci == RodzajPlatnosci.Przychod).Sum(s => s.Kwota);
                         decimal oKwotaRoznicy = oSumaPrzychodow - oSumaWydatkow;
 
-                        wynik.Add(new KwotaICzas { RokZNazwyOkresu = p.RokZNazwyOkresu, RodzajPlatnosciStr = p.RodzajPlatnosciStr, NazwaOkresu = p.NazwaOkresuDoAnaliz, WalutaSkrot = p.WalutaSkrot, Rodzaj = Lib.FinanseDomowe2.TypEncjiPowiazanej.Podkategoria, Data = p.DataDodania, Kwota = oKwotaRoznicy, });
+                        wynik.Add(new KwotaICzas { RokZNazwyOkresu = p.RokZNazwyOkresu, RodzajPlatnosciStr = p.RodzajPlatnosciStr, NazwaOkresu = p.NazwaOkresuDoAnaliz, WalutaSkrot = p.WalutaSkrot, Rodzaj = DralaVel.FinanseDomowe2.TypEncjiPowiazanej.Podkategoria, Data = p.DataDodania, Kwota = oKwotaRoznicy, });
                     }
                 }
             }
@@ -127,7 +127,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
                         oSumaWydatkow = (oSumaWydatkow * (il - 1) + oOkresWCzasieWydatki.Sum(s => s.Kwota)) / il;
 
                         var e = oOkresWCzasieWydatki.First();
-                        sumyWydatkow.Add(new KwotaICzas { RokZNazwyOkresu = e.RokZNazwyOkresu, RodzajPlatnosciStr = e.RodzajPlatnosciStr, NazwaOkresu = oOkresWCzasieWydatki.Key, WalutaSkrot = e.WalutaSkrot, Rodzaj = Lib.FinanseDomowe2.TypEncjiPowiazanej.Wydatek, Data = e.DataDodania, Kwota = oSumaWydatkow, });
+                        sumyWydatkow.Add(new KwotaICzas { RokZNazwyOkresu = e.RokZNazwyOkresu, RodzajPlatnosciStr = e.RodzajPlatnosciStr, NazwaOkresu = oOkresWCzasieWydatki.Key, WalutaSkrot = e.WalutaSkrot, Rodzaj = DralaVel.FinanseDomowe2.TypEncjiPowiazanej.Wydatek, Data = e.DataDodania, Kwota = oSumaWydatkow, });
                     }
 
                     decimal oSumaPrzychodow = 0;
@@ -141,7 +141,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
                         oSumaPrzychodow = (oSumaPrzychodow * (il - 1) + oOkresWCzasiePrzychody.Sum(s => s.Kwota)) / il;
 
                         var e = oOkresWCzasiePrzychody.First();
-                        sumyPrzychodow.Add(new KwotaICzas { RokZNazwyOkresu = e.RokZNazwyOkresu, RodzajPlatnosciStr = e.RodzajPlatnosciStr, NazwaOkresu = oOkresWCzasiePrzychody.Key, WalutaSkrot = e.WalutaSkrot, Rodzaj = Lib.FinanseDomowe2.TypEncjiPowiazanej.Przychod, Data = e.DataDodania, Kwota = oSumaPrzychodow, });
+                        sumyPrzychodow.Add(new KwotaICzas { RokZNazwyOkresu = e.RokZNazwyOkresu, RodzajPlatnosciStr = e.RodzajPlatnosciStr, NazwaOkresu = oOkresWCzasiePrzychody.Key, WalutaSkrot = e.WalutaSkrot, Rodzaj = DralaVel.FinanseDomowe2.TypEncjiPowiazanej.Przychod, Data = e.DataDodania, Kwota = oSumaPrzychodow, });
                     }
 
                     // Union removes only items equal to each other, and the expense and income

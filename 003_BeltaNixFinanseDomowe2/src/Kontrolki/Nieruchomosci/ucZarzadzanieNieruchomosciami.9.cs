@@ -242,7 +242,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Nieruchomosci
         {
             return null;
         }
-        public List<Lib.FinanseDomowe2.DAL.Encje.vHistoriaOperacji> ZwrocHistorieOperacjiWszystkie()
+        public List<DralaVel.FinanseDomowe2.DAL.Encje.vHistoriaOperacji> ZwrocHistorieOperacjiWszystkie()
         {
             return null;
         }

@@ -19,7 +19,7 @@ using DralaVel.Okna;
 
 namespace BeltaNix.FinanseDomowe2.Kontrolki.Nieruchomosci
 {
-    public partial class ucZarzadzanieNieruchomosciami : BazowaKontrolkaZTlumaczem, Lib.FinanseDomowe2.BLL.Interfejsy.IKolekcjeDoAnalizy
+    public partial class ucZarzadzanieNieruchomosciami : BazowaKontrolkaZTlumaczem, DralaVel.FinanseDomowe2.BLL.Interfejsy.IKolekcjeDoAnalizy
     {
         private void layoutViewInwentaryzacja_CustomDrawCardBackground(object sender, DevExpress.XtraGrid.Views.Layout.Events.LayoutViewCustomDrawCardBackgroundEventArgs e)
         {
@@ -105,7 +105,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Nieruchomosci
         /// Focuses and selects the first row for which the condition holds, and clears any previous
         /// selection. If no row matches, nothing ends up focused or selected.
         /// </summary>
-        private void ustawFocusNaWierszuWGridzie<T>(GridView view, Func<T, bool> warunek) where T : Lib.BazaDanych._KlasaBazowa.Encja
+        private void ustawFocusNaWierszuWGridzie<T>(GridView view, Func<T, bool> warunek) where T : DralaVel.BazaDanych._KlasaBazowa.Encja
         {
             int rowCount = view.RowCount;
             view.ClearSelection();
@@ -343,7 +343,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Nieruchomosci
                     {
                         if (Plik.SprawdzCzyIstnieje(zalacznik.Zalacznik))
                         {
-                            Lib.Wspolne.Wspolne.UruchomPlikWDomyslnymProgramie(zalacznik.Zalacznik);
+                            DralaVel.Wspolne.Wspolne.UruchomPlikWDomyslnymProgramie(zalacznik.Zalacznik);
                         }
                         else
                         {

@@ -224,7 +224,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Oszczednosci
         private DevExpress.XtraGrid.Columns.GridColumn gridColumnDokumentiPlikIstnieje;
         private DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit repositoryItemCheckEdit;
         private DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit repositoryItemButtonEditPusty;
-        private Lib.Kontrolki.FileViewer fileViewer;
+        private DralaVel.Kontrolki.FileViewer fileViewer;
         private DevExpress.XtraGrid.Columns.GridColumn gridColumnDokumentTagi;
     }
 }

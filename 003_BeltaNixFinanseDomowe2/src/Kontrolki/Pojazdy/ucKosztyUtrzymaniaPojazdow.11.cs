@@ -15,7 +15,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Pojazdy
         /// <summary>
         /// Zwraca listę aktyw do przetworzenia
         /// </summary>
-        public System.Collections.Generic.List<Lib.FinanseDomowe2.DAL.Encje.vAktywo> ZwrocAktywaWyswietlane()
+        public System.Collections.Generic.List<DralaVel.FinanseDomowe2.DAL.Encje.vAktywo> ZwrocAktywaWyswietlane()
         {
             // This panel contributes no assets to the shared analysis; callers of
             // IKolekcjeDoAnalizy must handle a null list here rather than expect an empty one.
@@ -25,7 +25,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Pojazdy
         /// <summary>
         /// Zwraca listę aktywów do przetworzenia
         /// </summary>
-        public System.Collections.Generic.List<Lib.FinanseDomowe2.DAL.Encje.vAktywo> ZwrocAktywaWybrane()
+        public System.Collections.Generic.List<DralaVel.FinanseDomowe2.DAL.Encje.vAktywo> ZwrocAktywaWybrane()
         {
             return null;
         }
@@ -33,7 +33,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Pojazdy
         /// <summary>
         /// Zwraca listę przelewów do przetworzenia
         /// </summary>
-        public System.Collections.Generic.List<Lib.FinanseDomowe2.DAL.Encje.vHistoriaPrzelewowOszczednosci> ZwrocHistoriePrzelewowWszystkie()
+        public System.Collections.Generic.List<DralaVel.FinanseDomowe2.DAL.Encje.vHistoriaPrzelewowOszczednosci> ZwrocHistoriePrzelewowWszystkie()
         {
             // Savings transfers are likewise never offered, so all three transfer queries return
             // null whatever the panel shows.
@@ -43,7 +43,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Pojazdy
         /// <summary>
         /// Zwraca listę przelewów do przetworzenia
         /// </summary>
-        public System.Collections.Generic.List<Lib.FinanseDomowe2.DAL.Encje.vHistoriaPrzelewowOszczednosci> ZwrocHistoriePrzelewowWyswietlane()
+        public System.Collections.Generic.List<DralaVel.FinanseDomowe2.DAL.Encje.vHistoriaPrzelewowOszczednosci> ZwrocHistoriePrzelewowWyswietlane()
         {
             return null;
         }
@@ -51,7 +51,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Pojazdy
         /// <summary>
         /// Zwraca listę przelewów do przetworzenia
         /// </summary>
-        public System.Collections.Generic.List<Lib.FinanseDomowe2.DAL.Encje.vHistoriaPrzelewowOszczednosci> ZwrocHistoriePrzelewowWybrane()
+        public System.Collections.Generic.List<DralaVel.FinanseDomowe2.DAL.Encje.vHistoriaPrzelewowOszczednosci> ZwrocHistoriePrzelewowWybrane()
         {
             return null;
         }

@@ -12,7 +12,7 @@ using System.Windows.Forms;
 
 namespace BeltaNix.FinanseDomowe2.Kontrolki.Pojazdy
 {
-    public partial class ucKosztyUtrzymaniaPojazdow : BazowaKontrolkaZTlumaczem, Lib.FinanseDomowe2.BLL.Interfejsy.IKolekcjeDoAnalizy
+    public partial class ucKosztyUtrzymaniaPojazdow : BazowaKontrolkaZTlumaczem, DralaVel.FinanseDomowe2.BLL.Interfejsy.IKolekcjeDoAnalizy
     {
         private void pokazSpalanieNaWykresie(List<vPojazdTankowanie> tankowania, vPojazd pojazd)
         {
@@ -35,7 +35,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Pojazdy
                 chartControlSpalanie.Legend.AlignmentVertical = DevExpress.XtraCharts.LegendAlignmentVertical.BottomOutside;
                 if (tankowania?.Count > 0)
                 {
-                    foreach (var rodzajPaliwa in Lib.FinanseDomowe2.BLL.Pojazdy.Helpery.ZwrocPojedynczeRodzajePaliw(tankowania, pojazd))
+                    foreach (var rodzajPaliwa in DralaVel.FinanseDomowe2.BLL.Pojazdy.Helpery.ZwrocPojedynczeRodzajePaliw(tankowania, pojazd))
                     {
                         int idSerii = chartControlSpalanie.Series.Add(new DevExpress.XtraCharts.Series($"{t(EnumExtensions.GetEnumDescription(rodzajPaliwa))} - {t("ilość zatankowanego paliwa")}", DevExpress.XtraCharts.ViewType.Line));
                         // Points are added in order of distance so the line runs left to right; a
@@ -87,11 +87,11 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Pojazdy
         /// </summary>
         private Dictionary<RodzajPaliwa, decimal> policzSrednieSpalanie(List<vPojazdTankowanie> tankowania, vPojazd pojazd)
         {
-            List<RodzajPaliwa> rodzajePaliw = Lib.FinanseDomowe2.BLL.Pojazdy.Helpery.ZwrocPojedynczeRodzajePaliw(tankowania, pojazd);
+            List<RodzajPaliwa> rodzajePaliw = DralaVel.FinanseDomowe2.BLL.Pojazdy.Helpery.ZwrocPojedynczeRodzajePaliw(tankowania, pojazd);
             Dictionary<RodzajPaliwa, decimal> wynik = rodzajePaliw.ToDictionary(k => k, v => 0m);
             // The averaging object is disposable and is released as soon as every fuel type is
             // computed.
-            using (var srednieZuzycie = new Lib.FinanseDomowe2.BLL.Pojazdy.SrednieZuzyciePaliwa(pojazd, tankowania))
+            using (var srednieZuzycie = new DralaVel.FinanseDomowe2.BLL.Pojazdy.SrednieZuzyciePaliwa(pojazd, tankowania))
             {
                 foreach (var rodzajPaliwa in rodzajePaliw)
                 { wynik[rodzajPaliwa] = srednieZuzycie.PoliczDlaPaliwa(rodzajPaliwa); }

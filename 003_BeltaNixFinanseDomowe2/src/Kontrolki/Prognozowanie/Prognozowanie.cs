@@ -29,7 +29,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Prognozowanie
 
         #region Metody
 
-        internal void UstawDataSource(Lib.FinanseDomowe2.MVP.Views.IOknoGlowneView oknoGlowneView)
+        internal void UstawDataSource(DralaVel.FinanseDomowe2.MVP.Views.IOknoGlowneView oknoGlowneView)
         {
             _oknoGlowneView = oknoGlowneView;
         }

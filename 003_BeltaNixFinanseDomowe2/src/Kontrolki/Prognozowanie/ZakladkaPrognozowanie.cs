@@ -8,7 +8,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Prognozowanie
 	[ToolboxItem(true)]
     public partial class ZakladkaPrognozowanie : BazowaKontrolkaNaZakladke, IZakladka
     {
-        protected Lib.FinanseDomowe2.MVP.Views.IOknoGlowneView _dane;
+        protected DralaVel.FinanseDomowe2.MVP.Views.IOknoGlowneView _dane;
         public IOknoGlowneView Dane { set { _dane = value; } }
 
         public ZakladkaPrognozowanie()

@@ -425,7 +425,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Terminarz
             }
         }
 
-        internal void EksportujWydarzenia(Lib.FinanseDomowe2.MVP.Views.IFormEksportWydarzenZTerminarzaView view)
+        internal void EksportujWydarzenia(DralaVel.FinanseDomowe2.MVP.Views.IFormEksportWydarzenZTerminarzaView view)
         {
             // The progress dialog opens only when a synchronizer is chosen and there is at least
             // one event to export. It is modal to the form that hosts this tab.

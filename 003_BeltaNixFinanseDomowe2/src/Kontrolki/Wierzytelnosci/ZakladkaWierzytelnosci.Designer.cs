@@ -537,7 +537,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Wierzytelnosci
             {
                 if (gridView.IsRowVisible(e.RowHandle) != RowVisibleState.Hidden /* wiersz może nie być widoczny z powodu grupowania */ &&
                     gridView.GetRow(e.RowHandle) is DralaVel.FinanseDomowe2.DAL.Encje.vWierzytelnosc wierzytelnosc &&
-                    wierzytelnosc.Status == Lib.FinanseDomowe2.StatusWierzytelnosci.Zakonczona)
+                    wierzytelnosc.Status == DralaVel.FinanseDomowe2.StatusWierzytelnosci.Zakonczona)
                 {
                     DevExpress.Skins.Skin skin = DevExpress.Skins.CommonSkins.GetSkin(DevExpress.LookAndFeel.UserLookAndFeel.Default.ActiveLookAndFeel);
                     Color disabledColor = skin.Colors.Contains(DevExpress.Skins.CommonColors.ReadOnly) ? skin.Colors[DevExpress.Skins.CommonColors.ReadOnly] : System.Drawing.Color.LightGray;                    
@@ -658,8 +658,8 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Wierzytelnosci
                             pozostalaCzescBezWypelnienia = new Rectangle(rc.X + width1, rc.Y, width2, rc.Height);
                         }
 
-                        frontColor = Lib.FinanseDomowe2.DAL.Encje.vWydatek.ProcentToFrontColor(wierzytelnosc.ProcentSplaty, true);
-                        backColor = Lib.FinanseDomowe2.DAL.Encje.vWydatek.ProcentToBackColor(wierzytelnosc.ProcentSplaty, true);
+                        frontColor = DralaVel.FinanseDomowe2.DAL.Encje.vWydatek.ProcentToFrontColor(wierzytelnosc.ProcentSplaty, true);
+                        backColor = DralaVel.FinanseDomowe2.DAL.Encje.vWydatek.ProcentToBackColor(wierzytelnosc.ProcentSplaty, true);
                         text = string.Format("{0:P1}", (wierzytelnosc.ProcentSplaty / 100));
                     }                    
 

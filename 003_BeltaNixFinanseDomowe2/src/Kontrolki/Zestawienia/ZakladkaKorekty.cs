@@ -106,7 +106,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Zestawienia
         }
 
         [Browsable(false)]
-        public BindingList<Lib.FinanseDomowe2.DAL.Encje.vKorekta> DataSource
+        public BindingList<DralaVel.FinanseDomowe2.DAL.Encje.vKorekta> DataSource
         {
             get { return dataSource; }
             set

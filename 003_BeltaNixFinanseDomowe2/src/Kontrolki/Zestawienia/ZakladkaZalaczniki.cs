@@ -87,7 +87,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Zestawienia
 
                 // Column captions are set before the saved layout is applied, and the layout is
                 // applied after the data source is bound.
-                ObslugaXtraGrida.XtraGridViewExts.DeserializujIUstawUstawieniaGrida(GridView, ustawieniaGrida);
+                DralaVel.Okna.ObslugaXtraGrida.XtraGridViewExts.DeserializujIUstawUstawieniaGrida(GridView, ustawieniaGrida);
                 UstawKontrolkiZaleznieOdWybranychModulow();
             }
         }
@@ -161,7 +161,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Zestawienia
 
         public int[] WyswietlaneWiersze()
         {
-            return ObslugaXtraGrida.XtraGridViewExts.PobierzUchwytyWyswietlanychWierszy(GridView);
+            return DralaVel.Okna.ObslugaXtraGrida.XtraGridViewExts.PobierzUchwytyWyswietlanychWierszy(GridView);
         }
 
         /// <summary>
@@ -204,7 +204,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Zestawienia
         {
             // The live grid layout wins; the stored string is returned only when the view yields
             // no serialized layout.
-            get => ObslugaXtraGrida.XtraGridViewExts.SerializujUstawieniaGrida(GridView) ?? ustawieniaGrida;
+            get => DralaVel.Okna.ObslugaXtraGrida.XtraGridViewExts.SerializujUstawieniaGrida(GridView) ?? ustawieniaGrida;
             private set
             {
                 // Only a changed string triggers a rebuild; setting the same settings twice does

@@ -81,7 +81,7 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
                             }
                             else
                             {
-                                planIcon = Lib.Wspolne.OperacjeNaPlikach.PlikGraficzny.KonwertujDoOkreslonegoRozmiaru(Properties.Resources.zlecenia_stale_wyd_32x32, (bounds.Height - 4), (bounds.Height - 4));
+                                planIcon = DralaVel.Wspolne.OperacjeNaPlikach.PlikGraficzny.KonwertujDoOkreslonegoRozmiaru(Properties.Resources.zlecenia_stale_wyd_32x32, (bounds.Height - 4), (bounds.Height - 4));
                             }
 
                             // The icon is placed from the original cell bounds, one pixel in. The
@@ -113,11 +113,11 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
                             {
                                 if (e.RowHandle == widok.FocusedRowHandle)
                                 {
-                                    planIcon = Lib.Wspolne.OperacjeNaPlikach.PlikGraficzny.KonwertujDoOkreslonegoRozmiaru(Properties.Resources.planowanie_32x32, (bounds.Height - 4), (bounds.Height - 4));
+                                    planIcon = DralaVel.Wspolne.OperacjeNaPlikach.PlikGraficzny.KonwertujDoOkreslonegoRozmiaru(Properties.Resources.planowanie_32x32, (bounds.Height - 4), (bounds.Height - 4));
                                 }
                                 else
                                 {
-                                    planIcon = Lib.Wspolne.OperacjeNaPlikach.PlikGraficzny.KonwertujDoOkreslonegoRozmiaru(Properties.Resources.planowanie_gs_32x32, (bounds.Height - 4), (bounds.Height - 4));
+                                    planIcon = DralaVel.Wspolne.OperacjeNaPlikach.PlikGraficzny.KonwertujDoOkreslonegoRozmiaru(Properties.Resources.planowanie_gs_32x32, (bounds.Height - 4), (bounds.Height - 4));
                                 }
                             }
 
@@ -134,11 +134,11 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
                             // 16x16.
                             if (dane.IkonaKategorii.Height > (bounds.Height - 4))
                             {
-                                katIcon = Lib.Wspolne.OperacjeNaPlikach.PlikGraficzny.KonwertujDoOkreslonegoRozmiaru(dane.IkonaKategorii, (bounds.Height - 4), (bounds.Height - 4));
+                                katIcon = DralaVel.Wspolne.OperacjeNaPlikach.PlikGraficzny.KonwertujDoOkreslonegoRozmiaru(dane.IkonaKategorii, (bounds.Height - 4), (bounds.Height - 4));
                             }
                             else
                             {
-                                katIcon = Lib.Wspolne.OperacjeNaPlikach.PlikGraficzny.KonwertujDoOkreslonegoRozmiaru(dane.IkonaKategorii, dane.IkonaKategorii.Height, dane.IkonaKategorii.Height);
+                                katIcon = DralaVel.Wspolne.OperacjeNaPlikach.PlikGraficzny.KonwertujDoOkreslonegoRozmiaru(dane.IkonaKategorii, dane.IkonaKategorii.Height, dane.IkonaKategorii.Height);
                             }
 
                             e.Graphics.DrawImage(katIcon, new Point(e.Bounds.Location.X + 1, e.Bounds.Location.Y + 1));
@@ -251,11 +251,11 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
                             // The group icon is also only shrunk to fit, never enlarged.
                             if (dane.KategoriaWydatkowIkonaGrupy.Height > (bounds.Height - 4))
                             {
-                                katIcon = Lib.Wspolne.OperacjeNaPlikach.PlikGraficzny.KonwertujDoOkreslonegoRozmiaru(dane.KategoriaWydatkowIkonaGrupy, (bounds.Height - 4), (bounds.Height - 4));
+                                katIcon = DralaVel.Wspolne.OperacjeNaPlikach.PlikGraficzny.KonwertujDoOkreslonegoRozmiaru(dane.KategoriaWydatkowIkonaGrupy, (bounds.Height - 4), (bounds.Height - 4));
                             }
                             else
                             {
-                                katIcon = Lib.Wspolne.OperacjeNaPlikach.PlikGraficzny.KonwertujDoOkreslonegoRozmiaru(dane.KategoriaWydatkowIkonaGrupy, dane.KategoriaWydatkowIkonaGrupy.Height, dane.KategoriaWydatkowIkonaGrupy.Height);
+                                katIcon = DralaVel.Wspolne.OperacjeNaPlikach.PlikGraficzny.KonwertujDoOkreslonegoRozmiaru(dane.KategoriaWydatkowIkonaGrupy, dane.KategoriaWydatkowIkonaGrupy.Height, dane.KategoriaWydatkowIkonaGrupy.Height);
                             }
 
                             e.Graphics.DrawImage(katIcon, new Point(e.Bounds.Location.X + 1, e.Bounds.Location.Y + 1));

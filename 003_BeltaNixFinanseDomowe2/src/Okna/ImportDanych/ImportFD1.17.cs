@@ -10,9 +10,9 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
         /// Casts the shared Import to the first-edition importer; throws InvalidCastException if
         /// this screen is given any other import type.
         /// </summary>
-        private Lib.FinanseDomowe2.BLL.ImportDanych.ObslugiwaneImporty.ImportFinanseDomowe1 importFD1
+        private DralaVel.FinanseDomowe2.BLL.ImportDanych.ObslugiwaneImporty.ImportFinanseDomowe1 importFD1
         {
-            get { return (Lib.FinanseDomowe2.BLL.ImportDanych.ObslugiwaneImporty.ImportFinanseDomowe1)this.Import; }
+            get { return (DralaVel.FinanseDomowe2.BLL.ImportDanych.ObslugiwaneImporty.ImportFinanseDomowe1)this.Import; }
         }
         #endregion
 
