@@ -10,17 +10,12 @@ using DralaVel.FinanseDomowe2;
 using DralaVel.FinanseDomowe2.DAL.Encje;
 using DralaVel.FinanseDomowe2.DAL.Encje.KlasyBazowe;
 using DralaVel.FinanseDomowe2.Helpery;
-using DralaVel.FinanseDomowe2.MVP.Models.Enum;
 using DralaVel.FinanseDomowe2.MVP.Presenters;
 using DralaVel.FinanseDomowe2.MVP.Views;
 using DralaVel.FinanseDomowe2.MVP.Views._Wspolne;
-using DralaVel.FinanseDomowe2.Repozytoria;
-using DralaVel.FinanseDomowe2.Structures;
-using DralaVel.Okna.Okna.BazoweOkna;
 using DralaVel.Wspolne.Extensions;
 using System;
 using System.Linq;
-using static DralaVel.FinanseDomowe2.MVP.Helpers;
 
 namespace BeltaNix.FinanseDomowe2.Okna
 {

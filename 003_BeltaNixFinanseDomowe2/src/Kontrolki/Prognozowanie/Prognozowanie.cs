@@ -4,8 +4,6 @@ using DevExpress.XtraEditors;
 using BeltaNix.FinanseDomowe2.Okna;
 using DralaVel.FinanseDomowe2.BLL;
 using DralaVel.FinanseDomowe2.MVP.Views;
-using DralaVel.FinanseDomowe2.Slowniki;
-using DralaVel.FinanseDomowe2.Tabele;
 using DralaVel.Okna;
 using DralaVel.Wspolne;
 
@@ -31,7 +29,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Prognozowanie
 
         #region Metody
 
-        internal void UstawDataSource(Lib.FinanseDomowe2.MVP.Views.IOknoGlowneView oknoGlowneView)
+        internal void UstawDataSource(DralaVel.FinanseDomowe2.MVP.Views.IOknoGlowneView oknoGlowneView)
         {
             _oknoGlowneView = oknoGlowneView;
         }

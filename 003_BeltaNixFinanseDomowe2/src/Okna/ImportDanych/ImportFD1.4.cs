@@ -12,17 +12,13 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraRichEdit.Layout;
 using DevExpress.XtraSplashScreen;
-using GarlaRio.BazaDanych.App.FinanseDomowe2.Okna;
 using DralaVel.FinanseDomowe2.BLL.ImportDanych;
 using DralaVel.FinanseDomowe2.BLL.ImportDanych.Encje;
 using DralaVel.FinanseDomowe2.BLL.ImportDanych.ObslugiwaneImporty;
 using DralaVel.FinanseDomowe2.DAL.Encje;
 using DralaVel.FinanseDomowe2.DAL.Encje.KlasyBazowe;
-using DralaVel.Wspolne.Dzienniki.DAL;
-using DralaVel.Wspolne.Dzienniki.Interfejs;
 using DralaVel.Wspolne.OperacjeNaFolderach;
 using DralaVel.Wspolne.OperacjeNaPlikach;
-using IProgressReporter = DralaVel.Wspolne.BackgroundWorkerOknoDialogowe.IProgressReporter;
 
 namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
 {
