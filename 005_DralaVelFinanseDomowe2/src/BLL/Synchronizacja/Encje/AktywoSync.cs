@@ -166,6 +166,45 @@ namespace DralaVel.FinanseDomowe2.BLL.Synchronizacja.Encje
 			}
 		}
 
+		/// <summary>
+		/// Rebuilds the local asset: an unknown person falls back to the signed-in user.
+		/// </summary>
+		public override DralaVel.BazaDanych._KlasaBazowa.Encja Encja(DralaVel.FinanseDomowe2.MVP.Views.IOknoGlowneView wszystkieDane)
+		{
+			var osoba = wszystkieDane.Osoby.FirstOrDefault(f => f.GUID == IdOsoba);
+			return new DAL.Encje.Aktywo()
+			{
+				GUID = Id,
+				IdWaluta = IdWaluta,
+				Kwota = Kwota,
+				Nazwa = Nazwa,
+				Komentarz = Komentarz,
+				DataDodania = DataDodania,
+				KolumnaString1 = KolumnaString1,
+				KolumnaString2 = KolumnaString2,
+				KolumnaString3 = KolumnaString3,
+				KolumnaString4 = KolumnaString4,
+				KolumnaString5 = KolumnaString5,
+				KolumnaString6 = KolumnaString6,
+				KolumnaString7 = KolumnaString7,
+				KolumnaString8 = KolumnaString8,
+				KolumnaString9 = KolumnaString9,
+				KolumnaString10 = KolumnaString10,
+				KolumnaFloat1 = KolumnaFloat1,
+				KolumnaFloat2 = KolumnaFloat2,
+				KolumnaFloat3 = KolumnaFloat3,
+				KolumnaFloat4 = KolumnaFloat4,
+				KolumnaFloat5 = KolumnaFloat5,
+				KolumnaFloat6 = KolumnaFloat6,
+				KolumnaFloat7 = KolumnaFloat7,
+				KolumnaFloat8 = KolumnaFloat8,
+				KolumnaFloat9 = KolumnaFloat9,
+				KolumnaFloat10 = KolumnaFloat10,
+				DataModyfikacji = DataModyfikacji,
+				IdOsoba = osoba?.IdOsoba ?? wszystkieDane.ZalogowanyUzytkownik.IdOsoba
+			};
+		}
+
 		public static AktywoSync FromJson(string json)
 		{
 			return DeserializeFromJson<AktywoSync>(json);

@@ -188,6 +188,65 @@ namespace DralaVel.FinanseDomowe2.BLL.Synchronizacja.Encje
 			IdOszczednoscNadrzedna = oszczednoscNadrzedna?.GUID;
 		}
 
+		/// <summary>
+		/// A debt is a row of the savings table: it comes back as Oszczednosc. GUIDs with no local
+		/// match become null links; the group is the signed-in user's.
+		/// </summary>
+		public override DralaVel.BazaDanych._KlasaBazowa.Encja Encja(DralaVel.FinanseDomowe2.MVP.Views.IOknoGlowneView wszystkieDane)
+		{
+			var wydatek1 = wszystkieDane.ZleceniaStaleWydatkow.FirstOrDefault(f => f.GUID == IdZlecenieStaleWydatkow1);
+			var wydatek2 = wszystkieDane.ZleceniaStaleWydatkow.FirstOrDefault(f => f.GUID == IdZlecenieStaleWydatkow2);
+			var przychod1 = wszystkieDane.ZleceniaStalePrzychodow.FirstOrDefault(f => f.GUID == IdZlecenieStalePrzychodow1);
+			var przychod2 = wszystkieDane.ZleceniaStalePrzychodow.FirstOrDefault(f => f.GUID == IdZlecenieStalePrzychodow2);
+			var oszczednoscNadrzedna = wszystkieDane.Oszczednosci.FirstOrDefault(f => f.GUID == IdOszczednoscNadrzedna);
+			return new DAL.Encje.Oszczednosc()
+			{
+				GUID = Id,
+				IdWaluta = IdWaluta,
+				Nazwa = Nazwa,
+				DataDodania = DataDodania,
+				WykluczZAnaliz = WykluczZAnaliz,
+				Komentarz = Komentarz,
+				MozliwoscZaplaty = MozliwoscZaplaty,
+				Domyslna = Domyslna,
+				MozliwoscZaplatyZablokowanaDo = MozliwoscZaplatyZablokowanaDo,
+				TypZasobuFinansowego = (TypZasobuFinansowego)TypZasobuFinansowego,
+				KolumnaString1 = KolumnaString1,
+				KolumnaString2 = KolumnaString2,
+				KolumnaString3 = KolumnaString3,
+				KolumnaString4 = KolumnaString4,
+				KolumnaString5 = KolumnaString5,
+				KolumnaString6 = KolumnaString6,
+				NazwaGrupy = NazwaGrupy,
+				KolumnaFloat1 = KolumnaFloat1,
+				KolumnaFloat2 = KolumnaFloat2,
+				KolumnaFloat3 = KolumnaFloat3,
+				KolumnaFloat4 = KolumnaFloat4,
+				KolumnaFloat5 = KolumnaFloat5,
+				KolumnaFloat6 = KolumnaFloat6,
+				KolumnaFloat7 = KolumnaFloat7,
+				KolumnaFloat8 = KolumnaFloat8,
+				KolumnaFloat9 = KolumnaFloat9,
+				KolumnaFloat10 = KolumnaFloat10,
+				KolumnaFloat11 = KolumnaFloat11,
+				KolumnaFloat12 = KolumnaFloat12,
+				KolumnaFloat13 = KolumnaFloat13,
+				KolumnaFloat14 = KolumnaFloat14,
+				KolumnaFloat15 = KolumnaFloat15,
+				Aktywna = Aktywna,
+				Zalacznik = Zalacznik,
+				DataOtwarcia = DataOtwarcia,
+				DataZamkniecia = DataZamkniecia,
+				DataModyfikacji = DataModyfikacji,
+				IdGrupaOsob = wszystkieDane.ZalogowanyUzytkownik.IdGrupaOsob,
+				IdZlecenieStaleWydatkow1 = wydatek1?.IdZlecenieStale,
+				IdZlecenieStaleWydatkow2 = wydatek2?.IdZlecenieStale,
+				IdZlecenieStalePrzychodow1 = przychod1?.IdZlecenieStale,
+				IdZlecenieStalePrzychodow2 = przychod2?.IdZlecenieStale,
+				IdOszczednoscNadrzedna = oszczednoscNadrzedna?.IdOszczednosc
+			};
+		}
+
 		public static DlugSync FromJson(string json)
 		{
 			return DeserializeFromJson<DlugSync>(json);

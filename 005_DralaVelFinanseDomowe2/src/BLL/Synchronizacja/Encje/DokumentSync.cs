@@ -61,6 +61,43 @@ namespace DralaVel.FinanseDomowe2.BLL.Synchronizacja.Encje
 			}
 		}
 
+		/// <summary>
+		/// The linked record is found by its GUID among persons or savings, as the constructor
+		/// wrote it; with no local match the link is -1. The group is the signed-in user's.
+		/// </summary>
+		public override DralaVel.BazaDanych._KlasaBazowa.Encja Encja(DralaVel.FinanseDomowe2.MVP.Views.IOknoGlowneView wszystkieDane)
+		{
+			var typ = (TypEncjiPowiazanejZDokumentem)TypEncjiPowiazanej;
+			int idEncjaPowiazana;
+			switch (typ)
+			{
+				case TypEncjiPowiazanejZDokumentem.Osoba:
+					idEncjaPowiazana = wszystkieDane.Osoby.FirstOrDefault(f => f.GUID == IdEncjaPowiazana)?.IdOsoba ?? -1;
+					break;
+
+				case TypEncjiPowiazanejZDokumentem.Dlug:
+				case TypEncjiPowiazanejZDokumentem.Oszczednosc:
+					idEncjaPowiazana = wszystkieDane.Oszczednosci.FirstOrDefault(f => f.GUID == IdEncjaPowiazana)?.IdOszczednosc ?? -1;
+					break;
+
+				default:
+					throw new NotSupportedException($"Nieobsługiwany typ encji powiązanej z dokumentem {typ}");
+			}
+
+			return new DAL.Encje.Dokument()
+			{
+				GUID = Id,
+				Nazwa = Nazwa,
+				TypEncjiPowiazanej = typ,
+				IdEncjaPowiazana = idEncjaPowiazana,
+				Zalacznik = Zalacznik,
+				Tagi = Tagi,
+				DataDodania = DataDodania,
+				DataModyfikacji = DataModyfikacji,
+				IdGrupaOsob = wszystkieDane.ZalogowanyUzytkownik.IdGrupaOsob
+			};
+		}
+
 		public static DokumentSync FromJson(string json)
 		{
 			return DeserializeFromJson<DokumentSync>(json);

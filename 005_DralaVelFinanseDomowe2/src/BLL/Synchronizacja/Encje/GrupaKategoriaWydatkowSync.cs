@@ -60,6 +60,26 @@ namespace DralaVel.FinanseDomowe2.BLL.Synchronizacja.Encje
         }
         #endregion Konstruktor
 
+        /// <summary>
+        /// The color travels as ARGB; the group of persons is the signed-in user's.
+        /// </summary>
+        public override DralaVel.BazaDanych._KlasaBazowa.Encja Encja(DralaVel.FinanseDomowe2.MVP.Views.IOknoGlowneView wszystkieDane)
+        {
+            return new DAL.Encje.GrupaKategoriaWydatkow()
+            {
+                GUID = Id,
+                NazwaGrupy = NazwaGrupy,
+                Waga = Waga,
+                Widocznosc = Widocznosc,
+                IkonaBinarnie = IkonaBinarnie,
+                Kolor = System.Drawing.Color.FromArgb(Kolor),
+                Skrot = Skrot,
+                MoznaDodacPlatnosc = MoznaDodacPlatnosc,
+                DataModyfikacji = DataModyfikacji,
+                IdGrupaOsob = wszystkieDane.ZalogowanyUzytkownik.IdGrupaOsob
+            };
+        }
+
         #region Metoda
         public static GrupaKategoriaWydatkowSync FromJson(string json)
         {

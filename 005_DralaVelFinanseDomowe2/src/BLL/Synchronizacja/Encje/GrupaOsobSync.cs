@@ -30,6 +30,18 @@ namespace DralaVel.FinanseDomowe2.BLL.Synchronizacja.Encje
 			DataModyfikacji = grupaOsob.DataModyfikacji;
 		}
 
+		public override DralaVel.BazaDanych._KlasaBazowa.Encja Encja(DralaVel.FinanseDomowe2.MVP.Views.IOknoGlowneView wszystkieDane)
+		{
+			return new DAL.Encje.GrupaOsob()
+			{
+				GUID = Id,
+				NazwaGrupy = NazwaGrupy,
+				OkresyRozliczeniowe = OkresyRozliczeniowe,
+				UstawieniaZakladkiKalkulatorZuzyciaEnergii = UstawieniaZakladkiKalkulatorZuzyciaEnergii,
+				DataModyfikacji = DataModyfikacji
+			};
+		}
+
 		public static GrupaOsobSync FromJson(string json)
 		{
 			return DeserializeFromJson<GrupaOsobSync>(json);

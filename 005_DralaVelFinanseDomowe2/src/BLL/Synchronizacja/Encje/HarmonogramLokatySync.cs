@@ -165,6 +165,36 @@ namespace DralaVel.FinanseDomowe2.BLL.Synchronizacja.Encje
         }
 
         /// <summary>
+        /// The enums travel as numbers; the group of persons is the signed-in user's.
+        /// </summary>
+        public override _Encja Encja(IOknoGlowneView wszystkieDane)
+        {
+            return new _BazaDanych.Encje.HarmonogramLokaty()
+            {
+                GUID = this.Id,
+                Nazwa = this.Nazwa,
+                Bank = this.Bank,
+                OkresDepozytu = this.OkresDepozytu,
+                JednostkaDepozytu = (JednostkaDepozytu)this.JednostkaDepozytu,
+                OprocentowanieWSkaliRoku = this.OprocentowanieWSkaliRoku,
+                OprocentowanieStaleWCalymOkresieLokaty = this.OprocentowanieStaleWCalymOkresieLokaty,
+                KapitalizacjaOdsetek = (KapitalizacjaOdsetek)this.KapitalizacjaOdsetek,
+                KwotaMinimalna = this.KwotaMinimalna,
+                KwotaMaksymalna = this.KwotaMaksymalna,
+                WymaganeKontoOsobisteWTymBanku = this.WymaganeKontoOsobisteWTymBanku,
+                MozliwoscWczesniejszegoZerwaniaLokaty = this.MozliwoscWczesniejszegoZerwaniaLokaty,
+                WarunkiWczesniejszegoZerwaniaLokaty = this.WarunkiWczesniejszegoZerwaniaLokaty,
+                PozostaleInformacje = this.PozostaleInformacje,
+                Komentarz = this.Komentarz,
+                HarmonogramDodanyPrzezUzytkownika = this.HarmonogramDodanyPrzezUzytkownika,
+                DataDodania = this.DataDodania,
+                Widocznosc = this.Widocznosc,
+                DataModyfikacji = this.DataModyfikacji,
+                IdGrupaOsob = wszystkieDane.ZalogowanyUzytkownik.IdGrupaOsob
+            };
+        }
+
+        /// <summary>
         /// Przetworzenie danych json na wskazaną encję
         /// </summary>
         /// <param name="json">Dane jeson</param>

@@ -89,6 +89,24 @@ namespace DralaVel.FinanseDomowe2.BLL.Synchronizacja.Encje
         }
 
         /// <summary>
+        /// An unknown person falls back to the signed-in user.
+        /// </summary>
+        public override _Encja Encja(IOknoGlowneView wszystkieDane)
+        {
+            var osoba = wszystkieDane.Osoby.FirstOrDefault(f => f.GUID == this.IdOsoba);
+            return new _BazaDanych.Encje.HistoriaImportow()
+            {
+                GUID = this.Id,
+                DataDodania = this.DataDodania,
+                ZrodloImportowanychDanych = (ImportDanych.ZrodloImportowanychDanych)this.ZrodloImportowanychDanych,
+                DataRozpoczeciaImportu = this.DataRozpoczeciaImportu,
+                DataZakonczeniaImportu = this.DataZakonczeniaImportu,
+                DataModyfikacji = this.DataModyfikacji,
+                IdOsoba = osoba?.IdOsoba ?? wszystkieDane.ZalogowanyUzytkownik.IdOsoba
+            };
+        }
+
+        /// <summary>
         /// Przetworzenie danych json na wskazaną encję
         /// </summary>
         /// <param name="json">Dane jeson</param>

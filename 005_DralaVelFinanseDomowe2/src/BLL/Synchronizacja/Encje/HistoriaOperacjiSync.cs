@@ -153,6 +153,71 @@ namespace DralaVel.FinanseDomowe2.BLL.Synchronizacja.Encje
         }
 
         /// <summary>
+        /// The linked record is looked up by its GUID in the list its operation type points at
+        /// (the same pairs as OknoGlownePrezenter.ZwrocDanePowiazaneZHistoriaOperacji); with no
+        /// match the link is null. An unknown person falls back to the signed-in user.
+        /// </summary>
+        public override _Encja Encja(IOknoGlowneView wszystkieDane)
+        {
+            var osoba = wszystkieDane.Osoby.FirstOrDefault(f => f.GUID == this.IdOsoba);
+            var oszczednosc = wszystkieDane.Oszczednosci.FirstOrDefault(f => f.GUID == this.IdOszczednosc);
+            var typOperacji = (TypHistoriiOperacji)this.TypOperacji;
+
+            int? idEncjaPowiazana = null;
+            if (!string.IsNullOrEmpty(this.IdEncjaPowiazana))
+            {
+                switch (typOperacji)
+                {
+                    case TypHistoriiOperacji.DodanieWydatku:
+                    case TypHistoriiOperacji.EdycjaWydatku:
+                        idEncjaPowiazana = wszystkieDane.vWydatki.FirstOrDefault(f => f.GUID == this.IdEncjaPowiazana)?.IdWydatek;
+                        break;
+                    case TypHistoriiOperacji.DodaniePrzychodu:
+                    case TypHistoriiOperacji.EdycjaPrzychodu:
+                        idEncjaPowiazana = wszystkieDane.vPrzychody.FirstOrDefault(f => f.GUID == this.IdEncjaPowiazana)?.IdPrzychod;
+                        break;
+                    case TypHistoriiOperacji.PrzelewZOszczednosci:
+                    case TypHistoriiOperacji.PrzelewNaOszczednosc:
+                        idEncjaPowiazana = wszystkieDane.HistoriaPrzelewowOszczednosci.FirstOrDefault(f => f.GUID == this.IdEncjaPowiazana)?.IdHistoriaPrzelewow;
+                        break;
+                    case TypHistoriiOperacji.DodanieLokaty:
+                    case TypHistoriiOperacji.ZakonczenieLokaty:
+                        idEncjaPowiazana = wszystkieDane.Lokaty.FirstOrDefault(f => f.GUID == this.IdEncjaPowiazana)?.IdLokata;
+                        break;
+                    case TypHistoriiOperacji.KorektaOszczednosci:
+                    case TypHistoriiOperacji.KorektaDlugu:
+                        idEncjaPowiazana = wszystkieDane.KorektyOszczednosci.FirstOrDefault(f => f.GUID == this.IdEncjaPowiazana)?.IdKorektaOszczednosci;
+                        break;
+                    case TypHistoriiOperacji.DodanieWierzytelnosci:
+                    case TypHistoriiOperacji.ZwrotWierzytelnosci:
+                    case TypHistoriiOperacji.EdycjaWierzytelnosci:
+                        idEncjaPowiazana = wszystkieDane.Wierzytelnosci.FirstOrDefault(f => f.GUID == this.IdEncjaPowiazana)?.IdWierzytelnosc;
+                        break;
+                    case TypHistoriiOperacji.DodanieAktywa:
+                    case TypHistoriiOperacji.EdycjaAktywa:
+                        idEncjaPowiazana = wszystkieDane.Aktywa.FirstOrDefault(f => f.GUID == this.IdEncjaPowiazana)?.IdAktywo;
+                        break;
+                }
+            }
+
+            return new _BazaDanych.Encje.HistoriaOperacji()
+            {
+                GUID = this.Id,
+                IdWaluta = this.IdWaluta,
+                Kwota = this.Kwota,
+                Data = this.Data,
+                Saldo = this.Saldo,
+                TypOperacji = typOperacji,
+                Nazwa = this.Nazwa,
+                AktualizujSaldo = this.AktualizujSaldo,
+                DataModyfikacji = this.DataModyfikacji,
+                IdOsoba = osoba?.IdOsoba ?? wszystkieDane.ZalogowanyUzytkownik.IdOsoba,
+                IdOszczednosc = oszczednosc?.IdOszczednosc,
+                IdEncjaPowiazana = idEncjaPowiazana
+            };
+        }
+
+        /// <summary>
         /// Przetworzenie danych json na wskazaną encję
         /// </summary>
         /// <param name="json">Dane jeson</param>

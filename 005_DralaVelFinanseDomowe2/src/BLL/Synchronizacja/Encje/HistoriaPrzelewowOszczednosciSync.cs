@@ -201,6 +201,37 @@ namespace DralaVel.FinanseDomowe2.BLL.Synchronizacja.Encje
         }
 
         /// <summary>
+        /// Savings with no local match become -1; an unknown person falls back to the signed-in
+        /// user; an unknown import leaves no link.
+        /// </summary>
+        public override _Encja Encja(IOknoGlowneView wszystkieDane)
+        {
+            var oszczednoscZ = wszystkieDane.Oszczednosci.FirstOrDefault(f => f.GUID == this.IdOszczednoscZ);
+            var oszczednoscNa = wszystkieDane.Oszczednosci.FirstOrDefault(f => f.GUID == this.IdOszczednoscNa);
+            var osoba = wszystkieDane.Osoby.FirstOrDefault(f => f.GUID == this.IdOsoba);
+            var historiaImportow = wszystkieDane.HistoriaImportow.FirstOrDefault(f => f.GUID == this.IdHistoriaImportu);
+            return new _BazaDanych.Encje.HistoriaPrzelewowOszczednosci()
+            {
+                GUID = this.Id,
+                KwotaPrzelewu = this.KwotaPrzelewu,
+                Mnoznik = this.Mnoznik,
+                AktualizujAutomatycznieOszczednosci = this.AktualizujAutomatycznieOszczednosci,
+                DataPrzelewu = this.DataPrzelewu,
+                Komentarz = this.Komentarz,
+                Zalacznik = this.Zalacznik,
+                Tagi = this.Tagi,
+                NumerTransakcji = this.NumerTransakcji,
+                IdWalutaZ = this.IdWalutaZ,
+                IdWalutaNa = this.IdWalutaNa,
+                DataModyfikacji = this.DataModyfikacji,
+                IdOszczednoscZ = oszczednoscZ?.IdOszczednosc ?? -1,
+                IdOszczednoscNa = oszczednoscNa?.IdOszczednosc ?? -1,
+                IdOsoba = osoba?.IdOsoba ?? wszystkieDane.ZalogowanyUzytkownik.IdOsoba,
+                IdHistoriaImportu = historiaImportow?.IdHistoriaImportu
+            };
+        }
+
+        /// <summary>
         /// Przetworzenie danych json na wskazaną encję
         /// </summary>
         /// <param name="json">Dane jeson</param>

@@ -78,6 +78,31 @@ namespace DralaVel.FinanseDomowe2.BLL.Synchronizacja.Encje
             WalutaSkrot = waluta.Skrot;
         }
 
+        /// <summary>
+        /// Standing order, savings and category with no local match become -1; an unknown person
+        /// falls back to the signed-in user.
+        /// </summary>
+        public override DralaVel.BazaDanych._KlasaBazowa.Encja Encja(IOknoGlowneView wszystkieDane)
+        {
+            var osoba = wszystkieDane.Osoby.FirstOrDefault(f => f.GUID == IdOsoba);
+            var oszczednosc = wszystkieDane.Oszczednosci.FirstOrDefault(f => f.GUID == IdOszczednosc);
+            var zlecenie = wszystkieDane.ZleceniaStalePrzychodow.FirstOrDefault(f => f.GUID == IdZlecenieStale);
+            var kategoria = wszystkieDane.KategoriePrzychodow.FirstOrDefault(f => f.GUID == IdKategorii);
+            return new DAL.Encje.HistoriaZlecenStalych()
+            {
+                GUID = Id,
+                Kwota = Kwota,
+                DataWykonaniaZlecenia = DataWykonaniaZlecenia,
+                Komentarz = Komentarz,
+                IdWaluta = IdWaluta,
+                DataModyfikacji = DataModyfikacji,
+                IdOsoba = osoba?.IdOsoba ?? wszystkieDane.ZalogowanyUzytkownik.IdOsoba,
+                IdOszczednosc = oszczednosc?.IdOszczednosc ?? -1,
+                IdZlecenieStale = zlecenie?.IdZlecenieStale ?? -1,
+                IdKategorii = kategoria?.IdKategoriaPrzychodow ?? -1
+            };
+        }
+
         public static HistoriaZlecenStalychPrzychodowSync FromJson(string json)
         {
             return DeserializeFromJson<HistoriaZlecenStalychPrzychodowSync>(json);

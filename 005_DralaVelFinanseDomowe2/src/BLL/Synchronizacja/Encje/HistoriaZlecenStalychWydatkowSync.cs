@@ -90,6 +90,34 @@ namespace DralaVel.FinanseDomowe2.BLL.Synchronizacja.Encje
             IdDlugDoZwiekszenia = dlug?.GUID;
         }
 
+        /// <summary>
+        /// Standing order, savings and category with no local match become -1; an unknown person
+        /// falls back to the signed-in user; an unknown debt leaves no link.
+        /// </summary>
+        public override DralaVel.BazaDanych._KlasaBazowa.Encja Encja(IOknoGlowneView wszystkieDane)
+        {
+            var osoba = wszystkieDane.Osoby.FirstOrDefault(f => f.GUID == IdOsoba);
+            var oszczednosc = wszystkieDane.Oszczednosci.FirstOrDefault(f => f.GUID == IdOszczednosc);
+            var zlecenie = wszystkieDane.ZleceniaStaleWydatkow.FirstOrDefault(f => f.GUID == IdZlecenieStale);
+            var kategoria = wszystkieDane.KategorieWydatkow.FirstOrDefault(f => f.GUID == IdKategorii);
+            var dlug = wszystkieDane.vDlugi.FirstOrDefault(f => f.GUID == IdDlugDoZwiekszenia);
+            return new DAL.Encje.HistoriaZlecenStalych()
+            {
+                GUID = Id,
+                Kwota = Kwota,
+                DataWykonaniaZlecenia = DataWykonaniaZlecenia,
+                Komentarz = Komentarz,
+                IdWaluta = IdWaluta,
+                DataModyfikacji = DataModyfikacji,
+                IdOsoba = osoba?.IdOsoba ?? wszystkieDane.ZalogowanyUzytkownik.IdOsoba,
+                IdOszczednosc = oszczednosc?.IdOszczednosc ?? -1,
+                IdZlecenieStale = zlecenie?.IdZlecenieStale ?? -1,
+                IdKategorii = kategoria?.IdKategoriaWydatkow ?? -1,
+                KwotaDoZwiekszenia = KwotaDoZwiekszenia,
+                IdDlugDoZwiekszenia = dlug?.IdDlug
+            };
+        }
+
         public static HistoriaZlecenStalychWydatkowSync FromJson(string json)
         {
             return DeserializeFromJson<HistoriaZlecenStalychWydatkowSync>(json);

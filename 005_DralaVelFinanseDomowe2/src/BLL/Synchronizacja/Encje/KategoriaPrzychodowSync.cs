@@ -68,6 +68,34 @@ namespace DralaVel.FinanseDomowe2.BLL.Synchronizacja.Encje
             IdTakiejSamejGrupy = grupaKategorii?.GUID;
         }
 
+        /// <summary>
+        /// Category groups with no local match leave no link; the group of persons is the
+        /// signed-in user's.
+        /// </summary>
+        public override DralaVel.BazaDanych._KlasaBazowa.Encja Encja(IOknoGlowneView wszystkieDane)
+        {
+            var grupaKategorii = wszystkieDane.GrupyKategoriiPrzychodow.FirstOrDefault(f => f.GUID == IdGrupaKategoriaPrzychodow);
+            var takaSamaGrupa = wszystkieDane.GrupyKategoriiPrzychodow.FirstOrDefault(f => f.GUID == IdTakiejSamejGrupy);
+            return new DAL.Encje.KategoriaPrzychodow()
+            {
+                GUID = Id,
+                NazwaKategorii = NazwaKategorii,
+                Usuniety = Usuniety,
+                Widocznosc = Widocznosc,
+                Waga = Waga,
+                Kolor = System.Drawing.Color.FromArgb(Kolor),
+                IkonaBinarnie = IkonaBinarnie,
+                DomyslnaDlaPrzychoduZLokaty = DomyslnaDlaPrzychoduZLokaty,
+                Skrot = Skrot,
+                MoznaDodacPlatnosc = MoznaDodacPlatnosc,
+                Dobroczynnosc_Uwzglednij = Dobroczynnosc_Uwzglednij,
+                DataModyfikacji = DataModyfikacji,
+                IdGrupaOsob = wszystkieDane.ZalogowanyUzytkownik.IdGrupaOsob,
+                IdGrupaKategoriaPrzychodow = grupaKategorii?.IdGrupaKategoriaPrzychodow,
+                IdTakiejSamejGrupy = takaSamaGrupa?.IdGrupaKategoriaPrzychodow
+            };
+        }
+
         public static KategoriaPrzychodowSync FromJson(string json)
         {
             return DeserializeFromJson<KategoriaPrzychodowSync>(json);

@@ -82,6 +82,35 @@ namespace DralaVel.FinanseDomowe2.BLL.Synchronizacja.Encje
         }
         #endregion Konstruktor
 
+        /// <summary>
+        /// Category groups with no local match leave no link; the group of persons is the
+        /// signed-in user's.
+        /// </summary>
+        public override DralaVel.BazaDanych._KlasaBazowa.Encja Encja(IOknoGlowneView wszystkieDane)
+        {
+            var grupaKategorii = wszystkieDane.GrupyKategoriiWydatkow.FirstOrDefault(f => f.GUID == IdGrupaKategoriaWydatkow);
+            var takaSamaGrupa = wszystkieDane.GrupyKategoriiWydatkow.FirstOrDefault(f => f.GUID == IdTakiejSamejGrupy);
+            return new KategoriaWydatkow()
+            {
+                GUID = Id,
+                NazwaKategorii = NazwaKategorii,
+                Usuniety = Usuniety,
+                Widocznosc = Widocznosc,
+                Waga = Waga,
+                Kolor = System.Drawing.Color.FromArgb(Kolor),
+                IkonaBinarnie = IkonaBinarnie,
+                DomyslnaDlaZlecStalegoPowiazanegoZKontemBankowym = DomyslnaDlaZlecStalegoPowiazanegoZKontemBankowym,
+                Skrot = Skrot,
+                MoznaDodacPlatnosc = MoznaDodacPlatnosc,
+                Dobroczynnosc_PomniejszaPrzychody = Dobroczynnosc_PomniejszaPrzychody,
+                Dobroczynnosc_Uwzglednij = Dobroczynnosc_Uwzglednij,
+                DataModyfikacji = DataModyfikacji,
+                IdGrupaOsob = wszystkieDane.ZalogowanyUzytkownik.IdGrupaOsob,
+                IdGrupaKategoriaWydatkow = grupaKategorii?.IdGrupaKategoriaWydatkow,
+                IdTakiejSamejGrupy = takaSamaGrupa?.IdGrupaKategoriaWydatkow
+            };
+        }
+
         #region Metoda
         public static KategoriaWydatkowSync FromJson(string json)
         {

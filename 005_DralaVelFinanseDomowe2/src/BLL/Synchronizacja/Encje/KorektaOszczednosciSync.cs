@@ -72,6 +72,28 @@ namespace DralaVel.FinanseDomowe2.BLL.Synchronizacja.Encje
                 HistoriaOperacjiSaldo = historiaOperacji[0].Saldo;
         }
 
+        /// <summary>
+        /// Savings with no local match become -1; an unknown person falls back to the signed-in
+        /// user.
+        /// </summary>
+        public override DralaVel.BazaDanych._KlasaBazowa.Encja Encja(IOknoGlowneView wszystkieDane)
+        {
+            var osoba = wszystkieDane.Osoby.FirstOrDefault(f => f.GUID == IdOsoba);
+            var oszczednosc = wszystkieDane.Oszczednosci.FirstOrDefault(f => f.GUID == IdOszczednosc);
+            return new DAL.Encje.Korekta()
+            {
+                GUID = Id,
+                WielkoscKorekty = WielkoscKorekty,
+                DataDodania = DataDodania,
+                Komentarz = Komentarz,
+                KwotaPrzedKorekta = KwotaPrzedKorekta,
+                DataModyfikacji = DataModyfikacji,
+                IdWaluta = IdWaluta,
+                IdOsoba = osoba?.IdOsoba ?? wszystkieDane.ZalogowanyUzytkownik.IdOsoba,
+                IdOszczednosc = oszczednosc?.IdOszczednosc ?? -1
+            };
+        }
+
         public static KorektaOszczednosciSync FromJson(string json)
         {
             return DeserializeFromJson<KorektaOszczednosciSync>(json);
