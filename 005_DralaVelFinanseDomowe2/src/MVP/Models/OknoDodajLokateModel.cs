@@ -4,12 +4,11 @@ using System.Collections.Generic;
 using System.Linq;
 using DralaVel.FinanseDomowe2.DAL.BazaDanych;
 using DralaVel.FinanseDomowe2.DAL.Encje;
-using DralaVel.FinanseDomowe2.Utilities;
 using DralaVel.Wspolne;
-using DralaVel.Wspolne.Events;
 
 namespace DralaVel.FinanseDomowe2.MVP.Models
 {
+    using BazaDanych = global::DralaVel.FinanseDomowe2.DAL.BazaDanych.BazaDanych;
     /// <summary>
     /// Model for the deposit dialog. Only savings marked for the deposit add or close window are
     /// kept.

@@ -5,6 +5,7 @@ using DralaVel.FinanseDomowe2.Interfejsy;
 
 namespace DralaVel.FinanseDomowe2.MVP.Models
 {
+    using BazaDanych = global::DralaVel.FinanseDomowe2.DAL.BazaDanych.BazaDanych;
     /// <summary>
     /// Model for the standing-income-order dialog, with its comments and tags.
     /// </summary>
@@ -35,7 +36,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Models
 
         public List<string> PobierzKomentarzeWZleceniachStalychPrzychodow(int idGrupyOsob)
         {
-            return _bazaDanych.PobierzKomentarzeZleceniaStalePrzychody($"{nameof(ZlecenieStalePrzychody.IdGrupaOsob)} = {idGrupyOsob}");
+            return _bazaDanych.PobierzKomentarzeZleceniaStalePrzychody($"{nameof(vZlecenieStalePrzychod.IdGrupaOsob)} = {idGrupyOsob}");
         }
 
         #endregion Metody publiczne
@@ -45,6 +46,6 @@ namespace DralaVel.FinanseDomowe2.MVP.Models
         /// this model.
         /// </summary>
         internal List<string> PobierzTagiWZleceniachStalychPrzychodow(int idGrupyOsob) => tagi
-            ?? (tagi = _bazaDanych.PobierzTagiZleceniaStalePrzychody($"{nameof(vArchiwum.IdGrupaOsob)} = {idGrupyOsob}"));
+            ?? (tagi = _bazaDanych.PobierzTagiZleceniaStalePrzychody($"{nameof(vZlecenieStalePrzychod.IdGrupaOsob)} = {idGrupyOsob}"));
     }
 }

@@ -1,4 +1,3 @@
-using DevExpress.XtraSpreadsheet.Commands;
 using DralaVel.BazaDanych;
 using DralaVel.BazaDanych._KlasaBazowa;
 using DralaVel.FinanseDomowe2.BLL;
@@ -6,7 +5,6 @@ using DralaVel.FinanseDomowe2.BLL.UsuwanieDanych;
 using DralaVel.FinanseDomowe2.DAL.Encje;
 using DralaVel.FinanseDomowe2.MVP.Models;
 using DralaVel.FinanseDomowe2.MVP.Views;
-using DralaVel.ListyBase;
 using DralaVel.Wspolne;
 using System;
 using System.Linq;

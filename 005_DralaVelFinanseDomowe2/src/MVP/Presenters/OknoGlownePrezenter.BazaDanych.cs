@@ -1,10 +1,8 @@
 using DralaVel.BazaDanych;
-using DralaVel.FinanseDomowe2.BLL.SerwisujAplikacje;
 using DralaVel.FinanseDomowe2.BLL.UsuwanieDanych;
 using DralaVel.FinanseDomowe2.DAL.BazaDanych;
 using DralaVel.FinanseDomowe2.DAL.Encje;
 using DralaVel.FinanseDomowe2.MVP.Models;
-using DralaVel.FinanseDomowe2.MVP.Presenters.PomocnicyPrezentera;
 using DralaVel.FinanseDomowe2.MVP.Views;
 using System;
 using System.Collections.Generic;
@@ -162,7 +160,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                     pojazd.PrzebiegWyliczony = przebiegi.Any() ? przebiegi.Max() : (Decimal?)null;
                     // Changing PrzebiegWyliczony raises no property change notification, so the
                     // grid shows the new value only after something else refreshes it.
-                    pojazd.EndUpdate(czyZdarzycZmianaWlasciwosci: false);
+                    pojazd.EndUpdate(false);
                 }
             }
         }
@@ -225,7 +223,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                 }
                 finally
                 {
-                    tankowanieDoEdycji.EndUpdate(czyZdarzycZmianaWlasciwosci: false);
+                    tankowanieDoEdycji.EndUpdate(false);
                     dodajEdytujPojazdTankowanie(tankowanieDoEdycji);
                 }
             }
@@ -457,7 +455,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                 }
                 finally
                 {
-                    serwisDoEdycji.EndUpdate(czyZdarzycZmianaWlasciwosci: false);
+                    serwisDoEdycji.EndUpdate(false);
                     dodajEdytujPojazdSerwis(serwisDoEdycji);
                 }
             }
