@@ -22,7 +22,9 @@ namespace DralaVel.Wspolne
 
             using (var strumien = new MemoryStream())
             {
-                obraz.Save(strumien, ImageFormat.Png);
+                // A copy is saved, so an image whose own format has no encoder still saves as PNG.
+                using (var kopia = new Bitmap(obraz))
+                    kopia.Save(strumien, ImageFormat.Png);
                 return strumien.ToArray();
             }
         }

@@ -6,21 +6,18 @@ using DevExpress.XtraEditors.Mask;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraRichEdit.UI;
 using DevExpress.XtraTreeList.Nodes;
-using BeltaNix.FinanseDomowe2.Controls;
 using DralaVel.FinanseDomowe2;
 using DralaVel.FinanseDomowe2.DAL.Encje;
 using DralaVel.FinanseDomowe2.DAL.Encje.KlasyBazowe;
 using DralaVel.FinanseDomowe2.MVP.Views;
 using DralaVel.FinanseDomowe2.MVP.Views._Wspolne;
-using DralaVel.Wspolne.FinanseDomowe2;
-using DralaVel.Wspolne.FinanseDomowe2.DAL.Encje;
+using DralaVel.Wspolne;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
 using Debug = System.Diagnostics.Debug;
-using Log = DralaVel.Wspolne.Log;
 
 namespace BeltaNix.FinanseDomowe2.Okna
 {

@@ -18,9 +18,7 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraPrinting;
 using DralaVel.FinanseDomowe2;
 using DralaVel.FinanseDomowe2.DAL.Encje;
-using DralaVel.Okna.Daty;
 using DralaVel.Okna.ObslugaXtraGrida;
-using DralaVel.Wspolne.IO.Pliki;
 using DralaVel.Wspolne.OperacjeNaPlikach;
 using DevExpress.XtraGrid.Views.Base;
 using BeltaNix.FinanseDomowe2.Properties;
@@ -243,7 +241,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
                             }
                         }
 
-                        e.Graphics.TextRenderingHint = Lib.FinanseDomowe2.UstawieniaProgramu.TextRenderingHint;
+                        e.Graphics.TextRenderingHint = BeltaNix.FinanseDomowe2.UstawieniaProgramu.TextRenderingHint;
                         e.Graphics.DrawString(przychod.NazwaKategorii ?? String.Empty, f, new SolidBrush(foreColor), textRect, stringFormat);
                     }
 
@@ -333,7 +331,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
                             }
                         }
 
-                        e.Graphics.TextRenderingHint = Lib.FinanseDomowe2.UstawieniaProgramu.TextRenderingHint;
+                        e.Graphics.TextRenderingHint = BeltaNix.FinanseDomowe2.UstawieniaProgramu.TextRenderingHint;
                         e.Graphics.DrawString(przychod.KategoriaPrzychodowNazwaGrupy ?? String.Empty, f, new SolidBrush(foreColor), textRect, stringFormat);
                     }
 

@@ -1,6 +1,5 @@
 namespace BeltaNix.FinanseDomowe2.Kontrolki.Pojazdy
 {
-    using DralaVel.Wspolne.Stale;
     using System.ComponentModel;
 
     /// <summary>
@@ -16,7 +15,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Pojazdy
         /// <summary>
         /// Zwraca listę aktyw do przetworzenia
         /// </summary>
-        public System.Collections.Generic.List<Lib.FinanseDomowe2.DAL.Encje.vAktywo> ZwrocAktywaWyswietlane()
+        public System.Collections.Generic.List<DralaVel.FinanseDomowe2.DAL.Encje.vAktywo> ZwrocAktywaWyswietlane()
         {
             // This panel contributes no assets to the shared analysis; callers of
             // IKolekcjeDoAnalizy must handle a null list here rather than expect an empty one.
@@ -26,7 +25,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Pojazdy
         /// <summary>
         /// Zwraca listę aktywów do przetworzenia
         /// </summary>
-        public System.Collections.Generic.List<Lib.FinanseDomowe2.DAL.Encje.vAktywo> ZwrocAktywaWybrane()
+        public System.Collections.Generic.List<DralaVel.FinanseDomowe2.DAL.Encje.vAktywo> ZwrocAktywaWybrane()
         {
             return null;
         }
@@ -34,7 +33,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Pojazdy
         /// <summary>
         /// Zwraca listę przelewów do przetworzenia
         /// </summary>
-        public System.Collections.Generic.List<Lib.FinanseDomowe2.DAL.Encje.vHistoriaPrzelewowOszczednosci> ZwrocHistoriePrzelewowWszystkie()
+        public System.Collections.Generic.List<DralaVel.FinanseDomowe2.DAL.Encje.vHistoriaPrzelewowOszczednosci> ZwrocHistoriePrzelewowWszystkie()
         {
             // Savings transfers are likewise never offered, so all three transfer queries return
             // null whatever the panel shows.
@@ -44,7 +43,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Pojazdy
         /// <summary>
         /// Zwraca listę przelewów do przetworzenia
         /// </summary>
-        public System.Collections.Generic.List<Lib.FinanseDomowe2.DAL.Encje.vHistoriaPrzelewowOszczednosci> ZwrocHistoriePrzelewowWyswietlane()
+        public System.Collections.Generic.List<DralaVel.FinanseDomowe2.DAL.Encje.vHistoriaPrzelewowOszczednosci> ZwrocHistoriePrzelewowWyswietlane()
         {
             return null;
         }
@@ -52,7 +51,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Pojazdy
         /// <summary>
         /// Zwraca listę przelewów do przetworzenia
         /// </summary>
-        public System.Collections.Generic.List<Lib.FinanseDomowe2.DAL.Encje.vHistoriaPrzelewowOszczednosci> ZwrocHistoriePrzelewowWybrane()
+        public System.Collections.Generic.List<DralaVel.FinanseDomowe2.DAL.Encje.vHistoriaPrzelewowOszczednosci> ZwrocHistoriePrzelewowWybrane()
         {
             return null;
         }

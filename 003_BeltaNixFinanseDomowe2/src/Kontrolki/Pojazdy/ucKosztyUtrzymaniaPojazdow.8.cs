@@ -12,28 +12,13 @@ using DralaVel.FinanseDomowe2.BLL.Interfejsy;
 using DralaVel.FinanseDomowe2.DAL;
 using DralaVel.FinanseDomowe2.DAL.Encje;
 using DralaVel.FinanseDomowe2.DAL.Encje.KlasyBazowe;
-using DralaVel.FinanseDomowe2.DAL.Encje.Okresy;
-using DralaVel.FinanseDomowe2.DAL.Encje.RozliczeniaOkresowe;
-using DralaVel.FinanseDomowe2.DAL.Encje.Rozliczenia;
-using DralaVel.FinanseDomowe2.DAL.Encje.StatusyIHistoria;
-using DralaVel.FinanseDomowe2.DAL.Encje.Widoki;
-using DralaVel.FinanseDomowe2.Logika;
-using DralaVel.FinanseDomowe2.Narzedzia;
-using DralaVel.FinanseDomowe2.Obliczenia;
-using DralaVel.FinanseDomowe2.Obliczenia.Pojazdy;
 using DralaVel.Wspolne;
 using DralaVel.Wspolne.Extensions;
-using DralaVel.Wspolne.FormatManagers;
-using DralaVel.Wspolne.Obliczenia;
-using DralaVel.Wspolne.Rachunki;
-using DralaVel.Wspolne.Transitions;
 using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using static DralaVel.FinanseDomowe2.RachunkiUtils;
-using static DralaVel.Wspolne.TlumaczeniaUtils;
 namespace BeltaNix.FinanseDomowe2.Kontrolki.Pojazdy
 {
     public partial class ucKosztyUtrzymaniaPojazdow : BazowaKontrolkaZTlumaczem, IKolekcjeDoAnalizy

@@ -5,19 +5,15 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using BeltaNix.FinanseDomowe2.Okna;
-using DralaVel.BazaDanych.Widoki;
 using DralaVel.Wspolne;
 using DralaVel.FinanseDomowe2.BLL;
 using DralaVel.FinanseDomowe2.BLL.OkresyRozliczeniowe;
 using DralaVel.FinanseDomowe2.DAL.BazaDanych;
 using DralaVel.FinanseDomowe2.DAL.Encje;
 using DralaVel.FinanseDomowe2.Klasy;
-using DralaVel.FinanseDomowe2.MVP.Model;
 using DralaVel.FinanseDomowe2.MVP.Views;
-using DralaVel.FinanseDomowe2.Wyliczenia.OknoGlowne;
 using DralaVel.FinanseDomowe2.Wyliczenia.Scheduler;
 using DralaVel.FinanseDomowe2.EventArgsDlaEncji;
-using DralaVel.Kontrolki._KlasyBazowe;
 using DevExpress.Skins;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
@@ -25,11 +21,6 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraScheduler;
 using DevExpress.XtraSplashScreen;
 using DevExpress.XtraTab;
-using BeltaNix.FinanseDomowe2.Klasy;
-using BeltaNix.FinanseDomowe2.MVP.WidokModel;
-using static BeltaNix.FinanseDomowe2.MVP.WidokModel.Metody;
-using static DralaVel.Wspolne.Wiadomosci;
-using static DralaVel.FinanseDomowe2.MVP.Model.JezykInterface;
 
 namespace BeltaNix.FinanseDomowe2.Kontrolki.Terminarz
 {

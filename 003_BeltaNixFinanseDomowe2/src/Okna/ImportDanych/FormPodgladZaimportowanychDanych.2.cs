@@ -10,17 +10,8 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using BeltaNix.FinanseDomowe2.Kontrolki.FinanseDomowe;
 using DralaVel.FinanseDomowe2.DAL.Encje;
-using DralaVel.Wspolne.Importery;
-using DralaVel.Wspolne.Importery.ArkuszeExcel;
-using DralaVel.Wspolne.NarzedziaGraficzne;
-using DralaVel.Wspolne.OknoOczekiwania.GUI;
 using DralaVel.Wspolne.OperacjeNaPlikach;
-using DralaVel.Wspolne.OperacjeNaPlikach.Text;
-using DralaVel.Wspolne.Sortowanie;
-using DralaVel.Wspolne.Tekst;
-using DralaVel.Wspolne.WidokiAkcji;
 
 namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
 {
@@ -90,7 +81,7 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
                             }
                             else
                             {
-                                planIcon = Lib.Wspolne.OperacjeNaPlikach.PlikGraficzny.KonwertujDoOkreslonegoRozmiaru(Properties.Resources.zlecenia_stale_wyd_32x32, (bounds.Height - 4), (bounds.Height - 4));
+                                planIcon = DralaVel.Wspolne.OperacjeNaPlikach.PlikGraficzny.KonwertujDoOkreslonegoRozmiaru(Properties.Resources.zlecenia_stale_wyd_32x32, (bounds.Height - 4), (bounds.Height - 4));
                             }
 
                             // The icon is placed from the original cell bounds, one pixel in. The
@@ -122,11 +113,11 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
                             {
                                 if (e.RowHandle == widok.FocusedRowHandle)
                                 {
-                                    planIcon = Lib.Wspolne.OperacjeNaPlikach.PlikGraficzny.KonwertujDoOkreslonegoRozmiaru(Properties.Resources.planowanie_32x32, (bounds.Height - 4), (bounds.Height - 4));
+                                    planIcon = DralaVel.Wspolne.OperacjeNaPlikach.PlikGraficzny.KonwertujDoOkreslonegoRozmiaru(Properties.Resources.planowanie_32x32, (bounds.Height - 4), (bounds.Height - 4));
                                 }
                                 else
                                 {
-                                    planIcon = Lib.Wspolne.OperacjeNaPlikach.PlikGraficzny.KonwertujDoOkreslonegoRozmiaru(Properties.Resources.planowanie_gs_32x32, (bounds.Height - 4), (bounds.Height - 4));
+                                    planIcon = DralaVel.Wspolne.OperacjeNaPlikach.PlikGraficzny.KonwertujDoOkreslonegoRozmiaru(Properties.Resources.planowanie_gs_32x32, (bounds.Height - 4), (bounds.Height - 4));
                                 }
                             }
 
@@ -143,11 +134,11 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
                             // 16x16.
                             if (dane.IkonaKategorii.Height > (bounds.Height - 4))
                             {
-                                katIcon = Lib.Wspolne.OperacjeNaPlikach.PlikGraficzny.KonwertujDoOkreslonegoRozmiaru(dane.IkonaKategorii, (bounds.Height - 4), (bounds.Height - 4));
+                                katIcon = DralaVel.Wspolne.OperacjeNaPlikach.PlikGraficzny.KonwertujDoOkreslonegoRozmiaru(dane.IkonaKategorii, (bounds.Height - 4), (bounds.Height - 4));
                             }
                             else
                             {
-                                katIcon = Lib.Wspolne.OperacjeNaPlikach.PlikGraficzny.KonwertujDoOkreslonegoRozmiaru(dane.IkonaKategorii, dane.IkonaKategorii.Height, dane.IkonaKategorii.Height);
+                                katIcon = DralaVel.Wspolne.OperacjeNaPlikach.PlikGraficzny.KonwertujDoOkreslonegoRozmiaru(dane.IkonaKategorii, dane.IkonaKategorii.Height, dane.IkonaKategorii.Height);
                             }
 
                             e.Graphics.DrawImage(katIcon, new Point(e.Bounds.Location.X + 1, e.Bounds.Location.Y + 1));
@@ -260,11 +251,11 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
                             // The group icon is also only shrunk to fit, never enlarged.
                             if (dane.KategoriaWydatkowIkonaGrupy.Height > (bounds.Height - 4))
                             {
-                                katIcon = Lib.Wspolne.OperacjeNaPlikach.PlikGraficzny.KonwertujDoOkreslonegoRozmiaru(dane.KategoriaWydatkowIkonaGrupy, (bounds.Height - 4), (bounds.Height - 4));
+                                katIcon = DralaVel.Wspolne.OperacjeNaPlikach.PlikGraficzny.KonwertujDoOkreslonegoRozmiaru(dane.KategoriaWydatkowIkonaGrupy, (bounds.Height - 4), (bounds.Height - 4));
                             }
                             else
                             {
-                                katIcon = Lib.Wspolne.OperacjeNaPlikach.PlikGraficzny.KonwertujDoOkreslonegoRozmiaru(dane.KategoriaWydatkowIkonaGrupy, dane.KategoriaWydatkowIkonaGrupy.Height, dane.KategoriaWydatkowIkonaGrupy.Height);
+                                katIcon = DralaVel.Wspolne.OperacjeNaPlikach.PlikGraficzny.KonwertujDoOkreslonegoRozmiaru(dane.KategoriaWydatkowIkonaGrupy, dane.KategoriaWydatkowIkonaGrupy.Height, dane.KategoriaWydatkowIkonaGrupy.Height);
                             }
 
                             e.Graphics.DrawImage(katIcon, new Point(e.Bounds.Location.X + 1, e.Bounds.Location.Y + 1));
