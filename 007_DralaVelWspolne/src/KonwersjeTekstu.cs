@@ -15,6 +15,14 @@ namespace DralaVel.Wspolne
             return decimal.TryParse(normalizujLiczbe(tekst), NumberStyles.Number | NumberStyles.AllowExponent, CultureInfo.InvariantCulture, out decimal wynik) ? wynik : 0m;
         }
 
+        /// <summary>
+        /// Jak ToDecimal, ale tekst bez liczby (np. pusta kolumna salda) daje null.
+        /// </summary>
+        public static decimal? ToNullableDecimal(this string tekst)
+        {
+            return decimal.TryParse(normalizujLiczbe(tekst), NumberStyles.Number | NumberStyles.AllowExponent, CultureInfo.InvariantCulture, out decimal wynik) ? wynik : (decimal?)null;
+        }
+
         public static double ToDouble(this string tekst)
         {
             return double.TryParse(normalizujLiczbe(tekst), NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out double wynik) ? wynik : 0d;

@@ -101,7 +101,7 @@ namespace DralaVel.FinanseDomowe2.BLL
                             aktywo.NazwaGrupyOsob = _widok.ZalogowanyUzytkownik.GrupaOsob.NazwaGrupy;
                             // Marks the entry as unmodified, because it is rebuilt from source
                             // data rather than edited by the user.
-                            aktywo.RodzajModyfikacji = BazaDanych.RodzajModyfikacji.Brak;
+                            aktywo.RodzajModyfikacji = BazaDanych.RodzajModyfikacji.BezZmian;
 
                         }
 
@@ -193,7 +193,7 @@ namespace DralaVel.FinanseDomowe2.BLL
                             aktywo.Nazwa = nieruchomosc.Nazwa;
                             aktywo.OsobaNazwaWyswietlana = nieruchomosc.OsobaNazwaWyswietlana;
                             aktywo.NazwaGrupyOsob = _widok.ZalogowanyUzytkownik.GrupaOsob.NazwaGrupy;
-                            aktywo.RodzajModyfikacji = BazaDanych.RodzajModyfikacji.Brak;
+                            aktywo.RodzajModyfikacji = BazaDanych.RodzajModyfikacji.BezZmian;
 
                         }
 
@@ -281,7 +281,7 @@ namespace DralaVel.FinanseDomowe2.BLL
                             aktywo.Nazwa = lokata.Nazwa;
                             aktywo.OsobaNazwaWyswietlana = lokata.OsobaNazwaWyswietlana;
                             aktywo.NazwaGrupyOsob = _widok.ZalogowanyUzytkownik.GrupaOsob.NazwaGrupy;
-                            aktywo.RodzajModyfikacji = BazaDanych.RodzajModyfikacji.Brak;
+                            aktywo.RodzajModyfikacji = BazaDanych.RodzajModyfikacji.BezZmian;
 
                         }
 
@@ -369,7 +369,7 @@ namespace DralaVel.FinanseDomowe2.BLL
                             // stored with the saving.
                             aktywo.OsobaNazwaWyswietlana = _widok.ZalogowanyUzytkownik.NazwaWyswietlana;
                             aktywo.NazwaGrupyOsob = _widok.ZalogowanyUzytkownik.GrupaOsob.NazwaGrupy;
-                            aktywo.RodzajModyfikacji = BazaDanych.RodzajModyfikacji.Brak;
+                            aktywo.RodzajModyfikacji = BazaDanych.RodzajModyfikacji.BezZmian;
 
                         }
 

@@ -100,9 +100,9 @@ namespace DralaVel.FinanseDomowe2.BLL.Analiza
             // name as a string. The pivot grid must therefore expose fields with exactly these
             // names.
             if (string.IsNullOrWhiteSpace(walutaSkrot))
-                return new SortowaniePoPodsumowaniachDekorator(wydatki, RodzajPolaPivotGrida.Wiersze, nameof(WydatkiNaOkresZSortowaniem.NazwaOkresuDoAnaliz), nameof(WydatkiNaOkresZSortowaniem.Kwota), false);
+                return new SortowaniePoPodsumowaniachDekorator(wydatki, RodzajPolaPivotGrida.Wiersze, nameof(vWydatek.NazwaOkresuDoAnaliz), nameof(vWydatek.Kwota), false);
             else
-                return new SortowaniePoPodsumowaniachDekorator(new WalutaDekorator(wydatki, walutaSkrot), RodzajPolaPivotGrida.Wiersze, nameof(WydatkiNaOkresZSortowaniem.NazwaOkresuDoAnaliz), nameof(WydatkiNaOkresZSortowaniem.Kwota), false);
+                return new SortowaniePoPodsumowaniachDekorator(new WalutaDekorator(wydatki, walutaSkrot), RodzajPolaPivotGrida.Wiersze, nameof(vWydatek.NazwaOkresuDoAnaliz), nameof(vWydatek.Kwota), false);
         }
 
         /// <summary>
@@ -114,9 +114,9 @@ namespace DralaVel.FinanseDomowe2.BLL.Analiza
             WydatkiNaOkresZSortowaniem wydatki = new WydatkiNaOkresZSortowaniem(System.ComponentModel.ListSortDirection.Ascending);
 
             if (string.IsNullOrWhiteSpace(walutaSkrot))
-                return new SortowaniePoPodsumowaniachDekorator(wydatki, RodzajPolaPivotGrida.Wiersze, nameof(WydatkiNaOkresZSortowaniem.NazwaOkresuDoAnaliz), nameof(WydatkiNaOkresZSortowaniem.Kwota), true);
+                return new SortowaniePoPodsumowaniachDekorator(wydatki, RodzajPolaPivotGrida.Wiersze, nameof(vWydatek.NazwaOkresuDoAnaliz), nameof(vWydatek.Kwota), true);
             else
-                return new SortowaniePoPodsumowaniachDekorator(new WalutaDekorator(wydatki, walutaSkrot), RodzajPolaPivotGrida.Wiersze, nameof(WydatkiNaOkresZSortowaniem.NazwaOkresuDoAnaliz), nameof(WydatkiNaOkresZSortowaniem.Kwota), true);
+                return new SortowaniePoPodsumowaniachDekorator(new WalutaDekorator(wydatki, walutaSkrot), RodzajPolaPivotGrida.Wiersze, nameof(vWydatek.NazwaOkresuDoAnaliz), nameof(vWydatek.Kwota), true);
         }
 
         /// <summary>
@@ -179,9 +179,9 @@ namespace DralaVel.FinanseDomowe2.BLL.Analiza
             WydatkiNaOsobe wydatki = new WydatkiNaOsobe(System.ComponentModel.ListSortDirection.Descending);
 
             if (string.IsNullOrWhiteSpace(walutaSkrot))
-                return new SortowaniePoPodsumowaniachDekorator(wydatki, RodzajPolaPivotGrida.Wiersze, nameof(WydatkiNaOsobe.OsobaNazwaWyswietlana), nameof(WydatkiNaOsobe.Kwota), false);
+                return new SortowaniePoPodsumowaniachDekorator(wydatki, RodzajPolaPivotGrida.Wiersze, nameof(vWydatek.OsobaNazwaWyswietlana), nameof(vWydatek.Kwota), false);
             else
-                return new SortowaniePoPodsumowaniachDekorator(new WalutaDekorator(wydatki, walutaSkrot), RodzajPolaPivotGrida.Wiersze, nameof(WydatkiNaOsobe.OsobaNazwaWyswietlana), nameof(WydatkiNaOsobe.Kwota), false);
+                return new SortowaniePoPodsumowaniachDekorator(new WalutaDekorator(wydatki, walutaSkrot), RodzajPolaPivotGrida.Wiersze, nameof(vWydatek.OsobaNazwaWyswietlana), nameof(vWydatek.Kwota), false);
         }
 
         /// <summary>
@@ -193,9 +193,9 @@ namespace DralaVel.FinanseDomowe2.BLL.Analiza
             WydatkiNaOsobe wydatki = new WydatkiNaOsobe(System.ComponentModel.ListSortDirection.Ascending);
 
             if (string.IsNullOrWhiteSpace(walutaSkrot))
-                return new SortowaniePoPodsumowaniachDekorator(wydatki, RodzajPolaPivotGrida.Wiersze, nameof(WydatkiNaOsobe.OsobaNazwaWyswietlana), nameof(WydatkiNaOsobe.Kwota), true);
+                return new SortowaniePoPodsumowaniachDekorator(wydatki, RodzajPolaPivotGrida.Wiersze, nameof(vWydatek.OsobaNazwaWyswietlana), nameof(vWydatek.Kwota), true);
             else
-                return new SortowaniePoPodsumowaniachDekorator(new WalutaDekorator(wydatki, walutaSkrot), RodzajPolaPivotGrida.Wiersze, nameof(WydatkiNaOsobe.OsobaNazwaWyswietlana), nameof(WydatkiNaOsobe.Kwota), true);
+                return new SortowaniePoPodsumowaniachDekorator(new WalutaDekorator(wydatki, walutaSkrot), RodzajPolaPivotGrida.Wiersze, nameof(vWydatek.OsobaNazwaWyswietlana), nameof(vWydatek.Kwota), true);
         }
 
         public static ParametryDoAnalizy WydatkiNaOsobePosortowanePoKwocieMalejaco(IEnumerable<int> lata, IEnumerable<string> okresy, string walutaSkrot = null)
@@ -232,9 +232,9 @@ namespace DralaVel.FinanseDomowe2.BLL.Analiza
             WydatkiNaCoWydano wydatki = new WydatkiNaCoWydano(true);
 
             if (string.IsNullOrWhiteSpace(walutaSkrot))
-                return new SortowaniePoPodsumowaniachDekorator(wydatki, RodzajPolaPivotGrida.Wiersze, nameof(WydatkiNaCoWydano.NazwaKategorii), nameof(WydatkiNaCoWydano.Kwota), false);
+                return new SortowaniePoPodsumowaniachDekorator(wydatki, RodzajPolaPivotGrida.Wiersze, nameof(vWydatek.NazwaKategorii), nameof(vWydatek.Kwota), false);
             else
-                return new SortowaniePoPodsumowaniachDekorator(new WalutaDekorator(wydatki, walutaSkrot), RodzajPolaPivotGrida.Wiersze, nameof(WydatkiNaCoWydano.NazwaKategorii), nameof(WydatkiNaCoWydano.Kwota), false);
+                return new SortowaniePoPodsumowaniachDekorator(new WalutaDekorator(wydatki, walutaSkrot), RodzajPolaPivotGrida.Wiersze, nameof(vWydatek.NazwaKategorii), nameof(vWydatek.Kwota), false);
         }
 
         public static ParametryDoAnalizy WydatkiNaCoWydanoPKPosortowanePoKwocieRosnaco(string walutaSkrot = null)
@@ -242,9 +242,9 @@ namespace DralaVel.FinanseDomowe2.BLL.Analiza
             WydatkiNaCoWydano wydatki = new WydatkiNaCoWydano(true);
 
             if (string.IsNullOrWhiteSpace(walutaSkrot))
-                return new SortowaniePoPodsumowaniachDekorator(wydatki, RodzajPolaPivotGrida.Wiersze, nameof(WydatkiNaCoWydano.NazwaKategorii), nameof(WydatkiNaCoWydano.Kwota), true);
+                return new SortowaniePoPodsumowaniachDekorator(wydatki, RodzajPolaPivotGrida.Wiersze, nameof(vWydatek.NazwaKategorii), nameof(vWydatek.Kwota), true);
             else
-                return new SortowaniePoPodsumowaniachDekorator(new WalutaDekorator(wydatki, walutaSkrot), RodzajPolaPivotGrida.Wiersze, nameof(WydatkiNaCoWydano.NazwaKategorii), nameof(WydatkiNaCoWydano.Kwota), true);
+                return new SortowaniePoPodsumowaniachDekorator(new WalutaDekorator(wydatki, walutaSkrot), RodzajPolaPivotGrida.Wiersze, nameof(vWydatek.NazwaKategorii), nameof(vWydatek.Kwota), true);
         }
 
         /// <summary>
@@ -270,9 +270,9 @@ namespace DralaVel.FinanseDomowe2.BLL.Analiza
             WydatkiNaCoWydano wydatki = new WydatkiNaCoWydano(false);
 
             if (string.IsNullOrWhiteSpace(walutaSkrot))
-                return new SortowaniePoPodsumowaniachDekorator(wydatki, RodzajPolaPivotGrida.Wiersze, nameof(WydatkiNaCoWydano.KategoriaWydatkowNazwaGrupy), nameof(WydatkiNaCoWydano.Kwota), false);
+                return new SortowaniePoPodsumowaniachDekorator(wydatki, RodzajPolaPivotGrida.Wiersze, nameof(vWydatek.KategoriaWydatkowNazwaGrupy), nameof(vWydatek.Kwota), false);
             else
-                return new SortowaniePoPodsumowaniachDekorator(new WalutaDekorator(wydatki, walutaSkrot), RodzajPolaPivotGrida.Wiersze, nameof(WydatkiNaCoWydano.KategoriaWydatkowNazwaGrupy), nameof(WydatkiNaCoWydano.Kwota), false);
+                return new SortowaniePoPodsumowaniachDekorator(new WalutaDekorator(wydatki, walutaSkrot), RodzajPolaPivotGrida.Wiersze, nameof(vWydatek.KategoriaWydatkowNazwaGrupy), nameof(vWydatek.Kwota), false);
         }
 
         public static ParametryDoAnalizy WydatkiNaCoWydanoKPosortowanePoKwocieRosnaco(string walutaSkrot = null)
@@ -280,9 +280,9 @@ namespace DralaVel.FinanseDomowe2.BLL.Analiza
             WydatkiNaCoWydano wydatki = new WydatkiNaCoWydano(false);
 
             if (string.IsNullOrWhiteSpace(walutaSkrot))
-                return new SortowaniePoPodsumowaniachDekorator(wydatki, RodzajPolaPivotGrida.Wiersze, nameof(WydatkiNaCoWydano.KategoriaWydatkowNazwaGrupy), nameof(WydatkiNaCoWydano.Kwota), true);
+                return new SortowaniePoPodsumowaniachDekorator(wydatki, RodzajPolaPivotGrida.Wiersze, nameof(vWydatek.KategoriaWydatkowNazwaGrupy), nameof(vWydatek.Kwota), true);
             else
-                return new SortowaniePoPodsumowaniachDekorator(new WalutaDekorator(wydatki, walutaSkrot), RodzajPolaPivotGrida.Wiersze, nameof(WydatkiNaCoWydano.KategoriaWydatkowNazwaGrupy), nameof(WydatkiNaCoWydano.Kwota), true);
+                return new SortowaniePoPodsumowaniachDekorator(new WalutaDekorator(wydatki, walutaSkrot), RodzajPolaPivotGrida.Wiersze, nameof(vWydatek.KategoriaWydatkowNazwaGrupy), nameof(vWydatek.Kwota), true);
         }
 
         public static ParametryDoAnalizy WydatkiNaCoWydanoPKPosortowanePoKwocieMalejaco(IEnumerable<int> lata, IEnumerable<string> okresy, string walutaSkrot = null)
@@ -347,9 +347,9 @@ namespace DralaVel.FinanseDomowe2.BLL.Analiza
             WydatkiUzywalnoscKategorii wydatki = new WydatkiUzywalnoscKategorii(false);
 
             if (string.IsNullOrWhiteSpace(walutaSkrot))
-                return new SortowaniePoPodsumowaniachDekorator(wydatki, RodzajPolaPivotGrida.Wiersze, nameof(WydatkiNaCoWydano.KategoriaWydatkowNazwaGrupy), nameof(WydatkiNaCoWydano.Kwota), false);
+                return new SortowaniePoPodsumowaniachDekorator(wydatki, RodzajPolaPivotGrida.Wiersze, nameof(vWydatek.KategoriaWydatkowNazwaGrupy), nameof(vWydatek.Kwota), false);
             else
-                return new SortowaniePoPodsumowaniachDekorator(new WalutaDekorator(wydatki, walutaSkrot), RodzajPolaPivotGrida.Wiersze, nameof(WydatkiNaCoWydano.KategoriaWydatkowNazwaGrupy), nameof(WydatkiNaCoWydano.Kwota), false);
+                return new SortowaniePoPodsumowaniachDekorator(new WalutaDekorator(wydatki, walutaSkrot), RodzajPolaPivotGrida.Wiersze, nameof(vWydatek.KategoriaWydatkowNazwaGrupy), nameof(vWydatek.Kwota), false);
         }
 
         public static ParametryDoAnalizy WydatkiUzywalnoscKategoriiPosortowanePoIlosciRosnaco(string walutaSkrot = null)
@@ -357,9 +357,9 @@ namespace DralaVel.FinanseDomowe2.BLL.Analiza
             WydatkiUzywalnoscKategorii wydatki = new WydatkiUzywalnoscKategorii(false);
 
             if (string.IsNullOrWhiteSpace(walutaSkrot))
-                return new SortowaniePoPodsumowaniachDekorator(wydatki, RodzajPolaPivotGrida.Wiersze, nameof(WydatkiNaCoWydano.KategoriaWydatkowNazwaGrupy), nameof(WydatkiNaCoWydano.Kwota), true);
+                return new SortowaniePoPodsumowaniachDekorator(wydatki, RodzajPolaPivotGrida.Wiersze, nameof(vWydatek.KategoriaWydatkowNazwaGrupy), nameof(vWydatek.Kwota), true);
             else
-                return new SortowaniePoPodsumowaniachDekorator(new WalutaDekorator(wydatki, walutaSkrot), RodzajPolaPivotGrida.Wiersze, nameof(WydatkiNaCoWydano.KategoriaWydatkowNazwaGrupy), nameof(WydatkiNaCoWydano.Kwota), true);
+                return new SortowaniePoPodsumowaniachDekorator(new WalutaDekorator(wydatki, walutaSkrot), RodzajPolaPivotGrida.Wiersze, nameof(vWydatek.KategoriaWydatkowNazwaGrupy), nameof(vWydatek.Kwota), true);
         }
 
         /// <summary>
@@ -383,9 +383,9 @@ namespace DralaVel.FinanseDomowe2.BLL.Analiza
             WydatkiUzywalnoscKategorii wydatki = new WydatkiUzywalnoscKategorii(true);
 
             if (string.IsNullOrWhiteSpace(walutaSkrot))
-                return new SortowaniePoPodsumowaniachDekorator(wydatki, RodzajPolaPivotGrida.Wiersze, nameof(WydatkiNaCoWydano.NazwaKategorii), nameof(WydatkiNaCoWydano.Kwota), false);
+                return new SortowaniePoPodsumowaniachDekorator(wydatki, RodzajPolaPivotGrida.Wiersze, nameof(vWydatek.NazwaKategorii), nameof(vWydatek.Kwota), false);
             else
-                return new SortowaniePoPodsumowaniachDekorator(new WalutaDekorator(wydatki, walutaSkrot), RodzajPolaPivotGrida.Wiersze, nameof(WydatkiNaCoWydano.NazwaKategorii), nameof(WydatkiNaCoWydano.Kwota), false);
+                return new SortowaniePoPodsumowaniachDekorator(new WalutaDekorator(wydatki, walutaSkrot), RodzajPolaPivotGrida.Wiersze, nameof(vWydatek.NazwaKategorii), nameof(vWydatek.Kwota), false);
         }
 
         public static ParametryDoAnalizy WydatkiUzywalnoscPodKategoriiPosortowanePoIlosciRosnaco(string walutaSkrot = null)
@@ -393,9 +393,9 @@ namespace DralaVel.FinanseDomowe2.BLL.Analiza
             WydatkiUzywalnoscKategorii wydatki = new WydatkiUzywalnoscKategorii(true);
 
             if (string.IsNullOrWhiteSpace(walutaSkrot))
-                return new SortowaniePoPodsumowaniachDekorator(wydatki, RodzajPolaPivotGrida.Wiersze, nameof(WydatkiNaCoWydano.NazwaKategorii), nameof(WydatkiNaCoWydano.Kwota), true);
+                return new SortowaniePoPodsumowaniachDekorator(wydatki, RodzajPolaPivotGrida.Wiersze, nameof(vWydatek.NazwaKategorii), nameof(vWydatek.Kwota), true);
             else
-                return new SortowaniePoPodsumowaniachDekorator(new WalutaDekorator(wydatki, walutaSkrot), RodzajPolaPivotGrida.Wiersze, nameof(WydatkiNaCoWydano.NazwaKategorii), nameof(WydatkiNaCoWydano.Kwota), true);
+                return new SortowaniePoPodsumowaniachDekorator(new WalutaDekorator(wydatki, walutaSkrot), RodzajPolaPivotGrida.Wiersze, nameof(vWydatek.NazwaKategorii), nameof(vWydatek.Kwota), true);
         }
 
         public static ParametryDoAnalizy WydatkiUzywalnoscKategoriiPosortowanePoIlosciMalejaco(IEnumerable<int> lata, IEnumerable<string> okresy, string walutaSkrot = null)
@@ -516,9 +516,9 @@ namespace DralaVel.FinanseDomowe2.BLL.Analiza
             WydatkiDlaKategorii wydatki = new WydatkiDlaKategorii(false);
 
             if (string.IsNullOrWhiteSpace(walutaSkrot))
-                return new SortowaniePoPodsumowaniachDekorator(wydatki, RodzajPolaPivotGrida.Wiersze, nameof(WydatkiDlaKategorii.KategoriaWydatkowNazwaGrupy), nameof(WydatkiNaCoWydano.Kwota), false);
+                return new SortowaniePoPodsumowaniachDekorator(wydatki, RodzajPolaPivotGrida.Wiersze, nameof(vWydatek.KategoriaWydatkowNazwaGrupy), nameof(vWydatek.Kwota), false);
             else
-                return new SortowaniePoPodsumowaniachDekorator(new WalutaDekorator(wydatki, walutaSkrot), RodzajPolaPivotGrida.Wiersze, nameof(WydatkiDlaKategorii.KategoriaWydatkowNazwaGrupy), nameof(WydatkiNaCoWydano.Kwota), false);
+                return new SortowaniePoPodsumowaniachDekorator(new WalutaDekorator(wydatki, walutaSkrot), RodzajPolaPivotGrida.Wiersze, nameof(vWydatek.KategoriaWydatkowNazwaGrupy), nameof(vWydatek.Kwota), false);
         }
 
         public static ParametryDoAnalizy WydatkiDlaKategoriiRosnaco(string walutaSkrot = null)
@@ -526,9 +526,9 @@ namespace DralaVel.FinanseDomowe2.BLL.Analiza
             WydatkiDlaKategorii wydatki = new WydatkiDlaKategorii(false);
 
             if (string.IsNullOrWhiteSpace(walutaSkrot))
-                return new SortowaniePoPodsumowaniachDekorator(wydatki, RodzajPolaPivotGrida.Wiersze, nameof(WydatkiDlaKategorii.KategoriaWydatkowNazwaGrupy), nameof(WydatkiNaCoWydano.Kwota), true);
+                return new SortowaniePoPodsumowaniachDekorator(wydatki, RodzajPolaPivotGrida.Wiersze, nameof(vWydatek.KategoriaWydatkowNazwaGrupy), nameof(vWydatek.Kwota), true);
             else
-                return new SortowaniePoPodsumowaniachDekorator(new WalutaDekorator(wydatki, walutaSkrot), RodzajPolaPivotGrida.Wiersze, nameof(WydatkiDlaKategorii.KategoriaWydatkowNazwaGrupy), nameof(WydatkiNaCoWydano.Kwota), true);
+                return new SortowaniePoPodsumowaniachDekorator(new WalutaDekorator(wydatki, walutaSkrot), RodzajPolaPivotGrida.Wiersze, nameof(vWydatek.KategoriaWydatkowNazwaGrupy), nameof(vWydatek.Kwota), true);
         }
 
         /// <summary>
@@ -539,9 +539,9 @@ namespace DralaVel.FinanseDomowe2.BLL.Analiza
             WydatkiDlaKategorii wydatki = new WydatkiDlaKategorii(true);
 
             if (string.IsNullOrWhiteSpace(walutaSkrot))
-                return new SortowaniePoPodsumowaniachDekorator(wydatki, RodzajPolaPivotGrida.Wiersze, nameof(WydatkiDlaKategorii.NazwaKategorii), nameof(WydatkiNaCoWydano.Kwota), false);
+                return new SortowaniePoPodsumowaniachDekorator(wydatki, RodzajPolaPivotGrida.Wiersze, nameof(vWydatek.NazwaKategorii), nameof(vWydatek.Kwota), false);
             else
-                return new SortowaniePoPodsumowaniachDekorator(new WalutaDekorator(wydatki, walutaSkrot), RodzajPolaPivotGrida.Wiersze, nameof(WydatkiDlaKategorii.NazwaKategorii), nameof(WydatkiNaCoWydano.Kwota), false);
+                return new SortowaniePoPodsumowaniachDekorator(new WalutaDekorator(wydatki, walutaSkrot), RodzajPolaPivotGrida.Wiersze, nameof(vWydatek.NazwaKategorii), nameof(vWydatek.Kwota), false);
         }
 
         public static ParametryDoAnalizy WydatkiDlaPodKategoriiRosnaco(string walutaSkrot = null)
@@ -549,9 +549,9 @@ namespace DralaVel.FinanseDomowe2.BLL.Analiza
             WydatkiDlaKategorii wydatki = new WydatkiDlaKategorii(true);
 
             if (string.IsNullOrWhiteSpace(walutaSkrot))
-                return new SortowaniePoPodsumowaniachDekorator(wydatki, RodzajPolaPivotGrida.Wiersze, nameof(WydatkiDlaKategorii.NazwaKategorii), nameof(WydatkiNaCoWydano.Kwota), true);
+                return new SortowaniePoPodsumowaniachDekorator(wydatki, RodzajPolaPivotGrida.Wiersze, nameof(vWydatek.NazwaKategorii), nameof(vWydatek.Kwota), true);
             else
-                return new SortowaniePoPodsumowaniachDekorator(new WalutaDekorator(wydatki, walutaSkrot), RodzajPolaPivotGrida.Wiersze, nameof(WydatkiDlaKategorii.NazwaKategorii), nameof(WydatkiNaCoWydano.Kwota), true);
+                return new SortowaniePoPodsumowaniachDekorator(new WalutaDekorator(wydatki, walutaSkrot), RodzajPolaPivotGrida.Wiersze, nameof(vWydatek.NazwaKategorii), nameof(vWydatek.Kwota), true);
         }
 
         public static ParametryDoAnalizy WydatkiDlaKategoriiMalejaco(IEnumerable<int> lata, IEnumerable<string> okresy, string walutaSkrot = null)
@@ -788,9 +788,9 @@ namespace DralaVel.FinanseDomowe2.BLL.Analiza
             PrzychodyNaOkresZSortowaniem przychody = new PrzychodyNaOkresZSortowaniem(System.ComponentModel.ListSortDirection.Descending);
 
             if (string.IsNullOrWhiteSpace(walutaSkrot))
-                return new SortowaniePoPodsumowaniachDekorator(przychody, RodzajPolaPivotGrida.Wiersze, nameof(PrzychodyNaOkresZSortowaniem.NazwaOkresuDoAnaliz), nameof(PrzychodyNaOkresZSortowaniem.Kwota), false);
+                return new SortowaniePoPodsumowaniachDekorator(przychody, RodzajPolaPivotGrida.Wiersze, nameof(vPrzychod.NazwaOkresuDoAnaliz), nameof(vPrzychod.Kwota), false);
             else
-                return new SortowaniePoPodsumowaniachDekorator(new WalutaDekorator(przychody, walutaSkrot), RodzajPolaPivotGrida.Wiersze, nameof(PrzychodyNaOkresZSortowaniem.NazwaOkresuDoAnaliz), nameof(PrzychodyNaOkresZSortowaniem.Kwota), false);
+                return new SortowaniePoPodsumowaniachDekorator(new WalutaDekorator(przychody, walutaSkrot), RodzajPolaPivotGrida.Wiersze, nameof(vPrzychod.NazwaOkresuDoAnaliz), nameof(vPrzychod.Kwota), false);
         }
 
         /// <summary>
@@ -801,9 +801,9 @@ namespace DralaVel.FinanseDomowe2.BLL.Analiza
             PrzychodyNaOkresZSortowaniem przychody = new PrzychodyNaOkresZSortowaniem(System.ComponentModel.ListSortDirection.Ascending);
 
             if (string.IsNullOrWhiteSpace(walutaSkrot))
-                return new SortowaniePoPodsumowaniachDekorator(przychody, RodzajPolaPivotGrida.Wiersze, nameof(PrzychodyNaOkresZSortowaniem.NazwaOkresuDoAnaliz), nameof(PrzychodyNaOkresZSortowaniem.Kwota), true);
+                return new SortowaniePoPodsumowaniachDekorator(przychody, RodzajPolaPivotGrida.Wiersze, nameof(vPrzychod.NazwaOkresuDoAnaliz), nameof(vPrzychod.Kwota), true);
             else
-                return new SortowaniePoPodsumowaniachDekorator(new WalutaDekorator(przychody, walutaSkrot), RodzajPolaPivotGrida.Wiersze, nameof(PrzychodyNaOkresZSortowaniem.NazwaOkresuDoAnaliz), nameof(PrzychodyNaOkresZSortowaniem.Kwota), true);
+                return new SortowaniePoPodsumowaniachDekorator(new WalutaDekorator(przychody, walutaSkrot), RodzajPolaPivotGrida.Wiersze, nameof(vPrzychod.NazwaOkresuDoAnaliz), nameof(vPrzychod.Kwota), true);
         }
 
         public static ParametryDoAnalizy PrzychodyNaOkresPosortowanePoKwocieMalejaco(IEnumerable<int> lata, IEnumerable<string> okresy, string walutaSkrot = null)
@@ -871,9 +871,9 @@ namespace DralaVel.FinanseDomowe2.BLL.Analiza
             PrzychodySkadOtrzymano przychody = new PrzychodySkadOtrzymano(true);
 
             if (string.IsNullOrWhiteSpace(walutaSkrot))
-                return new SortowaniePoPodsumowaniachDekorator(przychody, RodzajPolaPivotGrida.Wiersze, nameof(PrzychodySkadOtrzymano.NazwaKategorii), nameof(PrzychodySkadOtrzymano.Kwota), false);
+                return new SortowaniePoPodsumowaniachDekorator(przychody, RodzajPolaPivotGrida.Wiersze, nameof(vPrzychod.NazwaKategorii), nameof(vPrzychod.Kwota), false);
             else
-                return new SortowaniePoPodsumowaniachDekorator(new WalutaDekorator(przychody, walutaSkrot), RodzajPolaPivotGrida.Wiersze, nameof(PrzychodySkadOtrzymano.NazwaKategorii), nameof(PrzychodySkadOtrzymano.Kwota), false);
+                return new SortowaniePoPodsumowaniachDekorator(new WalutaDekorator(przychody, walutaSkrot), RodzajPolaPivotGrida.Wiersze, nameof(vPrzychod.NazwaKategorii), nameof(vPrzychod.Kwota), false);
         }
 
         public static ParametryDoAnalizy PrzychodySkadOtrzymanoPKPosortowanePoKwocieRosnaco(string walutaSkrot = null)
@@ -881,9 +881,9 @@ namespace DralaVel.FinanseDomowe2.BLL.Analiza
             PrzychodySkadOtrzymano przychody = new PrzychodySkadOtrzymano(true);
 
             if (string.IsNullOrWhiteSpace(walutaSkrot))
-                return new SortowaniePoPodsumowaniachDekorator(przychody, RodzajPolaPivotGrida.Wiersze, nameof(PrzychodySkadOtrzymano.NazwaKategorii), nameof(PrzychodySkadOtrzymano.Kwota), true);
+                return new SortowaniePoPodsumowaniachDekorator(przychody, RodzajPolaPivotGrida.Wiersze, nameof(vPrzychod.NazwaKategorii), nameof(vPrzychod.Kwota), true);
             else
-                return new SortowaniePoPodsumowaniachDekorator(new WalutaDekorator(przychody, walutaSkrot), RodzajPolaPivotGrida.Wiersze, nameof(PrzychodySkadOtrzymano.NazwaKategorii), nameof(PrzychodySkadOtrzymano.Kwota), true);
+                return new SortowaniePoPodsumowaniachDekorator(new WalutaDekorator(przychody, walutaSkrot), RodzajPolaPivotGrida.Wiersze, nameof(vPrzychod.NazwaKategorii), nameof(vPrzychod.Kwota), true);
         }
 
         /// <summary>
@@ -904,9 +904,9 @@ namespace DralaVel.FinanseDomowe2.BLL.Analiza
             PrzychodySkadOtrzymano przychody = new PrzychodySkadOtrzymano(false);
 
             if (string.IsNullOrWhiteSpace(walutaSkrot))
-                return new SortowaniePoPodsumowaniachDekorator(przychody, RodzajPolaPivotGrida.Wiersze, nameof(PrzychodySkadOtrzymano.KategoriaPrzychodowNazwaGrupy), nameof(PrzychodySkadOtrzymano.Kwota), false);
+                return new SortowaniePoPodsumowaniachDekorator(przychody, RodzajPolaPivotGrida.Wiersze, nameof(vPrzychod.KategoriaPrzychodowNazwaGrupy), nameof(vPrzychod.Kwota), false);
             else
-                return new SortowaniePoPodsumowaniachDekorator(new WalutaDekorator(przychody, walutaSkrot), RodzajPolaPivotGrida.Wiersze, nameof(PrzychodySkadOtrzymano.KategoriaPrzychodowNazwaGrupy), nameof(PrzychodySkadOtrzymano.Kwota), false);
+                return new SortowaniePoPodsumowaniachDekorator(new WalutaDekorator(przychody, walutaSkrot), RodzajPolaPivotGrida.Wiersze, nameof(vPrzychod.KategoriaPrzychodowNazwaGrupy), nameof(vPrzychod.Kwota), false);
         }
 
         public static ParametryDoAnalizy PrzychodySkadOtrzymanoKPosortowanePoKwocieRosnaco(string walutaSkrot = null)
@@ -914,9 +914,9 @@ namespace DralaVel.FinanseDomowe2.BLL.Analiza
             PrzychodySkadOtrzymano przychody = new PrzychodySkadOtrzymano(false);
 
             if (string.IsNullOrWhiteSpace(walutaSkrot))
-                return new SortowaniePoPodsumowaniachDekorator(przychody, RodzajPolaPivotGrida.Wiersze, nameof(PrzychodySkadOtrzymano.KategoriaPrzychodowNazwaGrupy), nameof(PrzychodySkadOtrzymano.Kwota), true);
+                return new SortowaniePoPodsumowaniachDekorator(przychody, RodzajPolaPivotGrida.Wiersze, nameof(vPrzychod.KategoriaPrzychodowNazwaGrupy), nameof(vPrzychod.Kwota), true);
             else
-                return new SortowaniePoPodsumowaniachDekorator(new WalutaDekorator(przychody, walutaSkrot), RodzajPolaPivotGrida.Wiersze, nameof(PrzychodySkadOtrzymano.KategoriaPrzychodowNazwaGrupy), nameof(PrzychodySkadOtrzymano.Kwota), true);
+                return new SortowaniePoPodsumowaniachDekorator(new WalutaDekorator(przychody, walutaSkrot), RodzajPolaPivotGrida.Wiersze, nameof(vPrzychod.KategoriaPrzychodowNazwaGrupy), nameof(vPrzychod.Kwota), true);
         }
 
         public static ParametryDoAnalizy PrzychodySkadOtrzymanoPKPosortowanePoKwocieMalejaco(IEnumerable<int> lata, IEnumerable<string> okresy, string walutaSkrot = null)
@@ -976,9 +976,9 @@ namespace DralaVel.FinanseDomowe2.BLL.Analiza
             PrzychodyUzywalnoscKategorii przychody = new PrzychodyUzywalnoscKategorii(false);
 
             if (string.IsNullOrWhiteSpace(walutaSkrot))
-                return new SortowaniePoPodsumowaniachDekorator(przychody, RodzajPolaPivotGrida.Wiersze, nameof(PrzychodySkadOtrzymano.KategoriaPrzychodowNazwaGrupy), nameof(PrzychodySkadOtrzymano.Kwota), false);
+                return new SortowaniePoPodsumowaniachDekorator(przychody, RodzajPolaPivotGrida.Wiersze, nameof(vPrzychod.KategoriaPrzychodowNazwaGrupy), nameof(vPrzychod.Kwota), false);
             else
-                return new SortowaniePoPodsumowaniachDekorator(new WalutaDekorator(przychody, walutaSkrot), RodzajPolaPivotGrida.Wiersze, nameof(PrzychodySkadOtrzymano.KategoriaPrzychodowNazwaGrupy), nameof(PrzychodySkadOtrzymano.Kwota), false);
+                return new SortowaniePoPodsumowaniachDekorator(new WalutaDekorator(przychody, walutaSkrot), RodzajPolaPivotGrida.Wiersze, nameof(vPrzychod.KategoriaPrzychodowNazwaGrupy), nameof(vPrzychod.Kwota), false);
         }
 
         public static ParametryDoAnalizy PrzychodyUzywalnoscKategoriiPosortowanePoIlosciRosnaco(string walutaSkrot = null)
@@ -986,9 +986,9 @@ namespace DralaVel.FinanseDomowe2.BLL.Analiza
             PrzychodyUzywalnoscKategorii przychody = new PrzychodyUzywalnoscKategorii(false);
 
             if (string.IsNullOrWhiteSpace(walutaSkrot))
-                return new SortowaniePoPodsumowaniachDekorator(przychody, RodzajPolaPivotGrida.Wiersze, nameof(PrzychodySkadOtrzymano.KategoriaPrzychodowNazwaGrupy), nameof(PrzychodySkadOtrzymano.Kwota), true);
+                return new SortowaniePoPodsumowaniachDekorator(przychody, RodzajPolaPivotGrida.Wiersze, nameof(vPrzychod.KategoriaPrzychodowNazwaGrupy), nameof(vPrzychod.Kwota), true);
             else
-                return new SortowaniePoPodsumowaniachDekorator(new WalutaDekorator(przychody, walutaSkrot), RodzajPolaPivotGrida.Wiersze, nameof(PrzychodySkadOtrzymano.KategoriaPrzychodowNazwaGrupy), nameof(PrzychodySkadOtrzymano.Kwota), true);
+                return new SortowaniePoPodsumowaniachDekorator(new WalutaDekorator(przychody, walutaSkrot), RodzajPolaPivotGrida.Wiersze, nameof(vPrzychod.KategoriaPrzychodowNazwaGrupy), nameof(vPrzychod.Kwota), true);
         }
 
         /// <summary>
@@ -1009,9 +1009,9 @@ namespace DralaVel.FinanseDomowe2.BLL.Analiza
             PrzychodyUzywalnoscKategorii przychody = new PrzychodyUzywalnoscKategorii(true);
 
             if (string.IsNullOrWhiteSpace(walutaSkrot))
-                return new SortowaniePoPodsumowaniachDekorator(przychody, RodzajPolaPivotGrida.Wiersze, nameof(PrzychodySkadOtrzymano.NazwaKategorii), nameof(PrzychodySkadOtrzymano.Kwota), false);
+                return new SortowaniePoPodsumowaniachDekorator(przychody, RodzajPolaPivotGrida.Wiersze, nameof(vPrzychod.NazwaKategorii), nameof(vPrzychod.Kwota), false);
             else
-                return new SortowaniePoPodsumowaniachDekorator(new WalutaDekorator(przychody, walutaSkrot), RodzajPolaPivotGrida.Wiersze, nameof(PrzychodySkadOtrzymano.NazwaKategorii), nameof(PrzychodySkadOtrzymano.Kwota), false);
+                return new SortowaniePoPodsumowaniachDekorator(new WalutaDekorator(przychody, walutaSkrot), RodzajPolaPivotGrida.Wiersze, nameof(vPrzychod.NazwaKategorii), nameof(vPrzychod.Kwota), false);
         }
 
         public static ParametryDoAnalizy PrzychodyUzywalnoscPodKategoriiPosortowanePoIlosciRosnaco(string walutaSkrot = null)
@@ -1019,9 +1019,9 @@ namespace DralaVel.FinanseDomowe2.BLL.Analiza
             PrzychodyUzywalnoscKategorii przychody = new PrzychodyUzywalnoscKategorii(true);
 
             if (string.IsNullOrWhiteSpace(walutaSkrot))
-                return new SortowaniePoPodsumowaniachDekorator(przychody, RodzajPolaPivotGrida.Wiersze, nameof(PrzychodySkadOtrzymano.NazwaKategorii), nameof(PrzychodySkadOtrzymano.Kwota), true);
+                return new SortowaniePoPodsumowaniachDekorator(przychody, RodzajPolaPivotGrida.Wiersze, nameof(vPrzychod.NazwaKategorii), nameof(vPrzychod.Kwota), true);
             else
-                return new SortowaniePoPodsumowaniachDekorator(new WalutaDekorator(przychody, walutaSkrot), RodzajPolaPivotGrida.Wiersze, nameof(PrzychodySkadOtrzymano.NazwaKategorii), nameof(PrzychodySkadOtrzymano.Kwota), true);
+                return new SortowaniePoPodsumowaniachDekorator(new WalutaDekorator(przychody, walutaSkrot), RodzajPolaPivotGrida.Wiersze, nameof(vPrzychod.NazwaKategorii), nameof(vPrzychod.Kwota), true);
         }
 
         public static ParametryDoAnalizy PrzychodyUzywalnoscKategoriiPosortowanePoIlosciMalejaco(IEnumerable<int> lata, IEnumerable<string> okresy, string walutaSkrot = null)
@@ -1141,9 +1141,9 @@ namespace DralaVel.FinanseDomowe2.BLL.Analiza
             PrzychodyDlaKategorii przychody = new PrzychodyDlaKategorii(false);
 
             if (string.IsNullOrWhiteSpace(walutaSkrot))
-                return new SortowaniePoPodsumowaniachDekorator(przychody, RodzajPolaPivotGrida.Wiersze, nameof(PrzychodySkadOtrzymano.KategoriaPrzychodowNazwaGrupy), nameof(PrzychodySkadOtrzymano.Kwota), false);
+                return new SortowaniePoPodsumowaniachDekorator(przychody, RodzajPolaPivotGrida.Wiersze, nameof(vPrzychod.KategoriaPrzychodowNazwaGrupy), nameof(vPrzychod.Kwota), false);
             else
-                return new SortowaniePoPodsumowaniachDekorator(new WalutaDekorator(przychody, walutaSkrot), RodzajPolaPivotGrida.Wiersze, nameof(PrzychodySkadOtrzymano.KategoriaPrzychodowNazwaGrupy), nameof(PrzychodySkadOtrzymano.Kwota), false);
+                return new SortowaniePoPodsumowaniachDekorator(new WalutaDekorator(przychody, walutaSkrot), RodzajPolaPivotGrida.Wiersze, nameof(vPrzychod.KategoriaPrzychodowNazwaGrupy), nameof(vPrzychod.Kwota), false);
         }
 
         public static ParametryDoAnalizy PrzychodyDlaKategoriiRosnaco(string walutaSkrot = null)
@@ -1151,9 +1151,9 @@ namespace DralaVel.FinanseDomowe2.BLL.Analiza
             PrzychodyDlaKategorii przychody = new PrzychodyDlaKategorii(false);
 
             if (string.IsNullOrWhiteSpace(walutaSkrot))
-                return new SortowaniePoPodsumowaniachDekorator(przychody, RodzajPolaPivotGrida.Wiersze, nameof(PrzychodySkadOtrzymano.KategoriaPrzychodowNazwaGrupy), nameof(PrzychodySkadOtrzymano.Kwota), true);
+                return new SortowaniePoPodsumowaniachDekorator(przychody, RodzajPolaPivotGrida.Wiersze, nameof(vPrzychod.KategoriaPrzychodowNazwaGrupy), nameof(vPrzychod.Kwota), true);
             else
-                return new SortowaniePoPodsumowaniachDekorator(new WalutaDekorator(przychody, walutaSkrot), RodzajPolaPivotGrida.Wiersze, nameof(PrzychodySkadOtrzymano.KategoriaPrzychodowNazwaGrupy), nameof(PrzychodySkadOtrzymano.Kwota), true);
+                return new SortowaniePoPodsumowaniachDekorator(new WalutaDekorator(przychody, walutaSkrot), RodzajPolaPivotGrida.Wiersze, nameof(vPrzychod.KategoriaPrzychodowNazwaGrupy), nameof(vPrzychod.Kwota), true);
         }
 
         /// <summary>
@@ -1164,9 +1164,9 @@ namespace DralaVel.FinanseDomowe2.BLL.Analiza
             PrzychodyDlaKategorii przychody = new PrzychodyDlaKategorii(true);
 
             if (string.IsNullOrWhiteSpace(walutaSkrot))
-                return new SortowaniePoPodsumowaniachDekorator(przychody, RodzajPolaPivotGrida.Wiersze, nameof(PrzychodySkadOtrzymano.NazwaKategorii), nameof(PrzychodySkadOtrzymano.Kwota), false);
+                return new SortowaniePoPodsumowaniachDekorator(przychody, RodzajPolaPivotGrida.Wiersze, nameof(vPrzychod.NazwaKategorii), nameof(vPrzychod.Kwota), false);
             else
-                return new SortowaniePoPodsumowaniachDekorator(new WalutaDekorator(przychody, walutaSkrot), RodzajPolaPivotGrida.Wiersze, nameof(PrzychodySkadOtrzymano.NazwaKategorii), nameof(PrzychodySkadOtrzymano.Kwota), false);
+                return new SortowaniePoPodsumowaniachDekorator(new WalutaDekorator(przychody, walutaSkrot), RodzajPolaPivotGrida.Wiersze, nameof(vPrzychod.NazwaKategorii), nameof(vPrzychod.Kwota), false);
         }
 
         public static ParametryDoAnalizy PrzychodyDlaPodKategoriiRosnaco(string walutaSkrot = null)
@@ -1174,9 +1174,9 @@ namespace DralaVel.FinanseDomowe2.BLL.Analiza
             PrzychodyDlaKategorii przychody = new PrzychodyDlaKategorii(true);
 
             if (string.IsNullOrWhiteSpace(walutaSkrot))
-                return new SortowaniePoPodsumowaniachDekorator(przychody, RodzajPolaPivotGrida.Wiersze, nameof(PrzychodySkadOtrzymano.NazwaKategorii), nameof(PrzychodySkadOtrzymano.Kwota), true);
+                return new SortowaniePoPodsumowaniachDekorator(przychody, RodzajPolaPivotGrida.Wiersze, nameof(vPrzychod.NazwaKategorii), nameof(vPrzychod.Kwota), true);
             else
-                return new SortowaniePoPodsumowaniachDekorator(new WalutaDekorator(przychody, walutaSkrot), RodzajPolaPivotGrida.Wiersze, nameof(PrzychodySkadOtrzymano.NazwaKategorii), nameof(PrzychodySkadOtrzymano.Kwota), true);
+                return new SortowaniePoPodsumowaniachDekorator(new WalutaDekorator(przychody, walutaSkrot), RodzajPolaPivotGrida.Wiersze, nameof(vPrzychod.NazwaKategorii), nameof(vPrzychod.Kwota), true);
         }
 
         public static ParametryDoAnalizy PrzychodyDlaKategoriiMalejaco(IEnumerable<int> lata, IEnumerable<string> okresy, string walutaSkrot = null)
@@ -1320,9 +1320,9 @@ namespace DralaVel.FinanseDomowe2.BLL.Analiza
             PrzychodyNaOsobe przychody = new PrzychodyNaOsobe(System.ComponentModel.ListSortDirection.Descending);
 
             if (string.IsNullOrWhiteSpace(walutaSkrot))
-                return new SortowaniePoPodsumowaniachDekorator(przychody, RodzajPolaPivotGrida.Wiersze, nameof(PrzychodyNaOsobe.OsobaNazwaWyswietlana), nameof(PrzychodyNaOsobe.Kwota), false);
+                return new SortowaniePoPodsumowaniachDekorator(przychody, RodzajPolaPivotGrida.Wiersze, nameof(vPrzychod.OsobaNazwaWyswietlana), nameof(vPrzychod.Kwota), false);
             else
-                return new SortowaniePoPodsumowaniachDekorator(new WalutaDekorator(przychody, walutaSkrot), RodzajPolaPivotGrida.Wiersze, nameof(PrzychodyNaOsobe.OsobaNazwaWyswietlana), nameof(PrzychodyNaOsobe.Kwota), false);
+                return new SortowaniePoPodsumowaniachDekorator(new WalutaDekorator(przychody, walutaSkrot), RodzajPolaPivotGrida.Wiersze, nameof(vPrzychod.OsobaNazwaWyswietlana), nameof(vPrzychod.Kwota), false);
         }
 
         /// <summary>
@@ -1333,9 +1333,9 @@ namespace DralaVel.FinanseDomowe2.BLL.Analiza
             PrzychodyNaOsobe przychody = new PrzychodyNaOsobe(System.ComponentModel.ListSortDirection.Ascending);
 
             if (string.IsNullOrWhiteSpace(walutaSkrot))
-                return new SortowaniePoPodsumowaniachDekorator(przychody, RodzajPolaPivotGrida.Wiersze, nameof(PrzychodyNaOsobe.OsobaNazwaWyswietlana), nameof(PrzychodyNaOsobe.Kwota), true);
+                return new SortowaniePoPodsumowaniachDekorator(przychody, RodzajPolaPivotGrida.Wiersze, nameof(vPrzychod.OsobaNazwaWyswietlana), nameof(vPrzychod.Kwota), true);
             else
-                return new SortowaniePoPodsumowaniachDekorator(new WalutaDekorator(przychody, walutaSkrot), RodzajPolaPivotGrida.Wiersze, nameof(PrzychodyNaOsobe.OsobaNazwaWyswietlana), nameof(PrzychodyNaOsobe.Kwota), true);
+                return new SortowaniePoPodsumowaniachDekorator(new WalutaDekorator(przychody, walutaSkrot), RodzajPolaPivotGrida.Wiersze, nameof(vPrzychod.OsobaNazwaWyswietlana), nameof(vPrzychod.Kwota), true);
         }
 
         public static ParametryDoAnalizy PrzychodyNaOsobePosortowanePoKwocieMalejaco(IEnumerable<int> lata, IEnumerable<string> okresy, string walutaSkrot = null)
@@ -2025,9 +2025,9 @@ namespace DralaVel.FinanseDomowe2.BLL.Analiza
             OgraniczeniaWydatkowDlaKategorii ograniczenia = new OgraniczeniaWydatkowDlaKategorii(false);
 
             if (string.IsNullOrWhiteSpace(walutaSkrot))
-                return new SortowaniePoPodsumowaniachDekorator(ograniczenia, RodzajPolaPivotGrida.Wiersze, nameof(OgraniczeniaWydatkowDlaKategorii.KategoriaWydatkowNazwaGrupy), nameof(OgraniczeniaWydatkowDlaKategorii.KwotaOgraniczenia), false);
+                return new SortowaniePoPodsumowaniachDekorator(ograniczenia, RodzajPolaPivotGrida.Wiersze, nameof(vOgraniczenie.KategoriaWydatkowNazwaGrupy), nameof(vOgraniczenie.KwotaOgraniczenia), false);
             else
-                return new SortowaniePoPodsumowaniachDekorator(new WalutaDekorator(ograniczenia, walutaSkrot), RodzajPolaPivotGrida.Wiersze, nameof(OgraniczeniaWydatkowDlaKategorii.KategoriaWydatkowNazwaGrupy), nameof(OgraniczeniaWydatkowDlaKategorii.KwotaOgraniczenia), false);
+                return new SortowaniePoPodsumowaniachDekorator(new WalutaDekorator(ograniczenia, walutaSkrot), RodzajPolaPivotGrida.Wiersze, nameof(vOgraniczenie.KategoriaWydatkowNazwaGrupy), nameof(vOgraniczenie.KwotaOgraniczenia), false);
         }
 
         public static ParametryDoAnalizy OgraniczeniaWydatkowDlaKategoriiRosnaco(string walutaSkrot = null)
@@ -2035,9 +2035,9 @@ namespace DralaVel.FinanseDomowe2.BLL.Analiza
             OgraniczeniaWydatkowDlaKategorii ograniczenia = new OgraniczeniaWydatkowDlaKategorii(false);
 
             if (string.IsNullOrWhiteSpace(walutaSkrot))
-                return new SortowaniePoPodsumowaniachDekorator(ograniczenia, RodzajPolaPivotGrida.Wiersze, nameof(OgraniczeniaWydatkowDlaKategorii.KategoriaWydatkowNazwaGrupy), nameof(OgraniczeniaWydatkowDlaKategorii.KwotaOgraniczenia), true);
+                return new SortowaniePoPodsumowaniachDekorator(ograniczenia, RodzajPolaPivotGrida.Wiersze, nameof(vOgraniczenie.KategoriaWydatkowNazwaGrupy), nameof(vOgraniczenie.KwotaOgraniczenia), true);
             else
-                return new SortowaniePoPodsumowaniachDekorator(new WalutaDekorator(ograniczenia, walutaSkrot), RodzajPolaPivotGrida.Wiersze, nameof(OgraniczeniaWydatkowDlaKategorii.KategoriaWydatkowNazwaGrupy), nameof(OgraniczeniaWydatkowDlaKategorii.KwotaOgraniczenia), true);
+                return new SortowaniePoPodsumowaniachDekorator(new WalutaDekorator(ograniczenia, walutaSkrot), RodzajPolaPivotGrida.Wiersze, nameof(vOgraniczenie.KategoriaWydatkowNazwaGrupy), nameof(vOgraniczenie.KwotaOgraniczenia), true);
         }
 
         /// <summary>
@@ -2048,9 +2048,9 @@ namespace DralaVel.FinanseDomowe2.BLL.Analiza
             OgraniczeniaWydatkowDlaKategorii ograniczenia = new OgraniczeniaWydatkowDlaKategorii(true);
 
             if (string.IsNullOrWhiteSpace(walutaSkrot))
-                return new SortowaniePoPodsumowaniachDekorator(ograniczenia, RodzajPolaPivotGrida.Wiersze, nameof(OgraniczeniaWydatkowDlaKategorii.NazwaKategorii), nameof(OgraniczeniaWydatkowDlaKategorii.KwotaOgraniczenia), false);
+                return new SortowaniePoPodsumowaniachDekorator(ograniczenia, RodzajPolaPivotGrida.Wiersze, nameof(vOgraniczenie.NazwaKategorii), nameof(vOgraniczenie.KwotaOgraniczenia), false);
             else
-                return new SortowaniePoPodsumowaniachDekorator(new WalutaDekorator(ograniczenia, walutaSkrot), RodzajPolaPivotGrida.Wiersze, nameof(OgraniczeniaWydatkowDlaKategorii.NazwaKategorii), nameof(OgraniczeniaWydatkowDlaKategorii.KwotaOgraniczenia), false);
+                return new SortowaniePoPodsumowaniachDekorator(new WalutaDekorator(ograniczenia, walutaSkrot), RodzajPolaPivotGrida.Wiersze, nameof(vOgraniczenie.NazwaKategorii), nameof(vOgraniczenie.KwotaOgraniczenia), false);
         }
 
         public static ParametryDoAnalizy OgraniczeniaWydatkowDlaPodKategoriiRosnaco(string walutaSkrot = null)
@@ -2058,9 +2058,9 @@ namespace DralaVel.FinanseDomowe2.BLL.Analiza
             OgraniczeniaWydatkowDlaKategorii ograniczenia = new OgraniczeniaWydatkowDlaKategorii(true);
 
             if (string.IsNullOrWhiteSpace(walutaSkrot))
-                return new SortowaniePoPodsumowaniachDekorator(ograniczenia, RodzajPolaPivotGrida.Wiersze, nameof(OgraniczeniaWydatkowDlaKategorii.NazwaKategorii), nameof(OgraniczeniaWydatkowDlaKategorii.KwotaOgraniczenia), true);
+                return new SortowaniePoPodsumowaniachDekorator(ograniczenia, RodzajPolaPivotGrida.Wiersze, nameof(vOgraniczenie.NazwaKategorii), nameof(vOgraniczenie.KwotaOgraniczenia), true);
             else
-                return new SortowaniePoPodsumowaniachDekorator(new WalutaDekorator(ograniczenia, walutaSkrot), RodzajPolaPivotGrida.Wiersze, nameof(OgraniczeniaWydatkowDlaKategorii.NazwaKategorii), nameof(OgraniczeniaWydatkowDlaKategorii.KwotaOgraniczenia), true);
+                return new SortowaniePoPodsumowaniachDekorator(new WalutaDekorator(ograniczenia, walutaSkrot), RodzajPolaPivotGrida.Wiersze, nameof(vOgraniczenie.NazwaKategorii), nameof(vOgraniczenie.KwotaOgraniczenia), true);
         }
 
         public static ParametryDoAnalizy OgraniczeniaWydatkowDlaKategoriiMalejaco(IEnumerable<int> lata, IEnumerable<string> okresy, string walutaSkrot = null)

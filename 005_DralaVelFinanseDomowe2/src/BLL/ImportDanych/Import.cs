@@ -739,7 +739,7 @@ namespace DralaVel.FinanseDomowe2.BLL.ImportDanych
                                 // The flag and the type are both derived from the presence of a
                                 // standing order and must stay consistent.
                                 przychod.ZlecenieStale = przychod.vZlecenieStale != null;
-                                przychod.TypPrzychodu = przychod.vZlecenieStale != null ? TypPrzychodu.ZlecenieStale : TypPrzychodu.Manualny;
+                                przychod.TypPrzychodu = przychod.vZlecenieStale != null ? TypPrzychodu.ZlecenieStale : TypPrzychodu.Normalny;
                                 przychod.IdEncjaPowiazana = idEncjaPowiazana;
                                 BazaDocelowa.InsertPrzychod(przychod);
                             }
@@ -815,7 +815,7 @@ namespace DralaVel.FinanseDomowe2.BLL.ImportDanych
                                 wydatek.IdMiejsceWydatku = wydatek.MiejsceWydatku?.IdMiejsceWydatku;
                                 wydatek.IdHistoriaImportu = idHistoriaImportu;
                                 wydatek.ZlecenieStale = wydatek.vZlecenieStale != null;
-                                wydatek.TypWydatku = wydatek.vZlecenieStale != null ? TypWydatku.ZlecenieStale : TypWydatku.Manualny;
+                                wydatek.TypWydatku = wydatek.vZlecenieStale != null ? TypWydatku.ZlecenieStale : TypWydatku.Normalny;
                                 wydatek.IdEncjaPowiazana = idEncjaPowiazana;
                                 BazaDocelowa.InsertWydatek(wydatek);
                             }
@@ -971,8 +971,55 @@ namespace DralaVel.FinanseDomowe2.BLL.ImportDanych
             {
             }
 
+            /// <summary>
+            /// Chosen groups are added, or updated, by their RodzajModyfikacji.
+            /// </summary>
+            protected virtual void importujGrupyOsob (IEnumerable<GrupaOsobImport> grupyOsobDoZaimportowania)
+            {
+                if (grupyOsobDoZaimportowania != null)
+                {
+                    BazaDocelowa.BeginTran();
+                    try
+                    {
+                        foreach (GrupaOsobImport grupa in grupyOsobDoZaimportowania.Where(w => w.Importuj))
+                        {
+                            if (grupa.RodzajModyfikacji == RodzajModyfikacji.Dodano)
+                                BazaDocelowa.InsertGrupaOsob(grupa);
+                            else if (grupa.RodzajModyfikacji == RodzajModyfikacji.Zmieniono)
+                                BazaDocelowa.UpdateGrupaOsob(grupa);
+                        }
+                    }
+                    finally
+                    {
+                        BazaDocelowa.EndTran();
+                    }
+                }
+                else throw new ArgumentNullException(nameof(grupyOsobDoZaimportowania));
+            }
+
             protected virtual void wykonajPoImporcieGrupOsob()
             {
+            }
+
+            /// <summary>
+            /// Chosen currencies are saved by their RodzajModyfikacji (BazaDanych's currency save
+            /// is named ZapiszMiejscaPrzychodu).
+            /// </summary>
+            protected virtual void importujWaluty (IEnumerable<WalutaImport> walutyDoZaimportowania)
+            {
+                if (walutyDoZaimportowania != null)
+                {
+                    BazaDocelowa.BeginTran();
+                    try
+                    {
+                        BazaDocelowa.ZapiszMiejscaPrzychodu(walutyDoZaimportowania.Where(w => w.Importuj).Cast<Waluta>());
+                    }
+                    finally
+                    {
+                        BazaDocelowa.EndTran();
+                    }
+                }
+                else throw new ArgumentNullException(nameof(walutyDoZaimportowania));
             }
 
             protected virtual void wykonajPoImporcieWalut()

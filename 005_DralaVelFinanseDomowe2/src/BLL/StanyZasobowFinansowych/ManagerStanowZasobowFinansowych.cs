@@ -299,7 +299,7 @@ namespace DralaVel.FinanseDomowe2.BLL.StanyZasobowFinansowych
                 stan.KwotaOperacji = korekta.WielkoscKorekty;
                 // A correction is labelled a savings correction or a debt correction. This label
                 // decides its sign in policzMnoznik: +1 for savings and -1 for debt.
-                stan.TypEncjiPowiazanejZeStanem = zasobFinansowy.RodzajPlatnosci == RodzajPlatnosci.Uznanie ?
+                stan.TypEncjiPowiazanejZeStanem = zasobFinansowy.RodzajPlatnosci == OszczednosAlboDlug.Oszczednosc ?
                     TypEncjiPowiazanej.KorektaOszczednosci :
                     TypEncjiPowiazanej.KorektaDlugu;
                 stan.WalutaSkrot = korekta.WalutaSkrot;
@@ -584,12 +584,12 @@ namespace DralaVel.FinanseDomowe2.BLL.StanyZasobowFinansowych
 
                 if (zasobFinansowy.IdOszczednoscNadrzedna.HasValue)
                 {
-                    stanPoczatkowy.TypEncjiPowiazanejZeStanem = zasobFinansowy.RodzajPlatnosci == RodzajPlatnosci.Uznanie ?
+                    stanPoczatkowy.TypEncjiPowiazanejZeStanem = zasobFinansowy.RodzajPlatnosci == OszczednosAlboDlug.Oszczednosc ?
                         TypEncjiPowiazanej.SubkontoOszczednosci : TypEncjiPowiazanej.SubkontoDlugu;
                 }
                 else
                 {
-                    stanPoczatkowy.TypEncjiPowiazanejZeStanem = zasobFinansowy.RodzajPlatnosci == RodzajPlatnosci.Uznanie ?
+                    stanPoczatkowy.TypEncjiPowiazanejZeStanem = zasobFinansowy.RodzajPlatnosci == OszczednosAlboDlug.Oszczednosc ?
                         TypEncjiPowiazanej.Oszczednosc : TypEncjiPowiazanej.Dlug;
                 }
 
@@ -644,20 +644,20 @@ namespace DralaVel.FinanseDomowe2.BLL.StanyZasobowFinansowych
             switch (stan.TypEncjiPowiazanejZeStanem)
             {
                 case TypEncjiPowiazanej.Wydatek:
-                    return zasobFinansowy.RodzajPlatnosci == RodzajPlatnosci.Uznanie ? 1 : -1;
+                    return zasobFinansowy.RodzajPlatnosci == OszczednosAlboDlug.Oszczednosc ? 1 : -1;
                 case TypEncjiPowiazanej.Przychod:
-                    return zasobFinansowy.RodzajPlatnosci == RodzajPlatnosci.Uznanie ? 1 : -1;
+                    return zasobFinansowy.RodzajPlatnosci == OszczednosAlboDlug.Oszczednosc ? 1 : -1;
                 case TypEncjiPowiazanej.PrzelewZOszczednosci:
-                    return zasobFinansowy.RodzajPlatnosci == RodzajPlatnosci.Uznanie ? 1 : -1;
+                    return zasobFinansowy.RodzajPlatnosci == OszczednosAlboDlug.Oszczednosc ? 1 : -1;
                 case TypEncjiPowiazanej.PrzelewNaOszczednosc:
-                    return zasobFinansowy.RodzajPlatnosci == RodzajPlatnosci.Uznanie ? 1 : -1;
+                    return zasobFinansowy.RodzajPlatnosci == OszczednosAlboDlug.Oszczednosc ? 1 : -1;
                 case TypEncjiPowiazanej.DodanieLokaty:
                 case TypEncjiPowiazanej.ZakonczenieLokaty:
-                    return zasobFinansowy.RodzajPlatnosci == RodzajPlatnosci.Uznanie ?
+                    return zasobFinansowy.RodzajPlatnosci == OszczednosAlboDlug.Oszczednosc ?
                         1 :
                         -1;
                 case TypEncjiPowiazanej.PominiecieZleceniaWydatkowPowiekszajaceDlug:
-                    return zasobFinansowy.RodzajPlatnosci == RodzajPlatnosci.Uznanie ?
+                    return zasobFinansowy.RodzajPlatnosci == OszczednosAlboDlug.Oszczednosc ?
                         1 :
                         -1;
                 case TypEncjiPowiazanej.KorektaOszczednosci:
@@ -667,7 +667,7 @@ namespace DralaVel.FinanseDomowe2.BLL.StanyZasobowFinansowych
                     return -1;
                 case TypEncjiPowiazanej.DodanieWierzytelnosc:
                 case TypEncjiPowiazanej.ZwrotWierzytelnosc:
-                    return zasobFinansowy.RodzajPlatnosci == RodzajPlatnosci.Uznanie ? 1 : -1;
+                    return zasobFinansowy.RodzajPlatnosci == OszczednosAlboDlug.Oszczednosc ? 1 : -1;
                 case TypEncjiPowiazanej.PrzelewNaSubkonto:
                     return 0;
                 default:

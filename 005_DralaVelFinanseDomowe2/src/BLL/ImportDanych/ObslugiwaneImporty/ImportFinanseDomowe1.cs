@@ -334,7 +334,7 @@ namespace DralaVel.FinanseDomowe2.BLL.ImportDanych.ObslugiwaneImporty
         public override void PobierzPrzychody()
         {
             // pobranie danych ze starej aplikacji
-            string folderZalacznikow = Rejestr.OdczytajString("Software\\QuaraRen\\FinanseDomowe", "FolderZalacznikow");
+            string folderZalacznikow = Rejestr.OdczytajString("Software\\QuaraRen\\FinanseDomowe", "FolderZalacznikow", null);
 
             using (var tabela = bazaDanychZrodlowa.ZwrocWynikZapytania("select * from Przychody"))
             {
@@ -369,7 +369,7 @@ namespace DralaVel.FinanseDomowe2.BLL.ImportDanych.ObslugiwaneImporty
                                 DataDodania = dane.Field<DateTime>("Data"),
                                 IdOsoba = Convert.ToInt32(dane["IdOsoba"]),
                                 Komentarz = dane.Field<string>("Komentarz"),
-                                TypPrzychodu = Convert.ToInt32(dane["ZlecenieStale"]) == 1 ? TypPrzychodu.ZleceniaStale : TypPrzychodu.Zwykly,
+                                TypPrzychodu = Convert.ToInt32(dane["ZlecenieStale"]) == 1 ? TypPrzychodu.ZlecenieStale : TypPrzychodu.Normalny,
                                 Zalacznik = string.IsNullOrEmpty(dane.Field<string>("Zalacznik")) || string.IsNullOrEmpty(folderZalacznikow) ? null : Path.Combine(folderZalacznikow, dane.Field<string>("Zalacznik")),
                                 AktualizujAutomatycznieOszczednosc = ((OpcjeImportuDanychFD1)OpcjeImportu).DodajPrzychody,
                                 DataModyfikacji = dane.Field<DateTime>("Data").ToUniversalTime(),
@@ -388,7 +388,7 @@ namespace DralaVel.FinanseDomowe2.BLL.ImportDanych.ObslugiwaneImporty
         public override void PobierzWydatki()
         {
             // pobranie danych ze starej aplikacji
-            string folderZalacznikow = Rejestr.OdczytajString("Software\\QuaraRen\\FinanseDomowe", "FolderZalacznikow");
+            string folderZalacznikow = Rejestr.OdczytajString("Software\\QuaraRen\\FinanseDomowe", "FolderZalacznikow", null);
 
             using (var tabela = bazaDanychZrodlowa.ZwrocWynikZapytania("select * from Wydatki"))
             {
@@ -425,7 +425,7 @@ namespace DralaVel.FinanseDomowe2.BLL.ImportDanych.ObslugiwaneImporty
                                 DataDodania = dane.Field<DateTime>("Data"),
                                 IdOsoba = Convert.ToInt32(dane["IdOsoba"]),
                                 Komentarz = dane.Field<string>("Komentarz"),
-                                TypWydatku = Convert.ToInt32(dane["ZlecenieStale"]) == 1 ? TypWydatku.ZleceniaStale : TypWydatku.Zwykly,
+                                TypWydatku = Convert.ToInt32(dane["ZlecenieStale"]) == 1 ? TypWydatku.ZlecenieStale : TypWydatku.Normalny,
                                 Zalacznik = string.IsNullOrEmpty(dane.Field<string>("Zalacznik")) || string.IsNullOrEmpty(folderZalacznikow) ? null : Path.Combine(folderZalacznikow, dane.Field<string>("Zalacznik")),
                                 AktualizujAutomatycznieOszczednosc = ((OpcjeImportuDanychFD1)OpcjeImportu).OdejmijWydatki,
                                 DataModyfikacji = dane.Field<DateTime>("Data").ToUniversalTime(),

@@ -88,7 +88,7 @@ namespace DralaVel.FinanseDomowe2.BLL.Synchronizacja.Encje
             var oszczednosc = wszystkieDane.Oszczednosci.FirstOrDefault(f => f.GUID == IdOszczednosc);
             var zlecenie = wszystkieDane.ZleceniaStalePrzychodow.FirstOrDefault(f => f.GUID == IdZlecenieStale);
             var kategoria = wszystkieDane.KategoriePrzychodow.FirstOrDefault(f => f.GUID == IdKategorii);
-            return new DAL.Encje.HistoriaZlecenStalych()
+            return new DAL.Encje.vHistoriaZlecenStalychPrzychodow()
             {
                 GUID = Id,
                 Kwota = Kwota,
@@ -99,7 +99,7 @@ namespace DralaVel.FinanseDomowe2.BLL.Synchronizacja.Encje
                 IdOsoba = osoba?.IdOsoba ?? wszystkieDane.ZalogowanyUzytkownik.IdOsoba,
                 IdOszczednosc = oszczednosc?.IdOszczednosc ?? -1,
                 IdZlecenieStale = zlecenie?.IdZlecenieStale ?? -1,
-                IdKategorii = kategoria?.IdKategoriaPrzychodow ?? -1
+                IdKategoriaPrzychodow = kategoria?.IdKategoriaPrzychodow ?? -1
             };
         }
 

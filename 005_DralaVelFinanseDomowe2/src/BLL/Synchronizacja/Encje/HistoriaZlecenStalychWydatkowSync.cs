@@ -101,7 +101,7 @@ namespace DralaVel.FinanseDomowe2.BLL.Synchronizacja.Encje
             var zlecenie = wszystkieDane.ZleceniaStaleWydatkow.FirstOrDefault(f => f.GUID == IdZlecenieStale);
             var kategoria = wszystkieDane.KategorieWydatkow.FirstOrDefault(f => f.GUID == IdKategorii);
             var dlug = wszystkieDane.vDlugi.FirstOrDefault(f => f.GUID == IdDlugDoZwiekszenia);
-            return new DAL.Encje.HistoriaZlecenStalych()
+            return new DAL.Encje.vHistoriaZlecenStalychWydatkow()
             {
                 GUID = Id,
                 Kwota = Kwota,
@@ -112,7 +112,7 @@ namespace DralaVel.FinanseDomowe2.BLL.Synchronizacja.Encje
                 IdOsoba = osoba?.IdOsoba ?? wszystkieDane.ZalogowanyUzytkownik.IdOsoba,
                 IdOszczednosc = oszczednosc?.IdOszczednosc ?? -1,
                 IdZlecenieStale = zlecenie?.IdZlecenieStale ?? -1,
-                IdKategorii = kategoria?.IdKategoriaWydatkow ?? -1,
+                IdKategoriaWydatkow = kategoria?.IdKategoriaWydatkow ?? -1,
                 KwotaDoZwiekszenia = KwotaDoZwiekszenia,
                 IdDlugDoZwiekszenia = dlug?.IdDlug
             };

@@ -196,7 +196,7 @@ namespace DralaVel.FinanseDomowe2.BLL.Synchronizacja.Encje
                 Kwota = Kwota,
                 Wykonany = Wykonany,
                 PrzypominajOPlatnosci = PrzypominajOPlatnosci,
-                RodzajPlatnosci = (DAL.Encje.RodzajPlatnosci)RodzajPlatnosci,
+                RodzajPlatnosci = (global::DralaVel.FinanseDomowe2.RodzajPlatnosci)RodzajPlatnosci,
                 DataDodania = DataDodania,
                 PlanowanaDataWykonania = PlanowanaDataWykonania,
                 Komentarz = Komentarz,

@@ -140,7 +140,7 @@ namespace DralaVel.FinanseDomowe2.BLL.Synchronizacja.Encje
             NazwaMiejscaWydatku = mw?.Nazwa;
             // IdEncjaPowiazana is only resolved for standing-order and planned expenses; for any
             // other type it stays null even when the stored expense has a linked id.
-            if (wydatek.TypWydatku == global::DralaVel.FinanseDomowe2.DAL.Encje.TypWydatku.ZlecenieStale)
+            if (wydatek.TypWydatku == global::DralaVel.FinanseDomowe2.TypWydatku.ZlecenieStale)
             {
                 if (wydatek.IdEncjaPowiazana != null)
                 {
@@ -153,7 +153,7 @@ namespace DralaVel.FinanseDomowe2.BLL.Synchronizacja.Encje
                     IdEncjaPowiazana = historiaZlecen?.GUID;
                 }
             }
-            else if (wydatek.TypWydatku == global::DralaVel.FinanseDomowe2.DAL.Encje.TypWydatku.Planowany)
+            else if (wydatek.TypWydatku == global::DralaVel.FinanseDomowe2.TypWydatku.Planowany)
             {
                 if (wydatek.IdEncjaPowiazana != null)
                 {
@@ -260,7 +260,7 @@ namespace DralaVel.FinanseDomowe2.BLL.Synchronizacja.Encje
             // Encja powiązana
             int? idOperacyjny = null;
             // An empty or missing IdEncjaPowiazana skips the lookup, leaving the local link null.
-            if (TypWydatku == (int) global::DralaVel.FinanseDomowe2.DAL.Encje.TypWydatku.ZlecenieStale && !string.IsNullOrEmpty(IdEncjaPowiazana))
+            if (TypWydatku == (int) global::DralaVel.FinanseDomowe2.TypWydatku.ZlecenieStale && !string.IsNullOrEmpty(IdEncjaPowiazana))
             {
                 var encja = wszystkieDane.HistoriaZlecenStalych.FirstOrDefault(f =>
                     f.GUID == IdEncjaPowiazana && f.TypZleceniaStalego == TypZleceniaStalego.Wydatek);
@@ -268,7 +268,7 @@ namespace DralaVel.FinanseDomowe2.BLL.Synchronizacja.Encje
                 // so a global identifier found under another entry type gives no link.
                 if (encja is vHistoriaZlecenStalychWydatkow wydatekStaly) idOperacyjny = wydatekStaly.IdHistoriaZlecenStalych;
             }
-            else if (TypWydatku == (int) global::DralaVel.FinanseDomowe2.DAL.Encje.TypWydatku.Planowany && !string.IsNullOrEmpty(IdEncjaPowiazana))
+            else if (TypWydatku == (int) global::DralaVel.FinanseDomowe2.TypWydatku.Planowany && !string.IsNullOrEmpty(IdEncjaPowiazana))
             {
                 var encja = wszystkieDane.vPlanowaneWydatki.FirstOrDefault(f => f.GUID == IdEncjaPowiazana);
                 idOperacyjny = encja?.IdPlanowanyWydatek;

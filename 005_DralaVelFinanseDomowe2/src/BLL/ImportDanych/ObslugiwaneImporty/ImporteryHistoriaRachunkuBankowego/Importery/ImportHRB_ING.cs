@@ -1,3 +1,4 @@
+using DralaVel.Wspolne;
 using System;
 using System.Collections.Generic;
 using System.Linq;
