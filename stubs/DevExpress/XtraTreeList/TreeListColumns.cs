@@ -25,6 +25,7 @@ namespace DevExpress.XtraTreeList.Columns
         public object Tag { get; set; }
         public int Width { get; set; } = 75;
         public int MinWidth { get; set; } = 20;
+        public DevExpress.XtraGrid.ColumnSortMode SortMode { get; set; }
         public RepositoryItem ColumnEdit { get; set; }
         public FormatInfo Format { get; } = new FormatInfo();
         public Type UnboundType { get; set; }
