@@ -1,3 +1,4 @@
+using DralaVel.FinanseDomowe2.DAL.Encje;
 using DralaVel.FinanseDomowe2.Wyliczenia.Analiza;
 using System.Collections.Generic;
 using System.Linq;
