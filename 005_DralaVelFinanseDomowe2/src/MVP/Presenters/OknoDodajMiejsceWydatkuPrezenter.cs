@@ -1,15 +1,13 @@
-using DralaVel.FinanseDomowe2.BLL.Oblicz;
 using DralaVel.FinanseDomowe2.DAL.BazaDanych;
 using DralaVel.FinanseDomowe2.DAL.Encje;
 using DralaVel.FinanseDomowe2.MVP.Models;
 using DralaVel.FinanseDomowe2.MVP.Views;
-using DralaVel.FinanseDomowe2.Wspolne.Helpers;
 using System;
 using System.Collections.Generic;
-using DralaVel.FinanseDomowe2.DAL.EncjePomocnicze;
 
 namespace DralaVel.FinanseDomowe2.MVP.Presenters
 {
+    using BazaDanych = global::DralaVel.FinanseDomowe2.DAL.BazaDanych.BazaDanych;
     /// <summary>
     /// Presenter for the dialog that adds or edits a place where money is spent. With an existing
     /// place it fills the view from it; otherwise the fields start empty.

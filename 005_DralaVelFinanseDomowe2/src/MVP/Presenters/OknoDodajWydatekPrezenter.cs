@@ -2,22 +2,18 @@ using DralaVel.FinanseDomowe2.BLL.OkresyRozliczeniowe;
 using DralaVel.FinanseDomowe2.DAL.BazaDanych;
 using DralaVel.FinanseDomowe2.DAL.Encje;
 using DralaVel.FinanseDomowe2.DAL.Encje.Interfejsy;
-using DralaVel.FinanseDomowe2.Exceptions;
-using DralaVel.FinanseDomowe2.Extensions;
 using DralaVel.FinanseDomowe2.Interfejsy;
 using DralaVel.FinanseDomowe2.Klasy;
 using DralaVel.FinanseDomowe2.MVP.Models;
-using DralaVel.FinanseDomowe2.MVP.Presenters.Interfejsy;
 using DralaVel.FinanseDomowe2.MVP.Views;
-using DralaVel.FinanseDomowe2.Properties;
 using DralaVel.Wspolne;
-using DralaVel.Wspolne.Wyjatki;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 
 namespace DralaVel.FinanseDomowe2.MVP.Presenters
 {
+    using BazaDanych = global::DralaVel.FinanseDomowe2.DAL.BazaDanych.BazaDanych;
     /// <summary>
     /// Presenter for the add/edit expense dialog. Each public constructor assigns its own fields
     /// first and then calls Inicjalizuj, because Inicjalizuj reads those fields to fill the view.

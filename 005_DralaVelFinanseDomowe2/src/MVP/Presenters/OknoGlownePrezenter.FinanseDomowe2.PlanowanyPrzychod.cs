@@ -1,10 +1,5 @@
 using DevExpress.Utils;
-using DevExpress.XtraBars;
 using DevExpress.XtraEditors.DXErrorProvider;
-using DevExpress.XtraEditors.Filtering;
-using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraSpellChecker;
 using DevExpress.XtraTab;
 using DralaVel.BazaDanych;
 using DralaVel.FinanseDomowe2.BLL;
@@ -12,13 +7,7 @@ using DralaVel.FinanseDomowe2.BLL.UsuwanieDanych;
 using DralaVel.FinanseDomowe2.DAL.BazaDanych;
 using DralaVel.FinanseDomowe2.DAL.Encje;
 using DralaVel.FinanseDomowe2.DAL.Encje.KlasyBazowe;
-using DralaVel.FinanseDomowe2.DAL.Widok;
-using DralaVel.FinanseDomowe2.DAL.Widok.Raporty;
-using DralaVel.FinanseDomowe2.Lokalizacja;
 using DralaVel.FinanseDomowe2.MVP.Views;
-using DralaVel.FinanseDomowe2.Okna.MVP;
-using DralaVel.Wspolne.Klasy;
-using DralaVel.Wspolne.RodzajeZnakowInformacji;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -107,7 +96,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
 				}
 				finally
 				{
-					planowanyPrzychodDoEdycji.EndUpdate(applyChanges: true);
+					planowanyPrzychodDoEdycji.EndUpdate(true);
 				}
 			}
 		}
@@ -191,7 +180,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
 				}
 				finally
 				{
-					planowanyPrzychodZZakladkiPrzychodyDoEdycji.EndUpdate(applyChanges: true);
+					planowanyPrzychodZZakladkiPrzychodyDoEdycji.EndUpdate(true);
 				}
 			}
 		}
@@ -285,7 +274,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
 							}
 							finally
 							{
-								encjaPlanowanyPrzychod.EndUpdate(applyChanges: false);
+								encjaPlanowanyPrzychod.EndUpdate(false);
 							}
 						}
 					});
@@ -352,7 +341,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
 				}
 				finally
 				{
-					vPlanowanyPrzychod.EndUpdate(applyChanges: true);
+					vPlanowanyPrzychod.EndUpdate(true);
 				}
 			}
         }
