@@ -8,10 +8,8 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors.DXErrorProvider;
 using System.Drawing;
-using DralaVel.FinanseDomowe2.DAL.Zapytania;
 using DralaVel.Wspolne;
 using DralaVel.FinanseDomowe2.DAL.BazaDanych;
-using DralaVel.Wspolne.ObslugaWyjatkow;
 using DevExpress.Utils;
 
 namespace BeltaNix.FinanseDomowe2.Kontrolki
@@ -132,7 +130,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki
 		/// Zalogowany użytkownik
 		/// </summary>
 		[Browsable(false)]
-		public Lib.FinanseDomowe2.BLL.Uzytkownik ZalogowanyUzytkownik { get; set; }
+		public DralaVel.FinanseDomowe2.BLL.Uzytkownik ZalogowanyUzytkownik { get; set; }
 
 		[Browsable(false)]
 		protected DevExpress.XtraTreeList.Nodes.TreeListNode DataSource

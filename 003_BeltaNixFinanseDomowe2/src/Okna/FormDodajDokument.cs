@@ -18,7 +18,6 @@ using DralaVel.FinanseDomowe2.Interfejsy;
 using DralaVel.FinanseDomowe2.MVP.Models;
 using DralaVel.FinanseDomowe2.MVP.Presenters;
 using DralaVel.FinanseDomowe2.MVP.Views;
-using DralaVel.Wspolne.Delegaty;
 using DralaVel.Wspolne.Extensions;
 using DralaVel.Wspolne.OperacjeNaPlikach;
 
@@ -740,7 +739,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
     #endregion
 
     private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
-    private Lib.Kontrolki.MyMRUEdit mruEditNazwa;
+    private DralaVel.Kontrolki.MyMRUEdit mruEditNazwa;
     private LabelControl labelControl2;
     private ButtonEdit btneZalacznik;
     private LabelControl labelControl11;

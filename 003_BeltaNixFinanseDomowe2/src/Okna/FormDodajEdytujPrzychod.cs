@@ -8,18 +8,15 @@ using DevExpress.XtraLayout.Utils;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Columns;
-using DralaVel.Dane.Statyczne;
 using DralaVel.FinanseDomowe2;
 using DralaVel.FinanseDomowe2.BLL;
 using DralaVel.FinanseDomowe2.BLL.Zalaczniki;
 using DralaVel.FinanseDomowe2.DAL.BazaDanych;
 using DralaVel.FinanseDomowe2.DAL.Encje;
 using DralaVel.FinanseDomowe2.DAL.Encje.KlasyBazowe;
-using DralaVel.FinanseDomowe2.DostepDoBazy;
 using DralaVel.FinanseDomowe2.Interfejsy;
 using DralaVel.FinanseDomowe2.MVP.Models;
 using DralaVel.FinanseDomowe2.MVP.Presenters;
-using DralaVel.FinanseDomowe2.MVP.Shared.Storage;
 using DralaVel.FinanseDomowe2.MVP.Views;
 using DralaVel.FinanseDomowe2.MVP.Views._Wspolne;
 using DralaVel.Kontrolki;
@@ -29,7 +26,6 @@ using DralaVel.Wspolne.Helpers;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
-using static DralaVel.Wspolne.EventHandlers.ScrollBarEventsHandler;
 
 namespace BeltaNix.FinanseDomowe2.Okna
 {

@@ -6,11 +6,9 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DralaVel.FinanseDomowe2.MVP.Models;
-using DralaVel.FinanseDomowe2.MVP.ModelsExtended;
 using DralaVel.FinanseDomowe2.MVP.Presenters;
 using DralaVel.FinanseDomowe2.MVP.Views;
 using DralaVel.FinanseDomowe2.MVP.Views._Wspolne;
-using WspolneZachowania = DralaVel.Wspolne.Obiekty.MVP.Views.WspolneZachowania;
 
 namespace BeltaNix.FinanseDomowe2.Okna
 {

@@ -2,24 +2,14 @@ using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraCharts;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
-using BeltaNix.FinanseDomowe2.UtilityEntities;
-using DralaVel.BazaDanych.EF;
 using DralaVel.FinanseDomowe2.BLL;
-using DralaVel.FinanseDomowe2.BLL.AnalizowanieDanych;
-using DralaVel.FinanseDomowe2.BLL.AnalizowanieDanych.Wykresy;
+using DralaVel.FinanseDomowe2.BLL.OgraniczeniaWydatkow;
 using DralaVel.FinanseDomowe2.BLL.Interfejsy;
 using DralaVel.FinanseDomowe2.BLL.OkresyRozliczeniowe;
 using DralaVel.FinanseDomowe2.DAL.Encje;
-using DralaVel.FinanseDomowe2.DAL.Repo;
-using DralaVel.FinanseDomowe2.DAL.WidokiDanych;
 using DralaVel.FinanseDomowe2.Helpery;
-using DralaVel.FinanseDomowe2.MVP.Prezenter;
 using DralaVel.FinanseDomowe2.MVP.Views;
-using DralaVel.Kontrolki.ListaWidokow;
 using DralaVel.Okna.ObslugaXtraGrida;
-using DralaVel.Wspolne.ExceptionHelper;
-using DralaVel.Wspolne.Extenders.CzasExt;
-using DralaVel.Wspolne.Extenders.EnumExt;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
@@ -252,7 +242,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Nieruchomosci
         {
             return null;
         }
-        public List<Lib.FinanseDomowe2.DAL.Encje.vHistoriaOperacji> ZwrocHistorieOperacjiWszystkie()
+        public List<DralaVel.FinanseDomowe2.DAL.Encje.vHistoriaOperacji> ZwrocHistorieOperacjiWszystkie()
         {
             return null;
         }

@@ -16,10 +16,7 @@ using DralaVel.BazaDanych;
 using DralaVel.FinanseDomowe2.BLL;
 using DralaVel.FinanseDomowe2.BLL.ImportDanych.Encje;
 using DralaVel.FinanseDomowe2.BLL.ImportDanych.ObslugiwaneImporty;
-using DralaVel.FinanseDomowe2.BLL.RaportFinanseDomowe;
 using DralaVel.FinanseDomowe2.DAL.Encje;
-using DralaVel.FinanseDomowe2.Kalendarz;
-using DralaVel.Kontrolki.ToolTipIcon;
 using DralaVel.Okna;
 using DralaVel.Wspolne;
 using System;
@@ -30,7 +27,6 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Linq;
 using System.Windows.Forms;
-using Res = DralaVel.FinanseDomowe2.Properties.Resources;
 
 // ReSharper disable CoVariantArrayConversion
 

@@ -6,14 +6,12 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraTreeList;
 using DralaVel.FinanseDomowe2.BLL.ImportDanych;
 using DralaVel.FinanseDomowe2.BLL.ImportDanych.Encje;
-using DralaVel.FinanseDomowe2.DAL.FinanseDomoweDataSetTableAdapters;
 using DralaVel.Wspolne.Extensions;
 using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using static DralaVel.FinanseDomowe2.BLL.Aplikacja;
 
 namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
 {

@@ -1,41 +1,14 @@
 using DralaVel.BazaDanych;
 using DralaVel.FinanseDomowe2.BLL;
-using DralaVel.FinanseDomowe2.BLL.Aplikacja;
-using DralaVel.FinanseDomowe2.BLL.Budzety;
-using DralaVel.FinanseDomowe2.BLL.Dane;
-using DralaVel.FinanseDomowe2.BLL.Dluznicy;
-using DralaVel.FinanseDomowe2.BLL.Finanse;
-using DralaVel.FinanseDomowe2.BLL.Kategorie;
-using DralaVel.FinanseDomowe2.BLL.Konfiguracja;
-using DralaVel.FinanseDomowe2.BLL.Osoby;
-using DralaVel.FinanseDomowe2.BLL.Początki;
 using DralaVel.FinanseDomowe2.BLL.Pojazdy;
-using DralaVel.FinanseDomowe2.BLL.Przychody;
-using DralaVel.FinanseDomowe2.BLL.Przypomnienia;
-using DralaVel.FinanseDomowe2.BLL.Raporty;
-using DralaVel.FinanseDomowe2.BLL.Rozliczenia;
-using DralaVel.FinanseDomowe2.BLL.Rozrachunki;
-using DralaVel.FinanseDomowe2.BLL.Serwis;
-using DralaVel.FinanseDomowe2.BLL.Statystyki;
 using DralaVel.FinanseDomowe2.BLL.UsuwanieDanych;
 using DralaVel.FinanseDomowe2.BLL.Wierzytelnosci;
-using DralaVel.FinanseDomowe2.BLL.Wspolne;
 using DralaVel.FinanseDomowe2.BLL.Zalaczniki;
 using DralaVel.FinanseDomowe2.DAL.BazaDanych;
 using DralaVel.FinanseDomowe2.DAL.Encje;
-using DralaVel.FinanseDomowe2.DAL.Regex;
-using DralaVel.FinanseDomowe2.FormsPresenters.Hipoteki;
 using DralaVel.FinanseDomowe2.MVP.Models;
 using DralaVel.FinanseDomowe2.MVP.Views;
-using DralaVel.Wspolne.Exceptions;
 using DralaVel.Wspolne.Extensions;
-using DralaVel.Wspolne.Interfejsy;
-using DralaVel.Wspolne.Interfejsy.Dialogi;
-using DralaVel.Wspolne.Klasy;
-using DralaVel.Wspolne.MVP;
-using DralaVel.Wspolne.Wyjatki;
-using DralaVel.Wspolne.XML;
-using DralaVel.WspolneAplikacja;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -612,7 +585,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                     var rodzic = Widok.Oszczednosci.FirstOrDefault(f => f.IdOszczednosc == grupa.Key);
                     if (rodzic != null)
                     {
-                        rodzic.Subkonta = grupa.OrderBy(w => w, new vOszczednoscComparer()).ToList();
+                        rodzic.Subkonta = grupa.OrderBy(w => w, new vOszczednoscComparer(true)).ToList();
                     }
                 }
             }

@@ -1,23 +1,17 @@
 using DevExpress.XtraEditors;
 using DralaVel.BazaDanych;
-using DralaVel.FinanseDomowe2.Api.Rest;
 using DralaVel.FinanseDomowe2.BLL;
-using DralaVel.FinanseDomowe2.BLL.KlasyPosrednie;
 using DralaVel.FinanseDomowe2.BLL.OkresyRozliczeniowe;
 using DralaVel.FinanseDomowe2.BLL.UsuwanieDanych;
 using DralaVel.FinanseDomowe2.DAL;
 using DralaVel.FinanseDomowe2.DAL.BazaDanych;
 using DralaVel.FinanseDomowe2.DAL.Encje;
 using DralaVel.FinanseDomowe2.DAL.Encje.KlasyBazowe;
-using DralaVel.FinanseDomowe2.DAL.Repozytoris;
 using DralaVel.FinanseDomowe2.MVP.Models;
 using DralaVel.FinanseDomowe2.MVP.Views;
-using DralaVel.Wspolne.Attributes;
-using DralaVel.Wspolne.Enums;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using DralaVel.FinanseDomowe2.BLL.PortableModulePaczki;
 using DralaVel.Wspolne;
 using DralaVel.Wspolne.Extensions;
 
@@ -74,14 +68,14 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
         private void zalogowanyUzytkownik_PropertyChanged(object sender, System.ComponentModel.PropertyChangedEventArgs e)
         {
             // Only the last segment of a dotted property path is kept, so
-            // "UstawieniaProgramu.OkresyRozliczeniowe" matches the switch below. A null event or a
+            // "GrupaOsob.OkresyRozliczeniowe" matches the switch below. A null event or a
             // null name gives an empty string.
             string propertyName = e?.PropertyName?.Split('.').Last() ?? string.Empty;
             if (PropertyChanged != null)
             {
                 // A change to RodzajModyfikacji alone, or a change with no name, is reported as a
                 // change to the whole logged-in user.
-                if (string.Compare(propertyName, nameof(Uzytkownik.RodzajModyfikacji),
+                if (string.Compare(propertyName, nameof(GrupaOsob.RodzajModyfikacji),
                         StringComparison.OrdinalIgnoreCase) == 0 || string.IsNullOrWhiteSpace(propertyName))
                 {
                     propertyName = "ZalogowanyUzytkownik";
@@ -109,7 +103,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                     onChange(sender, propertyName, new System.ComponentModel.ListChangedEventArgs(System.ComponentModel.ListChangedType.Reset, -1));
                     break;
                 }
-                case nameof(_zalogowanyUzytkownik.UstawieniaProgramu.OkresyRozliczeniowe):
+                case nameof(_zalogowanyUzytkownik.GrupaOsob.OkresyRozliczeniowe):
                 {
                     // The group is saved before the periods are rebuilt, so the period settings
                     // are written before they are read back.
@@ -133,7 +127,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
 
                     break;
                 }
-                case nameof(_zalogowanyUzytkownik.KonfiguracjaModulowXML):
+                case nameof(_zalogowanyUzytkownik.UstawieniaProgramu.KonfiguracjaModulowXML):
                 {
                     // A module configuration change can alter what savings hold, so deposits are
                     // added to savings again.

@@ -1,31 +1,15 @@
 using DevExpress.Utils.Menu;
 using DralaVel.BazaDanych;
-using DralaVel.BazaDanych.ErrorList;
-using DralaVel.BazaDanych.TcpConnection;
 using DralaVel.BazaDanych._KlasaBazowa;
 using DralaVel.FinanseDomowe2.BLL;
-using DralaVel.FinanseDomowe2.BLL.Konfiguracja;
 using DralaVel.FinanseDomowe2.BLL.OgraniczeniaWydatkow;
 using DralaVel.FinanseDomowe2.BLL.OkresyRozliczeniowe;
-using DralaVel.FinanseDomowe2.BLL.RaportyTekstowe;
-using DralaVel.FinanseDomowe2.BLL.Struktury;
-using DralaVel.FinanseDomowe2.BLL.SzacowanePrzychody;
 using DralaVel.FinanseDomowe2.BLL.UsuwanieDanych;
 using DralaVel.FinanseDomowe2.DAL.BazaDanych;
-using DralaVel.FinanseDomowe2.DAL.BazaDanych.Interfejsy;
-using DralaVel.FinanseDomowe2.DAL.BazaDanych.Struktury;
 using DralaVel.FinanseDomowe2.DAL.Encje;
-using DralaVel.FinanseDomowe2.DAL.ZewnetrznyDostep.Struktury;
-using DralaVel.FinanseDomowe2.DAL.ZewnetrznyDostep.ZewnetrzneDanePublikacyjne.Webservice;
-using DralaVel.FinanseDomowe2.FiltrowanieIWyszukiwanie;
-using DralaVel.FinanseDomowe2.FiltrowanieIWyszukiwanie.Interfaces;
-using DralaVel.FinanseDomowe2.Logowanie;
 using DralaVel.FinanseDomowe2.MVP.Models;
 using DralaVel.FinanseDomowe2.MVP.Views;
-using DralaVel.FinanseDomowe2.SynteticFile.FileStructure;
-using DralaVel.FinanseDomowe2.SynteticFile.ReportGenerator;
 using DralaVel.Wspolne.Extensions;
-using DralaVel.Wspolne.Interfaces;
 using System;
 using System.ComponentModel;
 using System.Linq;
@@ -89,7 +73,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
             else
             {
                 Widok.Okresy.Clear();
-                Widok.Okresy.AddRange(_model.PobierzOkresy(_zalogowanyUzytkownik.UstawieniaProgramu), wylaczPowiadomienia: true);
+                Widok.Okresy.AddRange(_model.PobierzOkresy(_zalogowanyUzytkownik.UstawieniaProgramu), fireResetBindings: true);
             }
 
             if (ManagerOkresow != null)

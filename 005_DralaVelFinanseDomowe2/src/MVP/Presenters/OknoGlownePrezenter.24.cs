@@ -6,9 +6,7 @@ using DralaVel.BazaDanych;
 using DralaVel.FinanseDomowe2.BLL;
 using DralaVel.FinanseDomowe2.BLL.UsuwanieDanych;
 using DralaVel.FinanseDomowe2.DAL.Encje;
-using DralaVel.FinanseDomowe2.Logika;
 using DralaVel.FinanseDomowe2.MVP.Views;
-using DralaVel.Wspolne.Exceptions;
 using DralaVel.Wspolne.Extensions;
 
 namespace DralaVel.FinanseDomowe2.MVP.Presenters
@@ -25,7 +23,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
 
                 if (widok.SaDanePowiazaneZHarmonogramemLokaty)
                 {
-                    usunKolekcjeLokat(widok.LokatyZHarmonogramemLokaty, skopiujDoArchiwalnej: true);
+                    usunKolekcjeLokat(widok.LokatyZHarmonogramemLokaty, zalogujUsuniecieWieluLokat: true);
                 }
 
                 if (widok.HarmonogramLokatyDoUsuniecia.RodzajModyfikacji != RodzajModyfikacji.Dodano)
@@ -80,7 +78,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
 
                 if (widok.SaDanePowiazaneZHarmonogramamiLokat)
                 {
-                    usunKolekcjeLokat(widok.LokatyZHarmonogramamiLokat, skopiujDoArchiwalnej: true);
+                    usunKolekcjeLokat(widok.LokatyZHarmonogramamiLokat, zalogujUsuniecieWieluLokat: true);
                 }
 
                 usunKolekcjeHarmonogramowLokat(widok.HarmonogramyLokatDoUsuniecia);
@@ -451,7 +449,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                         {
                             // czyPrzeliczycZasoby is false because only the displayed name changes
                             // here; no amount changes, so nothing needs to be recalculated.
-                            wydatek.EndUpdate(czyPrzeliczycZasoby: false);
+                            wydatek.EndUpdate(false);
                         }
                     }
 
@@ -479,7 +477,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                         }
                         finally
                         {
-                            zlecenieStaleWydatek.EndUpdate(czyPrzeliczycZasoby: false);
+                            zlecenieStaleWydatek.EndUpdate(false);
                         }
                     }
 
@@ -507,7 +505,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                         }
                         finally
                         {
-                            historiaZlecenStalychWydatkow.EndUpdate(czyPrzeliczycZasoby: false);
+                            historiaZlecenStalychWydatkow.EndUpdate(false);
                         }
                     }
 

@@ -2,13 +2,7 @@ using DevExpress.XtraEditors;
 using DralaVel.FinanseDomowe2.DAL.Encje;
 using DralaVel.BazaDanych;
 using DralaVel.FinanseDomowe2.BLL;
-using DralaVel.FinanseDomowe2.BLL.Konfiguracje;
-using DralaVel.FinanseDomowe2.DAL.Interfaces;
 using DralaVel.FinanseDomowe2.MVP.Views;
-using DralaVel.FinanseDomowe2.Narzedzia;
-using DralaVel.FinanseDomowe2.ObslugaGoogle;
-using DralaVel.FinanseDomowe2.ObslugaGoogle.Konfiguracje;
-using DralaVel.FinanseDomowe2.StatusUsterki;
 using System;
 using System.ComponentModel;
 using System.Linq;
@@ -46,7 +40,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
 
             // Every section below works on this one result. Each collection in it may be null or
             // empty, and then that section is skipped along with its ResetBindings call.
-            UsuwanieDanych.DanePowiazaneZOsoba danePowiazane = ZwrocDanePowiazaneZOsoba(osobaPoEdycji);
+            BLL.UsuwanieDanych.DanePowiazaneZOsoba danePowiazane = ZwrocDanePowiazaneZOsoba(osobaPoEdycji);
 
             #region Operacje na wszystkich pozostałych wyświetlanych danych
 

@@ -10,6 +10,7 @@ using DralaVel.Wspolne;
 
 namespace DralaVel.FinanseDomowe2.MVP.Presenters
 {
+    using BazaDanych = global::DralaVel.FinanseDomowe2.DAL.BazaDanych.BazaDanych;
     /// <summary>
     /// Presenter preparing deletion of selected incomes and planned incomes, split into separate
     /// tabs.
@@ -61,9 +62,9 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
         {
             bool wynik = false;
             if (SaPrzychodyDoUsuniecia())
-                wynik = wynik || Widok.UsuwanePrzychody.Any(a => OperacjeNaPlikach.Plik.SprawdzCzyIstnieje(a.Zalacznik));
+                wynik = wynik || Widok.UsuwanePrzychody.Any(a => Wspolne.OperacjeNaPlikach.Plik.SprawdzCzyIstnieje(a.Zalacznik));
             if (SaPlanowanePrzychodyDoUsuniecia())
-                wynik = wynik || Widok.UsuwanePlanowanePrzychody.Any(a => OperacjeNaPlikach.Plik.SprawdzCzyIstnieje(a.Zalacznik));
+                wynik = wynik || Widok.UsuwanePlanowanePrzychody.Any(a => Wspolne.OperacjeNaPlikach.Plik.SprawdzCzyIstnieje(a.Zalacznik));
             return wynik;
         }
 
