@@ -73,15 +73,7 @@ namespace DevExpress.XtraEditors.Calendar
 
 namespace DevExpress.XtraEditors.Controls
 {
-    /// <summary>A span of days, the end not included.</summary>
-    public class DateRange
-    {
-        public DateRange(DateTime startDate, DateTime endDate) { StartDate = startDate; EndDate = endDate; }
-        public DateTime StartDate { get; private set; }
-        public DateTime EndDate { get; private set; }
-        public bool Contains(DateTime d) { return d >= StartDate && d < EndDate; }
-    }
-
+    /// <summary>The chosen days, each range from its first day to the day after its last.</summary>
     public class DateRangeCollection : List<DateRange> { }
 
     public class CalendarAppearance
