@@ -4,13 +4,18 @@ using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.IO;
 
 namespace DevExpress.Utils
 {
-    /// <summary>Designer-written image data; the stand-in keeps no pixels in it.</summary>
+    /// <summary>Designer-written image data: the pictures a form's resources give the collection (read from a picture file the .resx names).</summary>
     [Serializable]
     public class ImageCollectionStreamer
     {
+        private readonly List<Image> _images = new List<Image>();
+        public ImageCollectionStreamer() { }
+        public ImageCollectionStreamer(Stream stream) { using (var img = Image.FromStream(stream)) _images.Add(new Bitmap(img)); }
+        internal IList<Image> Images { get { return _images; } }
     }
 
     /// <summary>The images of an <see cref="ImageCollection"/>, each with an optional key.</summary>
@@ -78,7 +83,19 @@ namespace DevExpress.Utils
         public Images Images { get; private set; }
         public Size ImageSize { get; set; }
         public Color TransparentColor { get; set; }
-        public ImageCollectionStreamer ImageStream { get; set; }
+        /// <summary>Setting it puts the streamer's pictures in place of the collection's.</summary>
+        public ImageCollectionStreamer ImageStream
+        {
+            get { return _imageStream; }
+            set
+            {
+                _imageStream = value;
+                if (value == null) return;
+                Images.Clear();
+                foreach (var img in value.Images) Images.Add(img);
+            }
+        }
+        private ImageCollectionStreamer _imageStream;
 
         public void AddImage(Image image) { Images.Add(image); }
         public void AddImage(Image image, string key) { Images.Add(image, key); }

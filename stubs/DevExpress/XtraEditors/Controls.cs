@@ -46,8 +46,10 @@ namespace DevExpress.XtraEditors
         public bool AlwaysScrollActiveControlIntoView { get; set; } = true;
     }
 
-    public class PanelControl : Panel, ISupportLookAndFeel
+    public class PanelControl : Panel, ISupportLookAndFeel, ISupportInitialize
     {
+        public void BeginInit() { SuspendLayout(); }
+        public void EndInit() { ResumeLayout(); }
         public PanelControl()
         {
             LookAndFeel = new UserLookAndFeel(this);

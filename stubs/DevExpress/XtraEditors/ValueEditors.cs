@@ -250,8 +250,10 @@ namespace DevExpress.XtraEditors
     public delegate void TrackBarValueToolTipEventHandler(object sender, TrackBarValueToolTipEventArgs e);
 
     /// <summary>A track bar; EditValue is its position.</summary>
-    public class TrackBarControl : BaseEdit
+    public class TrackBarControl : BaseEdit, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { WriteValueToInner(EditValue); }
         private readonly TrackBar _bar;
 
         public TrackBarControl() : this(new RepositoryItemTrackBar()) { }

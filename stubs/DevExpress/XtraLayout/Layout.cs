@@ -43,7 +43,7 @@ namespace DevExpress.XtraLayout
     public enum LayoutMode { Regular, Flow, Table }
 
     /// <summary>Where a layout item sits and how it looks; raises nothing itself, the owning control places its control.</summary>
-    public class BaseLayoutItem : Component
+    public class BaseLayoutItem : Component, ISupportInitialize
     {
         private Point _location;
         private Size _size;

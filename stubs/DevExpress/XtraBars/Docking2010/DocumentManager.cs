@@ -57,8 +57,10 @@ namespace DevExpress.XtraBars.Docking2010.Views
     }
 
     /// <summary>A document: a caption and the control shown for it, made on request from ControlName/ControlTypeName.</summary>
-    public class BaseDocument : Component
+    public class BaseDocument : Component, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         private string _caption;
         public string Caption { get { return _caption; } set { _caption = value; if (Host != null) Host.Text = value; } }
         public string ControlName { get; set; }

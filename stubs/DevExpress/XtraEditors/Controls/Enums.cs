@@ -22,6 +22,5 @@ namespace DevExpress.XtraEditors.Controls
     public enum PictureAlignment { TopLeft, TopCenter, TopRight, MiddleLeft, MiddleCenter, MiddleRight, BottomLeft, BottomCenter, BottomRight }
     public enum ResizeMode { Default, FrameResize, LiveResize }
     public enum ItemCheckingEventsOrder { Default }
-    public enum ShowButtonModeEnum { Default, ShowAlways, ShowForFocusedRow, ShowForFocusedCell, ShowOnlyInEditor }
     public enum DetailLevel { Minimum, Full }
 }

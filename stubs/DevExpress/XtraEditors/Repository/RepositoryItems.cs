@@ -175,12 +175,15 @@ namespace DevExpress.XtraEditors.Repository
     {
         public event EventHandler CollectionChanged;
         private int _lock;
-        public CheckedListBoxItem Add(object value) { var i = new CheckedListBoxItem(value); Add(i); return i; }
-        public CheckedListBoxItem Add(object value, bool isChecked) { var i = new CheckedListBoxItem(value, isChecked); Add(i); return i; }
-        public CheckedListBoxItem Add(object value, string description) { var i = new CheckedListBoxItem(value, description); Add(i); return i; }
-        public CheckedListBoxItem Add(object value, string description, CheckState state, bool enabled) { var i = new CheckedListBoxItem(value, description, state, enabled); Add(i); return i; }
-        public void AddRange(CheckedListBoxItem[] items) { BeginUpdate(); foreach (var i in items) Add(i); EndUpdate(); }
-        public void AddRange(object[] values) { BeginUpdate(); foreach (var v in values) Add(v is CheckedListBoxItem c ? c : new CheckedListBoxItem(v)); EndUpdate(); }
+        // base.Add: within this class Add(item) would pick Add(object) and call itself.
+        public CheckedListBoxItem Add(object value) { var i = value as CheckedListBoxItem ?? new CheckedListBoxItem(value); base.Add(i); return i; }
+        public CheckedListBoxItem Add(object value, bool isChecked) { var i = new CheckedListBoxItem(value, isChecked); base.Add(i); return i; }
+        public CheckedListBoxItem Add(object value, string description) { var i = new CheckedListBoxItem(value, description); base.Add(i); return i; }
+        public CheckedListBoxItem Add(object value, string description, CheckState state, bool enabled) { var i = new CheckedListBoxItem(value, description, state, enabled); base.Add(i); return i; }
+        public void AddRange(CheckedListBoxItem[] items) { BeginUpdate(); foreach (var i in items) base.Add(i); EndUpdate(); }
+        public void AddRange(object[] values) { BeginUpdate(); foreach (var v in values) base.Add(v is CheckedListBoxItem c ? c : new CheckedListBoxItem(v)); EndUpdate(); }
+        // An int picks this one (by position), not the by-value one below.
+        public new CheckedListBoxItem this[int index] { get { return base[index]; } set { base[index] = value; } }
         public CheckedListBoxItem this[object value] { get { return this.FirstOrDefault(i => Equals(i.Value, value)); } }
         public object[] GetCheckedValues() { return this.Where(i => i.CheckState == CheckState.Checked).Select(i => i.Value).ToArray(); }
         public void BeginUpdate() { _lock++; }
