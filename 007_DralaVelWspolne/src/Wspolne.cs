@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 using System.Net.NetworkInformation;
 
 namespace DralaVel.Wspolne
@@ -22,6 +23,17 @@ namespace DralaVel.Wspolne
         public static double BytesToMegabytes(this long bajty)
         {
             return bajty / 1024d / 1024d;
+        }
+
+        /// <summary>
+        /// Otwiera plik w programie, który system przypisał do jego rodzaju (poza Windows przez xdg-open).
+        /// </summary>
+        public static void UruchomPlikWDomyslnymProgramie(string sciezka)
+        {
+            if (Environment.OSVersion.Platform == PlatformID.Win32NT)
+                Process.Start(new ProcessStartInfo(sciezka) { UseShellExecute = true });
+            else
+                Process.Start("xdg-open", "\"" + sciezka + "\"");
         }
 
         /// <summary>

@@ -57,6 +57,55 @@ namespace DralaVel.Wspolne.Extensions
             return int.Parse(data.ToString("MMddHHmmss"));
         }
 
+        /// <summary>
+        /// Czy data leży w przedziale od..do (oba końce włącznie)?
+        /// </summary>
+        public static bool MiesciSieWPrzedzialeDat(this DateTime data, DateTime od, DateTime @do)
+        {
+            return data >= od && data <= @do;
+        }
+
+        /// <summary>
+        /// Kwartał daty, np. 12 maja daje "Q2".
+        /// </summary>
+        public static string KwartalNr(this DateTime data)
+        {
+            return "Q" + ((data.Month - 1) / 3 + 1);
+        }
+
+        /// <summary>
+        /// Kwartał z rokiem, np. "Q2 2023"; klucz grupowania po kwartałach.
+        /// </summary>
+        public static string KwartalNrRok(this DateTime data)
+        {
+            return string.Format("{0} {1}", data.KwartalNr(), data.Year);
+        }
+
+        /// <summary>
+        /// Numer tygodnia w roku, liczonego po 7 dni od 1 stycznia (tak jak okres tygodniowy):
+        /// 1-7 stycznia to tydzień 1, 8 stycznia zaczyna tydzień 2.
+        /// </summary>
+        public static int TydzienWRoku(this DateTime data)
+        {
+            return (data.DayOfYear - 1) / 7 + 1;
+        }
+
+        /// <summary>
+        /// Tydzień z rokiem, np. "T05 2023"; klucz grupowania po tygodniach.
+        /// </summary>
+        public static string TydzienWRokuRok(this DateTime data)
+        {
+            return string.Format("T{0:00} {1}", data.TydzienWRoku(), data.Year);
+        }
+
+        /// <summary>
+        /// Nazwa miesiąca z rokiem w bieżącej kulturze, np. "maj 2023"; klucz grupowania po miesiącach.
+        /// </summary>
+        public static string MiesiacRok(this DateTime data)
+        {
+            return string.Format("{0} {1}", data.ToString("MMMM"), data.Year);
+        }
+
         private static DateTime rocznicaWRoku(DateTime data, int rok)
         {
             int dzien = Math.Min(data.Day, DateTime.DaysInMonth(rok, data.Month));

@@ -18,5 +18,14 @@ namespace DralaVel.Wspolne.Extensions
             var opis = pole?.GetCustomAttributes(typeof(DescriptionAttribute), false).Cast<DescriptionAttribute>().FirstOrDefault();
             return opis?.Description ?? wartosc.ToString();
         }
+
+        /// <summary>
+        /// Tekst (nazwa lub liczba wartości, bez względu na wielkość liter) jako wartość wyliczenia T;
+        /// tekst spoza wyliczenia rzuca ArgumentException.
+        /// </summary>
+        public static T ConvertEnum<T>(this string tekst) where T : struct
+        {
+            return (T)Enum.Parse(typeof(T), tekst.Trim(), true);
+        }
     }
 }
