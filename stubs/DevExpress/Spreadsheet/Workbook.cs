@@ -40,6 +40,7 @@ namespace DevExpress.Spreadsheet
         bool LoadDocument(string fileName);
         bool LoadDocument(string fileName, DocumentFormat format);
         bool LoadDocument(Stream stream, DocumentFormat format);
+        bool LoadDocument(byte[] buffer);
         bool LoadDocument(byte[] buffer, DocumentFormat format);
         void SaveDocument(string fileName);
         void SaveDocument(string fileName, DocumentFormat format);
@@ -107,6 +108,13 @@ namespace DevExpress.Spreadsheet
         public bool LoadDocument(string fileName, DocumentFormat format)
         {
             using (var s = File.OpenRead(fileName)) return LoadDocument(s, format == DocumentFormat.Undefined ? Files.FormatFromName(fileName) : format);
+        }
+
+        /// <summary>The format is told by the bytes: an OLE2 compound file is xls, anything else xlsx.</summary>
+        public bool LoadDocument(byte[] buffer)
+        {
+            bool ole2 = buffer != null && buffer.Length >= 4 && buffer[0] == 0xD0 && buffer[1] == 0xCF && buffer[2] == 0x11 && buffer[3] == 0xE0;
+            return LoadDocument(buffer, ole2 ? DocumentFormat.Xls : DocumentFormat.Xlsx);
         }
 
         public bool LoadDocument(byte[] buffer, DocumentFormat format)
