@@ -114,8 +114,8 @@ namespace DralaVel.FinanseDomowe2.BLL.GrupowanieDanych
             {
                 // A change to RodzajModyfikacji or Widocznosc is edit-state or visibility only and
                 // raises no notice. A change to any other property still notifies.
-                onDataChange = !(new string[] { nameof(IRodzajModyfikacji.RodzajModyfikacji),
-                                                 nameof(IWidocznosc.Widocznosc) }).Contains(e.PropertyDescriptor.Name);
+                onDataChange = !(new string[] { nameof(KategoriaWydatkow.RodzajModyfikacji),
+                                                 nameof(KategoriaWydatkow.Widocznosc) }).Contains(e.PropertyDescriptor.Name);
             }
             if (onDataChange)
             {

@@ -97,7 +97,7 @@ namespace DralaVel.FinanseDomowe2.BLL.GrupowanieDanych
             if (e.ListChangedType == ListChangedType.ItemChanged && e.PropertyDescriptor != null)
             {
                 // wyjątki od poniższej reguły są niezwiązane z datą
-                var wyjatkiOdOdsiezeniaDanych = new[] { nameof(IDzieckoGrupujaceModyfikacje.RodzajModyfikacji) };
+                var wyjatkiOdOdsiezeniaDanych = new[] { nameof(vOszczednosc.RodzajModyfikacji) };
                 // Example: changing only RodzajModyfikacji on an item raises nothing, while
                 // changing any other property of that item raises a refresh.
                 odswiezenieDanych = !wyjatkiOdOdsiezeniaDanych.Contains(e.PropertyDescriptor.Name);
@@ -118,7 +118,7 @@ namespace DralaVel.FinanseDomowe2.BLL.GrupowanieDanych
             // under that compound name. A bare setting name does not match. Union drops the path
             // if the shared list already holds it.
             var wlasciwosciOdswiezajaceDane = UstawieniaGrupowania.WlasciwosciOdswiezajaceDane
-                .Union(new[] { $"{nameof(Uzytkownik.UstawieniaProgramu)}.{nameof(UstawieniaProgramu.KonfiguracjaModulowXML)}" })
+                .Union(new[] { $"{nameof(Uzytkownik.UstawieniaProgramu)}.{nameof(vOsobaUstawienia.KonfiguracjaModulowXML)}" })
                 .ToArray();
 
             if (wlasciwosciOdswiezajaceDane.Contains(e.PropertyName))

@@ -114,7 +114,7 @@ namespace DralaVel.FinanseDomowe2.BLL.GrupowanieDanych
             if (e.ListChangedType == ListChangedType.ItemChanged && e.PropertyDescriptor != null)
             {
                 // wyjątki od poniższej reguły są niezwiązane z datą
-                var wyjatkiOdOdsiezeniaDanych = new[] { nameof(IDzieckoGrupujaceModyfikacje.RodzajModyfikacji), nameof(UstawieniaGrupowania.Widocznosc) };
+                var wyjatkiOdOdsiezeniaDanych = new[] { nameof(vPrzychod.RodzajModyfikacji), nameof(KategoriaPrzychodow.Widocznosc) };
                 // Item changes to RodzajModyfikacji or Widocznosc raise nothing. Example: toggling
                 // Widocznosc on an income item is silent, while changing any other property of it
                 // raises a refresh.
@@ -135,7 +135,7 @@ namespace DralaVel.FinanseDomowe2.BLL.GrupowanieDanych
             // "UstawieniaProgramu.KonfiguracjaModulowXML". The user must raise nested settings
             // under that compound name. Union keeps each path once.
             var przegladaneWlasciwosci = UstawieniaGrupowania.WlasciwosciOdswiezajaceDane
-                .Union(new[] { $"{nameof(Uzytkownik.UstawieniaProgramu)}.{nameof(UstawieniaProgramu.KonfiguracjaModulowXML)}" })
+                .Union(new[] { $"{nameof(Uzytkownik.UstawieniaProgramu)}.{nameof(vOsobaUstawienia.KonfiguracjaModulowXML)}" })
                 .ToArray();
 
             // With display settings ignored, these two flags cannot change what the getters
@@ -144,8 +144,8 @@ namespace DralaVel.FinanseDomowe2.BLL.GrupowanieDanych
                 przegladaneWlasciwosci = przegladaneWlasciwosci
                     .Union(new[]
                     {
-                        $"{nameof(Uzytkownik.UstawieniaProgramu)}.{nameof(UstawieniaProgramu.PokazujPlanowanePrzychodyWPrzychodach)}",
-                        $"{nameof(Uzytkownik.UstawieniaProgramu)}.{nameof(UstawieniaProgramu.PokazujZleceniaStalePrzychodowWPrzychodach)}",
+                        $"{nameof(Uzytkownik.UstawieniaProgramu)}.{nameof(vOsobaUstawienia.PokazujPlanowanePrzychodyWPrzychodach)}",
+                        $"{nameof(Uzytkownik.UstawieniaProgramu)}.{nameof(vOsobaUstawienia.PokazujZleceniaStalePrzychodowWPrzychodach)}",
                     })
                     .ToArray();
 

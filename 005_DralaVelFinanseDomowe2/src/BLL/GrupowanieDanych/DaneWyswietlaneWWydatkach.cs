@@ -114,7 +114,7 @@ namespace DralaVel.FinanseDomowe2.BLL.GrupowanieDanych
             if (e.ListChangedType == ListChangedType.ItemChanged && e.PropertyDescriptor != null)
             {
                 // wyjątki od poniższej reguły są niezwiązane z datą
-                var wyjatkiOdOdsiezeniaDanych = new[] { nameof(IDzieckoGrupujaceModyfikacje.RodzajModyfikacji), nameof(UstawieniaGrupowania.Widocznosc) };
+                var wyjatkiOdOdsiezeniaDanych = new[] { nameof(vWydatek.RodzajModyfikacji), nameof(KategoriaWydatkow.Widocznosc) };
                 // Example: changing Widocznosc or RodzajModyfikacji on an expense item is silent,
                 // while changing any other property of it raises a refresh.
                 odswiezenieDanych = !wyjatkiOdOdsiezeniaDanych.Contains(e.PropertyDescriptor.Name);
@@ -133,7 +133,7 @@ namespace DralaVel.FinanseDomowe2.BLL.GrupowanieDanych
             // Matching uses dotted paths such as "UstawieniaProgramu.KonfiguracjaModulowXML". The
             // user must raise nested settings under that compound name, not the bare setting name.
             var przegladaneWlasciwosci = UstawieniaGrupowania.WlasciwosciOdswiezajaceDane
-                .Union(new[] { $"{nameof(Uzytkownik.UstawieniaProgramu)}.{nameof(UstawieniaProgramu.KonfiguracjaModulowXML)}" })
+                .Union(new[] { $"{nameof(Uzytkownik.UstawieniaProgramu)}.{nameof(vOsobaUstawienia.KonfiguracjaModulowXML)}" })
                 .ToArray();
 
             // While printing, these two settings do not affect the getters, so they are not
@@ -142,8 +142,8 @@ namespace DralaVel.FinanseDomowe2.BLL.GrupowanieDanych
                 przegladaneWlasciwosci = przegladaneWlasciwosci
                     .Union(new[]
                     {
-                        $"{nameof(Uzytkownik.UstawieniaProgramu)}.{nameof(UstawieniaProgramu.PokazujPlanowaneWydatkiWWydatkach)}",
-                        $"{nameof(Uzytkownik.UstawieniaProgramu)}.{nameof(UstawieniaProgramu.PokazujZleceniaStaleWydatkowWWydatkach)}",
+                        $"{nameof(Uzytkownik.UstawieniaProgramu)}.{nameof(vOsobaUstawienia.PokazujPlanowaneWydatkiWWydatkach)}",
+                        $"{nameof(Uzytkownik.UstawieniaProgramu)}.{nameof(vOsobaUstawienia.PokazujZleceniaStaleWydatkowWWydatkach)}",
                     })
                     .ToArray();
 

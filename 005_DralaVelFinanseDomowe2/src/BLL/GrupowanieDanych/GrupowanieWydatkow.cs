@@ -143,7 +143,7 @@ namespace DralaVel.FinanseDomowe2.BLL.GrupowanieDanych
             // three names added here. The nested setting name is built as
             // "UstawieniaProgramu.GrupowanieWydatkow", so the sender must raise it in exactly that
             // dotted form.
-            if (UstawieniaGrupowania.WlasciwosciOdswiezajaceDane.Union(new string[] { $"{nameof(FinanseDomowe2.DAL.Rozne.Uzytkownik.UstawieniaProgramu)}.{nameof(UstawieniaProgramu.GrupowanieWydatkow)}", $"{nameof(DaneGrupujaceWydatki)}", $"{nameof(DaneWyswietlaneWWydatkach)}" }).ToArray().Contains(e.PropertyName))
+            if (UstawieniaGrupowania.WlasciwosciOdswiezajaceDane.Union(new string[] { $"{nameof(Uzytkownik.UstawieniaProgramu)}.{nameof(vOsobaUstawienia.GrupowanieWydatkow)}", $"{nameof(DaneGrupujaceWydatki)}", $"{nameof(DaneWyswietlaneWWydatkach)}" }).ToArray().Contains(e.PropertyName))
             {
                 OdswiezDostepneGrupy(_zalogowanyUzytkownik.UstawieniaProgramu.GrupowanieWydatkow);
                 // The last chosen group is re-applied so the expense list follows the new data.
@@ -572,9 +572,9 @@ namespace DralaVel.FinanseDomowe2.BLL.GrupowanieDanych
                 wybraneWydatki.Add(vPlanowanyWydatek.KonwertujNavWydatek(wydatek, this._managerOkresow));
             }
 
-            // Adds expenses where this person has OSOBA_NALEZNOSC on the expense, even if someone
+            // Adds expenses this person is linked to as a person of the expense, even if someone
             // else paid. Only Wydatki are searched. Planned ids are not checked against payments.
-            List<int> idWydatkowPowiazanychZOsoba = daneGrupujaceWydatki.OsobyPlatnosci.Where(w => w.IdOsoba == idOsoba && w.RodzajPlatnosci == RodzajeOsobPlatnosci.OSOBA_NALEZNOSC && !idWydatkowDodanych.Contains(w.IdPlatnosc)).Select(s => s.IdPlatnosc).ToList();
+            List<int> idWydatkowPowiazanychZOsoba = daneGrupujaceWydatki.OsobyPlatnosci.Where(w => w.IdOsoba == idOsoba && w.RodzajPlatnosci == RodzajPlatnosci.Wydatek && !idWydatkowDodanych.Contains(w.IdPlatnosc)).Select(s => s.IdPlatnosc).ToList();
             wybraneWydatki.AddRange(daneWyswietlaneWWydatkach.Wydatki.Where(w => idWydatkowPowiazanychZOsoba.Contains(w.IdWydatek)));
             return wybraneWydatki;
         }

@@ -66,8 +66,8 @@ namespace DralaVel.FinanseDomowe2.BLL.KalkulatorKredytowy
 			Raty.Clear();
 			waluta = wybranaWaluta;
 			KwotaKredytu = kwotaKredytu;
-			// A commission counted into the interest is not reported as a separate amount.
-			WielkoscProwizji = prowizjaKredytu == ProwizjaKredytu.WliczonaWOdsetki ? decimal.Zero : prowizja;
+			// A skipped commission is not reported as a separate amount.
+			WielkoscProwizji = prowizjaKredytu == ProwizjaKredytu.Pomin ? decimal.Zero : prowizja;
 			KwotaDoWyplaty = kwotaKredytu;
 			switch (prowizjaKredytu)
 			{

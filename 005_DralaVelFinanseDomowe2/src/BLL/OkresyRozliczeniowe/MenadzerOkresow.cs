@@ -6,6 +6,7 @@ namespace DralaVel.FinanseDomowe2.BLL.OkresyRozliczeniowe
 	using System.ComponentModel;
 	using System.Globalization;
 	using System.Linq;
+	using DralaVel.Wspolne.Extensions;
 	using DAL.Encje;
 	using GrupowanieDanych;
 	using MVP.Views;

@@ -1495,7 +1495,7 @@ namespace DralaVel.FinanseDomowe2.BLL.Analiza.NaPulpit
 
             protected CultureInfo GetCultureInfo(string nazwaKultury)
             {
-                return nazwaKultury.GetCultureInfo();
+                return CultureInfoHelper.GetCultureInfo(nazwaKultury);
             }
 
             public List<WierszAnalizy> Wiersze { get; set; }

@@ -79,7 +79,7 @@ namespace DralaVel.FinanseDomowe2.BLL.Analiza.NaPulpit
       {
         var dane = new List<WydatkiVsPrzychodyGrid>();
 
-        var okresy = _dane.ZalogowanyUzytkownik.GrupaOsob.OkresyRozliczeniowe.StringOkresowNaKolekcje().OkresNaAbstractOkres();
+        var okresy = MenadzerOkresow.OkresNaAbstractOkres(MenadzerOkresow.StringOkresowNaKolekcje(_dane.ZalogowanyUzytkownik.GrupaOsob.OkresyRozliczeniowe));
 
         // The flag is passed inverted. With starting savings amounts included, only entries marked
         // UwzglednijWStanachOszczednosci are loaded, and the period sums below also count loans

@@ -52,7 +52,7 @@ namespace DralaVel.FinanseDomowe2.BLL.Analiza.Nieruchomosci
 
 			Wartosci.AddRange(new List<PolePivotGrida>
 			{
-				new PolePivotGrida(nameof(ZasobMieszkaniePodpNieru.RoznicaOdczytu), "Różnica odczytu", DXPivotGroupInterval.Default, DXPivotSummaryType.Sum,
+				new PolePivotGrida(nameof(RoznicaOdczytuLicznika.RoznicaOdczytu), "Różnica odczytu", DXPivotGroupInterval.Default, DXPivotSummaryType.Sum,
 				DXPivotSortOrder.Ascending, null)
 				{
 					// Reading differences are quantities in meter units, not money, so no currency
@@ -63,25 +63,25 @@ namespace DralaVel.FinanseDomowe2.BLL.Analiza.Nieruchomosci
 
 			Wiersze.AddRange(new List<PolePivotGrida>
 			{
-				new PolePivotGrida(nameof(ZasobMieszkaniePodpNieru.NazwaNieruchomosci), "Nieruchomość", DXPivotGroupInterval.Default, DXPivotSummaryType.Sum,
+				new PolePivotGrida(nameof(RoznicaOdczytuLicznika.NazwaNieruchomosci), "Nieruchomość", DXPivotGroupInterval.Default, DXPivotSummaryType.Sum,
 				DXPivotSortOrder.Ascending, null)
 				{
 					SzerokoscPola = 150
 				},
 
-				new PolePivotGrida(nameof(ZasobMieszkaniePodpNieru.DataOdczytu), "Data", DXPivotGroupInterval.Date, DXPivotSummaryType.Sum,
+				new PolePivotGrida(nameof(RoznicaOdczytuLicznika.DataOdczytu), "Data", DXPivotGroupInterval.Date, DXPivotSummaryType.Sum,
 				DXPivotSortOrder.Descending, null)
 			});
 
 			Kolumny.AddRange(new List<PolePivotGrida>
 			{
-				new PolePivotGrida(nameof(ZasobMieszkaniePodpNieru.Taryfa), "Taryfa", DXPivotGroupInterval.Default, DXPivotSummaryType.Sum,
+				new PolePivotGrida(nameof(RoznicaOdczytuLicznika.Taryfa), "Taryfa", DXPivotGroupInterval.Default, DXPivotSummaryType.Sum,
 				DXPivotSortOrder.Ascending, null)
 				{
 					SzerokoscPola = 150
 				},
 
-				new PolePivotGrida(nameof(ZasobMieszkaniePodpNieru.NumerLicznika), "Numer licznika", DXPivotGroupInterval.Default, DXPivotSummaryType.Sum,
+				new PolePivotGrida(nameof(RoznicaOdczytuLicznika.NumerLicznika), "Numer licznika", DXPivotGroupInterval.Default, DXPivotSummaryType.Sum,
 				DXPivotSortOrder.Ascending, null)
 			});
 
@@ -89,10 +89,10 @@ namespace DralaVel.FinanseDomowe2.BLL.Analiza.Nieruchomosci
 			// dates without extra grouping levels.
 			Filtry.AddRange(new List<PolePivotGrida>
 			{
-				new PolePivotGrida(nameof(ZasobMieszkaniePodpNieru.RokZNazwyOkresu), "Rok", DXPivotGroupInterval.Default, DXPivotSummaryType.Sum,
+				new PolePivotGrida(nameof(RoznicaOdczytuLicznika.RokZNazwyOkresu), "Rok", DXPivotGroupInterval.Default, DXPivotSummaryType.Sum,
 				DXPivotSortOrder.Descending, null),
 
-				new PolePivotGrida(nameof(ZasobMieszkaniePodpNieru.NazwaOkresuDoAnaliz), "Okres", DXPivotGroupInterval.Default, DXPivotSummaryType.Sum,
+				new PolePivotGrida(nameof(RoznicaOdczytuLicznika.NazwaOkresuDoAnaliz), "Okres", DXPivotGroupInterval.Default, DXPivotSummaryType.Sum,
 				DXPivotSortOrder.Descending, null)
 				{
 					SzerokoscPola = 150

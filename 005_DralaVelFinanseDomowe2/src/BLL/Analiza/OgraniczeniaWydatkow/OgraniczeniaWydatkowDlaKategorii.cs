@@ -1,3 +1,4 @@
+using DralaVel.FinanseDomowe2.DAL.Encje;
 using DralaVel.FinanseDomowe2.Wyliczenia.Analiza;
 using System.Collections.Generic;
 using System.Linq;
@@ -26,13 +27,13 @@ namespace DralaVel.FinanseDomowe2.BLL.Analiza.OgraniczeniaWydatkow
             // elsewhere.
             Wartosci.AddRange(new List<PolePivotGrida>
             {
-                new PolePivotGrida(nameof(OgraniczenieWydatkow.Kwota), "Suma wydatków", DXPivotGroupInterval.Default, DXPivotSummaryType.Sum,
+                new PolePivotGrida(nameof(vWydatek.Kwota), "Suma wydatków", DXPivotGroupInterval.Default, DXPivotSummaryType.Sum,
 				DXPivotSortOrder.Ascending, null)
                 {
                     JestToKwota = true
                 },
 
-                new PolePivotGrida(nameof(OgraniczenieWydatkow.Kwota), "Średnia wydatków", DXPivotGroupInterval.Default, DXPivotSummaryType.Custom,
+                new PolePivotGrida(nameof(vWydatek.Kwota), "Średnia wydatków", DXPivotGroupInterval.Default, DXPivotSummaryType.Custom,
 				DXPivotSortOrder.Ascending, null)
                 {
                     PokazWartosci = false,
@@ -40,7 +41,7 @@ namespace DralaVel.FinanseDomowe2.BLL.Analiza.OgraniczeniaWydatkow
                     JestToKwota = true
                 },
 
-                new PolePivotGrida(nameof(OgraniczenieWydatkow.Kwota), "Maksymalny wydatek", DXPivotGroupInterval.Default, DXPivotSummaryType.Max,
+                new PolePivotGrida(nameof(vWydatek.Kwota), "Maksymalny wydatek", DXPivotGroupInterval.Default, DXPivotSummaryType.Max,
 				DXPivotSortOrder.Ascending, null)
                 {
                     PokazWartosci = false,
@@ -53,10 +54,10 @@ namespace DralaVel.FinanseDomowe2.BLL.Analiza.OgraniczeniaWydatkow
             // keep ascending order.
             Wiersze.AddRange(new List<PolePivotGrida>
             {
-                new PolePivotGrida(nameof(OgraniczenieWydatkow.RokZNazwyOkresu), "Rok", DXPivotGroupInterval.Default, DXPivotSummaryType.Sum,
+                new PolePivotGrida(nameof(vWydatek.RokZNazwyOkresu), "Rok", DXPivotGroupInterval.Default, DXPivotSummaryType.Sum,
                 DXPivotSortOrder.Descending, null),
 
-				new PolePivotGrida(nameof(OgraniczenieWydatkow.NazwaOkresuDoAnaliz), "Okres", DXPivotGroupInterval.Default, DXPivotSummaryType.Sum,
+				new PolePivotGrida(nameof(vWydatek.NazwaOkresuDoAnaliz), "Okres", DXPivotGroupInterval.Default, DXPivotSummaryType.Sum,
 				DXPivotSortOrder.Ascending, null)
 				{
 					SzerokoscPola = 150

@@ -36,7 +36,7 @@ namespace DralaVel.FinanseDomowe2.BLL.Analiza.Oszczednosci
 			// field to pick.
 			lista.AddRange(new List<PolePivotGrida>
 			{
-				new PolePivotGrida(nameof(Oszczednosc.KwotaAktualna), "Kwota aktualna", DXPivotGroupInterval.Default, DXPivotSummaryType.Sum,
+				new PolePivotGrida(nameof(vOszczednosc.KwotaAktualna), "Kwota aktualna", DXPivotGroupInterval.Default, DXPivotSummaryType.Sum,
 					DXPivotSortOrder.Ascending, null)
 				{
 					// Every field starts hidden; nothing is shown until the user places it.
@@ -44,172 +44,172 @@ namespace DralaVel.FinanseDomowe2.BLL.Analiza.Oszczednosci
 					JestToKwota = true
 				},
 
-				new PolePivotGrida(nameof(Oszczednosc.KwotaAktualnaZawszeDodatnia), "| Kwota aktualna |", DXPivotGroupInterval.Default, DXPivotSummaryType.Sum,
+				new PolePivotGrida(nameof(vOszczednosc.KwotaAktualnaZawszeDodatnia), "| Kwota aktualna |", DXPivotGroupInterval.Default, DXPivotSummaryType.Sum,
 					DXPivotSortOrder.Ascending, null)
 				{
 					UkryjPole = true,
 					JestToKwota = true
 				},
 
-				new PolePivotGrida(nameof(Oszczednosc.KwotaPoczatkowa), "Kwota początkowa", DXPivotGroupInterval.Default, DXPivotSummaryType.Sum,
+				new PolePivotGrida(nameof(vOszczednosc.KwotaPoczatkowa), "Kwota początkowa", DXPivotGroupInterval.Default, DXPivotSummaryType.Sum,
 					DXPivotSortOrder.Ascending, null)
 				{
 					UkryjPole = true,
 					JestToKwota = true
 				},
 
-				new PolePivotGrida(nameof(Oszczednosc.DataDodania), "Data", DXPivotGroupInterval.Date, DXPivotSummaryType.Sum,
+				new PolePivotGrida(nameof(vOszczednosc.DataDodania), "Data", DXPivotGroupInterval.Date, DXPivotSummaryType.Sum,
 					DXPivotSortOrder.Descending, null)
 				{
 					UkryjPole = true,
 				},
 				
-				new PolePivotGrida(nameof(Oszczednosc.DataDodania), "Rok", DXPivotGroupInterval.DateYear, DXPivotSummaryType.Sum,
+				new PolePivotGrida(nameof(vOszczednosc.DataDodania), "Rok", DXPivotGroupInterval.DateYear, DXPivotSummaryType.Sum,
 					DXPivotSortOrder.Descending, null)
 				{
 					UkryjPole = true,
 					UzytkownikNieMozeZmienicNazwy = true
 				},
 
-				new PolePivotGrida(nameof(Oszczednosc.DataDodania), "Miesiąc", DXPivotGroupInterval.DateMonth, DXPivotSummaryType.Sum,
+				new PolePivotGrida(nameof(vOszczednosc.DataDodania), "Miesiąc", DXPivotGroupInterval.DateMonth, DXPivotSummaryType.Sum,
 					DXPivotSortOrder.Descending, null)
 				{
 					UkryjPole = true,
 					UzytkownikNieMozeZmienicNazwy = true
 				},
 
-				new PolePivotGrida(nameof(Oszczednosc.DataDodania), "Miesiąc i Rok", DXPivotGroupInterval.DateMonthYear, DXPivotSummaryType.Sum,
+				new PolePivotGrida(nameof(vOszczednosc.DataDodania), "Miesiąc i Rok", DXPivotGroupInterval.DateMonthYear, DXPivotSummaryType.Sum,
 					DXPivotSortOrder.Descending, null)
 				{
 					UkryjPole = true,
 					UzytkownikNieMozeZmienicNazwy = true
 				},
 
-				new PolePivotGrida(nameof(Oszczednosc.DataDodania), "Dzień", DXPivotGroupInterval.DateDayOfWeek, DXPivotSummaryType.Sum,
+				new PolePivotGrida(nameof(vOszczednosc.DataDodania), "Dzień", DXPivotGroupInterval.DateDayOfWeek, DXPivotSummaryType.Sum,
 					DXPivotSortOrder.Descending, null)
 				{
 					UkryjPole = true,
 					UzytkownikNieMozeZmienicNazwy = true
 				},
 
-				new PolePivotGrida(nameof(Oszczednosc.DataDodania), "Godzina", DXPivotGroupInterval.Hour, DXPivotSummaryType.Sum,
+				new PolePivotGrida(nameof(vOszczednosc.DataDodania), "Godzina", DXPivotGroupInterval.Hour, DXPivotSummaryType.Sum,
 					DXPivotSortOrder.Descending, null)
 				{
 					UkryjPole = true,
 					UzytkownikNieMozeZmienicNazwy = true
 				},
 
-				new PolePivotGrida(nameof(Oszczednosc.DataDodania), "Kwartał", DXPivotGroupInterval.DateQuarter, DXPivotSummaryType.Sum,
+				new PolePivotGrida(nameof(vOszczednosc.DataDodania), "Kwartał", DXPivotGroupInterval.DateQuarter, DXPivotSummaryType.Sum,
 					DXPivotSortOrder.Descending, null)
 				{
 					UkryjPole = true,
 					UzytkownikNieMozeZmienicNazwy = true
 				},
 
-				new PolePivotGrida(nameof(Oszczednosc.Komentarz), "Komentarz", DXPivotGroupInterval.Default, DXPivotSummaryType.Sum,
+				new PolePivotGrida(nameof(vOszczednosc.Komentarz), "Komentarz", DXPivotGroupInterval.Default, DXPivotSummaryType.Sum,
 					DXPivotSortOrder.Ascending, null)
 				{
 					UkryjPole = true
 				},
 
-				new PolePivotGrida(nameof(Oszczednosc.Nazwa), "Nazwa oszczędności", DXPivotGroupInterval.Default, DXPivotSummaryType.Sum,
+				new PolePivotGrida(nameof(vOszczednosc.Nazwa), "Nazwa oszczędności", DXPivotGroupInterval.Default, DXPivotSummaryType.Sum,
 					DXPivotSortOrder.Ascending, null)
 				{
 					UkryjPole = true
 				},
 
-				new PolePivotGrida(nameof(Oszczednosc.KolumnaString1), "Kolumna znakowa1", DXPivotGroupInterval.Default, DXPivotSummaryType.Sum,
+				new PolePivotGrida(nameof(vOszczednosc.KolumnaString1), "Kolumna znakowa1", DXPivotGroupInterval.Default, DXPivotSummaryType.Sum,
 					DXPivotSortOrder.Ascending, null)
 				{
 					UkryjPole = true
 				},
 
-				new PolePivotGrida(nameof(Oszczednosc.KolumnaString2), "Kolumna znakowa2", DXPivotGroupInterval.Default, DXPivotSummaryType.Sum,
+				new PolePivotGrida(nameof(vOszczednosc.KolumnaString2), "Kolumna znakowa2", DXPivotGroupInterval.Default, DXPivotSummaryType.Sum,
 					DXPivotSortOrder.Ascending, null)
 				{
 					UkryjPole = true
 				},
 
-				new PolePivotGrida(nameof(Oszczednosc.KolumnaString3), "Kolumna znakowa3", DXPivotGroupInterval.Default, DXPivotSummaryType.Sum,
+				new PolePivotGrida(nameof(vOszczednosc.KolumnaString3), "Kolumna znakowa3", DXPivotGroupInterval.Default, DXPivotSummaryType.Sum,
 					DXPivotSortOrder.Ascending, null)
 				{
 					UkryjPole = true
 				},
 
-				new PolePivotGrida(nameof(Oszczednosc.KolumnaString4), "Kolumna znakowa4", DXPivotGroupInterval.Default, DXPivotSummaryType.Sum,
+				new PolePivotGrida(nameof(vOszczednosc.KolumnaString4), "Kolumna znakowa4", DXPivotGroupInterval.Default, DXPivotSummaryType.Sum,
 					DXPivotSortOrder.Ascending, null)
 				{
 					UkryjPole = true
 				},
 
-				new PolePivotGrida(nameof(Oszczednosc.KolumnaString5), "Kolumna znakowa5", DXPivotGroupInterval.Default, DXPivotSummaryType.Sum,
+				new PolePivotGrida(nameof(vOszczednosc.KolumnaString5), "Kolumna znakowa5", DXPivotGroupInterval.Default, DXPivotSummaryType.Sum,
 					DXPivotSortOrder.Ascending, null)
 				{
 					UkryjPole = true
 				},
 
-				new PolePivotGrida(nameof(Oszczednosc.KolumnaFloat1), "Kolumna liczbowa1", DXPivotGroupInterval.Default, DXPivotSummaryType.Sum,
+				new PolePivotGrida(nameof(vOszczednosc.KolumnaFloat1), "Kolumna liczbowa1", DXPivotGroupInterval.Default, DXPivotSummaryType.Sum,
 					DXPivotSortOrder.Ascending, null)
 				{
 					UkryjPole = true
 				},
 
-				new PolePivotGrida(nameof(Oszczednosc.KolumnaFloat2), "Kolumna liczbowa2", DXPivotGroupInterval.Default, DXPivotSummaryType.Sum,
+				new PolePivotGrida(nameof(vOszczednosc.KolumnaFloat2), "Kolumna liczbowa2", DXPivotGroupInterval.Default, DXPivotSummaryType.Sum,
 					DXPivotSortOrder.Ascending, null)
 
 				{
 					UkryjPole = true
 				},
 
-				new PolePivotGrida(nameof(Oszczednosc.KolumnaFloat3), "Kolumna liczbowa3", DXPivotGroupInterval.Default, DXPivotSummaryType.Sum,
+				new PolePivotGrida(nameof(vOszczednosc.KolumnaFloat3), "Kolumna liczbowa3", DXPivotGroupInterval.Default, DXPivotSummaryType.Sum,
 					DXPivotSortOrder.Ascending, null)
 				{
 					UkryjPole = true
 				},
 
-				new PolePivotGrida(nameof(Oszczednosc.KolumnaFloat4), "Kolumna liczbowa4", DXPivotGroupInterval.Default, DXPivotSummaryType.Sum,
+				new PolePivotGrida(nameof(vOszczednosc.KolumnaFloat4), "Kolumna liczbowa4", DXPivotGroupInterval.Default, DXPivotSummaryType.Sum,
 					DXPivotSortOrder.Ascending, null)
 				{
 					UkryjPole = true
 				},
 
-				new PolePivotGrida(nameof(Oszczednosc.KolumnaFloat5), "Kolumna liczbowa5", DXPivotGroupInterval.Default, DXPivotSummaryType.Sum,
+				new PolePivotGrida(nameof(vOszczednosc.KolumnaFloat5), "Kolumna liczbowa5", DXPivotGroupInterval.Default, DXPivotSummaryType.Sum,
 					DXPivotSortOrder.Ascending, null)
 				{
 					UkryjPole = true
 				},
 
-				new PolePivotGrida(nameof(Oszczednosc.KolumnaFloat6), "Kolumna liczbowa6", DXPivotGroupInterval.Default, DXPivotSummaryType.Sum,
+				new PolePivotGrida(nameof(vOszczednosc.KolumnaFloat6), "Kolumna liczbowa6", DXPivotGroupInterval.Default, DXPivotSummaryType.Sum,
 					DXPivotSortOrder.Ascending, null)
 				{
 					UkryjPole = true
 				},
 
-				new PolePivotGrida(nameof(Oszczednosc.KolumnaFloat7), "Kolumna liczbowa7", DXPivotGroupInterval.Default, DXPivotSummaryType.Sum,
+				new PolePivotGrida(nameof(vOszczednosc.KolumnaFloat7), "Kolumna liczbowa7", DXPivotGroupInterval.Default, DXPivotSummaryType.Sum,
 					DXPivotSortOrder.Ascending, null)
 				{
 					UkryjPole = true
 				},
 
-				new PolePivotGrida(nameof(Oszczednosc.KolumnaFloat8), "Kolumna liczbowa8", DXPivotGroupInterval.Default, DXPivotSummaryType.Sum,
+				new PolePivotGrida(nameof(vOszczednosc.KolumnaFloat8), "Kolumna liczbowa8", DXPivotGroupInterval.Default, DXPivotSummaryType.Sum,
 					DXPivotSortOrder.Ascending, null)
 				{
 					UkryjPole = true
 				},
 
-				new PolePivotGrida(nameof(Oszczednosc.KolumnaFloat9), "Kolumna liczbowa9", DXPivotGroupInterval.Default, DXPivotSummaryType.Sum,
+				new PolePivotGrida(nameof(vOszczednosc.KolumnaFloat9), "Kolumna liczbowa9", DXPivotGroupInterval.Default, DXPivotSummaryType.Sum,
 					DXPivotSortOrder.Ascending, null)
 				{
 					UkryjPole = true
 				},
 
-				new PolePivotGrida(nameof(Oszczednosc.KolumnaFloat10), "Kolumna liczbowa10", DXPivotGroupInterval.Default, DXPivotSummaryType.Sum,
+				new PolePivotGrida(nameof(vOszczednosc.KolumnaFloat10), "Kolumna liczbowa10", DXPivotGroupInterval.Default, DXPivotSummaryType.Sum,
 					DXPivotSortOrder.Ascending, null)
 				{
 					UkryjPole = true
 				},
 
-				new PolePivotGrida(nameof(OperacjaZasobFinansowyDoAnalizy.TypZasobuFinansowego), "Typ oszczędności", DXPivotGroupInterval.Default,
+				new PolePivotGrida(nameof(vOszczednosc.TypZasobuFinansowego), "Typ oszczędności", DXPivotGroupInterval.Default,
 				DXPivotSummaryType.Sum, DXPivotSortOrder.Ascending, null)
 				{
 					UkryjPole = true

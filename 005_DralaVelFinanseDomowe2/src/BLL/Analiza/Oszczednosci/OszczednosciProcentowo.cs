@@ -35,20 +35,20 @@ namespace DralaVel.FinanseDomowe2.BLL.Analiza.Oszczednosci
             {
                 Kolumny.AddRange(new List<PolePivotGrida>
                 {
-                    new PolePivotGrida(nameof(Oszczednosc.WalutaSkrot), "Waluta", DXPivotGroupInterval.Default, DXPivotSummaryType.Sum,
+                    new PolePivotGrida(nameof(vOszczednosc.WalutaSkrot), "Waluta", DXPivotGroupInterval.Default, DXPivotSummaryType.Sum,
                         DXPivotSortOrder.Ascending, null)
                 });
             }
 
             Wiersze.AddRange(new List<PolePivotGrida>
             {
-                new PolePivotGrida(nameof(Oszczednosc.Nazwa), "Nazwa oszczędności", DXPivotGroupInterval.Default, DXPivotSummaryType.Sum,
+                new PolePivotGrida(nameof(vOszczednosc.Nazwa), "Nazwa oszczędności", DXPivotGroupInterval.Default, DXPivotSummaryType.Sum,
                     DXPivotSortOrder.Ascending, null)
             });
 
             Wartosci.AddRange(new List<PolePivotGrida>
             {
-                new PolePivotGrida(nameof(Oszczednosc.KwotaAktualnaZawszeDodatnia), "Kwota", DXPivotGroupInterval.Default, DXPivotSummaryType.Sum, DXPivotSortOrder.Ascending, null)
+                new PolePivotGrida(nameof(vOszczednosc.KwotaAktualnaZawszeDodatnia), "Kwota", DXPivotGroupInterval.Default, DXPivotSummaryType.Sum, DXPivotSortOrder.Ascending, null)
                     {
                         JestToKwota = true
                     },

@@ -1,3 +1,4 @@
+using DralaVel.FinanseDomowe2.DAL.Encje;
 using DralaVel.FinanseDomowe2.Wyliczenia.Analiza;
 using System.Collections.Generic;
 using System.Linq;
@@ -19,7 +20,7 @@ namespace DralaVel.FinanseDomowe2.BLL.Analiza.Oszczednosci
             // grouping in StanyWszystkichOszczednosciWCzasie.
             Wiersze.AddRange(new List<PolePivotGrida>
             {
-                new PolePivotGrida(nameof(OszczednoscZHistoria.DataDodania), "Data", DXPivotGroupInterval.Default,
+                new PolePivotGrida(nameof(StanOszczednosci.DataDodania), "Data", DXPivotGroupInterval.Default,
                 DXPivotSummaryType.Sum, DXPivotSortOrder.Ascending, null)
                 {
                     SzerokoscPola = 120
@@ -28,7 +29,7 @@ namespace DralaVel.FinanseDomowe2.BLL.Analiza.Oszczednosci
 
             Wartosci.AddRange(new List<PolePivotGrida>
             {
-                new PolePivotGrida(nameof(OszczednoscZHistoria.SaldoPoOperacji), "Kwota", DXPivotGroupInterval.Default,
+                new PolePivotGrida(nameof(StanOszczednosci.SaldoPoOperacji), "Kwota", DXPivotGroupInterval.Default,
                 DXPivotSummaryType.Sum, DXPivotSortOrder.Ascending, null)
                 {
                     JestToKwota = true,

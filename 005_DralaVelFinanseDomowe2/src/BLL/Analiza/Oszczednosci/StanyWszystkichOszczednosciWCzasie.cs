@@ -1,3 +1,4 @@
+using DralaVel.FinanseDomowe2.DAL.Encje;
 using DralaVel.FinanseDomowe2.Wyliczenia.Analiza;
 using System.Collections.Generic;
 using System.Linq;
@@ -19,14 +20,14 @@ namespace DralaVel.FinanseDomowe2.BLL.Analiza.Oszczednosci
             // summed into one point.
             Wiersze.AddRange(new List<PolePivotGrida>
             {
-				new PolePivotGrida(nameof(OszczednoscZHistoria.DataDodania), "Data", DXPivotGroupInterval.Date, DXPivotSummaryType.Sum, DXPivotSortOrder.Ascending, null)
+				new PolePivotGrida(nameof(StanOszczednosci.DataDodania), "Data", DXPivotGroupInterval.Date, DXPivotSummaryType.Sum, DXPivotSortOrder.Ascending, null)
 			});
         
             // Balances after operations are summed per date across all savings items, giving one
             // total line rather than a line per item.
             Wartosci.AddRange(new List<PolePivotGrida>
             {
-                new PolePivotGrida(nameof(OszczednoscZHistoria.SaldoPoOperacji), "Kwota", DXPivotGroupInterval.Default, DXPivotSummaryType.Sum, DXPivotSortOrder.Ascending, null)
+                new PolePivotGrida(nameof(StanOszczednosci.SaldoPoOperacji), "Kwota", DXPivotGroupInterval.Default, DXPivotSummaryType.Sum, DXPivotSortOrder.Ascending, null)
                 {
                     JestToKwota = true,
 					UzytkownikNieMozeZmienicNazwy = true

@@ -27,9 +27,9 @@ namespace DralaVel.FinanseDomowe2.BLL.Analiza.Wierzytelnosci
         {
             Wiersze.AddRange(new List<PolePivotGrida>()
             {
-                new PolePivotGrida("Status"),
-                new PolePivotGrida("KomuPozyczono", "Komu pożyczono") { SzerokoscPola = 150, SortOrder = DXPivotSortOrder.Descending },
-                new PolePivotGrida("DataPozyczenia", "Data pożyczki") { GroupInterval = DXPivotGroupInterval.Date, SzerokoscPola = 130, SortOrder = DXPivotSortOrder.Descending }
+                new PolePivotGrida("Status", "Status"),
+                new PolePivotGrida("KomuPozyczono", "Komu pożyczono") { SzerokoscPola = 150, Sortowanie = DXPivotSortOrder.Descending },
+                new PolePivotGrida("DataPozyczenia", "Data pożyczki") { Grupa = DXPivotGroupInterval.Date, SzerokoscPola = 130, Sortowanie = DXPivotSortOrder.Descending }
             });
             Wartosci.AddRange(new List<PolePivotGrida>()
             {

@@ -21,7 +21,7 @@ namespace DralaVel.FinanseDomowe2.BLL.Analiza.Wierzytelnosci
         {
             Wiersze.AddRange(new List<PolePivotGrida>()
             {
-                new PolePivotGrida("Status"),
+                new PolePivotGrida("Status", "Status"),
                 new PolePivotGrida("KomuPozyczono", "Komu pożyczono") { SzerokoscPola = 150, JestToKwota = false },
             });
             // Explicitly not a money field, because a count of days must not get currency

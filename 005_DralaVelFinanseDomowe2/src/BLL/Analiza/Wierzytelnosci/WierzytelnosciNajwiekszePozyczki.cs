@@ -35,7 +35,7 @@ namespace DralaVel.FinanseDomowe2.BLL.Analiza.Wierzytelnosci
 
             Wiersze.AddRange(new List<PolePivotGrida>()
             {
-                new PolePivotGrida("Status"),
+                new PolePivotGrida("Status", "Status"),
                 new PolePivotGrida("KomuPozyczono", "Komu pożyczono") { SzerokoscPola = 150 },
             });
             // The lent amount is flagged as money so it is formatted as a currency value.
