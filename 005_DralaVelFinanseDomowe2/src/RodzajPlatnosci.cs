@@ -10,6 +10,11 @@ namespace DralaVel.FinanseDomowe2
         [Description("Wydatek")]
         Wydatek = 0,
         [Description("Przychód")]
-        Przychod = 1
+        Przychod = 1,
+        /// <summary>
+        /// Operacja, która nie jest ani wydatkiem, ani przychodem (np. stan oszczędności lub długu).
+        /// </summary>
+        [Description("Nie ustalono")]
+        NieUstalono = -1
     }
 }

@@ -4,6 +4,7 @@ using System.Text;
 using DralaVel.Wspolne;
 using DralaVel.Wspolne.DziennikZdarzen;
 using DralaVel.FinanseDomowe2.DAL.BazaDanych;
+using DralaVel.FinanseDomowe2.Properties;
 
 namespace DralaVel.FinanseDomowe2 {
     public class Tlumaczenia: IDisposable {

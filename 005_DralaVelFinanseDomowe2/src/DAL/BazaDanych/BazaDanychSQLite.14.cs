@@ -3,6 +3,7 @@ using System.Data.SQLite;
 using DralaVel.BazaDanych;
 using DralaVel.FinanseDomowe2.DAL.Encje;
 using DralaVel.FinanseDomowe2.BLL;
+using DralaVel.FinanseDomowe2.BLL.OkresyRozliczeniowe;
 using DralaVel.Wspolne.ObslugaZIP;
 using DralaVel.Wspolne.Extensions;
 using System.Data.Common;

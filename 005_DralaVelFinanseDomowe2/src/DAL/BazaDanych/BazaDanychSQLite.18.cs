@@ -204,7 +204,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
         {
             // This is the same pattern, filtering on the Przelew type and reading
             // vZlecenieStalePrzelew.
-            var warunekNow = $"TypZleceniaStalego = {(int) TypZleceniaStalego.Przelew}";
+            var warunekNow = $"TypZleceniaStalego = {(int) TypZleceniaStalego.PrzelewMiedzyOszczednosciami}";
             if (!string.IsNullOrWhiteSpace(warunek))
                 warunekNow = $"{warunek} AND {warunekNow}";
             using (var dataTable = _baza.PobierzZawartoscKolumnyZTabeli("Komentarz", "vZlecenieStalePrzelew", warunekNow))

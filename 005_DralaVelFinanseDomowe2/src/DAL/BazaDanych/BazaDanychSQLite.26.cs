@@ -115,7 +115,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
                 // Import id and key are added only for records with a known import source; for
                 // KodyZnaneBanki.Brak both parameters are left out of the list, so the statement
                 // is built without those columns.
-                if (przychod.ZrodloImportowanychDanych != KodyZnaneBanki.Brak)
+                if (przychod.ZrodloImportowanychDanych != BLL.ImportDanych.ZrodloImportowanychDanych.Brak)
                 {
                     result.Add(new SQLiteParameter("@IdImport", ((Int32)przychod.ZrodloImportowanychDanych)));
                     result.Add(new SQLiteParameter("@ImportKlucz", przychod.ImportKlucz.KodujTekst()));

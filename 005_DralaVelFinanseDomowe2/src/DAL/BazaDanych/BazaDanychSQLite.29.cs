@@ -129,7 +129,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
                 // Import source and key are only bound when the expense came from an import; for
                 // Brak neither parameter exists, so the insert or update leaves those columns
                 // untouched.
-                if (wydatek.ZrodloImportowanychDanych != ZrodloDanychImportowych.Brak)
+                if (wydatek.ZrodloImportowanychDanych != BLL.ImportDanych.ZrodloImportowanychDanych.Brak)
                 {
                     parametry.Add(new SQLiteParameter("@IdImport", (int)wydatek.ZrodloImportowanychDanych));
                     parametry.Add(new SQLiteParameter("@ImportKlucz", MetodyStatyczne.KodujTekst(wydatek.ImportKlucz)));

@@ -1004,7 +1004,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
 
             //Długi - widok jako odwołanie do danych w Oszczędnościach
 
-            sql = @"CREATE VIEW IF NOT EXISTS ""Dlug"" AS SELECT Oszczednosc.IdOszczednosc as IdDlug, Oszczednosc.*, 2 as WersjaWidoku FROM Oszczednosc WHERE TypOszczednosci IN ( " + (int)TypOszczednosci.DlugTworzonySilnie + ", " + (int)TypOszczednosci.DlugTworzonySilnieRozbudowany + ", " + (int)TypOszczednosci.DlugTworzonySlabo + " )";
+            sql = @"CREATE VIEW IF NOT EXISTS ""Dlug"" AS SELECT Oszczednosc.IdOszczednosc as IdDlug, Oszczednosc.*, 2 as WersjaWidoku FROM Oszczednosc WHERE TypOszczednosci IN ( " + (int)TypZasobuFinansowego.Dlug + ", " + (int)TypZasobuFinansowego.Kredyt + ", " + (int)TypZasobuFinansowego.KartaKredytowa + " )";
             listaPolecen.Add(sql);
 
 
@@ -1584,8 +1584,8 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
             sql += @"""PokazPanelEdycjiKatWydatkow"" BOOL NOT NULL DEFAULT 0, ";
             // Sorting and grouping defaults are enum values written as integers when the table is
             // created.
-            sql += @"""SortowanieKategoriiWydatkow"" INTEGER NOT NULL DEFAULT " + (int)KolejnoscGrupKategoriiWydatkow.Path + ", ";
-            sql += @"""SortowanieKategoriiPrzychodow"" INTEGER NOT NULL DEFAULT " + (int)KolejnoscGrupKategoriiPrzychodow.Path + ", ";
+            sql += @"""SortowanieKategoriiWydatkow"" INTEGER NOT NULL DEFAULT " + (int)SortowanieKategorii.PoWadze + ", ";
+            sql += @"""SortowanieKategoriiPrzychodow"" INTEGER NOT NULL DEFAULT " + (int)SortowanieKategorii.PoWadze + ", ";
 
             sql += @"""InformujOPlanowanychPlatnosciachPoTerminie"" BOOL NOT NULL DEFAULT 1, ";
             sql += @"""InformujOLokatachZblizajacychSieDoKonca"" BOOL NOT NULL DEFAULT 1, ";
@@ -1636,9 +1636,9 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
 
             sql += @"""KonfiguracjaModulow""  VARCHAR, ";//NULL
 
-            sql += @"""GrupowanieWydatkow"" INTEGER NOT NULL DEFAULT " + (int)ModulPodgladWydatkow.GrupowanieWidoku.WgLat + ", ";
+            sql += @"""GrupowanieWydatkow"" INTEGER NOT NULL DEFAULT " + (int)PodzialWyswietlanychDanych.NaLata + ", ";
 
-            sql += @"""GrupowaniePrzychodow"" INTEGER NOT NULL DEFAULT " + (int)ModulPodgladPrzychodow.GrupowanieWidoku.WgLat + ", ";
+            sql += @"""GrupowaniePrzychodow"" INTEGER NOT NULL DEFAULT " + (int)PodzialWyswietlanychDanych.NaLata + ", ";
 
             sql += @"""WybranaZakladkaWydatkow""  TEXT, ";
             sql += @"""WybranaZakladkaPrzychodow""  TEXT, ";

@@ -3,6 +3,7 @@ using System.Data.Common;
 using System.Data.SQLite;
 using DralaVel.BazaDanych;
 using DralaVel.FinanseDomowe2.DAL.Encje;
+using DralaVel.FinanseDomowe2.Properties;
 using DralaVel.Wspolne.Extensions;
 using DralaVel.Wspolne.ObslugaZIP;
 

@@ -37,13 +37,13 @@ namespace DralaVel.FinanseDomowe2.DAL.Encje
 				Month = 1,
 				OccurrenceCount = zlecenie.LiczbaPowtorzenZleceniaStalego ?? 0,
 				Periodicity = 0,
-				Range = zlecenie.DataZakonczenia != null ? CyklicznoscZasieg.OKonkretnymerminieZakonczenia : (zlecenie.LiczbaPowtorzenZleceniaStalego != null ? CyklicznoscZasieg.WYznaczonejLiczbiePowtorzen : CyklicznoscZasieg.Na3NieruchomeWydarzenie),
+				Range = zlecenie.DataZakonczenia != null ? CyklicznoscZasieg.EndByDate : (zlecenie.LiczbaPowtorzenZleceniaStalego != null ? CyklicznoscZasieg.OccurrenceCount : CyklicznoscZasieg.NoEndDate),
 				Start = zlecenie.DataRozpoczecia,
 				End = zlecenie.DataRozpoczecia,
 				Type = CyklicznoscTyp.OkreslonyDzienOkresu,
 				WeekDays = DniTygodnia.EveryDay,
 				WeekOfMonth = TydzienMiesiaca.None,
-				RodzajWydarzenia = zlecenie is ZlecenieStaleWydatek ? DralaVel.FinanseDomowe2.Wyliczenia.Scheduler.RodzajWydarzenia.Wydatek : (zlecenie is ZlecenieStalePrzychod ? DralaVel.FinanseDomowe2.Wyliczenia.Scheduler.RodzajWydarzenia.Przychod : DralaVel.FinanseDomowe2.Wyliczenia.Scheduler.RodzajWydarzenia.Oszczednosc),
+				RodzajWydarzenia = zlecenie is ZlecenieStaleWydatek ? DralaVel.FinanseDomowe2.Wyliczenia.Scheduler.RodzajWydarzenia.ZlecenieStaleWydatku : (zlecenie is ZlecenieStalePrzychod ? DralaVel.FinanseDomowe2.Wyliczenia.Scheduler.RodzajWydarzenia.ZlecenieStalePrzychodu : DralaVel.FinanseDomowe2.Wyliczenia.Scheduler.RodzajWydarzenia.ZlecenieStalePrzelewu),
 				IdOsoba = zlecenie.IdOsoba,
 				OsobaNazwaWyswietlana = zlecenie.GetOsobaNazwaWyswietlana()
 			};

@@ -63,7 +63,7 @@ namespace DralaVel.FinanseDomowe2.DAL.Encje
 
                 DataModyfikacji = DateTime.UtcNow,
                 GUID = Encja.GetNewGuid(),
-                RodzajModyfikacji = BazaDanych.RodzajModyfikacji.Dodano
+                RodzajModyfikacji = DralaVel.BazaDanych.RodzajModyfikacji.Dodano
             };
         }
         /// <summary>

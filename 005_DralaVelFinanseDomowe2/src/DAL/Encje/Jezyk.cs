@@ -174,7 +174,7 @@ namespace DralaVel.FinanseDomowe2.DAL.Encje
                 // object.
                 if (_Kultura == null)
                 {
-                    _Kultura = CultureInfoHelper.GetCultureInfo(_Skrot);
+                    _Kultura = CultureInfoHelper.GetCultureInfo(_Skrot == Wspolne.Jezyk.ENG ? "en" : "pl");
                 }
                 return _Kultura;
             }

@@ -39,7 +39,7 @@ namespace DralaVel.FinanseDomowe2.DAL.Encje
             KategoriaPrzychodow nowaKategoria = new KategoriaPrzychodow()
             {
                 IdGrupaOsob = idGrupaOsob,
-                IdGrupaKategoriaPrzychodow = widok.WybranaGrupa == null ? (int?)null : widok.WybranaGrupa.PobierzIDGrupy(),
+                IdGrupaKategoriaPrzychodow = widok.WybranaGrupa == null ? (int?)null : BazowaGrupa.PobierzIDGrupy(widok.WybranaGrupa),
                 IkonaBinarnie = Konwersje.ImageToByteArray(widok.Ikona),
                 NazwaKategorii = widok.PodanaNazwa,
                 Waga = widok.Waga,
@@ -49,7 +49,7 @@ namespace DralaVel.FinanseDomowe2.DAL.Encje
                 MoznaDodacPlatnosc = widok.MoznaDodacPlatnosc,
                 Dobroczynnosc_Uwzglednij = true,
                 DataModyfikacji = DateTime.UtcNow,
-                GUID = _KlasaBazowa.Encja.GetNewGuid(),
+                GUID = DralaVel.BazaDanych._KlasaBazowa.Encja.GetNewGuid(),
                 RodzajModyfikacji = RodzajModyfikacji.Dodano
             };
 
@@ -73,14 +73,14 @@ namespace DralaVel.FinanseDomowe2.DAL.Encje
             switch (sortowanieKategorii)
             {
                 case SortowanieKategorii.Alfabetycznie:
-                    List<KeyValuePair<_KlasaBazowa.Encja, string>> aaa = new List<KeyValuePair<_KlasaBazowa.Encja, string>>();
+                    List<KeyValuePair<DralaVel.BazaDanych._KlasaBazowa.Encja, string>> aaa = new List<KeyValuePair<DralaVel.BazaDanych._KlasaBazowa.Encja, string>>();
                     if (grupy != null)
                     {
                         // Groups are filtered only by visibility, and only when
                         // uwzglednijWidocznosc is true. There is no deleted check for groups.
                         foreach (var item in grupy.Where(w => (uwzglednijWidocznosc) ? w.Widocznosc : true))
                         {
-                            aaa.Add(new KeyValuePair<_KlasaBazowa.Encja,string>(item, item.NazwaGrupy));
+                            aaa.Add(new KeyValuePair<DralaVel.BazaDanych._KlasaBazowa.Encja,string>(item, item.NazwaGrupy));
                         }
                     }
                     if (wszystkieKategorie != null)
@@ -90,7 +90,7 @@ namespace DralaVel.FinanseDomowe2.DAL.Encje
                         foreach (var item in wszystkieKategorie.Where(w => w.Usuniety == false &&
                             ((uwzglednijWidocznosc) ? w.Widocznosc : true) && w.IdGrupaKategoriaPrzychodow == null))
                         {
-                            aaa.Add(new KeyValuePair<_KlasaBazowa.Encja, string>(item, item.NazwaKategorii));
+                            aaa.Add(new KeyValuePair<DralaVel.BazaDanych._KlasaBazowa.Encja, string>(item, item.NazwaKategorii));
                         }
                     }
                     // Groups and ungrouped categories are sorted together by displayed name.
@@ -152,12 +152,12 @@ namespace DralaVel.FinanseDomowe2.DAL.Encje
                     }
                     break;
                 case SortowanieKategorii.PoWadze:
-                    List<KeyValuePair<_KlasaBazowa.Encja, int>> bbb = new List<KeyValuePair<_KlasaBazowa.Encja, int>>();
+                    List<KeyValuePair<DralaVel.BazaDanych._KlasaBazowa.Encja, int>> bbb = new List<KeyValuePair<DralaVel.BazaDanych._KlasaBazowa.Encja, int>>();
                     if (grupy != null)
                     {
                         foreach (var item in grupy.Where(w => (uwzglednijWidocznosc) ? w.Widocznosc : true))
                         {
-                            bbb.Add(new KeyValuePair<_KlasaBazowa.Encja, int>(item, item.Waga));
+                            bbb.Add(new KeyValuePair<DralaVel.BazaDanych._KlasaBazowa.Encja, int>(item, item.Waga));
                         }
                     }
                     if (wszystkieKategorie != null)
@@ -165,7 +165,7 @@ namespace DralaVel.FinanseDomowe2.DAL.Encje
                         foreach (var item in wszystkieKategorie.Where(w => w.Usuniety == false &&
                             ((uwzglednijWidocznosc) ? w.Widocznosc : true) && w.IdGrupaKategoriaPrzychodow == null))
                         {
-                            bbb.Add(new KeyValuePair<_KlasaBazowa.Encja, int>(item, item.Waga));
+                            bbb.Add(new KeyValuePair<DralaVel.BazaDanych._KlasaBazowa.Encja, int>(item, item.Waga));
                         }
                     }
                     // Roots are ordered by weight alone. On equal weights, groups come before

@@ -238,7 +238,7 @@ namespace DralaVel.FinanseDomowe2.DAL.Encje
                 KolumnaString3 = widok.KolumnaString3,
                 DataModyfikacji = DateTime.UtcNow,
                 GUID = GetNewGuid(),
-                RodzajModyfikacji = BazaDanych.RodzajModyfikacji.Dodano
+                RodzajModyfikacji = DralaVel.BazaDanych.RodzajModyfikacji.Dodano
             };
         }
         #endregion
@@ -577,7 +577,7 @@ namespace DralaVel.FinanseDomowe2.DAL.Encje
                 ZalacznikiPodzielone = widok.Zalaczniki,
                 DataModyfikacji = DateTime.UtcNow,
                 GUID = GetNewGuid(),
-                RodzajModyfikacji = BazaDanych.RodzajModyfikacji.Dodano
+                RodzajModyfikacji = DralaVel.BazaDanych.RodzajModyfikacji.Dodano
             };
         }
 

@@ -1,3 +1,4 @@
+using DralaVel.BazaDanych;
 using DralaVel.BazaDanych._KlasaBazowa;
 using DralaVel.FinanseDomowe2.DAL.Encje.Interfejsy;
 using DralaVel.FinanseDomowe2.DAL.Encje.KlasyBazowe;

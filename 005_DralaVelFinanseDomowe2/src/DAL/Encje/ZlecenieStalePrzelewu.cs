@@ -38,7 +38,7 @@ namespace DralaVel.FinanseDomowe2.DAL.Encje
                 TypZleceniaStalego = widok.TypZleceniaStalego,
                 DataModyfikacji = DateTime.UtcNow,
                 GUID = GetNewGuid(),
-                RodzajModyfikacji = BazaDanych.RodzajModyfikacji.Dodano
+                RodzajModyfikacji = DralaVel.BazaDanych.RodzajModyfikacji.Dodano
             };
         }
 

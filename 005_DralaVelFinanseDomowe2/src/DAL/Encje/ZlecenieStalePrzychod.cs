@@ -54,7 +54,7 @@ namespace DralaVel.FinanseDomowe2.DAL.Encje
 					TypZleceniaStalego = widok.TypZleceniaStalego,
 					DataModyfikacji = DateTime.UtcNow,
 					GUID = Encja.GetNewGuid(),
-					RodzajModyfikacji = BazaDanych.RodzajModyfikacji.Dodano
+					RodzajModyfikacji = DralaVel.BazaDanych.RodzajModyfikacji.Dodano
 				};
 		}
 	}

@@ -37,7 +37,7 @@ namespace DralaVel.FinanseDomowe2.DAL.Encje
                 RodzajPlatnosci = OszczednosAlboDlug.Dlug,
                 DataModyfikacji = DateTime.UtcNow,
                 GUID = GetNewGuid(),
-                RodzajModyfikacji = BazaDanych.RodzajModyfikacji.Dodano
+                RodzajModyfikacji = DralaVel.BazaDanych.RodzajModyfikacji.Dodano
             };
         }
 
@@ -66,7 +66,7 @@ namespace DralaVel.FinanseDomowe2.DAL.Encje
                 RodzajPlatnosci = OszczednosAlboDlug.Dlug,
                 DataModyfikacji = DateTime.UtcNow,
                 GUID = GetNewGuid(),
-                RodzajModyfikacji = BazaDanych.RodzajModyfikacji.Dodano
+                RodzajModyfikacji = DralaVel.BazaDanych.RodzajModyfikacji.Dodano
             };
         }
 
@@ -108,7 +108,7 @@ namespace DralaVel.FinanseDomowe2.DAL.Encje
                 Harmonogram = widok.Harmonogram.ToList(),
                 DataModyfikacji = DateTime.UtcNow,
                 GUID = GetNewGuid(),
-                RodzajModyfikacji = BazaDanych.RodzajModyfikacji.Dodano
+                RodzajModyfikacji = DralaVel.BazaDanych.RodzajModyfikacji.Dodano
             };
         }
 

@@ -55,7 +55,7 @@ namespace DralaVel.FinanseDomowe2.DAL.Encje
                 TypZleceniaStalego = TypZleceniaStalego.Przychod,
                 DataModyfikacji = DateTime.UtcNow,
                 GUID = GetNewGuid(),
-                RodzajModyfikacji = BazaDanych.RodzajModyfikacji.Dodano
+                RodzajModyfikacji = DralaVel.BazaDanych.RodzajModyfikacji.Dodano
             };
             return o;
         }

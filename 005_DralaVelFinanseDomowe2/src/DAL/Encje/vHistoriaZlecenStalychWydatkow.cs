@@ -96,7 +96,7 @@ namespace DralaVel.FinanseDomowe2.DAL.Encje
                 ,
                 GUID = Encja.GetNewGuid()
                 ,
-                RodzajModyfikacji = BazaDanych.RodzajModyfikacji.Insert
+                RodzajModyfikacji = DralaVel.BazaDanych.RodzajModyfikacji.Dodano
             };
             return retInstancja;
         }

@@ -27,7 +27,7 @@ namespace DralaVel.FinanseDomowe2.DAL.Encje
                 DataDodania = DateTime.Now,
                 UsunietoNaZawsze = usunNaZawsze,
                 DataModyfikacji = DateTime.UtcNow,
-                GUID = BazaDanych._KlasaBazowa.Encja.GetNewGuid(),
+                GUID = DralaVel.BazaDanych._KlasaBazowa.Encja.GetNewGuid(),
                 OsobaNazwaWyswietlana = zalogowanyUzytkownik.NazwaWyswietlana,
                 NazwaGrupyOsob = zalogowanyUzytkownik.GrupaOsob.NazwaGrupy,
                 RodzajModyfikacji = RodzajModyfikacji.Dodano

@@ -248,12 +248,12 @@ namespace DralaVel.FinanseDomowe2.DAL.Encje
 		public static RodzajPaliwa[] RodzajePaliwaDlaSilnika(RodzajSilnika rodzajSilnika) =>
 			rodzajSilnika switch
 			{
-				RodzajSilnika.Benzynowy => new RodzajPaliwa[] { RodzajPaliwa.Benzyna, RodzajPaliwa.BenzynaLPG, RodzajPaliwa.BenzynaCNG },
-				RodzajSilnika.Diesel => new RodzajPaliwa[] { RodzajPaliwa.OlejNapedowy, RodzajPaliwa.OlejNapedowyCNG, RodzajPaliwa.OlejNapedowyAdBlue },
-				RodzajSilnika.Elektryczny => new RodzajPaliwa[] { RodzajPaliwa.Prad },
-				RodzajSilnika.Wodorowy => new RodzajPaliwa[] { RodzajPaliwa.Wodor },
-				RodzajSilnika.HybrydowaBenzyna => new RodzajPaliwa[] { RodzajPaliwa.Benzyna, RodzajPaliwa.BenzynaLPG, RodzajPaliwa.BenzynaPrad, RodzajPaliwa.BenzynaLPGPrad },
-				RodzajSilnika.HybrydowyDiesel => new RodzajPaliwa[] { RodzajPaliwa.OlejNapedowy, RodzajPaliwa.OlejNapedowyPrad },
+				DralaVel.FinanseDomowe2.RodzajSilnika.Benzynowy => new DralaVel.FinanseDomowe2.RodzajPaliwa[] { DralaVel.FinanseDomowe2.RodzajPaliwa.Benzyna, DralaVel.FinanseDomowe2.RodzajPaliwa.BenzynaLPG, DralaVel.FinanseDomowe2.RodzajPaliwa.BenzynaCNG },
+				DralaVel.FinanseDomowe2.RodzajSilnika.Diesel => new DralaVel.FinanseDomowe2.RodzajPaliwa[] { DralaVel.FinanseDomowe2.RodzajPaliwa.OlejNapedowy, DralaVel.FinanseDomowe2.RodzajPaliwa.OlejNapedowyCNG, DralaVel.FinanseDomowe2.RodzajPaliwa.OlejNapedowyAdBlue },
+				DralaVel.FinanseDomowe2.RodzajSilnika.Elektryczny => new DralaVel.FinanseDomowe2.RodzajPaliwa[] { DralaVel.FinanseDomowe2.RodzajPaliwa.Prad },
+				DralaVel.FinanseDomowe2.RodzajSilnika.Wodorowy => new DralaVel.FinanseDomowe2.RodzajPaliwa[] { DralaVel.FinanseDomowe2.RodzajPaliwa.Wodor },
+				DralaVel.FinanseDomowe2.RodzajSilnika.HybrydowaBenzyna => new DralaVel.FinanseDomowe2.RodzajPaliwa[] { DralaVel.FinanseDomowe2.RodzajPaliwa.Benzyna, DralaVel.FinanseDomowe2.RodzajPaliwa.BenzynaLPG, DralaVel.FinanseDomowe2.RodzajPaliwa.BenzynaPrad, DralaVel.FinanseDomowe2.RodzajPaliwa.BenzynaLPGPrad },
+				DralaVel.FinanseDomowe2.RodzajSilnika.HybrydowyDiesel => new DralaVel.FinanseDomowe2.RodzajPaliwa[] { DralaVel.FinanseDomowe2.RodzajPaliwa.OlejNapedowy, DralaVel.FinanseDomowe2.RodzajPaliwa.OlejNapedowyPrad },
 				_ => throw new NotSupportedException($"Nieobsługiwany rodzaj silnika {rodzajSilnika}")
 			};
 	}

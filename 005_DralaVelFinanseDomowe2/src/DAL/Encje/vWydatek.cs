@@ -576,6 +576,47 @@ namespace DralaVel.FinanseDomowe2.DAL.Encje
 
         #endregion Odziedziczone z ICzescWspolna_vWydatekvPrzychod
 
+        #region Ograniczenia wydatków
+
+        // Kwoty ustawia OgraniczeniaWydatkow.PoliczOgraniczenia (null, gdy na okres wydatku nie ma ograniczenia);
+        // pozostałe wartości są z nich wyliczane.
+
+        public decimal? KwotaOgraniczeniaNaOkres { get; set; }
+        public decimal? KwotaOgraniczeniaLaczna { get; set; }
+        public decimal? KwotaWydatkowNaOkres { get; set; }
+        public decimal? KwotaWydatkowLaczna { get; set; }
+
+        /// <summary>
+        /// Wydatki okresu jako procent ograniczenia na okres, np. 30 z 120 daje 25.
+        /// </summary>
+        public decimal? ProcentWykorzystaniaOgraniczeniaNaOkres => procentWykorzystania(KwotaWydatkowNaOkres, KwotaOgraniczeniaNaOkres);
+        public decimal? ProcentWykorzystaniaOgraniczeniaLacznego => procentWykorzystania(KwotaWydatkowLaczna, KwotaOgraniczeniaLaczna);
+        /// <summary>
+        /// Ułamek do pól formatowanych jako procent (25 % to 0,25).
+        /// </summary>
+        public decimal? ProcentWykorzystaniaOgraniczeniaNaOkres_Przez100 => ProcentWykorzystaniaOgraniczeniaNaOkres / 100;
+        public decimal? ProcentWykorzystaniaOgraniczeniaLacznego_Przez100 => ProcentWykorzystaniaOgraniczeniaLacznego / 100;
+
+        /// <summary>
+        /// Pasek wykorzystania rysowany jest tylko przy dodatnim ograniczeniu.
+        /// </summary>
+        public bool PokazujWGridzieProcentWykorzystaniaOgraniczeniaNaOkres => KwotaOgraniczeniaNaOkres > 0 && KwotaWydatkowNaOkres.HasValue;
+        public bool PokazujWGridzieProcentWykorzystaniaOgraniczeniaNaRok => KwotaOgraniczeniaLaczna > 0 && KwotaWydatkowLaczna.HasValue;
+
+        public decimal? PozostaloDoWykorzystaniaNaOkres => KwotaOgraniczeniaNaOkres - KwotaWydatkowNaOkres;
+        public decimal? PozostaloDoWykorzystaniaLacznie => KwotaOgraniczeniaLaczna - KwotaWydatkowLaczna;
+        public string PozostaloDoWykorzystaniaNaOkresKwotaWyswietlana => PozostaloDoWykorzystaniaNaOkres?.ToString("C", CultureInfo);
+        public string PozostaloDoWykorzystaniaLacznieKwotaWyswietlana => PozostaloDoWykorzystaniaLacznie?.ToString("C", CultureInfo);
+
+        private static decimal? procentWykorzystania(decimal? wydatki, decimal? ograniczenie)
+        {
+            if (wydatki == null || !(ograniczenie > 0))
+                return null;
+            return wydatki.Value * 100 / ograniczenie.Value;
+        }
+
+        #endregion Ograniczenia wydatków
+
         #region K O N S T R U K T O R Y
 
         public vWydatek() : base() { }
@@ -611,6 +652,59 @@ namespace DralaVel.FinanseDomowe2.DAL.Encje
         #endregion D i s p o s e
 
         #region S t a t i c
+
+        /// <summary>
+        /// Kolor wykorzystanej części paska dla procentu wykorzystania: do 50 zielony, do 80 żółty, do 100
+        /// pomarańczowy, od 100 czerwony. Gdy im więcej tym lepiej (np. procent spłaty), skala jest odwrócona.
+        /// </summary>
+        public static Color ProcentToFrontColor(decimal? procent, bool wiecejZnaczyLepiej = false)
+        {
+            switch (progProcentu(procent, wiecejZnaczyLepiej))
+            {
+                case 0: return Color.FromArgb(92, 184, 92);
+                case 1: return Color.FromArgb(240, 200, 60);
+                case 2: return Color.FromArgb(240, 150, 50);
+                default: return Color.FromArgb(217, 83, 79);
+            }
+        }
+
+        /// <summary>
+        /// Jaśniejszy odcień koloru z ProcentToFrontColor, dla niewykorzystanej części paska.
+        /// </summary>
+        public static Color ProcentToBackColor(decimal? procent, bool wiecejZnaczyLepiej = false)
+        {
+            switch (progProcentu(procent, wiecejZnaczyLepiej))
+            {
+                case 0: return Color.FromArgb(212, 237, 212);
+                case 1: return Color.FromArgb(252, 243, 207);
+                case 2: return Color.FromArgb(252, 226, 200);
+                default: return Color.FromArgb(242, 210, 209);
+            }
+        }
+
+        private static int progProcentu(decimal? procent, bool wiecejZnaczyLepiej)
+        {
+            decimal wartosc = procent ?? 0;
+            if (wiecejZnaczyLepiej)
+                wartosc = 100 - wartosc;
+            if (wartosc < 50) return 0;
+            if (wartosc < 80) return 1;
+            if (wartosc < 100) return 2;
+            return 3;
+        }
+
+        /// <summary>
+        /// Odłącza wydatek od encji z nim powiązanej: czyści jego identyfikator i dane, encja zostaje.
+        /// </summary>
+        public static void UsunPowiazanieZWydatkiem(IEncjaPowiazanaZWydatkiem encja)
+        {
+            encja.IdWydatek = null;
+            encja.WydatekDataDodania = null;
+            encja.WydatekKwota = null;
+            encja.WydatekWalutaNazwaKultury = null;
+            encja.WydatekWalutaSkrot = null;
+            encja.DataModyfikacji = DateTime.UtcNow;
+        }
 
         public static bool JestWydatkiem(vWydatek wydatek)
         {

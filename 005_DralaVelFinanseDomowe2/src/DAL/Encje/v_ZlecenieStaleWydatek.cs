@@ -370,7 +370,7 @@ namespace DralaVel.FinanseDomowe2.DAL.Encje
                 // are dropped before taking the three newest by execution date.
                 var ostatnieWplywyHistoria =
                     historiaZlecenStalych.Where(w =>
-                                                    w.TypZleceniaStalego == TypZleceniaStalego.WydatekStaly
+                                                    w.TypZleceniaStalego == TypZleceniaStalego.Wydatek
                                                     && w.IdZlecenieStale == nowyWydatek.IdWydatek
                                                     && w.Kwota != null
                                                 ).OrderByDescending(o => o.DataWykonaniaZlecenia).Take(3).ToList();

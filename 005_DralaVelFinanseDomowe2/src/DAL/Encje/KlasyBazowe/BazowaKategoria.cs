@@ -487,7 +487,7 @@ namespace DralaVel.FinanseDomowe2.DAL.Encje.KlasyBazowe
         /// </summary>
         public static bool SaKategorieTakaSamaNazwa(IEnumerable<BazowaKategoria> drzewoKategorii)
         {
-            var liczbaWystapien = drzewoKategorii.Where(w => w.NazwaKategorii != null).Select(s => s.NazwaKategorii).ToList().GroupBy(g => g, Lib.Wspolne.DaneGlobalne.String_Comparer).Count(c => c.Count() > 1);
+            var liczbaWystapien = drzewoKategorii.Where(w => w.NazwaKategorii != null).Select(s => s.NazwaKategorii).ToList().GroupBy(g => g, DralaVel.Wspolne.DaneGlobalne.String_Comparer).Count(c => c.Count() > 1);
 
             return liczbaWystapien > 0;
         }
