@@ -1,38 +1,35 @@
 using System;
-using System.Globalization;
 
 namespace DralaVel.Wspolne.Extensions
 {
     /// <summary>
-    /// Opisy okresu, do którego należy data (do grupowania w analizach); zaczynają się od roku, więc
-    /// sortują się jak daty.
+    /// Okres daty zaczynający się od roku (kolumny analiz), więc napisy sortują się jak daty;
+    /// kwartał i tydzień liczone jak w KwartalNr i TydzienWRoku.
     /// </summary>
     public static class DateTimeOkresyExtensions
     {
         /// <summary>
-        /// Rok i kwartał, np. 12 maja 2024 daje "2024 - kwartał 2".
+        /// Rok i kwartał, np. 12 maja 2023 daje "2023 Q2".
         /// </summary>
         public static string RokKwartal(this DateTime data)
         {
-            return $"{data.Year} - kwartał {(data.Month - 1) / 3 + 1}";
+            return string.Format("{0} {1}", data.Year, data.KwartalNr());
         }
 
         /// <summary>
-        /// Rok, numer miesiąca i nazwa miesiąca w bieżącej kulturze, np. "2024-05 maj".
+        /// Rok, numer miesiąca i jego nazwa w bieżącej kulturze, np. "2023-05 maj".
         /// </summary>
         public static string RokNrMcaMiesiac(this DateTime data)
         {
-            return $"{data.Year}-{data.Month:00} {CultureInfo.CurrentCulture.DateTimeFormat.GetMonthName(data.Month)}";
+            return string.Format("{0}-{1:00} {2}", data.Year, data.Month, data.ToString("MMMM"));
         }
 
         /// <summary>
-        /// Rok i numer tygodnia w roku (tydzień od poniedziałku, pierwszy ma co najmniej cztery dni roku),
-        /// np. "2024 - tydzień 07".
+        /// Rok i tydzień w roku, np. "2023 T05".
         /// </summary>
         public static string RokTydzienWRoku(this DateTime data)
         {
-            int tydzien = CultureInfo.InvariantCulture.Calendar.GetWeekOfYear(data, CalendarWeekRule.FirstFourDayWeek, DayOfWeek.Monday);
-            return $"{data.Year} - tydzień {tydzien:00}";
+            return string.Format("{0} T{1:00}", data.Year, data.TydzienWRoku());
         }
     }
 }
