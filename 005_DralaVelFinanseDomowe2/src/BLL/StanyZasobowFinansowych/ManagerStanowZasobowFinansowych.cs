@@ -230,7 +230,7 @@ namespace DralaVel.FinanseDomowe2.BLL.StanyZasobowFinansowych
                 // The receiving side converts the amount with the transfer's multiplier and rounds
                 // to the currency's decimal places. Example: 100 × 4.3215 rounded to two decimal
                 // places gives 432.15.
-                stan.KwotaOperacji = Math.Round(value: item.KwotaPrzelewu.Value * item.Mnoznik, decimals: waluta.CultureInfo.NumberFormat.CurrencyDecimalDigits);
+                stan.KwotaOperacji = Math.Round(item.KwotaPrzelewu.Value * item.Mnoznik, waluta.CultureInfo.NumberFormat.CurrencyDecimalDigits);
                 stan.TypEncjiPowiazanejZeStanem = TypEncjiPowiazanej.PrzelewNaOszczednosc;
                 stan.WalutaSkrot = waluta != null ? waluta.Skrot : CultureInfo.CurrentCulture.NumberFormat.CurrencySymbol;
                 stan.NazwaKultury = waluta != null ? waluta.NazwaKultury : CultureInfo.CurrentCulture.Name;
@@ -423,7 +423,7 @@ namespace DralaVel.FinanseDomowe2.BLL.StanyZasobowFinansowych
                             // parent -100 and subaccount +100 give a summary amount of -100. The
                             // summary's multiplier is 0, so it is shown without affecting the
                             // balance.
-                            oszczednoscZTransakcji.KwotaOperacji = Math.Round(value: przelewyDlaWaluty.Where(w => w.KwotaOperacji < 0).Sum(s => s.KwotaOperacji),
+                            oszczednoscZTransakcji.KwotaOperacji = Math.Round(d: przelewyDlaWaluty.Where(w => w.KwotaOperacji < 0).Sum(s => s.KwotaOperacji),
                                                                               decimals: waluta.CultureInfo.NumberFormat.CurrencyDecimalDigits);
                             oszczednoscZTransakcji.TypEncjiPowiazanejZeStanem = TypEncjiPowiazanej.PrzelewNaSubkonto;
                             oszczednoscZTransakcji.WalutaSkrot = waluta != null ? waluta.Skrot : CultureInfo.CurrentCulture.NumberFormat.CurrencySymbol;
@@ -477,7 +477,7 @@ namespace DralaVel.FinanseDomowe2.BLL.StanyZasobowFinansowych
                         oszczednoscZTransakcji.DataDodania = przelewyDlaWaluty.Max(s => s.DataDodania);
                         oszczednoscZTransakcji.IdZasobFinansowy = zasobFinansowy.IdOszczednosc;
                         oszczednoscZTransakcji.IdWaluta = waluta.IdWaluta;
-                        oszczednoscZTransakcji.KwotaOperacji = Math.Round(value: przelewyDlaWaluty.Where(w => w.KwotaOperacji > 0).Sum(s => s.KwotaOperacji),
+                        oszczednoscZTransakcji.KwotaOperacji = Math.Round(d: przelewyDlaWaluty.Where(w => w.KwotaOperacji > 0).Sum(s => s.KwotaOperacji),
                                                                           decimals: waluta.CultureInfo.NumberFormat.CurrencyDecimalDigits);
                         oszczednoscZTransakcji.TypEncjiPowiazanejZeStanem = TypEncjiPowiazanej.PrzelewNaSubkonto;
                         oszczednoscZTransakcji.WalutaSkrot = waluta != null ? waluta.Skrot : CultureInfo.CurrentCulture.NumberFormat.CurrencySymbol;

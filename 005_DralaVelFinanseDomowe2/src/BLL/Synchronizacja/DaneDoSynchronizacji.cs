@@ -118,6 +118,14 @@ namespace DralaVel.FinanseDomowe2.BLL.Synchronizacja
         public BindingList<PojazdSync> Pojazdy { get; set; }
         #region Metody
         /// <summary>
+        /// An empty container: the JSON reader fills it, and toJson builds its filtered copy in
+        /// it. The lists stay null until they are assigned.
+        /// </summary>
+        public DaneDoSynchronizacji()
+        {
+        }
+
+        /// <summary>
         /// Payload bytes kept on the instance between calls of this partial class. They are not a
         /// public property, so serialising the object itself never includes them.
         /// </summary>
