@@ -92,6 +92,10 @@ namespace DralaVel.FinanseDomowe2.DAL.Encje
             _Droga = droga;
         }
         /// <summary>
+        /// True when the record has no odometer reading.
+        /// </summary>
+        public bool IsPrzebiegPusty => !Przebieg.HasValue;
+        /// <summary>
         /// Tells whether this refuelling record involves the requested fuel. Asking for Benzyna or
         /// OlejNapedowy matches every combined type built on that base fuel. The other fuels match
         /// only a record of exactly that single type. For example, a BenzynaLPG record matches

@@ -1,8 +1,11 @@
 using DralaVel.FinanseDomowe2.BLL.Analiza;
 using DralaVel.FinanseDomowe2.BLL.OkresyRozliczeniowe;
+using DralaVel.FinanseDomowe2.BLL.UsuwanieDanych;
 using DralaVel.FinanseDomowe2.DAL.Encje.KlasyBazowe;
 using DralaVel.FinanseDomowe2.DAL.Encje.Interfejsy;
 using DralaVel.FinanseDomowe2.DAL.Interfejsy;
+using DralaVel.FinanseDomowe2.MVP.Presenters;
+using DralaVel.FinanseDomowe2.MVP.Views;
 using DralaVel.Wspolne;
 using System;
 using System.Collections.Generic;
@@ -715,6 +718,91 @@ namespace DralaVel.FinanseDomowe2.DAL.Encje
 
         #endregion S t a t i c
 
+
+        #region DanePowiazane
+
+        // Dane powiązane z wydatkiem (relacje wiersza w tabeli wydatków), wypełniane przez UstawDanePowiazane.
+        public List<vParagon> Paragony { get; set; }
+        public List<vPojazd> Pojazdy { get; set; }
+        public List<vPojazdTankowanie> PojazdyTankowania { get; set; }
+        public List<vPojazdUbezpieczenie> PojazdyUbezpieczenia { get; set; }
+        public List<vPojazdSerwis> PojazdySerwisy { get; set; }
+        public List<vPojazdPrzeglad> PojazdyPrzeglady { get; set; }
+        public List<vNieruchomosc> Nieruchomosci { get; set; }
+        public List<vNieruchomoscInwentarz> NieruchomosciInwentarz { get; set; }
+        public List<vNieruchomoscOdczytLicznika> NieruchomosciOdczytyLicznikow { get; set; }
+        public List<vNieruchomoscRemont> NieruchomosciRemonty { get; set; }
+        public List<vNieruchomoscUbezpieczenie> NieruchomosciUbezpieczenia { get; set; }
+        public List<Osoba> Osoby { get; set; }
+
+        private bool saDanePowiazane;
+        public bool SaDanePowiazane => saDanePowiazane;
+
+        public void WyczyscDanePowiazane()
+        {
+            if (saDanePowiazane == false)
+                return;
+
+            Paragony = null;
+            Pojazdy = null;
+            PojazdyTankowania = null;
+            PojazdyUbezpieczenia = null;
+            PojazdySerwisy = null;
+            PojazdyPrzeglady = null;
+            Nieruchomosci = null;
+            NieruchomosciInwentarz = null;
+            NieruchomosciOdczytyLicznikow = null;
+            NieruchomosciRemonty = null;
+            NieruchomosciUbezpieczenia = null;
+            Osoby = null;
+
+            saDanePowiazane = false;
+        }
+
+        /// <summary>
+        /// Jak vPrzychod.UstawDanePowiazane: osoby w każdej wersji programu, paragony, pojazdy i nieruchomości
+        /// tylko w wersji profesjonalnej; pusta kolekcja zapisywana jest jako null.
+        /// </summary>
+        public void UstawDanePowiazane(IOknoGlowneView wszystkieDane)
+        {
+            if (wszystkieDane == null || wszystkieDane.ModulJestZalaczony(ModulWProgramie.DanePowiazane) == false)
+                return;
+
+            DanePowiazaneZWydatkiem dane = OknoGlownePrezenter.ZwrocDanePowiazaneZWydatkami(new int[] { this.IdWydatek }, wszystkieDane);
+
+            if (dane.Osoby?.Any() != true && dane.Paragony?.Any() != true && dane.Nieruchomosci?.Any() != true && dane.Pojazdy?.Any() != true
+                && dane.PojazdyTankowania?.Any() != true && dane.PojazdyUbezpieczenia?.Any() != true && dane.PojazdySerwisy?.Any() != true && dane.PojazdyPrzeglady?.Any() != true
+                && dane.NieruchomosciInwentarze?.Any() != true && dane.NieruchomosciOdczytyLicznikow?.Any() != true && dane.NieruchomosciRemonty?.Any() != true && dane.NieruchomosciUbezpieczenia?.Any() != true)
+                return;
+
+            saDanePowiazane = true;
+            Osoby = dane.Osoby.Any() ? dane.Osoby.ToList() : null;
+
+            if (wszystkieDane.ProgramJestWWersji(WersjaProgramu.Profesjonalna) == true)
+            {
+                Paragony = dane.Paragony.Any() ? dane.Paragony.ToList() : null;
+                Pojazdy = dane.Pojazdy.Any() ? dane.Pojazdy.ToList() : null;
+                PojazdyTankowania = dane.PojazdyTankowania.Any() ? dane.PojazdyTankowania.ToList() : null;
+                PojazdyUbezpieczenia = dane.PojazdyUbezpieczenia.Any() ? dane.PojazdyUbezpieczenia.ToList() : null;
+                PojazdySerwisy = dane.PojazdySerwisy.Any() ? dane.PojazdySerwisy.ToList() : null;
+                PojazdyPrzeglady = dane.PojazdyPrzeglady.Any() ? dane.PojazdyPrzeglady.ToList() : null;
+                Nieruchomosci = dane.Nieruchomosci.Any() ? dane.Nieruchomosci.ToList() : null;
+                NieruchomosciInwentarz = dane.NieruchomosciInwentarze.Any() ? dane.NieruchomosciInwentarze.ToList() : null;
+                NieruchomosciOdczytyLicznikow = dane.NieruchomosciOdczytyLicznikow.Any() ? dane.NieruchomosciOdczytyLicznikow.ToList() : null;
+                NieruchomosciRemonty = dane.NieruchomosciRemonty.Any() ? dane.NieruchomosciRemonty.ToList() : null;
+                NieruchomosciUbezpieczenia = dane.NieruchomosciUbezpieczenia.Any() ? dane.NieruchomosciUbezpieczenia.ToList() : null;
+            }
+        }
+
+        #endregion DanePowiazane
+
+        /// <summary>
+        /// Płytka kopia wydatku (np. do edycji kilku wydatków naraz).
+        /// </summary>
+        public object Clone()
+        {
+            return this.MemberwiseClone() as vWydatek;
+        }
 
         #region HistoriaOperacji
 

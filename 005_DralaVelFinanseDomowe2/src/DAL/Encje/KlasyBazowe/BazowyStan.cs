@@ -18,9 +18,9 @@ namespace DralaVel.FinanseDomowe2.DAL.Encje.KlasyBazowe
         /// Only Oszczednosc yields StanOszczednosci; any other RodzajPlatnosci value falls through
         /// to StanDlugu. The argument is dereferenced at once, so it must not be null.
         /// </summary>
-        public static BazowyStan UtworzInstancje(Oszczednosc oszczednoscAlboDlug)
+        public static BazowyStan UtworzInstancje(Oszczednosc zasobFinansowy)
         {
-            if (oszczednoscAlboDlug.RodzajPlatnosci == OszczednosAlboDlug.Oszczednosc)
+            if (zasobFinansowy.RodzajPlatnosci == OszczednosAlboDlug.Oszczednosc)
             {
                 var stan = new StanOszczednosci();
                 return stan;
