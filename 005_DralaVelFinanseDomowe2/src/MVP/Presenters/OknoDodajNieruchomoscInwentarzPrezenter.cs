@@ -6,6 +6,7 @@ using DralaVel.FinanseDomowe2.DAL.BazaDanych;
 using DralaVel.FinanseDomowe2.DAL.Encje;
 using DralaVel.FinanseDomowe2.MVP.Models;
 using DralaVel.FinanseDomowe2.MVP.Views;
+using DralaVel.FinanseDomowe2.Properties;
 
 namespace DralaVel.FinanseDomowe2.MVP.Presenters {
     using BazaDanych = global::DralaVel.FinanseDomowe2.DAL.BazaDanych.BazaDanych;
