@@ -26,7 +26,6 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
     {
         //---------------------------------
 
-        private ImportFinanseDomowe1 importFD1 => import;
 
         //---------------------------------
 

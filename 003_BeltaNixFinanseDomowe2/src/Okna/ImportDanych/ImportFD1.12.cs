@@ -23,7 +23,6 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
 {
   public partial class ImportFD1 : ImportKontrolkaBazowa
   {
-    private ImportFinanseDomowe1 importFD1 { get; }
 
     //================================================================================================================//
 

@@ -27,8 +27,6 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
    public partial class ImportFD1 : ImportKontrolkaBazowa
    {
       #region Akcesory
-      private ImportFinanseDomowe1 importFD1
-      { get { return (Import as ImportFinanseDomowe1); } }
       #endregion
 
       #region Plan.Wydatki - Zdarzenia

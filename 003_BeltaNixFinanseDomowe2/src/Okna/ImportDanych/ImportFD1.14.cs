@@ -29,10 +29,6 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
 {
     public partial class ImportFD1: ImportKontrolkaBazowa
     {
-        private ImportFinanseDomowe1 importFD1
-        {
-            get { return import as ImportFinanseDomowe1; }
-        }
 
         #region Eventy - Planowane przychody
 

@@ -24,7 +24,6 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
     {
         #region Właściwości prywatne
 
-        private DralaVel.FinanseDomowe2.BLL.ImportDanych.ObslugiwaneImporty.ImportFinanseDomowe1 importFD1 { get; }
 
         #endregion // Właściwości prywatne
 

@@ -26,10 +26,6 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
 {
 	public partial class ImportFD1 : ImportKontrolkaBazowa
 	{
-		private ImportFinanseDomowe1 importFD1
-		{
-			get { return import as ImportFinanseDomowe1; }
-		}
 
 		/// <summary>
 		/// Marks each source transfer as enabled only when no matching ordinary transfer already

@@ -6,14 +6,6 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
     {
         #region Pola
         
-        /// <summary>
-        /// Casts the shared Import to the first-edition importer; throws InvalidCastException if
-        /// this screen is given any other import type.
-        /// </summary>
-        private DralaVel.FinanseDomowe2.BLL.ImportDanych.ObslugiwaneImporty.ImportFinanseDomowe1 importFD1
-        {
-            get { return (DralaVel.FinanseDomowe2.BLL.ImportDanych.ObslugiwaneImporty.ImportFinanseDomowe1)this.Import; }
-        }
         #endregion
 
         #region funkcje

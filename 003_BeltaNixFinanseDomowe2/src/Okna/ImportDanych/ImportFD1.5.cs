@@ -19,11 +19,6 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
     {
         #region Pola klasy
 
-        /// <summary>
-        /// Null when the current import is not an ImportFinanseDomowe1; the "ustawEnabled" methods
-        /// dereference it without a check.
-        /// </summary>
-        private ImportFinanseDomowe1 importFD1 => import as ImportFinanseDomowe1;
 
         #endregion Pola klasy
 

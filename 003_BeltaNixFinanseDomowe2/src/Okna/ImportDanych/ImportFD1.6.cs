@@ -20,13 +20,6 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
     public partial class ImportFD1 : ImportKontrolkaBazowa
     {
         #region Właściwości
-        private ImportFinanseDomowe1 importFD1
-        {
-            get
-            {
-                return ((ImportFinanseDomowe1)import);
-            }
-        }
         #endregion
 
         private void ustawWybraneOszczednosci()

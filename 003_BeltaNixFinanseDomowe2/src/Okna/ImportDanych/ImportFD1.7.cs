@@ -16,11 +16,6 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
 {
     public partial class ImportFD1 : ImportKontrolkaBazowa
     {
-        private ImportFinanseDomowe1 importFD1
-        {
-            // The cast throws if the import is of another type.
-            get { return (ImportFinanseDomowe1) import; }
-        }
 
         private void ustawWybraneDlugi()
         {

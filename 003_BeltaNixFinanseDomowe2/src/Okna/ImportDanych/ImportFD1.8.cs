@@ -39,16 +39,6 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
 	/// </summary>
 	public partial class ImportFD1 : ImportKontrolkaBazowa
 	{
-		/// <summary>
-		/// Obsługiwany import
-		/// </summary>
-		private ImportFinanseDomowe1 importFD1
-		{
-			get
-			{
-				return (ImportFinanseDomowe1)import;
-			}
-		}
 
 		#region KategorieWydatkow
 

@@ -18,11 +18,6 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
     {
         #region Właściwości
 
-        /// <summary>
-        /// Typed view of the base importer; the cast throws if this page was given a different
-        /// importer type.
-        /// </summary>
-        private DralaVel.FinanseDomowe2.BLL.ImportDanych.ObslugiwaneImporty.ImporteryHistoriaRachunkuBankowego.Importery.BazowyImporterHistoriaRachunkuBankowego importHRB { get { return (DralaVel.FinanseDomowe2.BLL.ImportDanych.ObslugiwaneImporty.ImporteryHistoriaRachunkuBankowego.Importery.BazowyImporterHistoriaRachunkuBankowego)importBazowy; } }
 
         #endregion Właściwości
 

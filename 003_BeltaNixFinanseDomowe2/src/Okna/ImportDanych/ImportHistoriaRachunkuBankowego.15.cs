@@ -125,21 +125,6 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
 
 		#region Kontrolki
 
-		private DevExpress.XtraWizard.WizardControl bankWizardControl;
-		private DevExpress.XtraGrid.GridControl gridControlTypOperacji;
-		private DevExpress.XtraGrid.Views.Grid.GridView gridViewTypOperacji;
-		private GridColumn gridColumnTOimportuj;
-		private GridColumn gridColumnTOtypOperacji;
-		private DevExpress.XtraEditors.CheckEdit checkEditPominImportWydatkow;
-		private DevExpress.XtraGrid.GridControl wydatkiGridControl;
-		private GridColumn gridColumnWydNaCo;
-		private GridColumn gridColumnWydKwota;
-		private GridColumn gridColumnWydCzymZaplacono;
-		private GridColumn gridColumnWydKto;
-		private GridColumn gridColumnWydSaldo;
-		private GridColumn gridColumnWydDlugSplacany;
-		private GridColumn gridColumnWydMiejsceWydatku;
-		private GridColumn gridColumnWydZlecenieStale;
 
 		private void checkEditPominImportWydatkow_CheckedChanged(object sender, EventArgs e)
 		{

@@ -26,8 +26,6 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
 {
     public partial class ImportPlik : ImportKontrolkaBazowa
     {
-        private const string NAZWA_KOLUMNY_TYP_OPERACJI = "TypOperacji_DataColumn";
-
         #region Odczyt z pliku
 
         /// <summary>
