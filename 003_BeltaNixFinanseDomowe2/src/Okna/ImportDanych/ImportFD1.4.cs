@@ -50,14 +50,14 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
                     if (importer == null)
                     {
                         importer = new Importer(bazaDanych,
-                            ZrodloImportowanychDanych.BazaFirebird,
+                            ZrodloImportowanychDanych.FinanseDomowe1,
                             new OpcjeImportuDanychFD1
                             {
                                 ConnString = sciezkaDoPlikuZDanymiButtonEdit.EditValue as string,
                                 UzytkownikRobiacyImport = dane.ZalogowanyUzytkownik,
                                 Waluty = Waluty,
                                 FolderZapisuZalacznikow = Program.Ustawienia.SciezkaDoFolderuZalacznikow,
-                                ZrodloImportowanychDanych = ZrodloImportowanychDanych.BazaFirebird
+                                ZrodloImportowanychDanych = ZrodloImportowanychDanych.FinanseDomowe1
                             });
                     }
 
@@ -591,7 +591,7 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
         {
             string nazwa = base.przetlumaczNazweKroku(krokImportera);
 
-            if (krokImportera == DralaVel.FinanseDomowe2.BLL.ImportDanych.KrokOdczytuDanych.NawiazanieLacznosciZBazaDanychZrodlowych)
+            if (krokImportera == DralaVel.FinanseDomowe2.BLL.ImportDanych.KrokOdczytuDanych.PoloczenieZeZrodlemDanych)
             {
                 nazwa = t("Łączenie z bazą danych programu Finanse domowe 1.0");
             }

@@ -93,7 +93,7 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
                     // key is in the set is disabled, so re-importing it needs the confirmation in
                     // the Importuj checkbox handler.
                     HashSet<String> kluczeDoZaimportowanychWydatkow = new HashSet<String>(dane.vWydatki
-                        .Where(w => w.ZrodloImportowanychDanych == ZrodloImportowanychDanych.Programist)
+                        .Where(w => w.ZrodloImportowanychDanych == ZrodloImportowanychDanych.FinanseDomowe1)
                         .Select(s => s.ImportKlucz));
 
                     foreach (WydatekImport w in import.Wydatki)

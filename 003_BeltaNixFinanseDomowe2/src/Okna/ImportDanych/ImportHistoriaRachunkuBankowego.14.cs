@@ -277,7 +277,7 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
                                             // is clicked, so the applied direction follows the
                                             // row's type at that moment. The caption was fixed
                                             // when the menu opened.
-                                            bool zasilenie = wybranyWiersz.RodzajOperacji.Value == RodzajImportowanejOperacji.ZASILENIE;
+                                            bool zasilenie = wybranyWiersz.RodzajOperacji.Value == RodzajImportowanejOperacji.Przychod;
                                             DodajPozycjeMenu(t(zasilenie
                                                 ? "Ustaw dodając kwotę tej operacji do salda poprzedniej operacji"
                                                 : "Ustaw odejmując kwotę tej operacji z salda poprzedniej operacji"), () =>
@@ -286,7 +286,7 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
                                                 // For example, 0 + 150 gives 150 rather than no
                                                 // value.
                                                 decimal saldo = importHRB.WierszeDoZaimportowania[wierszWWidokuZRODZAJ_OPERACJI + 1].Saldo.GetValueOrDefault();
-                                                if (wybranyWiersz.RodzajOperacji.Value == RodzajImportowanejOperacji.ZASILENIE)
+                                                if (wybranyWiersz.RodzajOperacji.Value == RodzajImportowanejOperacji.Przychod)
                                                 {
                                                     // Math.Abs makes the type decide the direction,
                                                     // whatever the sign of Kwota. For example, a

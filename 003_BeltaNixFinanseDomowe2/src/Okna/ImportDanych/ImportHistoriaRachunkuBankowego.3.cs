@@ -62,7 +62,7 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
                         Nazwa = "mBank",
                         Kraj = "Polska",
                         Logo = LogoBankow.logo_mbank,
-                        ZrodloImportowanychDanych = BLL.ImportDanych.ZrodloImportowanychDanych.mBank
+                        ZrodloImportowanychDanych = BLL.ImportDanych.ZrodloImportowanychDanych.HistoriaRachunkuBankowego_mBank
                     },
                     new BLL.ImportDanych.ObslugiwaneImporty.ImporteryHistoriaRachunkuBankowego.Bank()
                     {
@@ -70,14 +70,14 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
                         Kraj = "Polska",
                         Logo = LogoBankow.logo_millennium,
                         ZrodloImportowanychDanych =
-                            BLL.ImportDanych.ZrodloImportowanychDanych.Millennium
+                            BLL.ImportDanych.ZrodloImportowanychDanych.HistoriaRachunkuBankowego_Millennium
                     },
                     new BLL.ImportDanych.ObslugiwaneImporty.ImporteryHistoriaRachunkuBankowego.Bank()
                     {
                         Nazwa = "Bank SMART",
                         Kraj = "Polska",
                         Logo = LogoBankow.logo_smartBank,
-                        ZrodloImportowanychDanych = BLL.ImportDanych.ZrodloImportowanychDanych.SmartBank
+                        ZrodloImportowanychDanych = BLL.ImportDanych.ZrodloImportowanychDanych.HistoriaRachunkuBankowego_SmartBank
                     },
                     new BLL.ImportDanych.ObslugiwaneImporty.ImporteryHistoriaRachunkuBankowego.Bank()
                     {
@@ -85,84 +85,84 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
                         Kraj = "Polska",
                         Logo = LogoBankow.logo_raiffeisen,
                         ZrodloImportowanychDanych =
-                            BLL.ImportDanych.ZrodloImportowanychDanych.Raiffeisen
+                            BLL.ImportDanych.ZrodloImportowanychDanych.HistoriaRachunkuBankowego_Raiffeisen
                     },
                     new BLL.ImportDanych.ObslugiwaneImporty.ImporteryHistoriaRachunkuBankowego.Bank()
                     {
                         Nazwa = "BZWBK",
                         Kraj = "Polska",
                         Logo = LogoBankow.logo_bzwbk,
-                        ZrodloImportowanychDanych = BLL.ImportDanych.ZrodloImportowanychDanych.BZWBK
+                        ZrodloImportowanychDanych = BLL.ImportDanych.ZrodloImportowanychDanych.HistoriaRachunkuBankowego_BZWBK
                     },
                     new BLL.ImportDanych.ObslugiwaneImporty.ImporteryHistoriaRachunkuBankowego.Bank()
                     {
                         Nazwa = "Bank Pekao SA",
                         Kraj = "Polska",
                         Logo = LogoBankow.logo_pekao_sa,
-                        ZrodloImportowanychDanych = BLL.ImportDanych.ZrodloImportowanychDanych.PekaoSA
+                        ZrodloImportowanychDanych = BLL.ImportDanych.ZrodloImportowanychDanych.HistoriaRachunkuBankowego_PKO_SA
                     },
                     new BLL.ImportDanych.ObslugiwaneImporty.ImporteryHistoriaRachunkuBankowego.Bank()
                     {
                         Nazwa = "PKO BP",
                         Kraj = "Polska",
                         Logo = LogoBankow.logo_pekao_bp,
-                        ZrodloImportowanychDanych = BLL.ImportDanych.ZrodloImportowanychDanych.PKOBP
+                        ZrodloImportowanychDanych = BLL.ImportDanych.ZrodloImportowanychDanych.HistoriaRachunkuBankowego_PKO_BP
                     },
                     new BLL.ImportDanych.ObslugiwaneImporty.ImporteryHistoriaRachunkuBankowego.Bank()
                     {
                         Nazwa = "Volkswagen Bank Polska S.A.",
                         Kraj = "Polska",
                         Logo = LogoBankow.logo_volkswagenbank,
-                        ZrodloImportowanychDanych = BLL.ImportDanych.ZrodloImportowanychDanych.VolkswagenBank
+                        ZrodloImportowanychDanych = BLL.ImportDanych.ZrodloImportowanychDanych.HistoriaRachunkuBankowego_VolkswagenBP
                     },
                     new BLL.ImportDanych.ObslugiwaneImporty.ImporteryHistoriaRachunkuBankowego.Bank()
                     {
                         Nazwa = "BNP Paribas Bank Polska S.A.",
                         Kraj = "Polska",
                         Logo = LogoBankow.logo_bnpp_aribas,
-                        ZrodloImportowanychDanych = BLL.ImportDanych.ZrodloImportowanychDanych.BnpParibas
+                        ZrodloImportowanychDanych = BLL.ImportDanych.ZrodloImportowanychDanych.HistoriaRachunkuBankowego_BnpParibas
                     },
                     new BLL.ImportDanych.ObslugiwaneImporty.ImporteryHistoriaRachunkuBankowego.Bank()
                     {
                         Nazwa = "Nest Bank",
                         Kraj = "Polska",
                         Logo = LogoBankow.logo_nest_bank,
-                        ZrodloImportowanychDanych = BLL.ImportDanych.ZrodloImportowanychDanych.NestBank
+                        ZrodloImportowanychDanych = BLL.ImportDanych.ZrodloImportowanychDanych.HistoriaRachunkuBankowego_NestBank
                     },
                     new BLL.ImportDanych.ObslugiwaneImporty.ImporteryHistoriaRachunkuBankowego.Bank()
                     {
                         Nazwa = "ING Bank Śląski",
                         Kraj = "Polska",
                         Logo = LogoBankow.logo_banking,
-                        ZrodloImportowanychDanych = BLL.ImportDanych.ZrodloImportowanychDanych.InGBanksSlaski
+                        ZrodloImportowanychDanych = BLL.ImportDanych.ZrodloImportowanychDanych.HistoriaRachunkuBankowego_ING
                     },
                     new BLL.ImportDanych.ObslugiwaneImporty.ImporteryHistoriaRachunkuBankowego.Bank()
                     {
                         Nazwa = "Alior Bank",
                         Kraj = "Polska",
                         Logo = LogoBankow.logo_alior,
-                        ZrodloImportowanychDanych = BLL.ImportDanych.ZrodloImportowanychDanych.AliorBank
+                        ZrodloImportowanychDanych = BLL.ImportDanych.ZrodloImportowanychDanych.HistoriaRachunkuBankowego_Alior
                     },
                     new BLL.ImportDanych.ObslugiwaneImporty.ImporteryHistoriaRachunkuBankowego.Bank()
                     {
                         Nazwa = "Citibank",
                         Kraj = "Polska",
                         Logo = LogoBankow.logo_citibank,
-                        ZrodloImportowanychDanych = BLL.ImportDanych.ZrodloImportowanychDanych.CitiBank
+                        ZrodloImportowanychDanych = BLL.ImportDanych.ZrodloImportowanychDanych.HistoriaRachunkuBankowego_CitiBank
                     },
                     new BLL.ImportDanych.ObslugiwaneImporty.ImporteryHistoriaRachunkuBankowego.Bank()
                     {
                         Nazwa = "Bank Pocztowy",
                         Kraj = "Polska",
                         Logo = LogoBankow.logo_bankpocztowy,
-                        ZrodloImportowanychDanych = BLL.ImportDanych.ZrodloImportowanychDanych.BankPocztowy_PEKAO_SA_Pocztowy24
+                        ZrodloImportowanychDanych = BLL.ImportDanych.ZrodloImportowanychDanych.HistoriaRachunkuBankowego_BankPocztowy
                     },
                     new BLL.ImportDanych.ObslugiwaneImporty.ImporteryHistoriaRachunkuBankowego.Bank()
                     {
                         Nazwa = "iPKO",
                         Kraj = "Polska",
                         Logo = LogoBankow.logo_bankipko,
-                        ZrodloImportowanychDanych = BLL.ImportDanych.ZrodloImportowanychDanych.iPKO
+                        ZrodloImportowanychDanych = BLL.ImportDanych.ZrodloImportowanychDanych.HistoriaRachunkuBankowego_iPKO
                     },
                     new BLL.ImportDanych.ObslugiwaneImporty.ImporteryHistoriaRachunkuBankowego.Bank()
                     {
@@ -170,14 +170,14 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
                         Kraj = "Polska",
                         Logo = LogoBankow.logo_bsbaltycki,
                         ZrodloImportowanychDanych =
-                            BLL.ImportDanych.ZrodloImportowanychDanych.BaltyckiBankSpoldzielczy
+                            BLL.ImportDanych.ZrodloImportowanychDanych.HistoriaRachunkuBankowego_BankSpoldzielczyBaltycki
                     },
                     new BLL.ImportDanych.ObslugiwaneImporty.ImporteryHistoriaRachunkuBankowego.Bank()
                     {
                         Nazwa = "Bank BPS",
                         Kraj = "Polska",
                         Logo = LogoBankow.logo_bps,
-                        ZrodloImportowanychDanych = BLL.ImportDanych.ZrodloImportowanychDanych.BankBps
+                        ZrodloImportowanychDanych = BLL.ImportDanych.ZrodloImportowanychDanych.HistoriaRachunkuBankowego_BPS
                     }
                 }.OrderBy(o => o.Kraj)
                 .ThenBy(t => t.Nazwa);
@@ -197,7 +197,7 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
             // Bank sources are numbered 101 to 199. The universal import is handled separately,
             // and any other value throws. A new bank needs a source value in that range or it
             // cannot reach the bank tab.
-            if (zrodlo == BLL.ImportDanych.ZrodloImportowanychDanych.ImportUniwersalny)
+            if (zrodlo == BLL.ImportDanych.ZrodloImportowanychDanych.HistoriaRachunkuBankowego)
             {
                 ustawZakladke(importUniwersalnyXtraTabPage);
             }
@@ -249,7 +249,7 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
 
             // For bank imports, the file step is labelled as a file check. All other step names
             // come from the base class.
-            if (krokOdczytuDanych == BLL.ImportDanych.KrokOdczytuDanych.PlikDoImportu)
+            if (krokOdczytuDanych == BLL.ImportDanych.KrokOdczytuDanych.PoloczenieZeZrodlemDanych)
             {
                 wynik = t("Sprawdzanie poprawności pliku");
             }
@@ -340,10 +340,10 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
                 // Works out the import source. A checked universal box always wins. Otherwise the
                 // focused bank row is used. With no valid focused row, or a row that is not a
                 // Bank, it falls back to ImportUniwersalny, so the universal path is the default.
-                var zrodlo = checkEditImportUniwersalny.Checked ? BLL.ImportDanych.ZrodloImportowanychDanych.ImportUniwersalny : (gridViewBanki.IsValidRowHandle(gridViewBanki.FocusedRowHandle) ?
+                var zrodlo = checkEditImportUniwersalny.Checked ? BLL.ImportDanych.ZrodloImportowanychDanych.HistoriaRachunkuBankowego : (gridViewBanki.IsValidRowHandle(gridViewBanki.FocusedRowHandle) ?
                                                                                                                                                                                                                                 gridViewBanki.FocusedRowHandle : int.MinValue) >= 0 ?
-                                 (gridViewBanki.GetFocusedRow() as BLL.ImportDanych.ObslugiwaneImporty.ImporteryHistoriaRachunkuBankowego.Bank)?.ZrodloImportowanychDanych ?? BLL.ImportDanych.ZrodloImportowanychDanych.ImportUniwersalny
-                                 : BLL.ImportDanych.ZrodloImportowanychDanych.ImportUniwersalny;
+                                 (gridViewBanki.GetFocusedRow() as BLL.ImportDanych.ObslugiwaneImporty.ImporteryHistoriaRachunkuBankowego.Bank)?.ZrodloImportowanychDanych ?? BLL.ImportDanych.ZrodloImportowanychDanych.HistoriaRachunkuBankowego
+                                 : BLL.ImportDanych.ZrodloImportowanychDanych.HistoriaRachunkuBankowego;
 
                 // The source is stored before any file is read, so even an import that later fails
                 // or is cancelled is remembered. zaznaczOstatnioUzytyBank reads this value to
@@ -366,7 +366,7 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
                 // current importer.
                 krokiOdczytuDanych.Clear();
 
-                if (zrodlo == BLL.ImportDanych.ZrodloImportowanychDanych.ImportUniwersalny)
+                if (zrodlo == BLL.ImportDanych.ZrodloImportowanychDanych.HistoriaRachunkuBankowego)
                 {
                     // False means the file is missing or the user cancelled the access prompt.
                     // Returning here keeps the user on the selection tab, and the finally block

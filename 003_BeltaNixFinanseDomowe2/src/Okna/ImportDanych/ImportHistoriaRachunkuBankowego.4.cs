@@ -496,7 +496,7 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
 		/// </summary>
 		private RodzajImportowanejOperacji? okreslRodzajOperacji(decimal kwota, string opisTransakcji, List<ImportOpisTransakcjiRodzajOperacji> opisyTransakcji)
 		{
-			ImportOpisTransakcjiRodzajOperacji rodzajOperacjiWyrazenie = opisyTransakcji?.Where(w => w.ZrodloImportu == ZrodloImportowanychDanych.FilterWEdytorzeImportuUniwersalnego).FirstOrDefault(f => f.OpisTransakcji == opisTransakcji);
+			ImportOpisTransakcjiRodzajOperacji rodzajOperacjiWyrazenie = opisyTransakcji?.Where(w => w.ZrodloImportu == ZrodloImportowanychDanych.HistoriaRachunkuBankowego).FirstOrDefault(f => f.OpisTransakcji == opisTransakcji);
 			if (rodzajOperacjiWyrazenie != null)
 			{
 				return rodzajOperacjiWyrazenie.RodzajOperacji;

@@ -264,17 +264,17 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
 							e.Appearance.BackColor = UstawieniaProgramu.KolorWydatkow;
 							e.Appearance.ForeColor = Color.Black;
 						}
-						else if (wiersz.RodzajOperacji == RodzajImportowanejOperacji.Przychód)
+						else if (wiersz.RodzajOperacji == RodzajImportowanejOperacji.Przychod)
 						{
 							e.Appearance.BackColor = UstawieniaProgramu.KolorPrzychodow;
 							e.Appearance.ForeColor = Color.Black;
 						}
-						else if (wiersz.RodzajOperacji == RodzajImportowanejOperacji.PrzelewNa)
+						else if (wiersz.RodzajOperacji == RodzajImportowanejOperacji.Przelew)
 						{
 							e.Appearance.BackColor = UstawieniaProgramu.KolorPrzelewNa;
 							e.Appearance.ForeColor = Color.Black;
 						}
-						else if (wiersz.RodzajOperacji == RodzajImportowanejOperacji.Dług)
+						else if (wiersz.RodzajOperacji == RodzajImportowanejOperacji.Wierzytelnosc)
 						{
 							e.Appearance.BackColor = UstawieniaProgramu.KolorDlugow;
 							e.Appearance.ForeColor = Color.Black;

@@ -403,47 +403,47 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
         {
             switch (krokOdczytuDanych)
             {
-                case KrokOdczytuDanych.BazaDanych:
+                case KrokOdczytuDanych.PoloczenieZeZrodlemDanych:
                     return t("Łączenie z bazą danych");
-                case KrokOdczytuDanych.Waluty:
+                case KrokOdczytuDanych.OdczytWalut:
                     return t("Odczyt walut");
-                case KrokOdczytuDanych.GrupyOsob:
+                case KrokOdczytuDanych.OdczytGrupOsob:
                     return t("Odczyt grup osób");
-                case KrokOdczytuDanych.Osoby:
+                case KrokOdczytuDanych.OdczytOsob:
                     return t("Odczyt osób");
-                case KrokOdczytuDanych.KategorieWydatkow:
+                case KrokOdczytuDanych.OdczytKategoriiWydatkow:
                     return t("Odczyt kategorii wydatków");
-                case KrokOdczytuDanych.KategoriePrzychodow:
+                case KrokOdczytuDanych.OdczytKategoriiPrzychodow:
                     return t("Odczyt kategorii przychodów");
-                case KrokOdczytuDanych.MiejscaWydatkow:
+                case KrokOdczytuDanych.OdczytMiejscWydatkow:
                     return t("Odczyt miejsc wydatków");
-                case KrokOdczytuDanych.MiejscaPrzychodow:
+                case KrokOdczytuDanych.OdczytMiejscPrzychodow:
                     return t("Odczyt miejsc przychodów");
-                case KrokOdczytuDanych.Oszczednosci:
+                case KrokOdczytuDanych.OdczytOszczednosci:
                     return t("Odczyt oszczędności");
-                case KrokOdczytuDanych.Dlugi:
+                case KrokOdczytuDanych.OdczytDlugow:
                     return t("Odczyt długów");
-                case KrokOdczytuDanych.HarmonogramyLokat:
+                case KrokOdczytuDanych.OdczytHarmonogramowLokat:
                     return t("Odczyt harmonogramów lokat");
-                case KrokOdczytuDanych.Lokaty:
+                case KrokOdczytuDanych.OdczytLokat:
                     return t("Odczyt lokat");
-                case KrokOdczytuDanych.ZleceniaStale:
+                case KrokOdczytuDanych.OdczytZlecenStalych:
                     return t("Odczyt zleceń stałych");
-                case KrokOdczytuDanych.HistoraZlecenStalych:
+                case KrokOdczytuDanych.OdczytHistoriiZlecenStalych:
                     return t("Odczyt historii zleceń stałych");
-                case KrokOdczytuDanych.PlanowanePlatnosci:
+                case KrokOdczytuDanych.OdczytPlanowanychPlatnosci:
                     return t("Odczyt planowanych płatności");
-                case KrokOdczytuDanych.Wydatki:
+                case KrokOdczytuDanych.OdczytWydatkow:
                     return t("Odczyt wydatków");
-                case KrokOdczytuDanych.Przychody:
+                case KrokOdczytuDanych.OdczytPrzychodow:
                     return t("Odczyt przychodów");
-                case KrokOdczytuDanych.HistoriaPrzelewow:
+                case KrokOdczytuDanych.OdczytHistoriiPrzelewow:
                     return t("Odczyt historii przelewów");
-                case KrokOdczytuDanych.OgraniczeniaBudzetowe:
+                case KrokOdczytuDanych.OdczytOgraniczen:
                     return t("Odczyt ograniczeń");
-                case KrokOdczytuDanych.Wierzytelnosci:
+                case KrokOdczytuDanych.OdczytWierzytelnosci:
                     return t("Odczyt wierzytelności");
-                case KrokOdczytuDanych.AnalizaPrzedImportem:
+                case KrokOdczytuDanych.AkcjaWykonywanaPoOdczycieDanych:
                     return t("Analiza danych przed importem");
                 default:
                     // An override that adds its own steps should handle them first and pass the

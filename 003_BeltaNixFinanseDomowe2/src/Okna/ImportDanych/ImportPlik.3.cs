@@ -360,10 +360,10 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
 				DaneImportowaneZPliku daneImportowaneZPliku = (DaneImportowaneZPliku)radioGroupImportowaneDane.EditValue;
 				switch (daneImportowaneZPliku)
 				{
-					case DaneImportowaneZPliku.HistoriaRachunkuBankowego:
-						return RodzajImportowanejOperacji.OperacjeNaHistorycktrachunkuBankowego;
-					case DaneImportowaneZPliku.PlanWydatkowIOszczednosci:
-						return RodzajImportowanejOperacji.OperacjeNaPlanieWydatowIOszczednosci;
+					case DaneImportowaneZPliku.Wydatki:
+						return RodzajImportowanejOperacji.Wydatek;
+					case DaneImportowaneZPliku.Przychody:
+						return RodzajImportowanejOperacji.Przychod;
 					default:
 						// Any new DaneImportowaneZPliku value must be mapped here, or it fails at
 						// run time.
