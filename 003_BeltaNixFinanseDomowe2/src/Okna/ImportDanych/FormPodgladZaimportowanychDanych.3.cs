@@ -173,12 +173,12 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
                         e.Appearance.BackColor = Color.FromArgb(253, 242, 241);
                         e.Appearance.ForeColor = Color.Black;
                         }
-                    else if (wydatek.TypWydatku == TypWydatku.ZleceniaStale)
+                    else if (wydatek.TypWydatku == TypWydatku.ZlecenieStale)
                         {
                         e.Appearance.BackColor = UstawieniaProgramu.KolorPlatnosciZeZleceniaStalego;
                         e.Appearance.ForeColor = Color.Black;
                         }
-                    else if (wydatek.TypWydatku == TypWydatku.PlanowanePlatnosci)
+                    else if (wydatek.TypWydatku == TypWydatku.Planowany)
                         {
                         e.Appearance.BackColor = UstawieniaProgramu.KolorPlatnosciZPlanowanejPlatnosci;
                         e.Appearance.ForeColor = Color.Black;

@@ -63,12 +63,12 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
 							e.Appearance.BackColor = Color.FromArgb(229, 245, 229);
 							e.Appearance.ForeColor = Color.Black;
 						}
-						else if (wiersz.TypPrzychodu == TypPrzychodu.PrzychodZeZleceniaStalego)
+						else if (wiersz.TypPrzychodu == TypPrzychodu.ZlecenieStale)
 						{
 							e.Appearance.BackColor = UstawieniaProgramu.KolorPlatnosciZeZleceniaStalego;
 							e.Appearance.ForeColor = Color.Black;
 						}
-						else if (wiersz.TypPrzychodu == TypPrzychodu.PrzychodZPlanowanejPlatnosci)
+						else if (wiersz.TypPrzychodu == TypPrzychodu.Planowany)
 						{
 							e.Appearance.BackColor = UstawieniaProgramu.KolorPlatnosciZPlanowanejPlatnosci;
 							e.Appearance.ForeColor = Color.Black;
@@ -382,7 +382,7 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
 					vWierzytelnosc wiersz = view.GetRow(e.RowHandle) as vWierzytelnosc;
 
 					// Only completed debts are drawn in the read only colours.
-					if (wiersz != null && wiersz.Status == StatusWierzytelnosci.Zrealizowana)
+					if (wiersz != null && wiersz.Status == StatusWierzytelnosci.Oddana)
 					{
 						Skin skin = CommonSkins.GetSkin(DevExpress.LookAndFeel.UserLookAndFeel.Default.ActiveLookAndFeel);
 						Color readOnlyBackColor = skin.Colors.Contains("ReadOnly") ? skin.Colors["ReadOnly"] : Color.LightGray;

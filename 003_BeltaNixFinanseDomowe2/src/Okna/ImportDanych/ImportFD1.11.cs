@@ -199,7 +199,7 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
                 foreach (ZlecenieStaleWydatekImport zlecenie in importFD1.ZleceniaStaleWydatkow)
                 {
                     //Nie importujmy zlecenia jeżeli istnieje w bazie zlecenie o takiej samej nazwie
-                    var istnZleceniawBazie = dane.ZleceniaStaleWydatkow.FirstOrDefault(f => f.RodzajModyfikacji == DralaVel.BazaDanych.RodzajModyfikacji.Bez &&
+                    var istnZleceniawBazie = dane.ZleceniaStaleWydatkow.FirstOrDefault(f => f.RodzajModyfikacji == DralaVel.BazaDanych.RodzajModyfikacji.BezZmian &&
                                                                                             String.Equals(f.Nazwa, zlecenie.Nazwa, StringComparison.OrdinalIgnoreCase));
 
                     zlecenie.Enabled = istnZleceniawBazie == null;

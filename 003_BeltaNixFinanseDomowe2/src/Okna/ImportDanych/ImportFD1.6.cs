@@ -116,7 +116,7 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
                     // Only unmodified entries count as matches, so debts added to this list by the
                     // import, or rows the user has edited, are never matched to themselves.
                     vDlug rowDl = dl.FirstOrDefault(f =>
-                        (f.RodzajModyfikacji == DralaVel.BazaDanych.RodzajModyfikacji.Brak)
+                        (f.RodzajModyfikacji == DralaVel.BazaDanych.RodzajModyfikacji.BezZmian)
                         && (string.Compare(f.Nazwa, dlug.Nazwa, true) == 0));//Porównanie po nazwie pomija wielkość liter - jakby użytkownik zmienił wielkość liter w zaimportowanym długu
                     // A name match locks the row and binds it to the existing debt; otherwise the
                     // imported debt becomes a choice in the replacement list, added only once.

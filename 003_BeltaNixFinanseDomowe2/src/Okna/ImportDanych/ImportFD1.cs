@@ -15,6 +15,12 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
         /// </summary>
         ImportFinanseDomowe1 importFD1 => import as ImportFinanseDomowe1;
 
+        /// <summary>
+        /// Set once the Enabled flags of that kind of imported data are set; cleared when the data
+        /// sources are bound again.
+        /// </summary>
+        private bool ustawionoOsoby, ustawionoOszczednosci, ustawionoDlugi, ustawionoKatWyd, ustawionoKatPrzych;
+
         public ImportFD1() => InitializeComponent();
 
         /// <summary>

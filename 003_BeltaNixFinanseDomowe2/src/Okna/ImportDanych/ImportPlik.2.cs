@@ -133,7 +133,7 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
 
             // One module flag drives the place checkbox, its label and its lookup; turning the
             // module off hides all three together.
-            bool czyModulMiejsca = Program.Ustawienia.ManagerModulow[ModulWProgramie.Modul__Wydatki_Przychody__Miejsca];
+            bool czyModulMiejsca = Program.Ustawienia.ManagerModulow[ModulWProgramie.MiejscaWydatkow];
             tekst = kol.ContainsKey("NazwaMiejscaWydatku") ? kol["NazwaMiejscaWydatku"] : null;
             tekst = String.IsNullOrWhiteSpace(tekst) ? this.t("Miejsce") : tekst;
             this.checkEditImportujMiejsceWydatki.Text = tekst;
@@ -151,7 +151,7 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
 
             // This one flag covers all sixteen custom fields, the eight text fields and the eight
             // number fields alike.
-            bool czyModulTekst = Program.Ustawienia.ManagerModulow[ModulWProgramie.Modul__Wydatki_Przychody__Wlasne_teksty];
+            bool czyModulTekst = Program.Ustawienia.ManagerModulow[ModulWProgramie.WlasciwosciDodatkoweWydatkow];
             tekst = kol.ContainsKey("KolumnaString1") ? kol["KolumnaString1"] : null;
             // The fallback adds the index straight after the translated word, giving captions like
             // "Tekst1" or "Liczba8" when no custom name is set.
@@ -382,7 +382,7 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
             this.gridColumnPrzychKoment.Caption = tekst;
             
             // Income places have their own module flag, separate from the one for expense places.
-            bool czyModulMiejscaPrzychod = Program.Ustawienia.ManagerModulow[ModulWProgramie.Modul__Wydatki_Przychody__Miejsca_przychodow];
+            bool czyModulMiejscaPrzychod = Program.Ustawienia.ManagerModulow[ModulWProgramie.MiejscaPrzychodow];
             tekst = kolP.ContainsKey("NazwaMiejscaPrzychodu") ? kolP["NazwaMiejscaPrzychodu"] : null;
             tekst = String.IsNullOrWhiteSpace(tekst) ? this.t("Miejsce") : tekst;
             this.checkEditImportujMiejscePrzychody.Text = tekst;
@@ -400,7 +400,7 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
 
             // The variable is reused, but the value now comes from the module for income custom
             // texts; the income fields below follow only this flag.
-            czyModulTekst = Program.Ustawienia.ManagerModulow[ModulWProgramie.Modul__Wydatki_Przychody__Wlasne_teksty_przychodow];
+            czyModulTekst = Program.Ustawienia.ManagerModulow[ModulWProgramie.WlasciwosciDodatkowePrzychodow];
             tekst = kolP.ContainsKey("KolumnaString1") ? kolP["KolumnaString1"] : null;
             tekst = String.IsNullOrWhiteSpace(tekst) ? $"{this.t("Tekst")}1" : tekst;
             this.checkEditImportujT1Przychody.Text = tekst;

@@ -20,7 +20,7 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
         /// Identifies this page to the shared import base as the importer for data files, so the
         /// base can tell it apart from the other import sources.
         /// </summary>
-        public override ImporterDanych RodzjaImportera => ImporterDanych.PlikDanych;
+        public override ImporterDanych RodzjaImportera => ImporterDanych.Plik;
 
         /// <summary>
         /// Set once the spreadsheet columns have been fitted to their content; it starts false so

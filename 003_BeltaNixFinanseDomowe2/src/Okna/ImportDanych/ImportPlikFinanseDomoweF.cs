@@ -11,6 +11,7 @@ using DralaVel.FinanseDomowe2.BLL.ImportDanych;
 using DralaVel.FinanseDomowe2.BLL.ImportDanych.Encje;
 using DralaVel.FinanseDomowe2.DAL.Encje;
 using DralaVel.FinanseDomowe2.Helpery;
+using DralaVel.Wspolne;
 
 namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
 {
