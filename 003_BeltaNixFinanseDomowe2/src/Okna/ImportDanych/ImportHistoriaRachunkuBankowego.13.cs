@@ -3,7 +3,6 @@ using DevExpress.XtraEditors.Mask;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraTreeList;
 using DevExpress.XtraWizard;
 using DralaVel.Kontrolki;
 using DralaVel.FinanseDomowe2.BLL.ImportDanych;
