@@ -19,7 +19,6 @@ using DralaVel.FinanseDomowe2.DAL;
 using DralaVel.FinanseDomowe2.DAL.Encje;
 using DralaVel.FinanseDomowe2.DAL.Encje.KlasyBazowe;
 using DralaVel.Okna.ObslugaXtraGrida;
-using DralaVel.Wspolne.Wspolne;
 using DralaVel.Wspolne.OperacjeNaPlikach;
 using DralaVel.Okna;
 using BeltaNix.FinanseDomowe2.Okna;

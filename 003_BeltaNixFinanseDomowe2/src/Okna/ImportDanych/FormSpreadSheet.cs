@@ -11,6 +11,8 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
 {
     public partial class FormSpreadSheet : RibbonForm
     {
+        private string _sciezkaDoPliku;
+
         public string SciezkaDoPliku
         {
             get { return _sciezkaDoPliku; }

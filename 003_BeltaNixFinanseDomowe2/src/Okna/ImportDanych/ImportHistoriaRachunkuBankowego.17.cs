@@ -102,6 +102,46 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
             }
         }
 
+        private void bank_UstawKategoriePrzychodom()
+        {
+            List<KategoriaPrzychodow> listaKategorii = ((DevExpress.XtraEditors.Repository.RepositoryItemLookUpEditBase)repositoryItemTreeListLookUpEditPrzychodDrzewoKatPrzych).DataSource as List<KategoriaPrzychodow>;
+
+            if (importHRB.Przychody == null || listaKategorii == null) return;
+
+            foreach (PrzychodImport przychod in importHRB.Przychody)
+            {
+                // As for expenses: the stored ID first, then a category named like the title; no
+                // match resets the ID to 0.
+                KategoriaPrzychodow kat = listaKategorii.FirstOrDefault(f => f.IdKategoriaPrzychodow == przychod.IdKategoriaPrzychodow) ?? listaKategorii.FirstOrDefault(f => f.NazwaKategorii == przychod.Tytul);
+
+                if (kat != null) przychod.KategoriaPrzychodow = kat;
+                else przychod.IdKategoriaPrzychodow = 0;
+            }
+        }
+
+        private void bank_UstawDomyslneDanePrzychodom()
+        {
+            if (importHRB.Przychody == null || !importHRB.Przychody.Any()) return;
+
+            // As for expenses: the only savings account, and the logged-in user, fill the empty
+            // fields.
+            IList<vOszczednosc> oszczednosci = repositoryItemLookUpEditPrzychodOszczednosc.DataSource as IList<vOszczednosc>;
+
+            if (oszczednosci != null && oszczednosci.Count == 1)
+            {
+                foreach (PrzychodImport przychod in importHRB.Przychody.Where(w => w.Oszczednosc == null))
+                    przychod.Oszczednosc = oszczednosci.First();
+            }
+
+            Osoba os = (repositoryItemLookUpEditPrzychodOsoba.DataSource as IList<Osoba>)?.FirstOrDefault(f => f.IdOsoba == dane.ZalogowanyUzytkownik.IdOsoba);
+
+            if (os != null)
+            {
+                foreach (PrzychodImport przychod in importHRB.Przychody.Where(w => w.Osoba == null))
+                    przychod.Osoba = os;
+            }
+        }
+
         private void checkEditPominImportPrzychodow_CheckedChanged(object sender, EventArgs e)
         {
             // Skipping income also locks the income grid so it can't be edited.

@@ -46,7 +46,7 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
                     // are not piled up.
                     krokiOdczytuDanych.Clear();
 
-                    if (opcjeImportu.ZrodloImportowanychDanych == ZrodloImportuDanych.PlikExcel)
+                    if (opcjeImportu.ZrodloImportowanychDanych == ZrodloImportowanychDanych.PlikExcel)
                     {
                         if (!odczytajZawartoscPlikuExcel(opcjeImportu.ConnString))
                         {
