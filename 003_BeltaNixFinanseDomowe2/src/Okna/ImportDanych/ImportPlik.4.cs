@@ -8,8 +8,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraSpreadsheet;
-using DevExpress.XtraSpreadsheet.Commands;
-using DevExpress.XtraSpreadsheet.Export;
 using DralaVel.FinanseDomowe2.BLL.ImportDanych;
 using DralaVel.Wspolne.Extensions;
 using System;

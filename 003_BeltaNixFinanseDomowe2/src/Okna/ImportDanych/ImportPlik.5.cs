@@ -1,4 +1,3 @@
-using DevExpress.Charts.Model;
 using DevExpress.Data;
 using DevExpress.Spreadsheet;
 using DevExpress.XtraEditors;

@@ -15,7 +15,6 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
     using DevExpress.Spreadsheet;
     using DevExpress.XtraSpreadsheet;
     using DevExpress.XtraEditors.Popup;
-    using DevExpress.XtraSpreadsheet.Services;
 
     using DralaVel.Wspolne.Extensions;
     using DralaVel.FinanseDomowe2.DAL.Encje.KlasyBazowe;
