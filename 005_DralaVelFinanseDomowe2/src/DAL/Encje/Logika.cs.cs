@@ -92,6 +92,10 @@ namespace DralaVel.FinanseDomowe2.DAL.Encje
             _Droga = droga;
         }
         /// <summary>
+        /// True when the record has no odometer reading.
+        /// </summary>
+        public bool IsPrzebiegPusty => !Przebieg.HasValue;
+        /// <summary>
         /// Tells whether this refuelling record involves the requested fuel. Asking for Benzyna or
         /// OlejNapedowy matches every combined type built on that base fuel. The other fuels match
         /// only a record of exactly that single type. For example, a BenzynaLPG record matches
@@ -238,7 +242,7 @@ namespace DralaVel.FinanseDomowe2.DAL.Encje
                 KolumnaString3 = widok.KolumnaString3,
                 DataModyfikacji = DateTime.UtcNow,
                 GUID = GetNewGuid(),
-                RodzajModyfikacji = BazaDanych.RodzajModyfikacji.Dodano
+                RodzajModyfikacji = DralaVel.BazaDanych.RodzajModyfikacji.Dodano
             };
         }
         #endregion
@@ -577,7 +581,7 @@ namespace DralaVel.FinanseDomowe2.DAL.Encje
                 ZalacznikiPodzielone = widok.Zalaczniki,
                 DataModyfikacji = DateTime.UtcNow,
                 GUID = GetNewGuid(),
-                RodzajModyfikacji = BazaDanych.RodzajModyfikacji.Dodano
+                RodzajModyfikacji = DralaVel.BazaDanych.RodzajModyfikacji.Dodano
             };
         }
 
