@@ -27,7 +27,15 @@ namespace BeltaNix.FinanseDomowe2.Okna
 
             gridControlZdarzenia.DataSource = _dziennikZdarzen.Zdarzenia;
             gridViewZdarzenia.FocusedRowChanged += gridViewZdarzenia_FocusedRowChanged;
-            // The newest entry is the last one; it is the one most likely to explain the failure.
+        }
+
+        /// <summary>
+        /// The newest entry is the last one, the one most likely to explain the failure; it is
+        /// focused once the grid has its rows.
+        /// </summary>
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
             if (_dziennikZdarzen.Zdarzenia.Count > 0)
             {
                 gridViewZdarzenia.FocusedRowHandle = _dziennikZdarzen.Zdarzenia.Count - 1;

@@ -15,6 +15,9 @@ namespace BeltaNix.FinanseDomowe2.Okna
             this.textEditHaslo = new DevExpress.XtraEditors.TextEdit();
             this.checkEditPamietajHaslo = new DevExpress.XtraEditors.CheckEdit();
             this.checkEditLicencja = new DevExpress.XtraEditors.CheckEdit();
+            this.flowLayoutPanelDodaj = new System.Windows.Forms.FlowLayoutPanel();
+            this.simpleButtonDodajGrupe = new DevExpress.XtraEditors.SimpleButton();
+            this.simpleButtonDodajOsobe = new DevExpress.XtraEditors.SimpleButton();
             ((System.ComponentModel.ISupportInitialize)(this.group_Zawartosc)).BeginInit();
             this.group_Zawartosc.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pan_DolnePrzyciski)).BeginInit();
@@ -33,12 +36,12 @@ namespace BeltaNix.FinanseDomowe2.Okna
             this.group_Zawartosc.CaptionImageOptions.Image = global::BeltaNix.FinanseDomowe2.Properties.Resources.user_32x32;
             this.group_Zawartosc.Controls.Add(this.tableLayoutPanel1);
             this.group_Zawartosc.Padding = new System.Windows.Forms.Padding(20);
-            this.group_Zawartosc.Size = new System.Drawing.Size(420, 216);
+            this.group_Zawartosc.Size = new System.Drawing.Size(420, 256);
             this.group_Zawartosc.Text = "Zaloguj się";
             // 
             // pan_DolnePrzyciski
             // 
-            this.pan_DolnePrzyciski.Location = new System.Drawing.Point(0, 216);
+            this.pan_DolnePrzyciski.Location = new System.Drawing.Point(0, 256);
             this.pan_DolnePrzyciski.Size = new System.Drawing.Size(420, 58);
             // 
             // tableLayoutPanel1
@@ -54,6 +57,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
             this.tableLayoutPanel1.Controls.Add(this.textEditHaslo, 1, 2);
             this.tableLayoutPanel1.Controls.Add(this.checkEditPamietajHaslo, 1, 3);
             this.tableLayoutPanel1.Controls.Add(this.checkEditLicencja, 0, 4);
+            this.tableLayoutPanel1.Controls.Add(this.flowLayoutPanelDodaj, 0, 5);
             this.tableLayoutPanel1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tableLayoutPanel1.Location = new System.Drawing.Point(22, 42);
             this.tableLayoutPanel1.Name = "tableLayoutPanel1";
@@ -64,7 +68,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
             this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 30F));
             this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 30F));
             this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
-            this.tableLayoutPanel1.Size = new System.Drawing.Size(376, 154);
+            this.tableLayoutPanel1.Size = new System.Drawing.Size(376, 194);
             this.tableLayoutPanel1.TabIndex = 0;
             // 
             // labelControlGrupa
@@ -152,9 +156,39 @@ namespace BeltaNix.FinanseDomowe2.Okna
             this.checkEditLicencja.TabIndex = 7;
             this.checkEditLicencja.Visible = false;
             // 
+            // flowLayoutPanelDodaj
+            // 
+            this.tableLayoutPanel1.SetColumnSpan(this.flowLayoutPanelDodaj, 2);
+            this.flowLayoutPanelDodaj.AutoSize = true;
+            this.flowLayoutPanelDodaj.Controls.Add(this.simpleButtonDodajGrupe);
+            this.flowLayoutPanelDodaj.Controls.Add(this.simpleButtonDodajOsobe);
+            this.flowLayoutPanelDodaj.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.flowLayoutPanelDodaj.Location = new System.Drawing.Point(3, 153);
+            this.flowLayoutPanelDodaj.Name = "flowLayoutPanelDodaj";
+            this.flowLayoutPanelDodaj.Size = new System.Drawing.Size(370, 38);
+            this.flowLayoutPanelDodaj.TabIndex = 8;
+            // 
+            // simpleButtonDodajGrupe
+            // 
+            this.simpleButtonDodajGrupe.AutoSize = true;
+            this.simpleButtonDodajGrupe.ImageOptions.Image = global::BeltaNix.FinanseDomowe2.Properties.Resources.users_16x16;
+            this.simpleButtonDodajGrupe.Name = "simpleButtonDodajGrupe";
+            this.simpleButtonDodajGrupe.TabIndex = 0;
+            this.simpleButtonDodajGrupe.Text = "Dodaj grupę osób";
+            this.simpleButtonDodajGrupe.Click += new System.EventHandler(this.simpleButtonDodajGrupe_Click);
+            // 
+            // simpleButtonDodajOsobe
+            // 
+            this.simpleButtonDodajOsobe.AutoSize = true;
+            this.simpleButtonDodajOsobe.ImageOptions.Image = global::BeltaNix.FinanseDomowe2.Properties.Resources.user_16x16;
+            this.simpleButtonDodajOsobe.Name = "simpleButtonDodajOsobe";
+            this.simpleButtonDodajOsobe.TabIndex = 1;
+            this.simpleButtonDodajOsobe.Text = "Dodaj osobę";
+            this.simpleButtonDodajOsobe.Click += new System.EventHandler(this.simpleButtonDodajOsobe_Click);
+            // 
             // FormLogowanie
             // 
-            this.ClientSize = new System.Drawing.Size(420, 274);
+            this.ClientSize = new System.Drawing.Size(420, 314);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;
             this.MinimizeBox = false;
@@ -188,5 +222,8 @@ namespace BeltaNix.FinanseDomowe2.Okna
         private DevExpress.XtraEditors.TextEdit textEditHaslo;
         private DevExpress.XtraEditors.CheckEdit checkEditPamietajHaslo;
         private DevExpress.XtraEditors.CheckEdit checkEditLicencja;
+        private System.Windows.Forms.FlowLayoutPanel flowLayoutPanelDodaj;
+        private DevExpress.XtraEditors.SimpleButton simpleButtonDodajGrupe;
+        private DevExpress.XtraEditors.SimpleButton simpleButtonDodajOsobe;
     }
 }

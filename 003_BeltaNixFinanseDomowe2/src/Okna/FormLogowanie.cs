@@ -18,6 +18,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
     {
         private OknoLogowaniaPrezenter prezenter;
         private OknoLogowaniaModel model;
+        private readonly BazaDanych _bazaDanych;
 
         private BindingList<vOsobaUstawienia> _osobyWGrupie;
         private bool _kontrolkaDoWyboruGrupyJestWidoczna = true;
@@ -28,6 +29,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
             // constructor.
             InitializeComponent();
             przetlumaczInterfejs();
+            _bazaDanych = bazaDanych;
 
             prezenter = new OknoLogowaniaPrezenter(this, bazaDanych, idOstatnioWybranaOsoba, idOstatnioWybranaGrupaOsob);
             KontrolkaDoWyboruGrupyJestWidoczna = prezenter.KontrolkaDoWyboruGrupyJestWidoczna();
@@ -45,6 +47,8 @@ namespace BeltaNix.FinanseDomowe2.Okna
             labelControlHaslo.Text = t("Hasło") + ":";
             checkEditPamietajHaslo.Text = t("Pamiętaj hasło");
             checkEditLicencja.Text = t("Akceptuję warunki licencji programu Finanse domowe 2");
+            simpleButtonDodajGrupe.Text = t("Dodaj grupę osób");
+            simpleButtonDodajOsobe.Text = t("Dodaj osobę");
             btn_OK.Text = t("Zaloguj");
         }
 
@@ -138,6 +142,54 @@ namespace BeltaNix.FinanseDomowe2.Okna
             {
                 KontrolkaDoPodaniaHaslaJestAktywna = true;
             }
+        }
+
+        /// <summary>
+        /// A new data file has no person yet: the first group and user are added here, before
+        /// anyone has logged in.
+        /// </summary>
+        private void simpleButtonDodajGrupe_Click(object sender, EventArgs e)
+        {
+            using (FormDodajGrupeOsob okno = new FormDodajGrupeOsob(_bazaDanych))
+            {
+                if (okno.ShowDialog(this) == DialogResult.OK && okno.DodanaGrupaOsob != null)
+                {
+                    odswiezListy(okno.DodanaGrupaOsob.IdGrupaOsob, null);
+                }
+            }
+        }
+
+        private void simpleButtonDodajOsobe_Click(object sender, EventArgs e)
+        {
+            if (WybranaGrupaOsob == null)
+            {
+                DevExpress.XtraEditors.XtraMessageBox.Show(this, t("Najpierw wybierz lub dodaj grupę osób") + ".", t("Uwaga"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
+            using (FormDodajOsobe okno = new FormDodajOsobe(_bazaDanych, WybranaGrupaOsob))
+            {
+                if (okno.ShowDialog(this) == DialogResult.OK && okno.DodanaOsoba != null)
+                {
+                    odswiezListy(WybranaGrupaOsob.IdGrupaOsob, okno.DodanaOsoba.IdOsoba);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Reads the persons and groups again from the data file and chooses the given ones.
+        /// </summary>
+        private void odswiezListy(int idGrupaOsob, int? idOsoba)
+        {
+            Osoby = new BindingList<vOsobaUstawienia>(model.PobierzvOsobyUstawienia(null));
+            GrupyOsob = new BindingList<GrupaOsob>(model.PobierzGrupyOsob(null));
+            // Cleared so that choosing the group lists its persons even when its id is unchanged.
+            OsobyWGrupie = null;
+            WybranaGrupaOsob = GrupyOsob.FirstOrDefault(g => g.IdGrupaOsob == idGrupaOsob);
+            if (idOsoba.HasValue)
+            {
+                WybranaOsoba = OsobyWGrupie?.FirstOrDefault(o => o.IdOsoba == idOsoba.Value);
+            }
+            KontrolkaDoWyboruGrupyJestWidoczna = prezenter.KontrolkaDoWyboruGrupyJestWidoczna();
         }
 
         protected override void OnShown(EventArgs e)

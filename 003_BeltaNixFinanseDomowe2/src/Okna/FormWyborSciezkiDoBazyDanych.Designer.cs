@@ -90,8 +90,6 @@ namespace BeltaNix.FinanseDomowe2.Okna
             this.buttonEditFolder.Dock = System.Windows.Forms.DockStyle.Fill;
             this.buttonEditFolder.Location = new System.Drawing.Point(110, 59);
             this.buttonEditFolder.Name = "buttonEditFolder";
-            this.buttonEditFolder.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
-            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Ellipsis)});
             this.buttonEditFolder.Size = new System.Drawing.Size(413, 20);
             this.buttonEditFolder.TabIndex = 2;
             this.buttonEditFolder.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.buttonEditFolder_ButtonClick);
