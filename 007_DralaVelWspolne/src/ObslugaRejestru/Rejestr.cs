@@ -23,7 +23,8 @@ namespace DralaVel.Wspolne.ObslugaRejestru
 
 					if(klucze != null)
 					{
-						klucze.SetValue(nazwaWartosci, wartosc, registryValueKind);
+						// A value stored as text is written as its text, as Windows does; Mono refuses any other object there.
+						klucze.SetValue(nazwaWartosci, registryValueKind == RegistryValueKind.String && wartosc != null ? wartosc.ToString() : wartosc, registryValueKind);
 					}
 				}
 				catch
