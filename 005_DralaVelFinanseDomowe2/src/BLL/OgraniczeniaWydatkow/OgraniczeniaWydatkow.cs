@@ -131,6 +131,8 @@ namespace DralaVel.FinanseDomowe2.BLL.OgraniczeniaWydatkow
                             OkresRozliczeniowyDataKoncowa = przedzial.Item2,
                             RokOgraniczenia = rok,
                             DataDodania = DateTime.Now,
+                            DataModyfikacji = DateTime.UtcNow,
+                            GUID = DralaVel.BazaDanych._KlasaBazowa.Encja.GetNewGuid(),
                             KwotaOgraniczenia = 0,
                             PokazujOgraniczenieOkres = true,
                             PokazujOgraniczenieRok = true,

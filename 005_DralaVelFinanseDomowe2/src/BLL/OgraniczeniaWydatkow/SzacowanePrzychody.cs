@@ -108,6 +108,8 @@ namespace DralaVel.FinanseDomowe2.BLL
                             OkresRozliczeniowyDataKoncowa = przedzial.Item2,
                             RokSzacowanegoPrzychodu = rok,
                             DataDodania = DateTime.Now,
+                            DataModyfikacji = DateTime.UtcNow,
+                            GUID = DralaVel.BazaDanych._KlasaBazowa.Encja.GetNewGuid(),
                             SzacowanaKwotaPrzychodu = 0,
                             WalutaSkrot = waluta.Skrot,
                             NazwaKultury = waluta.NazwaKultury
