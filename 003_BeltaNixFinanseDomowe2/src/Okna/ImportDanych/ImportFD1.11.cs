@@ -20,7 +20,6 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
 {
     public partial class ImportFD1 : ImportKontrolkaBazowa
     {
-        private ImportFinanseDomowe1 importFD1 { get { return import as ImportFinanseDomowe1; } }
 
         #region Eventy przychodyGrid-u
 
@@ -200,7 +199,7 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
                 foreach (ZlecenieStaleWydatekImport zlecenie in importFD1.ZleceniaStaleWydatkow)
                 {
                     //Nie importujmy zlecenia jeżeli istnieje w bazie zlecenie o takiej samej nazwie
-                    var istnZleceniawBazie = dane.ZleceniaStaleWydatkow.FirstOrDefault(f => f.RodzajModyfikacji == DralaVel.BazaDanych.RodzajModyfikacji.Bez &&
+                    var istnZleceniawBazie = dane.ZleceniaStaleWydatkow.FirstOrDefault(f => f.RodzajModyfikacji == DralaVel.BazaDanych.RodzajModyfikacji.BezZmian &&
                                                                                             String.Equals(f.Nazwa, zlecenie.Nazwa, StringComparison.OrdinalIgnoreCase));
 
                     zlecenie.Enabled = istnZleceniawBazie == null;

@@ -3,7 +3,6 @@ using DevExpress.XtraGrid.Menu;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using DevExpress.XtraTreeList;
 using DralaVel.FinanseDomowe2.BLL.ImportDanych;
 using DralaVel.FinanseDomowe2.BLL.ImportDanych.Encje;
 using DralaVel.Wspolne.Extensions;
@@ -125,21 +124,6 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
 
 		#region Kontrolki
 
-		private DevExpress.XtraWizard.WizardControl bankWizardControl;
-		private DevExpress.XtraGrid.GridControl gridControlTypOperacji;
-		private DevExpress.XtraGrid.Views.Grid.GridView gridViewTypOperacji;
-		private GridColumn gridColumnTOimportuj;
-		private GridColumn gridColumnTOtypOperacji;
-		private DevExpress.XtraEditors.CheckEdit checkEditPominImportWydatkow;
-		private DevExpress.XtraGrid.GridControl wydatkiGridControl;
-		private GridColumn gridColumnWydNaCo;
-		private GridColumn gridColumnWydKwota;
-		private GridColumn gridColumnWydCzymZaplacono;
-		private GridColumn gridColumnWydKto;
-		private GridColumn gridColumnWydSaldo;
-		private GridColumn gridColumnWydDlugSplacany;
-		private GridColumn gridColumnWydMiejsceWydatku;
-		private GridColumn gridColumnWydZlecenieStale;
 
 		private void checkEditPominImportWydatkow_CheckedChanged(object sender, EventArgs e)
 		{

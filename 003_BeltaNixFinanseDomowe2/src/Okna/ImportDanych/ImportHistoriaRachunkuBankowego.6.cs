@@ -3,8 +3,6 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraSpreadsheet;
-using DevExpress.XtraSpreadsheet.Commands;
-using DevExpress.XtraSpreadsheet.Menu;
 using DralaVel.FinanseDomowe2.BLL.ImportDanych;
 using DralaVel.FinanseDomowe2.BLL.ImportDanych.ObslugiwaneImporty.ImporteryHistoriaRachunkuBankowego.Importery;
 using System;
@@ -264,17 +262,17 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
 							e.Appearance.BackColor = UstawieniaProgramu.KolorWydatkow;
 							e.Appearance.ForeColor = Color.Black;
 						}
-						else if (wiersz.RodzajOperacji == RodzajImportowanejOperacji.Przychód)
+						else if (wiersz.RodzajOperacji == RodzajImportowanejOperacji.Przychod)
 						{
 							e.Appearance.BackColor = UstawieniaProgramu.KolorPrzychodow;
 							e.Appearance.ForeColor = Color.Black;
 						}
-						else if (wiersz.RodzajOperacji == RodzajImportowanejOperacji.PrzelewNa)
+						else if (wiersz.RodzajOperacji == RodzajImportowanejOperacji.Przelew)
 						{
 							e.Appearance.BackColor = UstawieniaProgramu.KolorPrzelewNa;
 							e.Appearance.ForeColor = Color.Black;
 						}
-						else if (wiersz.RodzajOperacji == RodzajImportowanejOperacji.Dług)
+						else if (wiersz.RodzajOperacji == RodzajImportowanejOperacji.Wierzytelnosc)
 						{
 							e.Appearance.BackColor = UstawieniaProgramu.KolorDlugow;
 							e.Appearance.ForeColor = Color.Black;
