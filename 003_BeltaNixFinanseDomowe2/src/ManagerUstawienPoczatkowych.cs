@@ -216,7 +216,7 @@ namespace BeltaNix.FinanseDomowe2
 				DataDodania = DateTime.Now,
 				KolumnaFloat1 = kwota,
 				TypZasobuFinansowego = typOszczednosci,
-				RodzajPlatnosci = OszczednosAlboDlug.IAOszczednosc,
+				RodzajPlatnosci = OszczednosAlboDlug.Oszczednosc,
 				Nazwa = nazwaOszczednosci,
 				MozliwoscZaplaty = mozliwoscZaplaty,
 				WykluczZAnaliz = wykluczZAnaliz,

@@ -20,7 +20,6 @@ using DralaVel.Wspolne.OperacjeNaPlikach;
 using DralaVel.Okna;
 using DralaVel.Wspolne.OperacjeNaFolderach;
 using DevExpress.XtraCharts;
-using DevExpress.XtraCharts.Native;
 using System.Resources;
 using DralaVel.Kontrolki;
 using DralaVel.Wspolne;
@@ -52,7 +51,7 @@ namespace BeltaNix.FinanseDomowe2
             get { return _wersjaProgramu; }
         }
 
-        private static WersjaProgramu _wersjaProgramu = WersjaProgramu.KomercyjnaDesktopWindowsBez3LatSupportuIMozliwosciRozszerzania;
+        private static WersjaProgramu _wersjaProgramu = WersjaProgramu.Profesjonalna;
 
         internal static bool Wyloguj = false;
 
@@ -339,12 +338,11 @@ namespace BeltaNix.FinanseDomowe2
                             {
                                 managerUstawienPoczatkowych.DodajOszczednosc(
                                     nazwaOszczednosci: formKreatorStartowy.NazwaOszczednoscGotowka,
-                                    saldoPoczatkowe: formKreatorStartowy.KwotaOszczednoscGotowka,
+                                    kwota: formKreatorStartowy.KwotaOszczednoscGotowka,
                                     waluta: formKreatorStartowy.WybranaWaluta,
                                     domyslna: formKreatorStartowy.DomyslneKontoGotowka,
-                                    sumowac: true,
-                                    rachunekBankowy: false,
-                                    typZasobu: TypZasobuFinansowego.Gotowka
+                                    wykluczZAnaliz: false,
+                                    typOszczednosci: TypZasobuFinansowego.Gotowka
                                     );
                             }
 
@@ -353,12 +351,11 @@ namespace BeltaNix.FinanseDomowe2
                             {
                                 managerUstawienPoczatkowych.DodajOszczednosc(
                                     nazwaOszczednosci: formKreatorStartowy.NazwaOszczednoscKontoBankowe,
-                                    saldoPoczatkowe: formKreatorStartowy.KwotaOszczednoscKontoBankowe,
+                                    kwota: formKreatorStartowy.KwotaOszczednoscKontoBankowe,
                                     waluta: formKreatorStartowy.WybranaWaluta,
                                     domyslna: (!formKreatorStartowy.DomyslneKontoGotowka),
-                                    sumowac: true,
-                                    rachunekBankowy: false,
-                                    typZasobu: TypZasobuFinansowego.KontoBankowe
+                                    wykluczZAnaliz: false,
+                                    typOszczednosci: TypZasobuFinansowego.KontoBankowe
                                     );
                             }
 

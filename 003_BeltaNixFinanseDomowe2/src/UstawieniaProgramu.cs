@@ -156,8 +156,8 @@ namespace BeltaNix.FinanseDomowe2
 		{
 			base.OdczytajZRejestru(parametry);
 			NazwaSkina = DralaVel.Wspolne.ObslugaRejestru.Rejestr.OdczytajString(SciezkaWRejestrze, "NazwaSkina", "Office 2010 Silver");
-			_sciezkaDoBazyDanych = DralaVel.Wspolne.ObslugaRejestru.Rejestr.OdczytajString(SciezkaWRejestrze, "SciezkaDoBazyDanych");
-			_sciezkaDoBazyDanychWTrybieDebug = DralaVel.Wspolne.ObslugaRejestru.Rejestr.OdczytajString(SciezkaWRejestrze, "SciezkaDoBazyDanychWTrybieDebug");
+			_sciezkaDoBazyDanych = DralaVel.Wspolne.ObslugaRejestru.Rejestr.OdczytajString(SciezkaWRejestrze, "SciezkaDoBazyDanych", null);
+			_sciezkaDoBazyDanychWTrybieDebug = DralaVel.Wspolne.ObslugaRejestru.Rejestr.OdczytajString(SciezkaWRejestrze, "SciezkaDoBazyDanychWTrybieDebug", null);
 
 			PolozenieOknaGlownego = new Point(
 			DralaVel.Wspolne.ObslugaRejestru.Rejestr.OdczytajInt(SciezkaWRejestrze, "PolozenieOknaGlownego.X", 10),
@@ -178,8 +178,8 @@ namespace BeltaNix.FinanseDomowe2
 			TworzKopieBazyPrzyStarcie = DralaVel.Wspolne.ObslugaRejestru.Rejestr.OdczytajBool(SciezkaWRejestrze, "TworzKopieBazyPrzyStarcie", false);
 			TworzKopieBazyPrzyZamykaniu = DralaVel.Wspolne.ObslugaRejestru.Rejestr.OdczytajBool(SciezkaWRejestrze, "TworzKopieBazyPrzyZamykaniu", false);
 			PytajZaKazdymRazemPrzedZrobieniemKopii = DralaVel.Wspolne.ObslugaRejestru.Rejestr.OdczytajBool(SciezkaWRejestrze, "PytajZaKazdymRazemPrzedZrobieniemKopii", false);
-			SciezkaDoFolderuKopiiBazyDanych = DralaVel.Wspolne.ObslugaRejestru.Rejestr.OdczytajString(SciezkaWRejestrze, "SciezkaDoFolderuKopiiBazyDanych");
-			SciezkaDoFolderuZalacznikow = DralaVel.Wspolne.ObslugaRejestru.Rejestr.OdczytajString(SciezkaWRejestrze, "SciezkaDoFolderuZalacznikow");
+			SciezkaDoFolderuKopiiBazyDanych = DralaVel.Wspolne.ObslugaRejestru.Rejestr.OdczytajString(SciezkaWRejestrze, "SciezkaDoFolderuKopiiBazyDanych", null);
+			SciezkaDoFolderuZalacznikow = DralaVel.Wspolne.ObslugaRejestru.Rejestr.OdczytajString(SciezkaWRejestrze, "SciezkaDoFolderuZalacznikow", null);
 			// The icons folder defaults to "Icons" next to the executable.
 			SciezkaDoFolderuZIkonamiKategorii = DralaVel.Wspolne.ObslugaRejestru.Rejestr.OdczytajString(SciezkaWRejestrze, "SciezkaDoFolderuZIkonamiKategorii", Path.Combine(Path.GetDirectoryName((Application.ExecutablePath)), "Icons"));
 			// A null default is passed so that a missing value stays null and Czcionka falls back
@@ -187,8 +187,8 @@ namespace BeltaNix.FinanseDomowe2
 			czcionka = Konwersje.DekodujZBase64String(DralaVel.Wspolne.ObslugaRejestru.Rejestr.OdczytajString(SciezkaWRejestrze, "Czcionka", null));
 			// The password and device list are only Base64-encoded in the registry, mirroring the
 			// encoding in ZapiszDoRejestru; this is not encryption.
-			HasloSynchronizacji = Konwersje.DekodujZBase64String(DralaVel.Wspolne.ObslugaRejestru.Rejestr.OdczytajString(SciezkaWRejestrze, "HasloSynchronizacji"));
-			Urzadzenia = Konwersje.DekodujZBase64String(DralaVel.Wspolne.ObslugaRejestru.Rejestr.OdczytajString(SciezkaWRejestrze, "Urzadzenia"));
+			HasloSynchronizacji = Konwersje.DekodujZBase64String(DralaVel.Wspolne.ObslugaRejestru.Rejestr.OdczytajString(SciezkaWRejestrze, "HasloSynchronizacji", null));
+			Urzadzenia = Konwersje.DekodujZBase64String(DralaVel.Wspolne.ObslugaRejestru.Rejestr.OdczytajString(SciezkaWRejestrze, "Urzadzenia", null));
 			// Runs last, after every other value has been read.
 			OdczytajJezykZRejestru();
 		}
@@ -201,7 +201,7 @@ namespace BeltaNix.FinanseDomowe2
 		private void OdczytajJezykZRejestru()
 		{
 			Jezyk jezyk;
-			if (Enum.TryParse(DralaVel.Wspolne.ObslugaRejestru.Rejestr.OdczytajString(SciezkaWRejestrze, "JezykProgramu"), out jezyk))
+			if (Enum.TryParse(DralaVel.Wspolne.ObslugaRejestru.Rejestr.OdczytajString(SciezkaWRejestrze, "JezykProgramu", null), out jezyk))
 			{
 				JezykProgramu = jezyk;
 				JezykUzytkownikaIstniejeNaLiscie = true;
