@@ -142,10 +142,10 @@ namespace BeltaNix.FinanseDomowe2.Okna
 			base.Text = ((rodzajPlatnosci == OszczednosAlboDlug.Oszczednosc) ? this.t("Korekta oszczędności") : this.t("Korekta długu"));
 			switch (trybPracy)
 			{
-			case TrybPracyOkna.Dodaj:
+			case TrybPracyOkna.Dodawanie:
 				this.group_Zawartosc.Text = ((rodzajPlatnosci == OszczednosAlboDlug.Oszczednosc) ? this.t("Korekta oszczędności") : this.t("Korekta długu"));
 				break;
-			case TrybPracyOkna.Edytuj:
+			case TrybPracyOkna.Edycja:
 				this.group_Zawartosc.Text = this.t("Zmiana korekty");
 				break;
 			default:

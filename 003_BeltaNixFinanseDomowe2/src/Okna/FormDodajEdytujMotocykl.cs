@@ -69,7 +69,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
 
         /// <summary>
         /// Sets captions by window mode, takes field labels from the asset grid's column names
-        /// where given, and configures lookups, limits and size. Only Dodawanie and Edytowanie are
+        /// where given, and configures lookups, limits and size. Only Dodawanie and Edycja are
         /// accepted; any other mode throws.
         /// </summary>
         protected override void ustawKontrolki(TrybPracyOkna trybPracy, Dictionary<string, string> kolumnyGridaPojazdy, Uzytkownik zalogowanyUzytkownik, ZarzadzanieZalacznikami zarzadzanieZalacznikami)
@@ -89,7 +89,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
                         btn_OK.Text = t("Dodaj");
                         break;
                     }
-                case TrybPracyOkna.Edytowanie:
+                case TrybPracyOkna.Edycja:
                     {
                         //Ustawienie tytułu okna
                         Text = t("Edytuj motocykl");
@@ -650,7 +650,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
                     tytul = t("Błąd podczas dodawania motocykla");
                     break;
                 //W trybie edycji wpisu motocykla
-                case TrybPracyOkna.Edytowanie:
+                case TrybPracyOkna.Edycja:
                     tytul = t("Błąd podczas edycji motocykla");
                     break;
                 default: throw new NotSupportedException($"Nieznany tryb pracy {_trybPracy}");

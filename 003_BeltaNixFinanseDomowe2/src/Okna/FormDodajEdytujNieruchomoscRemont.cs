@@ -105,7 +105,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
                     }
 
                 // Edycja.
-                case TrybPracyOkna.Edytuj:
+                case TrybPracyOkna.Edycja:
                     {
                         // Ustawienie tematu okna.
                         Text = "Edytuj remont, naprawę serwis";
@@ -148,7 +148,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
             planowanyToggleSwitch.Properties.OnText = t("Tak");
 
             // Czy pokazać funkcjonalność kontrolki mającej ustawić nazwę miejsca wydatku.
-            bool showFunctoinality = Program.Ustawienia.ManagerModulow[ModulWProgramie.GotoPrompt];
+            bool showFunctoinality = Program.Ustawienia.ManagerModulow[ModulWProgramie.MiejscaWydatkow];
 
             // The tooltip is set here so it goes through t() like the other texts.
             simpleButtonUstawZMiejscaWydatku.ToolTip = t("Ustaw z nazwy miejsca wydatku");
@@ -300,7 +300,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
                 case TrybPracyOkna.Dodawanie: { nazwa = "Błąd podczas dodawania remontu"; break; }
 
                 // Edycja.
-                case TrybPracyOkna.Edytuj: { nazwa = "Błąd podczas edycji remontu"; break; }
+                case TrybPracyOkna.Edycja: { nazwa = "Błąd podczas edycji remontu"; break; }
 
                 // Nieznany tryb pracy.
                 default: { throw new NotSupportedException($"Nieznany tryb pracy {trybPracy}"); }

@@ -107,12 +107,12 @@ namespace BeltaNix.FinanseDomowe2.Okna
         {
             switch (trybPracy)
             {
-                case TrybPracyOkna.Dodaj:
+                case TrybPracyOkna.Dodawanie:
                     Text = "Dodaj nowe ubezpieczenie";
 
                     group_Zawartosc.Text = "Nowe ubezpieczenie";
                     break;
-                case TrybPracyOkna.Edytuj:
+                case TrybPracyOkna.Edycja:
                     Text = "Edytuj ubezpieczenie";
 
                     group_Zawartosc.Text = "Zmień ubezpieczenie";
@@ -505,10 +505,10 @@ namespace BeltaNix.FinanseDomowe2.Okna
             string msgBlad;
             switch (trybPracy)
             {
-                case TrybPracyOkna.Dodaj:
+                case TrybPracyOkna.Dodawanie:
                     msgBlad = "Błąd podczas dodawania ubezpieczenia";
                     break;
-                case TrybPracyOkna.Edytuj:
+                case TrybPracyOkna.Edycja:
                     msgBlad = "Błąd podczas edycji ubezpieczenia";
                     break;
                 default:

@@ -73,7 +73,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
                         this.btn_OK.Text = t("Dodaj");
                         break;
                     }
-                case TrybPracyOkna.Edytowanie:
+                case TrybPracyOkna.Edycja:
                     {
                         this.Text = t("Edytuj oszczędność");
                         this.group_Zawartosc.Text = t("Zmień oszczędność");
@@ -395,7 +395,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
             {
                 case TrybPracyOkna.Dodawanie: w = t("Błąd podczas dodawania nowej oszczędności"); break;
                 case TrybPracyOkna.DodawanieSubkonta: w = t("Błąd podczas dodawania subkonta"); break;
-                case TrybPracyOkna.Edytowanie: w = t("Błąd podczas edycji oszczędności"); break;
+                case TrybPracyOkna.Edycja: w = t("Błąd podczas edycji oszczędności"); break;
                 default: throw new NotSupportedException(string.Format("Nieznany tryb pracy {0}", trybPracy));
 
             }

@@ -70,11 +70,11 @@ namespace BeltaNix.FinanseDomowe2.Okna
         {
             switch (trybPracy)
             {
-                case TrybPracyOkna.Nowy:
+                case TrybPracyOkna.Dodawanie:
                     Text = "Dodaj nowe badanie techniczne";
                     group_Zawartosc.Text = "Nowe badanie techniczne";
                     break;
-                case TrybPracyOkna.Edytuj:
+                case TrybPracyOkna.Edycja:
                     Text = "Edytuj badanie techniczne";
                     group_Zawartosc.Text = "Zmień badanie techniczne";
                     break;
@@ -292,10 +292,10 @@ namespace BeltaNix.FinanseDomowe2.Okna
             string nazwaOkna;
             switch (trybPracy)
             {
-                case TrybPracyOkna.Nowy:
+                case TrybPracyOkna.Dodawanie:
                     nazwaOkna = "Błąd podczas dodawania badania technicznego";
                     break;
-                case TrybPracyOkna.Edytuj:
+                case TrybPracyOkna.Edycja:
                     nazwaOkna = "Błąd podczas edycji badania technicznego";
                     break;
                 default:

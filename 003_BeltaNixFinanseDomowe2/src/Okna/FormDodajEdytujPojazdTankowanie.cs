@@ -316,19 +316,19 @@ namespace BeltaNix.FinanseDomowe2.Okna
             // values are RodzajTankowania members, which the RodzajTankowania1..3 getters cast
             // back.
             imageComboBoxEditRodzajTankowania1.Properties.Items.Clear();
-            imageComboBoxEditRodzajTankowania1.Properties.Items.Add(new ImageComboBoxItem(t(RodzajTankowania.Pelny.GetEnumDescription()), RodzajTankowania.Pelny, 0));
-            imageComboBoxEditRodzajTankowania1.Properties.Items.Add(new ImageComboBoxItem(t(RodzajTankowania.Uzupelnienie.GetEnumDescription()), RodzajTankowania.Uzupelnienie, 1));
+            imageComboBoxEditRodzajTankowania1.Properties.Items.Add(new ImageComboBoxItem(t(RodzajTankowania.DoPelna.GetEnumDescription()), RodzajTankowania.DoPelna, 0));
+            imageComboBoxEditRodzajTankowania1.Properties.Items.Add(new ImageComboBoxItem(t(RodzajTankowania.Niepelne.GetEnumDescription()), RodzajTankowania.Niepelne, 1));
 
             imageComboBoxEditRodzajTankowania2.Properties.Items.Clear();
-            imageComboBoxEditRodzajTankowania2.Properties.Items.Add(new ImageComboBoxItem(t(RodzajTankowania.Pelny.GetEnumDescription()), RodzajTankowania.Pelny, 0));
-            imageComboBoxEditRodzajTankowania2.Properties.Items.Add(new ImageComboBoxItem(t(RodzajTankowania.Uzupelnienie.GetEnumDescription()), RodzajTankowania.Uzupelnienie, 1));
+            imageComboBoxEditRodzajTankowania2.Properties.Items.Add(new ImageComboBoxItem(t(RodzajTankowania.DoPelna.GetEnumDescription()), RodzajTankowania.DoPelna, 0));
+            imageComboBoxEditRodzajTankowania2.Properties.Items.Add(new ImageComboBoxItem(t(RodzajTankowania.Niepelne.GetEnumDescription()), RodzajTankowania.Niepelne, 1));
 
             imageComboBoxEditRodzajTankowania3.Properties.Items.Clear();
-            imageComboBoxEditRodzajTankowania3.Properties.Items.Add(new ImageComboBoxItem(t(RodzajTankowania.Pelny.GetEnumDescription()), RodzajTankowania.Pelny, 0));
-            imageComboBoxEditRodzajTankowania3.Properties.Items.Add(new ImageComboBoxItem(t(RodzajTankowania.Uzupelnienie.GetEnumDescription()), RodzajTankowania.Uzupelnienie, 1));
+            imageComboBoxEditRodzajTankowania3.Properties.Items.Add(new ImageComboBoxItem(t(RodzajTankowania.DoPelna.GetEnumDescription()), RodzajTankowania.DoPelna, 0));
+            imageComboBoxEditRodzajTankowania3.Properties.Items.Add(new ImageComboBoxItem(t(RodzajTankowania.Niepelne.GetEnumDescription()), RodzajTankowania.Niepelne, 1));
 
             // Uzytkownik musi posiadac dostep do modulu wspomagajacego wydatki
-            bool opcjonalnyModuldWydatkowy = Program.Ustawienia.ManagerModulow[ModulWProgramie.WydatkiWieloplatnoscWpisu];
+            bool opcjonalnyModuldWydatkowy = Program.Ustawienia.ManagerModulow[ModulWProgramie.WydatkiZWielomaKategoriami];
 
             simpleButtonUstawZMiejscaWydatku.ToolTip = t("Ustaw z nazwy miejsca wydatku");
             simpleButtonUstawZMiejscaWydatku.Visible = opcjonalnyModuldWydatkowy;

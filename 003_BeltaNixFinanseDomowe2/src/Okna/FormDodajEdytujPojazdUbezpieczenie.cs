@@ -106,11 +106,11 @@ namespace BeltaNix.FinanseDomowe2.Okna
       // Only Dodaj and Zmien are supported; any other mode throws before the captions are set.
       switch (trybPracy)
       {
-        case TrybPracyOkna.Dodaj:
+        case TrybPracyOkna.Dodawanie:
           Text = "Dodaj nowe ubezpieczenie";
           group_Zawartosc.Text = "Nowe ubezpieczenie";
           break;
-        case TrybPracyOkna.Zmien:
+        case TrybPracyOkna.Edycja:
           Text = "Edytuj ubezpieczenie";
           group_Zawartosc.Text = "Zmień ubezpieczenie";
           break;
@@ -302,10 +302,10 @@ namespace BeltaNix.FinanseDomowe2.Okna
 
       switch (trybPracy)
       {
-        case TrybPracyOkna.Dodaj:
+        case TrybPracyOkna.Dodawanie:
           nazwaBledu = "Błąd podczas dodawania ubezpieczenia";
           break;
-        case TrybPracyOkna.Zmien:
+        case TrybPracyOkna.Edycja:
           nazwaBledu = "Błąd podczas edycji ubezpieczenia";
           break;
         default:

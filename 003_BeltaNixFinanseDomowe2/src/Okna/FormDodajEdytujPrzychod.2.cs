@@ -45,7 +45,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
             switch (trybPracy)
             {
                 // Only this mode keeps the drop-down OK button visible and ties Enter to it.
-                case TrybPracyOkna.DodajNowy:
+                case TrybPracyOkna.Dodawanie:
                     {
                         // Ustawienie tytułu okna
                         Text = this.t("Dodaj nowy przychód");
@@ -62,7 +62,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
                         break;
                     }
 
-                case TrybPracyOkna.Edytuj:
+                case TrybPracyOkna.Edycja:
                     {
                         this.Text = this.t("Edytuj przychód");
                         this.group_Zawartosc.Text = this.t("Zmień przychód");
@@ -86,7 +86,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
                 // The standing-order mode leaves the captions of zamknijBarCheckItem and
                 // zamknijIDodajBarCheckItem and the text of btn_OK as they were; only Text, the
                 // group title and the OK button's visibility change here.
-                case TrybPracyOkna.DodajNowyNaPodstawiePlatnosciStalej:
+                case TrybPracyOkna.WykonajZlecenieStale:
                     {
                         // Ustawienie tytułu okna
                         Text = this.t("Wykonaj zlecenie stałe");

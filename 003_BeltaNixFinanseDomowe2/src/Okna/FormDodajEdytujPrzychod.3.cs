@@ -33,7 +33,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
         private void ustawKontrolkiZaleznieOdZalaczonychModulow()
         {
             // ------- Miejsca przychodu -------
-            bool modulMiejscePrzychoduZalaczony = Program.Ustawienia.ManagerModulow[ModulWProgramie.MiejscaPlatnosci];
+            bool modulMiejscePrzychoduZalaczony = Program.Ustawienia.ManagerModulow[ModulWProgramie.MiejscaPrzychodow];
             // Each module-dependent field is hidden in the layout and also removed from the
             // customization form, so the user cannot bring it back through layout customization
             // while the module is off.
@@ -45,7 +45,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
             gridLookUpEditMiejscaPrzychodu.Enabled = modulMiejscePrzychoduZalaczony;
 
             // ------- dodatkowe info o płatności -------
-            bool modulUzytkownikaZalaczony = Program.Ustawienia.ManagerModulow[ModulWProgramie.InfoUzytkownik];
+            bool modulUzytkownikaZalaczony = Program.Ustawienia.ManagerModulow[ModulWProgramie.WlasciwosciDodatkowePrzychodow];
             infoUzytkownikaLayoutControlGroup.Visibility = modulUzytkownikaZalaczony 
                 ? DevExpress.XtraLayout.Utils.LayoutVisibility.Always 
                 : DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
@@ -65,13 +65,13 @@ namespace BeltaNix.FinanseDomowe2.Okna
             // The first text field only needs the module to be on. Fields 2 to 8 also need at
             // least the full program version, so lower versions see them but can't edit them.
             t1TextEdit.Enabled = modulUzytkownikaZalaczony;
-            t2TextEdit.Enabled = modulUzytkownikaZalaczony && Program.WersjaProgramu >= WersjaProgramu.Pelna;
-            t3TextEdit.Enabled = modulUzytkownikaZalaczony && Program.WersjaProgramu >= WersjaProgramu.Pelna;
-            t4TextEdit.Enabled = modulUzytkownikaZalaczony && Program.WersjaProgramu >= WersjaProgramu.Pelna;
-            t5TextEdit.Enabled = modulUzytkownikaZalaczony && Program.WersjaProgramu >= WersjaProgramu.Pelna;
-            t6TextEdit.Enabled = modulUzytkownikaZalaczony && Program.WersjaProgramu >= WersjaProgramu.Pelna;
-            t7TextEdit.Enabled = modulUzytkownikaZalaczony && Program.WersjaProgramu >= WersjaProgramu.Pelna;
-            t8TextEdit.Enabled = modulUzytkownikaZalaczony && Program.WersjaProgramu >= WersjaProgramu.Pelna;
+            t2TextEdit.Enabled = modulUzytkownikaZalaczony && Program.WersjaProgramu >= WersjaProgramu.Profesjonalna;
+            t3TextEdit.Enabled = modulUzytkownikaZalaczony && Program.WersjaProgramu >= WersjaProgramu.Profesjonalna;
+            t4TextEdit.Enabled = modulUzytkownikaZalaczony && Program.WersjaProgramu >= WersjaProgramu.Profesjonalna;
+            t5TextEdit.Enabled = modulUzytkownikaZalaczony && Program.WersjaProgramu >= WersjaProgramu.Profesjonalna;
+            t6TextEdit.Enabled = modulUzytkownikaZalaczony && Program.WersjaProgramu >= WersjaProgramu.Profesjonalna;
+            t7TextEdit.Enabled = modulUzytkownikaZalaczony && Program.WersjaProgramu >= WersjaProgramu.Profesjonalna;
+            t8TextEdit.Enabled = modulUzytkownikaZalaczony && Program.WersjaProgramu >= WersjaProgramu.Profesjonalna;
 
             l1TextEdit.Visible = modulUzytkownikaZalaczony;
             l2TextEdit.Visible = modulUzytkownikaZalaczony;
@@ -85,13 +85,13 @@ namespace BeltaNix.FinanseDomowe2.Okna
             // The same version rule applies to the l fields: l1 only needs the module, while l2 to
             // l8 also need the full version.
             l1TextEdit.Enabled = modulUzytkownikaZalaczony;
-            l2TextEdit.Enabled = modulUzytkownikaZalaczony && Program.WersjaProgramu >= WersjaProgramu.Pelna;
-            l3TextEdit.Enabled = modulUzytkownikaZalaczony && Program.WersjaProgramu >= WersjaProgramu.Pelna;
-            l4TextEdit.Enabled = modulUzytkownikaZalaczony && Program.WersjaProgramu >= WersjaProgramu.Pelna;
-            l5TextEdit.Enabled = modulUzytkownikaZalaczony && Program.WersjaProgramu >= WersjaProgramu.Pelna;
-            l6TextEdit.Enabled = modulUzytkownikaZalaczony && Program.WersjaProgramu >= WersjaProgramu.Pelna;
-            l7TextEdit.Enabled = modulUzytkownikaZalaczony && Program.WersjaProgramu >= WersjaProgramu.Pelna;
-            l8TextEdit.Enabled = modulUzytkownikaZalaczony && Program.WersjaProgramu >= WersjaProgramu.Pelna;
+            l2TextEdit.Enabled = modulUzytkownikaZalaczony && Program.WersjaProgramu >= WersjaProgramu.Profesjonalna;
+            l3TextEdit.Enabled = modulUzytkownikaZalaczony && Program.WersjaProgramu >= WersjaProgramu.Profesjonalna;
+            l4TextEdit.Enabled = modulUzytkownikaZalaczony && Program.WersjaProgramu >= WersjaProgramu.Profesjonalna;
+            l5TextEdit.Enabled = modulUzytkownikaZalaczony && Program.WersjaProgramu >= WersjaProgramu.Profesjonalna;
+            l6TextEdit.Enabled = modulUzytkownikaZalaczony && Program.WersjaProgramu >= WersjaProgramu.Profesjonalna;
+            l7TextEdit.Enabled = modulUzytkownikaZalaczony && Program.WersjaProgramu >= WersjaProgramu.Profesjonalna;
+            l8TextEdit.Enabled = modulUzytkownikaZalaczony && Program.WersjaProgramu >= WersjaProgramu.Profesjonalna;
 
             // The layout items for the user info fields follow the module flag one by one. A new
             // field added to this group needs both its Visibility and its ShowInCustomizationForm
@@ -138,10 +138,10 @@ namespace BeltaNix.FinanseDomowe2.Okna
             checkedComboBoxEditNieruchomosci.Enabled = modulNieruchomosciZalaczony;
 
             // ------- Grupy wydatków -------
-            bool modulGrupyWydatkowZalaczony = Program.Ustawienia.ManagerModulow[ModulWProgramie.GrupyWydatkow];
+            bool modulGrupyWydatkowZalaczony = Program.Ustawienia.ManagerModulow[ModulWProgramie.DanePowiazane];
 
             // ------- Osoby do płatności -------
-            bool modulOsobyDoPlatnosciZalaczony = Program.Ustawienia.ManagerModulow[ModulWProgramie.OsobyDoPlatnosci];
+            bool modulOsobyDoPlatnosciZalaczony = Program.Ustawienia.ManagerModulow[ModulWProgramie.LaczenieOsobZPlatnosciami];
             layoutControlItemOsobyDoPlatnosci.Visibility = modulOsobyDoPlatnosciZalaczony ? DevExpress.XtraLayout.Utils.LayoutVisibility.Always : DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
             layoutControlItemOsobyDoPlatnosci.ShowInCustomizationForm = modulOsobyDoPlatnosciZalaczony;
             gridLookUpEditOsoby.Visible = modulOsobyDoPlatnosciZalaczony;
@@ -345,7 +345,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
             // In the demo version this may show a warning and stop the add.
             if (!moznaDodacNoweMiejscePrzychodu()) { return; }
 
-            using (FormDodajEdytujMiejscePrzychodu formDodajEdytujMiejscePrzychodu = new FormDodajEdytujMiejscePrzychodu(TrybPracyOkna.Dodaj, DostepneMiejscaPrzychodow))
+            using (FormDodajEdytujMiejscePrzychodu formDodajEdytujMiejscePrzychodu = new FormDodajEdytujMiejscePrzychodu(TrybPracyOkna.Dodawanie, DostepneMiejscaPrzychodow))
             {
                 if (formDodajEdytujMiejscePrzychodu.ShowDialog(this) == DialogResult.OK)
                 {

@@ -79,15 +79,15 @@ namespace BeltaNix.FinanseDomowe2.Okna
             // is checked.
             switch (_trybPracy)
             {
-                case TrybPracyOkna.DodawanieRekordu:
+                case TrybPracyOkna.Dodawanie:
                     średnik = t("Błąd podczas dodawania nowego przychodu");
                     break;
 
-                case TrybPracyOkna.EdycjaRekordu:
+                case TrybPracyOkna.Edycja:
                     średnik = t("Błąd podczas edycji przychodu");
                     break;
 
-                case TrybPracyOkna.EdycjaRekorduZHarmonogramu:
+                case TrybPracyOkna.WykonajZlecenieStale:
                     średnik = t("Błąd podczas wykonywania zlecenia stałego przychodów");
                     break;
 

@@ -57,7 +57,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
         }
 
         /// <summary>
-        /// Dodawanie and Edytowanie are the only supported modes; any other mode throws before any
+        /// Dodawanie and Edycja are the only supported modes; any other mode throws before any
         /// label is set. Each label uses the grid column caption when the dictionary has a
         /// non-blank one for that key, and the translated default otherwise.
         /// </summary>
@@ -71,7 +71,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
                     // Only add mode renames the OK button. Edit mode keeps the designer caption.
                     btn_OK.Text = t("Dodaj");
                     break;
-                case TrybPracyOkna.Edytowanie:
+                case TrybPracyOkna.Edycja:
                     Text = t("Edytuj rower");
                     group_Zawartosc.Text = t("Zmień rower");
                     break;
@@ -424,7 +424,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
                 case TrybPracyOkna.Dodawanie:
                     trws = t("Błąd podczas dodawania nowego roweru");
                     break;
-                case TrybPracyOkna.Edytowanie:
+                case TrybPracyOkna.Edycja:
                     trws = t("Błąd podczas edycji roweru");
                     break;
                 default:

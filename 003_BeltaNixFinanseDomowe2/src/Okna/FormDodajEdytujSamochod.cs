@@ -65,7 +65,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
         #region Metody
 
         /// <summary>
-        /// Any other mode throws, so only Dodawanie and Edytowanie can open this dialog. Only add
+        /// Any other mode throws, so only Dodawanie and Edycja can open this dialog. Only add
         /// mode renames the OK button; edit mode keeps its designer text.
         /// </summary>
         protected override void ustawKontrolki(TrybPracyOkna trybPracy, Dictionary<string, string> kolumnyGridaPojazdy, Uzytkownik zalogowanyUzytkownik, ZarzadzanieZalacznikami zarzadzanieZalacznikami)
@@ -81,7 +81,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
 
                     break;
 
-                case TrybPracyOkna.Edytowanie:
+                case TrybPracyOkna.Edycja:
 
                     this.Text = t("Edytuj samochód");
                     group_Zawartosc.Text = t("Zmień samochód");
@@ -561,7 +561,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
                     komunikatOTreściBledu = t("Błąd podczas dodawania samochodu");
                     break;
 
-                case TrybPracyOkna.Edytowanie:
+                case TrybPracyOkna.Edycja:
                     komunikatOTreściBledu = t("Błąd podczas edycji samochodu");
                     break;
 

@@ -48,7 +48,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
 
             switch (trybPracy)
             {
-                case TrybPracyOkna.Dodanie:
+                case TrybPracyOkna.Dodawanie:
                     Text = t("Dodaj nadpłatę");
                     group_Zawartosc.Text = t("Nowa nadpłata");
                     group_Zawartosc.CaptionImage = Properties.Resources.add_32x32;
@@ -167,7 +167,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
 
             switch (_trybPracy)
             {
-                case TrybPracyOkna.Dodanie:
+                case TrybPracyOkna.Dodawanie:
                     komunikatBledu = t("Błąd podczas dodawania nowej nadpłaty");
                     break;
                 case TrybPracyOkna.Edycja:

@@ -898,7 +898,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
             this.okresRozliczeniowy.PokazujKontrolkeDataRozpoczecia = false;
             this.okresRozliczeniowy.Size = new System.Drawing.Size(816, 392);
             this.okresRozliczeniowy.TabIndex = 1;
-            this.okresRozliczeniowy.TypOkresuEnum = DralaVel.FinanseDomowe2.OkresUzytkownikaEnum.Miesiac;
+            this.okresRozliczeniowy.TypOkresuEnum = DralaVel.FinanseDomowe2.OkresUzytkownikaEnum.Miesieczny;
             // 
             // wizardPageBazaDanych
             // 

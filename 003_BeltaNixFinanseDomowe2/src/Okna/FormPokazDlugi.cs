@@ -188,11 +188,11 @@ namespace BeltaNix.FinanseDomowe2.Okna
                     if (e.ListSourceRowIndex >= 0 && e.ListSourceRowIndex < lista.Count)
                     {
                         var obj = lista[e.ListSourceRowIndex];
-                        if (obj.TypZasobuFinansowego == DralaVel.FinanseDomowe2.TypZasobuFinansowego.Pozyczka)
+                        if (obj.TypZasobuFinansowego == DralaVel.FinanseDomowe2.TypZasobuFinansowego.Dlug)
                         {
                             if (e.Column == gridColumnDlugKwotaCalegoDlugu)
                             {
-                                // A Pozyczka has no whole-debt amount, so its cell is shown empty.
+                                // A Dlug has no whole-debt amount, so its cell is shown empty.
                                 e.DisplayText = null;
                             }
                         }

@@ -516,12 +516,12 @@ namespace BeltaNix.FinanseDomowe2.Okna
                             e.Appearance.BackColor = Color.FromArgb(229, 245, 229);
                             e.Appearance.ForeColor = Color.Black;
                         }
-                        else if (przychod.TypPrzychodu == TypPrzychodu.PlatnoscZeZleceniaStalego)
+                        else if (przychod.TypPrzychodu == TypPrzychodu.ZlecenieStale)
                         {
                             e.Appearance.BackColor = UstawieniaProgramu.KolorPlatnosciZeZleceniaStalego;
                             e.Appearance.ForeColor = Color.Black;
                         }
-                        else if (przychod.TypPrzychodu == TypPrzychodu.PlatnoscZPlanowanejPlatnosci)
+                        else if (przychod.TypPrzychodu == TypPrzychodu.Planowany)
                         {
                             e.Appearance.BackColor = UstawieniaProgramu.KolorPlatnosciZPlanowanejPlatnosci;
                             e.Appearance.ForeColor = Color.Black;

@@ -764,12 +764,12 @@ namespace BeltaNix.FinanseDomowe2.Okna
                             e.Appearance.BackColor = Color.FromArgb(253, 242, 241);
                             e.Appearance.ForeColor = Color.Black;
                         }
-                        else if (wydatek.TypWydatku == TypWydatku.ZaplataZleceniaStalego)
+                        else if (wydatek.TypWydatku == TypWydatku.ZlecenieStale)
                         {
                             e.Appearance.BackColor = UstawieniaProgramu.KolorPlatnosciZeZleceniaStalego;
                             e.Appearance.ForeColor = Color.Black;
                         }
-                        else if (wydatek.TypWydatku == TypWydatku.PlanowaneZaplacenie)
+                        else if (wydatek.TypWydatku == TypWydatku.Planowany)
                         {
                             e.Appearance.BackColor = UstawieniaProgramu.KolorPlatnosciZPlanowanejPlatnosci;
                             e.Appearance.ForeColor = Color.Black;

@@ -177,26 +177,26 @@ namespace BeltaNix.FinanseDomowe2.Okna {
 					case TypEncjiPowiazanej.Oszczednosc:
 						e.DisplayText = t("Dodanie oszczędności");
 						break;
-					case TypEncjiPowiazanej.SubkontoOszczednosc:
-					case TypEncjiPowiazanej.SubkontoDlug:
+					case TypEncjiPowiazanej.SubkontoOszczednosci:
+					case TypEncjiPowiazanej.SubkontoDlugu:
 						e.DisplayText = $"{t("Dodanie subkonta")} {(stan as BazowyStan)?.DodatkowaInformacja}";
 						break;
 					case TypEncjiPowiazanej.Dlug:
 						e.DisplayText = t("Dodanie długu");
 						break;
-					case TypEncjiPowiazanej.PrzelewWychodzacy:
+					case TypEncjiPowiazanej.PrzelewZOszczednosci:
 						e.DisplayText = t("Przelew wychodzący");
 						break;
-					case TypEncjiPowiazanej.PrzelewNaSubkontoOszczednosc:
+					case TypEncjiPowiazanej.PrzelewNaSubkonto:
 						e.DisplayText = $"{t("Przelew na subkonto")} {(stan as BazowyStan)?.DodatkowaInformacja}";
 						break;
-					case TypEncjiPowiazanej.PrzelewPrzychodzacy:
+					case TypEncjiPowiazanej.PrzelewNaOszczednosc:
 						e.DisplayText = t("Przelew przychodzący");
 						break;
-					case TypEncjiPowiazanej.LokataDodaj:
+					case TypEncjiPowiazanej.DodanieLokaty:
 						e.DisplayText = t("Dodanie lokaty");
 						break;
-					case TypEncjiPowiazanej.LokataZakoncz:
+					case TypEncjiPowiazanej.ZakonczenieLokaty:
 						e.DisplayText = t("Zakończenie lokaty");
 						break;
 					case TypEncjiPowiazanej.KorektaOszczednosci:
@@ -205,13 +205,13 @@ namespace BeltaNix.FinanseDomowe2.Okna {
 					case TypEncjiPowiazanej.KorektaDlugu:
 						e.DisplayText = t("Korekta długu");
 						break;
-					case TypEncjiPowiazanej.WierzytelnoscDodaj:
+					case TypEncjiPowiazanej.DodanieWierzytelnosc:
 						e.DisplayText = t("Dodanie wierzytelności");
 						break;
-					case TypEncjiPowiazanej.WierzytelnoscZakoncz:
+					case TypEncjiPowiazanej.ZwrotWierzytelnosc:
 						e.DisplayText = t("Zwrot wierzytelności");
 						break;
-					case TypEncjiPowiazanej.ZlecenieStaleWydatkowPomin:
+					case TypEncjiPowiazanej.PominiecieZleceniaWydatkowPowiekszajaceDlug:
 						e.DisplayText = t("Pominięcie zlecenia stałego wydatków");
 						break;
 					default:
@@ -313,13 +313,13 @@ namespace BeltaNix.FinanseDomowe2.Okna {
 
 				switch (item) {
 					case TypEncjiPowiazanej.Dlug:
-					case TypEncjiPowiazanej.SubkontoDlug:
+					case TypEncjiPowiazanej.SubkontoDlugu:
 						// Key strings must match the names given by SetKeyName on
 						// imageCollection10x10.
 						index = imageCollection10x10.Images.IndexOf(imageCollection10x10.Images["dlug"]);
 						break;
 					case TypEncjiPowiazanej.Oszczednosc:
-					case TypEncjiPowiazanej.SubkontoOszczednosc:
+					case TypEncjiPowiazanej.SubkontoOszczednosci:
 						index = imageCollection10x10.Images.IndexOf(imageCollection10x10.Images["oszczednosc"]);
 						break;
 					case TypEncjiPowiazanej.Przychod:
@@ -328,17 +328,17 @@ namespace BeltaNix.FinanseDomowe2.Okna {
 					case TypEncjiPowiazanej.Wydatek:
 						index = imageCollection10x10.Images.IndexOf(imageCollection10x10.Images["minus"]);
 						break;
-					case TypEncjiPowiazanej.PrzelewWychodzacy:
+					case TypEncjiPowiazanej.PrzelewZOszczednosci:
 						index = imageCollection10x10.Images.IndexOf(imageCollection10x10.Images["przelew_z"]);
 						break;
-					case TypEncjiPowiazanej.PrzelewPrzychodzacy:
-					case TypEncjiPowiazanej.PrzelewNaSubkontoOszczednosc:
+					case TypEncjiPowiazanej.PrzelewNaOszczednosc:
+					case TypEncjiPowiazanej.PrzelewNaSubkonto:
 						index = imageCollection10x10.Images.IndexOf(imageCollection10x10.Images["przelew_na"]);
 						break;
-					case TypEncjiPowiazanej.LokataDodaj:
+					case TypEncjiPowiazanej.DodanieLokaty:
 						index = imageCollection10x10.Images.IndexOf(imageCollection10x10.Images["lokata_dodaj"]);
 						break;
-					case TypEncjiPowiazanej.LokataZakoncz:
+					case TypEncjiPowiazanej.ZakonczenieLokaty:
 						index = imageCollection10x10.Images.IndexOf(imageCollection10x10.Images["lokata_zakoncz"]);
 						break;
 					case TypEncjiPowiazanej.KorektaOszczednosci:
@@ -347,13 +347,13 @@ namespace BeltaNix.FinanseDomowe2.Okna {
 					case TypEncjiPowiazanej.KorektaDlugu:
 						index = imageCollection10x10.Images.IndexOf(imageCollection10x10.Images["korekta_dlugu"]);
 						break;
-					case TypEncjiPowiazanej.WierzytelnoscDodaj:
+					case TypEncjiPowiazanej.DodanieWierzytelnosc:
 						index = imageCollection10x10.Images.IndexOf(imageCollection10x10.Images["wierzytelnosci_dodaj"]);
 						break;
-					case TypEncjiPowiazanej.WierzytelnoscZakoncz:
+					case TypEncjiPowiazanej.ZwrotWierzytelnosc:
 						index = imageCollection10x10.Images.IndexOf(imageCollection10x10.Images["wierzytelnosci_zakoncz"]);
 						break;
-					case TypEncjiPowiazanej.ZlecenieStaleWydatkowPomin:
+					case TypEncjiPowiazanej.PominiecieZleceniaWydatkowPowiekszajaceDlug:
 						index = imageCollection10x10.Images.IndexOf(imageCollection10x10.Images["zlecenie_pomin"]);
 						break;
 					default:

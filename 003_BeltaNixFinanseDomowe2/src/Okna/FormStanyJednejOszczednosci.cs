@@ -212,18 +212,18 @@ namespace BeltaNix.FinanseDomowe2.Okna
                     case TypEncjiPowiazanej.Oszczednosc: e.DisplayText = t("Dodanie oszczędności"); break;
                     case TypEncjiPowiazanej.SubkontoOszczednosci:
                     // A null row gives only the caption, with no extra information after it.
-                    case TypEncjiPowiazanej.ZleceniePrzelewuNaSubkontoOszczednosci: e.DisplayText = $"{t("Dodanie subkonta")} {((BazowyStan)bazowyStan)?.DodatkowaInformacja}"; break;
+                    case TypEncjiPowiazanej.SubkontoDlugu: e.DisplayText = $"{t("Dodanie subkonta")} {((BazowyStan)bazowyStan)?.DodatkowaInformacja}"; break;
                     case TypEncjiPowiazanej.Dlug: e.DisplayText = t("Dodanie długu"); break;
-                    case TypEncjiPowiazanej.PrzelewWychodzacy: e.DisplayText = t("Przelew wychodzący"); break;
-                    case TypEncjiPowiazanej.ZleceniePrzelewuNaSubkontoOszczednosci_Wlasciwe: e.DisplayText = $"{t("Przelew na subkonto")} {((BazowyStan)bazowyStan)?.DodatkowaInformacja}"; break;
-                    case TypEncjiPowiazanej.PrzelewPrzychodzacy: e.DisplayText = t("Przelew przychodzący"); break;
-                    case TypEncjiPowiazanej.LokataRozpoczecie: e.DisplayText = t("Dodanie lokaty"); break;
-                    case TypEncjiPowiazanej.LokataZakonczenie: e.DisplayText = t("Zakończenie lokaty"); break;
+                    case TypEncjiPowiazanej.PrzelewZOszczednosci: e.DisplayText = t("Przelew wychodzący"); break;
+                    case TypEncjiPowiazanej.PrzelewNaSubkonto: e.DisplayText = $"{t("Przelew na subkonto")} {((BazowyStan)bazowyStan)?.DodatkowaInformacja}"; break;
+                    case TypEncjiPowiazanej.PrzelewNaOszczednosc: e.DisplayText = t("Przelew przychodzący"); break;
+                    case TypEncjiPowiazanej.DodanieLokaty: e.DisplayText = t("Dodanie lokaty"); break;
+                    case TypEncjiPowiazanej.ZakonczenieLokaty: e.DisplayText = t("Zakończenie lokaty"); break;
                     case TypEncjiPowiazanej.KorektaOszczednosci: e.DisplayText = t("Korekta oszczędności"); break;
                     case TypEncjiPowiazanej.KorektaDlugu: e.DisplayText = t("Korekta długu"); break;
-                    case TypEncjiPowiazanej.Wierzytelnosc: e.DisplayText = t("Dodanie wierzytelności"); break;
-                    case TypEncjiPowiazanej.ZwrotWierzytelnosci: e.DisplayText = t("Zwrot wierzytelności"); break;
-                    case TypEncjiPowiazanej.ZlecenieStale_Pomijanie: e.DisplayText = t("Pominięcie zlecenia stałego wydatków"); break;
+                    case TypEncjiPowiazanej.DodanieWierzytelnosc: e.DisplayText = t("Dodanie wierzytelności"); break;
+                    case TypEncjiPowiazanej.ZwrotWierzytelnosc: e.DisplayText = t("Zwrot wierzytelności"); break;
+                    case TypEncjiPowiazanej.PominiecieZleceniaWydatkowPowiekszajaceDlug: e.DisplayText = t("Pominięcie zlecenia stałego wydatków"); break;
                     default: throw new NotSupportedException("Nieobsługiwany TypEncji");
                 }
             }
@@ -451,27 +451,27 @@ namespace BeltaNix.FinanseDomowe2.Okna
                 switch (typ)
                 {
                     case TypEncjiPowiazanej.Dlug:
-                    case TypEncjiPowiazanej.ZleceniePrzelewuNaSubkontoOszczednosci: imageKey = imageCollection10x10.Images.IndexOf(imageCollection10x10.Images["dlug"]); break;
+                    case TypEncjiPowiazanej.SubkontoDlugu: imageKey = imageCollection10x10.Images.IndexOf(imageCollection10x10.Images["dlug"]); break;
                     case TypEncjiPowiazanej.Oszczednosc:
                     case TypEncjiPowiazanej.SubkontoOszczednosci: imageKey = imageCollection10x10.Images.IndexOf(imageCollection10x10.Images["oszczednosc"]); break;
 
                     case TypEncjiPowiazanej.Przychod: imageKey = imageCollection10x10.Images.IndexOf(imageCollection10x10.Images["add"]); break;
                     case TypEncjiPowiazanej.Wydatek: imageKey = imageCollection10x10.Images.IndexOf(imageCollection10x10.Images["minus"]); break;
 
-                    case TypEncjiPowiazanej.PrzelewWychodzacy: imageKey = imageCollection10x10.Images.IndexOf(imageCollection10x10.Images["przelew_z"]); break;
-                    case TypEncjiPowiazanej.PrzelewPrzychodzacy:
-                    case TypEncjiPowiazanej.ZleceniePrzelewuNaSubkontoOszczednosci_Wlasciwe: imageKey = imageCollection10x10.Images.IndexOf(imageCollection10x10.Images["przelew_na"]); break;
+                    case TypEncjiPowiazanej.PrzelewZOszczednosci: imageKey = imageCollection10x10.Images.IndexOf(imageCollection10x10.Images["przelew_z"]); break;
+                    case TypEncjiPowiazanej.PrzelewNaOszczednosc:
+                    case TypEncjiPowiazanej.PrzelewNaSubkonto: imageKey = imageCollection10x10.Images.IndexOf(imageCollection10x10.Images["przelew_na"]); break;
 
-                    case TypEncjiPowiazanej.LokataRozpoczecie: imageKey = imageCollection10x10.Images.IndexOf(imageCollection10x10.Images["lokata_dodaj"]); break;
-                    case TypEncjiPowiazanej.LokataZakonczenie: imageKey = imageCollection10x10.Images.IndexOf(imageCollection10x10.Images["lokata_zakoncz"]); break;
+                    case TypEncjiPowiazanej.DodanieLokaty: imageKey = imageCollection10x10.Images.IndexOf(imageCollection10x10.Images["lokata_dodaj"]); break;
+                    case TypEncjiPowiazanej.ZakonczenieLokaty: imageKey = imageCollection10x10.Images.IndexOf(imageCollection10x10.Images["lokata_zakoncz"]); break;
 
                     case TypEncjiPowiazanej.KorektaOszczednosci: imageKey = imageCollection10x10.Images.IndexOf(imageCollection10x10.Images["korekta_oszczednosci"]); break;
                     case TypEncjiPowiazanej.KorektaDlugu: imageKey = imageCollection10x10.Images.IndexOf(imageCollection10x10.Images["korekta_dlugu"]); break;
 
-                    case TypEncjiPowiazanej.Wierzytelnosc: imageKey = imageCollection10x10.Images.IndexOf(imageCollection10x10.Images["wierzytelnosci_dodaj"]); break;
-                    case TypEncjiPowiazanej.ZwrotWierzytelnosci: imageKey = imageCollection10x10.Images.IndexOf(imageCollection10x10.Images["wierzytelnosci_zakoncz"]); break;
+                    case TypEncjiPowiazanej.DodanieWierzytelnosc: imageKey = imageCollection10x10.Images.IndexOf(imageCollection10x10.Images["wierzytelnosci_dodaj"]); break;
+                    case TypEncjiPowiazanej.ZwrotWierzytelnosc: imageKey = imageCollection10x10.Images.IndexOf(imageCollection10x10.Images["wierzytelnosci_zakoncz"]); break;
 
-                    case TypEncjiPowiazanej.ZlecenieStale_Pomijanie: imageKey = imageCollection10x10.Images.IndexOf(imageCollection10x10.Images["zlecenie_pomin"]); break;
+                    case TypEncjiPowiazanej.PominiecieZleceniaWydatkowPowiekszajaceDlug: imageKey = imageCollection10x10.Images.IndexOf(imageCollection10x10.Images["zlecenie_pomin"]); break;
 
                     default: throw new NotSupportedException("Nieobsługiwany TypEncji");
                 }

@@ -359,9 +359,9 @@ namespace BeltaNix.FinanseDomowe2.Okna
                 #endregion
             }
 
-            // Assets appear only with the AktywaPasywa module licensed and at least one asset
+            // Assets appear only with the Aktywa module licensed and at least one asset
             // record.
-            if (moduly.ModulJestZalaczony(ModulWProgramie.AktywaPasywa))
+            if (moduly.ModulJestZalaczony(ModulWProgramie.Aktywa))
             {
                 if (synchronizator.DaneDoSynchronizacji.Aktywa?.Any() == true)
                 {
@@ -389,7 +389,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
                 }
             }
 
-            if (moduly.ModulJestZalaczony(ModulWProgramie.WierzytelnosciPozyczki))
+            if (moduly.ModulJestZalaczony(ModulWProgramie.Wierzytelnosci))
             {
                 // The loans parent tab opens when either loans or repayment history has records.
                 // Each inner block below then fills in only the grid whose list is non-empty.
@@ -687,7 +687,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
             }
 
             // Either of the two transfer standing-order modules is enough to offer these records.
-            if (moduly.ModulJestZalaczony(ModulWProgramie.ZleceniaStalePrzelewow) || moduly.ModulJestZalaczony(ModulWProgramie.PrzelewyZleceniaStale))
+            if (moduly.ModulJestZalaczony(ModulWProgramie.ZleceniaStalePrzelewowMiedzyOszczednosciami) || moduly.ModulJestZalaczony(ModulWProgramie.ZleceniaStalePrzelewowMiedzyDlugami))
             {
                 if (synchronizator.DaneDoSynchronizacji.ZleceniaStalePrzelewow?.Any() == true)
                 {
@@ -721,7 +721,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
             }
 
             // Transfer history is offered when either transfer-related module is licensed.
-            if (moduly.ModulJestZalaczony(ModulWProgramie.HistoriaPrzelewowMiedzyKontami) || moduly.ModulJestZalaczony(ModulWProgramie.Przelewy))
+            if (moduly.ModulJestZalaczony(ModulWProgramie.PrzelewyMiedzyOszczednosciami) || moduly.ModulJestZalaczony(ModulWProgramie.PrzelewyMiedzyDlugami))
             {
                 if (synchronizator.DaneDoSynchronizacji.HistoriaPrzelewow?.Any() == true)
                 {
@@ -754,7 +754,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
 
             // Same module condition as the transfer history block, this time for the history of
             // transfer standing orders.
-            if (moduly.ModulJestZalaczony(ModulWProgramie.HistoriaPrzelewowMiedzyKontami) || moduly.ModulJestZalaczony(ModulWProgramie.Przelewy))
+            if (moduly.ModulJestZalaczony(ModulWProgramie.PrzelewyMiedzyOszczednosciami) || moduly.ModulJestZalaczony(ModulWProgramie.PrzelewyMiedzyDlugami))
             {
                 if (synchronizator.DaneDoSynchronizacji.HistoriaZlecenStalychPrzelewow?.Any() == true)
                 {
@@ -816,7 +816,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
             }
 
             // Estimated incomes appear under the Incomes parent tab when their module is licensed.
-            if (moduly.ModulJestZalaczony(ModulWProgramie.SzacowanieWlasnychPrzychodow))
+            if (moduly.ModulJestZalaczony(ModulWProgramie.SzacowaniePrzychodow))
             {
                 if (synchronizator.DaneDoSynchronizacji.SzacowanePrzychody?.Any() == true)
                 {
@@ -847,7 +847,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
 
             // Documents are shared by three modules. Any one of them being licensed is enough to
             // offer the document list.
-            if (moduly.ModulJestZalaczony(ModulWProgramie.Dokumenty) || moduly.ModulJestZalaczony(ModulWProgramie.NieruchomosciDokumenty) || moduly.ModulJestZalaczony(ModulWProgramie.PojazdyDokumenty))
+            if (moduly.ModulJestZalaczony(ModulWProgramie.OszczednoscDokumenty) || moduly.ModulJestZalaczony(ModulWProgramie.DlugiDokumenty) || moduly.ModulJestZalaczony(ModulWProgramie.OsobaDokumenty))
             {
                 if (synchronizator.DaneDoSynchronizacji.Dokumenty?.Any() == true)
                 {
@@ -1185,7 +1185,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
             }
 
             // Savings corrections have their own module and a top-level page with no parent tab.
-            if (moduly.ModulJestZalaczony(ModulWProgramie.KorektyOszczednosci))
+            if (moduly.ModulJestZalaczony(ModulWProgramie.EwidencjaOszczednosci))
             {
                 if (synchronizator.DaneDoSynchronizacji.KorektyOszczednosci?.Any() == true)
                 {
@@ -1213,8 +1213,8 @@ namespace BeltaNix.FinanseDomowe2.Okna
                 }
             }
 
-            // Receipts appear only with the Paragony module. The Tagi column shows their tags.
-            if (moduly.ModulJestZalaczony(ModulWProgramie.Paragony))
+            // Receipts appear only with the MenedzerParagonow module. The Tagi column shows their tags.
+            if (moduly.ModulJestZalaczony(ModulWProgramie.MenedzerParagonow))
             {
                 if (synchronizator.DaneDoSynchronizacji.Paragony?.Any() == true)
                 {

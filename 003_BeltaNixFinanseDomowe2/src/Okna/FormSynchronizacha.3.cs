@@ -394,7 +394,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
 
                         // Error details are appended on a new line only for the failed status, and
                         // only when an error text exists.
-                        if (taWysylka.StatusWysylania == StatusWysylania.BladWysylania && !string.IsNullOrEmpty(taWysylka.Blad))
+                        if (taWysylka.StatusWysylania == StatusWysylania.Blad && !string.IsNullOrEmpty(taWysylka.Blad))
                         {
                             e.DisplayText += $"\n{taWysylka.Blad}";
                         }
@@ -416,7 +416,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
                     {
                         e.DisplayText = t(toOdbior.StatusPobierania.GetEnumDescription());
 
-                        if (toOdbior.StatusPobierania == StatusPobierania.BladPobierania && !string.IsNullOrEmpty(toOdbior.Blad))
+                        if (toOdbior.StatusPobierania == StatusPobierania.Blad && !string.IsNullOrEmpty(toOdbior.Blad))
                         {
                             e.DisplayText += $"\n{toOdbior.Blad}";
                         }

@@ -271,14 +271,14 @@ namespace BeltaNix.FinanseDomowe2.Okna
 		{
 			if (e.Column == gridColumnZlecStalWydCzestotliwosc)
 			{
-				// A null value is shown as Czestotliwosc.Brak rather than left blank.
-				var czestotliwosc = e.Value != null ? (Czestotliwosc)e.Value : Czestotliwosc.Brak;
+				// A null value is shown as Czestotliwosc.Nigdy rather than left blank.
+				var czestotliwosc = e.Value != null ? (Czestotliwosc)e.Value : Czestotliwosc.Nigdy;
 				e.DisplayText = t(czestotliwosc.GetEnumDescription());
 			}
 			else if (e.Column == gridColumnZlecStalWydKoniecZlecenia)
 			{
-				// A null end-of-order value is shown as PoIluscPowtorzen.
-				var koniecZlecenia = e.Value != null ? (KoniecZleceniaStalego)e.Value : KoniecZleceniaStalego.PoIluscPowtorzen;
+				// A null end-of-order value is shown as IloscPowtorzen.
+				var koniecZlecenia = e.Value != null ? (KoniecZleceniaStalego)e.Value : KoniecZleceniaStalego.IloscPowtorzen;
 				e.DisplayText = t(koniecZlecenia.GetEnumDescription());
 			}
 			else if ((e.Column == gridColumnZlecStalWydIloscDniDoWykonania) && (e.ListSourceRowIndex >= 0 && e.ListSourceRowIndex < ZleceniaStaleWydatkowPowiazaneZDlugiem.Count))
@@ -288,7 +288,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
 				{
 					// For frequency -1 or a one-off date, days-to-execution has no meaning, so the
 					// cell is left empty.
-					if ((int)zlecenieStale.Czestotliwosc == -1 || zlecenieStale.Czestotliwosc == Czestotliwosc.TerminJednorazowy)
+					if ((int)zlecenieStale.Czestotliwosc == -1 || zlecenieStale.Czestotliwosc == Czestotliwosc.UruchamianeRecznie)
 					{
 						e.DisplayText = null;
 					}
@@ -322,12 +322,12 @@ namespace BeltaNix.FinanseDomowe2.Okna
 		{
 			if (e.Column == gridColumnZlecStalPrzychCzestotliwosc)
 			{
-				var czestotliwosc = e.Value != null ? (Czestotliwosc)e.Value : Czestotliwosc.Brak;
+				var czestotliwosc = e.Value != null ? (Czestotliwosc)e.Value : Czestotliwosc.Nigdy;
 				e.DisplayText = t(czestotliwosc.GetEnumDescription());
 			}
 			else if (e.Column == gridColumnZlecStalPrzychKoniecZlecenia)
 			{
-				var koniecZlecenia = e.Value != null ? (KoniecZleceniaStalego)e.Value : KoniecZleceniaStalego.PoIluscPowtorzen;
+				var koniecZlecenia = e.Value != null ? (KoniecZleceniaStalego)e.Value : KoniecZleceniaStalego.IloscPowtorzen;
 				e.DisplayText = t(koniecZlecenia.GetEnumDescription());
 			}
 			else if ((e.Column == gridColumnZlecStalPrzychIloscDniDoWykonania) && (e.ListSourceRowIndex >= 0 && e.ListSourceRowIndex < ZleceniaStalePrzychodowPowiazaneZDlugiem.Count))
@@ -337,7 +337,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
 				{
 					// Same rule as for expense orders: frequency -1 or a one-off date leaves the
 					// days cell empty.
-					if ((int)zlecenieStale.Czestotliwosc == -1 || zlecenieStale.Czestotliwosc == Czestotliwosc.TerminJednorazowy)
+					if ((int)zlecenieStale.Czestotliwosc == -1 || zlecenieStale.Czestotliwosc == Czestotliwosc.UruchamianeRecznie)
 					{
 						e.DisplayText = null;
 					}

@@ -281,7 +281,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
         {
             get
             {
-                return DanePowiazaneZUsuwanaEncja.WszysciePowiazaneUsun;
+                return DanePowiazaneZUsuwanaEncja.Usun;
             }
         }
 
@@ -342,15 +342,15 @@ namespace BeltaNix.FinanseDomowe2.Okna
                 // A null cell value is replaced by Brak before unboxing, because unboxing null to
                 // an enum throws. The fallback makes the column show the description of Brak
                 // instead.
-                Czestotliwosc value = (Czestotliwosc)(e.Value ?? Czestotliwosc.Brak);
+                Czestotliwosc value = (Czestotliwosc)(e.Value ?? Czestotliwosc.Nigdy);
 
                 e.DisplayText = t((value as Enum).GetEnumDescription());
             }
             else if (e.Column == zlecStalePrzelKoniecZleceniaGridColumn)
             {
-                // A null end type is shown as Wieczny, for the same unboxing reason as the
+                // A null end type is shown as Nieskonczonosc, for the same unboxing reason as the
                 // frequency column.
-                KoniecZleceniaStalego value = (KoniecZleceniaStalego)(e.Value ?? KoniecZleceniaStalego.Wieczny);
+                KoniecZleceniaStalego value = (KoniecZleceniaStalego)(e.Value ?? KoniecZleceniaStalego.Nieskonczonosc);
 
                 e.DisplayText = t((value as Enum).GetEnumDescription());
             }
@@ -367,7 +367,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
                     {
                         // An order with no frequency or a one-off order has no repeat cycle, so
                         // its days-to-execution cell is left blank even when a value is stored.
-                        if (zlecenie.Czestotliwosc == Czestotliwosc.Brak || zlecenie.Czestotliwosc == Czestotliwosc.Jednorazowo)
+                        if (zlecenie.Czestotliwosc == Czestotliwosc.Nigdy || zlecenie.Czestotliwosc == Czestotliwosc.UruchamianeRecznie)
                         {
                             e.DisplayText = null;
                         }

@@ -278,18 +278,18 @@ namespace BeltaNix.FinanseDomowe2.Okna {
 
                 e.DisplayText = this.t(czestotliwoscZlecStalego.GetEnumDescription());
             } else if (e.Column == this.gridColumnZlecStalPrzychKoniecZlecenia) {
-                // A null end type is shown with the DataZakonczenia description.
-                KoniecZleceniaStalego koniecZleceniaStalego = (KoniecZleceniaStalego?)e.Value ?? KoniecZleceniaStalego.DataZakonczenia;
+                // A null end type is shown with the DataKoncowa description.
+                KoniecZleceniaStalego koniecZleceniaStalego = (KoniecZleceniaStalego?)e.Value ?? KoniecZleceniaStalego.DataKoncowa;
                 e.DisplayText = this.t(koniecZleceniaStalego.GetEnumDescription());
             } else if (e.Column == this.gridColumnZlecStalPrzychIloscDniDoWykonania 
                        && e.ListSourceRowIndex >= 0 && e.ListSourceRowIndex < this.ZleceniaStalePrzychodowPowiazaneZGrupa.Count) {
                 vZlecenieStalePrzychod zl = this.ZleceniaStalePrzychodowPowiazaneZGrupa[e.ListSourceRowIndex];
 
                 if (zl != null) {
-                    // The days-to-execution cell stays empty for RazyWTygodniu and for the -1
+                    // The days-to-execution cell stays empty for UruchamianeRecznie and for the -1
                     // value set from a null frequency.
                     if (zl.Czestotliwosc == (Czestotliwosc)(-1)
-                        || zl.Czestotliwosc == Czestotliwosc.RazyWTygodniu) {
+                        || zl.Czestotliwosc == Czestotliwosc.UruchamianeRecznie) {
                         e.DisplayText = null;
                     } else {
                         e.DisplayText = zl.IloscDniDoWykonania.HasValue ? zl.IloscDniDoWykonania.Value.ToString() : null;

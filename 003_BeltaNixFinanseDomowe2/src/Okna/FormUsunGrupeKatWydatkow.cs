@@ -345,9 +345,9 @@ namespace BeltaNix.FinanseDomowe2.Okna
                     var zlecStalyWyd = ZleceniaStaleWydatkowPowiazaneZGrupa[e.ListSourceRowIndex];
                     if (zlecStalyWyd != null)
                     {
-                        // Orders with frequency Wylacz or Sterowanie show no day count, whatever
+                        // Orders with frequency Nigdy or UruchamianeRecznie show no day count, whatever
                         // IloscDniDoWykonania holds.
-                        e.DisplayText = (zlecStalyWyd.Czestotliwosc == Czestotliwosc.Wylacz || zlecStalyWyd.Czestotliwosc == Czestotliwosc.Sterowanie) ? null :
+                        e.DisplayText = (zlecStalyWyd.Czestotliwosc == Czestotliwosc.Nigdy || zlecStalyWyd.Czestotliwosc == Czestotliwosc.UruchamianeRecznie) ? null :
                                 zlecStalyWyd.IloscDniDoWykonania.HasValue ? zlecStalyWyd.IloscDniDoWykonania.Value.ToString() : null;
 
                         return;

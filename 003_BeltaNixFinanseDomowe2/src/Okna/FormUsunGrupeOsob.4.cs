@@ -165,11 +165,11 @@ namespace BeltaNix.FinanseDomowe2.Okna
             {
                 var w = ZleceniaStaleWydatkowPowiazaneZGrupaOsob[e.ListSourceRowIndex];
 
-                // The -1 sentinel and RazNaMiesiac both blank the days-to-execute cell, so a
+                // The -1 sentinel and UruchamianeRecznie both blank the days-to-execute cell, so a
                 // stored day count shows only for the other frequencies.
                 if (w == null)
                     e.DisplayText = null;
-                else if (w.Czestotliwosc == (Czestotliwosc)(-1) || w.Czestotliwosc == Czestotliwosc.RazNaMiesiac)
+                else if (w.Czestotliwosc == (Czestotliwosc)(-1) || w.Czestotliwosc == Czestotliwosc.UruchamianeRecznie)
                     e.DisplayText = null;
                 else
                     e.DisplayText = w.IloscDniDoWykonania.HasValue ? w.IloscDniDoWykonania.Value.ToString() : null;
@@ -207,12 +207,12 @@ namespace BeltaNix.FinanseDomowe2.Okna
 
                 if (w == null)
                     e.DisplayText = null;
-                else if (w.Czestotliwosc == (Czestotliwosc)(-1) || w.Czestotliwosc == Czestotliwosc.RazNaMiesiac)
+                else if (w.Czestotliwosc == (Czestotliwosc)(-1) || w.Czestotliwosc == Czestotliwosc.UruchamianeRecznie)
                     e.DisplayText = null;
                 else
                     e.DisplayText = w.IloscDniDoWykonania.HasValue ? w.IloscDniDoWykonania.Value.ToString() : null;
 
-                // The -1 sentinel and RazNaMiesiac both blank the days-to-execute cell, so a
+                // The -1 sentinel and UruchamianeRecznie both blank the days-to-execute cell, so a
                 // stored day count shows only for the other frequencies.
                 return;
             }
@@ -362,10 +362,10 @@ namespace BeltaNix.FinanseDomowe2.Okna
             {
                 var w = ZleceniaStalePrzelewowPowiazaneZGrupaOsob[e.ListSourceRowIndex];
 
-                // The -1 sentinel and RazNaMiesiac both blank the days-to-execute cell.
+                // The -1 sentinel and UruchamianeRecznie both blank the days-to-execute cell.
                 if (w == null)
                     e.DisplayText = null;
-                else if (w.Czestotliwosc == (Czestotliwosc)(-1) || w.Czestotliwosc == Czestotliwosc.RazNaMiesiac)
+                else if (w.Czestotliwosc == (Czestotliwosc)(-1) || w.Czestotliwosc == Czestotliwosc.UruchamianeRecznie)
                     e.DisplayText = null;
                 else
                     e.DisplayText = w.IloscDniDoWykonania.HasValue ? w.IloscDniDoWykonania.Value.ToString() : null;

@@ -182,15 +182,15 @@ namespace BeltaNix.FinanseDomowe2.Okna
         {
             if (e.Column == gridColumnZlecStalPrzychCzestotliwosc)
             {
-                // A null cell value is shown as Czestotliwosc.Brak.
-                var czestotliwosc = (e.Value != null) ? (Czestotliwosc)e.Value : Czestotliwosc.Brak;
+                // A null cell value is shown as Czestotliwosc.Nigdy.
+                var czestotliwosc = (e.Value != null) ? (Czestotliwosc)e.Value : Czestotliwosc.Nigdy;
                 e.DisplayText = this.t(czestotliwosc.GetEnumDescription());
                 return;
             }
 
             if (e.Column == gridColumnZlecStalPrzychKoniecZlecenia)
             {
-                var czestotliwosc = (e.Value != null) ? (KoniecZleceniaStalego)e.Value : KoniecZleceniaStalego.brak;
+                var czestotliwosc = (e.Value != null) ? (KoniecZleceniaStalego)e.Value : KoniecZleceniaStalego.Nieskonczonosc;
                 e.DisplayText = this.t(czestotliwosc.GetEnumDescription());
                 return;
             }
@@ -207,7 +207,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
                     {
                         // Orders with no fixed frequency have no days-to-execution value, so the
                         // cell stays blank.
-                        if (zlecenie.Czestotliwosc == Czestotliwosc.Brak || zlecenie.Czestotliwosc == Czestotliwosc.Zmienna)
+                        if (zlecenie.Czestotliwosc == Czestotliwosc.Nigdy || zlecenie.Czestotliwosc == Czestotliwosc.UruchamianeRecznie)
                         {
                             e.DisplayText = null;
                             return;

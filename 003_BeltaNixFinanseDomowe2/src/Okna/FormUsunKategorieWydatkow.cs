@@ -179,14 +179,14 @@ namespace BeltaNix.FinanseDomowe2.Okna
         {
             if(e.Column == gridColumnZlecStalWydCzestotliwosc)
             {
-                // A null cell value is shown as the zaden frequency instead of throwing on the
+                // A null cell value is shown as the Nigdy frequency instead of throwing on the
                 // unboxing cast.
-                Czestotliwosc czestotliwosc = e.Value != null ? (Czestotliwosc)e.Value : Czestotliwosc.zaden;
+                Czestotliwosc czestotliwosc = e.Value != null ? (Czestotliwosc)e.Value : Czestotliwosc.Nigdy;
                 e.DisplayText = t(czestotliwosc.GetEnumDescription());
             }
             else if(e.Column == gridColumnZlecStalWydKoniecZlecenia)
             {
-                var koniec = e.Value != null ? (KoniecZleceniaStalego)e.Value : KoniecZleceniaStalego.nieokreslony;
+                var koniec = e.Value != null ? (KoniecZleceniaStalego)e.Value : KoniecZleceniaStalego.Nieskonczonosc;
                 e.DisplayText = t(koniec.GetEnumDescription());
             }
             else if(e.Column == gridColumnZlecStalWydIloscDniDoWykonania)
@@ -199,9 +199,9 @@ namespace BeltaNix.FinanseDomowe2.Okna
                     var zlecStaleWyd = ZleceniaStaleWydatkowPowiazaneZKategoria[e.ListSourceRowIndex];
                     if(zlecStaleWyd != null)
                     {
-                        // For the zaden and minuta frequencies the days-to-execution cell is left
+                        // For the Nigdy and UruchamianeRecznie frequencies the days-to-execution cell is left
                         // blank.
-                        if(zlecStaleWyd.Czestotliwosc == Czestotliwosc.zaden || zlecStaleWyd.Czestotliwosc == Czestotliwosc.minuta)
+                        if(zlecStaleWyd.Czestotliwosc == Czestotliwosc.Nigdy || zlecStaleWyd.Czestotliwosc == Czestotliwosc.UruchamianeRecznie)
                             e.DisplayText = null;
                         else
                             e.DisplayText = zlecStaleWyd.IloscDniDoWykonania.HasValue ? zlecStaleWyd.IloscDniDoWykonania.Value.ToString() : null;

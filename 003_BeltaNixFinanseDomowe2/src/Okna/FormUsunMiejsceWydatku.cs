@@ -258,15 +258,15 @@ namespace BeltaNix.FinanseDomowe2.Okna
       {
         if (checkEditUsunDane.Checked)
         {
-          return DanePowiazaneZUsuwanaEncja.UsunDanePowiazane;
+          return DanePowiazaneZUsuwanaEncja.Usun;
         }
         else if (checkEditZamienMiejsce.Checked)
         {
-          return DanePowiazaneZUsuwanaEncja.ZamienNaInneMiejsce;
+          return DanePowiazaneZUsuwanaEncja.ZamienUsuwanaEncjeNaInna;
         }
         else
         {
-          return DanePowiazaneZUsuwanaEncja.UsunPowiazanie;
+          return DanePowiazaneZUsuwanaEncja.WyczyscInformacjeOPowiazaniu;
         }
       }
     }

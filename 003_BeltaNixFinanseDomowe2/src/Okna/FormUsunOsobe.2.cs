@@ -326,7 +326,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
         {
           // Days to execution are left blank for a missing frequency (-1) and for manual orders,
           // because neither has a scheduled date.
-          if (((int)zlecenieStale.Czestotliwosc == -1) || (zlecenieStale.Czestotliwosc == DralaVel.FinanseDomowe2.Czestotliwosc.Reczna))
+          if (((int)zlecenieStale.Czestotliwosc == -1) || (zlecenieStale.Czestotliwosc == DralaVel.FinanseDomowe2.Czestotliwosc.UruchamianeRecznie))
             e.DisplayText = null;
           else
             e.DisplayText = zlecenieStale.IloscDniDoWykonania.HasValue ? zlecenieStale.IloscDniDoWykonania.Value.ToString() : null;

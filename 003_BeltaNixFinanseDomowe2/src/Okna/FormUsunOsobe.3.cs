@@ -31,16 +31,16 @@ namespace BeltaNix.FinanseDomowe2.Okna
         {
             if (e.Column == gridColumnZlecStalPrzychCzestotliwosc)
             {
-                // A null cell is shown as Czestotliwosc.JakaśZmienna rather than throwing on the
+                // A null cell is shown as Czestotliwosc.Nigdy rather than throwing on the
                 // unboxing cast.
-                Czestotliwosc czestotliwosc = e.Value != null ? (Czestotliwosc)e.Value : Czestotliwosc.JakaśZmienna;
+                Czestotliwosc czestotliwosc = e.Value != null ? (Czestotliwosc)e.Value : Czestotliwosc.Nigdy;
                 e.DisplayText = t(czestotliwosc.GetEnumDescription());
             }
             if (e.Column == gridColumnZlecStalPrzychKoniecZlecenia)
             {
-                // A null cell falls back to KoniecZleceniaStalego.NieOkreslony so the cell still
+                // A null cell falls back to KoniecZleceniaStalego.Nieskonczonosc so the cell still
                 // gets a translated description.
-                KoniecZleceniaStalego koniecZlecenia = e.Value != null ? (KoniecZleceniaStalego)e.Value : KoniecZleceniaStalego.NieOkreslony;
+                KoniecZleceniaStalego koniecZlecenia = e.Value != null ? (KoniecZleceniaStalego)e.Value : KoniecZleceniaStalego.Nieskonczonosc;
                 e.DisplayText = t(koniecZlecenia.GetEnumDescription());
             }
             // The index check keeps negative handles and rows past the end of the bound list out
@@ -51,10 +51,10 @@ namespace BeltaNix.FinanseDomowe2.Okna
                 vZlecenieStalePrzychod zlecenieStalePrzychod = ZleceniaStalePrzychodowPowiazaneZOsoba[e.ListSourceRowIndex];
                 if (zlecenieStalePrzychod != null)
                 {
-                    // For JakaśZmienna and Jednorazowa frequencies the day count is left blank,
+                    // For Nigdy and UruchamianeRecznie frequencies the day count is left blank,
                     // whatever value is stored.
-                    if (zlecenieStalePrzychod.Czestotliwosc == Czestotliwosc.JakaśZmienna ||
-                        zlecenieStalePrzychod.Czestotliwosc == Czestotliwosc.Jednorazowa)
+                    if (zlecenieStalePrzychod.Czestotliwosc == Czestotliwosc.Nigdy ||
+                        zlecenieStalePrzychod.Czestotliwosc == Czestotliwosc.UruchamianeRecznie)
                     {
                         e.DisplayText = null;
                         return;
@@ -221,12 +221,12 @@ namespace BeltaNix.FinanseDomowe2.Okna
         {
             if (e.Column == zlecStalePrzelCzestotliwoscGridColumn)
             {
-                Czestotliwosc czestotliwosc = e.Value != null ? (Czestotliwosc)e.Value : Czestotliwosc.JakaśZmienna;
+                Czestotliwosc czestotliwosc = e.Value != null ? (Czestotliwosc)e.Value : Czestotliwosc.Nigdy;
                 e.DisplayText = t(czestotliwosc.GetEnumDescription());
             }
             if (e.Column == zlecStalePrzelKoniecZleceniaGridColumn)
             {
-                KoniecZleceniaStalego koniecZlecenia = e.Value != null ? (KoniecZleceniaStalego)e.Value : KoniecZleceniaStalego.NieOkreslony;
+                KoniecZleceniaStalego koniecZlecenia = e.Value != null ? (KoniecZleceniaStalego)e.Value : KoniecZleceniaStalego.Nieskonczonosc;
                 e.DisplayText = t(koniecZlecenia.GetEnumDescription());
             }
             if (e.Column == zlecStalePrzelIloscDniDoWykonaniaGridColumn && e.ListSourceRowIndex >= 0 && e.ListSourceRowIndex < ZleceniaStalePrzelewowPowiazaneZOsoba.Count)
@@ -234,9 +234,9 @@ namespace BeltaNix.FinanseDomowe2.Okna
                 vZlecenieStalePrzelewu zlecenieStalePrzelew = ZleceniaStalePrzelewowPowiazaneZOsoba[e.ListSourceRowIndex];
                 if (zlecenieStalePrzelew != null)
                 {
-                    // The day count is blank for JakaśZmienna and Jednorazowa frequencies.
-                    if (zlecenieStalePrzelew.Czestotliwosc == Czestotliwosc.JakaśZmienna ||
-                        zlecenieStalePrzelew.Czestotliwosc == Czestotliwosc.Jednorazowa)
+                    // The day count is blank for Nigdy and UruchamianeRecznie frequencies.
+                    if (zlecenieStalePrzelew.Czestotliwosc == Czestotliwosc.Nigdy ||
+                        zlecenieStalePrzelew.Czestotliwosc == Czestotliwosc.UruchamianeRecznie)
                     {
                         e.DisplayText = null;
                         return;

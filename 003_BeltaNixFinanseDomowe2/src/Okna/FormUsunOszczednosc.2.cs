@@ -201,15 +201,15 @@ namespace BeltaNix.FinanseDomowe2.Okna
         {
             if (e.Column == gridColumnZlecStalWydCzestotliwosc)
             {
-                // A null cell is shown as Nieznana, so the column always gets a translated
+                // A null cell is shown as Nigdy, so the column always gets a translated
                 // description.
-                var czestotliwoscEnum = e.Value != null ? (Czestotliwosc)e.Value : Czestotliwosc.Nieznana;
+                var czestotliwoscEnum = e.Value != null ? (Czestotliwosc)e.Value : Czestotliwosc.Nigdy;
                 e.DisplayText = t(czestotliwoscEnum.GetEnumDescription());
             }
             else if (e.Column == gridColumnZlecStalWydKoniecZlecenia)
             {
                 // A null end value is shown as "nigdy".
-                var koniecZleceniaEnum = e.Value != null ? (KoniecZleceniaStalego)e.Value : KoniecZleceniaStalego.nigdy;
+                var koniecZleceniaEnum = e.Value != null ? (KoniecZleceniaStalego)e.Value : KoniecZleceniaStalego.Nieskonczonosc;
                 e.DisplayText = t(koniecZleceniaEnum.GetEnumDescription());
             }
             else if (e.Column == gridColumnZlecStalWydIloscDniDoWykonania)
@@ -222,7 +222,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
                         // For one-off or unknown frequency the days-to-execute value has no
                         // meaning, so the cell is left blank. Otherwise it shows the number, or
                         // blank when it is missing.
-                        if (vZlecStalWyd.Czestotliwosc == Czestotliwosc.Nieznana || vZlecStalWyd.Czestotliwosc == Czestotliwosc.Raz)
+                        if (vZlecStalWyd.Czestotliwosc == Czestotliwosc.Nigdy || vZlecStalWyd.Czestotliwosc == Czestotliwosc.UruchamianeRecznie)
                             e.DisplayText = null;
                         else
                             e.DisplayText = ((BazoweZlecenieStale)vZlecStalWyd).IloscDniDoWykonania.HasValue ? ((BazoweZlecenieStale)vZlecStalWyd).IloscDniDoWykonania.Value.ToString() : null;
@@ -249,13 +249,13 @@ namespace BeltaNix.FinanseDomowe2.Okna
             if (e.Column == gridColumnZlecStalPrzychCzestotliwosc)
             {
                 // Same rules as the expense standing orders: a null frequency is shown as
-                // Nieznana.
-                var czestotliwoscEnum = e.Value != null ? (Czestotliwosc)e.Value : Czestotliwosc.Nieznana;
+                // Nigdy.
+                var czestotliwoscEnum = e.Value != null ? (Czestotliwosc)e.Value : Czestotliwosc.Nigdy;
                 e.DisplayText = t(czestotliwoscEnum.GetEnumDescription());
             }
             else if (e.Column == gridColumnZlecStalPrzychKoniecZlecenia)
             {
-                var koniecZleceniaEnum = e.Value != null ? (KoniecZleceniaStalego)e.Value : KoniecZleceniaStalego.nigdy;
+                var koniecZleceniaEnum = e.Value != null ? (KoniecZleceniaStalego)e.Value : KoniecZleceniaStalego.Nieskonczonosc;
                 e.DisplayText = t(koniecZleceniaEnum.GetEnumDescription());
             }
             else if (e.Column == gridColumnZlecStalPrzychIloscDniDoWykonania)
@@ -267,7 +267,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
                     {
                         // One-off or unknown frequency leaves the days cell blank, as for
                         // expenses.
-                        if (vZlecStalPrzych.Czestotliwosc == Czestotliwosc.Nieznana || vZlecStalPrzych.Czestotliwosc == Czestotliwosc.Raz)
+                        if (vZlecStalPrzych.Czestotliwosc == Czestotliwosc.Nigdy || vZlecStalPrzych.Czestotliwosc == Czestotliwosc.UruchamianeRecznie)
                             e.DisplayText = null;
                         else
                             e.DisplayText = ((BazoweZlecenieStale)vZlecStalPrzych).IloscDniDoWykonania.HasValue ? ((BazoweZlecenieStale)vZlecStalPrzych).IloscDniDoWykonania.Value.ToString() : null;

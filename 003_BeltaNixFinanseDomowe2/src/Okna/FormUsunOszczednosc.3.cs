@@ -194,14 +194,14 @@ namespace BeltaNix.FinanseDomowe2.Okna
         {
             if (e.Column == zlecStalePrzelCzestotliwoscGridColumn)
             {
-                // An empty cell is shown as the translated description of Nieokreslona.
-                var t = e.Value != null ? (Czestotliwosc)e.Value : Czestotliwosc.Nieokreslona;
+                // An empty cell is shown as the translated description of Nigdy.
+                var t = e.Value != null ? (Czestotliwosc)e.Value : Czestotliwosc.Nigdy;
                 e.DisplayText = this.t(t.GetEnumDescription());
             }
             else if (e.Column == zlecStalePrzelKoniecZleceniaGridColumn)
             {
                 // An empty end setting is shown as the translated description of Nigdy.
-                var t = e.Value != null ? (KoniecZleceniaStalego)e.Value : KoniecZleceniaStalego.Nigdy;
+                var t = e.Value != null ? (KoniecZleceniaStalego)e.Value : KoniecZleceniaStalego.Nieskonczonosc;
                 e.DisplayText = this.t(t.GetEnumDescription());
             }
             else if (e.Column == zlecStalePrzelIloscDniDoWykonaniaGridColumn && e.ListSourceRowIndex >= 0 && e.ListSourceRowIndex < ZleceniaStalePrzelewowPowiazaneZOszczednoscia.Count)
@@ -211,7 +211,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
                 {
                     // For an undefined or hourly frequency, the days-to-execution cell is left
                     // empty even when a value is stored.
-                    if (z.Czestotliwosc == Czestotliwosc.Nieokreslona || z.Czestotliwosc == Czestotliwosc.Godzinowo)
+                    if (z.Czestotliwosc == Czestotliwosc.Nigdy || z.Czestotliwosc == Czestotliwosc.UruchamianeRecznie)
                     {
                         e.DisplayText = null;
                     }

@@ -538,7 +538,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
                         e.Appearance.BackColor = UstawieniaProgramu.KolorPlatnosciZeZleceniaStalego;
                         e.Appearance.ForeColor = Color.Black;
                     }
-                    else if (obj.TypPrzychodu == TypPrzychodu.PlanowanaPlatnosc)
+                    else if (obj.TypPrzychodu == TypPrzychodu.Planowany)
                     {
                         e.Appearance.BackColor = UstawieniaProgramu.KolorPlatnosciZPlanowanejPlatnosci;
                         e.Appearance.ForeColor = Color.Black;

@@ -596,12 +596,12 @@ namespace BeltaNix.FinanseDomowe2.Okna
                         e.Appearance.BackColor = Color.FromArgb(253, 242, 241);
                         e.Appearance.ForeColor = Color.Black;
                     }
-                    else if (wyd.TypWydatku == TypWydatku.ZleceniaStałe)
+                    else if (wyd.TypWydatku == TypWydatku.ZlecenieStale)
                     {
                         e.Appearance.BackColor = UstawieniaProgramu.KolorPlatnosciZeZleceniaStalego;
                         e.Appearance.ForeColor = Color.Black;
                     }
-                    else if (wyd.TypWydatku == TypWydatku.PlanowanaPłatność)
+                    else if (wyd.TypWydatku == TypWydatku.Planowany)
                     {
                         e.Appearance.BackColor = UstawieniaProgramu.KolorPlatnosciZPlanowanejPlatnosci;
                         e.Appearance.ForeColor = Color.Black;

@@ -40,7 +40,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
 		{
 			switch(typZleceniaStalego)
 			{
-				case TypZleceniaStalego.ZlecenieStaleWydatek:
+				case TypZleceniaStalego.Wydatek:
 					group_Zawartosc.CaptionImageOptions.Image = zlecenia_stale_wyd_32x32;
 					Text = group_Zawartosc.Text = t("Zlecenia stałe wydatków");
 					// Columns are cleared before new ones are added so the designer's defaults
@@ -62,7 +62,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
 					gridLookUpEdit1View.CustomColumnSort += zleceniaStalePlatnosciGridView_CustomColumnSort;
 					break;
 
-				case TypZleceniaStalego.ZlecenieStalePrzychod:
+				case TypZleceniaStalego.Przychod:
 					group_Zawartosc.CaptionImageOptions.Image = zlecenia_stale_przych_32x32;
 					Text = group_Zawartosc.Text = t("Zlecenia stałe przychodów");
 					gridLookUpEdit1View.Columns.Clear();
@@ -82,12 +82,12 @@ namespace BeltaNix.FinanseDomowe2.Okna
 
 				// The savings and debt transfer types only set the caption and image. They bind no
 				// columns and no data source, so the lookup stays empty for them.
-				case TypZleceniaStalego.ZlecenieStaleOszczEdnosciowe:
+				case TypZleceniaStalego.PrzelewMiedzyOszczednosciami:
 					group_Zawartosc.CaptionImageOptions.Image = zlecenia_stale_przel_oszcz_32x32;
 					Text = group_Zawartosc.Text = t("Zlecenia stałe przelewów");
 					break;
 
-				case TypZleceniaStalego.ZlecenieStaleDlugowe:
+				case TypZleceniaStalego.PrzelewMiedzyDlugami:
 					group_Zawartosc.CaptionImageOptions.Image = zlecenia_stale_przel_dlug_32x32;
 					Text = group_Zawartosc.Text = t("Zlecenia stałe przelewów");
 					break;

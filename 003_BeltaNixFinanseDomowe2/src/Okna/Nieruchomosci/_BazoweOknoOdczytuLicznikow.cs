@@ -71,7 +71,7 @@ namespace BeltaNix.FinanseDomowe2.Okna.Nieruchomosci
             // changes the OK button text.
             switch (trybPracy)
             {
-                case TrybPracyOkna.dodaj:
+                case TrybPracyOkna.Dodawanie:
                     {
                         switch (TypLicznika)
                         {
@@ -97,7 +97,7 @@ namespace BeltaNix.FinanseDomowe2.Okna.Nieruchomosci
                         btn_OK.Text = t("Dodaj");
                     }
                     break;
-                case TrybPracyOkna.edytuj:
+                case TrybPracyOkna.Edycja:
                     {
                         switch (TypLicznika)
                         {

@@ -37,7 +37,7 @@ namespace BeltaNix.FinanseDomowe2.Okna.Okresy
 			// Edit mode keeps the period's index so that validation can leave it out.
 			if (okres is not null)
 			{
-				TrybPracy = DralaVel.FinanseDomowe2.TrybPracyOkna.Edytuj;
+				TrybPracy = DralaVel.FinanseDomowe2.TrybPracyOkna.Edycja;
 
 				TypOkresuEnum = okres.TypOkresuEnum;
 				DataRozpoczecia = okres.DataRozpoczecia;
@@ -47,7 +47,7 @@ namespace BeltaNix.FinanseDomowe2.Okna.Okresy
 			}
 			else
 			{
-				TrybPracy = DralaVel.FinanseDomowe2.TrybPracyOkna.Dodaj;
+				TrybPracy = DralaVel.FinanseDomowe2.TrybPracyOkna.Dodawanie;
 
 				TypOkresuEnum = OkresUzytkownikaEnum.Miesieczny;
 				DataRozpoczecia = DateTime.Now.Date;
@@ -94,11 +94,11 @@ namespace BeltaNix.FinanseDomowe2.Okna.Okresy
 		{
 			switch (TrybPracy)
 			{
-				case DralaVel.FinanseDomowe2.TrybPracyOkna.Dodaj:
+				case DralaVel.FinanseDomowe2.TrybPracyOkna.Dodawanie:
 					btn_OK.Text = t("Dodaj");
 					group_Zawartosc.Text = t("Dodaj nowy okres rozliczeniowy");
 					break;
-				case DralaVel.FinanseDomowe2.TrybPracyOkna.Edytuj:
+				case DralaVel.FinanseDomowe2.TrybPracyOkna.Edycja:
 					btn_OK.Text = t("Zmień");
 					group_Zawartosc.Text = t("Edycja okresu rozliczeniowego");
 					break;

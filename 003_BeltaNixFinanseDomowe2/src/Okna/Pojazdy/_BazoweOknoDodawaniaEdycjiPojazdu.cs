@@ -74,10 +74,10 @@ namespace BeltaNix.FinanseDomowe2.Okna.Pojazdy
 			// Edit mode keeps the default OK caption. Any other mode throws.
 			switch (trybPracy)
 			{
-				case DralaVel.FinanseDomowe2.TrybPracyOkna.Dodaj:
+				case DralaVel.FinanseDomowe2.TrybPracyOkna.Dodawanie:
 					btn_OK.Text = t("Dodaj");
 					break;
-				case DralaVel.FinanseDomowe2.TrybPracyOkna.Edytuj:
+				case DralaVel.FinanseDomowe2.TrybPracyOkna.Edycja:
 					break;
 				default:
 					throw new NotSupportedException("Nieznany tryb pracy");
