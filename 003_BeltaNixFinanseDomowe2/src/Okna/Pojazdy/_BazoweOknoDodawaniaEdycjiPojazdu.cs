@@ -20,7 +20,7 @@ namespace BeltaNix.FinanseDomowe2.Okna.Pojazdy
 	/// Base for vehicle add/edit dialogs. Subclasses must override zwrocObslugiwanyTypPojazdu, or
 	/// reading TypPojazdu throws.
 	/// </summary>
-	public class _BazoweOknoDodawaniaEdycjiPojazdu : DralaVel.FinanseDomowe2.Okna.BazoweOknoOKCancel
+	public class _BazoweOknoDodawaniaEdycjiPojazdu : BeltaNix.FinanseDomowe2.Okna.BazoweOknoOKCancel
 	{
 		protected dynamic prezenter;
 		protected DralaVel.FinanseDomowe2.TrybPracyOkna _trybPracy;

@@ -2,7 +2,7 @@ using System.Windows.Forms;
 
 namespace BeltaNix.FinanseDomowe2.Okna.PrzedzialDat
 {
-	public class FormPrzedzialyDat : DralaVel.FinanseDomowe2.Okna.BazoweOknoOKCancel
+	public class FormPrzedzialyDat : BeltaNix.FinanseDomowe2.Okna.BazoweOknoOKCancel
 	{
 		private System.ComponentModel.IContainer components;
 
