@@ -20,6 +20,7 @@ using DralaVel.Okna;
 using DralaVel.Kontrolki;
 using DralaVel.FinanseDomowe2.MVP.Models;
 using BeltaNix.FinanseDomowe2.Properties;
+using DralaVel.Wspolne;
 
 namespace BeltaNix.FinanseDomowe2.Okna
 {

@@ -16,6 +16,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
+using DralaVel.Wspolne;
 
 namespace BeltaNix.FinanseDomowe2.Okna
 {

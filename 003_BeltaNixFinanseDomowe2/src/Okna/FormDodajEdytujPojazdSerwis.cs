@@ -19,6 +19,7 @@ using System.ComponentModel;
 using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
+using DralaVel.Wspolne;
 
 namespace BeltaNix.FinanseDomowe2.Okna
 {

@@ -10,6 +10,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
     using BeltaNix.FinanseDomowe2.Kontrolki.Pojazdy.Spalanie;
     using DralaVel.FinanseDomowe2;
     using DralaVel.FinanseDomowe2.BLL;
+    using DralaVel.Wspolne;
     using DralaVel.FinanseDomowe2.DAL.BazaDanych;
     using DralaVel.FinanseDomowe2.DAL.Encje;
     using DralaVel.FinanseDomowe2.MVP.Models;
@@ -393,26 +394,26 @@ namespace BeltaNix.FinanseDomowe2.Okna
             {
                 switch (rodzajPaliwa)
                 {
-                    case RodzajPaliwa.Benzyna:
-                    case RodzajPaliwa.Elektryczny:
-                    case RodzajPaliwa.ON:
-                    case RodzajPaliwa.LPG:
-                    case RodzajPaliwa.CNG:
-                    case RodzajPaliwa.Wodor:
-                    case RodzajPaliwa.Metan:
+                    case DralaVel.FinanseDomowe2.RodzajPaliwa.Benzyna:
+                    case DralaVel.FinanseDomowe2.RodzajPaliwa.Prad:
+                    case DralaVel.FinanseDomowe2.RodzajPaliwa.OlejNapedowy:
+                    case DralaVel.FinanseDomowe2.RodzajPaliwa.LPG:
+                    case DralaVel.FinanseDomowe2.RodzajPaliwa.CNG:
+                    case DralaVel.FinanseDomowe2.RodzajPaliwa.Wodor:
+                    case DralaVel.FinanseDomowe2.RodzajPaliwa.Nafta:
                         zmianaWysokosci += wydatki2GridLookUpEdit.Height * 3;
                         zmianaWysokosci += wydatki3GridLookUpEdit.Height * 3;
                         zmianaWysokosci += labelControlJezeliOsobno.Height;
                         break;
-                    case RodzajPaliwa.BenzynaLPG:
-                    case RodzajPaliwa.Etanol:
-                    case RodzajPaliwa.OlejNapedowyRzepakowy:
-                    case RodzajPaliwa.AdBlue:
-                    case RodzajPaliwa.HB:
-                    case RodzajPaliwa.ElektrycznyON:
+                    case DralaVel.FinanseDomowe2.RodzajPaliwa.BenzynaLPG:
+                    case DralaVel.FinanseDomowe2.RodzajPaliwa.BenzynaCNG:
+                    case DralaVel.FinanseDomowe2.RodzajPaliwa.OlejNapedowyCNG:
+                    case DralaVel.FinanseDomowe2.RodzajPaliwa.OlejNapedowyAdBlue:
+                    case DralaVel.FinanseDomowe2.RodzajPaliwa.BenzynaPrad:
+                    case DralaVel.FinanseDomowe2.RodzajPaliwa.OlejNapedowyPrad:
                         zmianaWysokosci += wydatki3GridLookUpEdit.Height * 3;
                         break;
-                    case RodzajPaliwa.ElektrycznyBenzyna:
+                    case DralaVel.FinanseDomowe2.RodzajPaliwa.BenzynaLPGPrad:
                         break;
                     default:
                         throw new NotSupportedException($"{t("Nieobsługiwany rodzaj paliwa")} '{rodzajPaliwa}'");
@@ -456,8 +457,8 @@ namespace BeltaNix.FinanseDomowe2.Okna
             {
                 switch (rodzajPaliwa)
                 {
-                    case RodzajPaliwa.BenzynaLPG:
-                    case RodzajPaliwa.Etanol:
+                    case DralaVel.FinanseDomowe2.RodzajPaliwa.BenzynaLPG:
+                    case DralaVel.FinanseDomowe2.RodzajPaliwa.BenzynaCNG:
                         labelControlRT1.Text = t("Benzyna");
                         labelControlRT1.Visible = true;
                         imageComboBoxEditRodzajTankowania1.Visible = true;
@@ -473,7 +474,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
                         imageComboBoxEditRodzajTankowania3.Visible = false;
                         imageComboBoxEditRodzajTankowania3.Enabled = false;
                         break;
-                    case RodzajPaliwa.OlejNapedowyRzepakowy:
+                    case DralaVel.FinanseDomowe2.RodzajPaliwa.OlejNapedowyCNG:
                         labelControlRT1.Text = t("Ropa");
                         labelControlRT1.Visible = true;
                         imageComboBoxEditRodzajTankowania1.Visible = true;
@@ -489,7 +490,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
                         imageComboBoxEditRodzajTankowania3.Visible = false;
                         imageComboBoxEditRodzajTankowania3.Enabled = false;
                         break;
-                    case RodzajPaliwa.AdBlue:
+                    case DralaVel.FinanseDomowe2.RodzajPaliwa.OlejNapedowyAdBlue:
                         labelControlRT1.Text = t("Ropa");
                         labelControlRT1.Visible = true;
                         imageComboBoxEditRodzajTankowania1.Visible = true;
@@ -505,7 +506,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
                         imageComboBoxEditRodzajTankowania3.Visible = false;
                         imageComboBoxEditRodzajTankowania3.Enabled = false;
                         break;
-                    case RodzajPaliwa.HB:
+                    case DralaVel.FinanseDomowe2.RodzajPaliwa.BenzynaPrad:
                         labelControlRT1.Text = t("Benzyna");
                         labelControlRT1.Visible = true;
                         imageComboBoxEditRodzajTankowania1.Visible = true;
@@ -521,7 +522,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
                         imageComboBoxEditRodzajTankowania3.Visible = false;
                         imageComboBoxEditRodzajTankowania3.Enabled = false;
                         break;
-                    case RodzajPaliwa.ElektrycznyON:
+                    case DralaVel.FinanseDomowe2.RodzajPaliwa.OlejNapedowyPrad:
                         labelControlRT1.Text = t("Ropa");
                         labelControlRT1.Visible = true;
                         imageComboBoxEditRodzajTankowania1.Visible = true;
@@ -537,7 +538,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
                         imageComboBoxEditRodzajTankowania3.Visible = false;
                         imageComboBoxEditRodzajTankowania3.Enabled = false;
                         break;
-                    case RodzajPaliwa.ElektrycznyBenzyna:
+                    case DralaVel.FinanseDomowe2.RodzajPaliwa.BenzynaLPGPrad:
                         labelControlRT1.Text = t("Benzyna");
                         labelControlRT1.Visible = true;
                         imageComboBoxEditRodzajTankowania1.Visible = true;
@@ -553,13 +554,13 @@ namespace BeltaNix.FinanseDomowe2.Okna
                         imageComboBoxEditRodzajTankowania3.Visible = true;
                         imageComboBoxEditRodzajTankowania3.Enabled = true;
                         break;
-                    case RodzajPaliwa.Benzyna:
-                    case RodzajPaliwa.Elektryczny:
-                    case RodzajPaliwa.ON:
-                    case RodzajPaliwa.LPG:
-                    case RodzajPaliwa.CNG:
-                    case RodzajPaliwa.Wodor:
-                    case RodzajPaliwa.Metan:
+                    case DralaVel.FinanseDomowe2.RodzajPaliwa.Benzyna:
+                    case DralaVel.FinanseDomowe2.RodzajPaliwa.Prad:
+                    case DralaVel.FinanseDomowe2.RodzajPaliwa.OlejNapedowy:
+                    case DralaVel.FinanseDomowe2.RodzajPaliwa.LPG:
+                    case DralaVel.FinanseDomowe2.RodzajPaliwa.CNG:
+                    case DralaVel.FinanseDomowe2.RodzajPaliwa.Wodor:
+                    case DralaVel.FinanseDomowe2.RodzajPaliwa.Nafta:
                         labelControlRT1.Text = $"";
                         labelControlRT1.Visible = false;
                         imageComboBoxEditRodzajTankowania1.Visible = true;
@@ -612,13 +613,13 @@ namespace BeltaNix.FinanseDomowe2.Okna
             {
                 switch (rodzajPaliwa)
                 {
-                    case RodzajPaliwa.Benzyna:
-                    case RodzajPaliwa.Elektryczny:
-                    case RodzajPaliwa.ON:
-                    case RodzajPaliwa.LPG:
-                    case RodzajPaliwa.CNG:
-                    case RodzajPaliwa.Wodor:
-                    case RodzajPaliwa.Metan:
+                    case DralaVel.FinanseDomowe2.RodzajPaliwa.Benzyna:
+                    case DralaVel.FinanseDomowe2.RodzajPaliwa.Prad:
+                    case DralaVel.FinanseDomowe2.RodzajPaliwa.OlejNapedowy:
+                    case DralaVel.FinanseDomowe2.RodzajPaliwa.LPG:
+                    case DralaVel.FinanseDomowe2.RodzajPaliwa.CNG:
+                    case DralaVel.FinanseDomowe2.RodzajPaliwa.Wodor:
+                    case DralaVel.FinanseDomowe2.RodzajPaliwa.Nafta:
                         labelControlW1.Text = $"{t("Wydatek")}:";
                         labelControlW1.Visible = true;
                         wydatki1GridLookUpEdit.Visible = true;
@@ -636,11 +637,11 @@ namespace BeltaNix.FinanseDomowe2.Okna
 
                         labelControlJezeliOsobno.Visible = false;
                         break;
-                    case RodzajPaliwa.BenzynaLPG:
-                    case RodzajPaliwa.Etanol:
-                    case RodzajPaliwa.OlejNapedowyRzepakowy:
-                    case RodzajPaliwa.HB:
-                    case RodzajPaliwa.ElektrycznyON:
+                    case DralaVel.FinanseDomowe2.RodzajPaliwa.BenzynaLPG:
+                    case DralaVel.FinanseDomowe2.RodzajPaliwa.BenzynaCNG:
+                    case DralaVel.FinanseDomowe2.RodzajPaliwa.OlejNapedowyCNG:
+                    case DralaVel.FinanseDomowe2.RodzajPaliwa.BenzynaPrad:
+                    case DralaVel.FinanseDomowe2.RodzajPaliwa.OlejNapedowyPrad:
 
                         labelControlW1.Text = $"{t("Wydatek")}:";
                         labelControlW1.Visible = true;
@@ -660,7 +661,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
                         labelControlJezeliOsobno.Visible = true;
                         labelControlJezeliOsobno.Text = t("Jeżeli za paliwa płacono osobno");
                         break;
-                    case RodzajPaliwa.AdBlue:
+                    case DralaVel.FinanseDomowe2.RodzajPaliwa.OlejNapedowyAdBlue:
                         labelControlW1.Text = $"{t("Wydatek")}:";
                         labelControlW1.Visible = true;
                         wydatki1GridLookUpEdit.Visible = true;
@@ -679,7 +680,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
                         labelControlJezeliOsobno.Visible = true;
                         labelControlJezeliOsobno.Text = t("Jeżeli za AdBlue płacono osobno");
                         break;
-                    case RodzajPaliwa.ElektrycznyBenzyna:
+                    case DralaVel.FinanseDomowe2.RodzajPaliwa.BenzynaLPGPrad:
                         labelControlW1.Text = $"{t("Wydatek")}:";
                         labelControlW1.Visible = true;
                         wydatki1GridLookUpEdit.Visible = true;

@@ -8,6 +8,7 @@ using DralaVel.FinanseDomowe2.MVP.Views;
 using System;
 using System.Windows.Forms;
 using static System.Math;
+using DralaVel.Wspolne;
 
 namespace BeltaNix.FinanseDomowe2.Okna
 {

@@ -10,6 +10,7 @@ using System.ComponentModel;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using DralaVel.FinanseDomowe2.BLL;
+using DralaVel.Wspolne;
 
 namespace BeltaNix.FinanseDomowe2.Okna.Nieruchomosci
 {
