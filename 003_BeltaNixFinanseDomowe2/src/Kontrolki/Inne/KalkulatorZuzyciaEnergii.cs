@@ -26,58 +26,6 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Inne
         private int splitterPosition;
 
         private System.ComponentModel.IContainer components;
-        private DevExpress.XtraEditors.SplitContainerControl splitContainerControl;
-        private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
-        private DevExpress.XtraGrid.GridControl gridControlUrzadzenia;
-        private DevExpress.XtraGrid.Views.Grid.GridView gridViewUrzadzenia;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumnUrzadzeniaPomieszczenie;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumnUrzadzeniaNazwa;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumnUrzadzeniaMoc;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumnUrzadzeniaIlosc;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumnUrzadzeniaCzasPracyGodz;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumnUrzadzeniaMin;
-        private System.Windows.Forms.TableLayoutPanel tableLayoutPanel2;
-        private DevExpress.XtraEditors.DropDownButton dropDownButtonDodaj;
-        private DevExpress.XtraBars.PopupMenu popupMenuDodaj;
-        private DevExpress.XtraBars.BarButtonItem barButtonItemPomieszczenie;
-        private DevExpress.XtraBars.BarButtonItem barButtonItemDodajUrzadzenie;
-        private DevExpress.XtraBars.BarManager barManager;
-        private DevExpress.XtraBars.BarDockControl barDockControlTop;
-        private DevExpress.XtraBars.BarDockControl barDockControlBottom;
-        private DevExpress.XtraBars.BarDockControl barDockControlLeft;
-        private DevExpress.XtraBars.BarDockControl barDockControlRight;
-        private DevExpress.XtraEditors.SimpleButton simpleButtonPomoc;
-        private System.Windows.Forms.TableLayoutPanel tableLayoutPanel3;
-        private System.Windows.Forms.TableLayoutPanel tableLayoutPanel4;
-        private DevExpress.XtraEditors.LabelControl labelControl1;
-        private DevExpress.XtraGrid.GridControl gridControlZuzycie;
-        private DevExpress.XtraEditors.TextEdit textEditCena1kWh;
-        private DevExpress.XtraEditors.LookUpEdit lookUpEditWaluty;
-        private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit repositoryItemTextEditNazwa;
-        private DevExpress.XtraEditors.Repository.RepositoryItemSpinEdit repositoryItemSpinEditMoc;
-        private DevExpress.XtraEditors.Repository.RepositoryItemSpinEdit repositoryItemSpinEditIlosc;
-        private DevExpress.XtraEditors.Repository.RepositoryItemSpinEdit repositoryItemSpinEditIleGodz;
-        private DevExpress.XtraEditors.Repository.RepositoryItemSpinEdit repositoryItemSpinEditIleMin;
-        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridView bandedGridViewZuzycie;
-        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn bandedGridColumnCzasPracyDzien;
-        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn bandedGridColumnZuzycieDzien;
-        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn bandedGridColumnKosztDzien;
-        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn bandedGridColumnCzasPracyTydzien;
-        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn bandedGridColumnZuzycieTydzien;
-        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn bandedGridColumnKosztTydzien;
-        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn bandedGridColumnCzasPracyMiesiac;
-        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn bandedGridColumnZuzycieMiesiac;
-        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn bandedGridColumnKosztMiesiac;
-        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn bandedGridColumnCzasPracyRok;
-        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn bandedGridColumnZuzycieRok;
-        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn bandedGridColumnKosztRok;
-        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn bandedGridColumnPomieszczenie;
-        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn bandedGridColumnUrzadzenie;
-        private DevExpress.XtraGrid.Views.BandedGrid.GridBand gridBandInfo;
-        private DevExpress.XtraGrid.Views.BandedGrid.GridBand gridBandDziennie;
-        private DevExpress.XtraGrid.Views.BandedGrid.GridBand gridBandTygodniowo;
-        private DevExpress.XtraGrid.Views.BandedGrid.GridBand gridBandMiesiecznie;
-        private DevExpress.XtraGrid.Views.BandedGrid.GridBand gridBandRocznie;
 
         /// <summary>
         /// Raised to ask the host to pause notifications; the host is expected to pair it with the

@@ -30,40 +30,6 @@ using Uzytkownik = DralaVel.FinanseDomowe2.BLL.Uzytkownik;
 namespace BeltaNix.FinanseDomowe2.Kontrolki.Nieruchomosci {
     public partial class ucZarzadzanieNieruchomosciami : BazowaKontrolkaZTlumaczem, IKolekcjeDoAnalizy {
         /// <summary>
-        /// Dane ustawienia kontrolki w czytelnej postaci.
-        /// </summary>
-        private string ustawieniaKontrolki;
-        /// <summary>
-        /// Główny view w postaci MVP.
-        /// </summary>
-        private IOknoGlowneView dane;
-
-        /// <summary>
-        /// Odczyty liczników dla nieruchomości.
-        /// </summary>
-        private BindingList<vNieruchomoscOdczytLicznika> odczytyLicznikow;
-        /// <summary>
-        /// Wyposażenie dla nieruchomości.
-        /// </summary>
-        private BindingList<vNieruchomoscInwentarz> inwentarz;
-        /// <summary>
-        /// Ubezpieczenia dla nieruchomości.
-        /// </summary>
-        private BindingList<vNieruchomoscUbezpieczenie> ubezpieczenia;
-        /// <summary>
-        /// Remonty dla nieruchomości.
-        /// </summary>
-        private BindingList<vNieruchomoscRemont> remonty;
-        /// <summary>
-        /// Płatności dla nieruchomości.
-        /// </summary>
-        private BindingList<vNieruchomoscPlatnosc> platnosci;
-        /// <summary>
-        /// Wybrana nieruchomość.
-        /// </summary>
-        private vNieruchomosc _WybranaNieruchomosc;
-
-        /// <summary>
         /// Odczyty liczników wyświetlane w kontrolce.
         /// </summary>
         private readonly BindingList<vNieruchomoscOdczytLicznika> odczytyLicznikowWyswietlane = new BindingList<vNieruchomoscOdczytLicznika>();
@@ -83,22 +49,6 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Nieruchomosci {
         /// Płatności wyświetlane w kontrolce.
         /// </summary>
         private readonly BindingList<ICzescWspolna_vWydatekvPrzychod> platnosciWyswietlane = new BindingList<ICzescWspolna_vWydatekvPrzychod>();
-
-        /// <summary>
-        /// Kontrolka MVP.
-        /// </summary>
-        public IOknoGlowneView DataSource {
-            set { dane = value; }
-        }
-
-        public BindingList<vNieruchomosc> Nieruchomosci { get; set; }
-
-        /// <summary>
-        /// Aktualnie wybrana nieruchomość.
-        /// </summary>
-        public vNieruchomosc WybranaNieruchomosc {
-            get { return _WybranaNieruchomosc; }
-        }
 
         /// <summary>
         /// Aktualnie zalogowany użytkownik.

@@ -29,12 +29,8 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Nieruchomosci
 {
     public partial class ucZarzadzanieNieruchomosciami : BazowaKontrolkaZTlumaczem, IKolekcjeDoAnalizy
     {
-        private readonly BindingList<vNieruchomoscOdczytLicznika> odczytyLicznikowWyswietlane;
-        private readonly BindingList<vNieruchomoscUbezpieczenie> ubezpieczeniaWyswietlane;
 
-        public BindingList<vNieruchomosc> Nieruchomosci { get; set; }
 
-        public vNieruchomoscRemont WybranyRemont => ObslugaXtraGridView.PobierzWybranyWierszZGrida<vNieruchomoscRemont>(gridViewRemonty);
 
         private void remontyGridView_CustomSummaryCalculate(object sender, CustomSummaryEventArgs e)
         {

@@ -292,7 +292,6 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Nieruchomosci
             return zwrot.ToArray();
         }
 
-        public DralaVel.FinanseDomowe2.BLL.Uzytkownik ZalogowanyUzytkownik => dane.ZalogowanyUzytkownik;
 
         #region Implementacja IKolekcjeDoAnalizy
 

@@ -306,7 +306,6 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Nieruchomosci
 
         #region KONTROLKI
 
-        private IContainer components;
         private SplitContainerControl splitContainerControl;
         private GridControl gridControlNieruchomosci;
         private TileView tileViewNieruchomosci;

@@ -30,14 +30,6 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Pojazdy
 	/// </summary>
 	public partial class ucKosztyUtrzymaniaPojazdow : BazowaKontrolkaZTlumaczem, IKolekcjeDoAnalizy
 	{
-		IOknoGlowneView dane;
-
-		System.Windows.Forms.TableLayoutPanel tableLayoutPanelPodsumowanie;
-		private DevExpress.XtraTab.XtraTabPage inneKosztyXtraTabPage;
-		System.Windows.Forms.TableLayoutPanel tableLayoutPanelPlatnosciPzyciskiFiltrow;
-		private DevExpress.XtraGrid.Views.Grid.GridView gridViewPlatnosci;
-		private DevExpress.XtraGrid.Columns.GridColumn kwotaPlatnoscGridColumn;
-		private System.Windows.Forms.TableLayoutPanel tableLayoutPanelPlatnosci;
 
 		#region zdarzenia grida z Platnosciami
 		/// <summary>

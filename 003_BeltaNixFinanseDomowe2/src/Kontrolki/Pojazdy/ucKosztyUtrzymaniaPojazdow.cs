@@ -324,7 +324,6 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Pojazdy
 
         #region Kontrolki
 
-        private IContainer components;
         private SplitContainerControl splitContainerControl;
         private GridControl pojazdyGridControl;
         private LayoutView pojazdyLayoutView;

@@ -20,7 +20,6 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Wydatki
 {
 	public partial class ZakladkaOgraniczeniaWydatkow : BazowaKontrolkaNaZakladke, IZakladka
 	{
-		public OgraniczeniaWydatkow OgraniczeniaWydatkow { get; set; }
 
 		private List<vOgraniczenie> zwrocOgraniczeniaDlaWaluty(int idWaluta)
 		{

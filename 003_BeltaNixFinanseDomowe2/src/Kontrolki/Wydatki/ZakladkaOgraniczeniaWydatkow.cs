@@ -25,7 +25,6 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Wydatki
   [ToolboxItem(true)]
   public partial class ZakladkaOgraniczeniaWydatkow : BazowaKontrolkaNaZakladke, IZakladka
   {
-    private System.ComponentModel.IContainer components;
 
     #region Deklaracja kontrolek
     private DevExpress.XtraEditors.SplitContainerControl splitContainerControlOgraniczenia;
