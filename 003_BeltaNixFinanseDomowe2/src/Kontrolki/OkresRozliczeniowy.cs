@@ -142,7 +142,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki
             {
                 // Callers get a day count only for the free-length type. The spinner keeps its
                 // value otherwise but it is not reported.
-                if (TypOkresuEnum != OkresUzytkownikaEnum.Dowolna)
+                if (TypOkresuEnum != OkresUzytkownikaEnum.DowolnaLiczbaDni)
                 {
                     return null;
                 }
@@ -193,7 +193,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki
 
             // The default type is monthly. Assigning it raises EditValueChanged, which fills in
             // the period dates before the first display.
-            lookUpEditTypOkresu.EditValue = OkresUzytkownikaEnum.Miesieczna;
+            lookUpEditTypOkresu.EditValue = OkresUzytkownikaEnum.Miesieczny;
 
             labelControl1.Text = $"{t("Typ okresu")}:";
             labelControl3.Text = $"{t("Przesunięcie")}:";
@@ -209,8 +209,8 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki
             odswiezKontrolkeZOkresami();
             // The day-count controls apply only to the free-length type. LiczbaDni also returns
             // null for every other type.
-            labelControl2.Enabled = TypOkresuEnum == OkresUzytkownikaEnum.Dowolna;
-            spinEditLiczbaDni.Enabled = TypOkresuEnum == OkresUzytkownikaEnum.Dowolna;
+            labelControl2.Enabled = TypOkresuEnum == OkresUzytkownikaEnum.DowolnaLiczbaDni;
+            spinEditLiczbaDni.Enabled = TypOkresuEnum == OkresUzytkownikaEnum.DowolnaLiczbaDni;
         }
 
         private void spinEditIloscPrzesuniecie_EditValueChanged(object sender, EventArgs e)
@@ -232,7 +232,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki
 
             switch (TypOkresuEnum)
             {
-                case OkresUzytkownikaEnum.Dowolna:
+                case OkresUzytkownikaEnum.DowolnaLiczbaDni:
                     LiczbaDniProgram = (int)spinEditLiczbaDni.Value;
                     // The previous and next periods are the same length as the current one and sit
                     // directly before and after it. Example: 10 days from 1 May gives 21–30 Apr,
@@ -261,7 +261,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki
                     }
                     break;
 
-                case OkresUzytkownikaEnum.Miesieczna:
+                case OkresUzytkownikaEnum.Miesieczny:
                     // The day is always 1 before any month arithmetic. End of month comes from
                     // DaysInMonth, so February and leap years are covered.
                     poprzedniOkresPoczatek = new DateTime(dataToday.AddMonths(-1).Year, dataToday.AddMonths(-1).Month, 1);
@@ -282,7 +282,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki
                     LiczbaDniProgram = 28; //co najmniej!
                     break;
 
-                case OkresUzytkownikaEnum.Kwartalna:
+                case OkresUzytkownikaEnum.Dwumiesieczny:
                     // Each period here spans two calendar months. The previous one starts two
                     // months back, and the next one starts two months ahead.
                     poprzedniOkresPoczatek = new DateTime(dataToday.AddMonths(-2).Year, dataToday.AddMonths(-2).Month, 1);
@@ -305,7 +305,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki
                     LiczbaDniProgram = Math.Min((poprzedniOkresKoniec - poprzedniOkresPoczatek).Days, Math.Min((aktualnyOkresKoniec - aktualnyOkresPoczatek).Days, (nastepnyOkresKoniec - nastepnyOkresPoczatek).Days));
                     break;
 
-                case OkresUzytkownikaEnum.Tygodniowa:
+                case OkresUzytkownikaEnum.Tygodniowy:
                     // DayNames always holds seven entries, so this is 7 under any culture.
                     int dniWtygodniu = CurrentCultureInfo.DateTimeFormat.DayNames.Length;
                     // DayOfWeek numbers Sunday as 0, and this maps it to 7 so weeks run Monday to
@@ -329,7 +329,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki
                     LiczbaDniProgram = dniWtygodniu;
                     break;
 
-                case OkresUzytkownikaEnum.Sezonowa:
+                case OkresUzytkownikaEnum.Kwartalny:
                     // Calendar quarters are used here, with the previous and next quarters
                     // crossing the year boundary in Q1 and Q4.
                     var numerKwartalu = dataToday.Kwartal();
@@ -376,7 +376,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki
                     LiczbaDniProgram = Math.Min((poprzedniOkresKoniec - poprzedniOkresPoczatek).Days, Math.Min((aktualnyOkresKoniec - aktualnyOkresPoczatek).Days, (nastepnyOkresKoniec - nastepnyOkresPoczatek).Days));
                     break;
 
-                case OkresUzytkownikaEnum.Roczna:
+                case OkresUzytkownikaEnum.Roczny:
 
                     poprzedniOkresPoczatek = new DateTime(dataToday.AddYears(-1).Year, 1, 1);
                     poprzedniOkresKoniec = new DateTime(dataToday.AddYears(-1).Year, 12, DateTime.DaysInMonth(dataToday.AddYears(-1).Year, 12));
@@ -478,7 +478,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki
                 DateTime aktualnyKoniec = nastepnyOkresPoczatek.AddDays(Offset - 1);
                 switch (TypOkresuEnum)
                 {
-                    case OkresUzytkownikaEnum.Tygodniowa:
+                    case OkresUzytkownikaEnum.Tygodniowy:
                         // For weeks, the weekday name is more telling than a date at the frame
                         // edges.
                         labelControlDataPoczatek.Text = aktualnyPoczatek.ToString("dddd");

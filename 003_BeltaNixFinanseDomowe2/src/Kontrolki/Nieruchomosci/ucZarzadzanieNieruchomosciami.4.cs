@@ -344,7 +344,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Nieruchomosci
                     return Properties.Resources.prad_16x16;
                 case TypLicznika.Gaz:
                     return Properties.Resources.gaz_16x16;
-                case TypLicznika.Ciepło:
+                case TypLicznika.Cieplo:
                     return Properties.Resources.cieplo_16x16;
                 default:
                     throw new NotSupportedException(string.Format("Nieznany typ licznika '{0}'", typ));
@@ -381,7 +381,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Nieruchomosci
                     return t("Wskazania licznika prądu");
                 case TypLicznika.Gaz:
                     return t("Wskazania licznika gazu");
-                case TypLicznika.Ciepło:
+                case TypLicznika.Cieplo:
                     return t("Wskazania licznika ciepła");
                 default:
                     throw new NotSupportedException(string.Format("Nieznany typ licznika '{0}'", typ));
@@ -398,7 +398,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Nieruchomosci
                     return ucWykresDlaOdczytowLicznikaPradu;
                 case TypLicznika.Gaz:
                     return ucWykresDlaOdczytowLicznikaGazu;
-                case TypLicznika.Ciepło:
+                case TypLicznika.Cieplo:
                     return ucWykresDlaOdczytowLicznikaCiepla;
                 default:
                     throw new NotSupportedException(string.Format("Nieznany typ licznika '{0}'", typ));

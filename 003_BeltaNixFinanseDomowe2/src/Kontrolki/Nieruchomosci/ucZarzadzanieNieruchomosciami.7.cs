@@ -128,8 +128,8 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Nieruchomosci
             accordionControlElementPodsumowanie.Image = Properties.Resources.info_16x16;
             accordionContentContainerPodsumowanie.Height = tableLayoutPanelPodsumowanie.Height;
 
-            accordionControlElementLicznikPradu.Text = $"<b><size=+3>{zwrocTytulWykresu(TypLicznika.Elektryczny)}</size></b>";
-            accordionControlElementLicznikPradu.Image = PobierzObrazekDlaTypuLicznika(TypLicznika.Elektryczny);
+            accordionControlElementLicznikPradu.Text = $"<b><size=+3>{zwrocTytulWykresu(TypLicznika.Prad)}</size></b>";
+            accordionControlElementLicznikPradu.Image = PobierzObrazekDlaTypuLicznika(TypLicznika.Prad);
             ucWykresDlaOdczytowLicznikaPradu.OdczytyLicznikow = odczytyLicznikowWyswietlane;
             ucWykresDlaOdczytowLicznikaPradu.OnMouseWheel += UcWykresDlaOdczytowLicznika_OnMouseWheel;
             accordionContentContainerLicznikPradu.Height = ucWykresDlaOdczytowLicznikaPradu.MinimumSize.Height;
@@ -146,8 +146,8 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Nieruchomosci
             ucWykresDlaOdczytowLicznikaWody.OnMouseWheel += UcWykresDlaOdczytowLicznika_OnMouseWheel;
             accordionContentContainerLicznikWody.Height = ucWykresDlaOdczytowLicznikaWody.MinimumSize.Height;
 
-            accordionControlElementLicznikCiepla.Text = $"<b><size=+3>{zwrocTytulWykresu(TypLicznika.Ciepło)}</size></b>";
-            accordionControlElementLicznikCiepla.Image = PobierzObrazekDlaTypuLicznika(TypLicznika.Ciepło);
+            accordionControlElementLicznikCiepla.Text = $"<b><size=+3>{zwrocTytulWykresu(TypLicznika.Cieplo)}</size></b>";
+            accordionControlElementLicznikCiepla.Image = PobierzObrazekDlaTypuLicznika(TypLicznika.Cieplo);
             ucWykresDlaOdczytowLicznikaCiepla.OdczytyLicznikow = odczytyLicznikowWyswietlane;
             ucWykresDlaOdczytowLicznikaCiepla.OnMouseWheel += UcWykresDlaOdczytowLicznika_OnMouseWheel;
             accordionContentContainerLicznikCiepla.Height = ucWykresDlaOdczytowLicznikaCiepla.MinimumSize.Height;

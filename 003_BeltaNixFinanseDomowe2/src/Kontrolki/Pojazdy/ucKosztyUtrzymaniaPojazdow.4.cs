@@ -67,7 +67,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Pojazdy
 
                         // Dual-fuel types show a second quantity and price pair at indexes 2 and
                         // 3, after the primary pair at 0 and 1.
-                        case RodzajPaliwa.Benzyna_Gaz:
+                        case RodzajPaliwa.BenzynaLPG:
                             gridColumnPojazdTankowanieIlosc1.Caption = $"{t("Benzyna")} [l]";
                             gridColumnPojazdTankowanieCena1.Caption = t("Cena litra benzyny");
                             gridColumnPojazdTankowanieIlosc2.Caption = $"{t("Gaz")} [l]";
@@ -80,7 +80,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Pojazdy
                             gridColumnPojazdTankowanieCena2.OptionsColumn.ShowInCustomizationForm = true;
                             break;
 
-                        case RodzajPaliwa.Benzyna_Hybryda:
+                        case RodzajPaliwa.BenzynaCNG:
                             gridColumnPojazdTankowanieIlosc1.Caption = $"{t("Benzyna")} [l]";
                             gridColumnPojazdTankowanieCena1.Caption = t("Cena litra benzyny");
                             gridColumnPojazdTankowanieIlosc2.Caption = $"{t("Gaz")} [l]";
@@ -98,7 +98,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Pojazdy
                             gridColumnPojazdTankowanieCena1.Caption = t("Cena litra ropy");
                             break;
 
-                        case RodzajPaliwa.OlejNapedowy_Gaz:
+                        case RodzajPaliwa.OlejNapedowyCNG:
                             gridColumnPojazdTankowanieIlosc1.Caption = $"{t("Olej napędowy")} [l]";
                             gridColumnPojazdTankowanieCena1.Caption = t("Cena litra ropy");
                             gridColumnPojazdTankowanieIlosc2.Caption = $"{t("Gaz")} [l]";
@@ -111,7 +111,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Pojazdy
                             gridColumnPojazdTankowanieCena2.OptionsColumn.ShowInCustomizationForm = true;
                             break;
 
-                        case RodzajPaliwa.OlejNapedowy_AdBlue:
+                        case RodzajPaliwa.OlejNapedowyAdBlue:
                             gridColumnPojazdTankowanieIlosc1.Caption = $"{t("Olej napędowy")} [l]";
                             gridColumnPojazdTankowanieCena1.Caption = t("Cena litra ropy");
                             gridColumnPojazdTankowanieIlosc2.Caption = $"{t("AdBlue")} [l]";
@@ -124,7 +124,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Pojazdy
                             gridColumnPojazdTankowanieCena2.OptionsColumn.ShowInCustomizationForm = true;
                             break;
 
-                        case RodzajPaliwa.Hybryda_Prad:
+                        case RodzajPaliwa.BenzynaPrad:
                             gridColumnPojazdTankowanieIlosc1.Caption = $"{t("Benzyna")} [l]";
                             gridColumnPojazdTankowanieCena1.Caption = t("Cena litra benzyny");
                             gridColumnPojazdTankowanieIlosc2.Caption = $"{t("Prąd")} [kWh]";
@@ -137,7 +137,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Pojazdy
                             gridColumnPojazdTankowanieCena2.OptionsColumn.ShowInCustomizationForm = true;
                             break;
 
-                        case RodzajPaliwa.Hybryda_Diesel:
+                        case RodzajPaliwa.OlejNapedowyPrad:
                             gridColumnPojazdTankowanieIlosc1.Caption = $"{t("Olej napędowy")} [l]";
                             gridColumnPojazdTankowanieCena1.Caption = t("Cena litra ropy");
                             gridColumnPojazdTankowanieIlosc2.Caption = $"{t("Prąd")} [kWh]";
@@ -151,7 +151,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Pojazdy
                             break;
 
                         // Only this fuel type uses the third pair, at indexes 4 and 5.
-                        case RodzajPaliwa.Multi_Paliwo:
+                        case RodzajPaliwa.BenzynaLPGPrad:
                             gridColumnPojazdTankowanieIlosc1.Caption = $"{t("Benzyna")} [l]";
                             gridColumnPojazdTankowanieCena1.Caption = t("Cena litra benzyny");
                             gridColumnPojazdTankowanieIlosc2.Caption = $"{t("Gaz")} [l]";
@@ -172,7 +172,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Pojazdy
                             gridColumnPojazdTankowanieCena3.OptionsColumn.ShowInCustomizationForm = true;
                             break;
 
-                        case RodzajPaliwa.Gaz:
+                        case RodzajPaliwa.CNG:
                             gridColumnPojazdTankowanieIlosc1.Caption = $"{t("Gaz")} [l]";
                             gridColumnPojazdTankowanieCena1.Caption = t("Cena litra gazu");
                             break;

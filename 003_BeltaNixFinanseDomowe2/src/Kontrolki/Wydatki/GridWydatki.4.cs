@@ -262,7 +262,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Wydatki
 
                 #region Paliwa: [PB + LPG]
 
-                case RodzajPaliwa.BenzynaGaz:
+                case RodzajPaliwa.BenzynaLPG:
 
                     #region Kolumna: [ILOSC_1]
 
@@ -302,7 +302,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Wydatki
 
                 #region Paliwa: [PB + GPB]
 
-                case RodzajPaliwa.BenzynaGazPBG:
+                case RodzajPaliwa.BenzynaCNG:
 
                     #region Kolumna: [ILOSC_1]
 
@@ -360,7 +360,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Wydatki
 
                 #region Paliwa: [ON + LPG]
 
-                case RodzajPaliwa.OlejNapedowyGaz:
+                case RodzajPaliwa.OlejNapedowyCNG:
 
                     #region Kolumna: [ILOSC_1]
 
@@ -514,7 +514,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Wydatki
 
                 #region Paliwa: [PB + LPG + ELEKTRYK]
 
-                case RodzajPaliwa.BenzynaGazPrad:
+                case RodzajPaliwa.BenzynaLPGPrad:
 
                     #region Kolumna: [ILOSC_1]
 
@@ -572,7 +572,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Wydatki
 
                 #region Paliwa: [LPG]
 
-                case RodzajPaliwa.Gaz:
+                case RodzajPaliwa.LPG:
 
                     #region Kolumna: [ILOSC_1]
 
@@ -592,7 +592,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Wydatki
 
                 #region Paliwa: [GPB]
 
-                case RodzajPaliwa.GazPetrolowy:
+                case RodzajPaliwa.CNG:
 
                     #region Kolumna: [ILOSC_1]
 

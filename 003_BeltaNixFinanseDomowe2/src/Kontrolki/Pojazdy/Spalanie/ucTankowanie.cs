@@ -129,7 +129,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Pojazdy.Spalanie
                 {
                     // A single-fuel kind uses only the first row. The other rows are hidden and
                     // disabled so that validation skips them.
-                    case RodzajPaliwa.benzyna14:
+                    case RodzajPaliwa.Benzyna:
                         ucTankowanieWiersz1.Nazwa = Przetlumacz(@"Średnie zużycie benzyny");
                         ucTankowanieWiersz1.Jednostka = Przetlumacz(@"litrów/100km");
                         ucTankowanieWiersz1.Visible = true;
@@ -150,7 +150,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Pojazdy.Spalanie
 
                     // A dual-fuel kind uses two rows: row 1 for the primary fuel and row 2 for the
                     // gas.
-                    case RodzajPaliwa.benzyna14LPG:
+                    case RodzajPaliwa.BenzynaLPG:
                         ucTankowanieWiersz1.Nazwa = Przetlumacz(@"Średnie zużycie benzyny");
                         ucTankowanieWiersz1.Jednostka = Przetlumacz(@"litrów/100km");
                         ucTankowanieWiersz1.Visible = true;
@@ -167,7 +167,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Pojazdy.Spalanie
                         ucTankowanieWiersz3.Enabled = false;
                         break;
 
-                    case RodzajPaliwa.benzyna95E10LPG:
+                    case RodzajPaliwa.BenzynaCNG:
                         ucTankowanieWiersz1.Nazwa = Przetlumacz(@"Średnie zużycie benzyny");
                         ucTankowanieWiersz1.Jednostka = Przetlumacz(@"litrów/100km");
                         ucTankowanieWiersz1.Visible = true;
@@ -184,7 +184,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Pojazdy.Spalanie
                         ucTankowanieWiersz3.Enabled = false;
                         break;
 
-                    case RodzajPaliwa.olejNapedowyON:
+                    case RodzajPaliwa.OlejNapedowy:
                         ucTankowanieWiersz1.Nazwa = Przetlumacz(@"Średnie zużycie ropy");
                         ucTankowanieWiersz1.Jednostka = Przetlumacz(@"litrów/100km");
                         ucTankowanieWiersz1.Visible = true;
@@ -201,7 +201,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Pojazdy.Spalanie
                         ucTankowanieWiersz3.Enabled = false;
                         break;
 
-                    case RodzajPaliwa.olejNapedowyONLPG:
+                    case RodzajPaliwa.OlejNapedowyCNG:
                         ucTankowanieWiersz1.Nazwa = Przetlumacz(@"Średnie zużycie ropy");
                         ucTankowanieWiersz1.Jednostka = Przetlumacz(@"litrów/100km");
                         ucTankowanieWiersz1.Visible = true;
@@ -220,7 +220,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Pojazdy.Spalanie
 
                     // Row 2 holds the AdBlue consumption, entered in the same litres per 100 km
                     // unit as the diesel row.
-                    case RodzajPaliwa.olejNapedowyONAdBlue:
+                    case RodzajPaliwa.OlejNapedowyAdBlue:
                         ucTankowanieWiersz1.Nazwa = Przetlumacz(@"Średnie zużycie ropy");
                         ucTankowanieWiersz1.Jednostka = Przetlumacz(@"litrów/100km");
                         ucTankowanieWiersz1.Visible = true;
@@ -273,7 +273,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Pojazdy.Spalanie
 
                     // For this case the labels use hydrogen and the unit is litres per 100 km, the
                     // same as the liquid fuels.
-                    case RodzajPaliwa.NEDC:
+                    case RodzajPaliwa.Wodor:
                         ucTankowanieWiersz1.Nazwa = Przetlumacz(@"Średnie zużycie wodoru");
                         ucTankowanieWiersz1.Jednostka = Przetlumacz(@"litrów/100km");
                         ucTankowanieWiersz1.Visible = true;
@@ -291,7 +291,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Pojazdy.Spalanie
                         break;
 
                     // Electricity is the only single-fuel case with a kWh unit in the first row.
-                    case RodzajPaliwa.EV:
+                    case RodzajPaliwa.Prad:
                         ucTankowanieWiersz1.Nazwa = Przetlumacz(@"Średnie zużycie prądu");
                         ucTankowanieWiersz1.Jednostka = Przetlumacz(@"kWh/100km");
                         ucTankowanieWiersz1.Visible = true;
@@ -308,7 +308,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Pojazdy.Spalanie
                         ucTankowanieWiersz3.Enabled = false;
                         break;
 
-                    case RodzajPaliwa.nafta:
+                    case RodzajPaliwa.Nafta:
                         ucTankowanieWiersz1.Nazwa = Przetlumacz(@"Średnie zużycie nafty");
                         ucTankowanieWiersz1.Jednostka = Przetlumacz(@"litrów/100km");
                         ucTankowanieWiersz1.Visible = true;
@@ -327,7 +327,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Pojazdy.Spalanie
 
                     // This kind pairs petrol in row 1 with electricity in row 2, and the units
                     // differ between the rows: litres versus kWh.
-                    case RodzajPaliwa.benzynaE10:
+                    case RodzajPaliwa.BenzynaPrad:
                         ucTankowanieWiersz1.Nazwa = Przetlumacz(@"Średnie zużycie benzyny");
                         ucTankowanieWiersz1.Jednostka = Przetlumacz(@"litrów/100km");
                         ucTankowanieWiersz1.Visible = true;
@@ -346,7 +346,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Pojazdy.Spalanie
 
                     // This kind pairs diesel in row 1 with electricity in row 2, again with litres
                     // and kWh side by side.
-                    case RodzajPaliwa.olejNapedowyONE:
+                    case RodzajPaliwa.OlejNapedowyPrad:
                         ucTankowanieWiersz1.Nazwa = Przetlumacz(@"Średnie zużycie ropy");
                         ucTankowanieWiersz1.Jednostka = Przetlumacz(@"litrów/100km");
                         ucTankowanieWiersz1.Visible = true;
@@ -366,7 +366,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Pojazdy.Spalanie
                     // This is the only kind that shows all three rows: petrol, gas and
                     // electricity, in that order. The same row order is used by the price and
                     // amount methods, so Ilosc1..3 mean the same fuel across all modes.
-                    case RodzajPaliwa.benzyna95E10LPGE:
+                    case RodzajPaliwa.BenzynaLPGPrad:
                         ucTankowanieWiersz1.Nazwa = Przetlumacz(@"Średnie zużycie benzyny");
                         ucTankowanieWiersz1.Jednostka = Przetlumacz(@"litrów/100km");
                         ucTankowanieWiersz1.Visible = true;
@@ -424,7 +424,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Pojazdy.Spalanie
             {
                 switch (rodzajPaliwa)
                 {
-                    case RodzajPaliwa.benzyna14:
+                    case RodzajPaliwa.Benzyna:
                         ucTankowanieWiersz1.Nazwa = Przetlumacz(@"Benzyna");
                         // In this method the hidden rows' unit is an empty string, unlike the
                         // "/100km" used in consumption mode.
@@ -443,7 +443,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Pojazdy.Spalanie
                         ucTankowanieWiersz3.Enabled = false;
                         break;
 
-                    case RodzajPaliwa.benzyna14LPG:
+                    case RodzajPaliwa.BenzynaLPG:
                         ucTankowanieWiersz1.Nazwa = Przetlumacz(@"Benzyna");
                         ucTankowanieWiersz1.Jednostka = Przetlumacz(@"za litr");
                         ucTankowanieWiersz1.Visible = true;
@@ -460,7 +460,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Pojazdy.Spalanie
                         ucTankowanieWiersz3.Enabled = false;
                         break;
 
-                    case RodzajPaliwa.benzyna95E10LPG:
+                    case RodzajPaliwa.BenzynaCNG:
                         ucTankowanieWiersz1.Nazwa = Przetlumacz(@"Benzyna");
                         ucTankowanieWiersz1.Jednostka = Przetlumacz(@"za litr");
                         ucTankowanieWiersz1.Visible = true;
@@ -477,7 +477,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Pojazdy.Spalanie
                         ucTankowanieWiersz3.Enabled = false;
                         break;
 
-                    case RodzajPaliwa.olejNapedowyON:
+                    case RodzajPaliwa.OlejNapedowy:
                         ucTankowanieWiersz1.Nazwa = Przetlumacz(@"Olej napędowy");
                         ucTankowanieWiersz1.Jednostka = Przetlumacz(@"za litr");
                         ucTankowanieWiersz1.Visible = true;
@@ -494,7 +494,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Pojazdy.Spalanie
                         ucTankowanieWiersz3.Enabled = false;
                         break;
 
-                    case RodzajPaliwa.olejNapedowyONLPG:
+                    case RodzajPaliwa.OlejNapedowyCNG:
                         ucTankowanieWiersz1.Nazwa = Przetlumacz(@"Olej napędowy");
                         ucTankowanieWiersz1.Jednostka = Przetlumacz(@"za litr");
                         ucTankowanieWiersz1.Visible = true;
@@ -511,7 +511,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Pojazdy.Spalanie
                         ucTankowanieWiersz3.Enabled = false;
                         break;
 
-                    case RodzajPaliwa.olejNapedowyONAdBlue:
+                    case RodzajPaliwa.OlejNapedowyAdBlue:
                         ucTankowanieWiersz1.Nazwa = Przetlumacz(@"Olej napędowy");
                         ucTankowanieWiersz1.Jednostka = Przetlumacz(@"za litr");
                         ucTankowanieWiersz1.Visible = true;
@@ -562,7 +562,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Pojazdy.Spalanie
                         ucTankowanieWiersz3.Enabled = false;
                         break;
 
-                    case RodzajPaliwa.NEDC:
+                    case RodzajPaliwa.Wodor:
                         // Hydrogen is priced per litre here, which matches the litre unit used for
                         // it in the consumption and amount modes.
                         ucTankowanieWiersz1.Nazwa = Przetlumacz(@"Wodór");
@@ -581,7 +581,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Pojazdy.Spalanie
                         ucTankowanieWiersz3.Enabled = false;
                         break;
 
-                    case RodzajPaliwa.EV:
+                    case RodzajPaliwa.Prad:
                         ucTankowanieWiersz1.Nazwa = Przetlumacz(@"Prąd");
                         ucTankowanieWiersz1.Jednostka = Przetlumacz(@"za kWh");
                         ucTankowanieWiersz1.Visible = true;
@@ -598,7 +598,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Pojazdy.Spalanie
                         ucTankowanieWiersz3.Enabled = false;
                         break;
 
-                    case RodzajPaliwa.nafta:
+                    case RodzajPaliwa.Nafta:
                         ucTankowanieWiersz1.Nazwa = Przetlumacz(@"Nafta");
                         ucTankowanieWiersz1.Jednostka = Przetlumacz(@"za litr");
                         ucTankowanieWiersz1.Visible = true;
@@ -615,7 +615,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Pojazdy.Spalanie
                         ucTankowanieWiersz3.Enabled = false;
                         break;
 
-                    case RodzajPaliwa.benzynaE10:
+                    case RodzajPaliwa.BenzynaPrad:
                         ucTankowanieWiersz1.Nazwa = Przetlumacz(@"Benzyna");
                         ucTankowanieWiersz1.Jednostka = Przetlumacz(@"za litr");
                         ucTankowanieWiersz1.Visible = true;
@@ -632,7 +632,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Pojazdy.Spalanie
                         ucTankowanieWiersz3.Enabled = false;
                         break;
 
-                    case RodzajPaliwa.olejNapedowyONE:
+                    case RodzajPaliwa.OlejNapedowyPrad:
                         ucTankowanieWiersz1.Nazwa = Przetlumacz(@"Olej napędowy");
                         ucTankowanieWiersz1.Jednostka = Przetlumacz(@"za litr");
                         ucTankowanieWiersz1.Visible = true;
@@ -651,7 +651,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Pojazdy.Spalanie
 
                     // All three rows are used only for this kind, each priced separately: the
                     // first two per litre, the third per kWh.
-                    case RodzajPaliwa.benzyna95E10LPGE:
+                    case RodzajPaliwa.BenzynaLPGPrad:
                         ucTankowanieWiersz1.Nazwa = Przetlumacz(@"Benzyna");
                         ucTankowanieWiersz1.Jednostka = Przetlumacz(@"za litr");
                         ucTankowanieWiersz1.Visible = true;
@@ -705,7 +705,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Pojazdy.Spalanie
             {
                 switch (rodzajPaliwa)
                 {
-                    case RodzajPaliwa.benzyna14:
+                    case RodzajPaliwa.Benzyna:
                         ucTankowanieWiersz1.Nazwa = Przetlumacz(@"Benzyna");
                         ucTankowanieWiersz1.Jednostka = Przetlumacz(@"litrów");
                         ucTankowanieWiersz1.Visible = true;
@@ -722,7 +722,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Pojazdy.Spalanie
                         ucTankowanieWiersz3.Enabled = false;
                         break;
 
-                    case RodzajPaliwa.benzyna14LPG:
+                    case RodzajPaliwa.BenzynaLPG:
                         ucTankowanieWiersz1.Nazwa = Przetlumacz(@"Benzyna");
                         ucTankowanieWiersz1.Jednostka = Przetlumacz(@"litrów");
                         ucTankowanieWiersz1.Visible = true;
@@ -739,7 +739,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Pojazdy.Spalanie
                         ucTankowanieWiersz3.Enabled = false;
                         break;
 
-                    case RodzajPaliwa.benzyna95E10LPG:
+                    case RodzajPaliwa.BenzynaCNG:
                         ucTankowanieWiersz1.Nazwa = Przetlumacz(@"Benzyna");
                         ucTankowanieWiersz1.Jednostka = Przetlumacz(@"litrów");
                         ucTankowanieWiersz1.Visible = true;
@@ -756,7 +756,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Pojazdy.Spalanie
                         ucTankowanieWiersz3.Enabled = false;
                         break;
 
-                    case RodzajPaliwa.olejNapedowyON:
+                    case RodzajPaliwa.OlejNapedowy:
                         ucTankowanieWiersz1.Nazwa = Przetlumacz(@"Olej napędowy");
                         ucTankowanieWiersz1.Jednostka = Przetlumacz(@"litrów");
                         ucTankowanieWiersz1.Visible = true;
@@ -773,7 +773,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Pojazdy.Spalanie
                         ucTankowanieWiersz3.Enabled = false;
                         break;
 
-                    case RodzajPaliwa.olejNapedowyONLPG:
+                    case RodzajPaliwa.OlejNapedowyCNG:
                         ucTankowanieWiersz1.Nazwa = Przetlumacz(@"Olej napędowy");
                         ucTankowanieWiersz1.Jednostka = Przetlumacz(@"litrów");
                         ucTankowanieWiersz1.Visible = true;
@@ -790,7 +790,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Pojazdy.Spalanie
                         ucTankowanieWiersz3.Enabled = false;
                         break;
 
-                    case RodzajPaliwa.olejNapedowyONAdBlue:
+                    case RodzajPaliwa.OlejNapedowyAdBlue:
                         ucTankowanieWiersz1.Nazwa = Przetlumacz(@"Olej napędowy");
                         ucTankowanieWiersz1.Jednostka = Przetlumacz(@"litrów");
                         ucTankowanieWiersz1.Visible = true;
@@ -841,7 +841,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Pojazdy.Spalanie
                         ucTankowanieWiersz3.Enabled = false;
                         break;
 
-                    case RodzajPaliwa.NEDC:
+                    case RodzajPaliwa.Wodor:
                         ucTankowanieWiersz1.Nazwa = Przetlumacz(@"Wodór");
                         ucTankowanieWiersz1.Jednostka = Przetlumacz(@"litrów");
                         ucTankowanieWiersz1.Visible = true;
@@ -860,7 +860,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Pojazdy.Spalanie
 
                     // For electric vehicles the amount is entered in kWh, so Ilosc1 is an energy
                     // quantity rather than a volume.
-                    case RodzajPaliwa.EV:
+                    case RodzajPaliwa.Prad:
                         ucTankowanieWiersz1.Nazwa = Przetlumacz(@"Prąd");
                         ucTankowanieWiersz1.Jednostka = Przetlumacz(@"kWh");
                         ucTankowanieWiersz1.Visible = true;
@@ -877,7 +877,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Pojazdy.Spalanie
                         ucTankowanieWiersz3.Enabled = false;
                         break;
 
-                    case RodzajPaliwa.nafta:
+                    case RodzajPaliwa.Nafta:
                         ucTankowanieWiersz1.Nazwa = Przetlumacz(@"Nafta");
                         ucTankowanieWiersz1.Jednostka = Przetlumacz(@"litrów");
                         ucTankowanieWiersz1.Visible = true;
@@ -894,7 +894,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Pojazdy.Spalanie
                         ucTankowanieWiersz3.Enabled = false;
                         break;
 
-                    case RodzajPaliwa.benzynaE10:
+                    case RodzajPaliwa.BenzynaPrad:
                         ucTankowanieWiersz1.Nazwa = Przetlumacz(@"Benzyna");
                         ucTankowanieWiersz1.Jednostka = Przetlumacz(@"litrów");
                         ucTankowanieWiersz1.Visible = true;
@@ -911,7 +911,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Pojazdy.Spalanie
                         ucTankowanieWiersz3.Enabled = false;
                         break;
 
-                    case RodzajPaliwa.olejNapedowyONE:
+                    case RodzajPaliwa.OlejNapedowyPrad:
                         ucTankowanieWiersz1.Nazwa = Przetlumacz(@"Olej napędowy");
                         ucTankowanieWiersz1.Jednostka = Przetlumacz(@"litrów");
                         ucTankowanieWiersz1.Visible = true;
@@ -930,7 +930,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Pojazdy.Spalanie
 
                     // Three-row case: Ilosc1 holds petrol in litres, Ilosc2 holds gas in litres
                     // and Ilosc3 holds electricity in kWh.
-                    case RodzajPaliwa.benzyna95E10LPGE:
+                    case RodzajPaliwa.BenzynaLPGPrad:
                         ucTankowanieWiersz1.Nazwa = Przetlumacz(@"Benzyna");
                         ucTankowanieWiersz1.Jednostka = Przetlumacz(@"litrów");
                         ucTankowanieWiersz1.Visible = true;
