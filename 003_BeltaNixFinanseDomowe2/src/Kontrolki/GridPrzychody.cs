@@ -640,12 +640,12 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki
                         e.Appearance.BackColor = Color.FromArgb(229, 245, 229);
                         e.Appearance.ForeColor = System.Drawing.Color.Black;
                     }
-                    else if (obiekt.TypPrzychodu == TypPrzychodu.PrzychodZeZleceniaStalego)
+                    else if (obiekt.TypPrzychodu == TypPrzychodu.ZlecenieStale)
                     {
                         e.Appearance.BackColor = UstawieniaProgramu.KolorPlatnosciZeZleceniaStalego;
                         e.Appearance.ForeColor = System.Drawing.Color.Black;
                     }
-                    else if (obiekt.TypPrzychodu == TypPrzychodu.PrzychodZPlanowania)
+                    else if (obiekt.TypPrzychodu == TypPrzychodu.Planowany)
                     {
                         e.Appearance.BackColor = UstawieniaProgramu.KolorPlatnosciZPlanowanejPlatnosci;
                         e.Appearance.ForeColor = System.Drawing.Color.Black;

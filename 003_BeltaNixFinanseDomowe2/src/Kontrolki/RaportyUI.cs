@@ -216,16 +216,16 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki
                 // Must run before the module flags are applied. The flags then only remove tiles
                 // that ustawDokumenty added from the user settings.
                 ustawDokumenty();
-                this.PokazujHistorieOperacji = modulJestZalaczony(ModulWProgramie.ModulWykresHistoriaOperacji);
-                this.PokazujDlugi = modulJestZalaczony(ModulWProgramie.ModulDlugi);
-                this.PokazujLokaty = modulJestZalaczony(ModulWProgramie.ModulLokaty);
-                this.PokazujWspolczynnikaOszczedzania = modulJestZalaczony(ModulWProgramie.ModulTrendOszczedzania);
+                this.PokazujHistorieOperacji = modulJestZalaczony(ModulWProgramie.HistoriaOperacji);
+                this.PokazujDlugi = modulJestZalaczony(ModulWProgramie.EwidencjaDlugow);
+                this.PokazujLokaty = modulJestZalaczony(ModulWProgramie.Lokaty);
+                this.PokazujWspolczynnikaOszczedzania = modulJestZalaczony(ModulWProgramie.TrendOszczedzania);
                 // The transfer-history tile is enabled if either of the two transfer modules is
                 // enabled.
-                this.PokazujHistoriePrzelewow = modulJestZalaczony(ModulWProgramie.ModulHistoriaPrzelewow) || modulJestZalaczony(ModulWProgramie.ModulHistoriaPrzelewowOszczednosci);
-                this.PokazujWierzytelnosci = modulJestZalaczony(ModulWProgramie.ModulWierzytelnosci);
+                this.PokazujHistoriePrzelewow = modulJestZalaczony(ModulWProgramie.PrzelewyMiedzyDlugami) || modulJestZalaczony(ModulWProgramie.PrzelewyMiedzyOszczednosciami);
+                this.PokazujWierzytelnosci = modulJestZalaczony(ModulWProgramie.Wierzytelnosci);
                 // The analysis tile is enabled if any one of these four modules is enabled.
-                this.PokazujAnalize = modulJestZalaczony(ModulWProgramie.ModulAnaliza) || modulJestZalaczony(ModulWProgramie.ModulAnalizaWatrosci) || modulJestZalaczony(ModulWProgramie.ModulAnalizaKategorii) || modulJestZalaczony(ModulWProgramie.ModulWydatkiWgKategoriiWRokuMiesiacach);
+                this.PokazujAnalize = modulJestZalaczony(ModulWProgramie.AnalizaSzczegolowa) || modulJestZalaczony(ModulWProgramie.AnalizaZbiorcza) || modulJestZalaczony(ModulWProgramie.DowolneAnalizy) || modulJestZalaczony(ModulWProgramie.RozszerzoneAnalizy);
             }
             finally
             {

@@ -252,7 +252,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki
             panelControlProcentUzyskaniaPrzychodow.Visible = false;
             // The comparison is shown only when the estimated-income module is explicitly enabled.
             // A null manager or flag hides it.
-            if (Program.Ustawienia?.ManagerModulow?[ModulWProgramie.SzacowanePrzychodyWOkresie] is not true)
+            if (Program.Ustawienia?.ManagerModulow?[ModulWProgramie.SzacowaniePrzychodow] is not true)
                 return;
 
             if (waluta is not null && !string.IsNullOrEmpty(wybranyOkresRozliczeniowy))

@@ -129,7 +129,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Inne
             if (pomieszczenie != null)
             {
                 zatrzymajPowiadomienia();
-                using (var f = new BeltaNix.FinanseDomowe2.Okna.FormZuzycieEnergiiDodajEdytujPomieszczenie(DralaVel.FinanseDomowe2.TrybPracyOkna.Edytowanie, pomieszczenie.Pomieszczenie))
+                using (var f = new BeltaNix.FinanseDomowe2.Okna.FormZuzycieEnergiiDodajEdytujPomieszczenie(DralaVel.FinanseDomowe2.TrybPracyOkna.Edycja, pomieszczenie.Pomieszczenie))
                 {
                     if (f.ShowDialog(this.FindForm()) == DialogResult.OK)
                     {

@@ -276,7 +276,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Nieruchomosci
 
                 HashSet<int> idPrzychodow = new HashSet<int>(
                     platnosci
-                    .Where(w => w.IdNieruchomosc == nieruchomosc?.IdNieruchomosc && w.RodzajPlatnosci == RodzajPlatnosci.Przychód)
+                    .Where(w => w.IdNieruchomosc == nieruchomosc?.IdNieruchomosc && w.RodzajPlatnosci == RodzajPlatnosci.Przychod)
                     .Select(s => s.IdPlatnosc));
                 var przychody = dane.vPrzychody
                     .Where(w => idPrzychodow.Contains(w.IdPrzychod))
@@ -344,7 +344,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Nieruchomosci
             {
                 case RodzajPlatnosci.Wydatek:
                     return Properties.Resources.minus_16x16;
-                case RodzajPlatnosci.Przychód:
+                case RodzajPlatnosci.Przychod:
                     return Properties.Resources.add_16x16;
                 default:
                     throw new NotSupportedException($"Nieobsługiwany rodzaj płatności");

@@ -220,7 +220,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Osoby
             {
                 dokumentyWyswietlane.AddRange(
                     _dane.Dokumenty
-                        .Where(w => w.TypEncjiPowiazanej == TypEncjiPowiazanejZDokumentem.Osoby &&
+                        .Where(w => w.TypEncjiPowiazanej == TypEncjiPowiazanejZDokumentem.Osoba &&
                                     w.IdEncjaPowiazana == osoba?.IdOsoba)
                         .OrderByDescending(o => o.DataDodania)
                         .ThenBy(t => t.Nazwa),

@@ -365,7 +365,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Osoby
         {
             if (GridView != null)
             {
-                bool? widocznoscKolumn = Program.Ustawienia?.ManagerModulow?[ModulWProgramie.Moduł_OkreślonaGrupaOsób];
+                bool? widocznoscKolumn = Program.Ustawienia?.ManagerModulow?[ModulWProgramie.GrupyOsob];
                 bool moznaPokazac = widocznoscKolumn ?? false;
 
                 // A column is only ever switched off here, never switched on. A column the user or

@@ -425,7 +425,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Oszczednosci
             {
                 if (view.GetRow(e.RowHandle) is vAktywo vAktywo)
                 {
-                    if (vAktywo.TypAktywa == TypAktywa.Lokata)
+                    if (vAktywo.TypAktywa == TypAktywa.AktywoZLokaty)
                     {
                         if (view.IsRowSelected(e.RowHandle))
                         {
@@ -438,7 +438,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Oszczednosci
                             e.Appearance.ForeColor = Color.Black;
                         }
                     }
-                    else if (vAktywo.TypAktywa == TypAktywa.PrzelewZ)
+                    else if (vAktywo.TypAktywa == TypAktywa.AktywoZOszczednosci)
                     {
                         if (view.IsRowSelected(e.RowHandle))
                         {

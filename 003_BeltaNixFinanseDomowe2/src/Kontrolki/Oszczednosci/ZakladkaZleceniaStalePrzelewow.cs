@@ -260,7 +260,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Oszczednosci
             else if (e.Column == zlecStalePrzelKoniecZleceniaGridColumn)
             {
                 // A null end type shows as the no-fixed-date description.
-                var koniecZleceniaStalego = e.Value != null ? (KoniecZleceniaStalego)e.Value : KoniecZleceniaStalego.BrakOkreslonejDaty;
+                var koniecZleceniaStalego = e.Value != null ? (KoniecZleceniaStalego)e.Value : KoniecZleceniaStalego.Nieskonczonosc;
                 e.DisplayText = t(koniecZleceniaStalego.GetEnumDescription());
             }
             else if (e.Column == zlecStalePrzelIloscDniDoWykonaniaGridColumn)

@@ -143,11 +143,11 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Pojazdy
                 // comparison is against null, so only payments without a vehicle id match.
                 // PrzegladPojazdu entries point to expenses and Zaplata entries point to incomes,
                 // so the two id sets are looked up in different tables.
-                var idWydatkow = new HashSet<int>(this.innePlatnosci.Where(w => w.IdPojazd == pojazd?.IdPojazd && w.RodzajPlatnosci == RodzajPlatnosci.PrzegladPojazdu).Select(s => s.IdPlatnosc));
+                var idWydatkow = new HashSet<int>(this.innePlatnosci.Where(w => w.IdPojazd == pojazd?.IdPojazd && w.RodzajPlatnosci == RodzajPlatnosci.Wydatek).Select(s => s.IdPlatnosc));
                 var wydatkiDlaPojazdu = this.dane.vWydatki.Where(w => idWydatkow.Contains(w.IdWydatek)).ToList();
                 this.ManagerOkresow.UstawNazwyOkresowWydatkom(wydatkiDlaPojazdu, false);
 
-                var idPrzychodow = new HashSet<int>(this.innePlatnosci.Where(w => w.IdPojazd == pojazd?.IdPojazd && w.RodzajPlatnosci == RodzajPlatnosci.Zaplata).Select(s => s.IdPlatnosc));
+                var idPrzychodow = new HashSet<int>(this.innePlatnosci.Where(w => w.IdPojazd == pojazd?.IdPojazd && w.RodzajPlatnosci == RodzajPlatnosci.Przychod).Select(s => s.IdPlatnosc));
                 var przychodyDlaPojazdu = this.dane.vPrzychody.Where(w => idPrzychodow.Contains(w.IdPrzychod)).ToList();
                 this.ManagerOkresow.UstawNazwyOkresowPrzychodom(przychodyDlaPojazdu, false);
 

@@ -274,7 +274,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Przychody
       if (GridView != null) {
         // If the settings or the module manager is not there yet, the module counts as off and the
         // dependent columns are hidden.
-        var modulAdresow = Program.Ustawienia?.ManagerModulow?[ModulWProgramie.Adresowanie] ?? false;
+        var modulAdresow = Program.Ustawienia?.ManagerModulow?[ModulWProgramie.WlasciwosciDodatkoweMiejscPrzychodow] ?? false;
 
         // Visible is only ever lowered here, never raised. A column the user has hidden stays
         // hidden when the module is turned on. A column hidden because the module was off needs

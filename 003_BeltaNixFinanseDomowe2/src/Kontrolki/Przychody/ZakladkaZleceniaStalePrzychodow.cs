@@ -325,7 +325,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Przychody
             }
             else if (e.Column == gridColumnZlecStalPrzychKoniecZlecenia)
             {
-                KoniecZleceniaStalego wartosc = e.Value != null ? (KoniecZleceniaStalego)e.Value : KoniecZleceniaStalego.Brak;
+                KoniecZleceniaStalego wartosc = e.Value != null ? (KoniecZleceniaStalego)e.Value : KoniecZleceniaStalego.Nieskonczonosc;
                 e.DisplayText = t(wartosc.GetEnumDescription());
             }
             else if (e.Column == gridColumnZlecStalPrzychIloscDniDoWykonania && e.ListSourceRowIndex >= 0 && e.ListSourceRowIndex < dataSource.Count)

@@ -557,10 +557,10 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.RaportyNaPulpit
                 { PodzialWyswietlanychDanych.NaKwartaly, t("na kwartały")},
                 { PodzialWyswietlanychDanych.NaLata, t("na lata")},
                 { PodzialWyswietlanychDanych.Brak, t("na kategorie")},
-                { PodzialWyswietlanychDanych.NaOsoby, t("na osoby")},
-                { PodzialWyswietlanychDanych.NaOszczednosci, t("na oszczędności/konta")},
-                { PodzialWyswietlanychDanych.NaMiejsca, t("na miejsca")},
-                { PodzialWyswietlanychDanych.NaZnaczniki, t("na znaczniki")},
+                { PodzialWyswietlanychDanych.PoOsobie, t("na osoby")},
+                { PodzialWyswietlanychDanych.PoOszczednosciach, t("na oszczędności/konta")},
+                { PodzialWyswietlanychDanych.PoMiejscu, t("na miejsca")},
+                { PodzialWyswietlanychDanych.PoZnaczniku, t("na znaczniki")},
             };
         }
 
@@ -576,8 +576,8 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.RaportyNaPulpit
                 { PodzialWyswietlanychDanych.NaTygodnie, t("na tygodnie")},
                 { PodzialWyswietlanychDanych.NaKwartaly, t("na kwartały")},
                 { PodzialWyswietlanychDanych.NaLata, t("na lata")},
-                { PodzialWyswietlanychDanych.NaOsoby, t("na osoby")},
-                { PodzialWyswietlanychDanych.NaOszczednosci, t("na oszczędności/konta")},
+                { PodzialWyswietlanychDanych.PoOsobie, t("na osoby")},
+                { PodzialWyswietlanychDanych.PoOszczednosciach, t("na oszczędności/konta")},
             };
         }
 

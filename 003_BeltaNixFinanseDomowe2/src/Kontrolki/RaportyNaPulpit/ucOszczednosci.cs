@@ -89,7 +89,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.RaportyNaPulpit
 
             // Group deposits show no value in the per-account columns. Their name cell shows the
             // translated "Lokaty" in place of the stored name.
-            if (lista[e.ListSourceRowIndex].TypZasobuFinansowego == TypZasobuFinansowego.OszczednosciGrupowe)
+            if (lista[e.ListSourceRowIndex].TypZasobuFinansowego == TypZasobuFinansowego.Lokata)
                 if (e.Column.FieldName == "Domyslna" ||
                     e.Column.FieldName == "gridColumnOszczStanWCzasie" ||
                     e.Column.FieldName == "KwotaPoczatkowa" ||
@@ -182,7 +182,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.RaportyNaPulpit
             if (wOszczednosci != null)
             {
                 // Group deposits cannot be edited at all, whatever column is focused.
-                e.Cancel = wOszczednosci.TypZasobuFinansowego == TypZasobuFinansowego.OszczednosciGrupowe;
+                e.Cancel = wOszczednosci.TypZasobuFinansowego == TypZasobuFinansowego.Lokata;
             }
         }
 
@@ -191,7 +191,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.RaportyNaPulpit
             vOszczednosc wOszczednosci = (sender as GridView).GetRow(e.RowHandle) as vOszczednosc;
             if (wOszczednosci != null)
             {
-                if (wOszczednosci.TypZasobuFinansowego == TypZasobuFinansowego.OszczednosciGrupowe
+                if (wOszczednosci.TypZasobuFinansowego == TypZasobuFinansowego.Lokata
                     && (e.Column.FieldName == "Domyslna" ||
                     e.Column.FieldName == "gridColumnOszczStanWCzasie" ||
                     e.Column.FieldName == "KwotaPoczatkowa" ||
@@ -257,7 +257,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.RaportyNaPulpit
                 vOszczednosc wOszczednosci = view.GetRow(e.RowHandle) as vOszczednosc;
                 if (wOszczednosci != null)
                 {
-                    if (wOszczednosci.TypZasobuFinansowego == TypZasobuFinansowego.OszczednosciGrupowe)
+                    if (wOszczednosci.TypZasobuFinansowego == TypZasobuFinansowego.Lokata)
                     {
                         if (view.IsRowSelected(e.RowHandle))
                         {

@@ -47,7 +47,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.RaportyNaPulpit
             // list reach it only through ListChanged, which rebuilds it.
             gridControlWierzytelnosci.DataSource =
                 wszystkieWierzytelnosci
-                .Where(w => w.Status != StatusWierzytelnosci.Splacona)
+                .Where(w => w.Status != StatusWierzytelnosci.Oddana)
                 .OrderBy(o => o.Status)
                 .ThenByDescending(w => w.DataPozyczenia)
                 .ThenByDescending (w => w.DataDodania).ToList();
@@ -267,7 +267,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.RaportyNaPulpit
             {
                 var row = (view.GetRow((e.RowHandle))) as vWierzytelnosc;
 
-                if (row?.Status == StatusWierzytelnosci.Splacona)
+                if (row?.Status == StatusWierzytelnosci.Oddana)
                 {
                     var currentSkin = CommonSkins.GetSkin(UserLookAndFeel.Default.ActiveLookAndFeel);
 

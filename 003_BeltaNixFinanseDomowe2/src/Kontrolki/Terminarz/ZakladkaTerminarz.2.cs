@@ -46,7 +46,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Terminarz
             // user's setting.
             var zasobTerminarzaZWirtualnegoKonta = new ZasobTerminarza(RodzajWydarzenia.ZwrotWierzytelności,
 																  t(RodzajWydarzenia.ZwrotWierzytelności.GetEnumDescription()));
-            if (Program.Ustawienia.ManagerModulow[ModulPlikowy.WirtualneKonta] && ZalogowanyUzytkownik.UstawieniaProgramu.PokazujZwrotWierzytelnosciWTerminarzu)
+            if (Program.Ustawienia.ManagerModulow[ModulPlikowy.Wierzytelnosci] && ZalogowanyUzytkownik.UstawieniaProgramu.PokazujZwrotWierzytelnosciWTerminarzu)
                 listaZasobow.Add(zasobTerminarzaZWirtualnegoKonta);
 
 	        var zasobTerminarzaZLokat = new ZasobTerminarza(RodzajWydarzenia.KoniecLokaty,
@@ -56,27 +56,27 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Terminarz
             
             var zasobTerminarzaZKalendarza = new ZasobTerminarza(RodzajWydarzenia.PlanowanyWydatek,
 																  t(RodzajWydarzenia.PlanowanyWydatek.GetEnumDescription()));
-            if (Program.Ustawienia.ManagerModulow[ModulPlikowy.Kalendarz] && ZalogowanyUzytkownik.UstawieniaProgramu.PokazujPlanowaneWydatkiWTerminarzu)
+            if (Program.Ustawienia.ManagerModulow[ModulPlikowy.Planer] && ZalogowanyUzytkownik.UstawieniaProgramu.PokazujPlanowaneWydatkiWTerminarzu)
                 listaZasobow.Add(zasobTerminarzaZKalendarza);
 
 			var zasobTerminarzaZKalendarzaPrzychod = new ZasobTerminarza(RodzajWydarzenia.PlanowanyPrzychod,
 																  t(RodzajWydarzenia.PlanowanyPrzychod.GetEnumDescription()));
-			if (Program.Ustawienia.ManagerModulow[ModulPlikowy.Kalendarz] && ZalogowanyUzytkownik.UstawieniaProgramu.PokazujPlanowanePrzychodyWTerminarzu)
+			if (Program.Ustawienia.ManagerModulow[ModulPlikowy.Planer] && ZalogowanyUzytkownik.UstawieniaProgramu.PokazujPlanowanePrzychodyWTerminarzu)
 				listaZasobow.Add(zasobTerminarzaZKalendarzaPrzychod);
 
 			var zasobTerminarzaZOszczednosci = new ZasobTerminarza(RodzajWydarzenia.ZleceniePrzelewuOszczednosci,
 																  t(RodzajWydarzenia.ZleceniePrzelewuOszczednosci.GetEnumDescription()));
-            if (Program.Ustawienia.ManagerModulow[ModulPlikowy.Oszczednosci] && ZalogowanyUzytkownik.UstawieniaProgramu.PokazujZleceniaStalePrzelewowOszczednosciWTerminarzu)
+            if (Program.Ustawienia.ManagerModulow[ModulPlikowy.ZleceniaStalePrzelewowMiedzyOszczednosciami] && ZalogowanyUzytkownik.UstawieniaProgramu.PokazujZleceniaStalePrzelewowOszczednosciWTerminarzu)
                 listaZasobow.Add(zasobTerminarzaZOszczednosci);
 
             var zasobTerminarzaZPrzychodow = new ZasobTerminarza(RodzajWydarzenia.ZlecenieStalePrzychody,
 																  t(RodzajWydarzenia.ZlecenieStalePrzychody.GetEnumDescription()));
-            if (Program.Ustawienia.ManagerModulow[ModulPlikowy.Przychody] && ZalogowanyUzytkownik.UstawieniaProgramu.PokazujZleceniaStalePrzychodowWTerminarzu)
+            if (Program.Ustawienia.ManagerModulow[ModulPlikowy.ZleceniaStalePrzychodow] && ZalogowanyUzytkownik.UstawieniaProgramu.PokazujZleceniaStalePrzychodowWTerminarzu)
                 listaZasobow.Add(zasobTerminarzaZPrzychodow);
 
             var zasobTerminarzaZWydatkow = new ZasobTerminarza(RodzajWydarzenia.ZlecenieStaleWydatki,
 																  t(RodzajWydarzenia.ZlecenieStaleWydatki.GetEnumDescription()));
-            if (Program.Ustawienia.ManagerModulow[ModulPlikowy.Wydatki] && ZalogowanyUzytkownik.UstawieniaProgramu.PokazujZleceniaStaleWydatkowWTerminarzu)
+            if (Program.Ustawienia.ManagerModulow[ModulPlikowy.ZleceniaStaleWydatkow] && ZalogowanyUzytkownik.UstawieniaProgramu.PokazujZleceniaStaleWydatkowWTerminarzu)
                 listaZasobow.Add(zasobTerminarzaZWydatkow);
             
             var zasobTerminarzaZFinansowychPlanowTygodniowych = new ZasobTerminarza(RodzajWydarzenia.ZakonczonyTydzien,
@@ -93,7 +93,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Terminarz
 				t(RodzajWydarzenia.ZakonczonyRokPrzychod.GetEnumDescription()));
             // Plan period ends depend only on the module, with no per-user setting. All six kinds,
             // expense and income for week, month and year, appear or disappear together.
-            if ((Program.Ustawienia.ManagerModulow[ModulPlikowy.FinansowePlany]))
+            if ((Program.Ustawienia.ManagerModulow[ModulPlikowy.RealizacjaBudzetu]))
             {
 				listaZasobow.Add(zasobTerminarzaZFinansowychPlanowTygodniowych);
 				listaZasobow.Add(zasobTerminarzaZFinansowychPlanowMiesiecznych);
@@ -270,7 +270,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Terminarz
 
             // DataOddania must have a value before the event is built, so vWydarzenie.Inicjuj only
             // ever gets claims that have a return date.
-            foreach (var v in kolekcjaWierzytelnosci.Where(p => p.Status != StatusWierzytelnosci.Zamknięta && p.DataOddania.HasValue))
+            foreach (var v in kolekcjaWierzytelnosci.Where(p => p.Status != StatusWierzytelnosci.Oddana && p.DataOddania.HasValue))
             {
                 if (chkEditMojeWydarzenia.Checked && v.IdOsobaPozyczajaca != ZalogowanyUzytkownik.IdOsoba)
                     continue;

@@ -210,10 +210,10 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Terminarz {
 
                 // Any other end kind leaves Range at the RecurrenceInfo default.
                 switch (zlecenie.KoniecZleceniaStalego) {
-                    case KoniecZleceniaStalego.Brak:
+                    case KoniecZleceniaStalego.Nieskonczonosc:
                         recurrence.Range = RecurrenceRange.NoEndDate;
                         break;
-                    case KoniecZleceniaStalego.OkreslonaData:
+                    case KoniecZleceniaStalego.DataKoncowa:
                         recurrence.Range = RecurrenceRange.EndByDate;
                         if (zlecenie.DataZakonczenia != null && zlecenie.DataZakonczenia >= zlecenie.DataRozpoczecia) {
                             recurrence.End = zlecenie.DataZakonczenia.Value;
@@ -227,7 +227,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Terminarz {
                         // leaves the event's length to come from the recurrence end.
                         wydarzenie.EndTime = DateTime.MinValue;
                         break;
-                    case KoniecZleceniaStalego.LiczbaWystapien:
+                    case KoniecZleceniaStalego.IloscPowtorzen:
                         recurrence.Range = RecurrenceRange.OccurrenceCount;
                         // Without a count, OccurrenceCount keeps the DevExpress default while the
                         // range is still set to a count.

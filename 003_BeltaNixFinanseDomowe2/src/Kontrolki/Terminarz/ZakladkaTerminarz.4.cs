@@ -216,7 +216,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Terminarz
 
                 // Read once because both planned expenses and planned income depend on the same
                 // module.
-                Boolean checkPlanWydatkow = Program.Ustawienia.ManagerModulow[ModulWProgramie.PlanowanieWydatkow];
+                Boolean checkPlanWydatkow = Program.Ustawienia.ManagerModulow[ModulWProgramie.Planer];
                 if (checkPlanWydatkow && this.ZalogowanyUzytkownik.UstawieniaProgramu.PokazujPlanowaneWydatkiWTerminarzu)
                 {
                     _PlanowanavPlatnosc_NaWydarzenia(Widok.vPlanowaneWydatki);
@@ -227,12 +227,12 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Terminarz
                     _PlanowanavPlatnosc_NaWydarzenia(Widok.vPlanowanePrzychody);
                 }
 
-                if (Program.Ustawienia.ManagerModulow[ModulWProgramie.WydatkiZlecenieStale] && this.ZalogowanyUzytkownik.UstawieniaProgramu.PokazujZleceniaStaleWydatkowWTerminarzu)
+                if (Program.Ustawienia.ManagerModulow[ModulWProgramie.ZleceniaStaleWydatkow] && this.ZalogowanyUzytkownik.UstawieniaProgramu.PokazujZleceniaStaleWydatkowWTerminarzu)
                 {
                     _ZleceniaStale_NaWydarzenia(Widok.ZleceniaStaleWydatkow);
                 }
 
-                if (Program.Ustawienia.ManagerModulow[ModulWProgramie.PrzychodyZlecenieStale] && this.ZalogowanyUzytkownik.UstawieniaProgramu.PokazujZleceniaStalePrzychodowWTerminarzu)
+                if (Program.Ustawienia.ManagerModulow[ModulWProgramie.ZleceniaStalePrzychodow] && this.ZalogowanyUzytkownik.UstawieniaProgramu.PokazujZleceniaStalePrzychodowWTerminarzu)
                 {
                     _ZleceniaStale_NaWydarzenia(Widok.ZleceniaStalePrzychodow);
                 }
@@ -242,30 +242,30 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Terminarz
                 // TypZleceniaStalego.
                 if(this.ZalogowanyUzytkownik.UstawieniaProgramu.PokazujZleceniaStalePrzelewowOszczednosciWTerminarzu)
                 {
-                    if (Program.Ustawienia.ManagerModulow[ModulWProgramie.ZaplanujPrzelewOszczednosci])
+                    if (Program.Ustawienia.ManagerModulow[ModulWProgramie.ZleceniaStalePrzelewowMiedzyOszczednosciami])
                     {
-                        _ZleceniaStale_NaWydarzenia(Widok.ZleceniaStalePrzelewow.Where(w => w.TypZleceniaStalego == TypZleceniaStalego.ZleceniePrzelewuNaOszczedzanie));
+                        _ZleceniaStale_NaWydarzenia(Widok.ZleceniaStalePrzelewow.Where(w => w.TypZleceniaStalego == TypZleceniaStalego.PrzelewMiedzyOszczednosciami));
                     }
 
-                    if (Program.Ustawienia.ManagerModulow[ModulWProgramie.ZaplanujPrzelewInwestycji])
+                    if (Program.Ustawienia.ManagerModulow[ModulWProgramie.ZleceniaStalePrzelewowMiedzyDlugami])
                     {
-                        _ZleceniaStale_NaWydarzenia(Widok.ZleceniaStalePrzelewow.Where(w => w.TypZleceniaStalego == TypZleceniaStalego.ZleceniePrzelewuNaInwestycje));
+                        _ZleceniaStale_NaWydarzenia(Widok.ZleceniaStalePrzelewow.Where(w => w.TypZleceniaStalego == TypZleceniaStalego.PrzelewMiedzyDlugami));
                     }
                 }
 
-                if (Program.Ustawienia.ManagerModulow[ModulWProgramie.LokatyKontaOszczednosciowe] && this.ZalogowanyUzytkownik.UstawieniaProgramu.PokazujKoniecLokatyWTerminarzu)
+                if (Program.Ustawienia.ManagerModulow[ModulWProgramie.Lokaty] && this.ZalogowanyUzytkownik.UstawieniaProgramu.PokazujKoniecLokatyWTerminarzu)
                 {
                     _Lokaty_NaWydarzenia(Widok.Lokaty);
                 }
 
-                if (Program.Ustawienia.ManagerModulow[ModulWProgramie.WierzytelnosciPozyczki] && this.ZalogowanyUzytkownik.UstawieniaProgramu.PokazujZwrotWierzytelnosciWTerminarzu)
+                if (Program.Ustawienia.ManagerModulow[ModulWProgramie.Wierzytelnosci] && this.ZalogowanyUzytkownik.UstawieniaProgramu.PokazujZwrotWierzytelnosciWTerminarzu)
                 {
                     _Wierzytelnosci_NaWydarzenia(Widok.Wierzytelnosci);
                 }
 
                 // Person anniversaries depend only on the module, with no separate user setting
                 // checked here.
-                if (Program.Ustawienia.ManagerModulow[ModulWProgramie.DaneOsobowe])
+                if (Program.Ustawienia.ManagerModulow[ModulWProgramie.Osoby])
                 {
                     _Osoby_NaWydarzenia(Widok.Osoby);
                 }
@@ -391,7 +391,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Terminarz
         {
             // The marker is compared before parsing because it is not recurrence XML and must not
             // reach ObjectFromXml.
-            if (wydarzenie != null && wydarzenie.RecurrenceInfo != null && wydarzenie.TypWydarzenia == TypWydarzenia.Cykliczne && wydarzenie.RecurrenceInfo != "<SztucznyCykl>")
+            if (wydarzenie != null && wydarzenie.RecurrenceInfo != null && wydarzenie.TypWydarzenia == TypWydarzenia.Pattern && wydarzenie.RecurrenceInfo != "<SztucznyCykl>")
             {
                 IRecurrenceInfo ri = RecurrenceInfoXmlPersistenceHelper.ObjectFromXml(wydarzenie.RecurrenceInfo);
                 // RodzajWydarzenia is taken from OwnerId by a plain cast, so it holds whatever

@@ -463,7 +463,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Terminarz
                             // the two fields consistent for the row that gets saved.
                             w.RecurrenceInfo = null;
                             w.Typ = ((int)RodzajWydarzeniaWyliczenie.Zwykle);
-                            w.RodzajModyfikacji = DralaVel.BazaDanych.RodzajModyfikacji.Update;
+                            w.RodzajModyfikacji = DralaVel.BazaDanych.RodzajModyfikacji.Zmieniono;
                             zamienioneWydarzenia.Add(w);
                         }
                     }
@@ -496,7 +496,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Terminarz
                         DAL.Encje.Wydarzenie w = Wydarzenia.FirstOrDefault(wydarz => wydarz.IdWydarzenie == wyd.IdWydarzenie && wydarz.Rodzaj == null);
                         if (w != null)
                         {
-                            w.RodzajModyfikacji = DralaVel.BazaDanych.RodzajModyfikacji.Delete;
+                            w.RodzajModyfikacji = DralaVel.BazaDanych.RodzajModyfikacji.Usunieto;
                             wydarzeniaDoUsuniecia.Add(w);
 
                             // The trash entry is built from the event before the save removes it.

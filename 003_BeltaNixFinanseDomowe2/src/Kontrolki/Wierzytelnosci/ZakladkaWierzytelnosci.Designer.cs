@@ -537,7 +537,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Wierzytelnosci
             {
                 if (gridView.IsRowVisible(e.RowHandle) != RowVisibleState.Hidden /* wiersz może nie być widoczny z powodu grupowania */ &&
                     gridView.GetRow(e.RowHandle) is DralaVel.FinanseDomowe2.DAL.Encje.vWierzytelnosc wierzytelnosc &&
-                    wierzytelnosc.Status == DralaVel.FinanseDomowe2.StatusWierzytelnosci.Zakonczona)
+                    wierzytelnosc.Status == DralaVel.FinanseDomowe2.StatusWierzytelnosci.Oddana)
                 {
                     DevExpress.Skins.Skin skin = DevExpress.Skins.CommonSkins.GetSkin(DevExpress.LookAndFeel.UserLookAndFeel.Default.ActiveLookAndFeel);
                     Color disabledColor = skin.Colors.Contains(DevExpress.Skins.CommonColors.ReadOnly) ? skin.Colors[DevExpress.Skins.CommonColors.ReadOnly] : System.Drawing.Color.LightGray;                    

@@ -352,12 +352,12 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Wydatki {
                         // skin.
                         e.Appearance.BackColor = Color.FromArgb(253, 242, 241);
                         e.Appearance.ForeColor = Color.Black;
-                    } else if (row.TypWydatku == TypWydatku.ZeZleceniaStalego) {
+                    } else if (row.TypWydatku == TypWydatku.ZlecenieStale) {
                         // Expenses created from standing orders or planned payments use colours
                         // taken from the program settings.
                         e.Appearance.BackColor = UstawieniaProgramu.KolorPlatnosciZeZleceniaStalego;
                         e.Appearance.ForeColor = Color.Black;
-                    } else if (row.TypWydatku == TypWydatku.ZPlanowanejPlatnosci) {
+                    } else if (row.TypWydatku == TypWydatku.Planowany) {
                         e.Appearance.BackColor = UstawieniaProgramu.KolorPlatnosciZPlanowanejPlatnosci;
                         e.Appearance.ForeColor = Color.Black;
                     }

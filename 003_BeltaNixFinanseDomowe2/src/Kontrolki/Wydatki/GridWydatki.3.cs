@@ -358,7 +358,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Wydatki
         public void UstawKontrolkiZaleznieOdWybranychModulow()
         {
             // Without settings or a module manager the module counts as disabled.
-            bool wlasciwosciDodatkoweWydatkow = Program.Ustawienia?.ManagerModulow?[ModulWProgramie.WydatkiProziomUstawienieLimituWydatkowDlaGrup] ?? false;
+            bool wlasciwosciDodatkoweWydatkow = Program.Ustawienia?.ManagerModulow?[ModulWProgramie.WlasciwosciDodatkoweWydatkow] ?? false;
             Array.ForEach(new[]
             {
                 gridColumnWydT1,
@@ -392,7 +392,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Wydatki
             });
 
             // okres
-            bool pokazac = (Program.Ustawienia?.ManagerModulow?[ModulWProgramie.WydatkiOkresOgraniczenie] ?? false) && (ustawienieProgramu?.Ograniczenia_PokazujNaRok ?? true);
+            bool pokazac = (Program.Ustawienia?.ManagerModulow?[ModulWProgramie.OgraniczeniaWydatkow] ?? false) && (ustawienieProgramu?.Ograniczenia_PokazujNaRok ?? true);
             // Hiding and showing is unlocked only for the change and locked again, so the user
             // cannot toggle this column while the code can.
             gridColumnOgraniczeniaNaRok.OptionsColumn.AllowShowHide = true;
@@ -411,7 +411,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Wydatki
             }
 
             // miesiąc
-            pokazac = (Program.Ustawienia?.ManagerModulow?[ModulWProgramie.WydatkiOkresOgraniczenie] ?? false) && (ustawienieProgramu?.Ograniczenia_PokazujNaOkres ?? true);
+            pokazac = (Program.Ustawienia?.ManagerModulow?[ModulWProgramie.OgraniczeniaWydatkow] ?? false) && (ustawienieProgramu?.Ograniczenia_PokazujNaOkres ?? true);
             gridColumnOgraniczeniaNaOkres.OptionsColumn.AllowShowHide = true;
             gridColumnOgraniczeniaNaOkres.Visible = pokazac;
             gridColumnOgraniczeniaNaOkres.OptionsColumn.ShowInCustomizationForm = pokazac;
@@ -433,7 +433,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Wydatki
             gridColumnWydMiejsceWyd.OptionsColumn.ShowInCustomizationForm = mwlasciwosciDodatkoweWydatkow;
 
             // dane powiązane
-            bool danePowiazane = Program.Ustawienia?.ManagerModulow?[ModulWProgramie.WydatkiDanePowiazane] ?? false;
+            bool danePowiazane = Program.Ustawienia?.ManagerModulow?[ModulWProgramie.DanePowiazane] ?? false;
             GridView.OptionsDetail.EnableMasterViewMode = danePowiazane;
             gridColumnWydDanePowiazane.Visible = danePowiazane;
             // The related-data column is kept first; index -1 removes it from the visible order.

@@ -344,7 +344,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Wydatki
 			}
 			else if (e.Column == gridColumnZlecStalWydKoniecZlecenia)
 			{
-				var wartosc = e.Value != null ? (KoniecZleceniaStalego)e.Value : KoniecZleceniaStalego.Bezterminowo;
+				var wartosc = e.Value != null ? (KoniecZleceniaStalego)e.Value : KoniecZleceniaStalego.Nieskonczonosc;
 				e.DisplayText = t(wartosc.GetEnumDescription());
 			}
 			else if (e.Column == gridColumnZlecStalWydIloscDniDoWykonania)

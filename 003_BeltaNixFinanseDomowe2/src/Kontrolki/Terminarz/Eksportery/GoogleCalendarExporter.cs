@@ -7,7 +7,7 @@ using System.Collections.Generic;
 
 namespace BeltaNix.FinanseDomowe2.Kontrolki.Terminarz.Eksportery
 {
-    [AtrybutyRodzajSynchronizatoraTerminarza(RodzajSynchronizatoraTerminarza.GoogleCalendarEvent)]
+    [AtrybutyRodzajSynchronizatoraTerminarza(RodzajSynchronizatoraTerminarza.GoogleCalendar)]
     public class GoogleCalendarExporter : EksporterZTerminarza<vWydarzenieDoSynchronizacjiZGoogleCalendar>
     {
         /// <summary>

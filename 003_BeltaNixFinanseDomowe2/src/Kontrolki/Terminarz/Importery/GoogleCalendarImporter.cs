@@ -15,7 +15,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Terminarz.Importery
     /// without a recurrence become normal appointments, events with one become patterns, and events
     /// with RecurringEventId become exceptions of an existing pattern.
     /// </summary>
-    [AtrybutyRodzajSynchronizatoraTerminarza(RodzajSynchronizatoraTerminarza.GoogleCalendarEvent)]
+    [AtrybutyRodzajSynchronizatoraTerminarza(RodzajSynchronizatoraTerminarza.GoogleCalendar)]
     public class GoogleCalendarImporter : ImporterDoTerminarza<vWydarzenieDoSynchronizacjiZGoogleCalendar>
     {
         public GoogleCalendarImporter(SchedulerStorage storage)

@@ -15,7 +15,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Terminarz.Importery
         {
             switch (rodzajSynchronizatoraTerminarza)
             {
-                case RodzajSynchronizatoraTerminarza.GoogleCalendarEvent:
+                case RodzajSynchronizatoraTerminarza.GoogleCalendar:
                     return new GoogleCalendarImporter(storage);
 
                 default:
