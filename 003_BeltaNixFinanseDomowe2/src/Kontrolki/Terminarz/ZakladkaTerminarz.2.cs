@@ -44,13 +44,13 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Terminarz
             // Every resource is built whether or not it is shown, because the colouring below
             // looks up each one by id. Only the Add calls depend on the enabled module and the
             // user's setting.
-            var zasobTerminarzaZWirtualnegoKonta = new ZasobTerminarza(RodzajWydarzenia.ZwrotWierzytelności,
-																  t(RodzajWydarzenia.ZwrotWierzytelności.GetEnumDescription()));
+            var zasobTerminarzaZWirtualnegoKonta = new ZasobTerminarza(RodzajWydarzenia.ZwrotWierzytelnosci,
+																  t(RodzajWydarzenia.ZwrotWierzytelnosci.GetEnumDescription()));
             if (Program.Ustawienia.ManagerModulow[ModulPlikowy.Wierzytelnosci] && ZalogowanyUzytkownik.UstawieniaProgramu.PokazujZwrotWierzytelnosciWTerminarzu)
                 listaZasobow.Add(zasobTerminarzaZWirtualnegoKonta);
 
-	        var zasobTerminarzaZLokat = new ZasobTerminarza(RodzajWydarzenia.KoniecLokaty,
-																  t(RodzajWydarzenia.KoniecLokaty.GetEnumDescription()));
+	        var zasobTerminarzaZLokat = new ZasobTerminarza(RodzajWydarzenia.ZakonczenieLokaty,
+																  t(RodzajWydarzenia.ZakonczenieLokaty.GetEnumDescription()));
 	        if (Program.Ustawienia.ManagerModulow[ModulPlikowy.Lokaty] && ZalogowanyUzytkownik.UstawieniaProgramu.PokazujKoniecLokatyWTerminarzu)
                 listaZasobow.Add(zasobTerminarzaZLokat);
             
@@ -64,18 +64,18 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Terminarz
 			if (Program.Ustawienia.ManagerModulow[ModulPlikowy.Planer] && ZalogowanyUzytkownik.UstawieniaProgramu.PokazujPlanowanePrzychodyWTerminarzu)
 				listaZasobow.Add(zasobTerminarzaZKalendarzaPrzychod);
 
-			var zasobTerminarzaZOszczednosci = new ZasobTerminarza(RodzajWydarzenia.ZleceniePrzelewuOszczednosci,
-																  t(RodzajWydarzenia.ZleceniePrzelewuOszczednosci.GetEnumDescription()));
+			var zasobTerminarzaZOszczednosci = new ZasobTerminarza(RodzajWydarzenia.ZlecenieStalePrzelewu,
+																  t(RodzajWydarzenia.ZlecenieStalePrzelewu.GetEnumDescription()));
             if (Program.Ustawienia.ManagerModulow[ModulPlikowy.ZleceniaStalePrzelewowMiedzyOszczednosciami] && ZalogowanyUzytkownik.UstawieniaProgramu.PokazujZleceniaStalePrzelewowOszczednosciWTerminarzu)
                 listaZasobow.Add(zasobTerminarzaZOszczednosci);
 
-            var zasobTerminarzaZPrzychodow = new ZasobTerminarza(RodzajWydarzenia.ZlecenieStalePrzychody,
-																  t(RodzajWydarzenia.ZlecenieStalePrzychody.GetEnumDescription()));
+            var zasobTerminarzaZPrzychodow = new ZasobTerminarza(RodzajWydarzenia.ZlecenieStalePrzychodu,
+																  t(RodzajWydarzenia.ZlecenieStalePrzychodu.GetEnumDescription()));
             if (Program.Ustawienia.ManagerModulow[ModulPlikowy.ZleceniaStalePrzychodow] && ZalogowanyUzytkownik.UstawieniaProgramu.PokazujZleceniaStalePrzychodowWTerminarzu)
                 listaZasobow.Add(zasobTerminarzaZPrzychodow);
 
-            var zasobTerminarzaZWydatkow = new ZasobTerminarza(RodzajWydarzenia.ZlecenieStaleWydatki,
-																  t(RodzajWydarzenia.ZlecenieStaleWydatki.GetEnumDescription()));
+            var zasobTerminarzaZWydatkow = new ZasobTerminarza(RodzajWydarzenia.ZlecenieStaleWydatku,
+																  t(RodzajWydarzenia.ZlecenieStaleWydatku.GetEnumDescription()));
             if (Program.Ustawienia.ManagerModulow[ModulPlikowy.ZleceniaStaleWydatkow] && ZalogowanyUzytkownik.UstawieniaProgramu.PokazujZleceniaStaleWydatkowWTerminarzu)
                 listaZasobow.Add(zasobTerminarzaZWydatkow);
             
@@ -103,12 +103,12 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Terminarz
 				listaZasobow.Add(zasobTerminarzaZFinansowychPlanowRocznychPrzychod);
 			}
 
-            var przegladPojazduZPojazdow = new ZasobTerminarza(RodzajWydarzenia.ProtokolPojazdKoniecPrzegladu,
-				t(RodzajWydarzenia.ProtokolPojazdKoniecPrzegladu.GetEnumDescription()));
-            var ubezpieczeniePojazduZPojazdow = new ZasobTerminarza(RodzajWydarzenia.ProtokolPojazdKoniecUbezpieczenia,
-				t(RodzajWydarzenia.ProtokolPojazdKoniecUbezpieczenia.GetEnumDescription()));
-            var serwisPojazduZPojazdow = new ZasobTerminarza(RodzajWydarzenia.ProtokolPojazdSerwis,
-				t(RodzajWydarzenia.ProtokolPojazdSerwis.GetEnumDescription()));
+            var przegladPojazduZPojazdow = new ZasobTerminarza(RodzajWydarzenia.KoniecPrzegladuPojazdu,
+				t(RodzajWydarzenia.KoniecPrzegladuPojazdu.GetEnumDescription()));
+            var ubezpieczeniePojazduZPojazdow = new ZasobTerminarza(RodzajWydarzenia.KoniecUbezpieczeniaPojazdu,
+				t(RodzajWydarzenia.KoniecUbezpieczeniaPojazdu.GetEnumDescription()));
+            var serwisPojazduZPojazdow = new ZasobTerminarza(RodzajWydarzenia.SerwisPojazdu,
+				t(RodzajWydarzenia.SerwisPojazdu.GetEnumDescription()));
 
             // Vehicle kinds need the module to be enabled and then each kind's own setting. With
             // the module on and all three settings off, no vehicle resource is added.
@@ -122,10 +122,10 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Terminarz
                     listaZasobow.Add(serwisPojazduZPojazdow);
             }
 
-            var ubezpieczenieNieruchomosciZNieruchomosci = new ZasobTerminarza(RodzajWydarzenia.ProtokolNieruchomoscKoniecUbezpieczenia,
-				t(RodzajWydarzenia.ProtokolNieruchomoscKoniecUbezpieczenia.GetEnumDescription()));
-            var remontNieruchomosciZNieruchomosci = new ZasobTerminarza(RodzajWydarzenia.ProtokolNieruchomoscRemont,
-				t(RodzajWydarzenia.ProtokolNieruchomoscRemont.GetEnumDescription()));
+            var ubezpieczenieNieruchomosciZNieruchomosci = new ZasobTerminarza(RodzajWydarzenia.KoniecUbezpieczeniaNieruchomosci,
+				t(RodzajWydarzenia.KoniecUbezpieczeniaNieruchomosci.GetEnumDescription()));
+            var remontNieruchomosciZNieruchomosci = new ZasobTerminarza(RodzajWydarzenia.RemontNieruchomosci,
+				t(RodzajWydarzenia.RemontNieruchomosci.GetEnumDescription()));
 
             // Property kinds follow the same rule as vehicles: the module gates both, and each has
             // its own setting.

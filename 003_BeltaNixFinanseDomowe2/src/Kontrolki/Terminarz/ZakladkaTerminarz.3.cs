@@ -262,11 +262,11 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Terminarz {
                         // without a date adds no event.
                         if (os.PrzypominajOUrodzinach) {
                             if (os.DataUrodzin.HasValue) {
-                                var obiekt = vWydarzenie.Inicjuj(WydarzeniaSchedulera, os, RodzajWydarzenia.Urodziny,
+                                var obiekt = vWydarzenie.Inicjuj(WydarzeniaSchedulera, os, RodzajWydarzenia.UrodzinyOsoby,
                                     $"{t("Urodziny obchodzi")} {os.NazwaWyswietlana}", ZalogowanyUzytkownik.IdGrupaOsob);
                                 // Birthdays, name days and the four reminders use the person
                                 // overload, which is chosen by event kind.
-                                obiekt.RecurrenceInfo = _UzupelnijDaneOCyklicznosci(os, obiekt, RodzajWydarzenia.Urodziny);
+                                obiekt.RecurrenceInfo = _UzupelnijDaneOCyklicznosci(os, obiekt, RodzajWydarzenia.UrodzinyOsoby);
                                 Wydarzenia.Add(obiekt);
                                 WydarzeniaSchedulera.Add(obiekt);
                                 var cyklicznosc = PokazCyklicznosc(obiekt);
@@ -300,10 +300,10 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Terminarz {
                             if (os.Przypomnienie1Data.HasValue) {
                                 // When the reminder has no text, the person's display name is used
                                 // as the subject.
-                                var obiekt = vWydarzenie.Inicjuj(WydarzeniaSchedulera, os, RodzajWydarzenia.PierwszePrzypomnienieOsoba,
+                                var obiekt = vWydarzenie.Inicjuj(WydarzeniaSchedulera, os, RodzajWydarzenia.DodatkowePrzypomnienieDlaOsoby1,
                                     string.IsNullOrEmpty(os.Przypomnienie1Tresc) ? os.NazwaWyswietlana : os.Przypomnienie1Tresc,
                                     ZalogowanyUzytkownik.IdGrupaOsob);
-                                obiekt.RecurrenceInfo = _UzupelnijDaneOCyklicznosci(os, obiekt, RodzajWydarzenia.PierwszePrzypomnienieOsoba);
+                                obiekt.RecurrenceInfo = _UzupelnijDaneOCyklicznosci(os, obiekt, RodzajWydarzenia.DodatkowePrzypomnienieDlaOsoby1);
                                 Wydarzenia.Add(obiekt);
                                 WydarzeniaSchedulera.Add(obiekt);
                                 var cyklicznosc = PokazCyklicznosc(obiekt);
@@ -314,10 +314,10 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Terminarz {
 
                         if (os.PokazujDodatkowePrzypomnienie2) {
                             if (os.Przypomnienie2Data.HasValue) {
-                                var obiekt = vWydarzenie.Inicjuj(WydarzeniaSchedulera, os, RodzajWydarzenia.DrugiePrzypomnienieOsoba,
+                                var obiekt = vWydarzenie.Inicjuj(WydarzeniaSchedulera, os, RodzajWydarzenia.DodatkowePrzypomnienieDlaOsoby2,
                                     string.IsNullOrEmpty(os.Przypomnienie2Tresc) ? os.NazwaWyswietlana : os.Przypomnienie2Tresc,
                                     ZalogowanyUzytkownik.IdGrupaOsob);
-                                obiekt.RecurrenceInfo = _UzupelnijDaneOCyklicznosci(os, obiekt, RodzajWydarzenia.DrugiePrzypomnienieOsoba);
+                                obiekt.RecurrenceInfo = _UzupelnijDaneOCyklicznosci(os, obiekt, RodzajWydarzenia.DodatkowePrzypomnienieDlaOsoby2);
                                 Wydarzenia.Add(obiekt);
                                 WydarzeniaSchedulera.Add(obiekt);
                                 var cyklicznosc = PokazCyklicznosc(obiekt);
@@ -328,10 +328,10 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Terminarz {
 
                         if (os.PokazujDodatkowePrzypomnienie3) {
                             if (os.Przypomnienie3Data.HasValue) {
-                                var obiekt = vWydarzenie.Inicjuj(WydarzeniaSchedulera, os, RodzajWydarzenia.TrzeciePrzypomnienieOsoba,
+                                var obiekt = vWydarzenie.Inicjuj(WydarzeniaSchedulera, os, RodzajWydarzenia.DodatkowePrzypomnienieDlaOsoby3,
                                     string.IsNullOrEmpty(os.Przypomnienie3Tresc) ? os.NazwaWyswietlana : os.Przypomnienie3Tresc,
                                     ZalogowanyUzytkownik.IdGrupaOsob);
-                                obiekt.RecurrenceInfo = _UzupelnijDaneOCyklicznosci(os, obiekt, RodzajWydarzenia.TrzeciePrzypomnienieOsoba);
+                                obiekt.RecurrenceInfo = _UzupelnijDaneOCyklicznosci(os, obiekt, RodzajWydarzenia.DodatkowePrzypomnienieDlaOsoby3);
                                 Wydarzenia.Add(obiekt);
                                 WydarzeniaSchedulera.Add(obiekt);
                                 var cyklicznosc = PokazCyklicznosc(obiekt);
@@ -342,10 +342,10 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Terminarz {
 
                         if (os.PokazujDodatkowePrzypomnienie4) {
                             if (os.Przypomnienie4Data.HasValue) {
-                                var obiekt = vWydarzenie.Inicjuj(WydarzeniaSchedulera, os, RodzajWydarzenia.CzwartePrzypomnienieOsoba,
+                                var obiekt = vWydarzenie.Inicjuj(WydarzeniaSchedulera, os, RodzajWydarzenia.DodatkowePrzypomnienieDlaOsoby4,
                                     string.IsNullOrEmpty(os.Przypomnienie4Tresc) ? os.NazwaWyswietlana : os.Przypomnienie4Tresc,
                                     ZalogowanyUzytkownik.IdGrupaOsob);
-                                obiekt.RecurrenceInfo = _UzupelnijDaneOCyklicznosci(os, obiekt, RodzajWydarzenia.CzwartePrzypomnienieOsoba);
+                                obiekt.RecurrenceInfo = _UzupelnijDaneOCyklicznosci(os, obiekt, RodzajWydarzenia.DodatkowePrzypomnienieDlaOsoby4);
                                 Wydarzenia.Add(obiekt);
                                 WydarzeniaSchedulera.Add(obiekt);
                                 var cyklicznosc = PokazCyklicznosc(obiekt);

@@ -47,8 +47,8 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Terminarz
                             if (!chkEditMojeWydarzenia.Checked || ostatniePrzeglad.IdOsoba == ZalogowanyUzytkownik.IdOsoba)
                             {
                                 vWydarzenie wydarzenie = vWydarzenie.Inicjuj(WydarzeniaSchedulera, ostatniePrzeglad);
-                                wydarzenie.Description = String.Format("{0}\n{1}", ostatniePrzeglad.NazwaPojazdu, t(RodzajWydarzenia.UbezpieczenieSamochoduKoniec.GetEnumDescription()));
-                                wydarzenie.Subject = String.Format("{0} - {1}", wydarzenie.Subject, t(RodzajWydarzenia.UbezpieczenieSamochoduKoniec.GetEnumDescription()).ToLower());
+                                wydarzenie.Description = String.Format("{0}\n{1}", ostatniePrzeglad.NazwaPojazdu, t(RodzajWydarzenia.KoniecUbezpieczeniaPojazdu.GetEnumDescription()));
+                                wydarzenie.Subject = String.Format("{0} - {1}", wydarzenie.Subject, t(RodzajWydarzenia.KoniecUbezpieczeniaPojazdu.GetEnumDescription()).ToLower());
                                 // The reminder goes into both the grid list and the scheduler
                                 // storage, but never into Cyklicznosc, so it shows no recurrence
                                 // row.
@@ -79,8 +79,8 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Terminarz
                             if (!chkEditMojeWydarzenia.Checked || ostatnieUbezpieczenie.IdOsoba == ZalogowanyUzytkownik.IdOsoba)
                             {
                                 vWydarzenie wydarzenie = vWydarzenie.Inicjuj(WydarzeniaSchedulera, ostatnieUbezpieczenie);
-                                wydarzenie.Description = String.Format("{0}\n{1}", ostatnieUbezpieczenie.NazwaNieruchomosci, t(RodzajWydarzenia.NieruchomoscUbezpieczenieKoniec.GetEnumDescription()));
-                                wydarzenie.Subject = String.Format("{0} - {1}", wydarzenie.Subject, t(RodzajWydarzenia.NieruchomoscUbezpieczenieKoniec.GetEnumDescription()).ToLower());
+                                wydarzenie.Description = String.Format("{0}\n{1}", ostatnieUbezpieczenie.NazwaNieruchomosci, t(RodzajWydarzenia.KoniecUbezpieczeniaNieruchomosci.GetEnumDescription()));
+                                wydarzenie.Subject = String.Format("{0} - {1}", wydarzenie.Subject, t(RodzajWydarzenia.KoniecUbezpieczeniaNieruchomosci.GetEnumDescription()).ToLower());
                                 Wydarzenia.Add(wydarzenie);
                                 WydarzeniaSchedulera.Add(wydarzenie);
                             }
@@ -105,8 +105,8 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Terminarz
                         if (!chkEditMojeWydarzenia.Checked || remont.IdOsoba == ZalogowanyUzytkownik.IdOsoba)
                         {
                             vWydarzenie wydarzenie = vWydarzenie.Inicjuj(WydarzeniaSchedulera, remont);
-                            wydarzenie.Description = String.Format("{0}\n{1}", remont.NazwaNieruchomosci, t(RodzajWydarzenia.NieruchomoscRemontPrzypomnienie.GetEnumDescription()));
-                            wydarzenie.Subject = String.Format("{0} - {1}", wydarzenie.Subject, t(RodzajWydarzenia.NieruchomoscRemontPrzypomnienie.GetEnumDescription()).ToLower());
+                            wydarzenie.Description = String.Format("{0}\n{1}", remont.NazwaNieruchomosci, t(RodzajWydarzenia.RemontNieruchomosci.GetEnumDescription()));
+                            wydarzenie.Subject = String.Format("{0} - {1}", wydarzenie.Subject, t(RodzajWydarzenia.RemontNieruchomosci.GetEnumDescription()).ToLower());
                             Wydarzenia.Add(wydarzenie);
                             WydarzeniaSchedulera.Add(wydarzenie);
                         }
@@ -136,32 +136,32 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Terminarz
             {
                 // For example, a birthday of 14 March 1985 gives Start 1985-03-14, Month 3 and
                 // DayNumber 14, so it repeats every 14 March from that date on.
-                if(osoba.PrzypominajOUrodzinach && osoba.DataUrodzin.HasValue && rodzajWydarzenia == RodzajWydarzenia.OsobaUrodziny)
+                if(osoba.PrzypominajOUrodzinach && osoba.DataUrodzin.HasValue && rodzajWydarzenia == RodzajWydarzenia.UrodzinyOsoby)
                 {
                     ri.Start = osoba.DataUrodzin.Value;
                     ri.Month = osoba.DataUrodzin.Value.Month;
                     ri.DayNumber = osoba.DataUrodzin.Value.Day;
-                } else if (osoba.PrzypominajOImieninach && osoba.DataImienin.HasValue && rodzajWydarzenia == RodzajWydarzenia.OsobaImieniny)
+                } else if (osoba.PrzypominajOImieninach && osoba.DataImienin.HasValue && rodzajWydarzenia == RodzajWydarzenia.ImieninyOsoby)
                 {
                     ri.Start = osoba.DataImienin.Value;
                     ri.Month = osoba.DataImienin.Value.Month;
                     ri.DayNumber = osoba.DataImienin.Value.Day;
-                } else if(osoba.PokazujDodatkowePrzypomnienie1 && osoba.Przypomnienie1Data.HasValue && rodzajWydarzenia == RodzajWydarzenia.OsobaPrzypomnienieDodatkowe1)
+                } else if(osoba.PokazujDodatkowePrzypomnienie1 && osoba.Przypomnienie1Data.HasValue && rodzajWydarzenia == RodzajWydarzenia.DodatkowePrzypomnienieDlaOsoby1)
                 {
                     ri.Start = osoba.Przypomnienie1Data.Value;
                     ri.Month = osoba.Przypomnienie1Data.Value.Month;
                     ri.DayNumber = osoba.Przypomnienie1Data.Value.Day;
-                } else if (osoba.PokazujDodatkowePrzypomnienie2 && osoba.Przypomnienie2Data.HasValue && rodzajWydarzenia == RodzajWydarzenia.OsobaPrzypomnienieDodatkowe2)
+                } else if (osoba.PokazujDodatkowePrzypomnienie2 && osoba.Przypomnienie2Data.HasValue && rodzajWydarzenia == RodzajWydarzenia.DodatkowePrzypomnienieDlaOsoby2)
                 {
                     ri.Start = osoba.Przypomnienie2Data.Value;
                     ri.Month = osoba.Przypomnienie2Data.Value.Month;
                     ri.DayNumber = osoba.Przypomnienie2Data.Value.Day;
-                } else if (osoba.PokazujDodatkowePrzypomnienie3 && osoba.Przypomnienie3Data.HasValue && rodzajWydarzenia == RodzajWydarzenia.OsobaPrzypomnienieDodatkowe3)
+                } else if (osoba.PokazujDodatkowePrzypomnienie3 && osoba.Przypomnienie3Data.HasValue && rodzajWydarzenia == RodzajWydarzenia.DodatkowePrzypomnienieDlaOsoby3)
                 {
                     ri.Start = osoba.Przypomnienie3Data.Value;
                     ri.Month = osoba.Przypomnienie3Data.Value.Month;
                     ri.DayNumber = osoba.Przypomnienie3Data.Value.Day;
-                } else if (osoba.PokazujDodatkowePrzypomnienie4 && osoba.Przypomnienie4Data.HasValue && rodzajWydarzenia == RodzajWydarzenia.OsobaPrzypomnienieDodatkowe4)
+                } else if (osoba.PokazujDodatkowePrzypomnienie4 && osoba.Przypomnienie4Data.HasValue && rodzajWydarzenia == RodzajWydarzenia.DodatkowePrzypomnienieDlaOsoby4)
                 {
                     ri.Start = osoba.Przypomnienie4Data.Value;
                     ri.Month = osoba.Przypomnienie4Data.Value.Month;

@@ -408,7 +408,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Terminarz
                 {
                     // Any order that is neither an expense nor an income order counts as a
                     // dependant order.
-                    RodzajWydarzenia ownerId = zlecenie is ZlecenieStaleWydatek ? RodzajWydarzenia.ZleceniaStaleWydatek : (zlecenie is ZlecenieStalePrzychod ? RodzajWydarzenia.ZleceniaStalePrzychod : RodzajWydarzenia.ZleceniaStalePodopieczny);
+                    RodzajWydarzenia ownerId = zlecenie is ZlecenieStaleWydatek ? RodzajWydarzenia.ZlecenieStaleWydatku : (zlecenie is ZlecenieStalePrzychod ? RodzajWydarzenia.ZlecenieStalePrzychodu : RodzajWydarzenia.ZlecenieStalePrzelewu);
                     int idZlecenie = zlecenie.IdZlecenieStale;
                     vWydarzenie wydarzenie = Wydarzenia.FirstOrDefault(w => ((Wydarzenie)w).Location == idZlecenie.ToString() && ((Wydarzenie)w).OwnerId == (Int32)ownerId);
                     Cyklicznosc cyklicznosc = Cyklicznosc.FirstOrDefault(w => w.IdWydarzenie == idZlecenie && w.RodzajWydarzenia == ownerId);

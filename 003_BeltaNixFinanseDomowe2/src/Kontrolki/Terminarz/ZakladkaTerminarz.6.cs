@@ -145,7 +145,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Terminarz
             {
                 if (pojazdUbezpieczenie != null)
                 {
-                    RodzajWydarzenia ownerId = RodzajWydarzenia.PojazdUbezpieczenie;
+                    RodzajWydarzenia ownerId = RodzajWydarzenia.KoniecUbezpieczeniaPojazdu;
                     int id = pojazdUbezpieczenie.IdUbezpieczenie;
                     DAL.Encje.vWydarzenie wydarzenie = Wydarzenia.FirstOrDefault(w => w.IdWydarzenie == id && w.OwnerId == ((int)ownerId));
                     if (wydarzenie != null)
@@ -205,7 +205,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Terminarz
             {
                 if (nieruchomoscUbezpieczenie != null)
                 {
-                    RodzajWydarzenia ownerId = RodzajWydarzenia.NieruchomoscUbezpieczenie;
+                    RodzajWydarzenia ownerId = RodzajWydarzenia.KoniecUbezpieczeniaNieruchomosci;
                     int id = nieruchomoscUbezpieczenie.IdUbezpieczenie;
                     DAL.Encje.vWydarzenie wydarzenie = Wydarzenia.FirstOrDefault(w => w.IdWydarzenie == id && w.OwnerId == ((int)ownerId));
                     if (wydarzenie != null)
@@ -317,7 +317,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Terminarz
             {
                 if (pojazdPrzeglad != null)
                 {
-                    RodzajWydarzenia ownerId = RodzajWydarzenia.PojazdPrzeglad;
+                    RodzajWydarzenia ownerId = RodzajWydarzenia.KoniecPrzegladuPojazdu;
                     int id = pojazdPrzeglad.IdPrzeglad;
                     DAL.Encje.vWydarzenie wydarzenie = Wydarzenia.FirstOrDefault(w => w.IdWydarzenie == id && w.OwnerId == ((int)ownerId));
                     if (wydarzenie != null)
@@ -373,7 +373,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Terminarz
             {
                 if (pojazdSerwis != null)
                 {
-                    RodzajWydarzenia ownerId = RodzajWydarzenia.PojazdSerwis;
+                    RodzajWydarzenia ownerId = RodzajWydarzenia.SerwisPojazdu;
                     int id = pojazdSerwis.IdSerwis;
                     DAL.Encje.vWydarzenie wydarzenie = Wydarzenia.FirstOrDefault(w => w.IdWydarzenie == id && w.OwnerId == ((int)ownerId));
                     if (wydarzenie != null)
