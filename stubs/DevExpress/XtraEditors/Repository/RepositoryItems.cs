@@ -28,8 +28,7 @@ namespace DevExpress.XtraEditors.Repository
         public bool NullValuePromptShowForEmptyValue { get; set; }
         public bool ShowNullValuePromptWhenFocused { get; set; }
         public bool HideSelection { get; set; } = true;
-        public bool AllowNullInput { get; set; } = true;
-        public DefaultBoolean AllowNullInputDefault { get; set; }
+        public DefaultBoolean AllowNullInput { get; set; }
         public TextCaseMode TextCaseMode { get; set; }
         public bool AutoSize { get; set; }
         public object ValidationRules { get; set; }
@@ -53,6 +52,7 @@ namespace DevExpress.XtraEditors.Repository
         public TextEditStyles TextEditStyle { get; set; }
         public BorderStyles ButtonsStyle { get; set; }
         public int ActionButtonIndex { get; set; }
+        public bool UseReadOnlyAppearance { get; set; } = true;
 
         public event ButtonPressedEventHandler ButtonClick;
         public event ButtonPressedEventHandler ButtonPressed;
@@ -161,6 +161,7 @@ namespace DevExpress.XtraEditors.Repository
         public string DisplayMember { get; set; }
         public string ValueMember { get; set; }
         public char SeparatorChar { get; set; } = ',';
+        public bool ItemAutoHeight { get; set; }
         public string SelectAllItemCaption { get; set; }
         public bool SelectAllItemVisible { get; set; } = true;
         public bool ShowButtons { get; set; } = true;
@@ -174,12 +175,15 @@ namespace DevExpress.XtraEditors.Repository
     {
         public event EventHandler CollectionChanged;
         private int _lock;
-        public CheckedListBoxItem Add(object value) { var i = new CheckedListBoxItem(value); Add(i); return i; }
-        public CheckedListBoxItem Add(object value, bool isChecked) { var i = new CheckedListBoxItem(value, isChecked); Add(i); return i; }
-        public CheckedListBoxItem Add(object value, string description) { var i = new CheckedListBoxItem(value, description); Add(i); return i; }
-        public CheckedListBoxItem Add(object value, string description, CheckState state, bool enabled) { var i = new CheckedListBoxItem(value, description, state, enabled); Add(i); return i; }
-        public void AddRange(CheckedListBoxItem[] items) { BeginUpdate(); foreach (var i in items) Add(i); EndUpdate(); }
-        public void AddRange(object[] values) { BeginUpdate(); foreach (var v in values) Add(v is CheckedListBoxItem c ? c : new CheckedListBoxItem(v)); EndUpdate(); }
+        // base.Add: within this class Add(item) would pick Add(object) and call itself.
+        public CheckedListBoxItem Add(object value) { var i = value as CheckedListBoxItem ?? new CheckedListBoxItem(value); base.Add(i); return i; }
+        public CheckedListBoxItem Add(object value, bool isChecked) { var i = new CheckedListBoxItem(value, isChecked); base.Add(i); return i; }
+        public CheckedListBoxItem Add(object value, string description) { var i = new CheckedListBoxItem(value, description); base.Add(i); return i; }
+        public CheckedListBoxItem Add(object value, string description, CheckState state, bool enabled) { var i = new CheckedListBoxItem(value, description, state, enabled); base.Add(i); return i; }
+        public void AddRange(CheckedListBoxItem[] items) { BeginUpdate(); foreach (var i in items) base.Add(i); EndUpdate(); }
+        public void AddRange(object[] values) { BeginUpdate(); foreach (var v in values) base.Add(v is CheckedListBoxItem c ? c : new CheckedListBoxItem(v)); EndUpdate(); }
+        // An int picks this one (by position), not the by-value one below.
+        public new CheckedListBoxItem this[int index] { get { return base[index]; } set { base[index] = value; } }
         public CheckedListBoxItem this[object value] { get { return this.FirstOrDefault(i => Equals(i.Value, value)); } }
         public object[] GetCheckedValues() { return this.Where(i => i.CheckState == CheckState.Checked).Select(i => i.Value).ToArray(); }
         public void BeginUpdate() { _lock++; }
@@ -316,6 +320,8 @@ namespace DevExpress.XtraEditors.Repository
         public Image PictureUnchecked { get; set; }
         public Image PictureGrayed { get; set; }
         public bool FullFocusRect { get; set; }
+        public bool AutoWidth { get; set; }
+        public VertAlignment GlyphVerticalAlignment { get { return GlyphVAlignment; } set { GlyphVAlignment = value; } }
         public event EventHandler CheckedChanged;
         public event EventHandler CheckStateChanged;
         internal void RaiseCheckedChanged(object sender, EventArgs e) { CheckedChanged?.Invoke(sender, e); CheckStateChanged?.Invoke(sender, e); }
@@ -436,8 +442,9 @@ namespace DevExpress.XtraEditors.Repository
         public PictureSizeMode SizeMode { get; set; }
         public ContentAlignment PictureAlignment { get; set; } = ContentAlignment.MiddleCenter;
         public bool ShowMenu { get; set; } = true;
-        public bool ShowZoomSubMenu { get; set; }
-        public DefaultBoolean ShowCameraMenuItem { get; set; }
+        public DefaultBoolean ShowZoomSubMenu { get; set; }
+        public CameraMenuItemVisibility ShowCameraMenuItem { get; set; }
+        public Padding Padding { get; set; }
         public Image ErrorImage { get; set; }
         public Image InitialImage { get; set; }
         public PictureStoreMode PictureStoreMode { get; set; }
@@ -495,6 +502,7 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemRichTextEdit : RepositoryItem
     {
         public int DocumentFormat { get; set; }
+        public bool ShowCaretInReadOnly { get; set; } = true;
         public bool CustomHeight { get; set; }
         public int MaxHeight { get; set; }
         /// <summary>Plain text of RTF content.</summary>
@@ -570,7 +578,9 @@ namespace DevExpress.XtraEditors.Repository
         public bool AllowUseMaskAsDisplayFormat { get; set; }
         public System.Collections.ObjectModel.Collection<TrackBarLabel> Labels { get; private set; }
         public AppearanceObject LabelAppearance { get; private set; }
+        public bool AutoSize { get; set; } = true;
         public event TrackBarValueToolTipEventHandler BeforeShowValueToolTip;
+        internal void RaiseBeforeShowValueToolTip(object sender, TrackBarValueToolTipEventArgs e) { BeforeShowValueToolTip?.Invoke(sender, e); }
         protected internal override BaseEdit CreateEditorCore() { return new TrackBarControl(this); }
     }
 
