@@ -35,7 +35,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Zestawienia
             this.historiaOperacjiGridView = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.gridColumnHistOpTypOperacji = new DevExpress.XtraGrid.Columns.GridColumn();
             this.repositoryItemImageComboBoxHistoriaOperacjiTypOperacji = new DevExpress.XtraEditors.Repository.RepositoryItemImageComboBox();
-            this.imageCollection10x10 = new BeltaNix.FinanseDomowe2.Kontrolki.Zestawienia.ucIkonyHistoriiOperacji(this.components);
+            this.imageCollection10x10 = new BeltaNix.FinanseDomowe2.Kontrolki.ucIkonyHistoriiOperacji(this.components);
             this.gridColumnHistOpOpis = new DevExpress.XtraGrid.Columns.GridColumn();
             this.repositoryItemTextEdit2 = new DevExpress.XtraEditors.Repository.RepositoryItemTextEdit();
             this.gridColumnHistOpOszczednosc = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -264,7 +264,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Zestawienia
         private DevExpress.XtraGrid.Columns.GridColumn gridColumnHistOpDataDodania;
         private DevExpress.XtraGrid.Columns.GridColumn gridColumnHistOpOsoba;
         private DevExpress.XtraGrid.Columns.GridColumn gridColumnHistOpWaluta;
-        private Kontrolki.Zestawienia.ucIkonyHistoriiOperacji imageCollection10x10;
+        private Kontrolki.ucIkonyHistoriiOperacji imageCollection10x10;
         private DevExpress.XtraGrid.Columns.GridColumn gridColumnHistOpDataOperacji;
     }
 }

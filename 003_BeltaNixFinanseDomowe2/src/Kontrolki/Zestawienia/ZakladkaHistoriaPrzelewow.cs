@@ -33,7 +33,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Zestawienia
     ///     Zakładka z historią przelewów między oszczędnościami
     /// </summary>
     [ToolboxItem(true)]
-    public class ZakladkaHistoriaPrzelewow : BazowaKontrolkaNaZakladce, IZakladka, IKontrolkaZGridem
+    public class ZakladkaHistoriaPrzelewow : BazowaKontrolkaNaZakladke, IZakladka, IKontrolkaZGridem
     {
         private Ustawienie ustawienieProgramu;
         private string ustawieniaGrida;
