@@ -254,7 +254,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Oszczednosci
             {
                 // A null frequency shows as the unknown value's description rather than failing
                 // the cast.
-                var czestotliwosc = e.Value != null ? (Czestotliwosc)e.Value : Czestotliwosc.Nieznana;
+                var czestotliwosc = e.Value != null ? (Czestotliwosc)e.Value : Czestotliwosc.Nigdy;
                 e.DisplayText = t(czestotliwosc.GetEnumDescription());
             }
             else if (e.Column == zlecStalePrzelKoniecZleceniaGridColumn)
@@ -274,7 +274,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Oszczednosci
                     {
                         // Days left are hidden for orders with unknown or specific frequency and
                         // for inactive orders, since no regular next run applies to them.
-                        if (wiersz.Czestotliwosc == Czestotliwosc.Nieznana || wiersz.Czestotliwosc == Czestotliwosc.Specyficzny || !wiersz.Aktywne)
+                        if (wiersz.Czestotliwosc == Czestotliwosc.Nigdy || wiersz.Czestotliwosc == Czestotliwosc.UruchamianeRecznie || !wiersz.Aktywne)
                             e.DisplayText = null;
                         else
                             e.DisplayText = wiersz.IloscDniDoWykonania.HasValue ? wiersz.IloscDniDoWykonania.Value.ToString() : null;

@@ -320,7 +320,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Przychody
             //<Tematy.Controllery.Kontrolki.Przychody.zlecStalPrzychGridView_CustomColumnDisplayText>
             if (e.Column == gridColumnZlecStalPrzychCzestotliwosc)
             {
-                Czestotliwosc wartosc = e.Value != null ? (Czestotliwosc)e.Value : Czestotliwosc.Nieznany;
+                Czestotliwosc wartosc = e.Value != null ? (Czestotliwosc)e.Value : Czestotliwosc.Nigdy;
                 e.DisplayText = t(wartosc.GetEnumDescription());
             }
             else if (e.Column == gridColumnZlecStalPrzychKoniecZlecenia)
@@ -333,7 +333,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Przychody
                 var wiersz = dataSource[e.ListSourceRowIndex];
                 if (wiersz != null)
                 {
-                    if (wiersz.Czestotliwosc == Czestotliwosc.Nieznany || wiersz.Czestotliwosc == Czestotliwosc.Recznie || !wiersz.Aktywne)
+                    if (wiersz.Czestotliwosc == Czestotliwosc.Nigdy || wiersz.Czestotliwosc == Czestotliwosc.UruchamianeRecznie || !wiersz.Aktywne)
                     {
                         e.DisplayText = null;
                     }

@@ -11,7 +11,7 @@ using System.Windows.Forms;
 
 namespace BeltaNix.FinanseDomowe2.Kontrolki.RaportyNaPulpit
 {
-	public partial class ucHistoriaPrzelewow : DralaVel.Kontrolki.TlumaczeniaKontrolek.BazowaKontrolkaZTlumaczem
+	public partial class ucHistoriaPrzelewow : BazowaKontrolkaZTlumaczem
 	{
 		private readonly BindingList<vHistoriaPrzelewowOszczednosci> calaHistoria;
 		public ucHistoriaPrzelewow()

@@ -25,7 +25,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Terminarz {
                         // The two billing-period frequencies cannot be expressed as a plain
                         // calendar recurrence. Every other frequency is mapped to a DevExpress
                         // RecurrenceInfo.
-                        if (zlecenie.Czestotliwosc != Czestotliwosc.RazWOkresieRozliczeniowym && zlecenie.Czestotliwosc != Czestotliwosc.RazWMiesiacuOkresieRozliczeniowym) {
+                        if (zlecenie.Czestotliwosc != Czestotliwosc.OkreslonyDzienOkresuRozliczeniowego && zlecenie.Czestotliwosc != Czestotliwosc.RazWMiesiacuOkresieRozliczeniowym) {
                             var wydarzenie = vWydarzenie.Inicjuj(WydarzeniaSchedulera, zlecenie);
                             if (zlecenie.ZlecenieWykonywaneCyklicznie) {
                                 wydarzenie.RecurrenceInfo = _UzupelnijDaneOCyklicznosci(zlecenie, wydarzenie);
@@ -42,7 +42,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Terminarz {
                             // Both billing-period frequencies need a day within the period.
                             // Without one, the order adds nothing to the calendar.
                             if (zlecenie.DzienOkresuRozliczeniowego != null) {
-                                if (zlecenie.Czestotliwosc == Czestotliwosc.RazWOkresieRozliczeniowym) {
+                                if (zlecenie.Czestotliwosc == Czestotliwosc.OkreslonyDzienOkresuRozliczeniowego) {
                                     var dataMaks = zlecenie.DataZakonczenia ?? zlecenie.DataRozpoczecia.AddYears(2);
                                     var dataStala = zlecenie.DataRozpoczecia;
                                     var iloscWystapien = 0;
@@ -141,7 +141,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Terminarz {
         private string _UzupelnijDaneOCyklicznosci(BazoweZlecenieStale zlecenie, vWydarzenie wydarzenie) {
             // Only cyclic orders get recurrence XML. Everything else returns null, which leaves
             // the event as a single occurrence.
-            if (zlecenie.ZlecenieWykonywaneCyklicznie && zlecenie.Czestotliwosc != Czestotliwosc.RazWOkresieRozliczeniowym) {
+            if (zlecenie.ZlecenieWykonywaneCyklicznie && zlecenie.Czestotliwosc != Czestotliwosc.OkreslonyDzienOkresuRozliczeniowego) {
                 var recurrence = new RecurrenceInfo() {
                     AllDay = false,
                     Start = zlecenie.DataRozpoczecia,
@@ -151,16 +151,16 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Terminarz {
                 };
 
                 switch (zlecenie.Czestotliwosc) {
-                    case Czestotliwosc.Codziennie:
+                    case Czestotliwosc.CoDziennie:
                         recurrence.Type = RecurrenceType.Daily;
                         recurrence.Periodicity = 1;
                         break;
-                    case Czestotliwosc.CodziennieDniRobocze:
+                    case Czestotliwosc.CoDziennieZWyjatkiemSobotNiedziel:
                         recurrence.WeekDays = WeekDays.WorkDays;
                         recurrence.Type = RecurrenceType.Daily;
                         recurrence.Periodicity = 1;
                         break;
-                    case Czestotliwosc.CodziennieBezNiedziel:
+                    case Czestotliwosc.CoDziennieZWyjatkiemNiedziel:
                         recurrence.WeekDays = WeekDays.WorkDays | WeekDays.Saturday;
                         recurrence.Type = RecurrenceType.Daily;
                         recurrence.Periodicity = 1;
@@ -169,7 +169,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Terminarz {
                         recurrence.Type = RecurrenceType.Weekly;
                         recurrence.Periodicity = 1;
                         break;
-                    case Czestotliwosc.CoDrugiTydzien:
+                    case Czestotliwosc.CoDwaTygodnie:
                         recurrence.Type = RecurrenceType.Weekly;
                         recurrence.Periodicity = 2;
                         break;
@@ -185,7 +185,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Terminarz {
                         recurrence.Type = RecurrenceType.Monthly;
                         recurrence.Periodicity = 3;
                         break;
-                    case Czestotliwosc.CoPol:
+                    case Czestotliwosc.CoPolRoku:
                         recurrence.Type = RecurrenceType.Monthly;
                         recurrence.Periodicity = 6;
                         break;

@@ -423,7 +423,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Terminarz
                         // An order with its own period can have many scheduler entries for the
                         // same id. Those are all removed, while other orders have only the first
                         // match removed.
-                        if (zlecenie.Czestotliwosc != Czestotliwosc.ZdefiniowanyOkres)
+                        if (zlecenie.Czestotliwosc != Czestotliwosc.CoOkreslonaLiczbeDni)
                         {
                             foreach (Wydarzenie wtmp in WydarzeniaSchedulera)
                             {

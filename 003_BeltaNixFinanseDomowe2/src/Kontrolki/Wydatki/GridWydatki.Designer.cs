@@ -2,7 +2,6 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Wydatki
 {
     using System.Windows.Forms;
 
-    [System.ComponentModel.ToolboxItem(true)]
     public partial class GridWydatki : BazowaKontrolkaZTlumaczem, IKontrolkaZGridem
     {
         private void InitializeComponent()

@@ -10,5 +10,9 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Wydatki
     [ToolboxItem(true)]
     public partial class ZakladkaOgraniczeniaWydatkow : BazowaKontrolkaNaZakladke, IZakladka
     {
+        /// <summary>
+        /// The set of spending limits this tab shows.
+        /// </summary>
+        public OgraniczeniaWydatkow OgraniczeniaWydatkow { get; set; }
     }
 }

@@ -26,7 +26,6 @@ using DevExpress.XtraScheduler;
 
 namespace BeltaNix.FinanseDomowe2.Kontrolki.Wydatki
 {
-    [ToolboxItem(true)]
     public partial class ZakladkaOgraniczeniaWydatkow : BazowaKontrolkaNaZakladke, IZakladka
     {
         /// <summary>

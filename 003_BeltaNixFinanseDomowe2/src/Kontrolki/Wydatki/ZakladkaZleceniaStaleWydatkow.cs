@@ -338,7 +338,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Wydatki
 			{
 				// A null cell value shows as the Nieznane description instead of failing the
 				// unboxing cast.
-				var wartosc = e.Value != null ? (Czestotliwosc)e.Value : Czestotliwosc.Nieznane;
+				var wartosc = e.Value != null ? (Czestotliwosc)e.Value : Czestotliwosc.Nigdy;
 
 				e.DisplayText = t(wartosc.GetEnumDescription());
 			}
@@ -359,7 +359,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Wydatki
 					{
 						// Nothing is shown for unknown or daily frequency and for inactive orders,
 						// since a day count carries no meaning there.
-						if (zlecStalWyd.Czestotliwosc == Czestotliwosc.Nieznane || zlecStalWyd.Czestotliwosc == Czestotliwosc.RazDziennie || zlecStalWyd.Aktywne == false)
+						if (zlecStalWyd.Czestotliwosc == Czestotliwosc.Nigdy || zlecStalWyd.Czestotliwosc == Czestotliwosc.UruchamianeRecznie || zlecStalWyd.Aktywne == false)
 							e.DisplayText = null;
 						else
 							e.DisplayText = zlecStalWyd.IloscDniDoWykonania.HasValue ? zlecStalWyd.IloscDniDoWykonania.Value.ToString() : null;
