@@ -42,7 +42,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
 					ZwrocLataWybrane(),
 					ZwrocOkresyWybrane(),
 					Waluta != null ? Waluta.Skrot : _kolekcjeDanych.WybranaWaluta.Skrot),
-				TypAnalizy._PrzychodyNaMiesiac,
+				TypAnalizy.Przychod,
 				_wybranyRodzajDoAnalizy,
 				false,
 				true);
@@ -59,7 +59,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
 					ZwrocLataWybrane(),
 					ZwrocOkresyWybrane(),
 					Waluta != null ? Waluta.Skrot : _kolekcjeDanych.WybranaWaluta.Skrot),
-				TypAnalizy._PrzychodyNaMiesiac,
+				TypAnalizy.Przychod,
 				_wybranyRodzajDoAnalizy,
 				false,
 				true);
@@ -75,7 +75,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
 					ZwrocLataWybrane(),
 					ZwrocOkresyWybrane(),
 					Waluta != null ? Waluta.Skrot : _kolekcjeDanych.WybranaWaluta.Skrot),
-				TypAnalizy._PrzychodyNaMiesiac,
+				TypAnalizy.Przychod,
 				_wybranyRodzajDoAnalizy,
 				false,
 				true);
@@ -87,7 +87,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
 				ZwrocLataWybrane(),
 				ZwrocOkresyWybrane(),
 				Waluta != null ? Waluta.Skrot : _kolekcjeDanych.WybranaWaluta.Skrot),
-				TypAnalizy._BilansWierzytelnosci,
+				TypAnalizy.Wierzytelnosc,
 				_wybranyRodzajDoAnalizy,
 				false,
 				true);
@@ -101,7 +101,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
 				ZwrocLataWybrane(),
 				ZwrocOkresyWybrane(),
 				Waluta != null ? Waluta.Skrot : _kolekcjeDanych.WybranaWaluta.Skrot),
-				TypAnalizy._BilansWierzytelnosci,
+				TypAnalizy.Wierzytelnosc,
 				_wybranyRodzajDoAnalizy,
 				false,
 				true);
@@ -113,7 +113,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
 				ZwrocLataWybrane(),
 				ZwrocOkresyWybrane(),
 				Waluta != null ? Waluta.Skrot : _kolekcjeDanych.WybranaWaluta.Skrot),
-				TypAnalizy._BilansWierzytelnosci,
+				TypAnalizy.Wierzytelnosc,
 				_wybranyRodzajDoAnalizy,
 				false,
 				true);
@@ -125,7 +125,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
 				ZwrocLataWybrane(),
 				ZwrocOkresyWybrane(),
 				Waluta != null ? Waluta.Skrot : _kolekcjeDanych.WybranaWaluta.Skrot),
-				TypAnalizy._NajwiekszeNiesplaconePozyczki,
+				TypAnalizy.WierzytelnoscNiesplacona,
 				_wybranyRodzajDoAnalizy,
 				false,
 				true);
@@ -137,7 +137,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
 				ZwrocLataWybrane(),
 				ZwrocOkresyWybrane(),
 				Waluta != null ? Waluta.Skrot : _kolekcjeDanych.WybranaWaluta.Skrot),
-				TypAnalizy._BilansWierzytelnosci,
+				TypAnalizy.Wierzytelnosc,
 				_wybranyRodzajDoAnalizy,
 				false,
 				true);
@@ -149,7 +149,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
 				ZwrocLataWybrane(),
 				ZwrocOkresyWybrane(),
 				Waluta != null ? Waluta.Skrot : _kolekcjeDanych.WybranaWaluta.Skrot),
-				TypAnalizy._PrzychodySzacowane,
+				TypAnalizy.PrzychodySzacowane,
 				_wybranyRodzajDoAnalizy,
 				false,
 				true);
@@ -371,7 +371,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
 				ZwrocLataWybrane(),
 				ZwrocOkresyWybrane(),
 				Waluta != null ? Waluta.Skrot : _kolekcjeDanych.WybranaWaluta.Skrot),
-				TypAnalizy._Licznik1Odczyt,
+				TypAnalizy.LicznikPradu_RozniceOdczytow,
 				_wybranyRodzajDoAnalizy,
 				false,
 				true);
@@ -383,7 +383,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
 				ZwrocLataWybrane(),
 				ZwrocOkresyWybrane(),
 				Waluta != null ? Waluta.Skrot : _kolekcjeDanych.WybranaWaluta.Skrot),
-				TypAnalizy._Licznik1Zuzycie,
+				TypAnalizy.LicznikPradu_Zuzycie,
 				_wybranyRodzajDoAnalizy,
 				false,
 				true);
@@ -395,7 +395,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
 			// passed to it.
 			PrzekazDoAnalizy(Analizator.LicznikPraduStrefy_Zuzycie(
 				Waluta != null ? Waluta.Skrot : _kolekcjeDanych.WybranaWaluta.Skrot),
-				TypAnalizy._Licznik1StrefyZuzycie,
+				TypAnalizy.LicznikPraduStrefy_Zuzycie,
 				_wybranyRodzajDoAnalizy,
 				false,
 				true);
@@ -407,7 +407,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
 				ZwrocLataWybrane(),
 				ZwrocOkresyWybrane(),
 				Waluta != null ? Waluta.Skrot : _kolekcjeDanych.WybranaWaluta.Skrot),
-				TypAnalizy._Licznik1ZuzycieKwotowo,
+				TypAnalizy.LicznikPradu_ZuzycieKwotowo,
 				_wybranyRodzajDoAnalizy,
 				false,
 				true);
@@ -419,7 +419,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
 				ZwrocLataWybrane(),
 				ZwrocOkresyWybrane(),
 				Waluta != null ? Waluta.Skrot : _kolekcjeDanych.WybranaWaluta.Skrot),
-				TypAnalizy._Licznik2Odczyt,
+				TypAnalizy.LicznikWody_RozniceOdczytow,
 				_wybranyRodzajDoAnalizy,
 				false,
 				true);
@@ -431,7 +431,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
 				ZwrocLataWybrane(),
 				ZwrocOkresyWybrane(),
 				Waluta != null ? Waluta.Skrot : _kolekcjeDanych.WybranaWaluta.Skrot),
-				TypAnalizy._Licznik2ZuzycieKwotowo,
+				TypAnalizy.LicznikWody_ZuzycieKwotowo,
 				_wybranyRodzajDoAnalizy,
 				false,
 				true);
@@ -443,7 +443,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
 				ZwrocLataWybrane(),
 				ZwrocOkresyWybrane(),
 				Waluta != null ? Waluta.Skrot : _kolekcjeDanych.WybranaWaluta.Skrot),
-				TypAnalizy._Licznik2Zuzycie,
+				TypAnalizy.LicznikWody_Zuzycie,
 				_wybranyRodzajDoAnalizy,
 				false,
 				true);
@@ -455,7 +455,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
 				ZwrocLataWybrane(),
 				ZwrocOkresyWybrane(),
 				Waluta != null ? Waluta.Skrot : _kolekcjeDanych.WybranaWaluta.Skrot),
-				TypAnalizy._Licznik3Odczyt,
+				TypAnalizy.LicznikGazu_RozniceOdczytow,
 				_wybranyRodzajDoAnalizy,
 				false,
 				true);
@@ -467,7 +467,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
 				ZwrocLataWybrane(),
 				ZwrocOkresyWybrane(),
 				Waluta != null ? Waluta.Skrot : _kolekcjeDanych.WybranaWaluta.Skrot),
-				TypAnalizy._Licznik3Zuzycie,
+				TypAnalizy.LicznikGazu_Zuzycie,
 				_wybranyRodzajDoAnalizy,
 				false,
 				true);
@@ -479,7 +479,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
 				ZwrocLataWybrane(),
 				ZwrocOkresyWybrane(),
 				Waluta != null ? Waluta.Skrot : _kolekcjeDanych.WybranaWaluta.Skrot),
-				TypAnalizy._Licznik3ZuzycieKwotowo,
+				TypAnalizy.LicznikGazu_ZuzycieKwotowo,
 				_wybranyRodzajDoAnalizy,
 				false,
 				true);
@@ -491,7 +491,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
 				ZwrocLataWybrane(),
 				ZwrocOkresyWybrane(),
 				Waluta != null ? Waluta.Skrot : _kolekcjeDanych.WybranaWaluta.Skrot),
-				TypAnalizy._Licznik4Odczyt,
+				TypAnalizy.LicznikCiepla_RozniceOdczytow,
 				_wybranyRodzajDoAnalizy,
 				false,
 				true);
@@ -503,7 +503,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
 				ZwrocLataWybrane(),
 				ZwrocOkresyWybrane(),
 				Waluta != null ? Waluta.Skrot : _kolekcjeDanych.WybranaWaluta.Skrot),
-				TypAnalizy._Licznik4Zuzycie,
+				TypAnalizy.LicznikCiepla_Zuzycie,
 				_wybranyRodzajDoAnalizy,
 				false,
 				true);
@@ -515,7 +515,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
 				ZwrocLataWybrane(),
 				ZwrocOkresyWybrane(),
 				Waluta != null ? Waluta.Skrot : _kolekcjeDanych.WybranaWaluta.Skrot),
-				TypAnalizy._Licznik4ZuzycieKwotowo,
+				TypAnalizy.LicznikCiepla_ZuzycieKwotowo,
 				_wybranyRodzajDoAnalizy,
 				false,
 				true);

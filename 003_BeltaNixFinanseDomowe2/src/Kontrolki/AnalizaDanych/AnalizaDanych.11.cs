@@ -98,36 +98,36 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
             // settings below are still applied.
             switch (typ)
             {
-                case TypAnalizy.Wydatki:
-                    PrzekazDoAnalizy(new WalutaDekorator(parametry, wc), TypAnalizy.Wydatki, RodzajDanychDoAnalizy.Wszystkie, false, false);
+                case TypAnalizy.Wydatek:
+                    PrzekazDoAnalizy(new WalutaDekorator(parametry, wc), TypAnalizy.Wydatek, RodzajDanychDoAnalizy.Wszystkie, false, false);
                     break;
 
-                case TypAnalizy.Przychody:
-                    PrzekazDoAnalizy(new WalutaDekorator(parametry, wc), TypAnalizy.Przychody, RodzajDanychDoAnalizy.Wszystkie, false, false);
+                case TypAnalizy.Przychod:
+                    PrzekazDoAnalizy(new WalutaDekorator(parametry, wc), TypAnalizy.Przychod, RodzajDanychDoAnalizy.Wszystkie, false, false);
                     break;
 
-                case TypAnalizy.Oszczędności:
-                    PrzekazDoAnalizy(new WalutaDekorator(parametry, wc), TypAnalizy.Oszczędności, RodzajDanychDoAnalizy.Wszystkie, false, false);
+                case TypAnalizy.Oszczednosci:
+                    PrzekazDoAnalizy(new WalutaDekorator(parametry, wc), TypAnalizy.Oszczednosci, RodzajDanychDoAnalizy.Wszystkie, false, false);
                     break;
 
-                case TypAnalizy.Długi:
-                    PrzekazDoAnalizy(new WalutaDekorator(parametry, wc), TypAnalizy.Długi, RodzajDanychDoAnalizy.Wszystkie, false, false);
+                case TypAnalizy.Dlug:
+                    PrzekazDoAnalizy(new WalutaDekorator(parametry, wc), TypAnalizy.Dlug, RodzajDanychDoAnalizy.Wszystkie, false, false);
                     break;
 
                 case TypAnalizy.HistoriaOperacji:
                     PrzekazDoAnalizy(new WalutaDekorator(parametry, wc), TypAnalizy.HistoriaOperacji, RodzajDanychDoAnalizy.Wszystkie, false, false);
                     break;
 
-                case TypAnalizy.HistoriaPrzelewów:
-                    PrzekazDoAnalizy(new WalutaDekorator(parametry, wc), TypAnalizy.HistoriaPrzelewów, RodzajDanychDoAnalizy.Wszystkie, false, false);
+                case TypAnalizy.HistoriaPrzelewow:
+                    PrzekazDoAnalizy(new WalutaDekorator(parametry, wc), TypAnalizy.HistoriaPrzelewow, RodzajDanychDoAnalizy.Wszystkie, false, false);
                     break;
 
-                case TypAnalizy.WydatkiVsPrzychody:
-                    PrzekazDoAnalizy(new WalutaDekorator(parametry, wc), TypAnalizy.WydatkiVsPrzychody, RodzajDanychDoAnalizy.Wszystkie, false, false);
+                case TypAnalizy.WydatekVsPrzychod:
+                    PrzekazDoAnalizy(new WalutaDekorator(parametry, wc), TypAnalizy.WydatekVsPrzychod, RodzajDanychDoAnalizy.Wszystkie, false, false);
                     break;
 
-                case TypAnalizy.WierzytelnościiNależności:
-                    PrzekazDoAnalizy(new WalutaDekorator(parametry, wc), TypAnalizy.WierzytelnościiNależności, RodzajDanychDoAnalizy.Wszystkie, false, false);
+                case TypAnalizy.Wierzytelnosc:
+                    PrzekazDoAnalizy(new WalutaDekorator(parametry, wc), TypAnalizy.Wierzytelnosc, RodzajDanychDoAnalizy.Wszystkie, false, false);
                     break;
             }
 
@@ -145,7 +145,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
         public void UruchomMojaAnalize(vMojaDowolnaAnaliza mojaAnaliza)
         {
             DralaVel.FinanseDomowe2.BLL.Analiza.ParametryDoAnalizy parametry = null;
-            DralaVel.FinanseDomowe2.TypAnalizy typ = TypAnalizy.Wydatki;
+            DralaVel.FinanseDomowe2.TypAnalizy typ = TypAnalizy.Wydatek;
 
             // The stored class name picks the type to deserialize and the matching TypAnalizy; an
             // unknown name leaves parametry null and typ at Wydatki.
@@ -153,22 +153,22 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
             {
                 case "WydatkiDowolnaAnaliza":
                     parametry = XMLSerializer.Deserializuj<DralaVel.FinanseDomowe2.BLL.Analiza.Wydatki.WydatkiDowolnaAnaliza>(mojaAnaliza.DaneZserializowane);
-                    typ = TypAnalizy.Wydatki;
+                    typ = TypAnalizy.Wydatek;
                     break;
 
                 case "PrzychodyDowolnaAnaliza":
                     parametry = XMLSerializer.Deserializuj<DralaVel.FinanseDomowe2.BLL.Analiza.Przychody.PrzychodyDowolnaAnaliza>(mojaAnaliza.DaneZserializowane);
-                    typ = TypAnalizy.Przychody;
+                    typ = TypAnalizy.Przychod;
                     break;
 
                 case "OszczednosciDowolnaAnaliza":
                     parametry = XMLSerializer.Deserializuj<DralaVel.FinanseDomowe2.BLL.Analiza.Oszczednosci.OszczednosciDowolnaAnaliza>(mojaAnaliza.DaneZserializowane);
-                    typ = TypAnalizy.Oszczędności;
+                    typ = TypAnalizy.Oszczednosci;
                     break;
 
                 case "DlugiDowolnaAnaliza":
                     parametry = XMLSerializer.Deserializuj<DralaVel.FinanseDomowe2.BLL.Analiza.Dlugi.DlugiDowolnaAnaliza>(mojaAnaliza.DaneZserializowane);
-                    typ = TypAnalizy.Długi;
+                    typ = TypAnalizy.Dlug;
                     break;
 
                 case "HistoriaOperacjiDowolnaAnaliza":
@@ -178,17 +178,17 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
 
                 case "HistoriaPrzelewowDowolnaAnaliza":
                     parametry = XMLSerializer.Deserializuj<DralaVel.FinanseDomowe2.BLL.Analiza.HistoriaOperacji.HistoriaPrzelewowDowolnaAnaliza>(mojaAnaliza.DaneZserializowane);
-                    typ = TypAnalizy.HistoriaPrzelewów;
+                    typ = TypAnalizy.HistoriaPrzelewow;
                     break;
 
                 case "WydatkiVsPrzychodyDowolnaAnaliza":
                     parametry = XMLSerializer.Deserializuj<DralaVel.FinanseDomowe2.BLL.Analiza.WydatkiVsPrzychody.WydatkiVsPrzychodyDowolnaAnaliza>(mojaAnaliza.DaneZserializowane);
-                    typ = TypAnalizy.WydatkiVsPrzychody;
+                    typ = TypAnalizy.WydatekVsPrzychod;
                     break;
 
                 case "WierzytelnosciDowolnaAnaliza":
                     parametry = XMLSerializer.Deserializuj<DralaVel.FinanseDomowe2.BLL.Analiza.Wierzytelnosci.WierzytelnosciDowolnaAnaliza>(mojaAnaliza.DaneZserializowane);
-                    typ = TypAnalizy.WierzytelnościiNależności;
+                    typ = TypAnalizy.Wierzytelnosc;
                     break;
             }
 
@@ -210,7 +210,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
         {
             // This Aco handler calls the per-currency analysis without years, periods or a
             // currency, while the DlaWalut handler below passes them.
-            PrzekazDoAnalizy(Analizator.OszczednosciProcentowoDlaWalut(), TypAnalizy.Oszczędności,
+            PrzekazDoAnalizy(Analizator.OszczednosciProcentowoDlaWalut(), TypAnalizy.Oszczednosci,
                 _wybranyRodzajDoAnalizy, false, true);
         }
 
@@ -220,15 +220,15 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
             // used.
             var instancjaAnalizy = Analizator.OszczednosciProcentowo(ZwrocLataWybrane(), ZwrocOkresyWybrane(), Waluta != null ? Waluta.Skrot : _kolekcjeDanych.WybranaWaluta.Skrot);
 
-            PrzekazDoAnalizy(instancjaAnalizy, TypAnalizy.Oszczędności, _wybranyRodzajDoAnalizy, false, true);
+            PrzekazDoAnalizy(instancjaAnalizy, TypAnalizy.Oszczednosci, _wybranyRodzajDoAnalizy, false, true);
         }
 
         private void StanyWszystkichOszczWCzasieAco_Click(object sender, EventArgs e)
         {
             // The currency comes from the same starting-currency rule used for custom analyses,
             // with all data kinds.
-            var instancjaAnalizy = Analizator.StanyWszystkichOszczednosciWCzasie(UstalPoczatkowaWaluteDlaAnalizy(TypAnalizy.StanWszystkichOszczędności, RodzajDanychDoAnalizy.Wszystkie));
-            PrzekazDoAnalizy(instancjaAnalizy, TypAnalizy.StanWszystkichOszczędności, RodzajDanychDoAnalizy.Wszystkie, false, true);
+            var instancjaAnalizy = Analizator.StanyWszystkichOszczednosciWCzasie(UstalPoczatkowaWaluteDlaAnalizy(TypAnalizy.StanWszystkichOszczednosci, RodzajDanychDoAnalizy.Wszystkie));
+            PrzekazDoAnalizy(instancjaAnalizy, TypAnalizy.StanWszystkichOszczednosci, RodzajDanychDoAnalizy.Wszystkie, false, true);
         }
 
         private void StanyOszczWCzasieAco_Click(object sender, int idOszczednosc)
@@ -238,14 +238,14 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
 
             var instancjaAnalizy = Analizator.StanyOszczednosciWCzasie(oszczednosc);
 
-            PrzekazDoAnalizy(instancjaAnalizy, TypAnalizy.StanOszczędności, RodzajDanychDoAnalizy.Wszystkie, false, true);
+            PrzekazDoAnalizy(instancjaAnalizy, TypAnalizy.StanOszczednosci, RodzajDanychDoAnalizy.Wszystkie, false, true);
         }
 
         private void DlugiProcentowoAco_Click(object sender, EventArgs e)
         {
             // Like the savings pair, this handler takes no years, periods or currency.
             var instancjaAnalizy = Analizator.DlugiProcentowoDlaWalut();
-            PrzekazDoAnalizy(instancjaAnalizy, TypAnalizy.Długi,
+            PrzekazDoAnalizy(instancjaAnalizy, TypAnalizy.Dlug,
                 _wybranyRodzajDoAnalizy, false, true);
         }
 
@@ -254,13 +254,13 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
             // Falls back to the globally selected currency when Waluta is not set.
             var instancjaAnalizy = Analizator.DlugiProcentowo(ZwrocLataWybrane(), ZwrocOkresyWybrane(),
                 Waluta != null ? Waluta.Skrot : _kolekcjeDanych.WybranaWaluta.Skrot);
-            PrzekazDoAnalizy(instancjaAnalizy, TypAnalizy.Długi, _wybranyRodzajDoAnalizy, false, true);
+            PrzekazDoAnalizy(instancjaAnalizy, TypAnalizy.Dlug, _wybranyRodzajDoAnalizy, false, true);
         }
 
         private void StanyWszystkichDlugowWCzasieAco_Click(object sender, EventArgs e)
         {
-            var instancjaAnalizy = Analizator.StanyWszystkichDlugowWCzasie(UstalPoczatkowaWaluteDlaAnalizy(TypAnalizy.StanWszystkichDługów, RodzajDanychDoAnalizy.Wszystkie));
-            PrzekazDoAnalizy(instancjaAnalizy, TypAnalizy.StanWszystkichDługów, RodzajDanychDoAnalizy.Wszystkie, false, true);
+            var instancjaAnalizy = Analizator.StanyWszystkichDlugowWCzasie(UstalPoczatkowaWaluteDlaAnalizy(TypAnalizy.StanWszystkichDlugow, RodzajDanychDoAnalizy.Wszystkie));
+            PrzekazDoAnalizy(instancjaAnalizy, TypAnalizy.StanWszystkichDlugow, RodzajDanychDoAnalizy.Wszystkie, false, true);
         }
 
         private void StanyDlugowWCzasieAco_Click(object sender, int idDlug)
@@ -270,7 +270,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
 
             var instancjaAnalizy = Analizator.StanyDluguWCzasie(dlug);
 
-            PrzekazDoAnalizy(instancjaAnalizy, TypAnalizy.StanDługu, RodzajDanychDoAnalizy.Wszystkie, false, true);
+            PrzekazDoAnalizy(instancjaAnalizy, TypAnalizy.StanDlugu, RodzajDanychDoAnalizy.Wszystkie, false, true);
         }
 
         private void AktywaProcentowoAco_Click(object sender, EventArgs e)
@@ -290,22 +290,22 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
 
         private void analizaDowolneWydatkiBarButtonItem_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            UruchomDowolnaAnalize(TypAnalizy.Wydatki);
+            UruchomDowolnaAnalize(TypAnalizy.Wydatek);
         }
 
         private void analizaDowolnePrzychodyBarButtonItem_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            UruchomDowolnaAnalize(TypAnalizy.Przychody);
+            UruchomDowolnaAnalize(TypAnalizy.Przychod);
         }
 
         private void analizaDowolneOszczednosciBarButtonItem_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            UruchomDowolnaAnalize(TypAnalizy.Oszczędności);
+            UruchomDowolnaAnalize(TypAnalizy.Oszczednosci);
         }
 
         private void analizaDowolneDlugiBarButtonItem_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            UruchomDowolnaAnalize(TypAnalizy.Długi);
+            UruchomDowolnaAnalize(TypAnalizy.Dlug);
         }
 
         private void analizaDowolneHistorieOperacjiBarButtonItem_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -315,17 +315,17 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
 
         private void analizaDowolneHistoriePrzelewowBarButtonItem_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            UruchomDowolnaAnalize(TypAnalizy.HistoriaPrzelewów);
+            UruchomDowolnaAnalize(TypAnalizy.HistoriaPrzelewow);
         }
 
         private void analizaDowolneWydatkiVsPrzychodyBarButtonItem_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            UruchomDowolnaAnalize(TypAnalizy.WydatkiVsPrzychody);
+            UruchomDowolnaAnalize(TypAnalizy.WydatekVsPrzychod);
         }
 
         private void analizaDowolneWierzytelnosciBarButtonItem_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            UruchomDowolnaAnalize(TypAnalizy.WierzytelnościiNależności);
+            UruchomDowolnaAnalize(TypAnalizy.Wierzytelnosc);
         }
 
         #endregion

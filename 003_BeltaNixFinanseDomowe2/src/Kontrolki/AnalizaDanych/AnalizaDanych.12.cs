@@ -53,33 +53,33 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
 
                 // The expenses, income, savings and expenses-vs-income groups are not gated by any
                 // module; only the requested analysis kinds decide them.
-                WydatkiAccordionControlElement.Visible = typyAnalizDoPokazania.Contains(TypAnalizy.KoszutyDziennie) ||
-                    typyAnalizDoPokazania.Contains(TypAnalizy.Struktura1WHierarchii) ||
-                    typyAnalizDoPokazania.Contains(TypAnalizy.Struktura2WHierarchii);
+                WydatkiAccordionControlElement.Visible = typyAnalizDoPokazania.Contains(TypAnalizy.Wydatek) ||
+                    typyAnalizDoPokazania.Contains(TypAnalizy.WydatekDlaOgraniczenPoKategorii) ||
+                    typyAnalizDoPokazania.Contains(TypAnalizy.WydatekDlaOgraniczenPoPodkategorii);
 
-                PrzychodyAccordionControlElement.Visible = typyAnalizDoPokazania.Contains(TypAnalizy.PrzychodyDziennie) ||
-                    typyAnalizDoPokazania.Contains(TypAnalizy.StrukturaPrzychodowWHierarchii);
+                PrzychodyAccordionControlElement.Visible = typyAnalizDoPokazania.Contains(TypAnalizy.Przychod) ||
+                    typyAnalizDoPokazania.Contains(TypAnalizy.PrzychodySzacowane);
 
-                OszczednosciAccordionControlElement.Visible = typyAnalizDoPokazania.Contains(TypAnalizy.SaldoDziennie) ||
-                    typyAnalizDoPokazania.Contains(TypAnalizy.ZmianaSaldaRoczna) ||
-                    typyAnalizDoPokazania.Contains(TypAnalizy.StanKontMiesieczny);
+                OszczednosciAccordionControlElement.Visible = typyAnalizDoPokazania.Contains(TypAnalizy.Oszczednosci) ||
+                    typyAnalizDoPokazania.Contains(TypAnalizy.StanOszczednosci) ||
+                    typyAnalizDoPokazania.Contains(TypAnalizy.StanWszystkichOszczednosci);
 
                 // Two groups share the debt module flag. Turning the Dlugi module off hides both
                 // this group and the debts-vs-savings group, whatever kinds are requested.
                 DlugiAccordionControlElement.Visible = modulDlugow &&
-                    (typyAnalizDoPokazania.Contains(TypAnalizy.ZadluzenieDziennie) ||
-                    typyAnalizDoPokazania.Contains(TypAnalizy.KosztDlugugDziennie) ||
-                    typyAnalizDoPokazania.Contains(TypAnalizy.SplataDluguDziennie));
+                    (typyAnalizDoPokazania.Contains(TypAnalizy.Dlug) ||
+                    typyAnalizDoPokazania.Contains(TypAnalizy.StanDlugu) ||
+                    typyAnalizDoPokazania.Contains(TypAnalizy.StanWszystkichDlugow));
 
-                WydVSPrzychAccordionControlElement.Visible = typyAnalizDoPokazania.Contains(TypAnalizy.WydatkiVSPrzychody) ||
-                    typyAnalizDoPokazania.Contains(TypAnalizy.MiesiecznyPrzegladSaldaIOperacji) ||
-                    typyAnalizDoPokazania.Contains(TypAnalizy.RoczneiDwuletniePrroroktowanieWydatkowIPrzychodow);
+                WydVSPrzychAccordionControlElement.Visible = typyAnalizDoPokazania.Contains(TypAnalizy.WydatekVsPrzychod) ||
+                    typyAnalizDoPokazania.Contains(TypAnalizy.WydatekVsPrzychod_SredniaNaOkres) ||
+                    typyAnalizDoPokazania.Contains(TypAnalizy.WydatekVsPrzychod_Roznice);
 
                 // This group is gated by the debt module, not a savings module.
                 DlugiVSOszczAccordionControlElement.Visible = modulDlugow &&
-                    (typyAnalizDoPokazania.Contains(TypAnalizy.DlugiVSOszczednosci) ||
-                    typyAnalizDoPokazania.Contains(TypAnalizy.DlugDoPensji) ||
-                    typyAnalizDoPokazania.Contains(TypAnalizy.MiesiecznyPrzegladDlugu));
+                    (typyAnalizDoPokazania.Contains(TypAnalizy.DlugVsOszczednosc) ||
+                    typyAnalizDoPokazania.Contains(TypAnalizy.DlugVsOszczednosc_SredniaNaOkres) ||
+                    typyAnalizDoPokazania.Contains(TypAnalizy.DlugVsOszczednosc_Roznice));
 
                 histOperacjiAccordionControlElement.Visible = modulHistoriiOperacji &&
                     typyAnalizDoPokazania.Contains(TypAnalizy.HistoriaOperacji);
@@ -88,26 +88,16 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
                     typyAnalizDoPokazania.Contains(TypAnalizy.HistoriaPrzelewow);
 
                 wierzytelnosciAccordionControlElement.Visible = modulWierzytelnosci &&
-                    (typyAnalizDoPokazania.Contains(TypAnalizy.SaldoWierzytelnosciDziennie) ||
-                    typyAnalizDoPokazania.Contains(TypAnalizy.WplatyNaWierzytelnosciDziennie));
+                    (typyAnalizDoPokazania.Contains(TypAnalizy.Wierzytelnosc) ||
+                    typyAnalizDoPokazania.Contains(TypAnalizy.WierzytelnoscNiesplacona));
 
-                // Any one of the listed share-of-balance kinds is enough to show the property
-                // group. A new kind meant for this group must be added here, or it never makes the
-                // group visible.
+                // Any one of the meter kinds (TypAnalizy 19 to 32) is enough to show the property
+                // group.
                 nieruchomosciAccordionControlElement.Visible = modulNieruchomosci &&
-                    (typyAnalizDoPokazania.Contains(TypAnalizy.ZakupyINieruchomsci) ||
-                    typyAnalizDoPokazania.Contains(TypAnalizy.UdzialwCalkowitymSaldzie) ||
-                    typyAnalizDoPokazania.Contains(TypAnalizy.UdzialwCalkowitymSaldziePodzialNaKonta) ||
-                    typyAnalizDoPokazania.Contains(TypAnalizy.UdzialwCalkowitymSaldziePodzialNaWalutyskali) ||
-                    typyAnalizDoPokazania.Contains(TypAnalizy.UdzialNaKontachwSaldzie) ||
-                    typyAnalizDoPokazania.Contains(TypAnalizy.UdzialWalutWSaldzie) ||
-                    typyAnalizDoPokazania.Contains(TypAnalizy.UdzialWalutWSaldziePsotPLN) ||
-                    typyAnalizDoPokazania.Contains(TypAnalizy.UdzialWalutWSaldziePostPLNiStaleDochodowe) ||
-                    typyAnalizDoPokazania.Contains(TypAnalizy.UdzialWalutWSaldziePodzialNaWaluty) ||
-                    typyAnalizDoPokazania.Contains(TypAnalizy.UdzialWalutWSaldziePostPLN));
+                    typyAnalizDoPokazania.Any(t => t >= TypAnalizy.LicznikPradu_Zuzycie && t <= TypAnalizy.LicznikPraduStrefy_ZuzycieKwotowo);
 
                 AktywaAccordionControlElement.Visible = modulAktywow &&
-                    typyAnalizDoPokazania.Contains(TypAnalizy.WartoscAktywow);
+                    typyAnalizDoPokazania.Contains(TypAnalizy.Aktywa);
             }
         }
 

@@ -139,7 +139,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
 
             _wybranyTypAnalizy = typAnalizy;
             _wybranyRodzajDoAnalizy = rodzajDoAnalizy;
-            if (rodzajDoAnalizy == RodzajDanychDoAnalizy.Nieruchomosci)
+            if (rodzajDoAnalizy == RodzajDanychDoAnalizy.WybraneDoAnalizy)
             {
                 // The third data-kind option is enabled only for property analyses. Nothing here
                 // disables it again for other kinds.

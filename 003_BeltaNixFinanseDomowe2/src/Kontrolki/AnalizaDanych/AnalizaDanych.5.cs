@@ -232,14 +232,14 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
 
             //Jeżeli wybrano to, abyśmy sprawdzili jak to wygląda z "Moją prognozą", to wtedy nie pokazaujemy Ekstra opcji w menu,
             //tzn ukrywamy te, które pokazywały się w pełnej wersji.
-            if ( _wybranyRodzajDoAnalizy == RodzajDanychDoAnalizy.Prognozowane )
+            if ( _wybranyRodzajDoAnalizy == RodzajDanychDoAnalizy.WybraneDoAnalizy )
             {
                 // In forecast mode only the element for the current type stays visible.
                 // Wierzytelnosci and Inwestycje share one element. Any other type leaves
                 // visibility as set above.
                 switch ( typAnalizy )
                 {
-                    case TypAnalizy.Wydatki:
+                    case TypAnalizy.Wydatek:
                         this.WydatkiAccordionControlElement.Visible = true;
                         this.PrzychodyAccordionControlElement.Visible = false;
                         this.OszczednosciAccordionControlElement.Visible = false;
@@ -252,7 +252,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
                         this.nieruchomosciAccordionControlElement.Visible = false;
                         this.AktywaAccordionControlElement.Visible = false;
                         break;
-                    case TypAnalizy.Przychody:
+                    case TypAnalizy.Przychod:
                         this.WydatkiAccordionControlElement.Visible = false;
                         this.PrzychodyAccordionControlElement.Visible = true;
                         this.OszczednosciAccordionControlElement.Visible = false;
@@ -278,7 +278,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
                         this.nieruchomosciAccordionControlElement.Visible = false;
                         this.AktywaAccordionControlElement.Visible = false;
                         break;
-                    case TypAnalizy.Dlugi:
+                    case TypAnalizy.Dlug:
                         this.WydatkiAccordionControlElement.Visible = false;
                         this.PrzychodyAccordionControlElement.Visible = false;
                         this.OszczednosciAccordionControlElement.Visible = false;
@@ -304,8 +304,8 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
                         this.nieruchomosciAccordionControlElement.Visible = false;
                         this.AktywaAccordionControlElement.Visible = true;
                         break;
-                    case TypAnalizy.Wierzytelnosci:
-                    case TypAnalizy.Inwestycje:
+                    case TypAnalizy.Wierzytelnosc:
+                    case TypAnalizy.WierzytelnoscNiesplacona:
                         this.WydatkiAccordionControlElement.Visible = false;
                         this.PrzychodyAccordionControlElement.Visible = false;
                         this.OszczednosciAccordionControlElement.Visible = false;

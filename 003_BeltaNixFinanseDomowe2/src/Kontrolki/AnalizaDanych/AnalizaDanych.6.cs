@@ -274,7 +274,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
                             .ToList();
                         break;
                     }
-                case RodzajDanychDoAnalizy.Wyfiltrowane:
+                case RodzajDanychDoAnalizy.TylkoWyswietlane:
                     {
                         latya = _kolekcjeDanych.ZwrocWydatkiWyswietlane()
                             .Select(s => s.RokZNazwyOkresu)
@@ -283,7 +283,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
                             .ToList();
                         break;
                     }
-                case RodzajDanychDoAnalizy.Zaznaczone:
+                case RodzajDanychDoAnalizy.WybraneDoAnalizy:
                     {
                         latya = _kolekcjeDanych.ZwrocWydatkiWybrane()
                             .Select(s => s.RokZNazwyOkresu)
@@ -440,12 +440,12 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
                 IList lista = null;
                 switch (_wybranyTypAnalizy)
                 {
-                    case TypAnalizy.Wydatki:
+                    case TypAnalizy.Wydatek:
                         {
                             lista = new List<vWydatek>();
                             break;
                         }
-                    case TypAnalizy.Przychody:
+                    case TypAnalizy.Przychod:
                         {
                             lista = new List<vPrzychod>();
                             break;
@@ -455,7 +455,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
                             lista = new List<vOszczednosc>();
                             break;
                         }
-                    case TypAnalizy.Dlugi:
+                    case TypAnalizy.Dlug:
                         {
                             lista = new List<vDlug>();
                             break;
@@ -465,7 +465,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
                             lista = new List<vHistoriaOperacji>();
                             break;
                         }
-                    case TypAnalizy.HistoriaPrzelewowOszczednosci:
+                    case TypAnalizy.HistoriaPrzelewow:
                         {
                             lista = new List<vHistoriaPrzelewowOszczednosci>();
                             break;
@@ -488,7 +488,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
                     // still built for both history types, but nothing is shown for them.
                     switch (_wybranyTypAnalizy)
                     {
-                        case TypAnalizy.Wydatki:
+                        case TypAnalizy.Wydatek:
                             using (var o = new FormPokazWydatki(_kolekcjeDanych.ZserializowaneustawieniaGridaWydatki,
                                 lista as IList<vWydatek>))
                             {
@@ -496,7 +496,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
                             }
 
                             break;
-                        case TypAnalizy.Przychody:
+                        case TypAnalizy.Przychod:
                             using (var o = new FormPokazPrzychody(_kolekcjeDanych.ZserializowaneustawieniaGridaPrzychody,
                                 lista as IList<vPrzychod>))
                             {
@@ -511,7 +511,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
                             }
 
                             break;
-                        case TypAnalizy.Dlugi:
+                        case TypAnalizy.Dlug:
                             using (var o = new FormPokazDlugi(lista as IList<vDlug>))
                             {
                                 o.ShowDialog(this);

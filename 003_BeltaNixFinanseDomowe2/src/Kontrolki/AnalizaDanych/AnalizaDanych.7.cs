@@ -61,43 +61,37 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
         {
             // The currency is settled before the side menu is toggled and is passed to every
             // Analizator call below.
-            string skrotWaluty = UstalPoczatkowaWaluteDlaAnalizy(typ);
+            string skrotWaluty = UstalPoczatkowaWaluteDlaAnalizy(typ, RodzajDanychDoAnalizy.Wszystkie);
             ukryjPokazBoczneMenu();
 
             switch (typ)
             {
-                case TypAnalizy.WydatkiOgolem:
-                    PrzekazDoAnalizy(Analizator.WydatkiDowolnaAnaliza(skrotWaluty), TypAnalizy.WydatkiOgolem, RodzajDanychDoAnalizy.NominalneDaneZBazy);
+                case TypAnalizy.Wydatek:
+                    PrzekazDoAnalizy(Analizator.WydatkiDowolnaAnaliza(skrotWaluty), TypAnalizy.Wydatek, RodzajDanychDoAnalizy.Wszystkie);
                     break;
-                case TypAnalizy.PrzychodyOgolem:
-                    PrzekazDoAnalizy(Analizator.PrzychodyDowolnaAnaliza(skrotWaluty), TypAnalizy.PrzychodyOgolem, RodzajDanychDoAnalizy.NominalneDaneZBazy);
+                case TypAnalizy.Przychod:
+                    PrzekazDoAnalizy(Analizator.PrzychodyDowolnaAnaliza(skrotWaluty), TypAnalizy.Przychod, RodzajDanychDoAnalizy.Wszystkie);
                     break;
-                case TypAnalizy.OszczednosciOgolem:
-                    PrzekazDoAnalizy(Analizator.OszczednosciDowolnaAnaliza(skrotWaluty), TypAnalizy.OszczednosciOgolem, RodzajDanychDoAnalizy.NominalneDaneZBazy);
+                case TypAnalizy.Oszczednosci:
+                    PrzekazDoAnalizy(Analizator.OszczednosciDowolnaAnaliza(skrotWaluty), TypAnalizy.Oszczednosci, RodzajDanychDoAnalizy.Wszystkie);
                     break;
-                case TypAnalizy.DlugiOgolem:
-                    PrzekazDoAnalizy(Analizator.DlugiDowolnaAnaliza(skrotWaluty), TypAnalizy.DlugiOgolem, RodzajDanychDoAnalizy.NominalneDaneZBazy);
+                case TypAnalizy.Dlug:
+                    PrzekazDoAnalizy(Analizator.DlugiDowolnaAnaliza(skrotWaluty), TypAnalizy.Dlug, RodzajDanychDoAnalizy.Wszystkie);
                     break;
-                case TypAnalizy.HistorieOperacjiOgolem:
-                    PrzekazDoAnalizy(Analizator.HistorieOperacjiDowolnaAnaliza(skrotWaluty), TypAnalizy.HistorieOperacjiOgolem, RodzajDanychDoAnalizy.NominalneDaneZBazy);
+                case TypAnalizy.HistoriaOperacji:
+                    PrzekazDoAnalizy(Analizator.HistorieOperacjiDowolnaAnaliza(skrotWaluty), TypAnalizy.HistoriaOperacji, RodzajDanychDoAnalizy.Wszystkie);
                     break;
-                case TypAnalizy.HistoriePrzelewowOgolem:
-                    PrzekazDoAnalizy(Analizator.HistoriePrzelewowDowolnaAnaliza(skrotWaluty), TypAnalizy.HistoriePrzelewowOgolem, RodzajDanychDoAnalizy.NominalneDaneZBazy);
+                case TypAnalizy.HistoriaPrzelewow:
+                    PrzekazDoAnalizy(Analizator.HistoriePrzelewowDowolnaAnaliza(skrotWaluty), TypAnalizy.HistoriaPrzelewow, RodzajDanychDoAnalizy.Wszystkie);
                     break;
-                case TypAnalizy.WydatkiVsPrzychody:
-                    PrzekazDoAnalizy(Analizator.WydatkiVsPrzychodyDowolnaAnaliza(skrotWaluty), TypAnalizy.WydatkiVsPrzychody, RodzajDanychDoAnalizy.NominalneDaneZBazy);
+                case TypAnalizy.WydatekVsPrzychod:
+                    PrzekazDoAnalizy(Analizator.WydatkiVsPrzychodyDowolnaAnaliza(skrotWaluty), TypAnalizy.WydatekVsPrzychod, RodzajDanychDoAnalizy.Wszystkie);
                     break;
-                case TypAnalizy.Wierzytelnosci:
-                    PrzekazDoAnalizy(Analizator.WierzytelnosciDowolnaAnaliza(skrotWaluty), TypAnalizy.Wierzytelnosci, RodzajDanychDoAnalizy.NominalneDaneZBazy);
+                case TypAnalizy.Wierzytelnosc:
+                    PrzekazDoAnalizy(Analizator.WierzytelnosciDowolnaAnaliza(skrotWaluty), TypAnalizy.Wierzytelnosc, RodzajDanychDoAnalizy.Wszystkie);
                     break;
 
-                case TypAnalizy.AktywaOgolem:
-                    break;
-                case TypAnalizy.WydatkiIPrzychodyZAktywami:
-                    break;
-                case TypAnalizy.DlugiOszczednosciIAktywa:
-                    break;
-                case TypAnalizy.BilansKsiegowyZAktywami:
+                case TypAnalizy.Aktywa:
                     break;
             }
 
@@ -244,44 +238,44 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
             {
                 switch (typAnaliz)
                 {
-                    case TypAnalizy.WydatkiOgolem:
-                    case TypAnalizy.PrzegladSzczegolowy:
-                    case TypAnalizy.Xmas:
+                    case TypAnalizy.Wydatek:
+                    case TypAnalizy.WydatekDlaOgraniczenPoKategorii:
+                    case TypAnalizy.WydatekDlaOgraniczenPoPodkategorii:
                         iloscWierszy = _kolekcjeDanych.ZwrocWydatkiWszystkie().Count;
                         break;
-                    case TypAnalizy.PrzychodyOgolem:
-                    case TypAnalizy.Salary:
+                    case TypAnalizy.Przychod:
+                    case TypAnalizy.PrzychodySzacowane:
                         iloscWierszy = _kolekcjeDanych.ZwrocPrzychodyWszystkie().Count;
                         break;
-                    case TypAnalizy.OszczednosciOgolem:
+                    case TypAnalizy.Oszczednosci:
                         iloscWierszy = _kolekcjeDanych.ZwrocOszczednosciWszystkie().Count;
                         break;
-                    case TypAnalizy.DlugiOgolem:
+                    case TypAnalizy.Dlug:
                         iloscWierszy = _kolekcjeDanych.ZwrocDlugiWszystkie().Count;
                         break;
-                    case TypAnalizy.HistorieOperacjiOgolem:
+                    case TypAnalizy.HistoriaOperacji:
                         iloscWierszy = _kolekcjeDanych.ZwrocHistorieOperacjiWszystkie().Count;
                         break;
-                    case TypAnalizy.HistoriePrzelewowOgolem:
+                    case TypAnalizy.HistoriaPrzelewow:
                         iloscWierszy = _kolekcjeDanych.ZwrocHistoriePrzelewowWszystkie().Count;
                         break;
-                    case TypAnalizy.WydatkiVsPrzychody:
-                    case TypAnalizy.DlugiVsOszczednosci:
-                    case TypAnalizy.WydatkiVsDlugiPoIlosci:
+                    case TypAnalizy.WydatekVsPrzychod:
+                    case TypAnalizy.WydatekVsPrzychod_SredniaNaOkres:
+                    case TypAnalizy.WydatekVsPrzychod_Roznice:
                         // Both lists are cast to the shared interface before Union, and Union
                         // drops items that compare equal. The result is the count of distinct rows
                         // across expenses and income, not the plain sum of the two counts.
                         iloscWierszy = _kolekcjeDanych.ZwrocWydatkiWszystkie().Select(w => (ICzescWspolna_vWydatekvPrzychod)w).Union(_kolekcjeDanych.ZwrocPrzychodyWszystkie().Select(p => (ICzescWspolna_vWydatekvPrzychod)p)).Count();
                         break;
-                    case TypAnalizy.ZadluzenieIOszczednosciOgolem:
-                    case TypAnalizy.OszczednosciBrutto:
-                    case TypAnalizy.OszczednosciNetto:
+                    case TypAnalizy.DlugVsOszczednosc:
+                    case TypAnalizy.DlugVsOszczednosc_SredniaNaOkres:
+                    case TypAnalizy.DlugVsOszczednosc_Roznice:
                         // Debt states and savings states are added together, so a type that uses
                         // both reports their combined row count.
                         iloscWierszy = _kolekcjeDanych.ZwrocStanyDluguWszystkie().Count() + _kolekcjeDanych.ZwrocStanyOszczednosciWszystkie().Count();
                         break;
-                    case TypAnalizy.Wierzytelnosci:
-                    case TypAnalizy.NiespelnioneWierzytelnosci:
+                    case TypAnalizy.Wierzytelnosc:
+                    case TypAnalizy.WierzytelnoscNiesplacona:
                         iloscWierszy = _kolekcjeDanych.ZwrocWierzytelnosciWszystkie().Count();
                         break;
                     case TypAnalizy.Aktywa:
@@ -400,7 +394,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
                 var czyPokazywacFiltry = PivotGrid.OptionsView.ShowFilterHeaders;
 
                 // A null radio value falls back to nominal data from the database.
-                _wybranyRodzajDoAnalizy = rodzajDanychRadioGroup.EditValue != null ? (RodzajDanychDoAnalizy)rodzajDanychRadioGroup.EditValue : RodzajDanychDoAnalizy.NominalneDaneZBazy;
+                _wybranyRodzajDoAnalizy = rodzajDanychRadioGroup.EditValue != null ? (RodzajDanychDoAnalizy)rodzajDanychRadioGroup.EditValue : RodzajDanychDoAnalizy.Wszystkie;
 
                 PrzekazDoAnalizy(_parametry, _wybranyTypAnalizy, _wybranyRodzajDoAnalizy);
 

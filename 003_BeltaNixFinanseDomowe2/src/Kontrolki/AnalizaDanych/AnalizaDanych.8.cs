@@ -316,7 +316,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
             // Every preset analysis below uses the same selected years, periods and currency; when
             // no currency is chosen for this view the currency selected in the shared data
             // collections is used, which then must not be null.
-            this.PrzekazDoAnalizy( Analizator.WydatkiNaOkres( ZwrocLataWybrane(), ZwrocOkresyWybrane(), Waluta != null ? Waluta.Skrot : _kolekcjeDanych.WybranaWaluta.Skrot ), TypAnalizy.Jakiekolwiek, _wybranyRodzajDoAnalizy, false, true );
+            this.PrzekazDoAnalizy( Analizator.WydatkiNaOkres( ZwrocLataWybrane(), ZwrocOkresyWybrane(), Waluta != null ? Waluta.Skrot : _kolekcjeDanych.WybranaWaluta.Skrot ), TypAnalizy.Wydatek, _wybranyRodzajDoAnalizy, false, true );
         }
 
         /// <summary>
@@ -326,7 +326,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
         private void WydNaOkresMalejacoAco_Click( object sender, EventArgs e )
         {
             // Same selection as the overall period expenses, sorted by amount from the largest.
-            this.PrzekazDoAnalizy( Analizator.WydatkiNaOkresPosortowanePoKwocieMalejaco( ZwrocLataWybrane(), ZwrocOkresyWybrane(), Waluta != null ? Waluta.Skrot : _kolekcjeDanych.WybranaWaluta.Skrot ), TypAnalizy.Jakiekolwiek, _wybranyRodzajDoAnalizy, false, true );
+            this.PrzekazDoAnalizy( Analizator.WydatkiNaOkresPosortowanePoKwocieMalejaco( ZwrocLataWybrane(), ZwrocOkresyWybrane(), Waluta != null ? Waluta.Skrot : _kolekcjeDanych.WybranaWaluta.Skrot ), TypAnalizy.Wydatek, _wybranyRodzajDoAnalizy, false, true );
         }
 
         /// <summary>
@@ -336,7 +336,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
         private void WydNaOkresRosnacoAco_Click( object sender, EventArgs e )
         {
             // Same selection, sorted by amount from the smallest.
-            this.PrzekazDoAnalizy( Analizator.WydatkiNaOkresPosortowanePoKwocieRosnaco( ZwrocLataWybrane(), ZwrocOkresyWybrane(), Waluta != null ? Waluta.Skrot : _kolekcjeDanych.WybranaWaluta.Skrot ), TypAnalizy.Jakiekolwiek, _wybranyRodzajDoAnalizy, false, true );
+            this.PrzekazDoAnalizy( Analizator.WydatkiNaOkresPosortowanePoKwocieRosnaco( ZwrocLataWybrane(), ZwrocOkresyWybrane(), Waluta != null ? Waluta.Skrot : _kolekcjeDanych.WybranaWaluta.Skrot ), TypAnalizy.Wydatek, _wybranyRodzajDoAnalizy, false, true );
         }
 
         /// <summary>
@@ -346,7 +346,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
         private void WydNaOkresDlaKatAco_Click( object sender, EventArgs e )
         {
             // Period expenses grouped by category for the selected years and periods.
-            this.PrzekazDoAnalizy( Analizator.WydatkiNaOkresDlaKategorii( ZwrocLataWybrane(), ZwrocOkresyWybrane(), Waluta != null ? Waluta.Skrot : _kolekcjeDanych.WybranaWaluta.Skrot ), TypAnalizy.Jakiekolwiek, _wybranyRodzajDoAnalizy, false, true );
+            this.PrzekazDoAnalizy( Analizator.WydatkiNaOkresDlaKategorii( ZwrocLataWybrane(), ZwrocOkresyWybrane(), Waluta != null ? Waluta.Skrot : _kolekcjeDanych.WybranaWaluta.Skrot ), TypAnalizy.Wydatek, _wybranyRodzajDoAnalizy, false, true );
         }
 
         /// <summary>
@@ -356,7 +356,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
         private void WydNaOkresDlaPodKatAco_Click( object sender, EventArgs e )
         {
             // Period expenses grouped by subcategory.
-            this.PrzekazDoAnalizy( Analizator.WydatkiNaOkresDlaPodkategorii( ZwrocLataWybrane(), ZwrocOkresyWybrane(), Waluta != null ? Waluta.Skrot : _kolekcjeDanych.WybranaWaluta.Skrot ), TypAnalizy.Jakiekolwiek, _wybranyRodzajDoAnalizy, false, true );
+            this.PrzekazDoAnalizy( Analizator.WydatkiNaOkresDlaPodkategorii( ZwrocLataWybrane(), ZwrocOkresyWybrane(), Waluta != null ? Waluta.Skrot : _kolekcjeDanych.WybranaWaluta.Skrot ), TypAnalizy.Wydatek, _wybranyRodzajDoAnalizy, false, true );
         }
 
         /// <summary>
@@ -366,7 +366,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
         private void WydWRokuDlaKatAco_Click( object sender, EventArgs e )
         {
             // Yearly totals per category; the selected periods are passed as well.
-            this.PrzekazDoAnalizy( Analizator.WydatkiWRokuDlaKategorii( ZwrocLataWybrane(), ZwrocOkresyWybrane(), Waluta != null ? Waluta.Skrot : _kolekcjeDanych.WybranaWaluta.Skrot ), TypAnalizy.Jakiekolwiek, _wybranyRodzajDoAnalizy, false, true );
+            this.PrzekazDoAnalizy( Analizator.WydatkiWRokuDlaKategorii( ZwrocLataWybrane(), ZwrocOkresyWybrane(), Waluta != null ? Waluta.Skrot : _kolekcjeDanych.WybranaWaluta.Skrot ), TypAnalizy.Wydatek, _wybranyRodzajDoAnalizy, false, true );
         }
 
         /// <summary>
@@ -376,7 +376,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
         private void WydWRokuDlaPodKatAco_Click( object sender, EventArgs e )
         {
             // Yearly totals per subcategory.
-            this.PrzekazDoAnalizy( Analizator.WydatkiWRokuDlaPodKategorii( ZwrocLataWybrane(), ZwrocOkresyWybrane(), Waluta != null ? Waluta.Skrot : _kolekcjeDanych.WybranaWaluta.Skrot ), TypAnalizy.Jakiekolwiek, _wybranyRodzajDoAnalizy, false, true );
+            this.PrzekazDoAnalizy( Analizator.WydatkiWRokuDlaPodKategorii( ZwrocLataWybrane(), ZwrocOkresyWybrane(), Waluta != null ? Waluta.Skrot : _kolekcjeDanych.WybranaWaluta.Skrot ), TypAnalizy.Wydatek, _wybranyRodzajDoAnalizy, false, true );
         }
 
         /// <summary>
@@ -386,7 +386,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
         private void WydPoKatMalejacoAco_Click( object sender, EventArgs e )
         {
             // Category totals over the whole selection, largest first.
-            this.PrzekazDoAnalizy( Analizator.WydatkiDlaKategoriiMalejaco( ZwrocLataWybrane(), ZwrocOkresyWybrane(), Waluta != null ? Waluta.Skrot : _kolekcjeDanych.WybranaWaluta.Skrot ), TypAnalizy.Jakiekolwiek, _wybranyRodzajDoAnalizy, false, true );
+            this.PrzekazDoAnalizy( Analizator.WydatkiDlaKategoriiMalejaco( ZwrocLataWybrane(), ZwrocOkresyWybrane(), Waluta != null ? Waluta.Skrot : _kolekcjeDanych.WybranaWaluta.Skrot ), TypAnalizy.Wydatek, _wybranyRodzajDoAnalizy, false, true );
         }
 
         /// <summary>
@@ -396,7 +396,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
         private void WydPoPodKatMalejacoAco_Click( object sender, EventArgs e )
         {
             // Subcategory totals over the whole selection, largest first.
-            this.PrzekazDoAnalizy( Analizator.WydatkiDlaPodKategoriiMalejaco( ZwrocLataWybrane(), ZwrocOkresyWybrane(), Waluta != null ? Waluta.Skrot : _kolekcjeDanych.WybranaWaluta.Skrot ), TypAnalizy.Jakiekolwiek, _wybranyRodzajDoAnalizy, false, true );
+            this.PrzekazDoAnalizy( Analizator.WydatkiDlaPodKategoriiMalejaco( ZwrocLataWybrane(), ZwrocOkresyWybrane(), Waluta != null ? Waluta.Skrot : _kolekcjeDanych.WybranaWaluta.Skrot ), TypAnalizy.Wydatek, _wybranyRodzajDoAnalizy, false, true );
         }
 
         /// <summary>
@@ -406,7 +406,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
         private void WydDlaKatNaOkresAco_Click( object sender, EventArgs e )
         {
             // Category rows with their period breakdown.
-            this.PrzekazDoAnalizy( Analizator.WydatkiDlaKategoriiNaOkres( ZwrocLataWybrane(), ZwrocOkresyWybrane(), Waluta != null ? Waluta.Skrot : _kolekcjeDanych.WybranaWaluta.Skrot ), TypAnalizy.Jakiekolwiek, _wybranyRodzajDoAnalizy, false, true );
+            this.PrzekazDoAnalizy( Analizator.WydatkiDlaKategoriiNaOkres( ZwrocLataWybrane(), ZwrocOkresyWybrane(), Waluta != null ? Waluta.Skrot : _kolekcjeDanych.WybranaWaluta.Skrot ), TypAnalizy.Wydatek, _wybranyRodzajDoAnalizy, false, true );
         }
 
         /// <summary>
@@ -416,7 +416,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
         private void WydDlaPodKatNaOkresAco_Click( object sender, EventArgs e )
         {
             // Subcategory rows with their period breakdown.
-            this.PrzekazDoAnalizy( Analizator.WydatkiDlaPodKategoriiNaOkres( ZwrocLataWybrane(), ZwrocOkresyWybrane(), Waluta != null ? Waluta.Skrot : _kolekcjeDanych.WybranaWaluta.Skrot ), TypAnalizy.Jakiekolwiek, _wybranyRodzajDoAnalizy, false, true );
+            this.PrzekazDoAnalizy( Analizator.WydatkiDlaPodKategoriiNaOkres( ZwrocLataWybrane(), ZwrocOkresyWybrane(), Waluta != null ? Waluta.Skrot : _kolekcjeDanych.WybranaWaluta.Skrot ), TypAnalizy.Wydatek, _wybranyRodzajDoAnalizy, false, true );
         }
 
         /// <summary>
@@ -426,7 +426,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
         private void WydUzywKatAco_Click( object sender, EventArgs e )
         {
             // Categories ordered by how many expenses use them, most used first.
-            this.PrzekazDoAnalizy( Analizator.WydatkiUzywalnoscKategoriiPosortowanePoIlosciMalejaco( ZwrocLataWybrane(), ZwrocOkresyWybrane(), Waluta != null ? Waluta.Skrot : _kolekcjeDanych.WybranaWaluta.Skrot ), TypAnalizy.Jakiekolwiek, _wybranyRodzajDoAnalizy, false, true );
+            this.PrzekazDoAnalizy( Analizator.WydatkiUzywalnoscKategoriiPosortowanePoIlosciMalejaco( ZwrocLataWybrane(), ZwrocOkresyWybrane(), Waluta != null ? Waluta.Skrot : _kolekcjeDanych.WybranaWaluta.Skrot ), TypAnalizy.Wydatek, _wybranyRodzajDoAnalizy, false, true );
         }
 
         /// <summary>
@@ -436,7 +436,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
         private void WydUzywPodKatAco_Click( object sender, EventArgs e )
         {
             // Subcategories ordered by how many expenses use them, most used first.
-            this.PrzekazDoAnalizy( Analizator.WydatkiUzywalnoscPodKategoriiPosortowanePoIlosciMalejaco( ZwrocLataWybrane(), ZwrocOkresyWybrane(), Waluta != null ? Waluta.Skrot : _kolekcjeDanych.WybranaWaluta.Skrot ), TypAnalizy.Jakiekolwiek, _wybranyRodzajDoAnalizy, false, true );
+            this.PrzekazDoAnalizy( Analizator.WydatkiUzywalnoscPodKategoriiPosortowanePoIlosciMalejaco( ZwrocLataWybrane(), ZwrocOkresyWybrane(), Waluta != null ? Waluta.Skrot : _kolekcjeDanych.WybranaWaluta.Skrot ), TypAnalizy.Wydatek, _wybranyRodzajDoAnalizy, false, true );
         }
 
         /// <summary>
@@ -446,7 +446,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
         private void WydNaCoWydanoPodKatAco_Click( object sender, EventArgs e )
         {
             // What the money was spent on per subcategory, largest amount first.
-            this.PrzekazDoAnalizy( Analizator.WydatkiNaCoWydanoPKPosortowanePoKwocieMalejaco( ZwrocLataWybrane(), ZwrocOkresyWybrane(), Waluta != null ? Waluta.Skrot : _kolekcjeDanych.WybranaWaluta.Skrot ), TypAnalizy.Jakiekolwiek, _wybranyRodzajDoAnalizy, false, true );
+            this.PrzekazDoAnalizy( Analizator.WydatkiNaCoWydanoPKPosortowanePoKwocieMalejaco( ZwrocLataWybrane(), ZwrocOkresyWybrane(), Waluta != null ? Waluta.Skrot : _kolekcjeDanych.WybranaWaluta.Skrot ), TypAnalizy.Wydatek, _wybranyRodzajDoAnalizy, false, true );
         }
 
         /// <summary>
@@ -456,7 +456,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
         private void WydNaCoWydanoKatAco_Click( object sender, EventArgs e )
         {
             // What the money was spent on per category, largest amount first.
-            this.PrzekazDoAnalizy( Analizator.WydatkiNaCoWydanoKPosortowanePoKwocieMalejaco( ZwrocLataWybrane(), ZwrocOkresyWybrane(), Waluta != null ? Waluta.Skrot : _kolekcjeDanych.WybranaWaluta.Skrot ), TypAnalizy.Jakiekolwiek, _wybranyRodzajDoAnalizy, false, true );
+            this.PrzekazDoAnalizy( Analizator.WydatkiNaCoWydanoKPosortowanePoKwocieMalejaco( ZwrocLataWybrane(), ZwrocOkresyWybrane(), Waluta != null ? Waluta.Skrot : _kolekcjeDanych.WybranaWaluta.Skrot ), TypAnalizy.Wydatek, _wybranyRodzajDoAnalizy, false, true );
         }
 
         /// <summary>
@@ -466,7 +466,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
         private void WydNaCoWydanoAco_Click( object sender, EventArgs e )
         {
             // What the money was spent on, as one combined total.
-            this.PrzekazDoAnalizy( Analizator.WydatkiNaCoWydanoRazem( ZwrocLataWybrane(), ZwrocOkresyWybrane(), Waluta != null ? Waluta.Skrot : _kolekcjeDanych.WybranaWaluta.Skrot ), TypAnalizy.Jakiekolwiek, _wybranyRodzajDoAnalizy, false, true );
+            this.PrzekazDoAnalizy( Analizator.WydatkiNaCoWydanoRazem( ZwrocLataWybrane(), ZwrocOkresyWybrane(), Waluta != null ? Waluta.Skrot : _kolekcjeDanych.WybranaWaluta.Skrot ), TypAnalizy.Wydatek, _wybranyRodzajDoAnalizy, false, true );
         }
 
         /// <summary>
@@ -476,7 +476,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
         private void WydNaOsobeMalejacoAco_Click( object sender, EventArgs e )
         {
             // Expenses per person, largest amount first.
-            this.PrzekazDoAnalizy( Analizator.WydatkiNaOsobePosortowanePoKwocieMalejaco( ZwrocLataWybrane(), ZwrocOkresyWybrane(), Waluta != null ? Waluta.Skrot : _kolekcjeDanych.WybranaWaluta.Skrot ), TypAnalizy.Jakiekolwiek, _wybranyRodzajDoAnalizy, false, true );
+            this.PrzekazDoAnalizy( Analizator.WydatkiNaOsobePosortowanePoKwocieMalejaco( ZwrocLataWybrane(), ZwrocOkresyWybrane(), Waluta != null ? Waluta.Skrot : _kolekcjeDanych.WybranaWaluta.Skrot ), TypAnalizy.Wydatek, _wybranyRodzajDoAnalizy, false, true );
         }
 
         /// <summary>
@@ -486,7 +486,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
         private void WydNaOsobeRosnacoAco_Click( object sender, EventArgs e )
         {
             // Expenses per person, smallest amount first.
-            this.PrzekazDoAnalizy( Analizator.WydatkiNaOsobePosortowanePoKwocieRosnaco( ZwrocLataWybrane(), ZwrocOkresyWybrane(), Waluta != null ? Waluta.Skrot : _kolekcjeDanych.WybranaWaluta.Skrot ), TypAnalizy.Jakiekolwiek, _wybranyRodzajDoAnalizy, false, true );
+            this.PrzekazDoAnalizy( Analizator.WydatkiNaOsobePosortowanePoKwocieRosnaco( ZwrocLataWybrane(), ZwrocOkresyWybrane(), Waluta != null ? Waluta.Skrot : _kolekcjeDanych.WybranaWaluta.Skrot ), TypAnalizy.Wydatek, _wybranyRodzajDoAnalizy, false, true );
         }
 
         /// <summary>
@@ -496,7 +496,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
         private void WydPoMiejscachAco_Click( object sender, EventArgs e )
         {
             // Expenses grouped by place.
-            this.PrzekazDoAnalizy( Analizator.WydatkiMiejsce( ZwrocLataWybrane(), ZwrocOkresyWybrane(), Waluta != null ? Waluta.Skrot : _kolekcjeDanych.WybranaWaluta.Skrot ), TypAnalizy.Jakiekolwiek, _wybranyRodzajDoAnalizy, false, true );
+            this.PrzekazDoAnalizy( Analizator.WydatkiMiejsce( ZwrocLataWybrane(), ZwrocOkresyWybrane(), Waluta != null ? Waluta.Skrot : _kolekcjeDanych.WybranaWaluta.Skrot ), TypAnalizy.Wydatek, _wybranyRodzajDoAnalizy, false, true );
         }
 
         /// <summary>
@@ -506,7 +506,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
         private void WydPoMiejscachDlaKatAco_Click( object sender, EventArgs e )
         {
             // Expenses by place, split by category.
-            this.PrzekazDoAnalizy( Analizator.WydatkiMiejsceDlaKategorii( ZwrocLataWybrane(), ZwrocOkresyWybrane(), Waluta != null ? Waluta.Skrot : _kolekcjeDanych.WybranaWaluta.Skrot ), TypAnalizy.Jakiekolwiek, _wybranyRodzajDoAnalizy, false, true );
+            this.PrzekazDoAnalizy( Analizator.WydatkiMiejsceDlaKategorii( ZwrocLataWybrane(), ZwrocOkresyWybrane(), Waluta != null ? Waluta.Skrot : _kolekcjeDanych.WybranaWaluta.Skrot ), TypAnalizy.Wydatek, _wybranyRodzajDoAnalizy, false, true );
         }
 
         /// <summary>
@@ -516,7 +516,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
         private void WydPoMiejscachDlaPodKatAco_Click( object sender, EventArgs e )
         {
             // Expenses by place, split by subcategory.
-            this.PrzekazDoAnalizy( Analizator.WydatkiMiejsceDlaPodkategorii( ZwrocLataWybrane(), ZwrocOkresyWybrane(), Waluta != null ? Waluta.Skrot : _kolekcjeDanych.WybranaWaluta.Skrot ), TypAnalizy.Jakiekolwiek, _wybranyRodzajDoAnalizy, false, true );
+            this.PrzekazDoAnalizy( Analizator.WydatkiMiejsceDlaPodkategorii( ZwrocLataWybrane(), ZwrocOkresyWybrane(), Waluta != null ? Waluta.Skrot : _kolekcjeDanych.WybranaWaluta.Skrot ), TypAnalizy.Wydatek, _wybranyRodzajDoAnalizy, false, true );
         }
 
         /// <summary>
@@ -526,7 +526,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
         private void WydIloscNaDzienAco_Click( object sender, EventArgs e )
         {
             // Number of expenses for each day of the week.
-            this.PrzekazDoAnalizy( Analizator.WydatkiIloscNaDzienTygodnia( ZwrocLataWybrane(), ZwrocOkresyWybrane(), Waluta != null ? Waluta.Skrot : _kolekcjeDanych.WybranaWaluta.Skrot ), TypAnalizy.Jakiekolwiek, _wybranyRodzajDoAnalizy, false, true );
+            this.PrzekazDoAnalizy( Analizator.WydatkiIloscNaDzienTygodnia( ZwrocLataWybrane(), ZwrocOkresyWybrane(), Waluta != null ? Waluta.Skrot : _kolekcjeDanych.WybranaWaluta.Skrot ), TypAnalizy.Wydatek, _wybranyRodzajDoAnalizy, false, true );
         }
         # endregion // EventsHandlers
     }

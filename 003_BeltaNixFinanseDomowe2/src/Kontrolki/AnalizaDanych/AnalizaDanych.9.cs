@@ -31,7 +31,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
             // an exception from Analizator leaves the current view untouched.
             PrzekazDoAnalizy(Analizator.WydatkiKwotaNaDzienTygodnia(ZwrocLataWybrane(), 
                 ZwrocOkresyWybrane(), Waluta != null ? Waluta.Skrot : _kolekcjeDanych.WybranaWaluta.Skrot), 
-                TypAnalizy.WidokZeZrodlamiKwotaWydatkowNaDzienTygodnia, _wybranyRodzajDoAnalizy, false, true);
+                TypAnalizy.Wydatek, _wybranyRodzajDoAnalizy, false, true);
         }
 
         /// <summary>
@@ -45,35 +45,35 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
             // _wybranyRodzajDoAnalizy and the two flags are the same.
             PrzekazDoAnalizy(Analizator.WydatkiNaDzien(ZwrocLataWybrane(), ZwrocOkresyWybrane(), 
                 Waluta != null ? Waluta.Skrot : _kolekcjeDanych.WybranaWaluta.Skrot), 
-                TypAnalizy.WidokZeZrodlamiKwotaWydatkowNaDzienTygodnia, _wybranyRodzajDoAnalizy, false, true);
+                TypAnalizy.Wydatek, _wybranyRodzajDoAnalizy, false, true);
         }
 
         private void WydNaTydzienAco_Click(object sender, EventArgs e)
         {
             PrzekazDoAnalizy(Analizator.WydatkiNaTydzien(ZwrocLataWybrane(), ZwrocOkresyWybrane(),
                 Waluta != null ? Waluta.Skrot : _kolekcjeDanych.WybranaWaluta.Skrot), 
-                TypAnalizy.WidokZeZrodlamiKwotaWydatkowNaDzienTygodnia, _wybranyRodzajDoAnalizy, false, true);
+                TypAnalizy.Wydatek, _wybranyRodzajDoAnalizy, false, true);
         }
 
         private void WydNaMiesiacAco_Click(object sender, EventArgs e)
         {
             PrzekazDoAnalizy(Analizator.WydatkiNaMiesiac(ZwrocLataWybrane(), ZwrocOkresyWybrane(), 
                 Waluta != null ? Waluta.Skrot : _kolekcjeDanych.WybranaWaluta.Skrot), 
-                TypAnalizy.WidokZeZrodlamiKwotaWydatkowNaDzienTygodnia, _wybranyRodzajDoAnalizy, false, true);
+                TypAnalizy.Wydatek, _wybranyRodzajDoAnalizy, false, true);
         }
 
         private void WydNaKwartalAco_Click(object sender, EventArgs e)
         {
             PrzekazDoAnalizy(Analizator.WydatkiNaKwartal(ZwrocLataWybrane(), ZwrocOkresyWybrane(), 
                 Waluta != null ? Waluta.Skrot : _kolekcjeDanych.WybranaWaluta.Skrot), 
-                TypAnalizy.WidokZeZrodlamiKwotaWydatkowNaDzienTygodnia, _wybranyRodzajDoAnalizy, false, true);
+                TypAnalizy.Wydatek, _wybranyRodzajDoAnalizy, false, true);
         }
 
         private void WydNaRokAco_Click(object sender, EventArgs e)
         {
             PrzekazDoAnalizy(Analizator.WydatkiNaRok(ZwrocLataWybrane(), ZwrocOkresyWybrane(), 
                 Waluta != null ? Waluta.Skrot : _kolekcjeDanych.WybranaWaluta.Skrot), 
-                TypAnalizy.WidokZeZrodlamiKwotaWydatkowNaDzienTygodnia, _wybranyRodzajDoAnalizy, false, true);
+                TypAnalizy.Wydatek, _wybranyRodzajDoAnalizy, false, true);
         }
 
         /// <summary>
@@ -84,7 +84,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
         {
             PrzekazDoAnalizy(Analizator.WydatkiOgraniczeniaDlaKategorii(ZwrocLataWybrane(), ZwrocOkresyWybrane(),
                 Waluta != null ? Waluta.Skrot : _kolekcjeDanych.WybranaWaluta.Skrot), 
-                TypAnalizy.ListaDanychWydatkiOgraniczeniaDlaKategorii, _wybranyRodzajDoAnalizy, false, true);
+                TypAnalizy.WydatekDlaOgraniczenPoKategorii, _wybranyRodzajDoAnalizy, false, true);
         }
 
         private void WydOgraniczeniaDlaPodKatAco_Click(object sender, EventArgs e)
@@ -93,7 +93,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
             // type name differ.
             PrzekazDoAnalizy(Analizator.WydatkiOgraniczeniaDlaPodKategorii(ZwrocLataWybrane(), ZwrocOkresyWybrane(),
                 Waluta != null ? Waluta.Skrot : _kolekcjeDanych.WybranaWaluta.Skrot), 
-                TypAnalizy.ListaDanychWydatkiOgraniczeniaDlaPodKategorii, _wybranyRodzajDoAnalizy, false, true);
+                TypAnalizy.WydatekDlaOgraniczenPoPodkategorii, _wybranyRodzajDoAnalizy, false, true);
         }
 
         #endregion
@@ -109,7 +109,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
         {
             PrzekazDoAnalizy(Analizator.PrzychodyNaOkres(ZwrocLataWybrane(), ZwrocOkresyWybrane(),
                 Waluta != null ? Waluta.Skrot : _kolekcjeDanych.WybranaWaluta.Skrot), 
-                TypAnalizy.WykresSlupkowyPrzychodyNaOkres, _wybranyRodzajDoAnalizy, false, true);
+                TypAnalizy.Przychod, _wybranyRodzajDoAnalizy, false, true);
         }
 
         private void PrzyNaOkresMalejacoAco_Click(object sender, EventArgs e)
@@ -118,7 +118,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
             // only in the method called.
             PrzekazDoAnalizy(Analizator.PrzychodyNaOkresPosortowanePoKwocieMalejaco(ZwrocLataWybrane(), ZwrocOkresyWybrane(),
                 Waluta != null ? Waluta.Skrot : _kolekcjeDanych.WybranaWaluta.Skrot), 
-                TypAnalizy.WykresSlupkowyPrzychodyNaOkres, _wybranyRodzajDoAnalizy, false, true);
+                TypAnalizy.Przychod, _wybranyRodzajDoAnalizy, false, true);
         }
 
         private void PrzyNaOkresRosnacoAco_Click(object sender, EventArgs e)
@@ -127,63 +127,63 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
             // same.
             PrzekazDoAnalizy(Analizator.PrzychodyNaOkresPosortowanePoKwocieRosnaco(ZwrocLataWybrane(), ZwrocOkresyWybrane(),
                 Waluta != null ? Waluta.Skrot : _kolekcjeDanych.WybranaWaluta.Skrot), 
-                TypAnalizy.WykresSlupkowyPrzychodyNaOkres, _wybranyRodzajDoAnalizy, false, true);
+                TypAnalizy.Przychod, _wybranyRodzajDoAnalizy, false, true);
         }
 
         private void PrzyNaOkresDlaKatAco_Click(object sender, EventArgs e)
         {
             PrzekazDoAnalizy(Analizator.PrzychodyNaOkresDlaKategorii(ZwrocLataWybrane(), ZwrocOkresyWybrane(), 
                 Waluta != null ? Waluta.Skrot : _kolekcjeDanych.WybranaWaluta.Skrot), 
-                TypAnalizy.WykresSlupkowyPrzychodyNaOkres, _wybranyRodzajDoAnalizy, false, true);
+                TypAnalizy.Przychod, _wybranyRodzajDoAnalizy, false, true);
         }
 
         private void PrzyNaOkresDlaPodKatAco_Click(object sender, EventArgs e)
         {
             PrzekazDoAnalizy(Analizator.PrzychodyNaOkresDlaPodkategorii(ZwrocLataWybrane(), ZwrocOkresyWybrane(),
                 Waluta != null ? Waluta.Skrot : _kolekcjeDanych.WybranaWaluta.Skrot), 
-                TypAnalizy.WykresSlupkowyPrzychodyNaOkres, _wybranyRodzajDoAnalizy, false, true);
+                TypAnalizy.Przychod, _wybranyRodzajDoAnalizy, false, true);
         }
 
         private void PrzyWRokuDlaKatAco_Click(object sender, EventArgs e)
         {
             PrzekazDoAnalizy(Analizator.PrzychodyWRokuDlaKategorii(ZwrocLataWybrane(), ZwrocOkresyWybrane(),
                 Waluta != null ? Waluta.Skrot : _kolekcjeDanych.WybranaWaluta.Skrot), 
-                TypAnalizy.WykresSlupkowyPrzychodyNaOkres, _wybranyRodzajDoAnalizy, false, true);
+                TypAnalizy.Przychod, _wybranyRodzajDoAnalizy, false, true);
         }
 
         private void PrzyWRokuDlaPodKatAco_Click(object sender, EventArgs e)
         {
             PrzekazDoAnalizy(Analizator.PrzychodyWRokuDlaPodkategorii(ZwrocLataWybrane(), ZwrocOkresyWybrane(), 
                 Waluta != null ? Waluta.Skrot : _kolekcjeDanych.WybranaWaluta.Skrot), 
-                TypAnalizy.WykresSlupkowyPrzychodyNaOkres, _wybranyRodzajDoAnalizy, false, true);
+                TypAnalizy.Przychod, _wybranyRodzajDoAnalizy, false, true);
         }
 
         private void PrzyPoKatMalejacoAco_Click(object sender, EventArgs e)
         {
             PrzekazDoAnalizy(Analizator.PrzychodyDlaKategoriiMalejaco(ZwrocLataWybrane(), ZwrocOkresyWybrane(),
                 Waluta != null ? Waluta.Skrot : _kolekcjeDanych.WybranaWaluta.Skrot), 
-                TypAnalizy.WykresSlupkowyPrzychodyNaOkres, _wybranyRodzajDoAnalizy, false, true);
+                TypAnalizy.Przychod, _wybranyRodzajDoAnalizy, false, true);
         }
 
         private void PrzyPoPodKatMalejacoAco_Click(object sender, EventArgs e)
         {
             PrzekazDoAnalizy(Analizator.PrzychodyDlaPodKategoriiMalejaco(ZwrocLataWybrane(), ZwrocOkresyWybrane(),
                 Waluta != null ? Waluta.Skrot : _kolekcjeDanych.WybranaWaluta.Skrot), 
-                TypAnalizy.WykresSlupkowyPrzychodyNaOkres, _wybranyRodzajDoAnalizy, false, true);
+                TypAnalizy.Przychod, _wybranyRodzajDoAnalizy, false, true);
         }
 
         private void PrzyDlaKatNaOkresAco_Click(object sender, EventArgs e)
         {
             PrzekazDoAnalizy(Analizator.PrzychodyDlaKategoriiNaOkres(ZwrocLataWybrane(), ZwrocOkresyWybrane(),
                 Waluta != null ? Waluta.Skrot : _kolekcjeDanych.WybranaWaluta.Skrot), 
-                TypAnalizy.WykresSlupkowyPrzychodyNaOkres, _wybranyRodzajDoAnalizy, false, true);
+                TypAnalizy.Przychod, _wybranyRodzajDoAnalizy, false, true);
         }
 
         private void PrzyDlaPodKatNaOkresAco_Click(object sender, EventArgs e)
         {
             PrzekazDoAnalizy(Analizator.PrzychodyDlaPodKategoriiNaOkres(ZwrocLataWybrane(), ZwrocOkresyWybrane(),
                 Waluta != null ? Waluta.Skrot : _kolekcjeDanych.WybranaWaluta.Skrot), 
-                TypAnalizy.WykresSlupkowyPrzychodyNaOkres, _wybranyRodzajDoAnalizy, false, true);
+                TypAnalizy.Przychod, _wybranyRodzajDoAnalizy, false, true);
         }
 
         private void PrzyUzywKatAco_Click(object sender, EventArgs e)
@@ -192,14 +192,14 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
             // still goes to the same bar chart view as the amount-based income analyses.
             PrzekazDoAnalizy(Analizator.PrzychodyUzywalnoscKategoriiPosortowanePoIlosciMalejaco(ZwrocLataWybrane(),
                 ZwrocOkresyWybrane(), Waluta != null ? Waluta.Skrot : _kolekcjeDanych.WybranaWaluta.Skrot), 
-                TypAnalizy.WykresSlupkowyPrzychodyNaOkres, _wybranyRodzajDoAnalizy, false, true);
+                TypAnalizy.Przychod, _wybranyRodzajDoAnalizy, false, true);
         }
 
         private void PrzyUzywPodKatAco_Click(object sender, EventArgs e)
         {
             PrzekazDoAnalizy(Analizator.PrzychodyUzywalnoscPodKategoriiPosortowanePoIlosciMalejaco(ZwrocLataWybrane(),
                 ZwrocOkresyWybrane(), Waluta != null ? Waluta.Skrot : _kolekcjeDanych.WybranaWaluta.Skrot), 
-                TypAnalizy.WykresSlupkowyPrzychodyNaOkres, _wybranyRodzajDoAnalizy, false, true);
+                TypAnalizy.Przychod, _wybranyRodzajDoAnalizy, false, true);
         }
 
         private void PrzySkadOtrzymanoPodKatAco_Click(object sender, EventArgs e)
@@ -208,56 +208,56 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
             // uses the same arguments.
             PrzekazDoAnalizy(Analizator.PrzychodySkadOtrzymanoPKPosortowanePoKwocieMalejaco(ZwrocLataWybrane(),
                 ZwrocOkresyWybrane(), Waluta != null ? Waluta.Skrot : _kolekcjeDanych.WybranaWaluta.Skrot), 
-                TypAnalizy.WykresSlupkowyPrzychodyNaOkres, _wybranyRodzajDoAnalizy, false, true);
+                TypAnalizy.Przychod, _wybranyRodzajDoAnalizy, false, true);
         }
 
         private void PrzySkadOtrzymanoKatAco_Click(object sender, EventArgs e)
         {
             PrzekazDoAnalizy(Analizator.PrzychodySkadOtrzymanoKPosortowanePoKwocieMalejaco(ZwrocLataWybrane(),
                 ZwrocOkresyWybrane(), Waluta != null ? Waluta.Skrot : _kolekcjeDanych.WybranaWaluta.Skrot), 
-                TypAnalizy.WykresSlupkowyPrzychodyNaOkres, _wybranyRodzajDoAnalizy, false, true);
+                TypAnalizy.Przychod, _wybranyRodzajDoAnalizy, false, true);
         }
 
         private void PrzySkadOtrzymanoAco_Click(object sender, EventArgs e)
         {
             PrzekazDoAnalizy(Analizator.PrzychodySkadOtrzymanoRazem(ZwrocLataWybrane(),
                 ZwrocOkresyWybrane(), Waluta != null ? Waluta.Skrot : _kolekcjeDanych.WybranaWaluta.Skrot), 
-                TypAnalizy.WykresSlupkowyPrzychodyNaOkres, _wybranyRodzajDoAnalizy, false, true);
+                TypAnalizy.Przychod, _wybranyRodzajDoAnalizy, false, true);
         }
 
         private void PrzychNaOsobeMalejacoAco_Click(object sender, EventArgs e)
         {
             PrzekazDoAnalizy(Analizator.PrzychodyNaOsobePosortowanePoKwocieMalejaco(ZwrocLataWybrane(),
                 ZwrocOkresyWybrane(), Waluta != null ? Waluta.Skrot : _kolekcjeDanych.WybranaWaluta.Skrot), 
-                TypAnalizy.WykresSlupkowyPrzychodyNaOkres, _wybranyRodzajDoAnalizy, false, true);
+                TypAnalizy.Przychod, _wybranyRodzajDoAnalizy, false, true);
         }
 
         private void PrzychNaOsobeRosnacoAco_Click(object sender, EventArgs e)
         {
             PrzekazDoAnalizy(Analizator.PrzychodyNaOsobePosortowanePoKwocieRosnaco(ZwrocLataWybrane(),
                 ZwrocOkresyWybrane(), Waluta != null ? Waluta.Skrot : _kolekcjeDanych.WybranaWaluta.Skrot), 
-                TypAnalizy.WykresSlupkowyPrzychodyNaOkres, _wybranyRodzajDoAnalizy, false, true);
+                TypAnalizy.Przychod, _wybranyRodzajDoAnalizy, false, true);
         }
 
         private void PrzyPoMiejscachAco_Click(object sender, EventArgs e)
         {
             PrzekazDoAnalizy(Analizator.PrzychodyMiejsce(ZwrocLataWybrane(),
                 ZwrocOkresyWybrane(), Waluta != null ? Waluta.Skrot : _kolekcjeDanych.WybranaWaluta.Skrot), 
-                TypAnalizy.WykresSlupkowyPrzychodyNaOkres, _wybranyRodzajDoAnalizy, false, true);
+                TypAnalizy.Przychod, _wybranyRodzajDoAnalizy, false, true);
         }
 
         private void PrzyPoMiejscachDlaKatAco_Click(object sender, EventArgs e)
         {
             PrzekazDoAnalizy(Analizator.PrzychodyMiejsceDlaKategorii(ZwrocLataWybrane(),
                 ZwrocOkresyWybrane(), Waluta != null ? Waluta.Skrot : _kolekcjeDanych.WybranaWaluta.Skrot), 
-                TypAnalizy.WykresSlupkowyPrzychodyNaOkres, _wybranyRodzajDoAnalizy, false, true);
+                TypAnalizy.Przychod, _wybranyRodzajDoAnalizy, false, true);
         }
 
         private void PrzyPoMiejscachDlaPodKatAco_Click(object sender, EventArgs e)
         {
             PrzekazDoAnalizy(Analizator.PrzychodyMiejsceDlaPodkategorii(ZwrocLataWybrane(),
                 ZwrocOkresyWybrane(), Waluta != null ? Waluta.Skrot : _kolekcjeDanych.WybranaWaluta.Skrot), 
-                TypAnalizy.WykresSlupkowyPrzychodyNaOkres, _wybranyRodzajDoAnalizy, false, true);
+                TypAnalizy.Przychod, _wybranyRodzajDoAnalizy, false, true);
         }
 
         private void PrzyIloscNaDzienAco_Click(object sender, EventArgs e)
@@ -266,14 +266,14 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
             // view type.
             PrzekazDoAnalizy(Analizator.PrzychodyIloscNaDzienTygodnia(ZwrocLataWybrane(), 
                 ZwrocOkresyWybrane(), Waluta != null ? Waluta.Skrot : _kolekcjeDanych.WybranaWaluta.Skrot), 
-                TypAnalizy.WykresSlupkowyPrzychodyNaOkres, _wybranyRodzajDoAnalizy, false, true);
+                TypAnalizy.Przychod, _wybranyRodzajDoAnalizy, false, true);
         }
 
         private void PrzyKwotaNaDzienAco_Click(object sender, EventArgs e)
         {
             PrzekazDoAnalizy(Analizator.PrzychodyKwotaNaDzienTygodnia(ZwrocLataWybrane(),
                 ZwrocOkresyWybrane(), Waluta != null ? Waluta.Skrot : _kolekcjeDanych.WybranaWaluta.Skrot), 
-                TypAnalizy.WykresSlupkowyPrzychodyNaOkres, _wybranyRodzajDoAnalizy, false, true);
+                TypAnalizy.Przychod, _wybranyRodzajDoAnalizy, false, true);
         }
 
         #endregion
@@ -291,7 +291,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
         {
             PrzekazDoAnalizy(Analizator.WydatkiVsPrzychodyNaOkres(ZwrocLataWybrane(), ZwrocOkresyWybrane(),
                 Waluta != null ? Waluta.Skrot : _kolekcjeDanych.WybranaWaluta.Skrot),
-                TypAnalizy.ListaDanychWydatkiVsPrzychodyNaOkres, _wybranyRodzajDoAnalizy, false, true);
+                TypAnalizy.WydatekVsPrzychod, _wybranyRodzajDoAnalizy, false, true);
         }
 
         #endregion
@@ -302,7 +302,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
         {
             PrzekazDoAnalizy(Analizator.WydatkiVsPrzychodyNaOkresPorownanie(ZwrocLataWybrane(), ZwrocOkresyWybrane(),
                 Waluta != null ? Waluta.Skrot : _kolekcjeDanych.WybranaWaluta.Skrot),
-                TypAnalizy.ListaDanychWydatkiVsPrzychodyNaOkres, _wybranyRodzajDoAnalizy, false, true);
+                TypAnalizy.WydatekVsPrzychod, _wybranyRodzajDoAnalizy, false, true);
         }
 
         #endregion
@@ -313,7 +313,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
         {
             PrzekazDoAnalizy(Analizator.WydatkiVsPrzychodyDlaKategorii(ZwrocLataWybrane(), ZwrocOkresyWybrane(),
                 Waluta != null ? Waluta.Skrot : _kolekcjeDanych.WybranaWaluta.Skrot),
-                TypAnalizy.ListaDanychWydatkiVsPrzychodyNaOkres, _wybranyRodzajDoAnalizy, false, true);
+                TypAnalizy.WydatekVsPrzychod, _wybranyRodzajDoAnalizy, false, true);
         }
 
         #endregion
@@ -324,7 +324,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
         {
             PrzekazDoAnalizy(Analizator.WydatkiVsPrzychodyDlaPodkategorii(ZwrocLataWybrane(), ZwrocOkresyWybrane(),
                 Waluta != null ? Waluta.Skrot : _kolekcjeDanych.WybranaWaluta.Skrot),
-                TypAnalizy.ListaDanychWydatkiVsPrzychodyNaOkres, _wybranyRodzajDoAnalizy, false, true);
+                TypAnalizy.WydatekVsPrzychod, _wybranyRodzajDoAnalizy, false, true);
         }
 
         #endregion
@@ -335,7 +335,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
         {
             PrzekazDoAnalizy(Analizator.WydatkiVsPrzychodyKategoriePodkategorie(ZwrocLataWybrane(), ZwrocOkresyWybrane(),
                 Waluta != null ? Waluta.Skrot : _kolekcjeDanych.WybranaWaluta.Skrot),
-                TypAnalizy.ListaDanychWydatkiVsPrzychodyNaOkres, _wybranyRodzajDoAnalizy, false, true);
+                TypAnalizy.WydatekVsPrzychod, _wybranyRodzajDoAnalizy, false, true);
         }
 
         #endregion
@@ -348,7 +348,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
             // ListaDanychWydatkiVsPrzychodySrednieNaDzien.
             PrzekazDoAnalizy(Analizator.WydatkiVsPrzychodySredniaNaDzien(ZwrocLataWybrane(), ZwrocOkresyWybrane(),
                 Waluta != null ? Waluta.Skrot : _kolekcjeDanych.WybranaWaluta.Skrot),
-                TypAnalizy.ListaDanychWydatkiVsPrzychodySrednieNaDzien, _wybranyRodzajDoAnalizy, false, true);
+                TypAnalizy.WydatekVsPrzychod_SredniaNaOkres, _wybranyRodzajDoAnalizy, false, true);
         }
 
         #endregion
@@ -360,7 +360,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
             // The chart variant still passes the list view type of the per-period comparison.
             PrzekazDoAnalizy(Analizator.WydatkiVsPrzychodyWykres(ZwrocLataWybrane(), ZwrocOkresyWybrane(),
                 Waluta != null ? Waluta.Skrot : _kolekcjeDanych.WybranaWaluta.Skrot),
-                TypAnalizy.ListaDanychWydatkiVsPrzychodyNaOkres, _wybranyRodzajDoAnalizy, false, true);
+                TypAnalizy.WydatekVsPrzychod, _wybranyRodzajDoAnalizy, false, true);
         }
 
         #endregion
@@ -372,7 +372,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
             // The differences result has its own view type, ListaDanychWydatkiVsPrzychodyRoznice.
             PrzekazDoAnalizy(Analizator.WydatkiVsPrzychodyRoznice(ZwrocLataWybrane(), ZwrocOkresyWybrane(),
                 Waluta != null ? Waluta.Skrot : _kolekcjeDanych.WybranaWaluta.Skrot),
-                TypAnalizy.ListaDanychWydatkiVsPrzychodyRoznice, _wybranyRodzajDoAnalizy, false, true);
+                TypAnalizy.WydatekVsPrzychod_Roznice, _wybranyRodzajDoAnalizy, false, true);
         }
 
         #endregion
@@ -389,7 +389,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
             // WykresDlugiVsOszcednosci.
             PrzekazDoAnalizy(Analizator.DlugiVsOszczednosciNaOkres(ZwrocLataWybrane(), ZwrocOkresyWybrane(),
                 Waluta != null ? Waluta.Skrot : _kolekcjeDanych.WybranaWaluta.Skrot),
-                TypAnalizy.WykresDlugiVsOszcednosci, _wybranyRodzajDoAnalizy, false, true);
+                TypAnalizy.DlugVsOszczednosc, _wybranyRodzajDoAnalizy, false, true);
         }
 
         #endregion
@@ -402,7 +402,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
             // comparison and chart handlers.
             PrzekazDoAnalizy(Analizator.DlugiVsOszczednosciSredniaNaDzien(ZwrocLataWybrane(), 
                 ZwrocOkresyWybrane(), Waluta != null ? Waluta.Skrot : _kolekcjeDanych.WybranaWaluta.Skrot),
-                TypAnalizy.ListaDanychDlugiVsOszcednosciSredniaNaDzien, _wybranyRodzajDoAnalizy, false, true);
+                TypAnalizy.DlugVsOszczednosc_SredniaNaOkres, _wybranyRodzajDoAnalizy, false, true);
         }
 
         #endregion
@@ -413,7 +413,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
         {
             PrzekazDoAnalizy(Analizator.DlugiVsOszczednosciWykres(ZwrocLataWybrane(), 
                 ZwrocOkresyWybrane(), Waluta != null ? Waluta.Skrot : _kolekcjeDanych.WybranaWaluta.Skrot),
-                TypAnalizy.WykresDlugiVsOszcednosci, _wybranyRodzajDoAnalizy, false, true);
+                TypAnalizy.DlugVsOszczednosc, _wybranyRodzajDoAnalizy, false, true);
         }
 
         #endregion
@@ -425,7 +425,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
             // The differences result for debts versus savings has its own list view type.
             PrzekazDoAnalizy(Analizator.DlugiVsOszczednosciRoznice(ZwrocLataWybrane(), ZwrocOkresyWybrane(),
                 Waluta != null ? Waluta.Skrot : _kolekcjeDanych.WybranaWaluta.Skrot),
-                TypAnalizy.ListaDanychDlugiVsOszczednosciRoznice, _wybranyRodzajDoAnalizy, false, true);
+                TypAnalizy.DlugVsOszczednosc_Roznice, _wybranyRodzajDoAnalizy, false, true);
         }
 
         #endregion
@@ -440,7 +440,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
         {
             PrzekazDoAnalizy(Analizator.HistoriaOperacjiPoTypieKwotowo(ZwrocLataWybrane(), ZwrocOkresyWybrane(),
                 Waluta != null ? Waluta.Skrot : _kolekcjeDanych.WybranaWaluta.Skrot),
-                TypAnalizy.WykresHistoriaOperacjiPoTypieKwotowo, _wybranyRodzajDoAnalizy, false, true);
+                TypAnalizy.HistoriaOperacji, _wybranyRodzajDoAnalizy, false, true);
         }
 
         #endregion
@@ -454,7 +454,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
             // analyses.
             PrzekazDoAnalizy(Analizator.HistoriaOperacjiPoTypieIlosciowo(ZwrocLataWybrane(), ZwrocOkresyWybrane(),
                 Waluta != null ? Waluta.Skrot : _kolekcjeDanych.WybranaWaluta.Skrot),
-                TypAnalizy.WykresHistoriaOperacjiPoTypieKwotowo, _wybranyRodzajDoAnalizy, false, true);
+                TypAnalizy.HistoriaOperacji, _wybranyRodzajDoAnalizy, false, true);
         }
 
         #endregion
@@ -466,7 +466,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
             // Transfer counts per settlement period have their own chart view type.
             PrzekazDoAnalizy(Analizator.HistoriaPrzelewIloscNaOkresRozliczeniowy(ZwrocLataWybrane(), ZwrocOkresyWybrane(),
                 Waluta != null ? Waluta.Skrot : _kolekcjeDanych.WybranaWaluta.Skrot),
-                TypAnalizy.WykresHistoriaPrzelewIloscNaOkresRozliczeniowy, _wybranyRodzajDoAnalizy, false, true);
+                TypAnalizy.HistoriaPrzelewow, _wybranyRodzajDoAnalizy, false, true);
         }
 
         #endregion
@@ -481,7 +481,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
         {
             PrzekazDoAnalizy(Analizator.PrzychodyNaRok(ZwrocLataWybrane(), ZwrocOkresyWybrane(),
                 Waluta != null ? Waluta.Skrot : _kolekcjeDanych.WybranaWaluta.Skrot), 
-                TypAnalizy.WykresSlupkowyPrzychodyNaOkres, _wybranyRodzajDoAnalizy, false, true);
+                TypAnalizy.Przychod, _wybranyRodzajDoAnalizy, false, true);
         }
 
         /// <summary>
@@ -492,7 +492,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
         {
             PrzekazDoAnalizy(Analizator.PrzychodyNaKwartal(ZwrocLataWybrane(), ZwrocOkresyWybrane(),
                 Waluta != null ? Waluta.Skrot : _kolekcjeDanych.WybranaWaluta.Skrot), 
-                TypAnalizy.WykresSlupkowyPrzychodyNaOkres, _wybranyRodzajDoAnalizy, false, true);
+                TypAnalizy.Przychod, _wybranyRodzajDoAnalizy, false, true);
         }
     }
 }

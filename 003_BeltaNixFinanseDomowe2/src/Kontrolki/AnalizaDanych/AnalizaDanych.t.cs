@@ -241,10 +241,10 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
             barButtonItemResetujUstawienia.Caption = t("Resetuj ustawienia analiz");
             // radiogroup rodzaj danych
             rodzajDanychRadioGroup.Properties.Items.Clear();
-            rodzajDanychRadioGroup.Properties.Items.Add(new RadioGroupItem(RodzajDanychDoAnalizy.Aktualne
-                , t(RodzajDanychDoAnalizy.Aktualne.GetEnumDescription())));
-            rodzajDanychRadioGroup.Properties.Items.Add(new RadioGroupItem(RodzajDanychDoAnalizy.Szacowane
-                , t(RodzajDanychDoAnalizy.Szacowane.GetEnumDescription())));
+            rodzajDanychRadioGroup.Properties.Items.Add(new RadioGroupItem(RodzajDanychDoAnalizy.Wszystkie
+                , t(RodzajDanychDoAnalizy.Wszystkie.GetEnumDescription())));
+            rodzajDanychRadioGroup.Properties.Items.Add(new RadioGroupItem(RodzajDanychDoAnalizy.TylkoWyswietlane
+                , t(RodzajDanychDoAnalizy.TylkoWyswietlane.GetEnumDescription())));
             // The third argument disables this item, so only current and estimated data can be
             // chosen at start. The order of the three Add calls fixes the item indexes, which
             // Items[2] above relies on.

@@ -38,25 +38,25 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
 
             switch (Rodzaj)
             {
-                case RodzajDanychDoAnalizy.Historia:
+                case RodzajDanychDoAnalizy.Wszystkie:
 
                     switch (Typ)
                     {
-                        case TypAnalizy.Wydatki:
+                        case TypAnalizy.Wydatek:
                             return Kolekcje?.ZwrocWydatkiWszystkie();
-                        case TypAnalizy.Przychody:
+                        case TypAnalizy.Przychod:
                             return Kolekcje?.ZwrocPrzychodyWszystkie();
                         case TypAnalizy.Oszczednosci:
                             // Savings and debts go through a preparation step, not returned as
                             // loaded like expenses and incomes.
                             return przygotujOszczednosciDoAnalizy(Kolekcje?.ZwrocOszczednosciWszystkie());
-                        case TypAnalizy.Dlugi:
+                        case TypAnalizy.Dlug:
                             return przygotujDlugiDoAnalizy(Kolekcje?.ZwrocDlugiWszystkie());
                         case TypAnalizy.HistoriaOperacji:
                             return Kolekcje?.ZwrocHistorieOperacjiWszystkie();
                         case TypAnalizy.HistoriaPrzelewow:
                             return Kolekcje?.ZwrocHistoriePrzelewowWszystkie();
-                        case TypAnalizy.WydatkiivsPrzychody:
+                        case TypAnalizy.WydatekVsPrzychod:
                             // Expenses and incomes are mapped to one shared row type so a single
                             // chart can show both. A missing list on either side is replaced by an
                             // empty one, so one side still comes through alone. Union, unlike
@@ -69,23 +69,23 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
                                     Kolekcje?.ZwrocPrzychodyWszystkie()?.Select(p => CzescWspolna_vWydatekvPrzychod.UtworzInstancje(p))
                                     ?? new List<CzescWspolna_vWydatekvPrzychod>())
                                 .ToList();
-                        case TypAnalizy.WydatkiivsPrzychody_SredniaNaOkres:
+                        case TypAnalizy.WydatekVsPrzychod_SredniaNaOkres:
                             // The average-per-period and difference analyses get the source as an
                             // explicit argument and fetch their own records from it.
-                            return zwrocWydatkivsPrzychody_SredniaNaOkres(RodzajDanychDoAnalizy.Historia);
-                        case TypAnalizy.WydatkiivsPrzychodyRoznice:
-                            return zwrocWydatkivsPrzychodyRoznice(RodzajDanychDoAnalizy.Historia);
-                        case TypAnalizy.HistoriaStanowOszczednosci:
+                            return zwrocWydatkivsPrzychody_SredniaNaOkres(RodzajDanychDoAnalizy.Wszystkie);
+                        case TypAnalizy.WydatekVsPrzychod_Roznice:
+                            return zwrocWydatkivsPrzychodyRoznice(RodzajDanychDoAnalizy.Wszystkie);
+                        case TypAnalizy.StanOszczednosci:
                             return Kolekcje?.ZwrocStanyOszczednosciWszystkie();
-                        case TypAnalizy.HistoriaStanowDlugow:
+                        case TypAnalizy.StanDlugu:
                             return Kolekcje?.ZwrocStanyDluguWszystkie();
-                        case TypAnalizy.HistoriaStanowOszczednosciWgWal:
+                        case TypAnalizy.StanWszystkichOszczednosci:
                             // Rodzaj is passed instead of the literal used in nearby cases. Inside
                             // this branch it always equals Historia, so the result is the same.
-                            return zwrocStanyOszczednosciInaczejZgrupowane(Rodzaj, GrupowanieStanowOszczednosciDlugow.waluta);
-                        case TypAnalizy.HistoriaStanowDlugowWgWal:
-                            return zwrocStanyDlugowInaczejZgrupowane(Rodzaj, GrupowanieStanowOszczednosciDlugow.waluta);
-                        case TypAnalizy.HistoriaStanowDlugowOszczednosciWgWal:
+                            return zwrocStanyOszczednosciInaczejZgrupowane(Rodzaj, GrupowanieStanowOszczednosciDlugow.PoDniu);
+                        case TypAnalizy.StanWszystkichDlugow:
+                            return zwrocStanyDlugowInaczejZgrupowane(Rodzaj, GrupowanieStanowOszczednosciDlugow.PoDniu);
+                        case TypAnalizy.DlugVsOszczednosc:
                             // The debt and savings balance lists have different element types.
                             // Union<BazowyStan> widens both to their common base so they can merge
                             // into one list. Debts come first, and rows counted equal under
@@ -93,20 +93,20 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
                             // so each row stays split by currency and by kind. That keeps debts
                             // and savings apart after the merge.
                             return 
-                                zwrocStanyDlugowInaczejZgrupowane(Rodzaj, GrupowanieStanowOszczednosciDlugow.walutaIRodzaj)
-                                .Union<BazowyStan>(zwrocStanyOszczednosciInaczejZgrupowane(Rodzaj, GrupowanieStanowOszczednosciDlugow.walutaIRodzaj))
+                                zwrocStanyDlugowInaczejZgrupowane(Rodzaj, GrupowanieStanowOszczednosciDlugow.PoMiesiacu)
+                                .Union<BazowyStan>(zwrocStanyOszczednosciInaczejZgrupowane(Rodzaj, GrupowanieStanowOszczednosciDlugow.PoMiesiacu))
                                 .ToList();
                         // Both debt-versus-savings analyses work from the latest balances. One
                         // averages them, the other takes differences, for the given source.
-                        case TypAnalizy.Dlugivsoszczednosci_OstatnieSaldaUsrednione:
-                            return zwrocDlugivsOszczednosci_OstatnieSaldaUsrednione(RodzajDanychDoAnalizy.Historia);
-                        case TypAnalizy.Dlugivsoszczednosci_OstatnieSaldaRoznice:
-                            return zwrocDlugivsOszczednosciRoznice(RodzajDanychDoAnalizy.Historia);
-                        case TypAnalizy.Wierzytelnosci:
+                        case TypAnalizy.DlugVsOszczednosc_SredniaNaOkres:
+                            return zwrocDlugivsOszczednosci_OstatnieSaldaUsrednione(RodzajDanychDoAnalizy.Wszystkie);
+                        case TypAnalizy.DlugVsOszczednosc_Roznice:
+                            return zwrocDlugivsOszczednosciRoznice(RodzajDanychDoAnalizy.Wszystkie);
+                        case TypAnalizy.Wierzytelnosc:
                             // Receivables always pass through the period-name step before
                             // charting, in every branch.
                             return uzupelnijNazwyOkresowDlaWierzytelnosci(Kolekcje?.ZwrocWierzytelnosciWszystkie());
-                        case TypAnalizy.WierzytelnosciBezDaty:
+                        case TypAnalizy.WierzytelnoscNiesplacona:
                             // Only receivables not yet returned (no DataOddania) and not cancelled
                             // are kept. The filter runs before the period names are filled in, so
                             // excluded rows never get them. If the source list is null, the whole
@@ -118,49 +118,49 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
                                     .Where(w => !w.DataOddania.HasValue && w.Status != StatusWierzytelnosci.Anulowana)
                                     .ToList()
                                 );
-                        case TypAnalizy.WydatkiOgraniczeniaKategorii:
+                        case TypAnalizy.WydatekDlaOgraniczenPoKategorii:
                             // The limit calculation also receives Kolekcje as IOknoGlowneView.
                             // When the source does not implement that view, the second argument is
                             // null while the expenses are still passed.
                             return obliczOgraniczeniaWydatkowDlaKategorii(Kolekcje?.ZwrocWydatkiWszystkie(), Kolekcje as IOknoGlowneView);
-                        case TypAnalizy.WydatkiOgraniczeniaPodkategorii:
+                        case TypAnalizy.WydatekDlaOgraniczenPoPodkategorii:
                             return obliczOgraniczeniaWydatkowDlaPodkategorii(Kolekcje?.ZwrocWydatkiWszystkie(), Kolekcje as IOknoGlowneView);
-                        case TypAnalizy.OdczytyLicznikaPradu:
+                        case TypAnalizy.LicznikPradu_Zuzycie:
                             // wersjaUproszczonaTylkoDoUstaleniaWaluty reaches only the
                             // meter-difference generators, the plain and the zoned ones. Every
                             // other case ignores it, so a caller that only needs the currency
                             // still gets full data for them.
                             return wygenerujRozniceOdczytowLicznikow(Kolekcje?.ZwrocOdczytyLicznikaPraduWszystkie(), wersjaUproszczonaTylkoDoUstaleniaWaluty);
-                        case TypAnalizy.OdczytyLicznikaPraduStrefowe:
+                        case TypAnalizy.LicznikPraduStrefy_Zuzycie:
                             // The zoned variant reads the same electricity readings as
                             // OdczytyLicznikaPradu and only differs in the generator used.
                             return wygenerujRozniceOdczytowLicznikowStrefowych(Kolekcje?.ZwrocOdczytyLicznikaPraduWszystkie(), wersjaUproszczonaTylkoDoUstaleniaWaluty);
-                        case TypAnalizy.OdczytyLicznikaWody:
+                        case TypAnalizy.LicznikWody_Zuzycie:
                             return wygenerujRozniceOdczytowLicznikow(Kolekcje?.ZwrocOdczytyLicznikaWodyWszystkie(), wersjaUproszczonaTylkoDoUstaleniaWaluty);
-                        case TypAnalizy.OdczytyLicznikaGazu:
+                        case TypAnalizy.LicznikGazu_Zuzycie:
                             return wygenerujRozniceOdczytowLicznikow(Kolekcje?.ZwrocOdczytyLicznikaGazuWszystkie(), wersjaUproszczonaTylkoDoUstaleniaWaluty);
-                        case TypAnalizy.OdczytyLicznikaCieplaWody:
+                        case TypAnalizy.LicznikCiepla_Zuzycie:
                             return wygenerujRozniceOdczytowLicznikow(Kolekcje?.ZwrocOdczytyLicznikaCieplaWszystkie(), wersjaUproszczonaTylkoDoUstaleniaWaluty);
-                        case TypAnalizy.OdczytyLicznikaPraduKwotaOstZmianaDodAtrobutow:
+                        case TypAnalizy.LicznikPradu_ZuzycieKwotowo:
                             // The amount-based variants take only the readings. The
                             // simplified-currency flag is not forwarded here.
                             return wygenerujZuzycieKwotoLicznikow(Kolekcje?.ZwrocOdczytyLicznikaPraduWszystkie());
-                        case TypAnalizy.OdczytyLicznikaWodyKwotaOstZmianaDodAtrobutow:
+                        case TypAnalizy.LicznikWody_ZuzycieKwotowo:
                             return wygenerujZuzycieKwotoLicznikow(Kolekcje?.ZwrocOdczytyLicznikaWodyWszystkie());
-                        case TypAnalizy.OdczytyLicznikaGazuKwotaOstZmianaDodAtrobutow:
+                        case TypAnalizy.LicznikGazu_ZuzycieKwotowo:
                             return wygenerujZuzycieKwotoLicznikow(Kolekcje?.ZwrocOdczytyLicznikaGazuWszystkie());
-                        case TypAnalizy.OdczytyLicznikaCieplaKwotaOstZmianaDodAtrobutow:
+                        case TypAnalizy.LicznikCiepla_ZuzycieKwotowo:
                             return wygenerujZuzycieKwotoLicznikow(Kolekcje?.ZwrocOdczytyLicznikaCieplaWszystkie());
-                        case TypAnalizy.PojazdyPaliwo:
+                        case TypAnalizy.LicznikPradu_RozniceOdczytow:
                             // The vehicle analyses call the same generator on the same reading
                             // lists as the matching meter analyses above, pair by pair:
                             // electricity, water, gas, heat.
                             return wygenerujRozniceOdczytowLicznikow(Kolekcje?.ZwrocOdczytyLicznikaPraduWszystkie(), wersjaUproszczonaTylkoDoUstaleniaWaluty);
-                        case TypAnalizy.PojazdyWoda:
+                        case TypAnalizy.LicznikWody_RozniceOdczytow:
                             return wygenerujRozniceOdczytowLicznikow(Kolekcje?.ZwrocOdczytyLicznikaWodyWszystkie(), wersjaUproszczonaTylkoDoUstaleniaWaluty);
-                        case TypAnalizy.PojazdyGaz:
+                        case TypAnalizy.LicznikGazu_RozniceOdczytow:
                             return wygenerujRozniceOdczytowLicznikow(Kolekcje?.ZwrocOdczytyLicznikaGazuWszystkie(), wersjaUproszczonaTylkoDoUstaleniaWaluty);
-                        case TypAnalizy.PojazdyCieplo:
+                        case TypAnalizy.LicznikCiepla_RozniceOdczytow:
                             return wygenerujRozniceOdczytowLicznikow(Kolekcje?.ZwrocOdczytyLicznikaCieplaWszystkie(), wersjaUproszczonaTylkoDoUstaleniaWaluty);
                         case TypAnalizy.Aktywa:
                             return Kolekcje?.ZwrocAktywaWszystkie();
@@ -175,25 +175,25 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
                     }
                 // Same case set as Historia, built from the records currently shown. Some cases
                 // are listed in a different order, which does not change the result.
-                case RodzajDanychDoAnalizy.Wyswietlane:
+                case RodzajDanychDoAnalizy.TylkoWyswietlane:
 
                     switch (Typ)
                     {
-                        case TypAnalizy.Wydatki:
+                        case TypAnalizy.Wydatek:
                             // Plain record types are returned as the source gives them, with no
                             // copy or conversion.
                             return Kolekcje?.ZwrocWydatkiWyswietlane();
-                        case TypAnalizy.Przychody:
+                        case TypAnalizy.Przychod:
                             return Kolekcje?.ZwrocPrzychodyWyswietlane();
                         case TypAnalizy.Oszczednosci:
                             return przygotujOszczednosciDoAnalizy(Kolekcje?.ZwrocOszczednosciWyswietlane());
-                        case TypAnalizy.Dlugi:
+                        case TypAnalizy.Dlug:
                             return przygotujDlugiDoAnalizy(Kolekcje?.ZwrocDlugiWyswietlane());
                         case TypAnalizy.HistoriaOperacji:
                             return Kolekcje?.ZwrocHistorieOperacjiWyswietlane();
                         case TypAnalizy.HistoriaPrzelewow:
                             return Kolekcje?.ZwrocHistoriePrzelewowWyswietlane();
-                        case TypAnalizy.WydatkiivsPrzychody:
+                        case TypAnalizy.WydatekVsPrzychod:
                             return
                                 (Kolekcje?.ZwrocWydatkiWyswietlane()?.Select(w => CzescWspolna_vWydatekvPrzychod.UtworzInstancje(w))
                                 ?? new List<CzescWspolna_vWydatekvPrzychod>())
@@ -201,30 +201,30 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
                                     Kolekcje?.ZwrocPrzychodyWyswietlane()?.Select(p => CzescWspolna_vWydatekvPrzychod.UtworzInstancje(p))
                                     ?? new List<CzescWspolna_vWydatekvPrzychod>())
                                 .ToList();
-                        case TypAnalizy.WydatkiivsPrzychody_SredniaNaOkres:
-                            return zwrocWydatkivsPrzychody_SredniaNaOkres(RodzajDanychDoAnalizy.Wyswietlane);
-                        case TypAnalizy.HistoriaStanowOszczednosci:
+                        case TypAnalizy.WydatekVsPrzychod_SredniaNaOkres:
+                            return zwrocWydatkivsPrzychody_SredniaNaOkres(RodzajDanychDoAnalizy.TylkoWyswietlane);
+                        case TypAnalizy.StanOszczednosci:
                             return Kolekcje?.ZwrocStanyOszczednosciWyswietlane();
-                        case TypAnalizy.HistoriaStanowDlugow:
+                        case TypAnalizy.StanDlugu:
                             return Kolekcje?.ZwrocStanyDluguWyswietlane();
-                        case TypAnalizy.HistoriaStanowOszczednosciWgWal:
-                            return zwrocStanyOszczednosciInaczejZgrupowane(Rodzaj, GrupowanieStanowOszczednosciDlugow.waluta);
-                        case TypAnalizy.HistoriaStanowDlugowWgWal:
-                            return zwrocStanyDlugowInaczejZgrupowane(Rodzaj, GrupowanieStanowOszczednosciDlugow.waluta);
-                        case TypAnalizy.WydatkiivsPrzychodyRoznice:
-                            return zwrocWydatkivsPrzychodyRoznice(RodzajDanychDoAnalizy.Wyswietlane);
-                        case TypAnalizy.HistoriaStanowDlugowOszczednosciWgWal:
+                        case TypAnalizy.StanWszystkichOszczednosci:
+                            return zwrocStanyOszczednosciInaczejZgrupowane(Rodzaj, GrupowanieStanowOszczednosciDlugow.PoDniu);
+                        case TypAnalizy.StanWszystkichDlugow:
+                            return zwrocStanyDlugowInaczejZgrupowane(Rodzaj, GrupowanieStanowOszczednosciDlugow.PoDniu);
+                        case TypAnalizy.WydatekVsPrzychod_Roznice:
+                            return zwrocWydatkivsPrzychodyRoznice(RodzajDanychDoAnalizy.TylkoWyswietlane);
+                        case TypAnalizy.DlugVsOszczednosc:
                             return
-                                zwrocStanyDlugowInaczejZgrupowane(Rodzaj, GrupowanieStanowOszczednosciDlugow.walutaIRodzaj)
-                                .Union<BazowyStan>(zwrocStanyOszczednosciInaczejZgrupowane(Rodzaj, GrupowanieStanowOszczednosciDlugow.walutaIRodzaj))
+                                zwrocStanyDlugowInaczejZgrupowane(Rodzaj, GrupowanieStanowOszczednosciDlugow.PoMiesiacu)
+                                .Union<BazowyStan>(zwrocStanyOszczednosciInaczejZgrupowane(Rodzaj, GrupowanieStanowOszczednosciDlugow.PoMiesiacu))
                                 .ToList();
-                        case TypAnalizy.Dlugivsoszczednosci_OstatnieSaldaUsrednione:
-                            return zwrocDlugivsOszczednosci_OstatnieSaldaUsrednione(RodzajDanychDoAnalizy.Wyswietlane);
-                        case TypAnalizy.Dlugivsoszczednosci_OstatnieSaldaRoznice:
-                            return zwrocDlugivsOszczednosciRoznice(RodzajDanychDoAnalizy.Wyswietlane);
-                        case TypAnalizy.Wierzytelnosci:
+                        case TypAnalizy.DlugVsOszczednosc_SredniaNaOkres:
+                            return zwrocDlugivsOszczednosci_OstatnieSaldaUsrednione(RodzajDanychDoAnalizy.TylkoWyswietlane);
+                        case TypAnalizy.DlugVsOszczednosc_Roznice:
+                            return zwrocDlugivsOszczednosciRoznice(RodzajDanychDoAnalizy.TylkoWyswietlane);
+                        case TypAnalizy.Wierzytelnosc:
                             return uzupelnijNazwyOkresowDlaWierzytelnosci(Kolekcje?.ZwrocWierzytelnosciWyswietlane());
-                        case TypAnalizy.WierzytelnosciBezDaty:
+                        case TypAnalizy.WierzytelnoscNiesplacona:
                             return
                                 uzupelnijNazwyOkresowDlaWierzytelnosci
                                 (
@@ -232,37 +232,37 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
                                     .Where(w => !w.DataOddania.HasValue && w.Status != StatusWierzytelnosci.Anulowana)
                                     .ToList()
                                 );
-                        case TypAnalizy.WydatkiOgraniczeniaKategorii:
+                        case TypAnalizy.WydatekDlaOgraniczenPoKategorii:
                             // As with Historia, the view argument is null when the source is not
                             // an IOknoGlowneView.
                             return obliczOgraniczeniaWydatkowDlaKategorii(Kolekcje?.ZwrocWydatkiWyswietlane(), Kolekcje as IOknoGlowneView);
-                        case TypAnalizy.WydatkiOgraniczeniaPodkategorii:
+                        case TypAnalizy.WydatekDlaOgraniczenPoPodkategorii:
                             return obliczOgraniczeniaWydatkowDlaPodkategorii(Kolekcje?.ZwrocWydatkiWyswietlane(), Kolekcje as IOknoGlowneView);
-                        case TypAnalizy.OdczytyLicznikaPradu:
+                        case TypAnalizy.LicznikPradu_Zuzycie:
                             return wygenerujRozniceOdczytowLicznikow(Kolekcje?.ZwrocOdczytyLicznikaPraduWyswietlane(), wersjaUproszczonaTylkoDoUstaleniaWaluty);
-                        case TypAnalizy.OdczytyLicznikaPraduStrefowe:
+                        case TypAnalizy.LicznikPraduStrefy_Zuzycie:
                             return wygenerujRozniceOdczytowLicznikowStrefowych(Kolekcje?.ZwrocOdczytyLicznikaPraduWyswietlane(), wersjaUproszczonaTylkoDoUstaleniaWaluty);
-                        case TypAnalizy.OdczytyLicznikaWody:
+                        case TypAnalizy.LicznikWody_Zuzycie:
                             return wygenerujRozniceOdczytowLicznikow(Kolekcje?.ZwrocOdczytyLicznikaWodyWyswietlane(), wersjaUproszczonaTylkoDoUstaleniaWaluty);
-                        case TypAnalizy.OdczytyLicznikaGazu:
+                        case TypAnalizy.LicznikGazu_Zuzycie:
                             return wygenerujRozniceOdczytowLicznikow(Kolekcje?.ZwrocOdczytyLicznikaGazuWyswietlane(), wersjaUproszczonaTylkoDoUstaleniaWaluty);
-                        case TypAnalizy.OdczytyLicznikaCieplaWody:
+                        case TypAnalizy.LicznikCiepla_Zuzycie:
                             return wygenerujRozniceOdczytowLicznikow(Kolekcje?.ZwrocOdczytyLicznikaCieplaWyswietlane(), wersjaUproszczonaTylkoDoUstaleniaWaluty);
-                        case TypAnalizy.OdczytyLicznikaPraduKwotaOstZmianaDodAtrobutow:
+                        case TypAnalizy.LicznikPradu_ZuzycieKwotowo:
                             return wygenerujZuzycieKwotoLicznikow(Kolekcje?.ZwrocOdczytyLicznikaPraduWyswietlane());
-                        case TypAnalizy.OdczytyLicznikaWodyKwotaOstZmianaDodAtrobutow:
+                        case TypAnalizy.LicznikWody_ZuzycieKwotowo:
                             return wygenerujZuzycieKwotoLicznikow(Kolekcje?.ZwrocOdczytyLicznikaWodyWyswietlane());
-                        case TypAnalizy.OdczytyLicznikaGazuKwotaOstZmianaDodAtrobutow:
+                        case TypAnalizy.LicznikGazu_ZuzycieKwotowo:
                             return wygenerujZuzycieKwotoLicznikow(Kolekcje?.ZwrocOdczytyLicznikaGazuWyswietlane());
-                        case TypAnalizy.OdczytyLicznikaCieplaKwotaOstZmianaDodAtrobutow:
+                        case TypAnalizy.LicznikCiepla_ZuzycieKwotowo:
                             return wygenerujZuzycieKwotoLicznikow(Kolekcje?.ZwrocOdczytyLicznikaCieplaWyswietlane());
-                        case TypAnalizy.PojazdyPaliwo:
+                        case TypAnalizy.LicznikPradu_RozniceOdczytow:
                             return wygenerujRozniceOdczytowLicznikow(Kolekcje?.ZwrocOdczytyLicznikaPraduWyswietlane(), wersjaUproszczonaTylkoDoUstaleniaWaluty);
-                        case TypAnalizy.PojazdyWoda:
+                        case TypAnalizy.LicznikWody_RozniceOdczytow:
                             return wygenerujRozniceOdczytowLicznikow(Kolekcje?.ZwrocOdczytyLicznikaWodyWyswietlane(), wersjaUproszczonaTylkoDoUstaleniaWaluty);
-                        case TypAnalizy.PojazdyGaz:
+                        case TypAnalizy.LicznikGazu_RozniceOdczytow:
                             return wygenerujRozniceOdczytowLicznikow(Kolekcje?.ZwrocOdczytyLicznikaGazuWyswietlane(), wersjaUproszczonaTylkoDoUstaleniaWaluty);
-                        case TypAnalizy.PojazdyCieplo:
+                        case TypAnalizy.LicznikCiepla_RozniceOdczytow:
                             return wygenerujRozniceOdczytowLicznikow(Kolekcje?.ZwrocOdczytyLicznikaCieplaWyswietlane(), wersjaUproszczonaTylkoDoUstaleniaWaluty);
                         case TypAnalizy.Aktywa:
                             return Kolekcje?.ZwrocAktywaWyswietlane();
@@ -272,25 +272,25 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
                             throw new NotSupportedException($"Nieobsługiwany TypAnalizy {Typ}");
                     }
                 // Same case set again, built from the records the user selected.
-                case RodzajDanychDoAnalizy.Wybrane:
+                case RodzajDanychDoAnalizy.WybraneDoAnalizy:
 
                     switch (Typ)
                     {
-                        case TypAnalizy.Wydatki:
+                        case TypAnalizy.Wydatek:
                             return Kolekcje?.ZwrocWydatkiWybrane();
-                        case TypAnalizy.Przychody:
+                        case TypAnalizy.Przychod:
                             return Kolekcje?.ZwrocPrzychodyWybrane();
                         case TypAnalizy.Oszczednosci:
                             // Savings selected by the user get the same preparation as in the
                             // other two branches.
                             return przygotujOszczednosciDoAnalizy(Kolekcje?.ZwrocOszczednosciWybrane());
-                        case TypAnalizy.Dlugi:
+                        case TypAnalizy.Dlug:
                             return przygotujDlugiDoAnalizy(Kolekcje?.ZwrocDlugiWybrane());
                         case TypAnalizy.HistoriaOperacji:
                             return Kolekcje?.ZwrocHistorieOperacjiWybrane();
                         case TypAnalizy.HistoriaPrzelewow:
                             return Kolekcje?.ZwrocHistoriePrzelewowWybrane();
-                        case TypAnalizy.WydatkiivsPrzychody:
+                        case TypAnalizy.WydatekVsPrzychod:
                             // Same merge as for all records, limited to the selection. A null
                             // selection on either side becomes an empty list.
                             return
@@ -300,36 +300,36 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
                                     Kolekcje?.ZwrocPrzychodyWybrane()?.Select(p => CzescWspolna_vWydatekvPrzychod.UtworzInstancje(p))
                                     ?? new List<CzescWspolna_vWydatekvPrzychod>())
                                 .ToList();
-                        case TypAnalizy.WydatkiivsPrzychody_SredniaNaOkres:
-                            return zwrocWydatkivsPrzychody_SredniaNaOkres(RodzajDanychDoAnalizy.Wybrane);
-                        case TypAnalizy.HistoriaStanowOszczednosci:
+                        case TypAnalizy.WydatekVsPrzychod_SredniaNaOkres:
+                            return zwrocWydatkivsPrzychody_SredniaNaOkres(RodzajDanychDoAnalizy.WybraneDoAnalizy);
+                        case TypAnalizy.StanOszczednosci:
                             return Kolekcje?.ZwrocStanyOszczednosciWybrane();
-                        case TypAnalizy.HistoriaStanowDlugow:
+                        case TypAnalizy.StanDlugu:
                             return Kolekcje?.ZwrocStanyDluguWybrane();
-                        case TypAnalizy.HistoriaStanowOszczednosciWgWal:
-                            return zwrocStanyOszczednosciInaczejZgrupowane(Rodzaj, GrupowanieStanowOszczednosciDlugow.waluta);
-                        case TypAnalizy.HistoriaStanowDlugowWgWal:
-                            return zwrocStanyDlugowInaczejZgrupowane(Rodzaj, GrupowanieStanowOszczednosciDlugow.waluta);
+                        case TypAnalizy.StanWszystkichOszczednosci:
+                            return zwrocStanyOszczednosciInaczejZgrupowane(Rodzaj, GrupowanieStanowOszczednosciDlugow.PoDniu);
+                        case TypAnalizy.StanWszystkichDlugow:
+                            return zwrocStanyDlugowInaczejZgrupowane(Rodzaj, GrupowanieStanowOszczednosciDlugow.PoDniu);
 
-                        case TypAnalizy.WydatkiivsPrzychodyRoznice:
-                            return zwrocWydatkivsPrzychodyRoznice(RodzajDanychDoAnalizy.Wybrane);
-                        case TypAnalizy.HistoriaStanowDlugowOszczednosciWgWal:
+                        case TypAnalizy.WydatekVsPrzychod_Roznice:
+                            return zwrocWydatkivsPrzychodyRoznice(RodzajDanychDoAnalizy.WybraneDoAnalizy);
+                        case TypAnalizy.DlugVsOszczednosc:
                             // Debts come before savings, both grouped by currency and kind, as in
                             // the other two branches.
                             return
-                                zwrocStanyDlugowInaczejZgrupowane(Rodzaj, GrupowanieStanowOszczednosciDlugow.walutaIRodzaj)
-                                .Union<BazowyStan>(zwrocStanyOszczednosciInaczejZgrupowane(Rodzaj, GrupowanieStanowOszczednosciDlugow.walutaIRodzaj))
+                                zwrocStanyDlugowInaczejZgrupowane(Rodzaj, GrupowanieStanowOszczednosciDlugow.PoMiesiacu)
+                                .Union<BazowyStan>(zwrocStanyOszczednosciInaczejZgrupowane(Rodzaj, GrupowanieStanowOszczednosciDlugow.PoMiesiacu))
                                 .ToList();
 
-                        case TypAnalizy.Dlugivsoszczednosci_OstatnieSaldaUsrednione:
-                            return zwrocDlugivsOszczednosci_OstatnieSaldaUsrednione(RodzajDanychDoAnalizy.Wybrane);
+                        case TypAnalizy.DlugVsOszczednosc_SredniaNaOkres:
+                            return zwrocDlugivsOszczednosci_OstatnieSaldaUsrednione(RodzajDanychDoAnalizy.WybraneDoAnalizy);
 
-                        case TypAnalizy.Dlugivsoszczednosci_OstatnieSaldaRoznice:
-                            return zwrocDlugivsOszczednosciRoznice(RodzajDanychDoAnalizy.Wybrane);
+                        case TypAnalizy.DlugVsOszczednosc_Roznice:
+                            return zwrocDlugivsOszczednosciRoznice(RodzajDanychDoAnalizy.WybraneDoAnalizy);
 
-                        case TypAnalizy.Wierzytelnosci:
+                        case TypAnalizy.Wierzytelnosc:
                             return uzupelnijNazwyOkresowDlaWierzytelnosci(Kolekcje?.ZwrocWierzytelnosciWybrane());
-                        case TypAnalizy.WierzytelnosciBezDaty:
+                        case TypAnalizy.WierzytelnoscNiesplacona:
                             return
                                 uzupelnijNazwyOkresowDlaWierzytelnosci
                                 (
@@ -337,35 +337,35 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
                                     .Where(w => !w.DataOddania.HasValue && w.Status != StatusWierzytelnosci.Anulowana)
                                     .ToList()
                                 );
-                        case TypAnalizy.WydatkiOgraniczeniaKategorii:
+                        case TypAnalizy.WydatekDlaOgraniczenPoKategorii:
                             return obliczOgraniczeniaWydatkowDlaKategorii(Kolekcje?.ZwrocWydatkiWybrane(), Kolekcje as IOknoGlowneView);
-                        case TypAnalizy.WydatkiOgraniczeniaPodkategorii:
+                        case TypAnalizy.WydatekDlaOgraniczenPoPodkategorii:
                             return obliczOgraniczeniaWydatkowDlaPodkategorii(Kolekcje?.ZwrocWydatkiWybrane(), Kolekcje as IOknoGlowneView);
-                        case TypAnalizy.OdczytyLicznikaPradu:
+                        case TypAnalizy.LicznikPradu_Zuzycie:
                             return wygenerujRozniceOdczytowLicznikow(Kolekcje?.ZwrocOdczytyLicznikaPraduWybrane(), wersjaUproszczonaTylkoDoUstaleniaWaluty);
-                        case TypAnalizy.OdczytyLicznikaPraduStrefowe:
+                        case TypAnalizy.LicznikPraduStrefy_Zuzycie:
                             return wygenerujRozniceOdczytowLicznikowStrefowych(Kolekcje?.ZwrocOdczytyLicznikaPraduWybrane(), wersjaUproszczonaTylkoDoUstaleniaWaluty);
-                        case TypAnalizy.OdczytyLicznikaWody:
+                        case TypAnalizy.LicznikWody_Zuzycie:
                             return wygenerujRozniceOdczytowLicznikow(Kolekcje?.ZwrocOdczytyLicznikaWodyWybrane(), wersjaUproszczonaTylkoDoUstaleniaWaluty);
-                        case TypAnalizy.OdczytyLicznikaGazu:
+                        case TypAnalizy.LicznikGazu_Zuzycie:
                             return wygenerujRozniceOdczytowLicznikow(Kolekcje?.ZwrocOdczytyLicznikaGazuWybrane(), wersjaUproszczonaTylkoDoUstaleniaWaluty);
-                        case TypAnalizy.OdczytyLicznikaCieplaWody:
+                        case TypAnalizy.LicznikCiepla_Zuzycie:
                             return wygenerujRozniceOdczytowLicznikow(Kolekcje?.ZwrocOdczytyLicznikaCieplaWybrane(), wersjaUproszczonaTylkoDoUstaleniaWaluty);
-                        case TypAnalizy.OdczytyLicznikaPraduKwotaOstZmianaDodAtrobutow:
+                        case TypAnalizy.LicznikPradu_ZuzycieKwotowo:
                             return wygenerujZuzycieKwotoLicznikow(Kolekcje?.ZwrocOdczytyLicznikaPraduWybrane());
-                        case TypAnalizy.OdczytyLicznikaWodyKwotaOstZmianaDodAtrobutow:
+                        case TypAnalizy.LicznikWody_ZuzycieKwotowo:
                             return wygenerujZuzycieKwotoLicznikow(Kolekcje?.ZwrocOdczytyLicznikaWodyWybrane());
-                        case TypAnalizy.OdczytyLicznikaGazuKwotaOstZmianaDodAtrobutow:
+                        case TypAnalizy.LicznikGazu_ZuzycieKwotowo:
                             return wygenerujZuzycieKwotoLicznikow(Kolekcje?.ZwrocOdczytyLicznikaGazuWybrane());
-                        case TypAnalizy.OdczytyLicznikaCieplaKwotaOstZmianaDodAtrobutow:
+                        case TypAnalizy.LicznikCiepla_ZuzycieKwotowo:
                             return wygenerujZuzycieKwotoLicznikow(Kolekcje?.ZwrocOdczytyLicznikaCieplaWybrane());
-                        case TypAnalizy.PojazdyPaliwo:
+                        case TypAnalizy.LicznikPradu_RozniceOdczytow:
                             return wygenerujRozniceOdczytowLicznikow(Kolekcje?.ZwrocOdczytyLicznikaPraduWybrane(), wersjaUproszczonaTylkoDoUstaleniaWaluty);
-                        case TypAnalizy.PojazdyWoda:
+                        case TypAnalizy.LicznikWody_RozniceOdczytow:
                             return wygenerujRozniceOdczytowLicznikow(Kolekcje?.ZwrocOdczytyLicznikaWodyWybrane(), wersjaUproszczonaTylkoDoUstaleniaWaluty);
-                        case TypAnalizy.PojazdyGaz:
+                        case TypAnalizy.LicznikGazu_RozniceOdczytow:
                             return wygenerujRozniceOdczytowLicznikow(Kolekcje?.ZwrocOdczytyLicznikaGazuWybrane(), wersjaUproszczonaTylkoDoUstaleniaWaluty);
-                        case TypAnalizy.PojazdyCieplo:
+                        case TypAnalizy.LicznikCiepla_RozniceOdczytow:
                             return wygenerujRozniceOdczytowLicznikow(Kolekcje?.ZwrocOdczytyLicznikaCieplaWybrane(), wersjaUproszczonaTylkoDoUstaleniaWaluty);
                         case TypAnalizy.Aktywa:
                             return Kolekcje?.ZwrocAktywaWybrane();

@@ -17,14 +17,14 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
         {
             switch (rodzaj)
             {
-                case RodzajDanychDoAnalizy.wszystkie:
+                case RodzajDanychDoAnalizy.Wszystkie:
                     // Union, not Concat: an expense and an income that compare equal appear once,
                     // so records must stay distinct for totals to hold. A null Kolekcje yields an
                     // empty sequence, not a null.
                     return (Kolekcje?.ZwrocWydatkiWszystkie().Select(w => (ICzescWspolna_vWydatekvPrzychod)w) ?? new List<ICzescWspolna_vWydatekvPrzychod>()).Union(Kolekcje?.ZwrocPrzychodyWszystkie().Select(w => (ICzescWspolna_vWydatekvPrzychod)w) ?? new List<ICzescWspolna_vWydatekvPrzychod>()).GroupBy(g => g.WalutaSkrot);
-                case RodzajDanychDoAnalizy.wyswietlane:
+                case RodzajDanychDoAnalizy.TylkoWyswietlane:
                     return (Kolekcje?.ZwrocWydatkiWyswietlane().Select(w => (ICzescWspolna_vWydatekvPrzychod)w) ?? new List<ICzescWspolna_vWydatekvPrzychod>()).Union(Kolekcje?.ZwrocPrzychodyWyswietlane().Select(w => (ICzescWspolna_vWydatekvPrzychod)w) ?? new List<ICzescWspolna_vWydatekvPrzychod>()).GroupBy(g => g.WalutaSkrot);
-                case RodzajDanychDoAnalizy.wybrane:
+                case RodzajDanychDoAnalizy.WybraneDoAnalizy:
                     return (Kolekcje?.ZwrocWydatkiWybrane().Select(w => (ICzescWspolna_vWydatekvPrzychod)w) ?? new List<ICzescWspolna_vWydatekvPrzychod>()).Union(Kolekcje?.ZwrocPrzychodyWybrane().Select(w => (ICzescWspolna_vWydatekvPrzychod)w) ?? new List<ICzescWspolna_vWydatekvPrzychod>()).GroupBy(g => g.WalutaSkrot);
                 default:
                     // Callers must handle null for any kind not listed above; an empty collection
@@ -131,7 +131,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
         private List<KwotaICzas> zwrocDlugivsOszczednosciRoznice(RodzajDanychDoAnalizy rodzaj)
         {
             var wyniki = new List<KwotaICzas>();
-            var listaStanow = zwrocDlugiIOszczednosciPogrupowanePoWalucie(rodzaj, GrupowanieStanowOszczednosciDlugow.poNazwieOkresuDodania);
+            var listaStanow = zwrocDlugiIOszczednosciPogrupowanePoWalucie(rodzaj, GrupowanieStanowOszczednosciDlugow.PoMiesiacu);
 
             if (listaStanow != null && listaStanow.Any())
             {

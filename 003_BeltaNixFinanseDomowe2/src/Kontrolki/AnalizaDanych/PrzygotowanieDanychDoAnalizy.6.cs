@@ -17,7 +17,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
             HashSet<int> lata = new HashSet<int>(WybraneLata ?? new List<int>());
             List<KwotaICzas> dane = new List<KwotaICzas>();
 
-            IEnumerable<IGrouping<string, BazowyStan>> dlugiIOszczednosciPogrupowane = zwrocDlugiIOszczednosciPogrupowanePoWalucie(rodzaj, GrupowanieStanowOszczednosciDlugow.Standardowe);
+            IEnumerable<IGrouping<string, BazowyStan>> dlugiIOszczednosciPogrupowane = zwrocDlugiIOszczednosciPogrupowanePoWalucie(rodzaj, GrupowanieStanowOszczednosciDlugow.PoMiesiacu);
 
             if (dlugiIOszczednosciPogrupowane != null && dlugiIOszczednosciPogrupowane.Any())
             {

@@ -33,11 +33,11 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
                     // the filter below.
                     oszczednosci = Kolekcje?.ZwrocOszczednosciWszystkie()?.Where(w => w.IdOszczednoscNadrzedna == null).ToList();
                     break;
-                case RodzajDanychDoAnalizy.Wyswietlane:
+                case RodzajDanychDoAnalizy.TylkoWyswietlane:
                     stany = Kolekcje?.ZwrocStanyOszczednosciWyswietlane();
                     oszczednosci = Kolekcje?.ZwrocOszczednosciWyswietlane()?.Where(w => w.IdOszczednoscNadrzedna == null).ToList();
                     break;
-                case RodzajDanychDoAnalizy.Wybrane:
+                case RodzajDanychDoAnalizy.WybraneDoAnalizy:
                     stany = Kolekcje?.ZwrocStanyOszczednosciWybrane();
                     oszczednosci = Kolekcje?.ZwrocOszczednosciWybrane()?.Where(w => w.IdOszczednoscNadrzedna == null).ToList();
                     break;
@@ -68,7 +68,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
 
                     switch (grupowanie)
                     {
-                        case GrupowanieStanowOszczednosciDlugow.DataDodania:
+                        case GrupowanieStanowOszczednosciDlugow.PoDniu:
                             // Days are processed in ascending order so the carried balance is
                             // always the latest one seen before the current day.
                             var grupujPoDacie1 = waluta.GroupBy(g => g.DataDodania.Date).OrderBy(o => o.Key);
@@ -96,7 +96,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
                                 }
                             }
                             break;
-                        case GrupowanieStanowOszczednosciDlugow.Miesiac:
+                        case GrupowanieStanowOszczednosciDlugow.PoMiesiacu:
                             // Periods are ordered by their name as a string, so carrying forward
                             // follows chronology only if the names sort that way.
                             var grupujPoNazwie = waluta.GroupBy(g => g.NazwaOkresuDoAnaliz).OrderBy(o => o.Key);

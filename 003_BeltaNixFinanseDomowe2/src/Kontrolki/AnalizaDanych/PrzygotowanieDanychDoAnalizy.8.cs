@@ -28,11 +28,11 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
                     // are never counted twice.
                     dlugiDoZgrupowania = Kolekcje?.ZwrocDlugiWszystkie()?.Where(w=>!w.IdOszczednoscNadrzedna.HasValue).ToList();
                     break;
-                case RodzajDanychDoAnalizy.Wyswietlane:
+                case RodzajDanychDoAnalizy.TylkoWyswietlane:
                     stanyDlugowDoZgrupowania = Kolekcje?.ZwrocStanyDluguWyswietlane();
                     dlugiDoZgrupowania = Kolekcje?.ZwrocDlugiWyswietlane()?.Where(w => !w.IdOszczednoscNadrzedna.HasValue).ToList();
                     break;
-                case RodzajDanychDoAnalizy.Wybrane:
+                case RodzajDanychDoAnalizy.WybraneDoAnalizy:
                     stanyDlugowDoZgrupowania = Kolekcje?.ZwrocStanyDluguWybrane();
                     dlugiDoZgrupowania = Kolekcje?.ZwrocDlugiWybrane()?.Where(w => !w.IdOszczednoscNadrzedna.HasValue).ToList();
                     break;
@@ -60,7 +60,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
 
                     switch (grupowanie)
                     {
-                        case GrupowanieStanowOszczednosciDlugow.Dniami:
+                        case GrupowanieStanowOszczednosciDlugow.PoDniu:
                             // Periods must be walked in ascending order. The carry-forward below
                             // repeats the balance left by the previous period.
                             foreach (var grupaDni in walutaPogrupowanie.GroupBy(g => g.DataDodania.Date).OrderBy(o => o.Key))
@@ -88,7 +88,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
                                 }
                             }
                             break;
-                        case GrupowanieStanowOszczednosciDlugow.Miesiacami:
+                        case GrupowanieStanowOszczednosciDlugow.PoMiesiacu:
                             // Months are grouped and ordered by the period name, not by date. The
                             // carry-forward is only right if these names sort in time order.
                             foreach (var grupaDni in walutaPogrupowanie.GroupBy(g => g.NazwaOkresuDoAnaliz).OrderBy(o => o.Key))

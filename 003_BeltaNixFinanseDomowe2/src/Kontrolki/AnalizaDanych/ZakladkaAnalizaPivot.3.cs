@@ -30,7 +30,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
                 // Only the combined analysis asks for a starting currency, because it totals
                 // accounts that may hold different currencies. Single-account analyses below pass
                 // just the account.
-                this.PrzekazDoAnalizy(Analizator.StanyWszystkichOszczednosciWCzasie(this.UstalPoczatkowaWaluteDlaAnalizy(TypAnalizy.StanyWszystkichOszczednosciWCzasie, RodzajDanychDoAnalizy.Standardowe)), TypAnalizy.StanyWszystkichOszczednosciWCzasie, RodzajDanychDoAnalizy.Standardowe);
+                this.PrzekazDoAnalizy(Analizator.StanyWszystkichOszczednosciWCzasie(this.UstalPoczatkowaWaluteDlaAnalizy(TypAnalizy.StanWszystkichOszczednosci, RodzajDanychDoAnalizy.Wszystkie)), TypAnalizy.StanWszystkichOszczednosci, RodzajDanychDoAnalizy.Wszystkie);
             };
 
             this.StanyOszczednosciWCzasieBarSubItem.ItemLinks.Add(wszystkie);
@@ -52,7 +52,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
                     // The lambda captures the foreach variable. Since C# 5 each iteration has its
                     // own copy, so every entry analyses its own account rather than the last one
                     // in the loop.
-                    this.PrzekazDoAnalizy(Analizator.StanyOszczednosciWCzasie(item), TypAnalizy.StanyOszczednosciWCzasie, RodzajDanychDoAnalizy.Standardowe);
+                    this.PrzekazDoAnalizy(Analizator.StanyOszczednosciWCzasie(item), TypAnalizy.StanOszczednosci, RodzajDanychDoAnalizy.Wszystkie);
                 };
 
                 // This repeats the test from the BarSubItem choice above. The cast below depends
@@ -66,7 +66,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
                         BarButtonItem sb = new BarButtonItem(this.barManager, subkonto.Nazwa);
                         sb.ItemClick += (sen, ev) =>
                         {
-                            this.PrzekazDoAnalizy(Analizator.StanyOszczednosciWCzasie(subkonto), TypAnalizy.StanyOszczednosciWCzasie, RodzajDanychDoAnalizy.Standardowe);
+                            this.PrzekazDoAnalizy(Analizator.StanyOszczednosciWCzasie(subkonto), TypAnalizy.StanOszczednosci, RodzajDanychDoAnalizy.Wszystkie);
                         };
 
                         (currentItem as DevExpress.XtraBars.BarSubItem).ItemLinks.Add(sb);
@@ -99,7 +99,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
             wszystkie.ItemClick += (sen, ev) =>
             {
                 // As with savings, only the all-debts analysis needs a starting currency.
-                this.PrzekazDoAnalizy(Analizator.StanyWszystkichDlugowWCzasie(this.UstalPoczatkowaWaluteDlaAnalizy(TypAnalizy.StanyWszystkichDlugowWCzasie, RodzajDanychDoAnalizy.Standardowe)), TypAnalizy.StanyWszystkichDlugowWCzasie, RodzajDanychDoAnalizy.Standardowe);
+                this.PrzekazDoAnalizy(Analizator.StanyWszystkichDlugowWCzasie(this.UstalPoczatkowaWaluteDlaAnalizy(TypAnalizy.StanWszystkichDlugow, RodzajDanychDoAnalizy.Wszystkie)), TypAnalizy.StanWszystkichDlugow, RodzajDanychDoAnalizy.Wszystkie);
             };
 
             this.StanyDlugowWCzasieBarSubItem.ItemLinks.Add(wszystkie);
@@ -113,7 +113,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
                 {
                     // Each button captures its own debt, following the same per-iteration capture
                     // as in the savings loop.
-                    this.PrzekazDoAnalizy(Analizator.StanyDluguWCzasie(item), TypAnalizy.StanyDluguWCzasie, RodzajDanychDoAnalizy.Standardowe);
+                    this.PrzekazDoAnalizy(Analizator.StanyDluguWCzasie(item), TypAnalizy.StanDlugu, RodzajDanychDoAnalizy.Wszystkie);
                 };
 
                 this.StanyDlugowWCzasieBarSubItem.ItemLinks.Add(currentItem);
@@ -131,162 +131,162 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
         /// </summary>
         private void oszczednosciWProcentachDlaWalutBarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
         {
-            this.PrzekazDoAnalizy(Analizator.OszczednosciProcentowoDlaWalut(), TypAnalizy.OszczednosciProcentowo, RodzajDanychDoAnalizy.Standardowe);
+            this.PrzekazDoAnalizy(Analizator.OszczednosciProcentowoDlaWalut(), TypAnalizy.Oszczednosci, RodzajDanychDoAnalizy.Wszystkie);
         }
 
         private void oszczednosciWProcentachbarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
         {
             // The single-currency percentage view needs a starting currency, chosen for this
             // analysis type.
-            this.PrzekazDoAnalizy(Analizator.OszczednosciProcentowo(this.UstalPoczatkowaWaluteDlaAnalizy(TypAnalizy.OszczednosciProcentowo, RodzajDanychDoAnalizy.Standardowe)), TypAnalizy.OszczednosciProcentowo, RodzajDanychDoAnalizy.Standardowe);
+            this.PrzekazDoAnalizy(Analizator.OszczednosciProcentowo(this.UstalPoczatkowaWaluteDlaAnalizy(TypAnalizy.Oszczednosci, RodzajDanychDoAnalizy.Wszystkie)), TypAnalizy.Oszczednosci, RodzajDanychDoAnalizy.Wszystkie);
         }
 
         private void dlugiWProcentachbarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
         {
             // Debts follow the savings pattern: this version asks for a starting currency.
-            this.PrzekazDoAnalizy(Analizator.DlugiProcentowo(this.UstalPoczatkowaWaluteDlaAnalizy(TypAnalizy.DlugiProcentowo, RodzajDanychDoAnalizy.Standardowe)), TypAnalizy.DlugiProcentowo, RodzajDanychDoAnalizy.Standardowe);
+            this.PrzekazDoAnalizy(Analizator.DlugiProcentowo(this.UstalPoczatkowaWaluteDlaAnalizy(TypAnalizy.Dlug, RodzajDanychDoAnalizy.Wszystkie)), TypAnalizy.Dlug, RodzajDanychDoAnalizy.Wszystkie);
         }
 
         private void dlugiWProcentachDlaWalutBarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
         {
             // The per-currency debt view skips the currency choice but is still passed as
             // DlugiProcentowo.
-            this.PrzekazDoAnalizy(Analizator.DlugiProcentowoDlaWalut(), TypAnalizy.DlugiProcentowo, RodzajDanychDoAnalizy.Standardowe);
+            this.PrzekazDoAnalizy(Analizator.DlugiProcentowoDlaWalut(), TypAnalizy.Dlug, RodzajDanychDoAnalizy.Wszystkie);
         }
 
         /// <summary>
-        /// All expense handlers from here on pass TypAnalizy.Wydatki both when choosing the
+        /// All expense handlers from here on pass TypAnalizy.Wydatek both when choosing the
         /// currency and to the pivot view. The starting currency is therefore picked by the same
         /// rule for every expense analysis, and only the Analizator method differs.
         /// </summary>
         private void WydNaOkresBarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
         {
-            this.PrzekazDoAnalizy(Analizator.WydatkiNaOkres(this.UstalPoczatkowaWaluteDlaAnalizy(TypAnalizy.Wydatki, RodzajDanychDoAnalizy.Standardowe)), TypAnalizy.Wydatki, RodzajDanychDoAnalizy.Standardowe);
+            this.PrzekazDoAnalizy(Analizator.WydatkiNaOkres(this.UstalPoczatkowaWaluteDlaAnalizy(TypAnalizy.Wydatek, RodzajDanychDoAnalizy.Wszystkie)), TypAnalizy.Wydatek, RodzajDanychDoAnalizy.Wszystkie);
         }
 
         private void WydNaOkresMalejacoBarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
         {
             // The sorted variants differ only in the order the Analizator returns, descending here
             // and ascending below.
-            this.PrzekazDoAnalizy(Analizator.WydatkiNaOkresPosortowanePoKwocieMalejaco(this.UstalPoczatkowaWaluteDlaAnalizy(TypAnalizy.Wydatki, RodzajDanychDoAnalizy.Standardowe)), TypAnalizy.Wydatki, RodzajDanychDoAnalizy.Standardowe);
+            this.PrzekazDoAnalizy(Analizator.WydatkiNaOkresPosortowanePoKwocieMalejaco(this.UstalPoczatkowaWaluteDlaAnalizy(TypAnalizy.Wydatek, RodzajDanychDoAnalizy.Wszystkie)), TypAnalizy.Wydatek, RodzajDanychDoAnalizy.Wszystkie);
         }
 
         private void WydNaOkresRosnacoBarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
         {
-            this.PrzekazDoAnalizy(Analizator.WydatkiNaOkresPosortowanePoKwocieRosnaco(this.UstalPoczatkowaWaluteDlaAnalizy(TypAnalizy.Wydatki, RodzajDanychDoAnalizy.Standardowe)), TypAnalizy.Wydatki, RodzajDanychDoAnalizy.Standardowe);
+            this.PrzekazDoAnalizy(Analizator.WydatkiNaOkresPosortowanePoKwocieRosnaco(this.UstalPoczatkowaWaluteDlaAnalizy(TypAnalizy.Wydatek, RodzajDanychDoAnalizy.Wszystkie)), TypAnalizy.Wydatek, RodzajDanychDoAnalizy.Wszystkie);
         }
 
         private void WydNaOkresDlaKatBarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
         {
-            this.PrzekazDoAnalizy(Analizator.WydatkiNaOkresDlaKategorii(this.UstalPoczatkowaWaluteDlaAnalizy(TypAnalizy.Wydatki, RodzajDanychDoAnalizy.Standardowe)), TypAnalizy.Wydatki, RodzajDanychDoAnalizy.Standardowe);
+            this.PrzekazDoAnalizy(Analizator.WydatkiNaOkresDlaKategorii(this.UstalPoczatkowaWaluteDlaAnalizy(TypAnalizy.Wydatek, RodzajDanychDoAnalizy.Wszystkie)), TypAnalizy.Wydatek, RodzajDanychDoAnalizy.Wszystkie);
         }
 
         private void WydNaOkresDlaPodKatBarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
         {
-            this.PrzekazDoAnalizy(Analizator.WydatkiNaOkresDlaPodkategorii(this.UstalPoczatkowaWaluteDlaAnalizy(TypAnalizy.Wydatki, RodzajDanychDoAnalizy.Standardowe)), TypAnalizy.Wydatki, RodzajDanychDoAnalizy.Standardowe);
+            this.PrzekazDoAnalizy(Analizator.WydatkiNaOkresDlaPodkategorii(this.UstalPoczatkowaWaluteDlaAnalizy(TypAnalizy.Wydatek, RodzajDanychDoAnalizy.Wszystkie)), TypAnalizy.Wydatek, RodzajDanychDoAnalizy.Wszystkie);
         }
 
         private void WydWRokuDlaKatBarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
         {
-            this.PrzekazDoAnalizy(Analizator.WydatkiWRokuDlaKategorii(this.UstalPoczatkowaWaluteDlaAnalizy(TypAnalizy.Wydatki, RodzajDanychDoAnalizy.Standardowe)), TypAnalizy.Wydatki, RodzajDanychDoAnalizy.Standardowe);
+            this.PrzekazDoAnalizy(Analizator.WydatkiWRokuDlaKategorii(this.UstalPoczatkowaWaluteDlaAnalizy(TypAnalizy.Wydatek, RodzajDanychDoAnalizy.Wszystkie)), TypAnalizy.Wydatek, RodzajDanychDoAnalizy.Wszystkie);
         }
 
         private void WydWRokuDlaPodKatBarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
         {
-            this.PrzekazDoAnalizy(Analizator.WydatkiWRokuDlaPodKategorii(this.UstalPoczatkowaWaluteDlaAnalizy(TypAnalizy.Wydatki, RodzajDanychDoAnalizy.Standardowe)), TypAnalizy.Wydatki, RodzajDanychDoAnalizy.Standardowe);
+            this.PrzekazDoAnalizy(Analizator.WydatkiWRokuDlaPodKategorii(this.UstalPoczatkowaWaluteDlaAnalizy(TypAnalizy.Wydatek, RodzajDanychDoAnalizy.Wszystkie)), TypAnalizy.Wydatek, RodzajDanychDoAnalizy.Wszystkie);
         }
 
         private void WydPoKatMalejacoBarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
         {
-            this.PrzekazDoAnalizy(Analizator.WydatkiDlaKategoriiMalejaco(this.UstalPoczatkowaWaluteDlaAnalizy(TypAnalizy.Wydatki, RodzajDanychDoAnalizy.Standardowe)), TypAnalizy.Wydatki, RodzajDanychDoAnalizy.Standardowe);
+            this.PrzekazDoAnalizy(Analizator.WydatkiDlaKategoriiMalejaco(this.UstalPoczatkowaWaluteDlaAnalizy(TypAnalizy.Wydatek, RodzajDanychDoAnalizy.Wszystkie)), TypAnalizy.Wydatek, RodzajDanychDoAnalizy.Wszystkie);
         }
 
         private void WydPoPodKatMalejacoBarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
         {
-            this.PrzekazDoAnalizy(Analizator.WydatkiDlaPodKategoriiMalejaco(this.UstalPoczatkowaWaluteDlaAnalizy(TypAnalizy.Wydatki, RodzajDanychDoAnalizy.Standardowe)), TypAnalizy.Wydatki, RodzajDanychDoAnalizy.Standardowe);
+            this.PrzekazDoAnalizy(Analizator.WydatkiDlaPodKategoriiMalejaco(this.UstalPoczatkowaWaluteDlaAnalizy(TypAnalizy.Wydatek, RodzajDanychDoAnalizy.Wszystkie)), TypAnalizy.Wydatek, RodzajDanychDoAnalizy.Wszystkie);
         }
 
         private void WydDlaKatNaOkresBarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
         {
-            this.PrzekazDoAnalizy(Analizator.WydatkiDlaKategoriiNaOkres(this.UstalPoczatkowaWaluteDlaAnalizy(TypAnalizy.Wydatki, RodzajDanychDoAnalizy.Standardowe)), TypAnalizy.Wydatki, RodzajDanychDoAnalizy.Standardowe);
+            this.PrzekazDoAnalizy(Analizator.WydatkiDlaKategoriiNaOkres(this.UstalPoczatkowaWaluteDlaAnalizy(TypAnalizy.Wydatek, RodzajDanychDoAnalizy.Wszystkie)), TypAnalizy.Wydatek, RodzajDanychDoAnalizy.Wszystkie);
         }
 
         private void WydDlaPodKatNaOkresBarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
         {
-            this.PrzekazDoAnalizy(Analizator.WydatkiDlaPodKategoriiNaOkres(this.UstalPoczatkowaWaluteDlaAnalizy(TypAnalizy.Wydatki, RodzajDanychDoAnalizy.Standardowe)), TypAnalizy.Wydatki, RodzajDanychDoAnalizy.Standardowe);
+            this.PrzekazDoAnalizy(Analizator.WydatkiDlaPodKategoriiNaOkres(this.UstalPoczatkowaWaluteDlaAnalizy(TypAnalizy.Wydatek, RodzajDanychDoAnalizy.Wszystkie)), TypAnalizy.Wydatek, RodzajDanychDoAnalizy.Wszystkie);
         }
 
         private void WydUzywKatBarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
         {
             // Usage is ranked by count rather than amount, yet it still gets a starting currency
             // like the other expense views.
-            this.PrzekazDoAnalizy(Analizator.WydatkiUzywalnoscKategoriiPosortowanePoIlosciMalejaco(this.UstalPoczatkowaWaluteDlaAnalizy(TypAnalizy.Wydatki, RodzajDanychDoAnalizy.Standardowe)), TypAnalizy.Wydatki, RodzajDanychDoAnalizy.Standardowe);
+            this.PrzekazDoAnalizy(Analizator.WydatkiUzywalnoscKategoriiPosortowanePoIlosciMalejaco(this.UstalPoczatkowaWaluteDlaAnalizy(TypAnalizy.Wydatek, RodzajDanychDoAnalizy.Wszystkie)), TypAnalizy.Wydatek, RodzajDanychDoAnalizy.Wszystkie);
         }
 
         private void WydUzywPodKatBarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
         {
-            this.PrzekazDoAnalizy(Analizator.WydatkiUzywalnoscPodKategoriiPosortowanePoIlosciMalejaco(this.UstalPoczatkowaWaluteDlaAnalizy(TypAnalizy.Wydatki, RodzajDanychDoAnalizy.Standardowe)), TypAnalizy.Wydatki, RodzajDanychDoAnalizy.Standardowe);
+            this.PrzekazDoAnalizy(Analizator.WydatkiUzywalnoscPodKategoriiPosortowanePoIlosciMalejaco(this.UstalPoczatkowaWaluteDlaAnalizy(TypAnalizy.Wydatek, RodzajDanychDoAnalizy.Wszystkie)), TypAnalizy.Wydatek, RodzajDanychDoAnalizy.Wszystkie);
         }
 
         private void NaCoWydanoPodKatBarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
         {
-            this.PrzekazDoAnalizy(Analizator.WydatkiNaCoWydanoPKPosortowanePoKwocieMalejaco(this.UstalPoczatkowaWaluteDlaAnalizy(TypAnalizy.Wydatki, RodzajDanychDoAnalizy.Standardowe)), TypAnalizy.Wydatki, RodzajDanychDoAnalizy.Standardowe);
+            this.PrzekazDoAnalizy(Analizator.WydatkiNaCoWydanoPKPosortowanePoKwocieMalejaco(this.UstalPoczatkowaWaluteDlaAnalizy(TypAnalizy.Wydatek, RodzajDanychDoAnalizy.Wszystkie)), TypAnalizy.Wydatek, RodzajDanychDoAnalizy.Wszystkie);
         }
 
         private void NaCoWydanoKatBarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
         {
-            this.PrzekazDoAnalizy(Analizator.WydatkiNaCoWydanoKPosortowanePoKwocieMalejaco(this.UstalPoczatkowaWaluteDlaAnalizy(TypAnalizy.Wydatki, RodzajDanychDoAnalizy.Standardowe)), TypAnalizy.Wydatki, RodzajDanychDoAnalizy.Standardowe);
+            this.PrzekazDoAnalizy(Analizator.WydatkiNaCoWydanoKPosortowanePoKwocieMalejaco(this.UstalPoczatkowaWaluteDlaAnalizy(TypAnalizy.Wydatek, RodzajDanychDoAnalizy.Wszystkie)), TypAnalizy.Wydatek, RodzajDanychDoAnalizy.Wszystkie);
         }
 
         private void NaCoWydanoBarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
         {
-            this.PrzekazDoAnalizy(Analizator.WydatkiNaCoWydanoRazem(this.UstalPoczatkowaWaluteDlaAnalizy(TypAnalizy.Wydatki, RodzajDanychDoAnalizy.Standardowe)), TypAnalizy.Wydatki, RodzajDanychDoAnalizy.Standardowe);
+            this.PrzekazDoAnalizy(Analizator.WydatkiNaCoWydanoRazem(this.UstalPoczatkowaWaluteDlaAnalizy(TypAnalizy.Wydatek, RodzajDanychDoAnalizy.Wszystkie)), TypAnalizy.Wydatek, RodzajDanychDoAnalizy.Wszystkie);
         }
 
         private void WydNaOsobeMalejacoBarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
         {
-            this.PrzekazDoAnalizy(Analizator.WydatkiNaOsobePosortowanePoKwocieMalejaco(this.UstalPoczatkowaWaluteDlaAnalizy(TypAnalizy.Wydatki, RodzajDanychDoAnalizy.Standardowe)), TypAnalizy.Wydatki, RodzajDanychDoAnalizy.Standardowe);
+            this.PrzekazDoAnalizy(Analizator.WydatkiNaOsobePosortowanePoKwocieMalejaco(this.UstalPoczatkowaWaluteDlaAnalizy(TypAnalizy.Wydatek, RodzajDanychDoAnalizy.Wszystkie)), TypAnalizy.Wydatek, RodzajDanychDoAnalizy.Wszystkie);
         }
 
         private void WydNaOsobeRosnacoBarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
         {
-            this.PrzekazDoAnalizy(Analizator.WydatkiNaOsobePosortowanePoKwocieRosnaco(this.UstalPoczatkowaWaluteDlaAnalizy(TypAnalizy.Wydatki, RodzajDanychDoAnalizy.Standardowe)), TypAnalizy.Wydatki, RodzajDanychDoAnalizy.Standardowe);
+            this.PrzekazDoAnalizy(Analizator.WydatkiNaOsobePosortowanePoKwocieRosnaco(this.UstalPoczatkowaWaluteDlaAnalizy(TypAnalizy.Wydatek, RodzajDanychDoAnalizy.Wszystkie)), TypAnalizy.Wydatek, RodzajDanychDoAnalizy.Wszystkie);
         }
 
         private void WydPoMiejscachBarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
         {
-            this.PrzekazDoAnalizy(Analizator.WydatkiMiejsce(this.UstalPoczatkowaWaluteDlaAnalizy(TypAnalizy.Wydatki, RodzajDanychDoAnalizy.Standardowe)), TypAnalizy.Wydatki, RodzajDanychDoAnalizy.Standardowe);
+            this.PrzekazDoAnalizy(Analizator.WydatkiMiejsce(this.UstalPoczatkowaWaluteDlaAnalizy(TypAnalizy.Wydatek, RodzajDanychDoAnalizy.Wszystkie)), TypAnalizy.Wydatek, RodzajDanychDoAnalizy.Wszystkie);
         }
 
         private void WydPoMiejscachDlaKatBarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
         {
-            this.PrzekazDoAnalizy(Analizator.WydatkiMiejsceDlaKategorii(this.UstalPoczatkowaWaluteDlaAnalizy(TypAnalizy.Wydatki, RodzajDanychDoAnalizy.Standardowe)), TypAnalizy.Wydatki, RodzajDanychDoAnalizy.Standardowe);
+            this.PrzekazDoAnalizy(Analizator.WydatkiMiejsceDlaKategorii(this.UstalPoczatkowaWaluteDlaAnalizy(TypAnalizy.Wydatek, RodzajDanychDoAnalizy.Wszystkie)), TypAnalizy.Wydatek, RodzajDanychDoAnalizy.Wszystkie);
         }
 
         private void WydPoMiejscachDlaPodKatBarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
         {
-            this.PrzekazDoAnalizy(Analizator.WydatkiMiejsceDlaPodkategorii(this.UstalPoczatkowaWaluteDlaAnalizy(TypAnalizy.Wydatki, RodzajDanychDoAnalizy.Standardowe)), TypAnalizy.Wydatki, RodzajDanychDoAnalizy.Standardowe);
+            this.PrzekazDoAnalizy(Analizator.WydatkiMiejsceDlaPodkategorii(this.UstalPoczatkowaWaluteDlaAnalizy(TypAnalizy.Wydatek, RodzajDanychDoAnalizy.Wszystkie)), TypAnalizy.Wydatek, RodzajDanychDoAnalizy.Wszystkie);
         }
 
         private void WydIloscBarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
         {
             // Counts per weekday. The amount per weekday is the next handler.
-            this.PrzekazDoAnalizy(Analizator.WydatkiIloscNaDzienTygodnia(this.UstalPoczatkowaWaluteDlaAnalizy(TypAnalizy.Wydatki, RodzajDanychDoAnalizy.Standardowe)), TypAnalizy.Wydatki, RodzajDanychDoAnalizy.Standardowe);
+            this.PrzekazDoAnalizy(Analizator.WydatkiIloscNaDzienTygodnia(this.UstalPoczatkowaWaluteDlaAnalizy(TypAnalizy.Wydatek, RodzajDanychDoAnalizy.Wszystkie)), TypAnalizy.Wydatek, RodzajDanychDoAnalizy.Wszystkie);
         }
 
         private void WydKwotaBarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
         {
-            this.PrzekazDoAnalizy(Analizator.WydatkiKwotaNaDzienTygodnia(this.UstalPoczatkowaWaluteDlaAnalizy(TypAnalizy.Wydatki, RodzajDanychDoAnalizy.Standardowe)), TypAnalizy.Wydatki, RodzajDanychDoAnalizy.Standardowe);
+            this.PrzekazDoAnalizy(Analizator.WydatkiKwotaNaDzienTygodnia(this.UstalPoczatkowaWaluteDlaAnalizy(TypAnalizy.Wydatek, RodzajDanychDoAnalizy.Wszystkie)), TypAnalizy.Wydatek, RodzajDanychDoAnalizy.Wszystkie);
         }
 
         private void WydKwotaNaDzienBarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
         {
-            this.PrzekazDoAnalizy(Analizator.WydatkiNaDzien(this.UstalPoczatkowaWaluteDlaAnalizy(TypAnalizy.Wydatki, RodzajDanychDoAnalizy.Standardowe)), TypAnalizy.Wydatki, RodzajDanychDoAnalizy.Standardowe);
+            this.PrzekazDoAnalizy(Analizator.WydatkiNaDzien(this.UstalPoczatkowaWaluteDlaAnalizy(TypAnalizy.Wydatek, RodzajDanychDoAnalizy.Wszystkie)), TypAnalizy.Wydatek, RodzajDanychDoAnalizy.Wszystkie);
         }
 
         private void WydNaRokBarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
         {
-            this.PrzekazDoAnalizy(Analizator.WydatkiNaRok(this.UstalPoczatkowaWaluteDlaAnalizy(TypAnalizy.Wydatki, RodzajDanychDoAnalizy.Standardowe)), TypAnalizy.Wydatki, RodzajDanychDoAnalizy.Standardowe);
+            this.PrzekazDoAnalizy(Analizator.WydatkiNaRok(this.UstalPoczatkowaWaluteDlaAnalizy(TypAnalizy.Wydatek, RodzajDanychDoAnalizy.Wszystkie)), TypAnalizy.Wydatek, RodzajDanychDoAnalizy.Wszystkie);
         }
 
     }

@@ -24,29 +24,29 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
         /// builds the data, and only then is the result handed on.
         /// </summary>
         private void WydNaKwartalBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) =>
-            PrzekazDoAnalizy(Analizator.WydatkiNaKwartal(UstalPoczatkowaWaluteDlaAnalizy(TypAnalizy.WydatkiNaOkres,
-                    RodzajDanychDoAnalizy.normalne)), TypAnalizy.WydatkiNaOkres,
-                RodzajDanychDoAnalizy.normalne);
+            PrzekazDoAnalizy(Analizator.WydatkiNaKwartal(UstalPoczatkowaWaluteDlaAnalizy(TypAnalizy.Wydatek,
+                    RodzajDanychDoAnalizy.Wszystkie)), TypAnalizy.Wydatek,
+                RodzajDanychDoAnalizy.Wszystkie);
 
         /// <summary>
-        /// The quarterly, monthly and weekly expense handlers all pass TypAnalizy.WydatkiNaOkres.
+        /// The quarterly, monthly and weekly expense handlers all pass TypAnalizy.Wydatek.
         /// Whatever starting currency is picked for that type applies to all three. Giving one of
         /// them its own type separates its currency from the other two.
         /// </summary>
         private void WydNaMiesiacBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) =>
-            PrzekazDoAnalizy(Analizator.WydatkiNaMiesiac(UstalPoczatkowaWaluteDlaAnalizy(TypAnalizy.WydatkiNaOkres,
-                    RodzajDanychDoAnalizy.normalne)), TypAnalizy.WydatkiNaOkres,
-                RodzajDanychDoAnalizy.normalne);
+            PrzekazDoAnalizy(Analizator.WydatkiNaMiesiac(UstalPoczatkowaWaluteDlaAnalizy(TypAnalizy.Wydatek,
+                    RodzajDanychDoAnalizy.Wszystkie)), TypAnalizy.Wydatek,
+                RodzajDanychDoAnalizy.Wszystkie);
 
         /// <summary>
-        /// This handler shares TypAnalizy.WydatkiNaOkres with the quarterly and monthly handlers,
+        /// This handler shares TypAnalizy.Wydatek with the quarterly and monthly handlers,
         /// so all three start in the same currency. Only the Analizator method called here is
         /// different.
         /// </summary>
         private void WydNaTydzienBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) =>
-            PrzekazDoAnalizy(Analizator.WydatkiNaTydzien(UstalPoczatkowaWaluteDlaAnalizy(TypAnalizy.WydatkiNaOkres,
-                    RodzajDanychDoAnalizy.normalne)), TypAnalizy.WydatkiNaOkres,
-                RodzajDanychDoAnalizy.normalne);
+            PrzekazDoAnalizy(Analizator.WydatkiNaTydzien(UstalPoczatkowaWaluteDlaAnalizy(TypAnalizy.Wydatek,
+                    RodzajDanychDoAnalizy.Wszystkie)), TypAnalizy.Wydatek,
+                RodzajDanychDoAnalizy.Wszystkie);
 
         /// <summary>
         /// Category limits use their own type, WydatkiOgraniczeniaDlaKategorii, and the subcategory
@@ -56,9 +56,9 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
         private void WydOgraniczeniaDlaKatBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) =>
             PrzekazDoAnalizy(
                 Analizator.WydatkiOgraniczeniaDlaKategorii(
-                    UstalPoczatkowaWaluteDlaAnalizy(TypAnalizy.WydatkiOgraniczeniaDlaKategorii,
-                        RodzajDanychDoAnalizy.normalne)),
-                TypAnalizy.WydatkiOgraniczeniaDlaKategorii, RodzajDanychDoAnalizy.normalne);
+                    UstalPoczatkowaWaluteDlaAnalizy(TypAnalizy.WydatekDlaOgraniczenPoKategorii,
+                        RodzajDanychDoAnalizy.Wszystkie)),
+                TypAnalizy.WydatekDlaOgraniczenPoKategorii, RodzajDanychDoAnalizy.Wszystkie);
 
         /// <summary>
         /// This handler passes WydatkiOgraniczeniaDlaPodKategorii both for the currency and for the
@@ -67,9 +67,9 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
         private void WydOgraniczeniaDlaPodKatBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) =>
             PrzekazDoAnalizy(
                 Analizator.WydatkiOgraniczeniaDlaPodKategorii(UstalPoczatkowaWaluteDlaAnalizy(
-                    TypAnalizy.WydatkiOgraniczeniaDlaPodKategorii,
-                    RodzajDanychDoAnalizy.normalne)), TypAnalizy.WydatkiOgraniczeniaDlaPodKategorii,
-                RodzajDanychDoAnalizy.normalne);
+                    TypAnalizy.WydatekDlaOgraniczenPoPodkategorii,
+                    RodzajDanychDoAnalizy.Wszystkie)), TypAnalizy.WydatekDlaOgraniczenPoPodkategorii,
+                RodzajDanychDoAnalizy.Wszystkie);
 
         #endregion Wydatki.
 
@@ -77,14 +77,14 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
 
         /// <summary>
         /// Every income handler in the regions for categories, places, days and periods passes
-        /// TypAnalizy.PrzychodyNaOkres. They all share one starting currency, even though the
+        /// TypAnalizy.Przychod. They all share one starting currency, even though the
         /// Analizator methods group and sort the data differently. Only the estimate handler
         /// further down has its own type.
         /// </summary>
         private void PrzyNaOkresBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) =>
             PrzekazDoAnalizy(
-                Analizator.PrzychodyNaOkres(UstalPoczatkowaWaluteDlaAnalizy(TypAnalizy.PrzychodyNaOkres,
-                    RodzajDanychDoAnalizy.normalne)), TypAnalizy.PrzychodyNaOkres, RodzajDanychDoAnalizy.normalne);
+                Analizator.PrzychodyNaOkres(UstalPoczatkowaWaluteDlaAnalizy(TypAnalizy.Przychod,
+                    RodzajDanychDoAnalizy.Wszystkie)), TypAnalizy.Przychod, RodzajDanychDoAnalizy.Wszystkie);
 
         /// <summary>
         /// The descending and ascending sort variants use the same type as the unsorted income
@@ -93,28 +93,28 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
         private void PrzyNaOkresMalejacoBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) =>
             PrzekazDoAnalizy(
                 Analizator.PrzychodyNaOkresPosortowanePoKwocieMalejaco(UstalPoczatkowaWaluteDlaAnalizy(
-                    TypAnalizy.PrzychodyNaOkres, RodzajDanychDoAnalizy.normalne)),
-                TypAnalizy.PrzychodyNaOkres,
-                RodzajDanychDoAnalizy.normalne);
+                    TypAnalizy.Przychod, RodzajDanychDoAnalizy.Wszystkie)),
+                TypAnalizy.Przychod,
+                RodzajDanychDoAnalizy.Wszystkie);
 
         private void PrzyNaOkresRosnacoBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) =>
             PrzekazDoAnalizy(
                 Analizator.PrzychodyNaOkresPosortowanePoKwocieRosnaco(UstalPoczatkowaWaluteDlaAnalizy(
-                    TypAnalizy.PrzychodyNaOkres, RodzajDanychDoAnalizy.normalne)),
-                TypAnalizy.PrzychodyNaOkres,
-                RodzajDanychDoAnalizy.normalne);
+                    TypAnalizy.Przychod, RodzajDanychDoAnalizy.Wszystkie)),
+                TypAnalizy.Przychod,
+                RodzajDanychDoAnalizy.Wszystkie);
 
         private void PrzyNaOkresDlaKatBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) =>
             PrzekazDoAnalizy(
                 Analizator.PrzychodyNaOkresDlaKategorii(UstalPoczatkowaWaluteDlaAnalizy(
-                    TypAnalizy.PrzychodyNaOkres, RodzajDanychDoAnalizy.normalne)),
-                TypAnalizy.PrzychodyNaOkres, RodzajDanychDoAnalizy.normalne);
+                    TypAnalizy.Przychod, RodzajDanychDoAnalizy.Wszystkie)),
+                TypAnalizy.Przychod, RodzajDanychDoAnalizy.Wszystkie);
 
         private void PrzyNaOkresDlaPodKatBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) =>
             PrzekazDoAnalizy(
                 Analizator.PrzychodyNaOkresDlaPodkategorii(UstalPoczatkowaWaluteDlaAnalizy(
-                    TypAnalizy.PrzychodyNaOkres, RodzajDanychDoAnalizy.normalne)),
-                TypAnalizy.PrzychodyNaOkres, RodzajDanychDoAnalizy.normalne);
+                    TypAnalizy.Przychod, RodzajDanychDoAnalizy.Wszystkie)),
+                TypAnalizy.Przychod, RodzajDanychDoAnalizy.Wszystkie);
 
         /// <summary>
         /// The yearly views per category and per subcategory are still registered under
@@ -123,44 +123,44 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
         private void PrzyWRokuDlaKatBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) =>
             PrzekazDoAnalizy(
                 Analizator.PrzychodyWRokuDlaKategorii(UstalPoczatkowaWaluteDlaAnalizy(
-                    TypAnalizy.PrzychodyNaOkres,
-                    RodzajDanychDoAnalizy.normalne)), TypAnalizy.PrzychodyNaOkres,
-                RodzajDanychDoAnalizy.normalne);
+                    TypAnalizy.Przychod,
+                    RodzajDanychDoAnalizy.Wszystkie)), TypAnalizy.Przychod,
+                RodzajDanychDoAnalizy.Wszystkie);
 
         private void PrzyWRokuDlaPodKatBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) =>
             PrzekazDoAnalizy(
                 Analizator.PrzychodyWRokuDlaPodkategorii(UstalPoczatkowaWaluteDlaAnalizy(
-                    TypAnalizy.PrzychodyNaOkres,
-                    RodzajDanychDoAnalizy.normalne)), TypAnalizy.PrzychodyNaOkres,
-                RodzajDanychDoAnalizy.normalne);
+                    TypAnalizy.Przychod,
+                    RodzajDanychDoAnalizy.Wszystkie)), TypAnalizy.Przychod,
+                RodzajDanychDoAnalizy.Wszystkie);
 
         private void PrzyPoKatMalejacoBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) =>
             PrzekazDoAnalizy(
                 Analizator.PrzychodyDlaKategoriiMalejaco(UstalPoczatkowaWaluteDlaAnalizy(
-                    TypAnalizy.PrzychodyNaOkres, RodzajDanychDoAnalizy.normalne)),
-                TypAnalizy.PrzychodyNaOkres,
-                RodzajDanychDoAnalizy.normalne);
+                    TypAnalizy.Przychod, RodzajDanychDoAnalizy.Wszystkie)),
+                TypAnalizy.Przychod,
+                RodzajDanychDoAnalizy.Wszystkie);
 
         private void PrzyPoPodKatMalejacoBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) =>
             PrzekazDoAnalizy(
                 Analizator.PrzychodyDlaPodKategoriiMalejaco(UstalPoczatkowaWaluteDlaAnalizy(
-                    TypAnalizy.PrzychodyNaOkres, RodzajDanychDoAnalizy.normalne)),
-                TypAnalizy.PrzychodyNaOkres,
-                RodzajDanychDoAnalizy.normalne);
+                    TypAnalizy.Przychod, RodzajDanychDoAnalizy.Wszystkie)),
+                TypAnalizy.Przychod,
+                RodzajDanychDoAnalizy.Wszystkie);
 
         private void PrzyDlaKatNaOkresBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) =>
             PrzekazDoAnalizy(
                 Analizator.PrzychodyDlaKategoriiNaOkres(UstalPoczatkowaWaluteDlaAnalizy(
-                    TypAnalizy.PrzychodyNaOkres, RodzajDanychDoAnalizy.normalne)),
-                TypAnalizy.PrzychodyNaOkres,
-                RodzajDanychDoAnalizy.normalne);
+                    TypAnalizy.Przychod, RodzajDanychDoAnalizy.Wszystkie)),
+                TypAnalizy.Przychod,
+                RodzajDanychDoAnalizy.Wszystkie);
 
         private void PrzyDlaPodKatNaOkresBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) =>
             PrzekazDoAnalizy(
                 Analizator.PrzychodyDlaPodKategoriiNaOkres(UstalPoczatkowaWaluteDlaAnalizy(
-                    TypAnalizy.PrzychodyNaOkres, RodzajDanychDoAnalizy.normalne)),
-                TypAnalizy.PrzychodyNaOkres,
-                RodzajDanychDoAnalizy.normalne);
+                    TypAnalizy.Przychod, RodzajDanychDoAnalizy.Wszystkie)),
+                TypAnalizy.Przychod,
+                RodzajDanychDoAnalizy.Wszystkie);
 
         /// <summary>
         /// The usage-count analyses are sorted by count, not amount, but still receive the starting
@@ -169,16 +169,16 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
         private void UzywKatPrzyBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) =>
             PrzekazDoAnalizy(
                 Analizator.PrzychodyUzywalnoscKategoriiPosortowanePoIlosciMalejaco(UstalPoczatkowaWaluteDlaAnalizy(
-                    TypAnalizy.PrzychodyNaOkres, RodzajDanychDoAnalizy.normalne)),
-                TypAnalizy.PrzychodyNaOkres,
-                RodzajDanychDoAnalizy.normalne);
+                    TypAnalizy.Przychod, RodzajDanychDoAnalizy.Wszystkie)),
+                TypAnalizy.Przychod,
+                RodzajDanychDoAnalizy.Wszystkie);
 
         private void UzywPodKatPrzyBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) =>
             PrzekazDoAnalizy(
                 Analizator.PrzychodyUzywalnoscPodKategoriiPosortowanePoIlosciMalejaco(UstalPoczatkowaWaluteDlaAnalizy(
-                    TypAnalizy.PrzychodyNaOkres, RodzajDanychDoAnalizy.normalne)),
-                TypAnalizy.PrzychodyNaOkres,
-                RodzajDanychDoAnalizy.normalne);
+                    TypAnalizy.Przychod, RodzajDanychDoAnalizy.Wszystkie)),
+                TypAnalizy.Przychod,
+                RodzajDanychDoAnalizy.Wszystkie);
 
         /// <summary>
         /// The three "skad otrzymano" handlers call different Analizator methods: by subcategory,
@@ -187,37 +187,37 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
         private void SkadOtrzymanoPodKatBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) =>
             PrzekazDoAnalizy(
                 Analizator.PrzychodySkadOtrzymanoPKPosortowanePoKwocieMalejaco(UstalPoczatkowaWaluteDlaAnalizy(
-                    TypAnalizy.PrzychodyNaOkres, RodzajDanychDoAnalizy.normalne)),
-                TypAnalizy.PrzychodyNaOkres,
-                RodzajDanychDoAnalizy.normalne);
+                    TypAnalizy.Przychod, RodzajDanychDoAnalizy.Wszystkie)),
+                TypAnalizy.Przychod,
+                RodzajDanychDoAnalizy.Wszystkie);
 
         private void SkadOtrzymanoKatBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) =>
             PrzekazDoAnalizy(
                 Analizator.PrzychodySkadOtrzymanoKPosortowanePoKwocieMalejaco(UstalPoczatkowaWaluteDlaAnalizy(
-                    TypAnalizy.PrzychodyNaOkres, RodzajDanychDoAnalizy.normalne)),
-                TypAnalizy.PrzychodyNaOkres,
-                RodzajDanychDoAnalizy.normalne);
+                    TypAnalizy.Przychod, RodzajDanychDoAnalizy.Wszystkie)),
+                TypAnalizy.Przychod,
+                RodzajDanychDoAnalizy.Wszystkie);
 
         private void SkadOtrzymanoBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) =>
             PrzekazDoAnalizy(
                 Analizator.PrzychodySkadOtrzymanoRazem(UstalPoczatkowaWaluteDlaAnalizy(
-                    TypAnalizy.PrzychodyNaOkres, RodzajDanychDoAnalizy.normalne)),
-                TypAnalizy.PrzychodyNaOkres,
-                RodzajDanychDoAnalizy.normalne);
+                    TypAnalizy.Przychod, RodzajDanychDoAnalizy.Wszystkie)),
+                TypAnalizy.Przychod,
+                RodzajDanychDoAnalizy.Wszystkie);
 
         private void PrzychNaOsobeMalejacoBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) =>
             PrzekazDoAnalizy(
                 Analizator.PrzychodyNaOsobePosortowanePoKwocieMalejaco(UstalPoczatkowaWaluteDlaAnalizy(
-                    TypAnalizy.PrzychodyNaOkres, RodzajDanychDoAnalizy.normalne)),
-                TypAnalizy.PrzychodyNaOkres,
-                RodzajDanychDoAnalizy.normalne);
+                    TypAnalizy.Przychod, RodzajDanychDoAnalizy.Wszystkie)),
+                TypAnalizy.Przychod,
+                RodzajDanychDoAnalizy.Wszystkie);
 
         private void PrzychNaOsobeRosnacoBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) =>
             PrzekazDoAnalizy(
                 Analizator.PrzychodyNaOsobePosortowanePoKwocieRosnaco(UstalPoczatkowaWaluteDlaAnalizy(
-                    TypAnalizy.PrzychodyNaOkres, RodzajDanychDoAnalizy.normalne)),
-                TypAnalizy.PrzychodyNaOkres,
-                RodzajDanychDoAnalizy.normalne);
+                    TypAnalizy.Przychod, RodzajDanychDoAnalizy.Wszystkie)),
+                TypAnalizy.Przychod,
+                RodzajDanychDoAnalizy.Wszystkie);
 
         #endregion Kategorie.
 
@@ -229,21 +229,21 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
         /// </summary>
         private void PrzyPoMiejscachBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) =>
             PrzekazDoAnalizy(Analizator.PrzychodyMiejsce(UstalPoczatkowaWaluteDlaAnalizy(
-                    TypAnalizy.PrzychodyNaOkres, RodzajDanychDoAnalizy.normalne)),
-                TypAnalizy.PrzychodyNaOkres,
-                RodzajDanychDoAnalizy.normalne);
+                    TypAnalizy.Przychod, RodzajDanychDoAnalizy.Wszystkie)),
+                TypAnalizy.Przychod,
+                RodzajDanychDoAnalizy.Wszystkie);
 
         private void PrzyPoMiejscachDlaKatBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) =>
             PrzekazDoAnalizy(Analizator.PrzychodyMiejsceDlaKategorii(UstalPoczatkowaWaluteDlaAnalizy(
-                    TypAnalizy.PrzychodyNaOkres, RodzajDanychDoAnalizy.normalne)),
-                TypAnalizy.PrzychodyNaOkres,
-                RodzajDanychDoAnalizy.normalne);
+                    TypAnalizy.Przychod, RodzajDanychDoAnalizy.Wszystkie)),
+                TypAnalizy.Przychod,
+                RodzajDanychDoAnalizy.Wszystkie);
 
         private void PrzyPoMiejscachDlaPodKatBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) =>
             PrzekazDoAnalizy(Analizator.PrzychodyMiejsceDlaPodkategorii(UstalPoczatkowaWaluteDlaAnalizy(
-                    TypAnalizy.PrzychodyNaOkres, RodzajDanychDoAnalizy.normalne)),
-                TypAnalizy.PrzychodyNaOkres,
-                RodzajDanychDoAnalizy.normalne);
+                    TypAnalizy.Przychod, RodzajDanychDoAnalizy.Wszystkie)),
+                TypAnalizy.Przychod,
+                RodzajDanychDoAnalizy.Wszystkie);
 
         #endregion Miejsca.
 
@@ -255,15 +255,15 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
         /// </summary>
         private void IloscPrzyNaDzienBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) =>
             PrzekazDoAnalizy(Analizator.PrzychodyIloscNaDzienTygodnia(UstalPoczatkowaWaluteDlaAnalizy(
-                    TypAnalizy.PrzychodyNaOkres, RodzajDanychDoAnalizy.normalne)),
-                TypAnalizy.PrzychodyNaOkres,
-                RodzajDanychDoAnalizy.normalne);
+                    TypAnalizy.Przychod, RodzajDanychDoAnalizy.Wszystkie)),
+                TypAnalizy.Przychod,
+                RodzajDanychDoAnalizy.Wszystkie);
 
         private void KwotaPrzyNaDzienBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) =>
             PrzekazDoAnalizy(Analizator.PrzychodyKwotaNaDzienTygodnia(UstalPoczatkowaWaluteDlaAnalizy(
-                    TypAnalizy.PrzychodyNaOkres, RodzajDanychDoAnalizy.normalne)),
-                TypAnalizy.PrzychodyNaOkres,
-                RodzajDanychDoAnalizy.normalne);
+                    TypAnalizy.Przychod, RodzajDanychDoAnalizy.Wszystkie)),
+                TypAnalizy.Przychod,
+                RodzajDanychDoAnalizy.Wszystkie);
 
         #endregion Dni.
 
@@ -275,33 +275,33 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
         /// </summary>
         private void PrzychodyNaRokBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) =>
             PrzekazDoAnalizy(
-                Analizator.PrzychodyNaRok(UstalPoczatkowaWaluteDlaAnalizy(TypAnalizy.PrzychodyNaOkres,
-                    RodzajDanychDoAnalizy.normalne)),
-                TypAnalizy.PrzychodyNaOkres, RodzajDanychDoAnalizy.normalne);
+                Analizator.PrzychodyNaRok(UstalPoczatkowaWaluteDlaAnalizy(TypAnalizy.Przychod,
+                    RodzajDanychDoAnalizy.Wszystkie)),
+                TypAnalizy.Przychod, RodzajDanychDoAnalizy.Wszystkie);
 
         private void PrzychodyNaKwartalBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) =>
             PrzekazDoAnalizy(
-                Analizator.PrzychodyNaKwartal(UstalPoczatkowaWaluteDlaAnalizy(TypAnalizy.PrzychodyNaOkres,
-                    RodzajDanychDoAnalizy.normalne)),
-                TypAnalizy.PrzychodyNaOkres, RodzajDanychDoAnalizy.normalne);
+                Analizator.PrzychodyNaKwartal(UstalPoczatkowaWaluteDlaAnalizy(TypAnalizy.Przychod,
+                    RodzajDanychDoAnalizy.Wszystkie)),
+                TypAnalizy.Przychod, RodzajDanychDoAnalizy.Wszystkie);
 
         private void PrzychodyNaMiesiacBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) =>
             PrzekazDoAnalizy(
-                Analizator.PrzychodyNaMiesiac(UstalPoczatkowaWaluteDlaAnalizy(TypAnalizy.PrzychodyNaOkres,
-                    RodzajDanychDoAnalizy.normalne)),
-                TypAnalizy.PrzychodyNaOkres, RodzajDanychDoAnalizy.normalne);
+                Analizator.PrzychodyNaMiesiac(UstalPoczatkowaWaluteDlaAnalizy(TypAnalizy.Przychod,
+                    RodzajDanychDoAnalizy.Wszystkie)),
+                TypAnalizy.Przychod, RodzajDanychDoAnalizy.Wszystkie);
 
         private void PrzychodyNaTydzienBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) =>
             PrzekazDoAnalizy(
-                Analizator.PrzychodyNaTydzien(UstalPoczatkowaWaluteDlaAnalizy(TypAnalizy.PrzychodyNaOkres,
-                    RodzajDanychDoAnalizy.normalne)),
-                TypAnalizy.PrzychodyNaOkres, RodzajDanychDoAnalizy.normalne);
+                Analizator.PrzychodyNaTydzien(UstalPoczatkowaWaluteDlaAnalizy(TypAnalizy.Przychod,
+                    RodzajDanychDoAnalizy.Wszystkie)),
+                TypAnalizy.Przychod, RodzajDanychDoAnalizy.Wszystkie);
 
         private void PrzychodyNaDzienBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) =>
             PrzekazDoAnalizy(
-                Analizator.PrzychodyNaDzien(UstalPoczatkowaWaluteDlaAnalizy(TypAnalizy.PrzychodyNaOkres,
-                    RodzajDanychDoAnalizy.normalne)),
-                TypAnalizy.PrzychodyNaOkres, RodzajDanychDoAnalizy.normalne);
+                Analizator.PrzychodyNaDzien(UstalPoczatkowaWaluteDlaAnalizy(TypAnalizy.Przychod,
+                    RodzajDanychDoAnalizy.Wszystkie)),
+                TypAnalizy.Przychod, RodzajDanychDoAnalizy.Wszystkie);
 
         #endregion Grupowania okresowe.
 
@@ -314,8 +314,8 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
         private void PrzychodySzacowaneBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) =>
             PrzekazDoAnalizy(
                 Analizator.PrzychodySzacowane(UstalPoczatkowaWaluteDlaAnalizy(
-                    TypAnalizy.PrzychodySzacowane, RodzajDanychDoAnalizy.normalne)),
-                TypAnalizy.PrzychodySzacowane, RodzajDanychDoAnalizy.normalne);
+                    TypAnalizy.PrzychodySzacowane, RodzajDanychDoAnalizy.Wszystkie)),
+                TypAnalizy.PrzychodySzacowane, RodzajDanychDoAnalizy.Wszystkie);
 
         #endregion Przewidywania.
 
@@ -331,8 +331,8 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
         private void wydatkiVsPrzychodybarButtonItem_ItemClick(object sender, ItemClickEventArgs e) =>
             PrzekazDoAnalizy(
                 Analizator.WydatkiVsPrzychodyNaOkres(UstalPoczatkowaWaluteDlaAnalizy(
-                    TypAnalizy.WydatkiVsPrzychodyNaOkres, RodzajDanychDoAnalizy.normalne)),
-                TypAnalizy.WydatkiVsPrzychodyNaOkres, RodzajDanychDoAnalizy.normalne);
+                    TypAnalizy.WydatekVsPrzychod, RodzajDanychDoAnalizy.Wszystkie)),
+                TypAnalizy.WydatekVsPrzychod, RodzajDanychDoAnalizy.Wszystkie);
 
         /// <summary>
         /// The comparison view reuses WydatkiVsPrzychodyNaOkres rather than a type of its own.
@@ -340,27 +340,27 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
         private void wydatkiVsPrzychodyPorownanieBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) =>
             PrzekazDoAnalizy(
                 Analizator.WydatkiVsPrzychodyNaOkresPorownanie(UstalPoczatkowaWaluteDlaAnalizy(
-                    TypAnalizy.WydatkiVsPrzychodyNaOkres, RodzajDanychDoAnalizy.normalne)),
-                TypAnalizy.WydatkiVsPrzychodyNaOkres, RodzajDanychDoAnalizy.normalne);
+                    TypAnalizy.WydatekVsPrzychod, RodzajDanychDoAnalizy.Wszystkie)),
+                TypAnalizy.WydatekVsPrzychod, RodzajDanychDoAnalizy.Wszystkie);
 
         private void wydatkiVsPrzychodyDlaKategoriiBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) =>
             PrzekazDoAnalizy(
                 Analizator.WydatkiVsPrzychodyDlaKategorii(UstalPoczatkowaWaluteDlaAnalizy(
-                    TypAnalizy.WydatkiVsPrzychodyNaOkres, RodzajDanychDoAnalizy.normalne)),
-                TypAnalizy.WydatkiVsPrzychodyNaOkres, RodzajDanychDoAnalizy.normalne);
+                    TypAnalizy.WydatekVsPrzychod, RodzajDanychDoAnalizy.Wszystkie)),
+                TypAnalizy.WydatekVsPrzychod, RodzajDanychDoAnalizy.Wszystkie);
 
         private void wydatkiVsPrzychodyDlaPodkategoriiBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) =>
             PrzekazDoAnalizy(
                 Analizator.WydatkiVsPrzychodyDlaPodkategorii(UstalPoczatkowaWaluteDlaAnalizy(
-                    TypAnalizy.WydatkiVsPrzychodyNaOkres, RodzajDanychDoAnalizy.normalne)),
-                TypAnalizy.WydatkiVsPrzychodyNaOkres, RodzajDanychDoAnalizy.normalne);
+                    TypAnalizy.WydatekVsPrzychod, RodzajDanychDoAnalizy.Wszystkie)),
+                TypAnalizy.WydatekVsPrzychod, RodzajDanychDoAnalizy.Wszystkie);
 
         private void
             wydatkiVsPrzychodyKategoriePodkategorieBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) =>
             PrzekazDoAnalizy(
                 Analizator.WydatkiVsPrzychodyKategoriePodkategorie(UstalPoczatkowaWaluteDlaAnalizy(
-                    TypAnalizy.WydatkiVsPrzychodyNaOkres, RodzajDanychDoAnalizy.normalne)),
-                TypAnalizy.WydatkiVsPrzychodyNaOkres, RodzajDanychDoAnalizy.normalne);
+                    TypAnalizy.WydatekVsPrzychod, RodzajDanychDoAnalizy.Wszystkie)),
+                TypAnalizy.WydatekVsPrzychod, RodzajDanychDoAnalizy.Wszystkie);
 
         /// <summary>
         /// The daily-average handler passes WydatkiVsPrzychodySredniaNaDzien, not the shared
@@ -369,8 +369,8 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
         private void wydPrzySrednieBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) =>
             PrzekazDoAnalizy(
                 Analizator.WydatkiVsPrzychodySredniaNaDzien(UstalPoczatkowaWaluteDlaAnalizy(
-                    TypAnalizy.WydatkiVsPrzychodySredniaNaDzien, RodzajDanychDoAnalizy.normalne)),
-                TypAnalizy.WydatkiVsPrzychodySredniaNaDzien, RodzajDanychDoAnalizy.normalne);
+                    TypAnalizy.WydatekVsPrzychod_SredniaNaOkres, RodzajDanychDoAnalizy.Wszystkie)),
+                TypAnalizy.WydatekVsPrzychod_SredniaNaOkres, RodzajDanychDoAnalizy.Wszystkie);
 
         /// <summary>
         /// The chart handler shares WydatkiVsPrzychodyNaOkres with the period analysis.
@@ -378,8 +378,8 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
         private void wydatkiVsPrzychodyWykresbarButtonItem_ItemClick(object sender, ItemClickEventArgs e) =>
             PrzekazDoAnalizy(
                 Analizator.WydatkiVsPrzychodyWykres(UstalPoczatkowaWaluteDlaAnalizy(
-                    TypAnalizy.WydatkiVsPrzychodyNaOkres, RodzajDanychDoAnalizy.normalne)),
-                TypAnalizy.WydatkiVsPrzychodyNaOkres, RodzajDanychDoAnalizy.normalne);
+                    TypAnalizy.WydatekVsPrzychod, RodzajDanychDoAnalizy.Wszystkie)),
+                TypAnalizy.WydatekVsPrzychod, RodzajDanychDoAnalizy.Wszystkie);
 
         /// <summary>
         /// The differences handler has its own type, WydatkiVsPrzychodyRoznice, for both the
@@ -388,8 +388,8 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
         private void wydatkiVsPrzychodyRozniceBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) =>
             PrzekazDoAnalizy(
                 Analizator.WydatkiVsPrzychodyRoznice(UstalPoczatkowaWaluteDlaAnalizy(
-                    TypAnalizy.WydatkiVsPrzychodyRoznice, RodzajDanychDoAnalizy.normalne)),
-                TypAnalizy.WydatkiVsPrzychodyRoznice, RodzajDanychDoAnalizy.normalne);
+                    TypAnalizy.WydatekVsPrzychod_Roznice, RodzajDanychDoAnalizy.Wszystkie)),
+                TypAnalizy.WydatekVsPrzychod_Roznice, RodzajDanychDoAnalizy.Wszystkie);
 
         /// <summary>
         /// Debts versus savings use three types. DlugiVsOszczNaOkres is shared with the chart
@@ -399,14 +399,14 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
         private void dlugiVsOszczBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) =>
             PrzekazDoAnalizy(
                 Analizator.DlugiVsOszczednosciNaOkres(UstalPoczatkowaWaluteDlaAnalizy(
-                    TypAnalizy.DlugiVsOszczNaOkres, RodzajDanychDoAnalizy.normalne)),
-                TypAnalizy.DlugiVsOszczNaOkres, RodzajDanychDoAnalizy.normalne);
+                    TypAnalizy.DlugVsOszczednosc, RodzajDanychDoAnalizy.Wszystkie)),
+                TypAnalizy.DlugVsOszczednosc, RodzajDanychDoAnalizy.Wszystkie);
 
         private void dlugiVsOszczSredniaNaDzienBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) =>
             PrzekazDoAnalizy(
                 Analizator.DlugiVsOszczednosciSredniaNaDzien(UstalPoczatkowaWaluteDlaAnalizy(
-                    TypAnalizy.DlugiVsOszczSredniaNaDzien, RodzajDanychDoAnalizy.normalne)),
-                TypAnalizy.DlugiVsOszczSredniaNaDzien, RodzajDanychDoAnalizy.normalne);
+                    TypAnalizy.DlugVsOszczednosc_SredniaNaOkres, RodzajDanychDoAnalizy.Wszystkie)),
+                TypAnalizy.DlugVsOszczednosc_SredniaNaOkres, RodzajDanychDoAnalizy.Wszystkie);
 
         /// <summary>
         /// The chart handler reuses DlugiVsOszczNaOkres, so it starts in the same currency as the
@@ -415,28 +415,28 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
         private void dlugiVsOszczWykresBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) =>
             PrzekazDoAnalizy(
                 Analizator.DlugiVsOszczednosciWykres(UstalPoczatkowaWaluteDlaAnalizy(
-                    TypAnalizy.DlugiVsOszczNaOkres, RodzajDanychDoAnalizy.normalne)),
-                TypAnalizy.DlugiVsOszczNaOkres, RodzajDanychDoAnalizy.normalne);
+                    TypAnalizy.DlugVsOszczednosc, RodzajDanychDoAnalizy.Wszystkie)),
+                TypAnalizy.DlugVsOszczednosc, RodzajDanychDoAnalizy.Wszystkie);
 
         private void dlugiVsOszczRozniceBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) =>
             PrzekazDoAnalizy(
                 Analizator.DlugiVsOszczednosciRoznice(UstalPoczatkowaWaluteDlaAnalizy(
-                    TypAnalizy.DlugiVsOszczRoznice, RodzajDanychDoAnalizy.normalne)),
-                TypAnalizy.DlugiVsOszczRoznice, RodzajDanychDoAnalizy.normalne);
+                    TypAnalizy.DlugVsOszczednosc_Roznice, RodzajDanychDoAnalizy.Wszystkie)),
+                TypAnalizy.DlugVsOszczednosc_Roznice, RodzajDanychDoAnalizy.Wszystkie);
 
         #endregion Wykresy
 
         #region Historia operacji.
 
         /// <summary>
-        /// Operation history passes RodzajDanychDoAnalizy.normalne like every other handler in this
+        /// Operation history passes RodzajDanychDoAnalizy.Wszystkie like every other handler in this
         /// tab. No handler shown here uses another data kind.
         /// </summary>
         private void histOperKwotaBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) =>
             PrzekazDoAnalizy(
                 Analizator.HistoriaOperacjiPoTypieKwotowo(UstalPoczatkowaWaluteDlaAnalizy(
-                    TypAnalizy.HistoriaOperacjiPoTypieKwotowo, RodzajDanychDoAnalizy.normalne)),
-                TypAnalizy.HistoriaOperacjiPoTypieKwotowo, RodzajDanychDoAnalizy.normalne);
+                    TypAnalizy.HistoriaOperacji, RodzajDanychDoAnalizy.Wszystkie)),
+                TypAnalizy.HistoriaOperacji, RodzajDanychDoAnalizy.Wszystkie);
 
         #endregion Historia
     }

@@ -22,19 +22,19 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
       // and current data, build the data with Analizator, then pass it on with the same type and
       // data kind. Changing the type in only one of the two places mixes up the currency with the
       // analysis shown.
-      PrzekazDoAnalizy(Analizator.HistoriaOperacjiPoTypieIlosciowo(UstalPoczatkowaWaluteDlaAnalizy(TypAnalizy.HistoriaOperacji, RodzajDanychDoAnalizy.Biezace)), TypAnalizy.HistoriaOperacji, RodzajDanychDoAnalizy.Biezace);
+      PrzekazDoAnalizy(Analizator.HistoriaOperacjiPoTypieIlosciowo(UstalPoczatkowaWaluteDlaAnalizy(TypAnalizy.HistoriaOperacji, RodzajDanychDoAnalizy.Wszystkie)), TypAnalizy.HistoriaOperacji, RodzajDanychDoAnalizy.Wszystkie);
     }
 
     private void analizaDowolneWydatkiBarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
     {
       // Free-form analyses take only the analysis type. The currency and data kind are settled
       // inside UruchomDowolnaAnalize.
-      UruchomDowolnaAnalize(TypAnalizy.Wydatki);
+      UruchomDowolnaAnalize(TypAnalizy.Wydatek);
     }
 
     private void analizaDowolnePrzychodyBarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
     {
-      UruchomDowolnaAnalize(TypAnalizy.Przychody);
+      UruchomDowolnaAnalize(TypAnalizy.Przychod);
     }
 
     private void analizaDowolneOszczednosciBarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
@@ -44,7 +44,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
 
     private void analizaDowolneDlugiBarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
     {
-      UruchomDowolnaAnalize(TypAnalizy.Zobowiazania);
+      UruchomDowolnaAnalize(TypAnalizy.Dlug);
     }
 
     private void analizaDowolneHistorieOperacjiBarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
@@ -59,109 +59,109 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
 
     private void analizaDowolneWydatkiVsPrzychodyBarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
     {
-      // The expenses-versus-income item maps to TypAnalizy.SaldoOperacji.
-      UruchomDowolnaAnalize(TypAnalizy.SaldoOperacji);
+      // The expenses-versus-income item maps to TypAnalizy.HistoriaOperacji.
+      UruchomDowolnaAnalize(TypAnalizy.HistoriaOperacji);
     }
 
     private void analizaDowolneWierzytelnosciBarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
     {
-      UruchomDowolnaAnalize(TypAnalizy.Wierzytelnosci);
+      UruchomDowolnaAnalize(TypAnalizy.Wierzytelnosc);
     }
 
     private void bilansWierzytelnosciAnalizaBarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
     {
-      PrzekazDoAnalizy(Analizator.WierzytelnosciBilans(UstalPoczatkowaWaluteDlaAnalizy(TypAnalizy.Wierzytelnosci, RodzajDanychDoAnalizy.Biezace)), TypAnalizy.Wierzytelnosci, RodzajDanychDoAnalizy.Biezace);
+      PrzekazDoAnalizy(Analizator.WierzytelnosciBilans(UstalPoczatkowaWaluteDlaAnalizy(TypAnalizy.Wierzytelnosc, RodzajDanychDoAnalizy.Wszystkie)), TypAnalizy.Wierzytelnosc, RodzajDanychDoAnalizy.Wszystkie);
     }
 
     private void czasTrwaniaPozyczekAnalizaBarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
     {
-      PrzekazDoAnalizy(Analizator.WierzytelnosciCzasTrwaniaPozyczek(UstalPoczatkowaWaluteDlaAnalizy(TypAnalizy.Wierzytelnosci, RodzajDanychDoAnalizy.Biezace)), TypAnalizy.Wierzytelnosci, RodzajDanychDoAnalizy.Biezace);
+      PrzekazDoAnalizy(Analizator.WierzytelnosciCzasTrwaniaPozyczek(UstalPoczatkowaWaluteDlaAnalizy(TypAnalizy.Wierzytelnosc, RodzajDanychDoAnalizy.Wszystkie)), TypAnalizy.Wierzytelnosc, RodzajDanychDoAnalizy.Wszystkie);
     }
 
     private void najwiekszePozyczkiAnalizaBarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
     {
-      PrzekazDoAnalizy(Analizator.WierzytelnosciNajwiekszePozyczki(UstalPoczatkowaWaluteDlaAnalizy(TypAnalizy.Wierzytelnosci, RodzajDanychDoAnalizy.Biezace)), TypAnalizy.Wierzytelnosci, RodzajDanychDoAnalizy.Biezace);
+      PrzekazDoAnalizy(Analizator.WierzytelnosciNajwiekszePozyczki(UstalPoczatkowaWaluteDlaAnalizy(TypAnalizy.Wierzytelnosc, RodzajDanychDoAnalizy.Wszystkie)), TypAnalizy.Wierzytelnosc, RodzajDanychDoAnalizy.Wszystkie);
     }
 
     private void najwiekszeNiesplaconePozyczkiAnalizaBarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
     {
       // Unlike the other debt analyses, this one uses
-      // TypAnalizy.WierzytelnosciNajwiekszeNiesplacone rather than TypAnalizy.Wierzytelnosci. The
+      // TypAnalizy.WierzytelnoscNiesplacona rather than TypAnalizy.Wierzytelnosc. The
       // same type goes to both the currency lookup and PrzekazDoAnalizy, and the two must stay in
       // step.
-      PrzekazDoAnalizy(Analizator.WierzytelnosciNajwiekszeNiesplaconePozyczki(UstalPoczatkowaWaluteDlaAnalizy(TypAnalizy.WierzytelnosciNajwiekszeNiesplacone, RodzajDanychDoAnalizy.Biezace)), TypAnalizy.WierzytelnosciNajwiekszeNiesplacone, RodzajDanychDoAnalizy.Biezace);
+      PrzekazDoAnalizy(Analizator.WierzytelnosciNajwiekszeNiesplaconePozyczki(UstalPoczatkowaWaluteDlaAnalizy(TypAnalizy.WierzytelnoscNiesplacona, RodzajDanychDoAnalizy.Wszystkie)), TypAnalizy.WierzytelnoscNiesplacona, RodzajDanychDoAnalizy.Wszystkie);
     }
 
     private void ktoNajczesciejPozyczaAnalizaBarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
     {
-      PrzekazDoAnalizy(Analizator.WierzytelnosciKtoNajwiecejPozycza(UstalPoczatkowaWaluteDlaAnalizy(TypAnalizy.Wierzytelnosci, RodzajDanychDoAnalizy.Biezace)), TypAnalizy.Wierzytelnosci, RodzajDanychDoAnalizy.Biezace);
+      PrzekazDoAnalizy(Analizator.WierzytelnosciKtoNajwiecejPozycza(UstalPoczatkowaWaluteDlaAnalizy(TypAnalizy.Wierzytelnosc, RodzajDanychDoAnalizy.Wszystkie)), TypAnalizy.Wierzytelnosc, RodzajDanychDoAnalizy.Wszystkie);
     }
 
     private void pradRozniceOdczytowBarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
     {
-      PrzekazDoAnalizy(Analizator.LicznikiPradu_RozniceOdczytow(UstalPoczatkowaWaluteDlaAnalizy(TypAnalizy.LicznikiPradu_RozniceOdczytow, RodzajDanychDoAnalizy.Biezace)), TypAnalizy.LicznikiPradu_RozniceOdczytow, RodzajDanychDoAnalizy.Biezace);
+      PrzekazDoAnalizy(Analizator.LicznikiPradu_RozniceOdczytow(UstalPoczatkowaWaluteDlaAnalizy(TypAnalizy.LicznikPradu_RozniceOdczytow, RodzajDanychDoAnalizy.Wszystkie)), TypAnalizy.LicznikPradu_RozniceOdczytow, RodzajDanychDoAnalizy.Wszystkie);
     }
 
     private void pradZuzycieNaOkresBarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
     {
-      PrzekazDoAnalizy(Analizator.LicznikiPradu_Zuzycie(UstalPoczatkowaWaluteDlaAnalizy(TypAnalizy.LicznikiPradu_Zuzycie, RodzajDanychDoAnalizy.Biezace)), TypAnalizy.LicznikiPradu_Zuzycie, RodzajDanychDoAnalizy.Biezace);
+      PrzekazDoAnalizy(Analizator.LicznikiPradu_Zuzycie(UstalPoczatkowaWaluteDlaAnalizy(TypAnalizy.LicznikPradu_Zuzycie, RodzajDanychDoAnalizy.Wszystkie)), TypAnalizy.LicznikPradu_Zuzycie, RodzajDanychDoAnalizy.Wszystkie);
     }
 
     private void pradStrefyZuzycieNaOkresBarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
     {
       // The enum member is spelled LicznikiPradu_WieleStreflZuzycie. This item is reachable only
       // when the popup handler below has made it visible.
-      PrzekazDoAnalizy(Analizator.LicznikPraduStrefy_Zuzycie(UstalPoczatkowaWaluteDlaAnalizy(TypAnalizy.LicznikiPradu_WieleStreflZuzycie, RodzajDanychDoAnalizy.Biezace)), TypAnalizy.LicznikiPradu_WieleStreflZuzycie, RodzajDanychDoAnalizy.Biezace);
+      PrzekazDoAnalizy(Analizator.LicznikPraduStrefy_Zuzycie(UstalPoczatkowaWaluteDlaAnalizy(TypAnalizy.LicznikPraduStrefy_Zuzycie, RodzajDanychDoAnalizy.Wszystkie)), TypAnalizy.LicznikPraduStrefy_Zuzycie, RodzajDanychDoAnalizy.Wszystkie);
     }
 
     private void wodaRozniceOdczytowBarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
     {
-      PrzekazDoAnalizy(Analizator.LicznikiWody_RozniceOdczytow(UstalPoczatkowaWaluteDlaAnalizy(TypAnalizy.LicznikiWody_RozniceOdczytow, RodzajDanychDoAnalizy.Biezace)), TypAnalizy.LicznikiWody_RozniceOdczytow, RodzajDanychDoAnalizy.Biezace);
+      PrzekazDoAnalizy(Analizator.LicznikiWody_RozniceOdczytow(UstalPoczatkowaWaluteDlaAnalizy(TypAnalizy.LicznikWody_RozniceOdczytow, RodzajDanychDoAnalizy.Wszystkie)), TypAnalizy.LicznikWody_RozniceOdczytow, RodzajDanychDoAnalizy.Wszystkie);
     }
 
     private void wodaZuzycieNaOkresBarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
     {
-      PrzekazDoAnalizy(Analizator.LicznikiWody_Zuzycie(UstalPoczatkowaWaluteDlaAnalizy(TypAnalizy.LicznikiWody_Zuzycie, RodzajDanychDoAnalizy.Biezace)), TypAnalizy.LicznikiWody_Zuzycie, RodzajDanychDoAnalizy.Biezace);
+      PrzekazDoAnalizy(Analizator.LicznikiWody_Zuzycie(UstalPoczatkowaWaluteDlaAnalizy(TypAnalizy.LicznikWody_Zuzycie, RodzajDanychDoAnalizy.Wszystkie)), TypAnalizy.LicznikWody_Zuzycie, RodzajDanychDoAnalizy.Wszystkie);
     }
 
     private void gazRozniceOdczytowBarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
     {
-      PrzekazDoAnalizy(Analizator.LicznikiGazu_RozniceOdczytow(UstalPoczatkowaWaluteDlaAnalizy(TypAnalizy.LicznikiGazu_RozniceOdczytow, RodzajDanychDoAnalizy.Biezace)), TypAnalizy.LicznikiGazu_RozniceOdczytow, RodzajDanychDoAnalizy.Biezace);
+      PrzekazDoAnalizy(Analizator.LicznikiGazu_RozniceOdczytow(UstalPoczatkowaWaluteDlaAnalizy(TypAnalizy.LicznikGazu_RozniceOdczytow, RodzajDanychDoAnalizy.Wszystkie)), TypAnalizy.LicznikGazu_RozniceOdczytow, RodzajDanychDoAnalizy.Wszystkie);
     }
 
     private void gazZuzycieNaOkresBarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
     {
-      PrzekazDoAnalizy(Analizator.LicznikiGazu_Zuzycie(UstalPoczatkowaWaluteDlaAnalizy(TypAnalizy.LicznikiGazu_Zuzycie, RodzajDanychDoAnalizy.Biezace)), TypAnalizy.LicznikiGazu_Zuzycie, RodzajDanychDoAnalizy.Biezace);
+      PrzekazDoAnalizy(Analizator.LicznikiGazu_Zuzycie(UstalPoczatkowaWaluteDlaAnalizy(TypAnalizy.LicznikGazu_Zuzycie, RodzajDanychDoAnalizy.Wszystkie)), TypAnalizy.LicznikGazu_Zuzycie, RodzajDanychDoAnalizy.Wszystkie);
     }
 
     private void cieploRozniceOdczytowBarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
     {
-      PrzekazDoAnalizy(Analizator.LicznikiCiepla_RozniceOdczytow(UstalPoczatkowaWaluteDlaAnalizy(TypAnalizy.LicznikiCiepla_RozniceOdczytow, RodzajDanychDoAnalizy.Biezace)), TypAnalizy.LicznikiCiepla_RozniceOdczytow, RodzajDanychDoAnalizy.Biezace);
+      PrzekazDoAnalizy(Analizator.LicznikiCiepla_RozniceOdczytow(UstalPoczatkowaWaluteDlaAnalizy(TypAnalizy.LicznikCiepla_RozniceOdczytow, RodzajDanychDoAnalizy.Wszystkie)), TypAnalizy.LicznikCiepla_RozniceOdczytow, RodzajDanychDoAnalizy.Wszystkie);
     }
 
     private void cieploZuzycieNaOkresBarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
     {
-      PrzekazDoAnalizy(Analizator.LicznikiCiepla_Zuzycie(UstalPoczatkowaWaluteDlaAnalizy(TypAnalizy.LicznikiCiepla_Zuzycie, RodzajDanychDoAnalizy.Biezace)), TypAnalizy.LicznikiCiepla_Zuzycie, RodzajDanychDoAnalizy.Biezace);
+      PrzekazDoAnalizy(Analizator.LicznikiCiepla_Zuzycie(UstalPoczatkowaWaluteDlaAnalizy(TypAnalizy.LicznikCiepla_Zuzycie, RodzajDanychDoAnalizy.Wszystkie)), TypAnalizy.LicznikCiepla_Zuzycie, RodzajDanychDoAnalizy.Wszystkie);
     }
 
     private void pradZuzycieNaOkresKwotowoBarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
     {
-      PrzekazDoAnalizy(Analizator.LicznikiPradu_ZuzycieKwotowo(UstalPoczatkowaWaluteDlaAnalizy(TypAnalizy.LicznikiPradu_ZuzycieKwotowo, RodzajDanychDoAnalizy.Biezace)), TypAnalizy.LicznikiPradu_ZuzycieKwotowo, RodzajDanychDoAnalizy.Biezace);
+      PrzekazDoAnalizy(Analizator.LicznikiPradu_ZuzycieKwotowo(UstalPoczatkowaWaluteDlaAnalizy(TypAnalizy.LicznikPradu_ZuzycieKwotowo, RodzajDanychDoAnalizy.Wszystkie)), TypAnalizy.LicznikPradu_ZuzycieKwotowo, RodzajDanychDoAnalizy.Wszystkie);
     }
 
     private void wodaZuzycieNaOkresKwotowoBarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
     {
-      PrzekazDoAnalizy(Analizator.LicznikiWody_ZuzycieKwotowo(UstalPoczatkowaWaluteDlaAnalizy(TypAnalizy.LicznikiWody_ZuzycieKwotowo, RodzajDanychDoAnalizy.Biezace)), TypAnalizy.LicznikiWody_ZuzycieKwotowo, RodzajDanychDoAnalizy.Biezace);
+      PrzekazDoAnalizy(Analizator.LicznikiWody_ZuzycieKwotowo(UstalPoczatkowaWaluteDlaAnalizy(TypAnalizy.LicznikWody_ZuzycieKwotowo, RodzajDanychDoAnalizy.Wszystkie)), TypAnalizy.LicznikWody_ZuzycieKwotowo, RodzajDanychDoAnalizy.Wszystkie);
     }
 
     private void gazZuzycieNaOkresKwotowoBarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
     {
-      PrzekazDoAnalizy(Analizator.LicznikiGazu_ZuzycieKwotowo(UstalPoczatkowaWaluteDlaAnalizy(TypAnalizy.LicznikiGazu_ZuzycieKwotowo, RodzajDanychDoAnalizy.Biezace)), TypAnalizy.LicznikiGazu_ZuzycieKwotowo, RodzajDanychDoAnalizy.Biezace);
+      PrzekazDoAnalizy(Analizator.LicznikiGazu_ZuzycieKwotowo(UstalPoczatkowaWaluteDlaAnalizy(TypAnalizy.LicznikGazu_ZuzycieKwotowo, RodzajDanychDoAnalizy.Wszystkie)), TypAnalizy.LicznikGazu_ZuzycieKwotowo, RodzajDanychDoAnalizy.Wszystkie);
     }
 
     private void cieploZuzycieNaOkresKwotowoBarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
     {
-      PrzekazDoAnalizy(Analizator.LicznikiCiepla_ZuzycieKwotowo(UstalPoczatkowaWaluteDlaAnalizy(TypAnalizy.LicznikiCiepla_ZuzycieKwotowo, RodzajDanychDoAnalizy.Biezace)), TypAnalizy.LicznikiCiepla_ZuzycieKwotowo, RodzajDanychDoAnalizy.Biezace);
+      PrzekazDoAnalizy(Analizator.LicznikiCiepla_ZuzycieKwotowo(UstalPoczatkowaWaluteDlaAnalizy(TypAnalizy.LicznikCiepla_ZuzycieKwotowo, RodzajDanychDoAnalizy.Wszystkie)), TypAnalizy.LicznikCiepla_ZuzycieKwotowo, RodzajDanychDoAnalizy.Wszystkie);
     }
 
     private void popupMenuAnalizaNieruchomosci_BeforePopup(object sender,
@@ -181,17 +181,17 @@ System.ComponentModel.CancelEventArgs e)
 
     private void aktywaWProcentachBarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
     {
-      // Asset shares use TypAnalizy.SaldaWalutPoczatkowaDlaOperacji both to pick the initial
+      // Asset shares use TypAnalizy.Aktywa both to pick the initial
       // currency and to hand the result on.
-      PrzekazDoAnalizy(Analizator.AktywaProcentowo(UstalPoczatkowaWaluteDlaAnalizy(TypAnalizy.SaldaWalutPoczatkowaDlaOperacji,
-        RodzajDanychDoAnalizy.Biezace)), TypAnalizy.SaldaWalutPoczatkowaDlaOperacji, RodzajDanychDoAnalizy.Biezace);
+      PrzekazDoAnalizy(Analizator.AktywaProcentowo(UstalPoczatkowaWaluteDlaAnalizy(TypAnalizy.Aktywa,
+        RodzajDanychDoAnalizy.Wszystkie)), TypAnalizy.Aktywa, RodzajDanychDoAnalizy.Wszystkie);
     }
 
     private void aktywaWProcentachDlaWalutBarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
     {
       // The per-currency asset share takes no initial currency, unlike the asset share above. The
       // type is still passed so the result is handled as a currency-balance analysis.
-      PrzekazDoAnalizy(Analizator.AktywaProcentowoDlaWalut(), TypAnalizy.SaldaWalutPoczatkowaDlaOperacji, RodzajDanychDoAnalizy.Biezace);
+      PrzekazDoAnalizy(Analizator.AktywaProcentowoDlaWalut(), TypAnalizy.Aktywa, RodzajDanychDoAnalizy.Wszystkie);
     }
 
     /// <summary>
@@ -222,7 +222,7 @@ System.ComponentModel.CancelEventArgs e)
     {
       // Transfer counts per settlement period use the transfer-history type for both the currency
       // and the analysis.
-      PrzekazDoAnalizy(Analizator.HistoriaPrzelewIloscNaOkresRozliczeniowy(UstalPoczatkowaWaluteDlaAnalizy(TypAnalizy.HistoriaPrzelewow, RodzajDanychDoAnalizy.Biezace)), TypAnalizy.HistoriaPrzelewow, RodzajDanychDoAnalizy.Biezace);
+      PrzekazDoAnalizy(Analizator.HistoriaPrzelewIloscNaOkresRozliczeniowy(UstalPoczatkowaWaluteDlaAnalizy(TypAnalizy.HistoriaPrzelewow, RodzajDanychDoAnalizy.Wszystkie)), TypAnalizy.HistoriaPrzelewow, RodzajDanychDoAnalizy.Wszystkie);
     }
 
     protected override void Dispose(bool disposing)
