@@ -31,7 +31,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
                 // Missing settings or a missing module manager count as "module disabled", so the
                 // module-gated groups hide rather than throw.
                 bool modulDlugow = Program.Ustawienia != null && Program.Ustawienia.ManagerModulow != null
-                    ? Program.Ustawienia.ManagerModulow[ModulWProgramie.Dlugi]
+                    ? Program.Ustawienia.ManagerModulow[ModulWProgramie.EwidencjaDlugow]
                     : false;
                 bool modulHistoriiOperacji = Program.Ustawienia != null && Program.Ustawienia.ManagerModulow != null
                     ? Program.Ustawienia.ManagerModulow[ModulWProgramie.HistoriaOperacji]
@@ -48,7 +48,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
                 // Transfer history depends on two modules: it counts as enabled when either
                 // Pozyczki or Przelewy is on.
                 bool modulPrzelewow = Program.Ustawienia != null && Program.Ustawienia.ManagerModulow != null
-                    ? Program.Ustawienia.ManagerModulow[ModulWProgramie.Pozyczki] || Program.Ustawienia.ManagerModulow[ModulWProgramie.Przelewy]
+                    ? Program.Ustawienia.ManagerModulow[ModulWProgramie.PrzelewyMiedzyDlugami] || Program.Ustawienia.ManagerModulow[ModulWProgramie.PrzelewyMiedzyOszczednosciami]
                     : false;
 
                 // The expenses, income, savings and expenses-vs-income groups are not gated by any

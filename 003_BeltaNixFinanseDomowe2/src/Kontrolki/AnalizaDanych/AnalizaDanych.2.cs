@@ -23,17 +23,17 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
         {
             // A missing settings object or module manager makes every module count as off, so all
             // module-dependent entries are hidden.
-            bool dlugiModulCzyEDU = (Program.Ustawienia != null && Program.Ustawienia.ManagerModulow != null ? Program.Ustawienia.ManagerModulow[ModulWProgramie.DlugiTermin_Aktywny] : false);
-            bool historiaOperacjiModulCzyEDU = (Program.Ustawienia != null && Program.Ustawienia.ManagerModulow != null ? Program.Ustawienia.ManagerModulow[ModulWProgramie.HistoriaOperacji_Aktywny] : false);
-            bool przychodAccoModulCzyEDU = (Program.Ustawienia != null && Program.Ustawienia.ManagerModulow != null ? Program.Ustawienia.ManagerModulow[ModulWProgramie.PrzychodyPlanowane_Aktywny] : false);
-            bool wydatekAccoModulCzyEDU = (Program.Ustawienia != null && Program.Ustawienia.ManagerModulow != null ? Program.Ustawienia.ManagerModulow[ModulWProgramie.WydatkiPlanowane_Aktywny] : false);
-            bool wydatkowanieMiesiecznieAccoModulCzyEDU = (Program.Ustawienia != null && Program.Ustawienia.ManagerModulow != null ? Program.Ustawienia.ManagerModulow[ModulWProgramie.WydatkiMiesieczneOgraniczenia_Aktywny] : false);
-            bool wierzytelnosciModulCzyEDU = (Program.Ustawienia != null && Program.Ustawienia.ManagerModulow != null ? Program.Ustawienia.ManagerModulow[ModulWProgramie.Wierzytelnosci_Aktywny] : false);
-            bool nieruchomosciAccoModulCzyEDU = (Program.Ustawienia != null && Program.Ustawienia.ManagerModulow != null ? Program.Ustawienia.ManagerModulow[ModulWProgramie.Nieruchomosci_Aktywny] : false);
-            bool aktywaAccoModulCzyEDU = (Program.Ustawienia != null && Program.Ustawienia.ManagerModulow != null ? Program.Ustawienia.ManagerModulow[ModulWProgramie.Aktywa_Aktywny] : false);
+            bool dlugiModulCzyEDU = (Program.Ustawienia != null && Program.Ustawienia.ManagerModulow != null ? Program.Ustawienia.ManagerModulow[ModulWProgramie.EwidencjaDlugow] : false);
+            bool historiaOperacjiModulCzyEDU = (Program.Ustawienia != null && Program.Ustawienia.ManagerModulow != null ? Program.Ustawienia.ManagerModulow[ModulWProgramie.HistoriaOperacji] : false);
+            bool przychodAccoModulCzyEDU = (Program.Ustawienia != null && Program.Ustawienia.ManagerModulow != null ? Program.Ustawienia.ManagerModulow[ModulWProgramie.MiejscaPrzychodow] : false);
+            bool wydatekAccoModulCzyEDU = (Program.Ustawienia != null && Program.Ustawienia.ManagerModulow != null ? Program.Ustawienia.ManagerModulow[ModulWProgramie.MiejscaWydatkow] : false);
+            bool wydatkowanieMiesiecznieAccoModulCzyEDU = (Program.Ustawienia != null && Program.Ustawienia.ManagerModulow != null ? Program.Ustawienia.ManagerModulow[ModulWProgramie.OgraniczeniaWydatkow] : false);
+            bool wierzytelnosciModulCzyEDU = (Program.Ustawienia != null && Program.Ustawienia.ManagerModulow != null ? Program.Ustawienia.ManagerModulow[ModulWProgramie.Wierzytelnosci] : false);
+            bool nieruchomosciAccoModulCzyEDU = (Program.Ustawienia != null && Program.Ustawienia.ManagerModulow != null ? Program.Ustawienia.ManagerModulow[ModulWProgramie.Nieruchomosci] : false);
+            bool aktywaAccoModulCzyEDU = (Program.Ustawienia != null && Program.Ustawienia.ManagerModulow != null ? Program.Ustawienia.ManagerModulow[ModulWProgramie.Aktywa] : false);
             // The transfer history entry shows if either of the two modules is active.
-            bool przelewyModulCzyEDU = (Program.Ustawienia != null && Program.Ustawienia.ManagerModulow != null ? Program.Ustawienia.ManagerModulow[ModulWProgramie.PrzeliczBudzetDom_Aktywny] || Program.Ustawienia.ManagerModulow[ModulWProgramie.PrzelewyPlanowane_Aktywny] : false);
-            bool prognozowanieCzyEDU = (Program.Ustawienia != null && Program.Ustawienia.ManagerModulow != null ? Program.Ustawienia.ManagerModulow[ModulWProgramie.Prognozowanie_Aktywny] : false);
+            bool przelewyModulCzyEDU = (Program.Ustawienia != null && Program.Ustawienia.ManagerModulow != null ? Program.Ustawienia.ManagerModulow[ModulWProgramie.PrzelewyMiedzyOszczednosciami] || Program.Ustawienia.ManagerModulow[ModulWProgramie.PrzelewyMiedzyDlugami] : false);
+            bool prognozowanieCzyEDU = (Program.Ustawienia != null && Program.Ustawienia.ManagerModulow != null ? Program.Ustawienia.ManagerModulow[ModulWProgramie.PrognozowanieOszczednosci] : false);
             DlugiAccordionControlElement.Visible = dlugiModulCzyEDU;
             DlugiVSOszczAccordionControlElement.Visible = dlugiModulCzyEDU;
             PrzyPoMiejscachAco.Visible = przychodAccoModulCzyEDU;

@@ -332,12 +332,12 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
                 {
                     // Missing settings or module manager count as a module not being present, so
                     // the related elements stay hidden.
-                    bool czyJestJestModulDlugi = Program.Ustawienia != null && Program.Ustawienia.ManagerModulow != null ? Program.Ustawienia.ManagerModulow[ModulWProgramie.Dlugi] : false;
+                    bool czyJestJestModulDlugi = Program.Ustawienia != null && Program.Ustawienia.ManagerModulow != null ? Program.Ustawienia.ManagerModulow[ModulWProgramie.EwidencjaDlugow] : false;
                     bool czyJestJestModulHistOperacji = Program.Ustawienia != null && Program.Ustawienia.ManagerModulow != null ? Program.Ustawienia.ManagerModulow[ModulWProgramie.HistoriaOperacji] : false;
-                    bool czyJestJestModulWierzytelnosci = Program.Ustawienia != null && Program.Ustawienia.ManagerModulow != null ? Program.Ustawienia.ManagerModulow[ModulWProgramie.WierzytelnosciIInwestycje] : false;
+                    bool czyJestJestModulWierzytelnosci = Program.Ustawienia != null && Program.Ustawienia.ManagerModulow != null ? Program.Ustawienia.ManagerModulow[ModulWProgramie.Wierzytelnosci] : false;
                     bool czyJestJestModulNieruchomosci = Program.Ustawienia != null && Program.Ustawienia.ManagerModulow != null ? Program.Ustawienia.ManagerModulow[ModulWProgramie.Nieruchomosci] : false;
                     bool czyJestJestModulAktywa = Program.Ustawienia != null && Program.Ustawienia.ManagerModulow != null ? Program.Ustawienia.ManagerModulow[ModulWProgramie.Aktywa] : false;
-                    bool czyJestJestModulAktywaLubRejestrPostepu = Program.Ustawienia != null && Program.Ustawienia.ManagerModulow != null ? Program.Ustawienia.ManagerModulow[ModulWProgramie.Inwestycje] || Program.Ustawienia.ManagerModulow[ModulWProgramie.RejestrPostepu] : false;
+                    bool czyJestJestModulAktywaLubRejestrPostepu = Program.Ustawienia != null && Program.Ustawienia.ManagerModulow != null ? Program.Ustawienia.ManagerModulow[ModulWProgramie.PrzelewyMiedzyOszczednosciami] || Program.Ustawienia.ManagerModulow[ModulWProgramie.PrzelewyMiedzyDlugami] : false;
 
                     this.WydatkiAccordionControlElement.Visible = true;
                     this.PrzychodyAccordionControlElement.Visible = true;
@@ -402,12 +402,12 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
 
             // These lookups do not check Program.Ustawienia or ManagerModulow for null, unlike the
             // accordion code. Both must already be set before any fields are added.
-            bool czyMojePrzychody           = Program.Ustawienia.ManagerModulow[ModulWProgramie.PrzychodyOgolne];
-            bool czyMojeWydatki             = Program.Ustawienia.ManagerModulow[ModulWProgramie.WydatkiOgolne];
-            bool czyMojeZakupy              = Program.Ustawienia.ManagerModulow[ModulWProgramie.ZakupyOgolne];
-            bool czyMojeWplywy              = Program.Ustawienia.ManagerModulow[ModulWProgramie.WplywyOgolne];
-            bool czyModulDlugi              = Program.Ustawienia.ManagerModulow[ModulWProgramie.Dlugi];
-            bool czyModulWierzytelnosci     = Program.Ustawienia.ManagerModulow[ModulWProgramie.WierzytelnosciIInwestycje];
+            bool czyMojePrzychody           = Program.Ustawienia.ManagerModulow[ModulWProgramie.EwidencjaPrzychodow];
+            bool czyMojeWydatki             = Program.Ustawienia.ManagerModulow[ModulWProgramie.EwidencjaWydatkow];
+            bool czyMojeZakupy              = Program.Ustawienia.ManagerModulow[ModulWProgramie.MiejscaWydatkow];
+            bool czyMojeWplywy              = Program.Ustawienia.ManagerModulow[ModulWProgramie.MiejscaPrzychodow];
+            bool czyModulDlugi              = Program.Ustawienia.ManagerModulow[ModulWProgramie.EwidencjaDlugow];
+            bool czyModulWierzytelnosci     = Program.Ustawienia.ManagerModulow[ModulWProgramie.Wierzytelnosci];
             bool czyRozszerzoneAnalizy      = Program.Ustawienia.ManagerModulow[ModulWProgramie.RozszerzoneAnalizy];
 
             // Each field passes through a chain of filters, and all of them must hold. User

@@ -76,17 +76,17 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
             base.UstawKontrolkiZaleznieOdWybranychModulow();
             // A missing settings object or module manager counts as the module being on, so pages
             // stay visible when settings are not loaded.
-            bool miejscaWydatkow = Program.Ustawienia?.ManagerModulow?[ModulWProgramie.WydatkiMiejsca] ?? true;
-            bool miejscaPrzychodow = Program.Ustawienia?.ManagerModulow?[ModulWProgramie.PrzychodyMiejsca] ?? true;
+            bool miejscaWydatkow = Program.Ustawienia?.ManagerModulow?[ModulWProgramie.MiejscaWydatkow] ?? true;
+            bool miejscaPrzychodow = Program.Ustawienia?.ManagerModulow?[ModulWProgramie.MiejscaPrzychodow] ?? true;
             // The places page stays visible while either the expense or the income places module
             // is on.
             navigationPageMiejsca.PageVisible = miejscaWydatkow | miejscaPrzychodow;
-            bool zleceniaWydatkow = Program.Ustawienia?.ManagerModulow?[ModulWProgramie.WydatkiZleceniaStale] ?? true;
-            bool zleceniaPrzychodow = Program.Ustawienia?.ManagerModulow?[ModulWProgramie.PrzychodyZleceniaStale] ?? true;
-            bool zleceniaPrzelewow = Program.Ustawienia?.ManagerModulow?[ModulWProgramie.PrzelewyZleceniaStale] ?? true;
+            bool zleceniaWydatkow = Program.Ustawienia?.ManagerModulow?[ModulWProgramie.ZleceniaStaleWydatkow] ?? true;
+            bool zleceniaPrzychodow = Program.Ustawienia?.ManagerModulow?[ModulWProgramie.ZleceniaStalePrzychodow] ?? true;
+            bool zleceniaPrzelewow = Program.Ustawienia?.ManagerModulow?[ModulWProgramie.ZleceniaStalePrzelewowMiedzyOszczednosciami] ?? true;
             // The standing orders page hides only when all three standing order modules are off.
             navigationPageZlecenia.PageVisible = zleceniaWydatkow | zleceniaPrzychodow | zleceniaPrzelewow;
-            bool planowanePlatnosci = Program.Ustawienia?.ManagerModulow?[ModulWProgramie.PlanowanePlatnosci] ?? true;
+            bool planowanePlatnosci = Program.Ustawienia?.ManagerModulow?[ModulWProgramie.Planer] ?? true;
             navigationPagePlanowanePlatnosci.PageVisible = planowanePlatnosci;
         }
 

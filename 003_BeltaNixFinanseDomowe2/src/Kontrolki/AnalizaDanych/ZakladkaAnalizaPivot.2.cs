@@ -205,7 +205,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
 
             // Each module flag drives both Enabled and Visibility, so a hidden entry also cannot
             // be reached through a shortcut or link.
-            bool wydatkiMiejscaZakupow = Program.Ustawienia.ManagerModulow[DralaVel.FinanseDomowe2.ModulWProgramie.WydatkiMiejscaZakupow];
+            bool wydatkiMiejscaZakupow = Program.Ustawienia.ManagerModulow[DralaVel.FinanseDomowe2.ModulWProgramie.MiejscaWydatkow];
             this.WydPoMiejscachBarButtonItem.Enabled = wydatkiMiejscaZakupow;
             this.WydPoMiejscachBarButtonItem.Visibility = wydatkiMiejscaZakupow ? DevExpress.XtraBars.BarItemVisibility.Always : DevExpress.XtraBars.BarItemVisibility.Never;
             this.WydPoMiejscachDlaKatBarButtonItem.Enabled = wydatkiMiejscaZakupow;
@@ -213,7 +213,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
             this.WydPoMiejscachDlaPodKatBarButtonItem.Enabled = wydatkiMiejscaZakupow;
             this.WydPoMiejscachDlaPodKatBarButtonItem.Visibility = wydatkiMiejscaZakupow ? DevExpress.XtraBars.BarItemVisibility.Always : DevExpress.XtraBars.BarItemVisibility.Never;
 
-            bool przychodyMiejscaZrodlaPrzychodow = Program.Ustawienia.ManagerModulow[DralaVel.FinanseDomowe2.ModulWProgramie.PrzychodyMiejscaZrodlaPrzychodow];
+            bool przychodyMiejscaZrodlaPrzychodow = Program.Ustawienia.ManagerModulow[DralaVel.FinanseDomowe2.ModulWProgramie.MiejscaPrzychodow];
             this.PrzyPoMiejscachBarButtonItem.Enabled = przychodyMiejscaZrodlaPrzychodow;
             this.PrzyPoMiejscachBarButtonItem.Visibility = przychodyMiejscaZrodlaPrzychodow ? DevExpress.XtraBars.BarItemVisibility.Always : DevExpress.XtraBars.BarItemVisibility.Never;
             this.PrzyPoMiejscachDlaKatBarButtonItem.Enabled = przychodyMiejscaZrodlaPrzychodow;
@@ -221,18 +221,18 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
             this.PrzyPoMiejscachDlaPodKatBarButtonItem.Enabled = przychodyMiejscaZrodlaPrzychodow;
             this.PrzyPoMiejscachDlaPodKatBarButtonItem.Visibility = przychodyMiejscaZrodlaPrzychodow ? DevExpress.XtraBars.BarItemVisibility.Always : DevExpress.XtraBars.BarItemVisibility.Never;
 
-            bool historia = Program.Ustawienia.ManagerModulow[DralaVel.FinanseDomowe2.ModulWProgramie.Historia];
+            bool historia = Program.Ustawienia.ManagerModulow[DralaVel.FinanseDomowe2.ModulWProgramie.HistoriaOperacji];
             this.analizaDowolneHistorieOperacjiBarButtonItem.Enabled = historia;
             this.analizaDowolneHistorieOperacjiBarButtonItem.Visibility = historia ? DevExpress.XtraBars.BarItemVisibility.Always : DevExpress.XtraBars.BarItemVisibility.Never;
 
             // Transfer history is offered when either transfer module is on, so a user with only
             // in-system transfers still sees it.
-            bool przelewyWeRoznychSys = Program.Ustawienia.ManagerModulow[DralaVel.FinanseDomowe2.ModulWProgramie.PrzelewyWRoznychSys]
-                                        || Program.Ustawienia.ManagerModulow[DralaVel.FinanseDomowe2.ModulWProgramie.PrzelewyWObrebieSys];
+            bool przelewyWeRoznychSys = Program.Ustawienia.ManagerModulow[DralaVel.FinanseDomowe2.ModulWProgramie.PrzelewyMiedzyOszczednosciami]
+                                        || Program.Ustawienia.ManagerModulow[DralaVel.FinanseDomowe2.ModulWProgramie.PrzelewyMiedzyDlugami];
             this.analizaDowolneHistoriePrzelewowBarButtonItem.Enabled = przelewyWeRoznychSys;
             this.analizaDowolneHistoriePrzelewowBarButtonItem.Visibility = przelewyWeRoznychSys ? DevExpress.XtraBars.BarItemVisibility.Always : DevExpress.XtraBars.BarItemVisibility.Never;
 
-            bool dlugi = Program.Ustawienia.ManagerModulow[DralaVel.FinanseDomowe2.ModulWProgramie.Dlugi];
+            bool dlugi = Program.Ustawienia.ManagerModulow[DralaVel.FinanseDomowe2.ModulWProgramie.EwidencjaDlugow];
             this.analizaDowolneDlugiBarButtonItem.Enabled = dlugi;
             this.analizaDowolneDlugiBarButtonItem.Visibility = dlugi ? DevExpress.XtraBars.BarItemVisibility.Always : DevExpress.XtraBars.BarItemVisibility.Never;
 
@@ -243,7 +243,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
             this.StanyDlugowWCzasieBarSubItem.Enabled = dlugi;
             this.StanyDlugowWCzasieBarSubItem.Visibility = dlugi ? DevExpress.XtraBars.BarItemVisibility.Always: DevExpress.XtraBars.BarItemVisibility.Never;
 
-            bool kategorieRozliczeniowe = Program.Ustawienia.ManagerModulow[DralaVel.FinanseDomowe2.ModulWProgramie.KategorieRozliczeniowe];
+            bool kategorieRozliczeniowe = Program.Ustawienia.ManagerModulow[DralaVel.FinanseDomowe2.ModulWProgramie.OgraniczeniaWydatkow];
             this.WydOgraniczeniaDlaKatBarButtonItem.Enabled = kategorieRozliczeniowe;
             this.WydOgraniczeniaDlaKatBarButtonItem.Visibility = kategorieRozliczeniowe ? DevExpress.XtraBars.BarItemVisibility.Always : DevExpress.XtraBars.BarItemVisibility.Never;
             this.WydOgraniczeniaDlaPodKatBarButtonItem.Enabled = kategorieRozliczeniowe;
@@ -267,7 +267,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
             this.ktoNajczesciejPozyczaAnalizaBarButtonItem.Enabled = wierzytelnosci;
             this.ktoNajczesciejPozyczaAnalizaBarButtonItem.Visibility = wierzytelnosci ? DevExpress.XtraBars.BarItemVisibility.Always : DevExpress.XtraBars.BarItemVisibility.Never;
 
-            bool oszczednosci = Program.Ustawienia.ManagerModulow[DralaVel.FinanseDomowe2.ModulWProgramie.Oszczednosci];
+            bool oszczednosci = Program.Ustawienia.ManagerModulow[DralaVel.FinanseDomowe2.ModulWProgramie.EwidencjaOszczednosci];
             // The separator before the assets items follows the savings module, so it disappears
             // together with the entries it introduces.
             this.aktywaWProcentachDlaWalutBarButtonItem.Links[0].BeginGroup = oszczednosci;
@@ -276,7 +276,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
             this.aktywaWProcentachBarButtonItem.Enabled = oszczednosci;
             this.aktywaWProcentachBarButtonItem.Visibility = oszczednosci ? DevExpress.XtraBars.BarItemVisibility.Always : DevExpress.XtraBars.BarItemVisibility.Never;
 
-            bool przychodySzacowane = Program.Ustawienia.ManagerModulow[DralaVel.FinanseDomowe2.ModulWProgramie.PrzychodySzacowane];
+            bool przychodySzacowane = Program.Ustawienia.ManagerModulow[DralaVel.FinanseDomowe2.ModulWProgramie.SzacowaniePrzychodow];
             this.PrzychodySzacowaneBarButtonItem.Enabled = przychodySzacowane;
             this.PrzychodySzacowaneBarButtonItem.Visibility = przychodySzacowane ? DevExpress.XtraBars.BarItemVisibility.Always : DevExpress.XtraBars.BarItemVisibility.Never;
 

@@ -30,9 +30,9 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych.IloscRekordow
         {
             // These calls dereference dane without the null-conditional used below, so dane must
             // not be null here.
-            bool modulWydatki = dane.ModulJestZalaczony(ModulWProgramie.MenadzerDomowychFinansow_ZleceniaStaleWydatkow);
-            bool modulPrzychody = dane.ModulJestZalaczony(ModulWProgramie.MenadzerDomowychFinansow_ZleceniaStalePrzychodow);
-            bool modulPrzelewy = dane.ModulJestZalaczony(ModulWProgramie.MenadzerDomowychFinansow_ZleceniaStalePrzelewow);
+            bool modulWydatki = dane.ModulJestZalaczony(ModulWProgramie.ZleceniaStaleWydatkow);
+            bool modulPrzychody = dane.ModulJestZalaczony(ModulWProgramie.ZleceniaStalePrzychodow);
+            bool modulPrzelewy = dane.ModulJestZalaczony(ModulWProgramie.ZleceniaStalePrzelewowMiedzyOszczednosciami);
 
             // A slice is added only when its module is enabled, so the chart holds between zero
             // and three points.

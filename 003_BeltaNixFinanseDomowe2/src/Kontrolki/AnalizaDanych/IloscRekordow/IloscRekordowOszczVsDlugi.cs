@@ -34,7 +34,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych.IloscRekordow
             string tytulWyres = t( "Ilość oszczędności" );
 
             // This call dereferences dane directly, unlike the null-conditional reads around it.
-            if( dane.ModulJestZalaczony( ModulWProgramie.Zobowiazania ) )
+            if( dane.ModulJestZalaczony( ModulWProgramie.EwidencjaDlugow ) )
             {
                 { // Długi
                     string nazwaDanych = t( "Długi" );
