@@ -54,117 +54,117 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
 
 			// A missing argument or a missing kind selects spending per period, the same view as
 			// the first case of the switch.
-			var rodzajAnalizy = ostatniaAnaliza?.NazwaAnalizy ?? KonkretnaAnaliza.WydNaOkresAnOAco;
+			var rodzajAnalizy = ostatniaAnaliza?.NazwaAnalizy ?? KonkretnaAnaliza.WydatkiNaOkres;
 
 			switch (rodzajAnalizy)
 			{
                     #region Analizy wydatków
 
-				case KonkretnaAnaliza.WydNaOkresAnOAco:
+				case KonkretnaAnaliza.WydatkiNaOkres:
 				// The "none" kind is treated like the default, so a stored empty choice still
 				// opens spending per period.
-				case KonkretnaAnaliza.Brak:
+				case KonkretnaAnaliza.Nieznana:
 					// Each handler is invoked as if its own accordion element had been clicked.
 					// The element is the sender and the event arguments are null, so these
 					// handlers must not depend on the arguments.
 					WydNaOkresAco_Click(WydNaOkresAco, null);
 					return;
-				case KonkretnaAnaliza.WydNaOkresMalejacoAnOAco:
+				case KonkretnaAnaliza.WydatkiNaOkresMalejaco:
 					WydNaOkresMalejacoAco_Click(WydNaOkresMalejacoAco, null);
 					return;
-				case KonkretnaAnaliza.WydNaOkresRosnacoAnOAco:
+				case KonkretnaAnaliza.WydatkiNaOkresRosnaco:
 					WydNaOkresRosnacoAco_Click(WydNaOkresRosnacoAco, null);
 					return;
-				case KonkretnaAnaliza.WydNaOkresDlaKatAnOAco:
+				case KonkretnaAnaliza.WydatkiNaOkresDlaKategorii:
 					WydNaOkresDlaKatAco_Click(WydNaOkresDlaKatAco, null);
 					return;
-				case KonkretnaAnaliza.WydNaOkresDlaPodKatAnOAco:
+				case KonkretnaAnaliza.WydatkiNaOkresDlaPodkategorii:
 					WydNaOkresDlaPodKatAco_Click(WydNaOkresDlaPodKatAco, null);
 					return;
 
-				case KonkretnaAnaliza.WydWRokuDlaKatAnOAco:
+				case KonkretnaAnaliza.WydatkiWRokuDlaKategorii:
 					WydWRokuDlaKatAco_Click(WydWRokuDlaKatAco, null);
 					return;
-				case KonkretnaAnaliza.WydWRokuDlaPodKatAnOAco:
+				case KonkretnaAnaliza.WydatkiWRokuDlaPodkategorii:
 					WydWRokuDlaPodKatAco_Click(WydWRokuDlaPodKatAco, null);
 					return;
 				    
-				case KonkretnaAnaliza.WydPoKatAnOMAco:
+				case KonkretnaAnaliza.WydatkiDlaKategorii:
 					WydPoKatMalejacoAco_Click(WydPoKatMalejacoAco, null);
 					return;
-				case KonkretnaAnaliza.WydPoPodKatAnOMAco:
+				case KonkretnaAnaliza.WydatkiDlaPodkategorii:
 					WydPoPodKatMalejacoAco_Click(WydPoPodKatMalejacoAco, null);
 					return;
 
-				case KonkretnaAnaliza.WydDlaKatNaOkresAnOAco:
+				case KonkretnaAnaliza.WydatkiDlaKategoriiOkres:
 					WydDlaKatNaOkresAco_Click(WydDlaKatNaOkresAco, null);
 					return;
-				case KonkretnaAnaliza.WydDlaPodKatNaOkresAnOAco:
+				case KonkretnaAnaliza.WydatkiDlaPodkategoriiOkres:
 					WydDlaPodKatNaOkresAco_Click(WydDlaPodKatNaOkresAco, null);
 					return;
 
-				case KonkretnaAnaliza.WydUzywKatAnOAco:
+				case KonkretnaAnaliza.WydatkiUzywalnoscKategorii:
 					WydUzywKatAco_Click(WydUzywKatAco, null);
 					return;
-				case KonkretnaAnaliza.WydUzywPodKatAnOAco:
+				case KonkretnaAnaliza.WydatkiUzywalnoscPodkategorii:
 					WydUzywPodKatAco_Click(WydUzywPodKatAco, null);
 					return;
 
-				case KonkretnaAnaliza.WydNaCoWydanoKatAnOAco:
+				case KonkretnaAnaliza.WydatkiNaCoWydanoKategorie:
 					WydNaCoWydanoKatAco_Click(WydNaCoWydanoKatAco            , null);
 					return;
-				case KonkretnaAnaliza.WydNaCoWydanoPodKatAnOAco:
+				case KonkretnaAnaliza.WydatkiNaCoWydanoPodkategorie:
 					WydNaCoWydanoPodKatAco_Click(WydNaCoWydanoPodKatAco            , null);
 					return;
-				case KonkretnaAnaliza.WydNaCoWydanoAnOAco:
+				case KonkretnaAnaliza.WydatkiNaCoWydanoRazem:
 					WydNaCoWydanoAco_Click(WydNaCoWydanoAco, null);
 					return;
 					
-				case KonkretnaAnaliza.WydNaOsobeMalejacoAnOAco:
+				case KonkretnaAnaliza.WydatkiNaOsobeMalejaco:
 					WydNaOsobeMalejacoAco_Click(WydNaOsobeMalejacoAco, null);
 					return;
-				case KonkretnaAnaliza.WydNaOsobeRosnacoAnOAco:
+				case KonkretnaAnaliza.WydatkiNaOsobeRosnaco:
 					WydNaOsobeRosnacoAco_Click(WydNaOsobeRosnacoAco, null);
 					return;
 				    
-				case KonkretnaAnaliza.WydPoMiejscachAnOAco:
+				case KonkretnaAnaliza.WydatkiMiejsce:
 					WydPoMiejscachAco_Click(WydPoMiejscachAco, null);
 					return;
-				case KonkretnaAnaliza.WydPoMiejscachDlaKatAnOAco:
+				case KonkretnaAnaliza.WydatkiMiejsceDlaKategorii:
 					WydPoMiejscachDlaKatAco_Click(WydPoMiejscachDlaKatAco, null);
 					return;
-				case KonkretnaAnaliza.WydPoMiejscachDlaPodKatAnOAco:
+				case KonkretnaAnaliza.WydatkiMiejsceDlaPodkategorii:
 					WydPoMiejscachDlaPodKatAco_Click(WydPoMiejscachDlaPodKatAco, null);
 					return;
 
-				case KonkretnaAnaliza.WydIloscNaDzienAnOAco:
+				case KonkretnaAnaliza.WydatkiNaDzienTygodniaIlosc:
 					WydIloscNaDzienAco_Click(WydIloscNaDzienAco, null);
 					return;
-				case KonkretnaAnaliza.WydKwotaNaDzienAnOAco:
+				case KonkretnaAnaliza.WydatkiNaDzienTygodniaKwota:
 					WydKwotaNaDzienAco_Click(WydKwotaNaDzienAco, null);
 					return;
-				case KonkretnaAnaliza.WydNaDzienAnOAco:
+				case KonkretnaAnaliza.WydatkiNaDzien:
 				    WydNaDzienAco_Click(WydNaDzienAco, null);
 				    return;
 
-				case KonkretnaAnaliza.WydNaTydzienAnOAco:
+				case KonkretnaAnaliza.WydatkiNaTydzien:
 					WydNaTydzienAco_Click(WydNaTydzienAco, null);
 					return;
-				case KonkretnaAnaliza.WydNaMiesiacAnOAco:
+				case KonkretnaAnaliza.WydatkiNaMiesiac:
 					WydNaMiesiacAco_Click(WydNaMiesiacAco, null);
 					return;
 
-				case KonkretnaAnaliza.WydNaKwartalAnOAco:
+				case KonkretnaAnaliza.WydatkiNaKwartal:
 					WydNaKwartalAco_Click(WydNaKwartalAco, null);
 					return;
-				case KonkretnaAnaliza.WydNaRokAnOAco:
+				case KonkretnaAnaliza.WydatkiNaRok:
 					WydNaRokAco_Click(WydNaRokAco, null);
 					return;
 
-				case KonkretnaAnaliza.WydOgraniczeniaDlaKatAnOAco:
+				case KonkretnaAnaliza.WydatkiOgraniczeniaDlaKategorii:
 					WydOgraniczeniaDlaKatAco_Click(WydOgraniczeniaDlaKatAco, null);
 					return;
-				case KonkretnaAnaliza.WydOgraniczeniaDlaPodKatAnOAco:
+				case KonkretnaAnaliza.WydatkiOgraniczeniaDlaPodkategorii:
 					WydOgraniczeniaDlaPodKatAco_Click(WydOgraniczeniaDlaPodKatAco, null);
 					return;
 
@@ -172,101 +172,101 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
 
                     #region Analizy przychodów
 
-				case KonkretnaAnaliza.PrzyNaOkresAnOAco:
+				case KonkretnaAnaliza.PrzychodyNaOkres:
 					PrzyNaOkresAco_Click(PrzyNaOkresAco, null);
 					return;
-				case KonkretnaAnaliza.PrzyNaOkresMalejacoAnOAco:
+				case KonkretnaAnaliza.PrzychodyNaOkresMalejaco:
 					PrzyNaOkresMalejacoAco_Click(PrzyNaOkresMalejacoAco, null);
 					return;
-				case KonkretnaAnaliza.PrzyNaOkresRosnacoAnOAco:
+				case KonkretnaAnaliza.PrzychodyNaOkresRosnaco:
 					PrzyNaOkresRosnacoAco_Click(PrzyNaOkresRosnacoAco, null);
 					return;
-				case KonkretnaAnaliza.PrzyNaOkresDlaKatAnOAco:
+				case KonkretnaAnaliza.PrzychodyNaOkresDlaKategorii:
 					PrzyNaOkresDlaKatAco_Click(PrzyNaOkresDlaKatAco, null);
 					return;
-				case KonkretnaAnaliza.PrzyNaOkresDlaPodKatAnOAco:
+				case KonkretnaAnaliza.PrzychodyNaOkresDlaPodkategorii:
 					PrzyNaOkresDlaPodKatAco_Click(PrzyNaOkresDlaPodKatAco, null);
 					return;
 
-				case KonkretnaAnaliza.PrzyWRokuDlaKatAnOAco:
+				case KonkretnaAnaliza.PrzychodyWRokuDlaKategorii:
 					PrzyWRokuDlaKatAco_Click(PrzyWRokuDlaKatAco, null);
 					return;
-				case KonkretnaAnaliza.PrzyWRokuDlaPodKatAnOAco:
+				case KonkretnaAnaliza.PrzychodyWRokuDlaPodkategorii:
 					PrzyWRokuDlaPodKatAco_Click(PrzyWRokuDlaPodKatAco, null);
 					return;
 				    
-				case KonkretnaAnaliza.PrzyPoKatAnOMAco:
+				case KonkretnaAnaliza.PrzychodyDlaKategorii:
                     PrzyPoKatMalejacoAco_Click(PrzyPoKatMalejacoAco, null);
 					return;
-				case KonkretnaAnaliza.PrzyPoPodKatAnOMAco:
+				case KonkretnaAnaliza.PrzychodyDlaPodkategorii:
 					PrzyPoPodKatMalejacoAco_Click(PrzyPoPodKatMalejacoAco, null);
 					return;
 
-				case KonkretnaAnaliza.PrzyDlaKatNaOkresAnOAco:
+				case KonkretnaAnaliza.PrzychodyDlaKategoriiOkres:
 					PrzyDlaKatNaOkresAco_Click(PrzyDlaKatNaOkresAco, null);
 					return;
-				case KonkretnaAnaliza.PrzyDlaPodKatNaOkresAnOAco:
+				case KonkretnaAnaliza.PrzychodyDlaPodkategoriiOkres:
 					PrzyDlaPodKatNaOkresAco_Click(PrzyDlaPodKatNaOkresAco, null);
 					return;
 
-				case KonkretnaAnaliza.PrzyUzywKatAnOAco:
+				case KonkretnaAnaliza.PrzychodyUzywalnoscKategorii:
 					PrzyUzywKatAco_Click(PrzyUzywKatAco, null);
 					return;
-				case KonkretnaAnaliza.PrzyUzywPodKatAnOAco:
+				case KonkretnaAnaliza.PrzychodyUzywalnoscPodkategorii:
 					PrzyUzywPodKatAco_Click(PrzyUzywPodKatAco, null);
 					return;
 
-				case KonkretnaAnaliza.PrzySkadOtrzymanoKatAnOAco:
+				case KonkretnaAnaliza.PrzychodySkadOtrzymanoKategorie:
 					PrzySkadOtrzymanoKatAco_Click(PrzySkadOtrzymanoKatAco, null);
 					return;
-				case KonkretnaAnaliza.PrzySkadOtrzymanoPodKatAnOAco:
+				case KonkretnaAnaliza.PrzychodySkadOtrzymanoPodkategorie:
 					PrzySkadOtrzymanoPodKatAco_Click(PrzySkadOtrzymanoPodKatAco, null);
 					return;
-				case KonkretnaAnaliza.PrzySkadOtrzymanoAnOAco:
+				case KonkretnaAnaliza.PrzychodySkadOtrzymanoRazem:
 					PrzySkadOtrzymanoAco_Click(PrzySkadOtrzymanoAco, null);
 					return;
 					
-				case KonkretnaAnaliza.PrzychNaOsobeMalejacoAnOAco:
+				case KonkretnaAnaliza.PrzychodyNaOsobeMalejaca:
 					PrzychNaOsobeMalejacoAco_Click(PrzychNaOsobeMalejacoAco, null);
 					return;
-				case KonkretnaAnaliza.PrzychNaOsobeRosnacoAnOAco:
+				case KonkretnaAnaliza.PrzychodyNaOsobeRosnaco:
 					PrzychNaOsobeRosnacoAco_Click(PrzychNaOsobeRosnacoAco, null);
 					return;
 				    
-				case KonkretnaAnaliza.PrzyPoMiejscachAnOAco:
+				case KonkretnaAnaliza.PrzychodyMiejsce:
 					PrzyPoMiejscachAco_Click(PrzyPoMiejscachAco, null);
 					return;
-				case KonkretnaAnaliza.PrzyPoMiejscachDlaKatAnOAco:
+				case KonkretnaAnaliza.PrzychodyMiejsceDlaKategorii:
 					PrzyPoMiejscachDlaKatAco_Click(PrzyPoMiejscachDlaKatAco, null);
 					return;
-				case KonkretnaAnaliza.PrzyPoMiejscachDlaPodKatAnOAco:
+				case KonkretnaAnaliza.PrzychodyMiejsceDlaPodkategorii:
 					PrzyPoMiejscachDlaPodKatAco_Click(PrzyPoMiejscachDlaPodKatAco, null);
 					return;
 
-				case KonkretnaAnaliza.PrzyIloscNaDzienAnOAco:
+				case KonkretnaAnaliza.PrzychodyNaDzienTygodniaIlosc:
 					PrzyIloscNaDzienAco_Click(PrzyIloscNaDzienAco, null);
 					return;
-				case KonkretnaAnaliza.PrzyKwotaNaDzienAnOAco:
+				case KonkretnaAnaliza.PrzychodyNaDzienTygodniaKwota:
 					PrzyKwotaNaDzienAco_Click(PrzyKwotaNaDzienAco, null);
 					return;
 
-				case KonkretnaAnaliza.PrzyNaRokAnOAco:
+				case KonkretnaAnaliza.PrzychodyNaRok:
 					PrzyNaRokAco_Click(PrzyNaRokAco, null);
 					return;
-				case KonkretnaAnaliza.PrzyNaKwartalAnOAco:
+				case KonkretnaAnaliza.PrzychodyNaKwartal:
 					PrzyNaKwartalAco_Click(PrzyNaKwartalAco, null);
 					return;
-				case KonkretnaAnaliza.PrzyNaMiesiacAnOAco:
+				case KonkretnaAnaliza.PrzychodyNaMiesiac:
 					PrzyNaMiesiacAco_Click(PrzyNaMiesiacAco, null);
 					return;
-				case KonkretnaAnaliza.PrzyNaTydzienAnOAco:
+				case KonkretnaAnaliza.PrzychodyNaTydzien:
 				    PrzyNaTydzienAco_Click(PrzyNaTydzienAco, null);
 				    return;
-				case KonkretnaAnaliza.PrzyNaDzienAnOAco:
+				case KonkretnaAnaliza.PrzychodyNaDzien:
 					PrzyNaDzienAco_Click(PrzyNaDzienAco, null);
 					return;
 
-				case KonkretnaAnaliza.PrzychodySzacowaneAnOAco:
+				case KonkretnaAnaliza.PrzychodySzacowane:
 					PrzychodySzacowaneAco_Click(PrzychodySzacowaneAco, null);
 					return;
 
@@ -274,16 +274,16 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
 
                     #region Analizy oszczędności
 
-				case KonkretnaAnaliza.StanySzczegolysOszczProcWWalAnOAco:
+				case KonkretnaAnaliza.OszczednosciProcentowoDlaWalut:
 					// Per-currency percentages are also the last fallback for both
 					// savings-over-time cases below.
 					OszczednosciProcentowoDlaWalutAco_Click(OszczednosciProcentowoDlaWalutAco, null);
 					return;
 
-				case KonkretnaAnaliza.StanySzczegolysOszczWEurAnOAco:
+				case KonkretnaAnaliza.OszczednosciProcentowo:
 					OszczednosciProcentowoAco_Click(OszczednosciProcentowoAco, null);
 					return;
-				case KonkretnaAnaliza.StanyOszczWCzasieRakHistAnOAco:
+				case KonkretnaAnaliza.StanyOszczednosciWCzasie:
 					// The matching element is found by comparing its Tag, cast to int, with the
 					// stored entity id. The Tag null check must come first: the element for all
 					// savings has a null Tag, and unboxing null to int would throw. The lookup is
@@ -312,7 +312,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
 					OszczednosciProcentowoDlaWalutAco_Click(OszczednosciProcentowoDlaWalutAco, null);
 					return;
 
-				case KonkretnaAnaliza.StanyWszystkichOszczWCzasieRakHistAnOAco:
+				case KonkretnaAnaliza.StanyWszystkichOszczednosciWCzasie:
 					// The stored kind already asks for all savings, so the single-account step is
 					// skipped. The fallback to the percentage view per currency is the same as in
 					// the case above.
@@ -330,15 +330,15 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
 
                     #region Analizy długów
 
-				case KonkretnaAnaliza.StanySzczegolyDlugiProcWWalAnOAco:
+				case KonkretnaAnaliza.DlugiProcentowoDlaWalut:
 					// Per-currency debt percentages are also the last fallback for both
 					// debts-over-time cases below.
 					DlugiProcentowoDlaWalutAco_Click(DlugiProcentowoDlaWalutAco, null);
 					return;
-                case KonkretnaAnaliza.StanySzczegolyDlugiWEurAnOAco:
+                case KonkretnaAnaliza.DlugiProcentowo:
 					DlugiProcentowoAco_Click(DlugiProcentowoAco, null);
 					return;
-				case KonkretnaAnaliza.StanyDlugowWCzasieRakHistAnOAco:
+				case KonkretnaAnaliza.StanyDluguWCzasie:
 					// This mirrors the savings case. The Tag null check must precede the unboxing
 					// to int, because the "all debts" element carries a null Tag.
 					var itemDlugowWCzasie = ostatniaAnaliza?.IdEncja != null ? StanyDlugowWCzasieAco.Elements.FirstOrDefault(f => f.Tag != null && (int)f.Tag == ostatniaAnaliza.IdEncja.Value) : null;
@@ -360,7 +360,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
 
 					DlugiProcentowoDlaWalutAco_Click(DlugiProcentowoDlaWalutAco, null);
 					return;
-                case KonkretnaAnaliza.StanyWszystkichDlugowWCzasieRakHistAnOAco:
+                case KonkretnaAnaliza.StanyWszystkichDlugowWCzasie:
 					// The single-debt step is skipped because the kind already asks for all debts.
 					// Otherwise this follows the same fallback as the case above.
 					var itemWszystkieDlugowWCzasie2 = StanyDlugowWCzasieAco.Elements.FirstOrDefault(f => f.Tag == null);
@@ -379,28 +379,28 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
 
 				// The income-versus-spending comparisons are started through their own accordion
 				// elements, with null event arguments like the other views.
-				case KonkretnaAnaliza.WPPorownanieCosPrzyNajWyd:
+				case KonkretnaAnaliza.WydatkiVsPrzychodyNaOkres:
 					WPAccordionControlElement_Click(WPAccordionControlElement, null);
 					return;
-		        case KonkretnaAnaliza.WPPorownanieCosPrzyNajWydWlasne:
+		        case KonkretnaAnaliza.WydatkiVsPrzychodyNaOkresPorownanie:
 			        WPPorownanieAccordionControlElement_Click(WPPorownanieAccordionControlElement, null);
 			        return;
-				case KonkretnaAnaliza.WPPorownanieRozniceMiedzyPrzychWyd:
+				case KonkretnaAnaliza.WydatkiVsPrzychodyRoznice:
 					WPRozniceAccordionControlElement_Click(WPRozniceAccordionControlElement, null);
 					return;
-				case KonkretnaAnaliza.WPPorownanieSredniaWydPrzych:
+				case KonkretnaAnaliza.WydatkiVsPrzychodySredniaNaDzien:
 					WPSrednieAccordionControlElement_Click(WPSrednieAccordionControlElement, null);
 					return;
-				case KonkretnaAnaliza.WPPorownanieWykresWydPrzych:
+				case KonkretnaAnaliza.WydatkiVsPrzychodyWykres:
 					WPNaWykresieAccordionControlElement_Click(WPNaWykresieAccordionControlElement, null);
 					return;
-				case KonkretnaAnaliza.WPPorownanieDlaKategoriiCosPrzyNajWyd:
+				case KonkretnaAnaliza.WydatkiVsPrzychodyKategorie:
 					WPDlaKategoriiAccordionControlElement_Click(WPDlaKategoriiAccordionControlElement, null);
 					return;
-				case KonkretnaAnaliza.WPPorownanieDlaPodkategoriiCosPrzyNajWyd:
+				case KonkretnaAnaliza.WydatkiVsPrzychodyPodkategorie:
 					WPDlaPodkategoriiAccordionControlElement_Click(WPDlaPodkategoriiAccordionControlElement, null);
 					return;
-				case KonkretnaAnaliza.WPPorownanieDlaKategoriiPodkategoriiCosPrzyNajWyd:
+				case KonkretnaAnaliza.WydatkiVsPrzychodyKategorieIPodkategorie:
 					WPDlaKategoriePodkategorieAccordionControlElement_Click(WPDlaKategoriePodkategorieAccordionControlElement, null);
 					return;
                         
@@ -410,89 +410,89 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
 
                 // The loan and debt-claim views follow the same pattern: the element is the sender
                 // and the arguments are null.
-                case KonkretnaAnaliza.BilansWierzytelnosci:
+                case KonkretnaAnaliza.WierzytelnosciBilans:
                     bilansWierzytelnosciAccordionControlElement_Click(bilansWierzytelnosciAccordionControlElement, null);
                     return;
-                case KonkretnaAnaliza.CzasTrwaniaPozyczek:
+                case KonkretnaAnaliza.WierzytelnosciCzasTrwaniaPozyczek:
                     czasTrwaniaPozyczekAccordionControlElement_Click(czasTrwaniaPozyczekAccordionControlElement, null);
                     return;
-                case KonkretnaAnaliza.NajwiekszePozyczki:
+                case KonkretnaAnaliza.WierzytelnosciNajwiekszePozyczki:
                     najwiekszePozyczkiAccordionControlElement_Click(najwiekszePozyczkiAccordionControlElement, null);
                     return;
-                case KonkretnaAnaliza.NajwiekszeNiesplaconePozyczki:
+                case KonkretnaAnaliza.WierzytelnosciNajwiekszeNiesplaconePozyczki:
                     najwiekszeNiesplaconePozyczkiAccordionControlElement_Click(najwiekszeNiesplaconePozyczkiAccordionControlElement, null);
                     return;
-                case KonkretnaAnaliza.KtoNajczesciejPozyczaPieniadze:
+                case KonkretnaAnaliza.WierzytelnosciKtoNajczesciejPozycza:
                     ktoNajczesciejPozyczaAccordionControlElement_Click(ktoNajczesciejPozyczaAccordionControlElement, null);
                     return;
                     #endregion
 
                     #region Analizy historier operacji
 
-                case KonkretnaAnaliza.HistOperPorownanie:
+                case KonkretnaAnaliza.DlugiVsOszczednosciNaOkres:
                     DOPorownanieAccordionControlElement_Click(DOPorownanieAccordionControlElement, null);
                     return;
-                case KonkretnaAnaliza.HistOperRozniceWpWyWal:
+                case KonkretnaAnaliza.DlugiVsOszczednosciRoznice:
                     DORozniceAccordionControlElement_Click(DORozniceAccordionControlElement, null);
                     return;
-                case KonkretnaAnaliza.HistOperSrednieCenyWyciagMiesieczne:
+                case KonkretnaAnaliza.DlugiVsOszczednosciSredniaNaDzien:
                     DOSrednieAccordionControlElement_Click(DOSrednieAccordionControlElement, null);
                     return;
-                case KonkretnaAnaliza.HistOperNaWykresieWPiWy:
+                case KonkretnaAnaliza.DlugiVsOszczednosciWykres:
                     DONaWykresieAccordionControlElement_Click(DONaWykresieAccordionControlElement, null);
                     return;
-                case KonkretnaAnaliza.KwotyOperacji:
+                case KonkretnaAnaliza.HistoriaOperacjiKwotyOperacji:
                     KwotyOperacjiAccordionControlElement_Click(KwotyOperacjiAccordionControlElement, null);
                     return;
-                case KonkretnaAnaliza.IloscOperacji:
+                case KonkretnaAnaliza.HistoriaOperacjiIloscOperacji:
                     IlosciOperacjiAccordionControlElement_Click(IlosciOperacjiAccordionControlElement, null);
                     return;
-                case KonkretnaAnaliza.IloscPrzelewow:
+                case KonkretnaAnaliza.HistoriaPrzelewowIloscNaOkresRozliczeniowy:
                     IlosciPrzelewowAccordionControlElement_Click(IlosciPrzelewowAccordionControlElement, null);
                     return;
                     #endregion
 
                     #region Analizy mediów
-                case KonkretnaAnaliza.PradZuzyciePoIlosciNaOkres:
+                case KonkretnaAnaliza.LicznikiPraduZuzycieNaOkres:
                     // The handler name says general usage, but the element passed in is the
                     // per-period quantity element. The handler therefore sees that element as its
                     // sender. The water, gas and heat cases below follow the same pairing.
                     pradZuzycieAccordionControlElement_Click(pradZuzycieNaOkresIloscAccordionControlElement, null);
                     return;
-                case KonkretnaAnaliza.WodaZuzyciePoIlosciNaOkres:
+                case KonkretnaAnaliza.LicznikiWodyZuzycieNaOkres:
                     wodaZuzycieAccordionControlElement_Click(wodaZuzycieNaOkresIloscAccordionControlElement, null);
                     return;
-                case KonkretnaAnaliza.GazZuzyciePoIlosciNaOkres:
+                case KonkretnaAnaliza.LicznikiGazuZuzycieNaOkres:
                     gazZuzycieAccordionControlElement_Click(gazZuzycieNaOkresIloscAccordionControlElement, null);
                     return;
-                case KonkretnaAnaliza.CieploZuzyciePoIlosciNaOkres:
+                case KonkretnaAnaliza.LicznikiCieplaZuzycieNaOkres:
                     cieploZuzycieAccordionControlElement_Click(cieploZuzycieNaOkresIloscAccordionControlElement, null);
                     return;
-                case KonkretnaAnaliza.PradRozniceOdczytow:
+                case KonkretnaAnaliza.LicznikiPraduRozniceOdczytow:
                     pradRozniceOdczytowAccordionControlElement_Click(pradRozniceOdczytowAccordionControlElement, null);
                     return;
-                case KonkretnaAnaliza.WodaRozniceOdczytow:
+                case KonkretnaAnaliza.LicznikiWodyRozniceOdczytow:
                     wodaRozniceOdczytowAccordionControlElement_Click(wodaRozniceOdczytowAccordionControlElement, null);
                     return;
-                case KonkretnaAnaliza.GazRozniceOdczytow:
+                case KonkretnaAnaliza.LicznikiGazuRozniceOdczytow:
                     gazRozniceOdczytowAccordionControlElement_Click(gazRozniceOdczytowAccordionControlElement, null);
                     return;
-                case KonkretnaAnaliza.CieploRozniceOdczytow:
+                case KonkretnaAnaliza.LicznikiCieplaRozniceOdczytow:
                     cieploRozniceOdczytowAccordionControlElement_Click(cieploRozniceOdczytowAccordionControlElement, null);
                     return;
-                case KonkretnaAnaliza.PradZuzycieNaOkresKwota:
+                case KonkretnaAnaliza.LicznikiPraduZuzycieNaOkresKwotowo:
                     pradZuzycieNaOkresKwotaAccordionControlElement_Click(pradZuzycieNaOkresKwotaAccordionControlElement, null);
                     return;
-                case KonkretnaAnaliza.WodaZuzycieNaOkresKwota:
+                case KonkretnaAnaliza.LicznikiWodyZuzycieNaOkresKwotowo:
                     wodaZuzycieNaOkresKwotaAccordionControlElement_Click(wodaZuzycieNaOkresKwotaAccordionControlElement, null);
                     return;
-                case KonkretnaAnaliza.GazZuzycieNaOkresKwota:
+                case KonkretnaAnaliza.LicznikiGazuZuzycieNaOkresKwotowo:
                     gazZuzycieNaOkresKwotaAccordionControlElement_Click(gazZuzycieNaOkresKwotaAccordionControlElement, null);
                     return;
-                case KonkretnaAnaliza.CieploZuzycieNaOkresKwota:
+                case KonkretnaAnaliza.LicznikiCieplaZuzycieNaOkresKwotowo:
                     cieploZuzycieNaOkresKwotaAccordionControlElement_Click(cieploZuzycieNaOkresKwotaAccordionControlElement, null);
                     return;
-                case KonkretnaAnaliza.PradStrefyZuzycieNaOkresIlosc:
+                case KonkretnaAnaliza.LicznikiPraduStrefoweZuzycieNaOkres:
                     pradStrefyZuzycieNaOkresIloscAccordionControlElement_Click(pradStrefyZuzycieNaOkresIloscAccordionControlElement, null);
                     return;
                 #endregion
@@ -501,31 +501,31 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
 
                 // These kinds open an empty custom analysis of the given area. They are reached
                 // only when no saved custom analysis matched the stored id above.
-                case KonkretnaAnaliza.AnalizaDowolneWydatki:
+                case KonkretnaAnaliza.WydatkiDowolnaAnaliza:
 					// Bar button handlers are called with both sender and arguments null. They
 					// must not read either one, unlike the accordion handlers, which receive their
 					// element as the sender.
 					analizaDowolneWydatkiBarButtonItem_ItemClick(null, null);
 					return;
-				case KonkretnaAnaliza.AnalizaDowolnePrzychody:
+				case KonkretnaAnaliza.PrzychodyDowolnaAnaliza:
 					analizaDowolnePrzychodyBarButtonItem_ItemClick(null, null);
 					return;
-				case KonkretnaAnaliza.AnalizaDowolneDlugi:
+				case KonkretnaAnaliza.DlugiDowolnaAnaliza:
 					analizaDowolneDlugiBarButtonItem_ItemClick(null, null);
 					return;
-				case KonkretnaAnaliza.AnalizaDowolneOszczednosci:
+				case KonkretnaAnaliza.OszczednosciDowolnaAnaliza:
 					analizaDowolneOszczednosciBarButtonItem_ItemClick(null, null);
 					return;
-				case KonkretnaAnaliza.AnalizaDowolneWydatkiPrzychody:
+				case KonkretnaAnaliza.WydatkiVsPrzychodyDowolnaAnaliza:
 					analizaDowolneWydatkiVsPrzychodyBarButtonItem_ItemClick(null, null);
 					return;
-                case KonkretnaAnaliza.AnalizaDowolneWierzytelnosci:
+                case KonkretnaAnaliza.WierzytelnosciDowolnaAnaliza:
                     analizaDowolneWierzytelnosciBarButtonItem_ItemClick(null, null);
                     return;
-                case KonkretnaAnaliza.AnalizaDowolneHistorieOperacji:
+                case KonkretnaAnaliza.HistoriaOperacjiDowolnaAnaliza:
                     analizaDowolneHistorieOperacjiBarButtonItem_ItemClick(null, null);
                     return;
-                case KonkretnaAnaliza.AnalizaDowolneHistoriePrzelewow:
+                case KonkretnaAnaliza.HistoriaPrzelewowDowolnaAnaliza:
                     analizaDowolneHistoriePrzelewowBarButtonItem_ItemClick(null, null);
                     return;
 
@@ -533,13 +533,10 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
 
                     #region Analizy aktywów
 
-                // The kind names and the handler names look swapped here. Percentages per currency
-                // open the element named plainly for percentages, and the reverse also holds. The
-                // mapping is left as it stands.
-                case KonkretnaAnaliza.AktywaProcDlaWalut:
+                case KonkretnaAnaliza.AktywaProcentowo:
                     AktywaProcentowoAco_Click(AktywaProcentowoAco, null);
 					return;
-                case KonkretnaAnaliza.AktywaProcNaPodstWalGl:
+                case KonkretnaAnaliza.AktywaProcentowoDlaWalut:
                     AktywaProcentowoDlaWalutAco_Click(AktywaProcentowoDlaWalutAco, null);
 					return;
 

@@ -46,211 +46,211 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
                     // These analyses have no entry of their own in the menu. They stay in the
                     // switch so that they pass quietly and do not fall through to the exception in
                     // the default branch.
-                    case KonkretnaAnaliza.Brak:
-                    case KonkretnaAnaliza.Wydatki:
-                    case KonkretnaAnaliza.Przychody:
-                    case KonkretnaAnaliza.Oszczednosci:
-                    case KonkretnaAnaliza.Dlugi:
-                    case KonkretnaAnaliza.WydatkiPrzychody:
-                    case KonkretnaAnaliza.Operacje:
-                    case KonkretnaAnaliza.Wierzytelnosci:
-                    case KonkretnaAnaliza.PomiaryPradStrefyRozniceOdczytowAco:
-                    case KonkretnaAnaliza.PomiaryPradStrefyZuzycieNaOkresKwotaAco:
-                    case KonkretnaAnaliza.PomiaryPradStrefyZuzycieNaOkresAco:
-                    case KonkretnaAnaliza.Przelewy:
+                    case KonkretnaAnaliza.Nieznana:
+                    case KonkretnaAnaliza.WydatkiDowolnaAnaliza:
+                    case KonkretnaAnaliza.PrzychodyDowolnaAnaliza:
+                    case KonkretnaAnaliza.OszczednosciDowolnaAnaliza:
+                    case KonkretnaAnaliza.DlugiDowolnaAnaliza:
+                    case KonkretnaAnaliza.WydatkiVsPrzychodyDowolnaAnaliza:
+                    case KonkretnaAnaliza.HistoriaOperacjiDowolnaAnaliza:
+                    case KonkretnaAnaliza.WierzytelnosciDowolnaAnaliza:
+                    case KonkretnaAnaliza.LicznikiWodyStrefoweZuzycieNaOkres:
+                    case KonkretnaAnaliza.LicznikiGazuStrefoweZuzycieNaOkres:
+                    case KonkretnaAnaliza.LicznikiCieplaStrefoweZuzycieNaOkres:
+                    case KonkretnaAnaliza.HistoriaPrzelewowDowolnaAnaliza:
                         break;
                     // Every case from here on maps one analysis name to its fixed menu element.
                     // The element names usually match the analysis names, but not always. For
                     // example, BilansWierzytelnosciAco maps to
                     // bilansWierzytelnosciAccordionControlElement, so each pairing has to be
                     // checked on its own.
-                    case KonkretnaAnaliza.WydNaOkresAco:
+                    case KonkretnaAnaliza.WydatkiNaOkres:
                         accordionControl1.SelectElement(WydNaOkresAco);
                         break;
-                    case KonkretnaAnaliza.WydNaOkresMalejacoAco:
+                    case KonkretnaAnaliza.WydatkiNaOkresMalejaco:
                         accordionControl1.SelectElement(WydNaOkresMalejacoAco);
                         break;
-                    case KonkretnaAnaliza.WydNaOkresRosnacoAco:
+                    case KonkretnaAnaliza.WydatkiNaOkresRosnaco:
                         accordionControl1.SelectElement(WydNaOkresRosnacoAco);
                         break;
-                    case KonkretnaAnaliza.WydNaOkresDlaKatAco:
+                    case KonkretnaAnaliza.WydatkiNaOkresDlaKategorii:
                         accordionControl1.SelectElement(WydNaOkresDlaKatAco);
                         break;
-                    case KonkretnaAnaliza.WydNaOkresDlaPodKatAco:
+                    case KonkretnaAnaliza.WydatkiNaOkresDlaPodkategorii:
                         accordionControl1.SelectElement(WydNaOkresDlaPodKatAco);
                         break;
-                    case KonkretnaAnaliza.WydWRokuDlaKatAco:
+                    case KonkretnaAnaliza.WydatkiWRokuDlaKategorii:
                         accordionControl1.SelectElement(WydWRokuDlaKatAco);
                         break;
-                    case KonkretnaAnaliza.WydWRokuDlaPodKatAco:
+                    case KonkretnaAnaliza.WydatkiWRokuDlaPodkategorii:
                         accordionControl1.SelectElement(WydWRokuDlaPodKatAco);
                         break;
-                    case KonkretnaAnaliza.WydPoKatMalejacoAco:
+                    case KonkretnaAnaliza.WydatkiDlaKategorii:
                         accordionControl1.SelectElement(WydPoKatMalejacoAco);
                         break;
-                    case KonkretnaAnaliza.WydPoPodKatMalejacoAco:
+                    case KonkretnaAnaliza.WydatkiDlaPodkategorii:
                         accordionControl1.SelectElement(WydPoPodKatMalejacoAco);
                         break;
-                    case KonkretnaAnaliza.WydDlaKatNaOkresAco:
+                    case KonkretnaAnaliza.WydatkiDlaKategoriiOkres:
                         accordionControl1.SelectElement(WydDlaKatNaOkresAco);
                         break;
-                    case KonkretnaAnaliza.WydDlaPodKatNaOkresAco:
+                    case KonkretnaAnaliza.WydatkiDlaPodkategoriiOkres:
                         accordionControl1.SelectElement(WydDlaPodKatNaOkresAco);
                         break;
-                    case KonkretnaAnaliza.WydUzywKatAco:
+                    case KonkretnaAnaliza.WydatkiUzywalnoscKategorii:
                         accordionControl1.SelectElement(WydUzywKatAco);
                         break;
-                    case KonkretnaAnaliza.WydUzywPodKatAco:
+                    case KonkretnaAnaliza.WydatkiUzywalnoscPodkategorii:
                         accordionControl1.SelectElement(WydUzywPodKatAco);
                         break;
-                    case KonkretnaAnaliza.WydNaCoWydanoKatAco:
+                    case KonkretnaAnaliza.WydatkiNaCoWydanoKategorie:
                         accordionControl1.SelectElement(WydNaCoWydanoKatAco);
                         break;
-                    case KonkretnaAnaliza.WydNaCoWydanoPodKatAco:
+                    case KonkretnaAnaliza.WydatkiNaCoWydanoPodkategorie:
                         accordionControl1.SelectElement(WydNaCoWydanoPodKatAco);
                         break;
-                    case KonkretnaAnaliza.WydNaCoWydanoAco:
+                    case KonkretnaAnaliza.WydatkiNaCoWydanoRazem:
                         accordionControl1.SelectElement(WydNaCoWydanoAco);
                         break;
-                    case KonkretnaAnaliza.WydNaOsobeMalejacoAco:
+                    case KonkretnaAnaliza.WydatkiNaOsobeMalejaco:
                         accordionControl1.SelectElement(WydNaOsobeMalejacoAco);
                         break;
-                    case KonkretnaAnaliza.WydNaOsobeRosnacoAco:
+                    case KonkretnaAnaliza.WydatkiNaOsobeRosnaco:
                         accordionControl1.SelectElement(WydNaOsobeRosnacoAco);
                         break;
-                    case KonkretnaAnaliza.WydPoMiejscachAco:
+                    case KonkretnaAnaliza.WydatkiMiejsce:
                         accordionControl1.SelectElement(WydPoMiejscachAco);
                         break;
-                    case KonkretnaAnaliza.WydPoMiejscachDlaKatAco:
+                    case KonkretnaAnaliza.WydatkiMiejsceDlaKategorii:
                         accordionControl1.SelectElement(WydPoMiejscachDlaKatAco);
                         break;
-                    case KonkretnaAnaliza.WydPoMiejscachDlaPodKatAco:
+                    case KonkretnaAnaliza.WydatkiMiejsceDlaPodkategorii:
                         accordionControl1.SelectElement(WydPoMiejscachDlaPodKatAco);
                         break;
-                    case KonkretnaAnaliza.WydIloscNaDzienAco:
+                    case KonkretnaAnaliza.WydatkiNaDzienTygodniaIlosc:
                         accordionControl1.SelectElement(WydIloscNaDzienAco);
                         break;
-                    case KonkretnaAnaliza.WydKwotaNaDzienAco:
+                    case KonkretnaAnaliza.WydatkiNaDzienTygodniaKwota:
                         accordionControl1.SelectElement(WydKwotaNaDzienAco);
                         break;
-                    case KonkretnaAnaliza.WydNaDzienAco:
+                    case KonkretnaAnaliza.WydatkiNaDzien:
                         accordionControl1.SelectElement(WydNaDzienAco);
                         break;
-                    case KonkretnaAnaliza.WydNaTydzienAco:
+                    case KonkretnaAnaliza.WydatkiNaTydzien:
                         accordionControl1.SelectElement(WydNaTydzienAco);
                         break;
-                    case KonkretnaAnaliza.WydNaMiesiacAco:
+                    case KonkretnaAnaliza.WydatkiNaMiesiac:
                         accordionControl1.SelectElement(WydNaMiesiacAco);
                         break;
-                    case KonkretnaAnaliza.WydNaKwartalAco:
+                    case KonkretnaAnaliza.WydatkiNaKwartal:
                         accordionControl1.SelectElement(WydNaKwartalAco);
                         break;
-                    case KonkretnaAnaliza.WydNaRokAco:
+                    case KonkretnaAnaliza.WydatkiNaRok:
                         accordionControl1.SelectElement(WydNaRokAco);
                         break;
-                    case KonkretnaAnaliza.WydOgraniczeniaDlaKatAco:
+                    case KonkretnaAnaliza.WydatkiOgraniczeniaDlaKategorii:
                         accordionControl1.SelectElement(WydOgraniczeniaDlaKatAco);
                         break;
-                    case KonkretnaAnaliza.WydOgraniczeniaDlaPodKatAco:
+                    case KonkretnaAnaliza.WydatkiOgraniczeniaDlaPodkategorii:
                         accordionControl1.SelectElement(WydOgraniczeniaDlaPodKatAco);
                         break;
-                    case KonkretnaAnaliza.PrzyNaOkresAco:
+                    case KonkretnaAnaliza.PrzychodyNaOkres:
                         accordionControl1.SelectElement(PrzyNaOkresAco);
                         break;
-                    case KonkretnaAnaliza.PrzyNaOkresMalejacoAco:
+                    case KonkretnaAnaliza.PrzychodyNaOkresMalejaco:
                         accordionControl1.SelectElement(PrzyNaOkresMalejacoAco);
                         break;
-                    case KonkretnaAnaliza.PrzyNaOkresRosnacoAco:
+                    case KonkretnaAnaliza.PrzychodyNaOkresRosnaco:
                         accordionControl1.SelectElement(PrzyNaOkresRosnacoAco);
                         break;
-                    case KonkretnaAnaliza.PrzyNaOkresDlaKatAco:
+                    case KonkretnaAnaliza.PrzychodyNaOkresDlaKategorii:
                         accordionControl1.SelectElement(PrzyNaOkresDlaKatAco);
                         break;
-                    case KonkretnaAnaliza.PrzyNaOkresDlaPodKatAco:
+                    case KonkretnaAnaliza.PrzychodyNaOkresDlaPodkategorii:
                         accordionControl1.SelectElement(PrzyNaOkresDlaPodKatAco);
                         break;
-                    case KonkretnaAnaliza.PrzyWRokuDlaKatAco:
+                    case KonkretnaAnaliza.PrzychodyWRokuDlaKategorii:
                         accordionControl1.SelectElement(PrzyWRokuDlaKatAco);
                         break;
-                    case KonkretnaAnaliza.PrzyWRokuDlaPodKatAco:
+                    case KonkretnaAnaliza.PrzychodyWRokuDlaPodkategorii:
                         accordionControl1.SelectElement(PrzyWRokuDlaPodKatAco);
                         break;
-                    case KonkretnaAnaliza.PrzyPoKatMalejacoAco:
+                    case KonkretnaAnaliza.PrzychodyDlaKategorii:
                         accordionControl1.SelectElement(PrzyPoKatMalejacoAco);
                         break;
-                    case KonkretnaAnaliza.PrzyPoPodKatMalejacoAco:
+                    case KonkretnaAnaliza.PrzychodyDlaPodkategorii:
                         accordionControl1.SelectElement(PrzyPoPodKatMalejacoAco);
                         break;
-                    case KonkretnaAnaliza.PrzyDlaKatNaOkresAco:
+                    case KonkretnaAnaliza.PrzychodyDlaKategoriiOkres:
                         accordionControl1.SelectElement(PrzyDlaKatNaOkresAco);
                         break;
-                    case KonkretnaAnaliza.PrzyDlaPodKatNaOkresAco:
+                    case KonkretnaAnaliza.PrzychodyDlaPodkategoriiOkres:
                         accordionControl1.SelectElement(PrzyDlaPodKatNaOkresAco);
                         break;
-                    case KonkretnaAnaliza.PrzyUzywKatAco:
+                    case KonkretnaAnaliza.PrzychodyUzywalnoscKategorii:
                         accordionControl1.SelectElement(PrzyUzywKatAco);
                         break;
-                    case KonkretnaAnaliza.PrzyUzywPodKatAco:
+                    case KonkretnaAnaliza.PrzychodyUzywalnoscPodkategorii:
                         accordionControl1.SelectElement(PrzyUzywPodKatAco);
                         break;
-                    case KonkretnaAnaliza.PrzySkadOtrzymanoKatAco:
+                    case KonkretnaAnaliza.PrzychodySkadOtrzymanoKategorie:
                         accordionControl1.SelectElement(PrzySkadOtrzymanoKatAco);
                         break;
-                    case KonkretnaAnaliza.PrzySkadOtrzymanoPodKatAco:
+                    case KonkretnaAnaliza.PrzychodySkadOtrzymanoPodkategorie:
                         accordionControl1.SelectElement(PrzySkadOtrzymanoPodKatAco);
                         break;
-                    case KonkretnaAnaliza.PrzySkadOtrzymanoAco:
+                    case KonkretnaAnaliza.PrzychodySkadOtrzymanoRazem:
                         accordionControl1.SelectElement(PrzySkadOtrzymanoAco);
                         break;
-                    case KonkretnaAnaliza.PrzychNaOsobeMalejacoAco:
+                    case KonkretnaAnaliza.PrzychodyNaOsobeMalejaca:
                         accordionControl1.SelectElement(PrzychNaOsobeMalejacoAco);
                         break;
-                    case KonkretnaAnaliza.PrzychNaOsobeRosnacoAco:
+                    case KonkretnaAnaliza.PrzychodyNaOsobeRosnaco:
                         accordionControl1.SelectElement(PrzychNaOsobeRosnacoAco);
                         break;
-                    case KonkretnaAnaliza.PrzyPoMiejscachAco:
+                    case KonkretnaAnaliza.PrzychodyMiejsce:
                         accordionControl1.SelectElement(PrzyPoMiejscachAco);
                         break;
-                    case KonkretnaAnaliza.PrzyPoMiejscachDlaKatAco:
+                    case KonkretnaAnaliza.PrzychodyMiejsceDlaKategorii:
                         accordionControl1.SelectElement(PrzyPoMiejscachDlaKatAco);
                         break;
-                    case KonkretnaAnaliza.PrzyPoMiejscachDlaPodKatAco:
+                    case KonkretnaAnaliza.PrzychodyMiejsceDlaPodkategorii:
                         accordionControl1.SelectElement(PrzyPoMiejscachDlaPodKatAco);
                         break;
-                    case KonkretnaAnaliza.PrzyIloscNaDzienAco:
+                    case KonkretnaAnaliza.PrzychodyNaDzienTygodniaIlosc:
                         accordionControl1.SelectElement(PrzyIloscNaDzienAco);
                         break;
-                    case KonkretnaAnaliza.PrzyKwotaNaDzienAco:
+                    case KonkretnaAnaliza.PrzychodyNaDzienTygodniaKwota:
                         accordionControl1.SelectElement(PrzyKwotaNaDzienAco);
                         break;
-                    case KonkretnaAnaliza.PrzyNaRokAco:
+                    case KonkretnaAnaliza.PrzychodyNaRok:
                         accordionControl1.SelectElement(PrzyNaRokAco);
                         break;
-                    case KonkretnaAnaliza.PrzyNaKwartalAco:
+                    case KonkretnaAnaliza.PrzychodyNaKwartal:
                         accordionControl1.SelectElement(PrzyNaKwartalAco);
                         break;
-                    case KonkretnaAnaliza.PrzyNaMiesiacAco:
+                    case KonkretnaAnaliza.PrzychodyNaMiesiac:
                         accordionControl1.SelectElement(PrzyNaMiesiacAco);
                         break;
-                    case KonkretnaAnaliza.PrzyNaTydzienAco:
+                    case KonkretnaAnaliza.PrzychodyNaTydzien:
                         accordionControl1.SelectElement(PrzyNaTydzienAco);
                         break;
-                    case KonkretnaAnaliza.PrzyNaDzienAco:
+                    case KonkretnaAnaliza.PrzychodyNaDzien:
                         accordionControl1.SelectElement(PrzyNaDzienAco);
                         break;
-                    case KonkretnaAnaliza.PrzychodySzacowaneAco:
+                    case KonkretnaAnaliza.PrzychodySzacowane:
                         accordionControl1.SelectElement(PrzychodySzacowaneAco);
                         break;
-                    case KonkretnaAnaliza.OszczednosciProcentowoDlaWalutAco:
+                    case KonkretnaAnaliza.OszczednosciProcentowoDlaWalut:
                         accordionControl1.SelectElement(OszczednosciProcentowoDlaWalutAco);
                         break;
-                    case KonkretnaAnaliza.OszczednosciProcentowoAco:
+                    case KonkretnaAnaliza.OszczednosciProcentowo:
                         accordionControl1.SelectElement(OszczednosciProcentowoAco);
                         break;
                     // Savings balances for one account. The group's child entries carry the
                     // account id in Tag. An untagged child stands for "all accounts", so it is
                     // skipped here by the Tag != null test.
-                    case KonkretnaAnaliza.StanyOszczDlaRachunkuAco:
+                    case KonkretnaAnaliza.StanyOszczednosciWCzasie:
                         {
                             // The cast (int?)f.Tag assumes every non-null Tag in this group holds
                             // a boxed int. Any other type stored in Tag would make this cast
@@ -273,7 +273,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
                     // Savings balances for all accounts together. This is the child of the same
                     // group whose Tag is null. If several children have no Tag, the first one
                     // wins.
-                    case KonkretnaAnaliza.StanyOszczDlaWszystkichKontAco:
+                    case KonkretnaAnaliza.StanyWszystkichOszczednosciWCzasie:
                         {
                             var aco = StanyOszczWCzasieAco.Elements.FirstOrDefault(f => f.Tag == null);
                             if (aco == null)
@@ -283,16 +283,16 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
                                 StanyOszczWCzasieAco.Expanded = true;
                         }
                         break;
-                    case KonkretnaAnaliza.DlugiProcentowoDlaWalutAco:
+                    case KonkretnaAnaliza.DlugiProcentowoDlaWalut:
                         accordionControl1.SelectElement(DlugiProcentowoDlaWalutAco);
                         break;
-                    case KonkretnaAnaliza.DlugiProcentowoAco:
+                    case KonkretnaAnaliza.DlugiProcentowo:
                         accordionControl1.SelectElement(DlugiProcentowoAco);
                         break;
                     // This is the debt counterpart of the per-account savings case. It follows the
                     // same rule: the child's Tag holds the account id as an int, and the group is
                     // expanded only when a match is found.
-                    case KonkretnaAnaliza.StanyDlugowDlaRachunkuAco:
+                    case KonkretnaAnaliza.StanyDluguWCzasie:
                         {
                             var aco = (id.HasValue) ? (StanyDlugowWCzasieAco.Elements.FirstOrDefault(f => f.Tag != null && (int?)f.Tag == id.Value)) : null;
                             if (aco == null)
@@ -304,7 +304,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
                         break;
                     // This is the debt counterpart of the all-accounts savings case. It picks the
                     // first child of the debt group that has no Tag.
-                    case KonkretnaAnaliza.StanyDlugowDlaWszystkichKontAco:
+                    case KonkretnaAnaliza.StanyWszystkichDlugowWCzasie:
                         {
                             var aco = StanyDlugowWCzasieAco.Elements.FirstOrDefault(f => f.Tag == null);
                             if (aco == null)
@@ -316,64 +316,64 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
                         break;
                     // WP and DO entries are selected directly. Their analysis names and element
                     // names are the same, apart from the AccordionControlElement suffix.
-                    case KonkretnaAnaliza.WPAccordionControlElement:
+                    case KonkretnaAnaliza.WydatkiVsPrzychodyNaOkres:
                         accordionControl1.SelectElement(WPAccordionControlElement);
                         break;
-                    case KonkretnaAnaliza.WPPorownanieAccordionControlElement:
+                    case KonkretnaAnaliza.WydatkiVsPrzychodyNaOkresPorownanie:
                         accordionControl1.SelectElement(WPPorownanieAccordionControlElement);
                         break;
-                    case KonkretnaAnaliza.WPRozniceAccordionControlElement:
+                    case KonkretnaAnaliza.WydatkiVsPrzychodyRoznice:
                         accordionControl1.SelectElement(WPRozniceAccordionControlElement);
                         break;
-                    case KonkretnaAnaliza.WPSrednieAccordionControlElement:
+                    case KonkretnaAnaliza.WydatkiVsPrzychodySredniaNaDzien:
                         accordionControl1.SelectElement(WPSrednieAccordionControlElement);
                         break;
-                    case KonkretnaAnaliza.WPNaWykresieAccordionControlElement:
+                    case KonkretnaAnaliza.WydatkiVsPrzychodyWykres:
                         accordionControl1.SelectElement(WPNaWykresieAccordionControlElement);
                         break;
-                    case KonkretnaAnaliza.WPDlaKategoriiAccordionControlElement:
+                    case KonkretnaAnaliza.WydatkiVsPrzychodyKategorie:
                         accordionControl1.SelectElement(WPDlaKategoriiAccordionControlElement);
                         break;
-                    case KonkretnaAnaliza.WPDlaPodkategoriiAccordionControlElement:
+                    case KonkretnaAnaliza.WydatkiVsPrzychodyPodkategorie:
                         accordionControl1.SelectElement(WPDlaPodkategoriiAccordionControlElement);
                         break;
-                    case KonkretnaAnaliza.WPDlaKategoriePodkategorieAccordionControlElement:
+                    case KonkretnaAnaliza.WydatkiVsPrzychodyKategorieIPodkategorie:
                         accordionControl1.SelectElement(WPDlaKategoriePodkategorieAccordionControlElement);
                         break;
-                    case KonkretnaAnaliza.BilansWierzytelnosciAco:
+                    case KonkretnaAnaliza.WierzytelnosciBilans:
                         accordionControl1.SelectElement(bilansWierzytelnosciAccordionControlElement);
                         break;
-                    case KonkretnaAnaliza.CzasTrwaniaPozyczekAco:
+                    case KonkretnaAnaliza.WierzytelnosciCzasTrwaniaPozyczek:
                         accordionControl1.SelectElement(czasTrwaniaPozyczekAccordionControlElement);
                         break;
-                    case KonkretnaAnaliza.NajwiekszePozyczkiAco:
+                    case KonkretnaAnaliza.WierzytelnosciNajwiekszePozyczki:
                         accordionControl1.SelectElement(najwiekszePozyczkiAccordionControlElement);
                         break;
-                    case KonkretnaAnaliza.NajwiekszeNiesplaconePozyczkiAco:
+                    case KonkretnaAnaliza.WierzytelnosciNajwiekszeNiesplaconePozyczki:
                         accordionControl1.SelectElement(najwiekszeNiesplaconePozyczkiAccordionControlElement);
                         break;
-                    case KonkretnaAnaliza.KtoNajczesciejPozyczaAco:
+                    case KonkretnaAnaliza.WierzytelnosciKtoNajczesciejPozycza:
                         accordionControl1.SelectElement(ktoNajczesciejPozyczaAccordionControlElement);
                         break;
-                    case KonkretnaAnaliza.DOPorownanieAccordionControlElement:
+                    case KonkretnaAnaliza.DlugiVsOszczednosciNaOkres:
                         accordionControl1.SelectElement(DOPorownanieAccordionControlElement);
                         break;
-                    case KonkretnaAnaliza.DORozniceAccordionControlElement:
+                    case KonkretnaAnaliza.DlugiVsOszczednosciRoznice:
                         accordionControl1.SelectElement(DORozniceAccordionControlElement);
                         break;
-                    case KonkretnaAnaliza.DOSrednieAccordionControlElement:
+                    case KonkretnaAnaliza.DlugiVsOszczednosciSredniaNaDzien:
                         accordionControl1.SelectElement(DOSrednieAccordionControlElement);
                         break;
-                    case KonkretnaAnaliza.DONaWykresieAccordionControlElement:
+                    case KonkretnaAnaliza.DlugiVsOszczednosciWykres:
                         accordionControl1.SelectElement(DONaWykresieAccordionControlElement);
                         break;
-                    case KonkretnaAnaliza.KwotyOperacjiAco:
+                    case KonkretnaAnaliza.HistoriaOperacjiKwotyOperacji:
                         accordionControl1.SelectElement(KwotyOperacjiAccordionControlElement);
                         break;
-                    case KonkretnaAnaliza.IlosciOperacjiAco:
+                    case KonkretnaAnaliza.HistoriaOperacjiIloscOperacji:
                         accordionControl1.SelectElement(IlosciOperacjiAccordionControlElement);
                         break;
-                    case KonkretnaAnaliza.IlosciPrzelewowAco:
+                    case KonkretnaAnaliza.HistoriaPrzelewowIloscNaOkresRozliczeniowy:
                         accordionControl1.SelectElement(IlosciPrzelewowAccordionControlElement);
                         break;
                     // The meter-reading cases point to lower-case, per-medium fields. Electricity,
@@ -381,49 +381,49 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
                     // for the reading differences and for the cost. Only the electricity-zone
                     // usage amount has an entry; the other zone variants are listed earlier as
                     // having none.
-                    case KonkretnaAnaliza.PomiaryPradZuzycieNaOkresAco:
+                    case KonkretnaAnaliza.LicznikiPraduZuzycieNaOkres:
                         accordionControl1.SelectElement(pradZuzycieNaOkresIloscAccordionControlElement);
                         break;
-                    case KonkretnaAnaliza.PomiaryWodaZuzycieNaOkresAco:
+                    case KonkretnaAnaliza.LicznikiWodyZuzycieNaOkres:
                         accordionControl1.SelectElement(wodaZuzycieNaOkresIloscAccordionControlElement);
                         break;
-                    case KonkretnaAnaliza.PomiaryGazZuzycieNaOkresAco:
+                    case KonkretnaAnaliza.LicznikiGazuZuzycieNaOkres:
                         accordionControl1.SelectElement(gazZuzycieNaOkresIloscAccordionControlElement);
                         break;
-                    case KonkretnaAnaliza.PomiaryCieploZuzycieNaOkresAco:
+                    case KonkretnaAnaliza.LicznikiCieplaZuzycieNaOkres:
                         accordionControl1.SelectElement(cieploZuzycieNaOkresIloscAccordionControlElement);
                         break;
-                    case KonkretnaAnaliza.PomiaryPradRozniceOdczytowAco:
+                    case KonkretnaAnaliza.LicznikiPraduRozniceOdczytow:
                         accordionControl1.SelectElement(pradRozniceOdczytowAccordionControlElement);
                         break;
-                    case KonkretnaAnaliza.PomiaryWodaRozniceOdczytowAco:
+                    case KonkretnaAnaliza.LicznikiWodyRozniceOdczytow:
                         accordionControl1.SelectElement(wodaRozniceOdczytowAccordionControlElement);
                         break;
-                    case KonkretnaAnaliza.PomiaryGazRozniceOdczytowAco:
+                    case KonkretnaAnaliza.LicznikiGazuRozniceOdczytow:
                         accordionControl1.SelectElement(gazRozniceOdczytowAccordionControlElement);
                         break;
-                    case KonkretnaAnaliza.PomiaryCieploRozniceOdczytowAco:
+                    case KonkretnaAnaliza.LicznikiCieplaRozniceOdczytow:
                         accordionControl1.SelectElement(cieploRozniceOdczytowAccordionControlElement);
                         break;
-                    case KonkretnaAnaliza.PomiaryPradZuzycieNaOkresKwotaAco:
+                    case KonkretnaAnaliza.LicznikiPraduZuzycieNaOkresKwotowo:
                         accordionControl1.SelectElement(pradZuzycieNaOkresKwotaAccordionControlElement);
                         break;
-                    case KonkretnaAnaliza.PomiaryWodaZuzycieNaOkresKwotaAco:
+                    case KonkretnaAnaliza.LicznikiWodyZuzycieNaOkresKwotowo:
                         accordionControl1.SelectElement(wodaZuzycieNaOkresKwotaAccordionControlElement);
                         break;
-                    case KonkretnaAnaliza.PomiaryGazZuzycieNaOkresKwotaAco:
+                    case KonkretnaAnaliza.LicznikiGazuZuzycieNaOkresKwotowo:
                         accordionControl1.SelectElement(gazZuzycieNaOkresKwotaAccordionControlElement);
                         break;
-                    case KonkretnaAnaliza.PomiaryCieploZuzycieNaOkresKwotaAco:
+                    case KonkretnaAnaliza.LicznikiCieplaZuzycieNaOkresKwotowo:
                         accordionControl1.SelectElement(cieploZuzycieNaOkresKwotaAccordionControlElement);
                         break;
-                    case KonkretnaAnaliza.PomiaryPradStrefyZuzycieNaOkresIloscAco:
+                    case KonkretnaAnaliza.LicznikiPraduStrefoweZuzycieNaOkres:
                         accordionControl1.SelectElement(pradStrefyZuzycieNaOkresIloscAccordionControlElement);
                         break;
-                    case KonkretnaAnaliza.AktywaProcentowoAco:
+                    case KonkretnaAnaliza.AktywaProcentowo:
                         accordionControl1.SelectElement(AktywaProcentowoAco);
                         break;
-                    case KonkretnaAnaliza.AktywaProcentowoDlaWalutAco:
+                    case KonkretnaAnaliza.AktywaProcentowoDlaWalut:
                         accordionControl1.SelectElement(AktywaProcentowoDlaWalutAco);
                         break;
                     // Names are compared as values, so an analysis name that no case covers ends

@@ -134,8 +134,8 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
         /// </summary>
         private List<vOszczednosc> przygotujOszczednosciDoAnalizy(List<vOszczednosc> oszczednosci)
         {
-            if (KonkretnaAnaliza == KonkretnaAnaliza.Skladniki_dzialu_Wszystkie_oszczednosci_konkretny_dzien
-                || KonkretnaAnaliza == KonkretnaAnaliza.Skladniki_dzialu_Wszystkie_oszczednosci_w_czasie)
+            if (KonkretnaAnaliza == KonkretnaAnaliza.OszczednosciProcentowo
+                || KonkretnaAnaliza == KonkretnaAnaliza.StanyWszystkichOszczednosciWCzasie)
             {
                 List<vOszczednosc> wynik = new List<vOszczednosc>();
 
@@ -178,8 +178,8 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
         /// </summary>
         private List<vDlug> przygotujDlugiDoAnalizy(List<vDlug> dlugi)
         {
-            if (KonkretnaAnaliza == KonkretnaAnaliza.Skladniki_dzialu_Wszystkie_dlugi_konkretny_dzien
-                || KonkretnaAnaliza == KonkretnaAnaliza.Skladniki_dzialu_Wszystkie_dlugi_w_czasie)
+            if (KonkretnaAnaliza == KonkretnaAnaliza.DlugiProcentowo
+                || KonkretnaAnaliza == KonkretnaAnaliza.StanyWszystkichDlugowWCzasie)
             {
                 List<vDlug> wynik = new List<vDlug>();
 
