@@ -232,14 +232,14 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
 
             //Jeżeli wybrano to, abyśmy sprawdzili jak to wygląda z "Moją prognozą", to wtedy nie pokazaujemy Ekstra opcji w menu,
             //tzn ukrywamy te, które pokazywały się w pełnej wersji.
-            if ( _wybranyRodzajDoAnalizy == RodzajDanychDoAnalizy.Prognozowane )
+            if ( _wybranyRodzajDoAnalizy == RodzajDanychDoAnalizy.WybraneDoAnalizy )
             {
                 // In forecast mode only the element for the current type stays visible.
                 // Wierzytelnosci and Inwestycje share one element. Any other type leaves
                 // visibility as set above.
                 switch ( typAnalizy )
                 {
-                    case TypAnalizy.Wydatki:
+                    case TypAnalizy.Wydatek:
                         this.WydatkiAccordionControlElement.Visible = true;
                         this.PrzychodyAccordionControlElement.Visible = false;
                         this.OszczednosciAccordionControlElement.Visible = false;
@@ -252,7 +252,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
                         this.nieruchomosciAccordionControlElement.Visible = false;
                         this.AktywaAccordionControlElement.Visible = false;
                         break;
-                    case TypAnalizy.Przychody:
+                    case TypAnalizy.Przychod:
                         this.WydatkiAccordionControlElement.Visible = false;
                         this.PrzychodyAccordionControlElement.Visible = true;
                         this.OszczednosciAccordionControlElement.Visible = false;
@@ -278,7 +278,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
                         this.nieruchomosciAccordionControlElement.Visible = false;
                         this.AktywaAccordionControlElement.Visible = false;
                         break;
-                    case TypAnalizy.Dlugi:
+                    case TypAnalizy.Dlug:
                         this.WydatkiAccordionControlElement.Visible = false;
                         this.PrzychodyAccordionControlElement.Visible = false;
                         this.OszczednosciAccordionControlElement.Visible = false;
@@ -304,8 +304,8 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
                         this.nieruchomosciAccordionControlElement.Visible = false;
                         this.AktywaAccordionControlElement.Visible = true;
                         break;
-                    case TypAnalizy.Wierzytelnosci:
-                    case TypAnalizy.Inwestycje:
+                    case TypAnalizy.Wierzytelnosc:
+                    case TypAnalizy.WierzytelnoscNiesplacona:
                         this.WydatkiAccordionControlElement.Visible = false;
                         this.PrzychodyAccordionControlElement.Visible = false;
                         this.OszczednosciAccordionControlElement.Visible = false;
@@ -332,12 +332,12 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
                 {
                     // Missing settings or module manager count as a module not being present, so
                     // the related elements stay hidden.
-                    bool czyJestJestModulDlugi = Program.Ustawienia != null && Program.Ustawienia.ManagerModulow != null ? Program.Ustawienia.ManagerModulow[ModulWProgramie.Dlugi] : false;
+                    bool czyJestJestModulDlugi = Program.Ustawienia != null && Program.Ustawienia.ManagerModulow != null ? Program.Ustawienia.ManagerModulow[ModulWProgramie.EwidencjaDlugow] : false;
                     bool czyJestJestModulHistOperacji = Program.Ustawienia != null && Program.Ustawienia.ManagerModulow != null ? Program.Ustawienia.ManagerModulow[ModulWProgramie.HistoriaOperacji] : false;
-                    bool czyJestJestModulWierzytelnosci = Program.Ustawienia != null && Program.Ustawienia.ManagerModulow != null ? Program.Ustawienia.ManagerModulow[ModulWProgramie.WierzytelnosciIInwestycje] : false;
+                    bool czyJestJestModulWierzytelnosci = Program.Ustawienia != null && Program.Ustawienia.ManagerModulow != null ? Program.Ustawienia.ManagerModulow[ModulWProgramie.Wierzytelnosci] : false;
                     bool czyJestJestModulNieruchomosci = Program.Ustawienia != null && Program.Ustawienia.ManagerModulow != null ? Program.Ustawienia.ManagerModulow[ModulWProgramie.Nieruchomosci] : false;
                     bool czyJestJestModulAktywa = Program.Ustawienia != null && Program.Ustawienia.ManagerModulow != null ? Program.Ustawienia.ManagerModulow[ModulWProgramie.Aktywa] : false;
-                    bool czyJestJestModulAktywaLubRejestrPostepu = Program.Ustawienia != null && Program.Ustawienia.ManagerModulow != null ? Program.Ustawienia.ManagerModulow[ModulWProgramie.Inwestycje] || Program.Ustawienia.ManagerModulow[ModulWProgramie.RejestrPostepu] : false;
+                    bool czyJestJestModulAktywaLubRejestrPostepu = Program.Ustawienia != null && Program.Ustawienia.ManagerModulow != null ? Program.Ustawienia.ManagerModulow[ModulWProgramie.PrzelewyMiedzyOszczednosciami] || Program.Ustawienia.ManagerModulow[ModulWProgramie.PrzelewyMiedzyDlugami] : false;
 
                     this.WydatkiAccordionControlElement.Visible = true;
                     this.PrzychodyAccordionControlElement.Visible = true;
@@ -402,12 +402,12 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
 
             // These lookups do not check Program.Ustawienia or ManagerModulow for null, unlike the
             // accordion code. Both must already be set before any fields are added.
-            bool czyMojePrzychody           = Program.Ustawienia.ManagerModulow[ModulWProgramie.PrzychodyOgolne];
-            bool czyMojeWydatki             = Program.Ustawienia.ManagerModulow[ModulWProgramie.WydatkiOgolne];
-            bool czyMojeZakupy              = Program.Ustawienia.ManagerModulow[ModulWProgramie.ZakupyOgolne];
-            bool czyMojeWplywy              = Program.Ustawienia.ManagerModulow[ModulWProgramie.WplywyOgolne];
-            bool czyModulDlugi              = Program.Ustawienia.ManagerModulow[ModulWProgramie.Dlugi];
-            bool czyModulWierzytelnosci     = Program.Ustawienia.ManagerModulow[ModulWProgramie.WierzytelnosciIInwestycje];
+            bool czyMojePrzychody           = Program.Ustawienia.ManagerModulow[ModulWProgramie.EwidencjaPrzychodow];
+            bool czyMojeWydatki             = Program.Ustawienia.ManagerModulow[ModulWProgramie.EwidencjaWydatkow];
+            bool czyMojeZakupy              = Program.Ustawienia.ManagerModulow[ModulWProgramie.MiejscaWydatkow];
+            bool czyMojeWplywy              = Program.Ustawienia.ManagerModulow[ModulWProgramie.MiejscaPrzychodow];
+            bool czyModulDlugi              = Program.Ustawienia.ManagerModulow[ModulWProgramie.EwidencjaDlugow];
+            bool czyModulWierzytelnosci     = Program.Ustawienia.ManagerModulow[ModulWProgramie.Wierzytelnosci];
             bool czyRozszerzoneAnalizy      = Program.Ustawienia.ManagerModulow[ModulWProgramie.RozszerzoneAnalizy];
 
             // Each field passes through a chain of filters, and all of them must hold. User
