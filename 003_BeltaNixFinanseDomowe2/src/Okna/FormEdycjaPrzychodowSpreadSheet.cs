@@ -212,8 +212,8 @@ namespace BeltaNix.FinanseDomowe2.Okna
                                 // number used for the letter. indexKolumny is now the record count
                                 // plus one. For example, 3 records in column index 2 give the
                                 // range C2:C4, checked against data!C1:C{list length}.
-                                DataValidation dataValidation = worksheet.DataValidations.Add(worksheet[$"{(indexWiersza + 1).NumerNaNazweKolumny()}2:{(indexWiersza + 1).NumerNaNazweKolumny()}{indexKolumny}"], DataValidationType.List,
-                                    ValueObject.FromRange(worksheetWalidator[$"{(indexWiersza + 1).NumerNaNazweKolumny()}1:{(indexWiersza + 1).NumerNaNazweKolumny()}{daneDoWalidatora.Length}"].GetRangeWithAbsoluteReference()));
+                                DataValidation dataValidation = worksheet.DataValidations.Add(worksheet[$"{Konwersje.NumerNaNazweKolumny(indexWiersza + 1)}2:{Konwersje.NumerNaNazweKolumny(indexWiersza + 1)}{indexKolumny}"], DataValidationType.List,
+                                    ValueObject.FromRange(worksheetWalidator[$"{Konwersje.NumerNaNazweKolumny(indexWiersza + 1)}1:{Konwersje.NumerNaNazweKolumny(indexWiersza + 1)}{daneDoWalidatora.Length}"].GetRangeWithAbsoluteReference()));
 
                                 dataValidation.ErrorTitle = t("Błąd");
                                 dataValidation.ErrorMessage = t("Wybrana wartość nie jest prawidłowa, wybierz wartość z listy.");
