@@ -14,7 +14,7 @@ using DralaVel.FinanseDomowe2.DAL.Encje.KlasyBazowe;
 using DralaVel.FinanseDomowe2.MVP.Models;
 using DralaVel.FinanseDomowe2.MVP.Presenters;
 using DralaVel.FinanseDomowe2.MVP.Views;
-using DralaVel.FinanseDomowe2.Tlumaczenia;
+using static DralaVel.FinanseDomowe2.Tlumaczenia;
 using DralaVel.Wspolne;
 
 namespace BeltaNix.FinanseDomowe2.Okna

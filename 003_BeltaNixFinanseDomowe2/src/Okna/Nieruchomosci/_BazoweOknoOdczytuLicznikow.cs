@@ -76,19 +76,19 @@ namespace BeltaNix.FinanseDomowe2.Okna.Nieruchomosci
                     {
                         switch (TypLicznika)
                         {
-                            case TypLicznika.woda:
+                            case TypLicznika.Woda:
                                 Text = t("Dodaj odczyt wodomierza");
                                 group_Zawartosc.Text = t("Nowy odczyt wodomierza");
                                 break;
-                            case TypLicznika.prad:
+                            case TypLicznika.Prad:
                                 Text = t("Dodaj odczyt licznika prądu");
                                 group_Zawartosc.Text = t("Nowy odczyt licznika prądu");
                                 break;
-                            case TypLicznika.gaz:
+                            case TypLicznika.Gaz:
                                 Text = t("Dodaj odczyt gazomierza");
                                 group_Zawartosc.Text = t("Nowy odczyt gazomierza");
                                 break;
-                            case TypLicznika.cieplo:
+                            case TypLicznika.Cieplo:
                                 Text = t("Dodaj odczyt ciepłomierza");
                                 group_Zawartosc.Text = t("Nowy odczyt ciepłomierza");
                                 break;
@@ -102,19 +102,19 @@ namespace BeltaNix.FinanseDomowe2.Okna.Nieruchomosci
                     {
                         switch (TypLicznika)
                         {
-                            case TypLicznika.woda:
+                            case TypLicznika.Woda:
                                 Text = t("Edytuj odczyt wodomierza");
                                 group_Zawartosc.Text = t("Zmień odczyt wodomierza");
                                 break;
-                            case TypLicznika.prad:
+                            case TypLicznika.Prad:
                                 Text = t("Edytuj odczyt licznika prądu");
                                 group_Zawartosc.Text = t("Zmień odczyt licznika prądu");
                                 break;
-                            case TypLicznika.gaz:
+                            case TypLicznika.Gaz:
                                 Text = t("Edytuj odczyt gazomierza");
                                 group_Zawartosc.Text = t("Zmień odczyt gazomierza");
                                 break;
-                            case TypLicznika.cieplo:
+                            case TypLicznika.Cieplo:
                                 Text = t("Edytuj odczyt ciepłomierza");
                                 group_Zawartosc.Text = t("Zmień odczyt ciepłomierza");
                                 break;
