@@ -336,14 +336,14 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
 			int? idEncja = null;
 			// An id is found only when the parameters are a currency decorator wrapping a savings
 			// decorator, or a debt decorator for the debt analysis; any other shape gives null.
-			if (parametry.NazwaAnalizy == TypAnalizy._BilanseBilansWynikuNaOszczednosci)
+			if (parametry.NazwaAnalizy == KonkretnaAnaliza.StanyOszczednosciWCzasie)
 			{
 				if (parametry is WalutaDekorator &&
 					 (parametry as WalutaDekorator).BazoweParametry != null &&
 					 (parametry as WalutaDekorator).BazoweParametry is OszczednoscDekorator)
 					idEncja = ((parametry as WalutaDekorator).BazoweParametry as OszczednoscDekorator).IdOszczednosc;
 			}
-			else if (parametry.NazwaAnalizy == TypAnalizy._BilansWynikuNaDlugi)
+			else if (parametry.NazwaAnalizy == KonkretnaAnaliza.StanyDluguWCzasie)
 			{
 				if (parametry is WalutaDekorator &&
 					 (parametry as WalutaDekorator).BazoweParametry != null &&

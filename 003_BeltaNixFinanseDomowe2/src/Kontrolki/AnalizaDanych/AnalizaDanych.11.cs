@@ -55,10 +55,10 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
                 pole.UkryjPole = !pgField.Visible;
                 pole.SzerokoscPola = pgField.Width;
                 pole.Caption = pgField.Caption;
-                pole.Agregacja = pgField.SummaryType;
+                pole.Agregacja = (DralaVel.FinanseDomowe2.Wyliczenia.Analiza.DXPivotSummaryType)pgField.SummaryType;
                 pole.PokazWartosci = pgField.Options.ShowValues;
-                pole.Sortowanie = pgField.SortOrder;
-                pole.Grupa = pgField.GroupInterval;
+                pole.Sortowanie = (DralaVel.FinanseDomowe2.Wyliczenia.Analiza.DXPivotSortOrder)pgField.SortOrder;
+                pole.Grupa = (DralaVel.FinanseDomowe2.Wyliczenia.Analiza.DXPivotGroupInterval)pgField.GroupInterval;
                 pole.AreaIndex = pgField.AreaIndex;
 
                 // A field in any area other than these four is removed from Wiersze and not added

@@ -12,7 +12,6 @@ using DevExpress.XtraBars.Navigation;
 
 namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
 {
-    [ToolboxItem(true)]
     public partial class AnalizaDanych : BazowaKontrolkaZTlumaczem
     {
         #region Metody

@@ -149,7 +149,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
         {
             if (_parametry != null)
             {
-                analizaChartControl.SeriesTemplate.ChangeView(_parametry.DomyslnyWykres);
+                analizaChartControl.SeriesTemplate.ChangeView((ViewType)_parametry.DomyslnyWykres);
                 this.zadaniaDoWykonaniaPoZmianieTypuWykresu(_parametry);
 
                 // The chart is bound to the pivot grid only after the view and label patterns are

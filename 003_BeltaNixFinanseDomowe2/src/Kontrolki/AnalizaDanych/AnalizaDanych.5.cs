@@ -141,7 +141,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
                 // layouts always hide the menu. A null parameter set leaves the layout unchanged.
                 switch ( _parametry.Widok )
                 {
-                    case WidokOknaAnalizy.WidokPoziomy:
+                    case WidokOknaAnalizy.Poziomo:
                         this._widokPoziomy();
 
                         this.ukryjBoczneMenuBarButtonItem.Enabled = true;
@@ -151,7 +151,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
                             this.pokazBoczneMenu();
                         }
                         break;
-                    case WidokOknaAnalizy.WidokPionowy:
+                    case WidokOknaAnalizy.Pionowo:
                         this._widokPionowy();
 
                         this.ukryjBoczneMenuBarButtonItem.Enabled = true;
@@ -467,15 +467,15 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
                     {
                         ( fieldKtore as DevExpress.XtraPivotGrid.PivotGridFieldBase ).Caption = t( pole.Caption );
                     }
-                    ( fieldKtore as DevExpress.XtraPivotGrid.PivotGridFieldBase ).SummaryType = pole.Agregacja;
-                    ( fieldKtore as DevExpress.XtraPivotGrid.PivotGridFieldBase ).SortOrder = pole.Sortowanie;
+                    ( fieldKtore as DevExpress.XtraPivotGrid.PivotGridFieldBase ).SummaryType = (DevExpress.Data.PivotGrid.PivotSummaryType)pole.Agregacja;
+                    ( fieldKtore as DevExpress.XtraPivotGrid.PivotGridFieldBase ).SortOrder = (DevExpress.XtraPivotGrid.PivotSortOrder)pole.Sortowanie;
                     fieldKtore.Options.ShowValues = pole.PokazWartosci;
                     // A grouped field goes into Groups before it is added to Fields, and only
                     // after its GroupInterval is set.
-                    if ( pole.Grupa != DXPivotGroupInterval.NoGroup )
+                    if ( pole.Grupa != DXPivotGroupInterval.Default )
                     {
                         // Wymóg: Dla każdego grupowania trzeba ustawić dodatkowo najpierw odpowiednią metodę Group Interval, a potem dopiero dodać pole do dla pivot grid.
-                        ( fieldKtore as DevExpress.XtraPivotGrid.PivotGridFieldBase ).GroupInterval = pole.Grupa;
+                        ( fieldKtore as DevExpress.XtraPivotGrid.PivotGridFieldBase ).GroupInterval = (DevExpress.XtraPivotGrid.PivotGroupInterval)pole.Grupa;
                         this.analizaPivotGridControl.Groups.Add( fieldKtore );
                     }
                     //Bardzo ważne (wymagające dużo czasu) warunki dodania indeksu obszaru stworzenia pola z opcją dowolna analiza

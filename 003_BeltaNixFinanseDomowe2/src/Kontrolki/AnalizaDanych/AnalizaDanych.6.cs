@@ -598,11 +598,11 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
                         _kolekcjeDanych.ZatrzymajPowiadomienia();
                         ChartControl.BeginInit();
                         analizaPivotGridControl.BeginUpdate();
-                        using (var f = new FormWyborGrupowaniaDanych(t(e.Field.Caption), e.Field.SummaryType))
+                        using (var f = new FormWyborGrupowaniaDanych(t(e.Field.Caption), (DralaVel.FinanseDomowe2.Wyliczenia.Analiza.DXPivotSummaryType)e.Field.SummaryType))
                         {
                             if (f.ShowDialog(this) == DialogResult.OK)
                             {
-                                e.Field.SummaryType = f.WybranaFunkcja.Typ;
+                                e.Field.SummaryType = (DevExpress.Data.PivotGrid.PivotSummaryType)f.WybranaFunkcja.Typ;
                                 e.Field.Caption = f.NazwaPola;
 
                                 // Currency formatting is used only for fields whose name starts

@@ -119,7 +119,6 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
         #endregion
 
         #region Kontrolki
-        private IContainer components;
         private SplitContainerControl splitContainerControl1;
         private AccordionControl accordionControl1;
         private AccordionControlElement WydatkiAccordionControlElement;

@@ -107,7 +107,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
                             // charting, in every branch.
                             return uzupelnijNazwyOkresowDlaWierzytelnosci(Kolekcje?.ZwrocWierzytelnosciWszystkie());
                         case TypAnalizy.WierzytelnoscNiesplacona:
-                            // Only receivables not yet returned (no DataOddania) and not cancelled
+                            // Only receivables not yet returned (no DataOddania) and not marked returned
                             // are kept. The filter runs before the period names are filled in, so
                             // excluded rows never get them. If the source list is null, the whole
                             // argument is null.
@@ -115,7 +115,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
                                 uzupelnijNazwyOkresowDlaWierzytelnosci
                                 (
                                     Kolekcje?.ZwrocWierzytelnosciWszystkie()?
-                                    .Where(w => !w.DataOddania.HasValue && w.Status != StatusWierzytelnosci.Anulowana)
+                                    .Where(w => !w.DataOddania.HasValue && w.Status != StatusWierzytelnosci.Oddana)
                                     .ToList()
                                 );
                         case TypAnalizy.WydatekDlaOgraniczenPoKategorii:
@@ -229,7 +229,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
                                 uzupelnijNazwyOkresowDlaWierzytelnosci
                                 (
                                     Kolekcje?.ZwrocWierzytelnosciWyswietlane()?
-                                    .Where(w => !w.DataOddania.HasValue && w.Status != StatusWierzytelnosci.Anulowana)
+                                    .Where(w => !w.DataOddania.HasValue && w.Status != StatusWierzytelnosci.Oddana)
                                     .ToList()
                                 );
                         case TypAnalizy.WydatekDlaOgraniczenPoKategorii:
@@ -334,7 +334,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
                                 uzupelnijNazwyOkresowDlaWierzytelnosci
                                 (
                                     Kolekcje?.ZwrocWierzytelnosciWybrane()
-                                    .Where(w => !w.DataOddania.HasValue && w.Status != StatusWierzytelnosci.Anulowana)
+                                    .Where(w => !w.DataOddania.HasValue && w.Status != StatusWierzytelnosci.Oddana)
                                     .ToList()
                                 );
                         case TypAnalizy.WydatekDlaOgraniczenPoKategorii:

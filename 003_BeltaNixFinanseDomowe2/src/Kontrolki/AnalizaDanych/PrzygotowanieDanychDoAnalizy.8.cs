@@ -134,8 +134,8 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
         /// </summary>
         private List<vOszczednosc> przygotujOszczednosciDoAnalizy(List<vOszczednosc> oszczednosci)
         {
-            if (KonkretnaAnaliza == KonkretnaAnaliza.OszczednosciProcentowo
-                || KonkretnaAnaliza == KonkretnaAnaliza.StanyWszystkichOszczednosciWCzasie)
+            if (KonkretnaAnaliza == DralaVel.FinanseDomowe2.KonkretnaAnaliza.OszczednosciProcentowo
+                || KonkretnaAnaliza == DralaVel.FinanseDomowe2.KonkretnaAnaliza.StanyWszystkichOszczednosciWCzasie)
             {
                 List<vOszczednosc> wynik = new List<vOszczednosc>();
 
@@ -178,8 +178,8 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
         /// </summary>
         private List<vDlug> przygotujDlugiDoAnalizy(List<vDlug> dlugi)
         {
-            if (KonkretnaAnaliza == KonkretnaAnaliza.DlugiProcentowo
-                || KonkretnaAnaliza == KonkretnaAnaliza.StanyWszystkichDlugowWCzasie)
+            if (KonkretnaAnaliza == DralaVel.FinanseDomowe2.KonkretnaAnaliza.DlugiProcentowo
+                || KonkretnaAnaliza == DralaVel.FinanseDomowe2.KonkretnaAnaliza.StanyWszystkichDlugowWCzasie)
             {
                 List<vDlug> wynik = new List<vDlug>();
 

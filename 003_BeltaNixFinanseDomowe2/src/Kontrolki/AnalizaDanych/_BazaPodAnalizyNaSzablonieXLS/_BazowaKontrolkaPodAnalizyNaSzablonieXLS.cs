@@ -43,7 +43,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych._BazaPodAnalizyNaSzabl
                 // closes it, including one opened by a caller.
                 if (DevExpress.XtraSplashScreen.SplashScreenManager.Default == null)
                 {
-                    DevExpress.XtraSplashScreen.SplashScreenManager.ShowForm(this.FindForm(), typeof(App.FinanseDomowe2.Okna.WaitFormOknoGlowne), false, false, false, 500);
+                    DevExpress.XtraSplashScreen.SplashScreenManager.ShowForm(this.FindForm(), typeof(BeltaNix.FinanseDomowe2.Okna.WaitFormOknoGlowne), false, false, false, 500);
                 }
 
                 var parametryAnalizy = this.ustawParametryAnalizy();
