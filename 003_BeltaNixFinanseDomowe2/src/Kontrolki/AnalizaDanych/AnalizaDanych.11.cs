@@ -10,8 +10,6 @@ using DralaVel.FinanseDomowe2.DAL.Encje;
 using DralaVel.FinanseDomowe2.BLL.Interfejsy;
 using DralaVel.FinanseDomowe2;
 using DevExpress.XtraPivotGrid.Data;
-using DevExpress.XtraSpreadsheet.Services;
-using DevExpress.XtraSpreadsheet.Services.Implementation;
 using DralaVel.Okna.ObslugaPivotGrida;
 using DralaVel.Wspolne;
 using DralaVel.Okna;

@@ -1,5 +1,4 @@
 using DevExpress.XtraScheduler;
-using DevExpress.XtraScheduler.Native;
 using DevExpress.XtraTreeList;
 using BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych;
 using DralaVel.Wspolne;

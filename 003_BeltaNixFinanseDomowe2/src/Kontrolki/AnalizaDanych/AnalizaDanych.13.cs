@@ -1,4 +1,3 @@
-using DevExpress.Charts.Native;
 using DevExpress.Data;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraCharts;
@@ -11,12 +10,9 @@ using DralaVel.FinanseDomowe2.Wyliczenia.Analiza;
 using System.Windows.Forms;
 using static DralaVel.FinanseDomowe2.BLL.Analiza.ParametryDoAnalizy;
 using DevExpress.XtraEditors.ViewInfo;
-using DevExpress.XtraSpreadsheet.Model;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraPivotGrid;
 using DevExpress.XtraBars.Alerter;
-using DevExpress.XtraSpreadsheet.Forms;
-using DevExpress.Data.PivotGrid.CriteriaFunctions;
 
 namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
 {

@@ -1,8 +1,6 @@
-using DevExpress.Charts.Native;
 using DevExpress.XtraCharts;
 using DevExpress.XtraEditors;
 using DevExpress.XtraPivotGrid;
-using DevExpress.XtraPivotGrid.ViewInfo;
 using DralaVel.FinanseDomowe2;
 using DralaVel.FinanseDomowe2.BLL.Analiza;
 using DralaVel.FinanseDomowe2.BLL.Interfejsy;

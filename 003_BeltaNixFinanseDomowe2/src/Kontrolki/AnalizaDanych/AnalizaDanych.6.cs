@@ -6,13 +6,11 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych.Comparers;
-using DevExpress.XtraPivotGrid.ViewInfo;
 using DevExpress.XtraPivotGrid.Data;
 using DevExpress.Utils;
 using System.Drawing;
 using BeltaNix.FinanseDomowe2.Okna;
 using DralaVel.FinanseDomowe2;
-using DevExpress.XtraPivotGrid.Localization;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DralaVel.FinanseDomowe2.DAL.Encje;
@@ -21,7 +19,6 @@ using static System.String;
 using System;
 using DralaVel.FinanseDomowe2.BLL.OkresyRozliczeniowe;
 using DralaVel.FinanseDomowe2.BLL.Interfejsy;
-using DralaVel.Wspolne.Tlumacz;
 using DralaVel.FinanseDomowe2.BLL.Analiza;
 
 #endregion

@@ -9,7 +9,6 @@ using DralaVel.FinanseDomowe2.BLL.Analiza;
 using DralaVel.FinanseDomowe2.BLL.Interfejsy;
 using DralaVel.FinanseDomowe2.DAL.Encje;
 using DevExpress.XtraCharts;
-using DevExpress.XtraCharts.UserDesigner;
 
 namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
 {

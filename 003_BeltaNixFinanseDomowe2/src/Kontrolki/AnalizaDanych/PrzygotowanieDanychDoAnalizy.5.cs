@@ -1,5 +1,4 @@
 using DevExpress.XtraCharts;
-using DevExpress.XtraScheduler.Internal.UI;
 using DralaVel.FinanseDomowe2;
 using DralaVel.FinanseDomowe2.BLL;
 using DralaVel.FinanseDomowe2.BLL.Analiza.WydatkiVsPrzychody;

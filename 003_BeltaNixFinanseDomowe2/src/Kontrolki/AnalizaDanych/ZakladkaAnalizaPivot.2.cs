@@ -1,4 +1,3 @@
-using DevExpress.XtraSpreadsheet.Commands;
 using System;
 using System.ComponentModel;
 

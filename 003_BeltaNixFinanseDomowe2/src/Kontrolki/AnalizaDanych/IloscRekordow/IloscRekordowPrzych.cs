@@ -53,8 +53,8 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych.IloscRekordow
         /// </summary>
         protected override void odswiezDane(IOknoGlowneView dane, DateTime dataPoczatek, DateTime dataKoniec)
         {
-            var wszystkie = (dane?.vPrzychody).WybierzDoAnaliz();
-            var wPrzedziale = wszystkie.WybierzZPrzedzialuDat(dataPoczatek, dataKoniec);
+            var wszystkie = PrzychodyHelper.WybierzDoAnaliz(dane?.vPrzychody);
+            var wPrzedziale = PrzychodyHelper.WybierzZPrzedzialuDat(wszystkie, dataPoczatek, dataKoniec);
 
             var ileWszystkich = wszystkie.Count;
             var ile = wPrzedziale.Count;

@@ -62,12 +62,12 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych.IloscRekordow
         {
             // The null-conditional passes null on when there is no data. This relies on
             // WybierzDoAnaliz giving back a list that Count can be read from.
-            var wszystkieWydatki = (dane?.vWydatki).WybierzDoAnaliz();
-            var wszystkiePrzychody = (dane?.vPrzychody).WybierzDoAnaliz();
+            var wszystkieWydatki = WydatkiHelper.WybierzDoAnaliz(dane?.vWydatki);
+            var wszystkiePrzychody = PrzychodyHelper.WybierzDoAnaliz(dane?.vPrzychody);
 
             // Wydatki/Przychody dla okresu pomiędzy wprowadzonymi datami
-            var wydatki = wszystkieWydatki.WybierzZPrzedzialuDat(dataPoczatek, dataKoniec);
-            var przychody = wszystkiePrzychody.WybierzZPrzedzialuDat(dataPoczatek, dataKoniec);
+            var wydatki = WydatkiHelper.WybierzZPrzedzialuDat(wszystkieWydatki, dataPoczatek, dataKoniec);
+            var przychody = PrzychodyHelper.WybierzZPrzedzialuDat(wszystkiePrzychody, dataPoczatek, dataKoniec);
 
             // Ilość wydatków/przychodów
             var ileWszystkichWydatków = wszystkieWydatki.Count;

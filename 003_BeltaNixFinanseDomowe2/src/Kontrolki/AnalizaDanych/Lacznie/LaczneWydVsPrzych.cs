@@ -56,11 +56,11 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych.Lacznie
         {
             // Both the totals and the in-range counts come from the same WybierzDoAnaliz
             // selection, so the in-range count never exceeds the total.
-            var wszystkieWydatki = (dane?.vWydatki).WybierzDoAnaliz();
-            var wszystkiePrzychody = (dane?.vPrzychody).WybierzDoAnaliz();
+            var wszystkieWydatki = WydatkiHelper.WybierzDoAnaliz(dane?.vWydatki);
+            var wszystkiePrzychody = PrzychodyHelper.WybierzDoAnaliz(dane?.vPrzychody);
 
-            var wydatki = wszystkieWydatki.WybierzZPrzedzialuDat(dataPoczatek, dataKoniec);
-            var przychody = wszystkiePrzychody.WybierzZPrzedzialuDat(dataPoczatek, dataKoniec);
+            var wydatki = WydatkiHelper.WybierzZPrzedzialuDat(wszystkieWydatki, dataPoczatek, dataKoniec);
+            var przychody = PrzychodyHelper.WybierzZPrzedzialuDat(wszystkiePrzychody, dataPoczatek, dataKoniec);
 
             var ileWszystkichWydatkow = wszystkieWydatki.Count;
             var ileWszystkichPrzychodow = wszystkiePrzychody.Count;

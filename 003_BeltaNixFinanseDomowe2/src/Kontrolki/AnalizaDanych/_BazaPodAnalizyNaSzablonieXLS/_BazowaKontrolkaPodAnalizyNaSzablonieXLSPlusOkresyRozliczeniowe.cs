@@ -10,6 +10,8 @@ using System.Windows.Forms;
 
 namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych._BazaPodAnalizyNaSzablonieXLS
 {
+    using OkresRozliczeniowy = DralaVel.FinanseDomowe2.DAL.Encje.OkresRozliczeniowy;
+
     /// <summary>
     /// Raport na szablonie XLS z wyborem kilku okresów rozliczeniowych. Okresy bieżącego
     /// i poprzedniego roku trafiają do listy w panelu opcji; każda zmiana zaznaczenia generuje
