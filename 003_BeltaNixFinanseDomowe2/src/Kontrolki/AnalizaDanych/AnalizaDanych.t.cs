@@ -174,14 +174,14 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
             slownikIkonDoWykresow[DXViewType.StackedBar] = Resources.stackedcolumn_16x16;
             slownikIkonDoWykresow[DXViewType.FullStackedBar] = Resources.fullstackedbar_16x16;
             slownikIkonDoWykresow[DXViewType.Line] = Resources.linewithoutmarkers_16x16;
-            slownikIkonDoWykresow[DXViewType.ScatterLineStraight] = Resources.scatterwithsmoothlines_16x16;
+            slownikIkonDoWykresow[DXViewType.Spline] = Resources.scatterwithsmoothlines_16x16;
             slownikIkonDoWykresow[DXViewType.StepLine] = Resources.stepline_16x16;
             slownikIkonDoWykresow[DXViewType.Pie] = Resources.pie2_16x16;
-            // Doughnut and FunnelSlide share the same generic icon.
+            // Doughnut and NestedDoughnut share the same generic icon.
             slownikIkonDoWykresow[DXViewType.Doughnut] = Resources.othercharts_16x16;
-            slownikIkonDoWykresow[DXViewType.FunnelSlide] = Resources.othercharts_16x16;
+            slownikIkonDoWykresow[DXViewType.NestedDoughnut] = Resources.othercharts_16x16;
             slownikIkonDoWykresow[DXViewType.SplineArea] = Resources.area_16x16;
-            slownikIkonDoWykresow[DXViewType.CuedStepArea] = Resources.splinearea_16x16;
+            slownikIkonDoWykresow[DXViewType.Area] = Resources.splinearea_16x16;
             slownikIkonDoWykresow[DXViewType.Bubble] = Resources.bubble_16x16;
         }
 

@@ -87,7 +87,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
                         decimal oSumaPrzychodow = oOkresWCzasie.Where(o => o.RodzajPlatnosci == RodzajPlatnosci.Przychod).Sum(s => s.Kwota);
                         decimal oKwotaRoznicy = oSumaPrzychodow - oSumaWydatkow;
 
-                        wynik.Add(new KwotaICzas { RokZNazwyOkresu = p.RokZNazwyOkresu, RodzajPlatnosciStr = p.RodzajPlatnosciStr, NazwaOkresu = p.NazwaOkresuDoAnaliz, WalutaSkrot = p.WalutaSkrot, Rodzaj = DralaVel.FinanseDomowe2.TypEncjiPowiazanej.Podkategoria, Data = p.DataDodania, Kwota = oKwotaRoznicy, });
+                        wynik.Add(new KwotaICzas { RokZNazwyOkresu = p.RokZNazwyOkresu, RodzajPlatnosciStr = p.RodzajPlatnosciStr, NazwaOkresu = p.NazwaOkresuDoAnaliz, WalutaSkrot = p.WalutaSkrot, Rodzaj = DralaVel.FinanseDomowe2.TypEncjiPowiazanej.Przychod, Data = p.DataDodania, Kwota = oKwotaRoznicy, });
                     }
                 }
             }

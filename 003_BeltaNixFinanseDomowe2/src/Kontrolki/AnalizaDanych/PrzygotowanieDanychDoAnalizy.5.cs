@@ -143,7 +143,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
                         // Each resource counts once per period with the balance after its latest
                         // operation in that period; earlier operations in the same period are
                         // ignored.
-                        foreach (var oszczednoscZasobu in stanyPoOkresie.Where(o => o.Rodzaj == OszczednosAlboDlug.oszczednosc).GroupBy(g => g.IdZasobFinansowy))
+                        foreach (var oszczednoscZasobu in stanyPoOkresie.Where(o => o.Rodzaj == OszczednosAlboDlug.Oszczednosc).GroupBy(g => g.IdZasobFinansowy))
                         {
                             // Savings are taken as absolute values, so a negative savings balance
                             // still lowers the difference. Example: savings 500 and -200 give 700.
@@ -151,7 +151,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
                         }
 
                         decimal sumaDlugu = 0;
-                        foreach (var zadluzenieZasobu in stanyPoOkresie.Where(o => o.Rodzaj == OszczednosAlboDlug.dlug).GroupBy(g => g.IdZasobFinansowy))
+                        foreach (var zadluzenieZasobu in stanyPoOkresie.Where(o => o.Rodzaj == OszczednosAlboDlug.Dlug).GroupBy(g => g.IdZasobFinansowy))
                         {
                             // Debt balances are summed with their sign as stored. Example: debts
                             // 300 and 100 with savings 700 give 400 - 700 = -300.
@@ -169,7 +169,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
                             RodzajPlatnosciStr = t(DralaVel.Wspolne.Extensions.EnumExtensions.GetEnumDescription(pierwszyRekordZOkresu.Rodzaj)),
                             NazwaOkresu = pierwszyRekordZOkresu.NazwaOkresuDoAnaliz,
                             WalutaSkrot = pierwszyRekordZOkresu.WalutaSkrot,
-                            Rodzaj = TypEncjiPowiazanej.oszczednosc,
+                            Rodzaj = TypEncjiPowiazanej.Oszczednosc,
                             Data = pierwszyRekordZOkresu.DataDodania,
                             Kwota = sumaRozniciOszczednosciIDlugow
                         });

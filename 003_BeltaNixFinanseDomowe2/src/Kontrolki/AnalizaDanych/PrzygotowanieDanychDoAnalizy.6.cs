@@ -42,7 +42,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
                         // by the count so far, so earlier periods weigh less each step. Example:
                         // balances 100, 200, 300 give 100, (100+200)/2=150, (150+300)/3=150.
                         srednieSaldoDlugow = (srednieSaldoDlugow + ostatniDlug.SaldoPoOperacji) / licznikDlugowTRoku;
-                        dlugi.Add(new KwotaICzas() { RokZNazwyOkresu = ostatniDlug.RokZNazwyOkresu, RodzajPlatnosciStr = t(TypEncjiPowiazanej.Dlug.GetEnumDescription()), NazwaOkresu = dlugiWalutaOkres.Key, WalutaSkrot = ostatniDlug.WalutaSkrot, Rodzaj = TypEncjiPowiazanej.ZaplataZaDlug, Data = ostatniDlug.DataDodania, Kwota = srednieSaldoDlugow });
+                        dlugi.Add(new KwotaICzas() { RokZNazwyOkresu = ostatniDlug.RokZNazwyOkresu, RodzajPlatnosciStr = t(TypEncjiPowiazanej.Dlug.GetEnumDescription()), NazwaOkresu = dlugiWalutaOkres.Key, WalutaSkrot = ostatniDlug.WalutaSkrot, Rodzaj = TypEncjiPowiazanej.Dlug, Data = ostatniDlug.DataDodania, Kwota = srednieSaldoDlugow });
                     }
 
                     decimal srednieSaldoOszczednosci = 0;

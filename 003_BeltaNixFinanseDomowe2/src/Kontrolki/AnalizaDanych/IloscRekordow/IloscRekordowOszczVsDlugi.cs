@@ -23,7 +23,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych.IloscRekordow
 
                 // Only entries shown in the savings table and of the savings kind are counted. For
                 // example, 5 entries of which 2 are hidden give 3.
-                SeriesPoint series = new SeriesPoint( nazwaDanych, dane?.Oszczednosci?.Count( c => c.PokazujWTabeliOszczednosci && c.RodzajPlatnosci == DralaVel.FinanseDomowe2.OszczednosAlboDlug.Oszczednosci ) ?? 0 )
+                SeriesPoint series = new SeriesPoint( nazwaDanych, dane?.Oszczednosci?.Count( c => c.PokazujWTabeliOszczednosci && c.RodzajPlatnosci == DralaVel.FinanseDomowe2.OszczednosAlboDlug.Oszczednosc ) ?? 0 )
                 {
                     Color = UstawieniaProgramu.OszczednosciKolorWykresu,
                 };
@@ -39,7 +39,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych.IloscRekordow
                 { // Długi
                     string nazwaDanych = t( "Długi" );
 
-                    SeriesPoint series = new SeriesPoint( nazwaDanych, dane?.vDlugi?.Count( c => c.RodzajPlatnosci == DralaVel.FinanseDomowe2.OszczednosAlboDlug.Dlugi ) ?? 0 )
+                    SeriesPoint series = new SeriesPoint( nazwaDanych, dane?.vDlugi?.Count( c => c.RodzajPlatnosci == DralaVel.FinanseDomowe2.OszczednosAlboDlug.Dlug ) ?? 0 )
                     {
                         Color = UstawieniaProgramu.DlugiKolorWykresu,
                     };
