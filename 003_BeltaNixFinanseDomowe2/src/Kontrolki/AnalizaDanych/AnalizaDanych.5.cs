@@ -113,9 +113,9 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
                                                                                       new EventHandler( ( sen, ev ) => 
                                                                                       { 
                                                                                           // The chosen type is stored in the parameters first,
-                                                                                          // so that _ustawWykres redraws from it.
-                                                                                          _parametry.AktualnyWykres = viewType; 
-                                                                                          this._ustawWykres(); 
+                                                                                          // so that _ustawParametryWykresu redraws from it.
+                                                                                          _parametry.DomyslnyWykres = viewType; 
+                                                                                          this._ustawParametryWykresu(); 
                                                                                       } ), 
                                                                                             slownikIkonDoWykresow[viewType] ) { BeginGroup = i == 0 } );
                                 i++;

@@ -235,8 +235,8 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
                 // The limit-usage fields get bars only when the view was opened with one of the
                 // two limit analyses; the field name check is still needed because those analyses
                 // can show other data fields too.
-                if ( _parametry != null && ( _parametry.NazwaAnalizy == NazwaAnalizy.ProcentWykorzystaniaOgraniczeniaNaOkres
-                                             || _parametry.NazwaAnalizy == NazwaAnalizy.ProcentWykorzystaniaOgraniczeniaLacznego ) &&
+                if ( _parametry != null && ( _parametry.NazwaAnalizy == KonkretnaAnaliza.WydatkiOgraniczeniaDlaKategorii
+                                             || _parametry.NazwaAnalizy == KonkretnaAnaliza.WydatkiOgraniczeniaDlaPodkategorii ) &&
                     ( e.DataField.FieldName == "ProcentWykorzystaniaOgraniczeniaNaOkres_Przez100" ||
                       e.DataField.FieldName == "ProcentWykorzystaniaOgraniczeniaLacznego_Przez100" ) )
                 {

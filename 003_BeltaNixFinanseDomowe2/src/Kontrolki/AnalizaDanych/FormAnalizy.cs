@@ -24,7 +24,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
 
 			analizaDanychControl?.UstawKolekcjeDanych( daneDoAnalizy, oknoGlowneView );
 
-			analizaDanychControl?.DostosujWidok( czyAktywowac_Konfiguracje: true );
+			analizaDanychControl?.DostosujWidok( ukryjPrzyciskUstawienia: false );
 		}
 
 		public void PrzekazDoAnalizy( ParametryDoAnalizy parametry, RodzajDanychDoAnalizy rodzajDanychDoAnalizy
@@ -40,7 +40,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
 			// requested analyses stay marked.
 			analizaDanychControl?.WyczyscZaznaczeniaZAkordeona();
 
-			analizaDanychControl?.PokazNaAkordeonieAnalizyDla( typyAnaliz: typyAnaliz );
+			analizaDanychControl?.PokazNaAkordeonieAnalizyDla( typyAnalizDoPokazania: typyAnaliz );
 
 			// First() throws InvalidOperationException when no analysis type is passed, so callers
 			// must give at least one.

@@ -281,7 +281,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
         /// and here they are compared by the underlying decimal amounts. All other columns keep the
         /// default sort.
         /// </summary>
-        private void gridViewDobroczynnosc_CustomColumnSort(object sender, CustomColumnSortEventArgs e)
+        private void gridViewDobroczynnosc_CustomColumnSort(object sender, DevExpress.XtraGrid.Views.Base.CustomColumnSortEventArgs e)
         {
             if (e.Column == gridColumnKwotaPrzychodow)
             {
@@ -304,19 +304,19 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
 
         #endregion
 
-        private void treeListKatWyd_FocusedColumnChanged(object sender, FocusedColumnChangedEventArgs e)
+        private void treeListKatWyd_FocusedColumnChanged(object sender, DevExpress.XtraTreeList.FocusedColumnChangedEventArgs e)
         {
             // ImmediateEditor is on only for the checkbox column, so a single click toggles the
             // choice while the name column does not open an editor.
             treeListKatWyd.OptionsBehavior.ImmediateEditor = e.Column == treeListColumnW1Wybor;
         }
 
-        private void treeListKatWydPomniejszjace_FocusedColumnChanged(object sender, FocusedColumnChangedEventArgs e)
+        private void treeListKatWydPomniejszjace_FocusedColumnChanged(object sender, DevExpress.XtraTreeList.FocusedColumnChangedEventArgs e)
         {
             treeListKatWydPomniejszjace.OptionsBehavior.ImmediateEditor = e.Column == treeListColumnW2Wybor;
         }
 
-        private void treeListKatPrzych_FocusedColumnChanged(object sender, FocusedColumnChangedEventArgs e)
+        private void treeListKatPrzych_FocusedColumnChanged(object sender, DevExpress.XtraTreeList.FocusedColumnChangedEventArgs e)
         {
             treeListKatPrzych.OptionsBehavior.ImmediateEditor = e.Column == treeListColumnP1Wybor;
         }

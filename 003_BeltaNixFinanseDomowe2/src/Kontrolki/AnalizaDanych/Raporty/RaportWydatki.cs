@@ -143,7 +143,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych.Raporty
                         worksheet.MergeCells(worksheet.Range[komorka]);
 
                         komorka = $"B{i}:Y{i}";
-                        var borders = worksheet.Range[komorka].Borders;
+                        borders = worksheet.Range[komorka].Borders;
                         borders.LeftBorder.LineStyle = BorderLineStyle.Thin;
                         // Dotted top edge marks subcategory rows as belonging to the category row
                         // above, which has a solid top edge.
