@@ -8,8 +8,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraSpreadsheet;
-using DevExpress.XtraSpreadsheet.Commands;
-using DevExpress.XtraSpreadsheet.Export;
 using DralaVel.FinanseDomowe2.BLL.ImportDanych;
 using DralaVel.Wspolne.Extensions;
 using System;
@@ -26,8 +24,6 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
 {
     public partial class ImportPlik : ImportKontrolkaBazowa
     {
-        private const string NAZWA_KOLUMNY_TYP_OPERACJI = "TypOperacji_DataColumn";
-
         #region Odczyt z pliku
 
         /// <summary>
