@@ -133,7 +133,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
             // grid it has just filled, not overwritten by it.
             PivotGrid.OptionsView.ShowFilterHeaders = true;
             // A null parametry passes null here, so no saved settings are restored.
-            PivotGrid.DeserializujIUstawUstawieniaGrida((parametry != null) ? parametry.ZserializowaneUstawieniaPiwotGrida : null);
+            DralaVel.Okna.ObslugaPivotGrida.PivotGridControlExt.DeserializujIUstawUstawieniaGrida(PivotGrid, (parametry != null) ? parametry.ZserializowaneUstawieniaPiwotGrida : null);
             ukryjLubPokazKontrolkiDoLatiOkresow(true);
         }
         /// <summary>

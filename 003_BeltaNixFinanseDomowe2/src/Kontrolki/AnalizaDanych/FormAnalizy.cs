@@ -111,7 +111,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
 					if ( printable is DevExpress.XtraGrid.Views.Grid.GridView )
 					{
 						// A GridView is not given to the link itself; its owning GridControl is.
-						link.Component = ( printable as DevExpress.XtraGrid.Views.Grid.GridView ).GridControl;
+						link.Component = ( (object)printable as DevExpress.XtraGrid.Views.Grid.GridView ).GridControl;
 					} //if ( printable is DevExpress.XtraGrid.Views.Grid.GridView )
 					else if ( printable is DevExpress.XtraGrid.GridControl )
 					{

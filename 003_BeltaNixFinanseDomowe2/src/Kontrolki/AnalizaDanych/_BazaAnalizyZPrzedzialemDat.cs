@@ -124,7 +124,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
             // start a second one.
             if (SplashScreenManager.Default == null)
             {
-                SplashScreenManager.ShowForm(this.FindForm(), typeof(WaitFormOknoGlowne), showForm: false, closeOnClick: false, closeOnKeyDown: false, minDisplayTime: 500);
+                SplashScreenManager.ShowForm(this.FindForm(), typeof(WaitFormOknoGlowne), false, false, false, 500);
             }
             try
             {
