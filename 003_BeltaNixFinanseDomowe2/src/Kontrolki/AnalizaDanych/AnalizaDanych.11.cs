@@ -10,8 +10,6 @@ using DralaVel.FinanseDomowe2.DAL.Encje;
 using DralaVel.FinanseDomowe2.BLL.Interfejsy;
 using DralaVel.FinanseDomowe2;
 using DevExpress.XtraPivotGrid.Data;
-using DevExpress.XtraSpreadsheet.Services;
-using DevExpress.XtraSpreadsheet.Services.Implementation;
 using DralaVel.Okna.ObslugaPivotGrida;
 using DralaVel.Wspolne;
 using DralaVel.Okna;
@@ -55,10 +53,10 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
                 pole.UkryjPole = !pgField.Visible;
                 pole.SzerokoscPola = pgField.Width;
                 pole.Caption = pgField.Caption;
-                pole.Agregacja = pgField.SummaryType;
+                pole.Agregacja = (DralaVel.FinanseDomowe2.Wyliczenia.Analiza.DXPivotSummaryType)pgField.SummaryType;
                 pole.PokazWartosci = pgField.Options.ShowValues;
-                pole.Sortowanie = pgField.SortOrder;
-                pole.Grupa = pgField.GroupInterval;
+                pole.Sortowanie = (DralaVel.FinanseDomowe2.Wyliczenia.Analiza.DXPivotSortOrder)pgField.SortOrder;
+                pole.Grupa = (DralaVel.FinanseDomowe2.Wyliczenia.Analiza.DXPivotGroupInterval)pgField.GroupInterval;
                 pole.AreaIndex = pgField.AreaIndex;
 
                 // A field in any area other than these four is removed from Wiersze and not added
@@ -135,7 +133,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
             // grid it has just filled, not overwritten by it.
             PivotGrid.OptionsView.ShowFilterHeaders = true;
             // A null parametry passes null here, so no saved settings are restored.
-            PivotGrid.DeserializujIUstawUstawieniaGrida((parametry != null) ? parametry.ZserializowaneUstawieniaPiwotGrida : null);
+            DralaVel.Okna.ObslugaPivotGrida.PivotGridControlExt.DeserializujIUstawUstawieniaGrida(PivotGrid, (parametry != null) ? parametry.ZserializowaneUstawieniaPiwotGrida : null);
             ukryjLubPokazKontrolkiDoLatiOkresow(true);
         }
         /// <summary>

@@ -1,5 +1,4 @@
 using DevExpress.XtraScheduler;
-using DevExpress.XtraScheduler.Native;
 using DevExpress.XtraTreeList;
 using BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych;
 using DralaVel.Wspolne;
@@ -12,7 +11,6 @@ using DevExpress.XtraBars.Navigation;
 
 namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
 {
-    [ToolboxItem(true)]
     public partial class AnalizaDanych : BazowaKontrolkaZTlumaczem
     {
         #region Metody
