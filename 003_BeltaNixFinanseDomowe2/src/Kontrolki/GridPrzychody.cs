@@ -29,6 +29,7 @@ using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using EventArgsDlaEncji = DralaVel.FinanseDomowe2.EventArgsDlaEncji;
 
 namespace BeltaNix.FinanseDomowe2.Kontrolki
 {

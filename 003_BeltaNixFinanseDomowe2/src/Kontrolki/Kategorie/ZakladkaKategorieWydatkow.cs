@@ -412,7 +412,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Kategorie
         /// </summary>
         private void InitializeComponent()
         {
-            this.zarzadzanieKategoriami = new BeltaNix.FinanseDomowe2.Kontrolki.Kategorie.ZarzadzanieKategoriamiWydatkow();
+            this.zarzadzanieKategoriami = new BeltaNix.FinanseDomowe2.Kontrolki.ZarzadzanieKategoriamiWydatkow();
             ((System.ComponentModel.ISupportInitialize)(this.panelControlKontener)).BeginInit();
             this.panelControlKontener.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.errorProvider)).BeginInit();
