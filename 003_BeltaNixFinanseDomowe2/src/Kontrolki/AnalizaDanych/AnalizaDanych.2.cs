@@ -1,8 +1,6 @@
-using DevExpress.Charts.Native;
 using DevExpress.XtraCharts;
 using DevExpress.XtraEditors;
 using DevExpress.XtraPivotGrid;
-using DevExpress.XtraPivotGrid.ViewInfo;
 using DralaVel.FinanseDomowe2;
 using DralaVel.FinanseDomowe2.BLL.Analiza;
 using DralaVel.FinanseDomowe2.BLL.Interfejsy;
@@ -23,17 +21,17 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
         {
             // A missing settings object or module manager makes every module count as off, so all
             // module-dependent entries are hidden.
-            bool dlugiModulCzyEDU = (Program.Ustawienia != null && Program.Ustawienia.ManagerModulow != null ? Program.Ustawienia.ManagerModulow[ModulWProgramie.DlugiTermin_Aktywny] : false);
-            bool historiaOperacjiModulCzyEDU = (Program.Ustawienia != null && Program.Ustawienia.ManagerModulow != null ? Program.Ustawienia.ManagerModulow[ModulWProgramie.HistoriaOperacji_Aktywny] : false);
-            bool przychodAccoModulCzyEDU = (Program.Ustawienia != null && Program.Ustawienia.ManagerModulow != null ? Program.Ustawienia.ManagerModulow[ModulWProgramie.PrzychodyPlanowane_Aktywny] : false);
-            bool wydatekAccoModulCzyEDU = (Program.Ustawienia != null && Program.Ustawienia.ManagerModulow != null ? Program.Ustawienia.ManagerModulow[ModulWProgramie.WydatkiPlanowane_Aktywny] : false);
-            bool wydatkowanieMiesiecznieAccoModulCzyEDU = (Program.Ustawienia != null && Program.Ustawienia.ManagerModulow != null ? Program.Ustawienia.ManagerModulow[ModulWProgramie.WydatkiMiesieczneOgraniczenia_Aktywny] : false);
-            bool wierzytelnosciModulCzyEDU = (Program.Ustawienia != null && Program.Ustawienia.ManagerModulow != null ? Program.Ustawienia.ManagerModulow[ModulWProgramie.Wierzytelnosci_Aktywny] : false);
-            bool nieruchomosciAccoModulCzyEDU = (Program.Ustawienia != null && Program.Ustawienia.ManagerModulow != null ? Program.Ustawienia.ManagerModulow[ModulWProgramie.Nieruchomosci_Aktywny] : false);
-            bool aktywaAccoModulCzyEDU = (Program.Ustawienia != null && Program.Ustawienia.ManagerModulow != null ? Program.Ustawienia.ManagerModulow[ModulWProgramie.Aktywa_Aktywny] : false);
+            bool dlugiModulCzyEDU = (Program.Ustawienia != null && Program.Ustawienia.ManagerModulow != null ? Program.Ustawienia.ManagerModulow[ModulWProgramie.EwidencjaDlugow] : false);
+            bool historiaOperacjiModulCzyEDU = (Program.Ustawienia != null && Program.Ustawienia.ManagerModulow != null ? Program.Ustawienia.ManagerModulow[ModulWProgramie.HistoriaOperacji] : false);
+            bool przychodAccoModulCzyEDU = (Program.Ustawienia != null && Program.Ustawienia.ManagerModulow != null ? Program.Ustawienia.ManagerModulow[ModulWProgramie.MiejscaPrzychodow] : false);
+            bool wydatekAccoModulCzyEDU = (Program.Ustawienia != null && Program.Ustawienia.ManagerModulow != null ? Program.Ustawienia.ManagerModulow[ModulWProgramie.MiejscaWydatkow] : false);
+            bool wydatkowanieMiesiecznieAccoModulCzyEDU = (Program.Ustawienia != null && Program.Ustawienia.ManagerModulow != null ? Program.Ustawienia.ManagerModulow[ModulWProgramie.OgraniczeniaWydatkow] : false);
+            bool wierzytelnosciModulCzyEDU = (Program.Ustawienia != null && Program.Ustawienia.ManagerModulow != null ? Program.Ustawienia.ManagerModulow[ModulWProgramie.Wierzytelnosci] : false);
+            bool nieruchomosciAccoModulCzyEDU = (Program.Ustawienia != null && Program.Ustawienia.ManagerModulow != null ? Program.Ustawienia.ManagerModulow[ModulWProgramie.Nieruchomosci] : false);
+            bool aktywaAccoModulCzyEDU = (Program.Ustawienia != null && Program.Ustawienia.ManagerModulow != null ? Program.Ustawienia.ManagerModulow[ModulWProgramie.Aktywa] : false);
             // The transfer history entry shows if either of the two modules is active.
-            bool przelewyModulCzyEDU = (Program.Ustawienia != null && Program.Ustawienia.ManagerModulow != null ? Program.Ustawienia.ManagerModulow[ModulWProgramie.PrzeliczBudzetDom_Aktywny] || Program.Ustawienia.ManagerModulow[ModulWProgramie.PrzelewyPlanowane_Aktywny] : false);
-            bool prognozowanieCzyEDU = (Program.Ustawienia != null && Program.Ustawienia.ManagerModulow != null ? Program.Ustawienia.ManagerModulow[ModulWProgramie.Prognozowanie_Aktywny] : false);
+            bool przelewyModulCzyEDU = (Program.Ustawienia != null && Program.Ustawienia.ManagerModulow != null ? Program.Ustawienia.ManagerModulow[ModulWProgramie.PrzelewyMiedzyOszczednosciami] || Program.Ustawienia.ManagerModulow[ModulWProgramie.PrzelewyMiedzyDlugami] : false);
+            bool prognozowanieCzyEDU = (Program.Ustawienia != null && Program.Ustawienia.ManagerModulow != null ? Program.Ustawienia.ManagerModulow[ModulWProgramie.PrognozowanieOszczednosci] : false);
             DlugiAccordionControlElement.Visible = dlugiModulCzyEDU;
             DlugiVSOszczAccordionControlElement.Visible = dlugiModulCzyEDU;
             PrzyPoMiejscachAco.Visible = przychodAccoModulCzyEDU;
@@ -139,7 +137,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
 
             _wybranyTypAnalizy = typAnalizy;
             _wybranyRodzajDoAnalizy = rodzajDoAnalizy;
-            if (rodzajDoAnalizy == RodzajDanychDoAnalizy.Nieruchomosci)
+            if (rodzajDoAnalizy == RodzajDanychDoAnalizy.WybraneDoAnalizy)
             {
                 // The third data-kind option is enabled only for property analyses. Nothing here
                 // disables it again for other kinds.

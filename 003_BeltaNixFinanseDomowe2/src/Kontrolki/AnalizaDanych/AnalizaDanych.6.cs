@@ -6,13 +6,11 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych.Comparers;
-using DevExpress.XtraPivotGrid.ViewInfo;
 using DevExpress.XtraPivotGrid.Data;
 using DevExpress.Utils;
 using System.Drawing;
 using BeltaNix.FinanseDomowe2.Okna;
 using DralaVel.FinanseDomowe2;
-using DevExpress.XtraPivotGrid.Localization;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DralaVel.FinanseDomowe2.DAL.Encje;
@@ -21,7 +19,6 @@ using static System.String;
 using System;
 using DralaVel.FinanseDomowe2.BLL.OkresyRozliczeniowe;
 using DralaVel.FinanseDomowe2.BLL.Interfejsy;
-using DralaVel.Wspolne.Tlumacz;
 using DralaVel.FinanseDomowe2.BLL.Analiza;
 
 #endregion
@@ -274,7 +271,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
                             .ToList();
                         break;
                     }
-                case RodzajDanychDoAnalizy.Wyfiltrowane:
+                case RodzajDanychDoAnalizy.TylkoWyswietlane:
                     {
                         latya = _kolekcjeDanych.ZwrocWydatkiWyswietlane()
                             .Select(s => s.RokZNazwyOkresu)
@@ -283,7 +280,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
                             .ToList();
                         break;
                     }
-                case RodzajDanychDoAnalizy.Zaznaczone:
+                case RodzajDanychDoAnalizy.WybraneDoAnalizy:
                     {
                         latya = _kolekcjeDanych.ZwrocWydatkiWybrane()
                             .Select(s => s.RokZNazwyOkresu)
@@ -440,12 +437,12 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
                 IList lista = null;
                 switch (_wybranyTypAnalizy)
                 {
-                    case TypAnalizy.Wydatki:
+                    case TypAnalizy.Wydatek:
                         {
                             lista = new List<vWydatek>();
                             break;
                         }
-                    case TypAnalizy.Przychody:
+                    case TypAnalizy.Przychod:
                         {
                             lista = new List<vPrzychod>();
                             break;
@@ -455,7 +452,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
                             lista = new List<vOszczednosc>();
                             break;
                         }
-                    case TypAnalizy.Dlugi:
+                    case TypAnalizy.Dlug:
                         {
                             lista = new List<vDlug>();
                             break;
@@ -465,7 +462,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
                             lista = new List<vHistoriaOperacji>();
                             break;
                         }
-                    case TypAnalizy.HistoriaPrzelewowOszczednosci:
+                    case TypAnalizy.HistoriaPrzelewow:
                         {
                             lista = new List<vHistoriaPrzelewowOszczednosci>();
                             break;
@@ -488,7 +485,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
                     // still built for both history types, but nothing is shown for them.
                     switch (_wybranyTypAnalizy)
                     {
-                        case TypAnalizy.Wydatki:
+                        case TypAnalizy.Wydatek:
                             using (var o = new FormPokazWydatki(_kolekcjeDanych.ZserializowaneustawieniaGridaWydatki,
                                 lista as IList<vWydatek>))
                             {
@@ -496,7 +493,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
                             }
 
                             break;
-                        case TypAnalizy.Przychody:
+                        case TypAnalizy.Przychod:
                             using (var o = new FormPokazPrzychody(_kolekcjeDanych.ZserializowaneustawieniaGridaPrzychody,
                                 lista as IList<vPrzychod>))
                             {
@@ -511,7 +508,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
                             }
 
                             break;
-                        case TypAnalizy.Dlugi:
+                        case TypAnalizy.Dlug:
                             using (var o = new FormPokazDlugi(lista as IList<vDlug>))
                             {
                                 o.ShowDialog(this);
@@ -598,11 +595,11 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
                         _kolekcjeDanych.ZatrzymajPowiadomienia();
                         ChartControl.BeginInit();
                         analizaPivotGridControl.BeginUpdate();
-                        using (var f = new FormWyborGrupowaniaDanych(t(e.Field.Caption), e.Field.SummaryType))
+                        using (var f = new FormWyborGrupowaniaDanych(t(e.Field.Caption), (DralaVel.FinanseDomowe2.Wyliczenia.Analiza.DXPivotSummaryType)e.Field.SummaryType))
                         {
                             if (f.ShowDialog(this) == DialogResult.OK)
                             {
-                                e.Field.SummaryType = f.WybranaFunkcja.Typ;
+                                e.Field.SummaryType = (DevExpress.Data.PivotGrid.PivotSummaryType)f.WybranaFunkcja.Typ;
                                 e.Field.Caption = f.NazwaPola;
 
                                 // Currency formatting is used only for fields whose name starts

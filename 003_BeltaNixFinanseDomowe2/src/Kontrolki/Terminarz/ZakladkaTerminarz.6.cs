@@ -145,7 +145,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Terminarz
             {
                 if (pojazdUbezpieczenie != null)
                 {
-                    RodzajWydarzenia ownerId = RodzajWydarzenia.PojazdUbezpieczenie;
+                    RodzajWydarzenia ownerId = RodzajWydarzenia.KoniecUbezpieczeniaPojazdu;
                     int id = pojazdUbezpieczenie.IdUbezpieczenie;
                     DAL.Encje.vWydarzenie wydarzenie = Wydarzenia.FirstOrDefault(w => w.IdWydarzenie == id && w.OwnerId == ((int)ownerId));
                     if (wydarzenie != null)
@@ -205,7 +205,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Terminarz
             {
                 if (nieruchomoscUbezpieczenie != null)
                 {
-                    RodzajWydarzenia ownerId = RodzajWydarzenia.NieruchomoscUbezpieczenie;
+                    RodzajWydarzenia ownerId = RodzajWydarzenia.KoniecUbezpieczeniaNieruchomosci;
                     int id = nieruchomoscUbezpieczenie.IdUbezpieczenie;
                     DAL.Encje.vWydarzenie wydarzenie = Wydarzenia.FirstOrDefault(w => w.IdWydarzenie == id && w.OwnerId == ((int)ownerId));
                     if (wydarzenie != null)
@@ -317,7 +317,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Terminarz
             {
                 if (pojazdPrzeglad != null)
                 {
-                    RodzajWydarzenia ownerId = RodzajWydarzenia.PojazdPrzeglad;
+                    RodzajWydarzenia ownerId = RodzajWydarzenia.KoniecPrzegladuPojazdu;
                     int id = pojazdPrzeglad.IdPrzeglad;
                     DAL.Encje.vWydarzenie wydarzenie = Wydarzenia.FirstOrDefault(w => w.IdWydarzenie == id && w.OwnerId == ((int)ownerId));
                     if (wydarzenie != null)
@@ -373,7 +373,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Terminarz
             {
                 if (pojazdSerwis != null)
                 {
-                    RodzajWydarzenia ownerId = RodzajWydarzenia.PojazdSerwis;
+                    RodzajWydarzenia ownerId = RodzajWydarzenia.SerwisPojazdu;
                     int id = pojazdSerwis.IdSerwis;
                     DAL.Encje.vWydarzenie wydarzenie = Wydarzenia.FirstOrDefault(w => w.IdWydarzenie == id && w.OwnerId == ((int)ownerId));
                     if (wydarzenie != null)
@@ -463,7 +463,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Terminarz
                             // the two fields consistent for the row that gets saved.
                             w.RecurrenceInfo = null;
                             w.Typ = ((int)RodzajWydarzeniaWyliczenie.Zwykle);
-                            w.RodzajModyfikacji = DralaVel.BazaDanych.RodzajModyfikacji.Update;
+                            w.RodzajModyfikacji = DralaVel.BazaDanych.RodzajModyfikacji.Zmieniono;
                             zamienioneWydarzenia.Add(w);
                         }
                     }
@@ -496,7 +496,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Terminarz
                         DAL.Encje.Wydarzenie w = Wydarzenia.FirstOrDefault(wydarz => wydarz.IdWydarzenie == wyd.IdWydarzenie && wydarz.Rodzaj == null);
                         if (w != null)
                         {
-                            w.RodzajModyfikacji = DralaVel.BazaDanych.RodzajModyfikacji.Delete;
+                            w.RodzajModyfikacji = DralaVel.BazaDanych.RodzajModyfikacji.Usunieto;
                             wydarzeniaDoUsuniecia.Add(w);
 
                             // The trash entry is built from the event before the save removes it.
