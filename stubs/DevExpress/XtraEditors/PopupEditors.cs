@@ -52,13 +52,16 @@ namespace DevExpress.XtraEditors
             if (q.Cancel) return;
             _popupOpen = false;
             OpenDropDown(false);
-            var e = new CloseUpEventArgs(EditValue, mode != PopupCloseMode.Cancel, mode);
+            var e = new CloseUpEventArgs(mode == PopupCloseMode.Cancel ? EditValue : PopupResultValue(), mode != PopupCloseMode.Cancel, mode);
             Properties.RaiseCloseUp(this, e);
             if (e.AcceptValue && !Equals(e.Value, EditValue)) EditValue = e.Value;
             Properties.RaiseClosed(this, new ClosedEventArgs(mode));
         }
 
         public void CancelPopup() { ClosePopup(PopupCloseMode.Cancel); }
+
+        /// <summary>The value chosen in the drop-down, handed to CloseUp.</summary>
+        protected virtual object PopupResultValue() { return EditValue; }
 
         /// <summary>Drops the inner control's list down or up.</summary>
         protected virtual void OpenDropDown(bool open) { }
@@ -94,8 +97,8 @@ namespace DevExpress.XtraEditors
             _combo = new ComboBox { FormattingEnabled = false, IntegralHeight = false };
             _combo.SelectedIndexChanged += (s, e) => { if (!_filling) { ReadValueFromInner(); OnSelectedIndexChanged(); } };
             _combo.TextChanged += (s, e) => { if (!_filling) { if (_combo.DropDownStyle == ComboBoxStyle.DropDown && _combo.SelectedIndex < 0) ReadValueFromInner(); OnTextChanged(e); } };
-            _combo.DropDown += (s, e) => OnInnerDropDown(true);
-            _combo.DropDownClosed += (s, e) => OnInnerDropDown(false);
+            _combo.DropDown += (s, e) => { if (HasOwnPopup) BeginInvoke((Action)(() => { _combo.DroppedDown = false; ShowPopup(); })); else OnInnerDropDown(true); };
+            _combo.DropDownClosed += (s, e) => { if (!HasOwnPopup) OnInnerDropDown(false); };
             SetInnerControl(_combo);
         }
 
@@ -182,7 +185,31 @@ namespace DevExpress.XtraEditors
         protected virtual bool AllowsTyping { get { return true; } }
 
         protected override void ApplyReadOnly() { _combo.Enabled = !Properties.ReadOnly; }
-        protected override void OpenDropDown(bool open) { if (_combo.IsHandleCreated) _combo.DroppedDown = open; }
+
+        /// <summary>Whether the drop-down shows <see cref="PopupContent"/> (a grid or tree of the rows) instead of the list.</summary>
+        protected virtual bool HasOwnPopup { get { return false; } }
+        /// <summary>The control the drop-down shows when <see cref="HasOwnPopup"/>.</summary>
+        protected virtual Control PopupContent() { return null; }
+        private ToolStripDropDown _popupHost;
+
+        protected override void OpenDropDown(bool open)
+        {
+            if (!HasOwnPopup) { if (_combo.IsHandleCreated) _combo.DroppedDown = open; return; }
+            if (!open) { _popupHost?.Close(); return; }
+            var content = PopupContent();
+            if (content == null) return;
+            if (_popupHost == null)
+            {
+                _popupHost = new ToolStripDropDown { AutoClose = true, Padding = Padding.Empty };
+                _popupHost.Closed += (s, e) => { if (IsPopupOpen) ClosePopup(PopupCloseMode.Cancel); };
+            }
+            if (_popupHost.Items.Count == 0 || ((ToolStripControlHost)_popupHost.Items[0]).Control != content)
+            {
+                _popupHost.Items.Clear();
+                _popupHost.Items.Add(new ToolStripControlHost(content) { AutoSize = false, Size = content.Size, Margin = Padding.Empty, Padding = Padding.Empty });
+            }
+            if (IsHandleCreated) _popupHost.Show(this, new Point(0, Height));
+        }
 
         public override string Text { get { return _combo.Text; } set { EditValue = value; } }
     }

@@ -44,7 +44,12 @@ namespace DevExpress.XtraTreeList
             widok.AfterExpand += (s, e) => { if (!wOdswiezaniu && e.Node.Tag is TreeListNode n) n.Expanded = true; };
             widok.AfterCollapse += (s, e) => { if (!wOdswiezaniu && e.Node.Tag is TreeListNode n) n.Expanded = false; };
             widok.NodeMouseDoubleClick += (s, e) => OnDoubleClick(e);
+            widok.NodeMouseClick += (s, e) => { if (e.Node?.Tag is TreeListNode n) NodeClicked?.Invoke(n, e); };
+            widok.KeyDown += (s, e) => OnKeyDown(e);
         }
+
+        /// <summary>A node clicked with the mouse (a TreeListLookUpEdit takes the row of a left click).</summary>
+        internal event EventHandler<MouseEventArgs> NodeClicked;
 
         public TreeListColumnCollection Columns { get; }
         public TreeListNodes Nodes { get; }
