@@ -279,7 +279,7 @@ namespace DevExpress.XtraGrid.Columns
         public bool AllowFilter { get; set; } = true;
         public bool AllowAutoFilter { get; set; } = true;
         public bool ImmediateUpdateAutoFilter { get; set; } = true;
-        public bool AllowFilterModeChanging { get; set; } = true;
+        public DefaultBoolean AllowFilterModeChanging { get; set; }
         public AutoFilterCondition AutoFilterCondition { get; set; }
         public FilterPopupMode FilterPopupMode { get; set; }
         public bool ShowEmptyDateFilter { get; set; }

@@ -106,7 +106,7 @@ namespace DevExpress.XtraGrid.Views.Base
         /// <summary>Asks BeforeLoadLayout whether a layout saved under another version may be applied.</summary>
         protected bool AllowLoadLayout(string previousVersion)
         {
-            var e = new LayoutAllowEventArgs(previousVersion);
+            var e = new LayoutUpgradeEventArgs(previousVersion);
             BeforeLoadLayout?.Invoke(this, e);
             return e.Allow;
         }

@@ -131,11 +131,19 @@ namespace DevExpress.XtraGrid.Views.Base
     public class RowCellCustomDrawEventArgs : CustomDrawObjectEventArgs
     {
         public RowCellCustomDrawEventArgs(GraphicsCache cache, Rectangle bounds, AppearanceObject appearance, int rowHandle, GridColumn column, object cellValue, string displayText)
-            : base(cache, bounds, appearance, null, null) { RowHandle = rowHandle; Column = column; CellValue = cellValue; DisplayText = displayText; }
+            : base(cache, bounds, appearance, null, null)
+        {
+            RowHandle = rowHandle; Column = column; CellValue = cellValue; DisplayText = displayText;
+            var cell = new Grid.ViewInfo.GridCellInfo { RowHandle = rowHandle, Column = column, CellValue = cellValue, Bounds = bounds };
+            if (appearance != null) cell.Appearance.Assign(appearance);
+            Cell = cell;
+        }
         public int RowHandle { get; private set; }
         public GridColumn Column { get; private set; }
         public object CellValue { get; private set; }
         public string DisplayText { get; set; }
+        /// <summary>The cell being drawn (a GridCellInfo).</summary>
+        public object Cell { get; private set; }
     }
     public delegate void RowCellCustomDrawEventHandler(object sender, RowCellCustomDrawEventArgs e);
 

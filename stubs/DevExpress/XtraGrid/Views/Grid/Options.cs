@@ -33,10 +33,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool ShowFooter { get { return _showFooter; } set { _showFooter = value; _view.LayoutChanged(); } }
         public bool ShowAutoFilterRow { get; set; }
         public bool ShowIndicator { get; set; } = true;
-        public bool ShowHorizontalLines { get; set; } = true;
-        public bool ShowVerticalLines { get; set; } = true;
-        public DefaultBoolean ShowHorzLines { get; set; }
-        public DefaultBoolean ShowVertLines { get; set; }
+        public DefaultBoolean ShowHorizontalLines { get; set; }
         public bool ShowGroupedColumns { get; set; }
         public bool ShowGroupExpandCollapseButtons { get; set; } = true;
         public bool ShowDetailButtons { get; set; } = true;
@@ -80,7 +77,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public void Reset()
         {
-            ShowGroupPanel = true; ShowFooter = false; ShowAutoFilterRow = false; ShowIndicator = true; ShowHorizontalLines = true; ShowVerticalLines = true;
+            ShowGroupPanel = true; ShowFooter = false; ShowAutoFilterRow = false; ShowIndicator = true; ShowHorizontalLines = DefaultBoolean.Default;
             ShowFilterHeaders = false; EnableAppearanceEvenRow = false; EnableAppearanceOddRow = false; RowAutoHeight = false; AllowCellMerge = false;
             FocusRectStyle = DrawFocusRectStyle.CellFocus; _showColumnHeaders = true; ShowIndentAsRowStyle = false;
             ColumnAutoWidth = true;
@@ -97,9 +94,8 @@ namespace DevExpress.XtraGrid.Views.Grid
     {
         public bool Editable { get; set; } = true;
         public bool ReadOnly { get; set; }
-        public bool AllowAddRows { get; set; }
-        public DefaultBoolean AllowAddRowsDefault { get; set; }
-        public bool AllowDeleteRows { get; set; }
+        public DefaultBoolean AllowAddRows { get; set; }
+        public DefaultBoolean AllowDeleteRows { get; set; }
         public bool AutoExpandAllGroups { get; set; }
         public bool AutoPopulateColumns { get; set; } = true;
         public bool AutoSelectAllInEditor { get; set; } = true;
@@ -121,7 +117,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public DevExpress.Utils.EditorShowMode EditorShowMode { get; set; }
         public GridEditingMode EditingMode { get; set; }
         public bool AllowSortAnimation { get; set; }
-        public DefaultBoolean AllowDeleteRowsDefault { get; set; }
     }
 
     public class GridOptionsSelection
@@ -214,13 +209,12 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool AllowZoomDetail { get; set; } = true;
         public bool AutoZoomDetail { get; set; }
         public bool ShowDetailTabs { get; set; } = true;
-        public bool ShowEmbeddedDetailIndent { get; set; }
+        public DefaultBoolean ShowEmbeddedDetailIndent { get; set; }
         public bool AllowExpandEmptyDetails { get; set; }
         public bool AllowOnlyOneMasterRowExpanded { get; set; }
         public bool SmartDetailHeight { get; set; }
         public DetailMode DetailMode { get; set; }
         public DetailExpandButtonMode SmartDetailExpandButtonMode { get; set; }
-        public DefaultBoolean ShowEmbeddedDetailIndentDefault { get; set; }
     }
 
     public class GridOptionsPrint

@@ -99,8 +99,13 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
         public object CellValue { get; set; }
         public Rectangle Bounds { get; set; }
         public Rectangle CellValueRect { get { return Bounds; } }
-        /// <summary>Where an editor button of the cell sits: its right part, as wide as it is high.</summary>
-        public Rectangle CellButtonRect { get { return Bounds.IsEmpty ? Rectangle.Empty : new Rectangle(Bounds.Right - Math.Min(Bounds.Height, Bounds.Width), Bounds.Top, Math.Min(Bounds.Height, Bounds.Width), Bounds.Height); } }
+        private Rectangle? _buttonRect;
+        /// <summary>Where an editor button of the cell sits: its right part, as wide as it is high, unless set (empty hides the button).</summary>
+        public Rectangle CellButtonRect
+        {
+            get { return _buttonRect ?? (Bounds.IsEmpty ? Rectangle.Empty : new Rectangle(Bounds.Right - Math.Min(Bounds.Height, Bounds.Width), Bounds.Top, Math.Min(Bounds.Height, Bounds.Width), Bounds.Height)); }
+            set { _buttonRect = value; }
+        }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public GridCellEditViewInfo ViewInfo { get; set; }
         public GridRowCellState State { get; set; }

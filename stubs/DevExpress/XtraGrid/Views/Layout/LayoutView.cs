@@ -37,7 +37,6 @@ namespace DevExpress.XtraGrid.Views.Layout
             OptionsFilter = new Grid.GridOptionsFilter();
             Appearance = new LayoutViewAppearances();
             TemplateCard = new LayoutViewCard();
-            HiddenItems = new Collection<object>();
         }
         public LayoutView(GridControl grid) : this() { grid.MainView = this; }
 
@@ -54,7 +53,6 @@ namespace DevExpress.XtraGrid.Views.Layout
         public Grid.GridOptionsFilter OptionsFilter { get; private set; }
         public LayoutViewAppearances Appearance { get; private set; }
         public LayoutViewCard TemplateCard { get; set; }
-        public Collection<object> HiddenItems { get; private set; }
         public Size CardMinSize { get; set; }
         public int CardHorzInterval { get; set; }
         public int CardVertInterval { get; set; }
@@ -107,47 +105,23 @@ namespace DevExpress.XtraGrid.Views.Layout
         public void AddRange(LayoutViewColumn[] columns) { foreach (var c in columns) Add(c); }
     }
 
-    /// <summary>The place of a column's editor and caption on the card (held for the designer).</summary>
-    public class LayoutViewField : System.ComponentModel.ISupportInitialize
+    /// <summary>The place of a column's editor and caption on the card: a layout item of the card template (held for the designer).</summary>
+    public class LayoutViewField : DevExpress.XtraLayout.LayoutControlItem
     {
         public LayoutViewField() { }
-        public string Name { get; set; }
-        public string Text { get; set; }
-        public string CustomizationFormText { get; set; }
         public LayoutViewColumn Column { get; set; }
         public string ColumnName { get; set; }
-        public Point Location { get; set; }
-        public Size Size { get; set; }
-        public Size MinSize { get; set; }
-        public Size MaxSize { get; set; }
-        public Size TextSize { get; set; }
         public int EditorPreferredWidth { get; set; }
         public int TextToControlDistance { get; set; }
-        public bool TextVisible { get; set; } = true;
-        public bool AllowHotTrack { get; set; }
-        public Locations TextLocation { get; set; }
         public ContentAlignment ImageAlignment { get; set; }
-        public AppearanceObject AppearanceItemCaption { get; } = new AppearanceObject();
-        public void BeginInit() { }
-        public void EndInit() { }
     }
 
-    /// <summary>The card template: fields laid out on it (held for the designer).</summary>
-    public class LayoutViewCard : System.ComponentModel.ISupportInitialize
+    /// <summary>The card template: a layout group of the fields laid out on it (held for the designer).</summary>
+    public class LayoutViewCard : DevExpress.XtraLayout.LayoutControlGroup
     {
-        public string Name { get; set; }
-        public string Text { get; set; }
-        public string CustomizationFormText { get; set; }
-        public bool GroupBordersVisible { get; set; } = true;
         public bool AllowDrawBackground { get; set; } = true;
-        public bool ExpandButtonVisible { get; set; }
-        public bool TextVisible { get; set; } = true;
-        public Locations TextLocation { get; set; }
         public GroupElementLocation HeaderButtonsLocation { get; set; }
         public LayoutViewOptionsItemText OptionsItemText { get; } = new LayoutViewOptionsItemText();
-        public List<object> Items { get; } = new List<object>();
-        public void BeginInit() { }
-        public void EndInit() { }
     }
 
     public class LayoutViewOptionsView
@@ -182,8 +156,8 @@ namespace DevExpress.XtraGrid.Views.Layout
         public bool AutoFocusNewCard { get; set; }
         public bool Editable { get; set; } = true;
         public bool ReadOnly { get; set; }
-        public bool AllowAddRows { get; set; }
-        public bool AllowDeleteRows { get; set; }
+        public DefaultBoolean AllowAddRows { get; set; }
+        public DefaultBoolean AllowDeleteRows { get; set; }
         public DevExpress.Utils.EditorShowMode EditorShowMode { get; set; }
         public bool ScrollVisibility { get; set; }
     }

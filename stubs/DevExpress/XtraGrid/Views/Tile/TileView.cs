@@ -76,11 +76,17 @@ namespace DevExpress.XtraGrid.Views.Tile
         public bool StretchVertical { get; set; }
         public bool StretchHorizontal { get; set; }
         public TileViewItemElement AnchorElement { get; set; }
-        public Point AnchorIndent { get; set; }
+        public int AnchorIndent { get; set; }
         public TileItemContentAlignment AnchorAlignment { get; set; }
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public TileItemElementAppearances Appearance { get; } = new TileItemElementAppearances();
         public ImageOptions ImageOptions { get; } = new ImageOptions();
         public object Tag { get; set; }
+    }
+
+    /// <summary>How a tile element looks (its normal state).</summary>
+    public class TileItemElementAppearances
+    {
+        public AppearanceObject Normal { get; } = new AppearanceObject();
     }
 
     public class TileViewItemElementCollection : Collection<TileViewItemElement>
