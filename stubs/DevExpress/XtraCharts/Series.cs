@@ -124,7 +124,6 @@ namespace DevExpress.XtraCharts
         public void AddRange(SeriesPoint[] points) { foreach (var p in points) List.Add(p); }
         public void Remove(SeriesPoint point) { List.Remove(point); }
         public SeriesPoint AddPoint(object argument, double value) { var p = new SeriesPoint(argument, value); List.Add(p); return p; }
-        public SeriesPoint AddPoint(object argument, decimal value) { return AddPoint(argument, (double)value); }
         public void BeginUpdate() { }
         public void EndUpdate() { }
         IEnumerator<SeriesPoint> IEnumerable<SeriesPoint>.GetEnumerator() { foreach (SeriesPoint p in List) yield return p; }

@@ -205,7 +205,8 @@ namespace DevExpress.XtraLayout
         {
             private readonly TabbedControlGroup _owner;
             internal TabPagesCollection(TabbedControlGroup owner) { _owner = owner; }
-            public new void AddRange(IEnumerable<LayoutControlGroup> pages) { foreach (var p in pages) Add(p); }
+            /// <summary>Adds the pages (the groups among the items).</summary>
+            public void AddRange(IEnumerable<BaseLayoutItem> pages) { foreach (var p in pages.OfType<LayoutControlGroup>()) Add(p); }
         }
     }
 

@@ -30,7 +30,7 @@ namespace DevExpress.XtraTreeList.Columns
         public FormatInfo Format { get; } = new FormatInfo();
         public Type UnboundType { get; set; }
         public UnboundColumnType UnboundDataType { get; set; }
-        public ColumnSortOrder SortOrder { get; set; }
+        public System.Windows.Forms.SortOrder SortOrder { get; set; }
         public int SortIndex { get; set; } = -1;
         public bool Fixed { get; set; }
         public string ToolTip { get; set; }

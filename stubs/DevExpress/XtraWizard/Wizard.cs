@@ -142,6 +142,7 @@ namespace DevExpress.XtraWizard
         internal readonly Button NextButton = new Button { Text = "Next >" };
         internal readonly Button CancelButtonControl = new Button { Text = "Cancel" };
         internal readonly Button FinishButton = new Button { Text = "Finish" };
+        private readonly Button _helpButton = new Button { Text = "Help", Visible = false };
         private BaseWizardPage _selected;
         private BaseWizardPage _nextPage;
 
@@ -149,12 +150,13 @@ namespace DevExpress.XtraWizard
         {
             Dock = DockStyle.Fill;
             int x = 4;
-            foreach (var b in new[] { PrevButton, NextButton, FinishButton, CancelButtonControl }) { b.SetBounds(x, 8, 80, 24); x += 86; _buttons.Controls.Add(b); }
+            foreach (var b in new[] { PrevButton, NextButton, FinishButton, CancelButtonControl, _helpButton }) { b.SetBounds(x, 8, 80, 24); x += 86; _buttons.Controls.Add(b); }
             base.Controls.Add(_buttons);
             PrevButton.Click += (s, e) => PerformBack();
             NextButton.Click += (s, e) => PerformNext();
             CancelButtonControl.Click += (s, e) => PerformCancel();
             FinishButton.Click += (s, e) => PerformFinish();
+            _helpButton.Click += (s, e) => HelpClick?.Invoke(this, new WizardButtonClickEventArgs(_selected));
         }
 
         public string Title { get; set; }
@@ -175,8 +177,9 @@ namespace DevExpress.XtraWizard
         public WizardAppearanceCollection Appearance { get; } = new WizardAppearanceCollection();
         public bool ShowHeaderImage { get; set; } = true;
         public int ImageWidth { get; set; }
-        public bool HelpVisible { get; set; }
-        public string HelpText { get; set; }
+        private bool _helpVisible;
+        public bool HelpVisible { get { return _helpVisible; } set { _helpVisible = value; _helpButton.Visible = value; } }
+        public string HelpText { get { return _helpButton.Text; } set { _helpButton.Text = value; } }
         public bool CancelButtonCausesValidation { get { return CancelButtonControl.CausesValidation; } set { CancelButtonControl.CausesValidation = value; } }
 
         /// <summary>The pages, in the order they were added.</summary>
@@ -188,7 +191,7 @@ namespace DevExpress.XtraWizard
         public event WizardCommandButtonClickEventHandler PrevClick;
         public event CancelEventHandler CancelClick;
         public event CancelEventHandler FinishClick;
-        public event EventHandler HelpClick;
+        public event WizardButtonClickEventHandler HelpClick;
         public event WizardCustomizeCommandButtonsEventHandler CustomizeCommandButtons;
 
         protected override void OnControlAdded(ControlEventArgs e)

@@ -173,6 +173,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public System.Collections.Generic.Dictionary<object, string> Values { get; } = new System.Collections.Generic.Dictionary<object, string>();
         public void AddFilter(string displayText, string filterString) { Values[filterString] = displayText; }
         public void AddFilter(string displayText, string filterString, bool prepend) { AddFilter(displayText, filterString); }
+        public void AddFilter(string displayText, DevExpress.Data.Filtering.CriteriaOperator criteria) { AddFilter(displayText, DevExpress.Data.Filtering.CriteriaOperator.ToString(criteria)); }
         public void ClearFilters() { Values.Clear(); }
         public bool ShowAggregates { get; set; } = true;
         public bool ShowBlanks { get; set; } = true;
