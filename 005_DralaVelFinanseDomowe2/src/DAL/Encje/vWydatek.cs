@@ -1,8 +1,11 @@
 using DralaVel.FinanseDomowe2.BLL.Analiza;
 using DralaVel.FinanseDomowe2.BLL.OkresyRozliczeniowe;
+using DralaVel.FinanseDomowe2.BLL.UsuwanieDanych;
 using DralaVel.FinanseDomowe2.DAL.Encje.KlasyBazowe;
 using DralaVel.FinanseDomowe2.DAL.Encje.Interfejsy;
 using DralaVel.FinanseDomowe2.DAL.Interfejsy;
+using DralaVel.FinanseDomowe2.MVP.Presenters;
+using DralaVel.FinanseDomowe2.MVP.Views;
 using DralaVel.Wspolne;
 using System;
 using System.Collections.Generic;
@@ -576,6 +579,47 @@ namespace DralaVel.FinanseDomowe2.DAL.Encje
 
         #endregion Odziedziczone z ICzescWspolna_vWydatekvPrzychod
 
+        #region Ograniczenia wydatków
+
+        // Kwoty ustawia OgraniczeniaWydatkow.PoliczOgraniczenia (null, gdy na okres wydatku nie ma ograniczenia);
+        // pozostałe wartości są z nich wyliczane.
+
+        public decimal? KwotaOgraniczeniaNaOkres { get; set; }
+        public decimal? KwotaOgraniczeniaLaczna { get; set; }
+        public decimal? KwotaWydatkowNaOkres { get; set; }
+        public decimal? KwotaWydatkowLaczna { get; set; }
+
+        /// <summary>
+        /// Wydatki okresu jako procent ograniczenia na okres, np. 30 z 120 daje 25.
+        /// </summary>
+        public decimal? ProcentWykorzystaniaOgraniczeniaNaOkres => procentWykorzystania(KwotaWydatkowNaOkres, KwotaOgraniczeniaNaOkres);
+        public decimal? ProcentWykorzystaniaOgraniczeniaLacznego => procentWykorzystania(KwotaWydatkowLaczna, KwotaOgraniczeniaLaczna);
+        /// <summary>
+        /// Ułamek do pól formatowanych jako procent (25 % to 0,25).
+        /// </summary>
+        public decimal? ProcentWykorzystaniaOgraniczeniaNaOkres_Przez100 => ProcentWykorzystaniaOgraniczeniaNaOkres / 100;
+        public decimal? ProcentWykorzystaniaOgraniczeniaLacznego_Przez100 => ProcentWykorzystaniaOgraniczeniaLacznego / 100;
+
+        /// <summary>
+        /// Pasek wykorzystania rysowany jest tylko przy dodatnim ograniczeniu.
+        /// </summary>
+        public bool PokazujWGridzieProcentWykorzystaniaOgraniczeniaNaOkres => KwotaOgraniczeniaNaOkres > 0 && KwotaWydatkowNaOkres.HasValue;
+        public bool PokazujWGridzieProcentWykorzystaniaOgraniczeniaNaRok => KwotaOgraniczeniaLaczna > 0 && KwotaWydatkowLaczna.HasValue;
+
+        public decimal? PozostaloDoWykorzystaniaNaOkres => KwotaOgraniczeniaNaOkres - KwotaWydatkowNaOkres;
+        public decimal? PozostaloDoWykorzystaniaLacznie => KwotaOgraniczeniaLaczna - KwotaWydatkowLaczna;
+        public string PozostaloDoWykorzystaniaNaOkresKwotaWyswietlana => PozostaloDoWykorzystaniaNaOkres?.ToString("C", CultureInfo);
+        public string PozostaloDoWykorzystaniaLacznieKwotaWyswietlana => PozostaloDoWykorzystaniaLacznie?.ToString("C", CultureInfo);
+
+        private static decimal? procentWykorzystania(decimal? wydatki, decimal? ograniczenie)
+        {
+            if (wydatki == null || !(ograniczenie > 0))
+                return null;
+            return wydatki.Value * 100 / ograniczenie.Value;
+        }
+
+        #endregion Ograniczenia wydatków
+
         #region K O N S T R U K T O R Y
 
         public vWydatek() : base() { }
@@ -612,6 +656,59 @@ namespace DralaVel.FinanseDomowe2.DAL.Encje
 
         #region S t a t i c
 
+        /// <summary>
+        /// Kolor wykorzystanej części paska dla procentu wykorzystania: do 50 zielony, do 80 żółty, do 100
+        /// pomarańczowy, od 100 czerwony. Gdy im więcej tym lepiej (np. procent spłaty), skala jest odwrócona.
+        /// </summary>
+        public static Color ProcentToFrontColor(decimal? procent, bool wiecejZnaczyLepiej = false)
+        {
+            switch (progProcentu(procent, wiecejZnaczyLepiej))
+            {
+                case 0: return Color.FromArgb(92, 184, 92);
+                case 1: return Color.FromArgb(240, 200, 60);
+                case 2: return Color.FromArgb(240, 150, 50);
+                default: return Color.FromArgb(217, 83, 79);
+            }
+        }
+
+        /// <summary>
+        /// Jaśniejszy odcień koloru z ProcentToFrontColor, dla niewykorzystanej części paska.
+        /// </summary>
+        public static Color ProcentToBackColor(decimal? procent, bool wiecejZnaczyLepiej = false)
+        {
+            switch (progProcentu(procent, wiecejZnaczyLepiej))
+            {
+                case 0: return Color.FromArgb(212, 237, 212);
+                case 1: return Color.FromArgb(252, 243, 207);
+                case 2: return Color.FromArgb(252, 226, 200);
+                default: return Color.FromArgb(242, 210, 209);
+            }
+        }
+
+        private static int progProcentu(decimal? procent, bool wiecejZnaczyLepiej)
+        {
+            decimal wartosc = procent ?? 0;
+            if (wiecejZnaczyLepiej)
+                wartosc = 100 - wartosc;
+            if (wartosc < 50) return 0;
+            if (wartosc < 80) return 1;
+            if (wartosc < 100) return 2;
+            return 3;
+        }
+
+        /// <summary>
+        /// Odłącza wydatek od encji z nim powiązanej: czyści jego identyfikator i dane, encja zostaje.
+        /// </summary>
+        public static void UsunPowiazanieZWydatkiem(IEncjaPowiazanaZWydatkiem encja)
+        {
+            encja.IdWydatek = null;
+            encja.WydatekDataDodania = null;
+            encja.WydatekKwota = null;
+            encja.WydatekWalutaNazwaKultury = null;
+            encja.WydatekWalutaSkrot = null;
+            encja.DataModyfikacji = DateTime.UtcNow;
+        }
+
         public static bool JestWydatkiem(vWydatek wydatek)
         {
             // This reads the backing fields directly, so it gives the same result as Wykonany
@@ -621,6 +718,91 @@ namespace DralaVel.FinanseDomowe2.DAL.Encje
 
         #endregion S t a t i c
 
+
+        #region DanePowiazane
+
+        // Dane powiązane z wydatkiem (relacje wiersza w tabeli wydatków), wypełniane przez UstawDanePowiazane.
+        public List<vParagon> Paragony { get; set; }
+        public List<vPojazd> Pojazdy { get; set; }
+        public List<vPojazdTankowanie> PojazdyTankowania { get; set; }
+        public List<vPojazdUbezpieczenie> PojazdyUbezpieczenia { get; set; }
+        public List<vPojazdSerwis> PojazdySerwisy { get; set; }
+        public List<vPojazdPrzeglad> PojazdyPrzeglady { get; set; }
+        public List<vNieruchomosc> Nieruchomosci { get; set; }
+        public List<vNieruchomoscInwentarz> NieruchomosciInwentarz { get; set; }
+        public List<vNieruchomoscOdczytLicznika> NieruchomosciOdczytyLicznikow { get; set; }
+        public List<vNieruchomoscRemont> NieruchomosciRemonty { get; set; }
+        public List<vNieruchomoscUbezpieczenie> NieruchomosciUbezpieczenia { get; set; }
+        public List<Osoba> Osoby { get; set; }
+
+        private bool saDanePowiazane;
+        public bool SaDanePowiazane => saDanePowiazane;
+
+        public void WyczyscDanePowiazane()
+        {
+            if (saDanePowiazane == false)
+                return;
+
+            Paragony = null;
+            Pojazdy = null;
+            PojazdyTankowania = null;
+            PojazdyUbezpieczenia = null;
+            PojazdySerwisy = null;
+            PojazdyPrzeglady = null;
+            Nieruchomosci = null;
+            NieruchomosciInwentarz = null;
+            NieruchomosciOdczytyLicznikow = null;
+            NieruchomosciRemonty = null;
+            NieruchomosciUbezpieczenia = null;
+            Osoby = null;
+
+            saDanePowiazane = false;
+        }
+
+        /// <summary>
+        /// Jak vPrzychod.UstawDanePowiazane: osoby w każdej wersji programu, paragony, pojazdy i nieruchomości
+        /// tylko w wersji profesjonalnej; pusta kolekcja zapisywana jest jako null.
+        /// </summary>
+        public void UstawDanePowiazane(IOknoGlowneView wszystkieDane)
+        {
+            if (wszystkieDane == null || wszystkieDane.ModulJestZalaczony(ModulWProgramie.DanePowiazane) == false)
+                return;
+
+            DanePowiazaneZWydatkiem dane = OknoGlownePrezenter.ZwrocDanePowiazaneZWydatkami(new int[] { this.IdWydatek }, wszystkieDane);
+
+            if (dane.Osoby?.Any() != true && dane.Paragony?.Any() != true && dane.Nieruchomosci?.Any() != true && dane.Pojazdy?.Any() != true
+                && dane.PojazdyTankowania?.Any() != true && dane.PojazdyUbezpieczenia?.Any() != true && dane.PojazdySerwisy?.Any() != true && dane.PojazdyPrzeglady?.Any() != true
+                && dane.NieruchomosciInwentarze?.Any() != true && dane.NieruchomosciOdczytyLicznikow?.Any() != true && dane.NieruchomosciRemonty?.Any() != true && dane.NieruchomosciUbezpieczenia?.Any() != true)
+                return;
+
+            saDanePowiazane = true;
+            Osoby = dane.Osoby.Any() ? dane.Osoby.ToList() : null;
+
+            if (wszystkieDane.ProgramJestWWersji(WersjaProgramu.Profesjonalna) == true)
+            {
+                Paragony = dane.Paragony.Any() ? dane.Paragony.ToList() : null;
+                Pojazdy = dane.Pojazdy.Any() ? dane.Pojazdy.ToList() : null;
+                PojazdyTankowania = dane.PojazdyTankowania.Any() ? dane.PojazdyTankowania.ToList() : null;
+                PojazdyUbezpieczenia = dane.PojazdyUbezpieczenia.Any() ? dane.PojazdyUbezpieczenia.ToList() : null;
+                PojazdySerwisy = dane.PojazdySerwisy.Any() ? dane.PojazdySerwisy.ToList() : null;
+                PojazdyPrzeglady = dane.PojazdyPrzeglady.Any() ? dane.PojazdyPrzeglady.ToList() : null;
+                Nieruchomosci = dane.Nieruchomosci.Any() ? dane.Nieruchomosci.ToList() : null;
+                NieruchomosciInwentarz = dane.NieruchomosciInwentarze.Any() ? dane.NieruchomosciInwentarze.ToList() : null;
+                NieruchomosciOdczytyLicznikow = dane.NieruchomosciOdczytyLicznikow.Any() ? dane.NieruchomosciOdczytyLicznikow.ToList() : null;
+                NieruchomosciRemonty = dane.NieruchomosciRemonty.Any() ? dane.NieruchomosciRemonty.ToList() : null;
+                NieruchomosciUbezpieczenia = dane.NieruchomosciUbezpieczenia.Any() ? dane.NieruchomosciUbezpieczenia.ToList() : null;
+            }
+        }
+
+        #endregion DanePowiazane
+
+        /// <summary>
+        /// Płytka kopia wydatku (np. do edycji kilku wydatków naraz).
+        /// </summary>
+        public object Clone()
+        {
+            return this.MemberwiseClone() as vWydatek;
+        }
 
         #region HistoriaOperacji
 
