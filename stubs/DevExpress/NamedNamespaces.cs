@@ -160,3 +160,29 @@ namespace DevExpress.Office.Utils
         public static float PixelsToDocumentsF(float value, float dpi) { return value * 300f / dpi; }
     }
 }
+
+// Namespaces that the project's files name only in using lines (no type of theirs is used): each holds one small
+// type so the lines resolve.
+namespace DevExpress.Charts.Native { public enum ChartDataMemberType { Argument, Value } }
+namespace DevExpress.Charts.Model { public enum ChartModelElementKind { Chart, Series, Axis, Legend } }
+namespace DevExpress.XtraCharts.Native { public enum ChartNativeUnit { Pixel, Percent } }
+namespace DevExpress.XtraCharts.UserDesigner { public enum ChartDesignerPage { Series, Diagram, Appearance } }
+namespace DevExpress.Data.PivotGrid.CriteriaFunctions { public enum PivotCriteriaFunction { Rank, Total } }
+namespace DevExpress.XtraPivotGrid.ViewInfo { public enum PivotGridViewInfoArea { Cell, FieldHeader, FieldValue } }
+namespace DevExpress.XtraPivotGrid.Localization { public enum PivotGridStringId { GrandTotal, Total, FilterShowAll } }
+namespace DevExpress.XtraScheduler.Native { public enum SchedulerNativeInterval { Day, Week, Month } }
+namespace DevExpress.XtraScheduler.Internal.UI { public enum SchedulerInternalDialog { Appointment, Recurrence } }
+namespace DevExpress.XtraScheduler.Localization { public enum SchedulerStringId { Caption_Appointment, Caption_Recurrence } }
+namespace DevExpress.XtraGrid.Export { public enum GridExportTarget { Xls, Xlsx, Csv } }
+namespace DevExpress.XtraGrid.Selection { public enum GridSelectionKind { Row, Cell } }
+namespace DevExpress.XtraGrid.Repository { public enum GridRepositoryKind { Default } }
+namespace DevExpress.XtraSpreadsheet.Commands { public enum SpreadsheetCommandId { None, FileSave, FileSaveAs, FilePrint } }
+namespace DevExpress.XtraSpreadsheet.Services { public interface ISpreadsheetCommandFactoryService { } }
+namespace DevExpress.XtraSpreadsheet.Services.Implementation { public class SpreadsheetCommandFactoryService : Services.ISpreadsheetCommandFactoryService { } }
+namespace DevExpress.XtraSpreadsheet.Model { public enum SpreadsheetModelUnit { Document, Pixel } }
+namespace DevExpress.XtraSpreadsheet.Forms { public enum SpreadsheetFormKind { FormatCells, Find } }
+namespace DevExpress.XtraSpreadsheet.Utils { public enum SpreadsheetUtilsKind { Default } }
+namespace DevExpress.XtraSpreadsheet.Design { public enum SpreadsheetDesignKind { Default } }
+namespace DevExpress.XtraSpreadsheet.Menu { public enum SpreadsheetMenuType { Cell, Row, Column, Sheet } }
+namespace DevExpress.XtraSpreadsheet.Localization { public enum XtraSpreadsheetStringId { Caption_FormatCells, Caption_Find } }
+namespace DevExpress.XtraSpreadsheet.Export { public enum SpreadsheetExportKind { Xls, Xlsx, Csv } }

@@ -465,6 +465,7 @@ namespace DevExpress.Spreadsheet
         public string Reference { get; }
         public string Author { get; set; }
         public string Text { get; set; }
+        public bool Visible { get; set; }
     }
 
     public class CommentCollection : List<Comment>
@@ -507,6 +508,7 @@ namespace DevExpress.Spreadsheet
         public ValueObject Criteria { get; }
         public bool ShowErrorMessage { get; set; } = true;
         public string ErrorMessage { get; set; }
+        public string ErrorTitle { get; set; }
 
         /// <summary>Whether a value passes a list rule (other rules let all values pass).</summary>
         public bool IsValid(CellValue value)

@@ -102,9 +102,9 @@ namespace DevExpress.XtraCharts
 
     public abstract class Axis : Axis2D { }
     public abstract class AxisXBase : Axis { }
-    public abstract class AxisYBase : Axis { }
+    public abstract class AxisYBase : Axis { public AutoScaleBreaks AutoScaleBreaks { get; } = new AutoScaleBreaks(); }
     public class AxisX : AxisXBase { }
-    public class AxisY : AxisYBase { public AutoScaleBreaks AutoScaleBreaks { get; } = new AutoScaleBreaks(); }
+    public class AxisY : AxisYBase { }
     public class AutoScaleBreaks { public bool Enabled { get; set; } public int MaxCount { get; set; } = 5; }
     public class SecondaryAxisX : AxisXBase { public SecondaryAxisX() { } public SecondaryAxisX(string name) { Name = name; } }
     public class SecondaryAxisY : AxisYBase { public SecondaryAxisY() { } public SecondaryAxisY(string name) { Name = name; } }
