@@ -94,6 +94,7 @@ namespace DevExpress.XtraBars
     {
         private bool _checked;
         public BarCheckItem() { }
+        public BarCheckItem(BarManager manager) : this(manager, false) { }
         public BarCheckItem(BarManager manager, bool isChecked) { _checked = isChecked; manager?.Items.Add(this); }
         public BarCheckStyles CheckStyle { get; set; }
         public int GroupIndex { get; set; }

@@ -26,7 +26,12 @@ namespace DevExpress.XtraCharts
         public ScaleType ArgumentScaleType { get; set; } = ScaleType.Auto;
         public ScaleType ValueScaleType { get; set; } = ScaleType.Numerical;
         public string ArgumentDataMember { get; set; }
-        public string[] ValueDataMembersSerializable { get; set; }
+        /// <summary>ValueDataMembers as one text, the members separated by semicolons.</summary>
+        public string ValueDataMembersSerializable
+        {
+            get { return string.Join(";", ValueDataMembers); }
+            set { ValueDataMembers.Clear(); if (!string.IsNullOrEmpty(value)) ValueDataMembers.AddRange(value.Split(';')); }
+        }
         public DataMemberCollection ValueDataMembers { get; } = new DataMemberCollection();
         public DefaultBoolean LabelsVisibility { get; set; }
         public DefaultBoolean CrosshairEnabled { get; set; }
@@ -72,6 +77,8 @@ namespace DevExpress.XtraCharts
         public Series this[int index] { get { return (Series)List[index]; } }
         public Series this[string name] { get { return this.FirstOrDefault(s => s.Name == name); } }
         public int Add(Series series) { return List.Add(series); }
+        /// <summary>Adds a new series of that name and view; returns its index.</summary>
+        public int Add(string name, ViewType viewType) { return List.Add(new Series(name, viewType)); }
         public void AddRange(Series[] series) { foreach (var s in series) List.Add(s); }
         public void Remove(Series series) { List.Remove(series); }
         public bool Contains(Series series) { return List.Contains(series); }
@@ -101,6 +108,8 @@ namespace DevExpress.XtraCharts
         public object Argument { get; set; }
         public string ArgumentSerializable { get { return Convert.ToString(Argument); } set { Argument = value; } }
         public double[] Values { get; set; }
+        /// <summary>The value at that position.</summary>
+        public double this[int index] { get { return Values[index]; } set { Values[index] = value; } }
         public double NumericalArgument { get { return Argument is IConvertible && !(Argument is string) && !(Argument is DateTime) ? Convert.ToDouble(Argument) : double.NaN; } }
         public DateTime DateTimeArgument { get { return Argument is DateTime d ? d : DateTime.MinValue; } }
         public bool IsEmpty { get { return Values == null || Values.Length == 0; } }

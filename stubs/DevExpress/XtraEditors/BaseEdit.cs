@@ -258,7 +258,10 @@ namespace DevExpress.XtraEditors
         public void DeselectAll() { if (InnerControl is TextBoxBase tb) tb.SelectionLength = 0; }
         public void Reset() { EditValue = null; IsModified = false; }
         public void RefreshEditValue() { WriteToInner(); }
-        public void SendKey(Message msg, KeyEventArgs e) { }
+        public void SendKey(Message msg, KeyEventArgs e) { SendKey(e); }
+        /// <summary>Handles a key as if it were pressed in the editor.</summary>
+        public void SendKey(KeyEventArgs e) { ProcessSentKey(e); }
+        protected virtual void ProcessSentKey(KeyEventArgs e) { OnKeyDown(e); if (!e.Handled) PropertiesCore.RaiseKeyDown(this, e); }
         public void SendMouse(MouseEventArgs e) { }
         public void CancelEditValue() { }
         public void ShowToolTip() { }

@@ -289,6 +289,50 @@ namespace DevExpress.XtraEditors
             if (text.Length == 0) return 0m;
             return decimal.TryParse(text, NumberStyles.Any, CultureInfo.CurrentCulture, out d) ? Math.Round(d, Math.Max(0, Math.Min(28, Properties.Precision))) : EditValue;
         }
+
+        // The calculator while the popup is open: an operator key (SendKey(Keys.Add) etc.) takes the value typed so far and
+        // waits for the next operand; closing the popup gives the result.
+        private decimal _accumulator;
+        private Keys _operator = Keys.None;
+
+        protected override void OpenDropDown(bool open) { if (open) _operator = Keys.None; }
+
+        protected override void ProcessSentKey(KeyEventArgs e)
+        {
+            if (!IsPopupOpen || !(e.KeyCode == Keys.Add || e.KeyCode == Keys.Subtract || e.KeyCode == Keys.Multiply || e.KeyCode == Keys.Divide)) { base.ProcessSentKey(e); return; }
+            _accumulator = _operator == Keys.None ? Value : Calculate();
+            _operator = e.KeyCode;
+            TextBox.Text = string.Empty;
+            e.Handled = true;
+        }
+
+        protected override void OnKeyPress(KeyPressEventArgs e)
+        {
+            base.OnKeyPress(e);
+            // An operator typed while the calculator is open is not part of the number.
+            if (IsPopupOpen && "+-*/".IndexOf(e.KeyChar) >= 0) e.Handled = true;
+        }
+
+        private decimal Calculate()
+        {
+            decimal operand = Value;
+            switch (_operator)
+            {
+                case Keys.Add: return _accumulator + operand;
+                case Keys.Subtract: return _accumulator - operand;
+                case Keys.Multiply: return _accumulator * operand;
+                case Keys.Divide: return operand == 0 ? _accumulator : _accumulator / operand;
+                default: return operand;
+            }
+        }
+
+        protected override object PopupResultValue()
+        {
+            if (_operator == Keys.None) return EditValue;
+            var result = Math.Round(Calculate(), Math.Max(0, Math.Min(28, Properties.Precision)));
+            _operator = Keys.None;
+            return result;
+        }
     }
 
     /// <summary>A time editor over a DateTimePicker showing the time; EditValue is a DateTime.</summary>

@@ -142,6 +142,7 @@ namespace DevExpress.XtraEditors.Controls
         public new ImageComboBoxItem this[int index] { get { return (ImageComboBoxItem)base[index]; } }
         public void AddRange(ImageComboBoxItem[] items) { AddRange((ICollection)items); }
         public void Add(ImageComboBoxItem item) { base.Add(item); }
+        public void Add(string description, object value, int imageIndex) { Add(new ImageComboBoxItem(description, value, imageIndex)); }
         public ImageComboBoxItem GetItem(object value) { return this.OfType<ImageComboBoxItem>().FirstOrDefault(i => Equals(i.Value, value)); }
         public int IndexOfValue(object value) { var i = GetItem(value); return i == null ? -1 : IndexOf(i); }
         /// <summary>Adds one item per value of <paramref name="enumType"/>.</summary>

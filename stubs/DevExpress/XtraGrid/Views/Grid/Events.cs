@@ -22,6 +22,8 @@ namespace DevExpress.XtraGrid.Views.Grid
     {
         public PopupMenuShowingEventArgs(GridMenuType menuType, GridViewMenu menu, GridHitInfo hitInfo, Point point, bool allow)
         { MenuType = menuType; Menu = menu; HitInfo = hitInfo; Point = point; Allow = allow; }
+        /// <summary>The arguments of a menu the code shows itself (a user menu at the hit point).</summary>
+        public PopupMenuShowingEventArgs(GridViewMenu menu, GridHitInfo hitInfo) : this(GridMenuType.User, menu, hitInfo, hitInfo?.HitPoint ?? Point.Empty, true) { }
         public GridMenuType MenuType { get; private set; }
         public GridViewMenu Menu { get; set; }
         public GridHitInfo HitInfo { get; private set; }

@@ -97,8 +97,10 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
         public int RowHandle { get; set; }
         public GridColumn Column { get; set; }
         public object CellValue { get; set; }
-        public Rectangle Bounds { get; set; }
-        public Rectangle CellValueRect { get { return Bounds; } }
+        private Rectangle _bounds;
+        public Rectangle Bounds { get { return _bounds; } set { _bounds = value; CellValueRect = value; } }
+        /// <summary>Where the value is drawn: the bounds, unless a handler moves it (a field, as callers change its parts).</summary>
+        public Rectangle CellValueRect;
         private Rectangle? _buttonRect;
         /// <summary>Where an editor button of the cell sits: its right part, as wide as it is high, unless set (empty hides the button).</summary>
         public Rectangle CellButtonRect

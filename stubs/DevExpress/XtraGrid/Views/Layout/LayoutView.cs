@@ -64,6 +64,8 @@ namespace DevExpress.XtraGrid.Views.Layout
         public event LayoutViewCustomDrawCardCaptionEventHandler CustomDrawCardCaption;
         public event LayoutViewCustomDrawCardBackgroundEventHandler CustomDrawCardBackground;
         public event EventHandler CardClick;
+        /// <summary>Raised when the card customization opens (the stand-in has no customization window).</summary>
+        public event EventHandler ShowCustomization;
 
         protected override GridColumnCollection CreateColumnCollection() { return new LayoutViewColumnCollection(this); }
         internal protected override GridColumn CreateColumn() { return new LayoutViewColumn(); }
@@ -83,8 +85,6 @@ namespace DevExpress.XtraGrid.Views.Layout
         }
         public LayoutViewHitInfo CalcHitInfo(int x, int y) { return CalcHitInfo(new Point(x, y)); }
 
-        public void ShowCustomization() { }
-        public void HideCustomization() { }
         public void ShowFindPanel() { }
         public void HideFindPanel() { ApplyFindFilter(null); }
         public void MakeRowVisible(int rowHandle) { }
