@@ -18,8 +18,6 @@ namespace DevExpress.XtraGrid.Views.Grid
     public enum GridEditingMode { Default, Inplace, EditForm, EditFormInplace, EditFormInplaceHideCurrentRow }
     public enum AnimationType { Default, NeverAnimate, AnimateAllContent, AnimateFocusedItem }
     public enum GroupFooterShowMode { Hidden, VisibleIfExpanded, VisibleAlways }
-    public enum FindPanelBehavior { Default, Search, Filter }
-    public enum FindMode { Default, Always, FindClick }
     public enum GridGroupRowState { Default }
 
     public class GridOptionsView
@@ -186,23 +184,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public DefaultBoolean InHeaderSearchMode { get; set; }
     }
 
-    public class ColumnViewOptionsFind
-    {
-        public bool AllowFindPanel { get; set; } = true;
-        public bool AlwaysVisible { get; set; }
-        public bool ClearFindOnClose { get; set; } = true;
-        public bool HighlightFindResults { get; set; } = true;
-        public bool ShowCloseButton { get; set; } = true;
-        public bool ShowClearButton { get; set; } = true;
-        public bool ShowFindButton { get; set; } = true;
-        public string FindNullPrompt { get; set; } = string.Empty;
-        public string FindFilterColumns { get; set; } = "*";
-        public int FindDelay { get; set; } = 1000;
-        public FindMode FindMode { get; set; }
-        public FindPanelBehavior Behavior { get; set; }
-        public DefaultBoolean ShowSearchNavButtons { get; set; }
-    }
-
     public class GridOptionsDetail
     {
         public bool EnableMasterViewMode { get; set; } = true;
@@ -329,5 +310,23 @@ namespace DevExpress.XtraGrid.Views.Grid
         public AppearanceObject Preview { get; } = new AppearanceObject();
         public AppearanceObject BandPanel { get; } = new AppearanceObject();
         public AppearanceObject EvenRowPrint { get; } = new AppearanceObject();
+    }
+}
+
+namespace DevExpress.XtraGrid.Views.Base
+{
+    public class ColumnViewOptionsFind
+    {
+        public bool AllowFindPanel { get; set; } = true;
+        public bool AlwaysVisible { get; set; }
+        public bool ClearFindOnClose { get; set; } = true;
+        public bool HighlightFindResults { get; set; } = true;
+        public bool ShowCloseButton { get; set; } = true;
+        public bool ShowClearButton { get; set; } = true;
+        public bool ShowFindButton { get; set; } = true;
+        public string FindNullPrompt { get; set; } = string.Empty;
+        public string FindFilterColumns { get; set; } = "*";
+        public int FindDelay { get; set; } = 1000;
+        public DefaultBoolean ShowSearchNavButtons { get; set; }
     }
 }

@@ -33,7 +33,7 @@ namespace DevExpress.XtraGrid.Views.Layout
             OptionsCarouselMode = new LayoutViewOptionsCarouselMode();
             OptionsCustomization = new LayoutViewOptionsCustomization();
             OptionsHeaderPanel = new LayoutViewOptionsHeaderPanel();
-            OptionsFind = new Grid.ColumnViewOptionsFind();
+            OptionsFind = new Base.ColumnViewOptionsFind();
             OptionsFilter = new Grid.GridOptionsFilter();
             Appearance = new LayoutViewAppearances();
             TemplateCard = new LayoutViewCard();
@@ -49,7 +49,7 @@ namespace DevExpress.XtraGrid.Views.Layout
         public LayoutViewOptionsCarouselMode OptionsCarouselMode { get; private set; }
         public LayoutViewOptionsCustomization OptionsCustomization { get; private set; }
         public LayoutViewOptionsHeaderPanel OptionsHeaderPanel { get; private set; }
-        public Grid.ColumnViewOptionsFind OptionsFind { get; private set; }
+        public Base.ColumnViewOptionsFind OptionsFind { get; private set; }
         public Grid.GridOptionsFilter OptionsFilter { get; private set; }
         public LayoutViewAppearances Appearance { get; private set; }
         public LayoutViewCard TemplateCard { get; set; }
