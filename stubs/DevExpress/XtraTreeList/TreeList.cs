@@ -327,8 +327,10 @@ namespace DevExpress.XtraTreeList
             SelectionChanged?.Invoke(this, EventArgs.Empty);
         }
 
-        public void MoveFirst() { FocusedNode = GetNodeByVisibleIndex(0); }
-        public void MoveNext() { int i = GetVisibleIndexByNode(focusedNode); var n = GetNodeByVisibleIndex(i + 1); if (n != null) FocusedNode = n; }
+        /// <summary>Focuses the first visible node; returns it (null when there is none).</summary>
+        public TreeListNode MoveFirst() { var n = GetNodeByVisibleIndex(0); if (n != null) FocusedNode = n; return n; }
+        /// <summary>Focuses the next visible node; returns it (null at the end).</summary>
+        public TreeListNode MoveNext() { int i = GetVisibleIndexByNode(focusedNode); var n = GetNodeByVisibleIndex(i + 1); if (n != null) FocusedNode = n; return n; }
         public void MovePrev() { int i = GetVisibleIndexByNode(focusedNode); var n = GetNodeByVisibleIndex(i - 1); if (n != null) FocusedNode = n; }
 
         #endregion

@@ -183,7 +183,15 @@ namespace DevExpress.XtraWizard
         public bool CancelButtonCausesValidation { get { return CancelButtonControl.CausesValidation; } set { CancelButtonControl.CausesValidation = value; } }
 
         /// <summary>The pages, in the order they were added.</summary>
-        public IList<BaseWizardPage> Pages { get { return base.Controls.OfType<BaseWizardPage>().ToList(); } }
+        public WizardPageCollection Pages { get { return new WizardPageCollection(this, base.Controls.OfType<BaseWizardPage>().ToList()); } }
+
+        /// <summary>The wizard's pages; AddRange adds pages to the wizard.</summary>
+        public class WizardPageCollection : System.Collections.ObjectModel.ReadOnlyCollection<BaseWizardPage>
+        {
+            private readonly WizardControl _owner;
+            internal WizardPageCollection(WizardControl owner, IList<BaseWizardPage> pages) : base(pages) { _owner = owner; }
+            public void AddRange(BaseWizardPage[] pages) { foreach (var p in pages) _owner.Controls.Add(p); }
+        }
 
         public event WizardPageChangingEventHandler SelectedPageChanging;
         public event WizardPageChangedEventHandler SelectedPageChanged;
