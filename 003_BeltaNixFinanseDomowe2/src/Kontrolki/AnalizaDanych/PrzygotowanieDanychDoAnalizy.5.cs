@@ -1,5 +1,4 @@
 using DevExpress.XtraCharts;
-using DevExpress.XtraScheduler.Internal.UI;
 using DralaVel.FinanseDomowe2;
 using DralaVel.FinanseDomowe2.BLL;
 using DralaVel.FinanseDomowe2.BLL.Analiza.WydatkiVsPrzychody;
@@ -17,14 +16,14 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
         {
             switch (rodzaj)
             {
-                case RodzajDanychDoAnalizy.wszystkie:
+                case RodzajDanychDoAnalizy.Wszystkie:
                     // Union, not Concat: an expense and an income that compare equal appear once,
                     // so records must stay distinct for totals to hold. A null Kolekcje yields an
                     // empty sequence, not a null.
                     return (Kolekcje?.ZwrocWydatkiWszystkie().Select(w => (ICzescWspolna_vWydatekvPrzychod)w) ?? new List<ICzescWspolna_vWydatekvPrzychod>()).Union(Kolekcje?.ZwrocPrzychodyWszystkie().Select(w => (ICzescWspolna_vWydatekvPrzychod)w) ?? new List<ICzescWspolna_vWydatekvPrzychod>()).GroupBy(g => g.WalutaSkrot);
-                case RodzajDanychDoAnalizy.wyswietlane:
+                case RodzajDanychDoAnalizy.TylkoWyswietlane:
                     return (Kolekcje?.ZwrocWydatkiWyswietlane().Select(w => (ICzescWspolna_vWydatekvPrzychod)w) ?? new List<ICzescWspolna_vWydatekvPrzychod>()).Union(Kolekcje?.ZwrocPrzychodyWyswietlane().Select(w => (ICzescWspolna_vWydatekvPrzychod)w) ?? new List<ICzescWspolna_vWydatekvPrzychod>()).GroupBy(g => g.WalutaSkrot);
-                case RodzajDanychDoAnalizy.wybrane:
+                case RodzajDanychDoAnalizy.WybraneDoAnalizy:
                     return (Kolekcje?.ZwrocWydatkiWybrane().Select(w => (ICzescWspolna_vWydatekvPrzychod)w) ?? new List<ICzescWspolna_vWydatekvPrzychod>()).Union(Kolekcje?.ZwrocPrzychodyWybrane().Select(w => (ICzescWspolna_vWydatekvPrzychod)w) ?? new List<ICzescWspolna_vWydatekvPrzychod>()).GroupBy(g => g.WalutaSkrot);
                 default:
                     // Callers must handle null for any kind not listed above; an empty collection
@@ -131,7 +130,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
         private List<KwotaICzas> zwrocDlugivsOszczednosciRoznice(RodzajDanychDoAnalizy rodzaj)
         {
             var wyniki = new List<KwotaICzas>();
-            var listaStanow = zwrocDlugiIOszczednosciPogrupowanePoWalucie(rodzaj, GrupowanieStanowOszczednosciDlugow.poNazwieOkresuDodania);
+            var listaStanow = zwrocDlugiIOszczednosciPogrupowanePoWalucie(rodzaj, GrupowanieStanowOszczednosciDlugow.PoMiesiacu);
 
             if (listaStanow != null && listaStanow.Any())
             {
@@ -144,7 +143,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
                         // Each resource counts once per period with the balance after its latest
                         // operation in that period; earlier operations in the same period are
                         // ignored.
-                        foreach (var oszczednoscZasobu in stanyPoOkresie.Where(o => o.Rodzaj == OszczednosAlboDlug.oszczednosc).GroupBy(g => g.IdZasobFinansowy))
+                        foreach (var oszczednoscZasobu in stanyPoOkresie.Where(o => o.Rodzaj == OszczednosAlboDlug.Oszczednosc).GroupBy(g => g.IdZasobFinansowy))
                         {
                             // Savings are taken as absolute values, so a negative savings balance
                             // still lowers the difference. Example: savings 500 and -200 give 700.
@@ -152,7 +151,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
                         }
 
                         decimal sumaDlugu = 0;
-                        foreach (var zadluzenieZasobu in stanyPoOkresie.Where(o => o.Rodzaj == OszczednosAlboDlug.dlug).GroupBy(g => g.IdZasobFinansowy))
+                        foreach (var zadluzenieZasobu in stanyPoOkresie.Where(o => o.Rodzaj == OszczednosAlboDlug.Dlug).GroupBy(g => g.IdZasobFinansowy))
                         {
                             // Debt balances are summed with their sign as stored. Example: debts
                             // 300 and 100 with savings 700 give 400 - 700 = -300.
@@ -170,7 +169,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
                             RodzajPlatnosciStr = t(DralaVel.Wspolne.Extensions.EnumExtensions.GetEnumDescription(pierwszyRekordZOkresu.Rodzaj)),
                             NazwaOkresu = pierwszyRekordZOkresu.NazwaOkresuDoAnaliz,
                             WalutaSkrot = pierwszyRekordZOkresu.WalutaSkrot,
-                            Rodzaj = TypEncjiPowiazanej.oszczednosc,
+                            Rodzaj = TypEncjiPowiazanej.Oszczednosc,
                             Data = pierwszyRekordZOkresu.DataDodania,
                             Kwota = sumaRozniciOszczednosciIDlugow
                         });

@@ -44,39 +44,39 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Terminarz
             // Every resource is built whether or not it is shown, because the colouring below
             // looks up each one by id. Only the Add calls depend on the enabled module and the
             // user's setting.
-            var zasobTerminarzaZWirtualnegoKonta = new ZasobTerminarza(RodzajWydarzenia.ZwrotWierzytelności,
-																  t(RodzajWydarzenia.ZwrotWierzytelności.GetEnumDescription()));
-            if (Program.Ustawienia.ManagerModulow[ModulPlikowy.WirtualneKonta] && ZalogowanyUzytkownik.UstawieniaProgramu.PokazujZwrotWierzytelnosciWTerminarzu)
+            var zasobTerminarzaZWirtualnegoKonta = new ZasobTerminarza(RodzajWydarzenia.ZwrotWierzytelnosci,
+																  t(RodzajWydarzenia.ZwrotWierzytelnosci.GetEnumDescription()));
+            if (Program.Ustawienia.ManagerModulow[ModulPlikowy.Wierzytelnosci] && ZalogowanyUzytkownik.UstawieniaProgramu.PokazujZwrotWierzytelnosciWTerminarzu)
                 listaZasobow.Add(zasobTerminarzaZWirtualnegoKonta);
 
-	        var zasobTerminarzaZLokat = new ZasobTerminarza(RodzajWydarzenia.KoniecLokaty,
-																  t(RodzajWydarzenia.KoniecLokaty.GetEnumDescription()));
+	        var zasobTerminarzaZLokat = new ZasobTerminarza(RodzajWydarzenia.ZakonczenieLokaty,
+																  t(RodzajWydarzenia.ZakonczenieLokaty.GetEnumDescription()));
 	        if (Program.Ustawienia.ManagerModulow[ModulPlikowy.Lokaty] && ZalogowanyUzytkownik.UstawieniaProgramu.PokazujKoniecLokatyWTerminarzu)
                 listaZasobow.Add(zasobTerminarzaZLokat);
             
             var zasobTerminarzaZKalendarza = new ZasobTerminarza(RodzajWydarzenia.PlanowanyWydatek,
 																  t(RodzajWydarzenia.PlanowanyWydatek.GetEnumDescription()));
-            if (Program.Ustawienia.ManagerModulow[ModulPlikowy.Kalendarz] && ZalogowanyUzytkownik.UstawieniaProgramu.PokazujPlanowaneWydatkiWTerminarzu)
+            if (Program.Ustawienia.ManagerModulow[ModulPlikowy.Planer] && ZalogowanyUzytkownik.UstawieniaProgramu.PokazujPlanowaneWydatkiWTerminarzu)
                 listaZasobow.Add(zasobTerminarzaZKalendarza);
 
 			var zasobTerminarzaZKalendarzaPrzychod = new ZasobTerminarza(RodzajWydarzenia.PlanowanyPrzychod,
 																  t(RodzajWydarzenia.PlanowanyPrzychod.GetEnumDescription()));
-			if (Program.Ustawienia.ManagerModulow[ModulPlikowy.Kalendarz] && ZalogowanyUzytkownik.UstawieniaProgramu.PokazujPlanowanePrzychodyWTerminarzu)
+			if (Program.Ustawienia.ManagerModulow[ModulPlikowy.Planer] && ZalogowanyUzytkownik.UstawieniaProgramu.PokazujPlanowanePrzychodyWTerminarzu)
 				listaZasobow.Add(zasobTerminarzaZKalendarzaPrzychod);
 
-			var zasobTerminarzaZOszczednosci = new ZasobTerminarza(RodzajWydarzenia.ZleceniePrzelewuOszczednosci,
-																  t(RodzajWydarzenia.ZleceniePrzelewuOszczednosci.GetEnumDescription()));
-            if (Program.Ustawienia.ManagerModulow[ModulPlikowy.Oszczednosci] && ZalogowanyUzytkownik.UstawieniaProgramu.PokazujZleceniaStalePrzelewowOszczednosciWTerminarzu)
+			var zasobTerminarzaZOszczednosci = new ZasobTerminarza(RodzajWydarzenia.ZlecenieStalePrzelewu,
+																  t(RodzajWydarzenia.ZlecenieStalePrzelewu.GetEnumDescription()));
+            if (Program.Ustawienia.ManagerModulow[ModulPlikowy.ZleceniaStalePrzelewowMiedzyOszczednosciami] && ZalogowanyUzytkownik.UstawieniaProgramu.PokazujZleceniaStalePrzelewowOszczednosciWTerminarzu)
                 listaZasobow.Add(zasobTerminarzaZOszczednosci);
 
-            var zasobTerminarzaZPrzychodow = new ZasobTerminarza(RodzajWydarzenia.ZlecenieStalePrzychody,
-																  t(RodzajWydarzenia.ZlecenieStalePrzychody.GetEnumDescription()));
-            if (Program.Ustawienia.ManagerModulow[ModulPlikowy.Przychody] && ZalogowanyUzytkownik.UstawieniaProgramu.PokazujZleceniaStalePrzychodowWTerminarzu)
+            var zasobTerminarzaZPrzychodow = new ZasobTerminarza(RodzajWydarzenia.ZlecenieStalePrzychodu,
+																  t(RodzajWydarzenia.ZlecenieStalePrzychodu.GetEnumDescription()));
+            if (Program.Ustawienia.ManagerModulow[ModulPlikowy.ZleceniaStalePrzychodow] && ZalogowanyUzytkownik.UstawieniaProgramu.PokazujZleceniaStalePrzychodowWTerminarzu)
                 listaZasobow.Add(zasobTerminarzaZPrzychodow);
 
-            var zasobTerminarzaZWydatkow = new ZasobTerminarza(RodzajWydarzenia.ZlecenieStaleWydatki,
-																  t(RodzajWydarzenia.ZlecenieStaleWydatki.GetEnumDescription()));
-            if (Program.Ustawienia.ManagerModulow[ModulPlikowy.Wydatki] && ZalogowanyUzytkownik.UstawieniaProgramu.PokazujZleceniaStaleWydatkowWTerminarzu)
+            var zasobTerminarzaZWydatkow = new ZasobTerminarza(RodzajWydarzenia.ZlecenieStaleWydatku,
+																  t(RodzajWydarzenia.ZlecenieStaleWydatku.GetEnumDescription()));
+            if (Program.Ustawienia.ManagerModulow[ModulPlikowy.ZleceniaStaleWydatkow] && ZalogowanyUzytkownik.UstawieniaProgramu.PokazujZleceniaStaleWydatkowWTerminarzu)
                 listaZasobow.Add(zasobTerminarzaZWydatkow);
             
             var zasobTerminarzaZFinansowychPlanowTygodniowych = new ZasobTerminarza(RodzajWydarzenia.ZakonczonyTydzien,
@@ -93,7 +93,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Terminarz
 				t(RodzajWydarzenia.ZakonczonyRokPrzychod.GetEnumDescription()));
             // Plan period ends depend only on the module, with no per-user setting. All six kinds,
             // expense and income for week, month and year, appear or disappear together.
-            if ((Program.Ustawienia.ManagerModulow[ModulPlikowy.FinansowePlany]))
+            if ((Program.Ustawienia.ManagerModulow[ModulPlikowy.RealizacjaBudzetu]))
             {
 				listaZasobow.Add(zasobTerminarzaZFinansowychPlanowTygodniowych);
 				listaZasobow.Add(zasobTerminarzaZFinansowychPlanowMiesiecznych);
@@ -103,12 +103,12 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Terminarz
 				listaZasobow.Add(zasobTerminarzaZFinansowychPlanowRocznychPrzychod);
 			}
 
-            var przegladPojazduZPojazdow = new ZasobTerminarza(RodzajWydarzenia.ProtokolPojazdKoniecPrzegladu,
-				t(RodzajWydarzenia.ProtokolPojazdKoniecPrzegladu.GetEnumDescription()));
-            var ubezpieczeniePojazduZPojazdow = new ZasobTerminarza(RodzajWydarzenia.ProtokolPojazdKoniecUbezpieczenia,
-				t(RodzajWydarzenia.ProtokolPojazdKoniecUbezpieczenia.GetEnumDescription()));
-            var serwisPojazduZPojazdow = new ZasobTerminarza(RodzajWydarzenia.ProtokolPojazdSerwis,
-				t(RodzajWydarzenia.ProtokolPojazdSerwis.GetEnumDescription()));
+            var przegladPojazduZPojazdow = new ZasobTerminarza(RodzajWydarzenia.KoniecPrzegladuPojazdu,
+				t(RodzajWydarzenia.KoniecPrzegladuPojazdu.GetEnumDescription()));
+            var ubezpieczeniePojazduZPojazdow = new ZasobTerminarza(RodzajWydarzenia.KoniecUbezpieczeniaPojazdu,
+				t(RodzajWydarzenia.KoniecUbezpieczeniaPojazdu.GetEnumDescription()));
+            var serwisPojazduZPojazdow = new ZasobTerminarza(RodzajWydarzenia.SerwisPojazdu,
+				t(RodzajWydarzenia.SerwisPojazdu.GetEnumDescription()));
 
             // Vehicle kinds need the module to be enabled and then each kind's own setting. With
             // the module on and all three settings off, no vehicle resource is added.
@@ -122,10 +122,10 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Terminarz
                     listaZasobow.Add(serwisPojazduZPojazdow);
             }
 
-            var ubezpieczenieNieruchomosciZNieruchomosci = new ZasobTerminarza(RodzajWydarzenia.ProtokolNieruchomoscKoniecUbezpieczenia,
-				t(RodzajWydarzenia.ProtokolNieruchomoscKoniecUbezpieczenia.GetEnumDescription()));
-            var remontNieruchomosciZNieruchomosci = new ZasobTerminarza(RodzajWydarzenia.ProtokolNieruchomoscRemont,
-				t(RodzajWydarzenia.ProtokolNieruchomoscRemont.GetEnumDescription()));
+            var ubezpieczenieNieruchomosciZNieruchomosci = new ZasobTerminarza(RodzajWydarzenia.KoniecUbezpieczeniaNieruchomosci,
+				t(RodzajWydarzenia.KoniecUbezpieczeniaNieruchomosci.GetEnumDescription()));
+            var remontNieruchomosciZNieruchomosci = new ZasobTerminarza(RodzajWydarzenia.RemontNieruchomosci,
+				t(RodzajWydarzenia.RemontNieruchomosci.GetEnumDescription()));
 
             // Property kinds follow the same rule as vehicles: the module gates both, and each has
             // its own setting.
@@ -270,7 +270,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Terminarz
 
             // DataOddania must have a value before the event is built, so vWydarzenie.Inicjuj only
             // ever gets claims that have a return date.
-            foreach (var v in kolekcjaWierzytelnosci.Where(p => p.Status != StatusWierzytelnosci.Zamknięta && p.DataOddania.HasValue))
+            foreach (var v in kolekcjaWierzytelnosci.Where(p => p.Status != StatusWierzytelnosci.Oddana && p.DataOddania.HasValue))
             {
                 if (chkEditMojeWydarzenia.Checked && v.IdOsobaPozyczajaca != ZalogowanyUzytkownik.IdOsoba)
                     continue;

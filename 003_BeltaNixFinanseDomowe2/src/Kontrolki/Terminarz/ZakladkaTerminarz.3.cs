@@ -25,7 +25,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Terminarz {
                         // The two billing-period frequencies cannot be expressed as a plain
                         // calendar recurrence. Every other frequency is mapped to a DevExpress
                         // RecurrenceInfo.
-                        if (zlecenie.Czestotliwosc != Czestotliwosc.RazWOkresieRozliczeniowym && zlecenie.Czestotliwosc != Czestotliwosc.RazWMiesiacuOkresieRozliczeniowym) {
+                        if (zlecenie.Czestotliwosc != Czestotliwosc.OkreslonyDzienOkresuRozliczeniowego && zlecenie.Czestotliwosc != Czestotliwosc.RazWMiesiacuOkresieRozliczeniowym) {
                             var wydarzenie = vWydarzenie.Inicjuj(WydarzeniaSchedulera, zlecenie);
                             if (zlecenie.ZlecenieWykonywaneCyklicznie) {
                                 wydarzenie.RecurrenceInfo = _UzupelnijDaneOCyklicznosci(zlecenie, wydarzenie);
@@ -42,7 +42,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Terminarz {
                             // Both billing-period frequencies need a day within the period.
                             // Without one, the order adds nothing to the calendar.
                             if (zlecenie.DzienOkresuRozliczeniowego != null) {
-                                if (zlecenie.Czestotliwosc == Czestotliwosc.RazWOkresieRozliczeniowym) {
+                                if (zlecenie.Czestotliwosc == Czestotliwosc.OkreslonyDzienOkresuRozliczeniowego) {
                                     var dataMaks = zlecenie.DataZakonczenia ?? zlecenie.DataRozpoczecia.AddYears(2);
                                     var dataStala = zlecenie.DataRozpoczecia;
                                     var iloscWystapien = 0;
@@ -141,7 +141,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Terminarz {
         private string _UzupelnijDaneOCyklicznosci(BazoweZlecenieStale zlecenie, vWydarzenie wydarzenie) {
             // Only cyclic orders get recurrence XML. Everything else returns null, which leaves
             // the event as a single occurrence.
-            if (zlecenie.ZlecenieWykonywaneCyklicznie && zlecenie.Czestotliwosc != Czestotliwosc.RazWOkresieRozliczeniowym) {
+            if (zlecenie.ZlecenieWykonywaneCyklicznie && zlecenie.Czestotliwosc != Czestotliwosc.OkreslonyDzienOkresuRozliczeniowego) {
                 var recurrence = new RecurrenceInfo() {
                     AllDay = false,
                     Start = zlecenie.DataRozpoczecia,
@@ -151,16 +151,16 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Terminarz {
                 };
 
                 switch (zlecenie.Czestotliwosc) {
-                    case Czestotliwosc.Codziennie:
+                    case Czestotliwosc.CoDziennie:
                         recurrence.Type = RecurrenceType.Daily;
                         recurrence.Periodicity = 1;
                         break;
-                    case Czestotliwosc.CodziennieDniRobocze:
+                    case Czestotliwosc.CoDziennieZWyjatkiemSobotNiedziel:
                         recurrence.WeekDays = WeekDays.WorkDays;
                         recurrence.Type = RecurrenceType.Daily;
                         recurrence.Periodicity = 1;
                         break;
-                    case Czestotliwosc.CodziennieBezNiedziel:
+                    case Czestotliwosc.CoDziennieZWyjatkiemNiedziel:
                         recurrence.WeekDays = WeekDays.WorkDays | WeekDays.Saturday;
                         recurrence.Type = RecurrenceType.Daily;
                         recurrence.Periodicity = 1;
@@ -169,7 +169,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Terminarz {
                         recurrence.Type = RecurrenceType.Weekly;
                         recurrence.Periodicity = 1;
                         break;
-                    case Czestotliwosc.CoDrugiTydzien:
+                    case Czestotliwosc.CoDwaTygodnie:
                         recurrence.Type = RecurrenceType.Weekly;
                         recurrence.Periodicity = 2;
                         break;
@@ -185,7 +185,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Terminarz {
                         recurrence.Type = RecurrenceType.Monthly;
                         recurrence.Periodicity = 3;
                         break;
-                    case Czestotliwosc.CoPol:
+                    case Czestotliwosc.CoPolRoku:
                         recurrence.Type = RecurrenceType.Monthly;
                         recurrence.Periodicity = 6;
                         break;
@@ -210,10 +210,10 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Terminarz {
 
                 // Any other end kind leaves Range at the RecurrenceInfo default.
                 switch (zlecenie.KoniecZleceniaStalego) {
-                    case KoniecZleceniaStalego.Brak:
+                    case KoniecZleceniaStalego.Nieskonczonosc:
                         recurrence.Range = RecurrenceRange.NoEndDate;
                         break;
-                    case KoniecZleceniaStalego.OkreslonaData:
+                    case KoniecZleceniaStalego.DataKoncowa:
                         recurrence.Range = RecurrenceRange.EndByDate;
                         if (zlecenie.DataZakonczenia != null && zlecenie.DataZakonczenia >= zlecenie.DataRozpoczecia) {
                             recurrence.End = zlecenie.DataZakonczenia.Value;
@@ -227,7 +227,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Terminarz {
                         // leaves the event's length to come from the recurrence end.
                         wydarzenie.EndTime = DateTime.MinValue;
                         break;
-                    case KoniecZleceniaStalego.LiczbaWystapien:
+                    case KoniecZleceniaStalego.IloscPowtorzen:
                         recurrence.Range = RecurrenceRange.OccurrenceCount;
                         // Without a count, OccurrenceCount keeps the DevExpress default while the
                         // range is still set to a count.
@@ -262,11 +262,11 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Terminarz {
                         // without a date adds no event.
                         if (os.PrzypominajOUrodzinach) {
                             if (os.DataUrodzin.HasValue) {
-                                var obiekt = vWydarzenie.Inicjuj(WydarzeniaSchedulera, os, RodzajWydarzenia.Urodziny,
+                                var obiekt = vWydarzenie.Inicjuj(WydarzeniaSchedulera, os, RodzajWydarzenia.UrodzinyOsoby,
                                     $"{t("Urodziny obchodzi")} {os.NazwaWyswietlana}", ZalogowanyUzytkownik.IdGrupaOsob);
                                 // Birthdays, name days and the four reminders use the person
                                 // overload, which is chosen by event kind.
-                                obiekt.RecurrenceInfo = _UzupelnijDaneOCyklicznosci(os, obiekt, RodzajWydarzenia.Urodziny);
+                                obiekt.RecurrenceInfo = _UzupelnijDaneOCyklicznosci(os, obiekt, RodzajWydarzenia.UrodzinyOsoby);
                                 Wydarzenia.Add(obiekt);
                                 WydarzeniaSchedulera.Add(obiekt);
                                 var cyklicznosc = PokazCyklicznosc(obiekt);
@@ -300,10 +300,10 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Terminarz {
                             if (os.Przypomnienie1Data.HasValue) {
                                 // When the reminder has no text, the person's display name is used
                                 // as the subject.
-                                var obiekt = vWydarzenie.Inicjuj(WydarzeniaSchedulera, os, RodzajWydarzenia.PierwszePrzypomnienieOsoba,
+                                var obiekt = vWydarzenie.Inicjuj(WydarzeniaSchedulera, os, RodzajWydarzenia.DodatkowePrzypomnienieDlaOsoby1,
                                     string.IsNullOrEmpty(os.Przypomnienie1Tresc) ? os.NazwaWyswietlana : os.Przypomnienie1Tresc,
                                     ZalogowanyUzytkownik.IdGrupaOsob);
-                                obiekt.RecurrenceInfo = _UzupelnijDaneOCyklicznosci(os, obiekt, RodzajWydarzenia.PierwszePrzypomnienieOsoba);
+                                obiekt.RecurrenceInfo = _UzupelnijDaneOCyklicznosci(os, obiekt, RodzajWydarzenia.DodatkowePrzypomnienieDlaOsoby1);
                                 Wydarzenia.Add(obiekt);
                                 WydarzeniaSchedulera.Add(obiekt);
                                 var cyklicznosc = PokazCyklicznosc(obiekt);
@@ -314,10 +314,10 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Terminarz {
 
                         if (os.PokazujDodatkowePrzypomnienie2) {
                             if (os.Przypomnienie2Data.HasValue) {
-                                var obiekt = vWydarzenie.Inicjuj(WydarzeniaSchedulera, os, RodzajWydarzenia.DrugiePrzypomnienieOsoba,
+                                var obiekt = vWydarzenie.Inicjuj(WydarzeniaSchedulera, os, RodzajWydarzenia.DodatkowePrzypomnienieDlaOsoby2,
                                     string.IsNullOrEmpty(os.Przypomnienie2Tresc) ? os.NazwaWyswietlana : os.Przypomnienie2Tresc,
                                     ZalogowanyUzytkownik.IdGrupaOsob);
-                                obiekt.RecurrenceInfo = _UzupelnijDaneOCyklicznosci(os, obiekt, RodzajWydarzenia.DrugiePrzypomnienieOsoba);
+                                obiekt.RecurrenceInfo = _UzupelnijDaneOCyklicznosci(os, obiekt, RodzajWydarzenia.DodatkowePrzypomnienieDlaOsoby2);
                                 Wydarzenia.Add(obiekt);
                                 WydarzeniaSchedulera.Add(obiekt);
                                 var cyklicznosc = PokazCyklicznosc(obiekt);
@@ -328,10 +328,10 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Terminarz {
 
                         if (os.PokazujDodatkowePrzypomnienie3) {
                             if (os.Przypomnienie3Data.HasValue) {
-                                var obiekt = vWydarzenie.Inicjuj(WydarzeniaSchedulera, os, RodzajWydarzenia.TrzeciePrzypomnienieOsoba,
+                                var obiekt = vWydarzenie.Inicjuj(WydarzeniaSchedulera, os, RodzajWydarzenia.DodatkowePrzypomnienieDlaOsoby3,
                                     string.IsNullOrEmpty(os.Przypomnienie3Tresc) ? os.NazwaWyswietlana : os.Przypomnienie3Tresc,
                                     ZalogowanyUzytkownik.IdGrupaOsob);
-                                obiekt.RecurrenceInfo = _UzupelnijDaneOCyklicznosci(os, obiekt, RodzajWydarzenia.TrzeciePrzypomnienieOsoba);
+                                obiekt.RecurrenceInfo = _UzupelnijDaneOCyklicznosci(os, obiekt, RodzajWydarzenia.DodatkowePrzypomnienieDlaOsoby3);
                                 Wydarzenia.Add(obiekt);
                                 WydarzeniaSchedulera.Add(obiekt);
                                 var cyklicznosc = PokazCyklicznosc(obiekt);
@@ -342,10 +342,10 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Terminarz {
 
                         if (os.PokazujDodatkowePrzypomnienie4) {
                             if (os.Przypomnienie4Data.HasValue) {
-                                var obiekt = vWydarzenie.Inicjuj(WydarzeniaSchedulera, os, RodzajWydarzenia.CzwartePrzypomnienieOsoba,
+                                var obiekt = vWydarzenie.Inicjuj(WydarzeniaSchedulera, os, RodzajWydarzenia.DodatkowePrzypomnienieDlaOsoby4,
                                     string.IsNullOrEmpty(os.Przypomnienie4Tresc) ? os.NazwaWyswietlana : os.Przypomnienie4Tresc,
                                     ZalogowanyUzytkownik.IdGrupaOsob);
-                                obiekt.RecurrenceInfo = _UzupelnijDaneOCyklicznosci(os, obiekt, RodzajWydarzenia.CzwartePrzypomnienieOsoba);
+                                obiekt.RecurrenceInfo = _UzupelnijDaneOCyklicznosci(os, obiekt, RodzajWydarzenia.DodatkowePrzypomnienieDlaOsoby4);
                                 Wydarzenia.Add(obiekt);
                                 WydarzeniaSchedulera.Add(obiekt);
                                 var cyklicznosc = PokazCyklicznosc(obiekt);

@@ -10,6 +10,7 @@ using System.ComponentModel;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using DralaVel.FinanseDomowe2.BLL;
+using DralaVel.Wspolne;
 
 namespace BeltaNix.FinanseDomowe2.Okna.Nieruchomosci
 {
@@ -71,23 +72,23 @@ namespace BeltaNix.FinanseDomowe2.Okna.Nieruchomosci
             // changes the OK button text.
             switch (trybPracy)
             {
-                case TrybPracyOkna.dodaj:
+                case TrybPracyOkna.Dodawanie:
                     {
                         switch (TypLicznika)
                         {
-                            case TypLicznika.woda:
+                            case TypLicznika.Woda:
                                 Text = t("Dodaj odczyt wodomierza");
                                 group_Zawartosc.Text = t("Nowy odczyt wodomierza");
                                 break;
-                            case TypLicznika.prad:
+                            case TypLicznika.Prad:
                                 Text = t("Dodaj odczyt licznika prądu");
                                 group_Zawartosc.Text = t("Nowy odczyt licznika prądu");
                                 break;
-                            case TypLicznika.gaz:
+                            case TypLicznika.Gaz:
                                 Text = t("Dodaj odczyt gazomierza");
                                 group_Zawartosc.Text = t("Nowy odczyt gazomierza");
                                 break;
-                            case TypLicznika.cieplo:
+                            case TypLicznika.Cieplo:
                                 Text = t("Dodaj odczyt ciepłomierza");
                                 group_Zawartosc.Text = t("Nowy odczyt ciepłomierza");
                                 break;
@@ -97,23 +98,23 @@ namespace BeltaNix.FinanseDomowe2.Okna.Nieruchomosci
                         btn_OK.Text = t("Dodaj");
                     }
                     break;
-                case TrybPracyOkna.edytuj:
+                case TrybPracyOkna.Edycja:
                     {
                         switch (TypLicznika)
                         {
-                            case TypLicznika.woda:
+                            case TypLicznika.Woda:
                                 Text = t("Edytuj odczyt wodomierza");
                                 group_Zawartosc.Text = t("Zmień odczyt wodomierza");
                                 break;
-                            case TypLicznika.prad:
+                            case TypLicznika.Prad:
                                 Text = t("Edytuj odczyt licznika prądu");
                                 group_Zawartosc.Text = t("Zmień odczyt licznika prądu");
                                 break;
-                            case TypLicznika.gaz:
+                            case TypLicznika.Gaz:
                                 Text = t("Edytuj odczyt gazomierza");
                                 group_Zawartosc.Text = t("Zmień odczyt gazomierza");
                                 break;
-                            case TypLicznika.cieplo:
+                            case TypLicznika.Cieplo:
                                 Text = t("Edytuj odczyt ciepłomierza");
                                 group_Zawartosc.Text = t("Zmień odczyt ciepłomierza");
                                 break;

@@ -20,7 +20,7 @@ namespace BeltaNix.FinanseDomowe2.Okna.Pojazdy
 	/// Base for vehicle add/edit dialogs. Subclasses must override zwrocObslugiwanyTypPojazdu, or
 	/// reading TypPojazdu throws.
 	/// </summary>
-	public class _BazoweOknoDodawaniaEdycjiPojazdu : DralaVel.FinanseDomowe2.Okna.BazoweOknoOKCancel
+	public class _BazoweOknoDodawaniaEdycjiPojazdu : BeltaNix.FinanseDomowe2.Okna.BazoweOknoOKCancel
 	{
 		protected dynamic prezenter;
 		protected DralaVel.FinanseDomowe2.TrybPracyOkna _trybPracy;
@@ -74,10 +74,10 @@ namespace BeltaNix.FinanseDomowe2.Okna.Pojazdy
 			// Edit mode keeps the default OK caption. Any other mode throws.
 			switch (trybPracy)
 			{
-				case DralaVel.FinanseDomowe2.TrybPracyOkna.Dodaj:
+				case DralaVel.FinanseDomowe2.TrybPracyOkna.Dodawanie:
 					btn_OK.Text = t("Dodaj");
 					break;
-				case DralaVel.FinanseDomowe2.TrybPracyOkna.Edytuj:
+				case DralaVel.FinanseDomowe2.TrybPracyOkna.Edycja:
 					break;
 				default:
 					throw new NotSupportedException("Nieznany tryb pracy");
