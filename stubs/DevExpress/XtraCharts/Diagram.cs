@@ -232,8 +232,8 @@ namespace DevExpress.XtraCharts
         public LegendDirection Direction { get; set; }
         public LegendMarkerMode MarkerMode { get; set; }
         public bool EquallySpacedItems { get; set; }
-        public int MaxHorizontalPercentage { get; set; } = 100;
-        public int MaxVerticalPercentage { get; set; } = 100;
+        public double MaxHorizontalPercentage { get; set; } = 100;
+        public double MaxVerticalPercentage { get; set; } = 100;
         public Font Font { get; set; }
         public Color TextColor { get; set; }
         public Color BackColor { get; set; }

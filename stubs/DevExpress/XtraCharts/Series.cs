@@ -89,7 +89,7 @@ namespace DevExpress.XtraCharts
 
         protected override void OnInsertComplete(int index, object value) { ((Series)value).Owner = owner; }
 
-        IEnumerator<Series> IEnumerable<Series>.GetEnumerator() { foreach (Series s in List) yield return s; }
+        public new IEnumerator<Series> GetEnumerator() { foreach (Series s in List) yield return s; }
     }
 
     /// <summary>One point: its argument and its values.</summary>

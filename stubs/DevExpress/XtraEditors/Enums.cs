@@ -13,6 +13,11 @@ namespace DevExpress.XtraEditors
     public enum VistaCalendarInitialViewStyle { MonthView, YearView, YearsGroupView, CenturyView, QuarterView }
     public enum TokenEditMode { Default, Manual, TokenList }
     public enum TokenEditPopupFilterMode { Default, StartWith, Contains }
+    /// <summary>How a token editor takes typed tokens. Tokens are always trimmed and split at the separators (so none starts
+    /// with white space or a separator) and, in Manual mode, ValidateToken decides which are valid; DistinctTokens drops repeats
+    /// unless AllowDuplicates is also set; CommaDelimitedS makes a comma a separator too.</summary>
+    [System.Flags]
+    public enum TokenEditValidationRules { None = 0, AllowDuplicates = 1, AllowValidTokens = 2, IgnoreLeadingWhiteSpace = 4, TokenCannotStartWithSeparatorCharacter = 8, DistinctTokens = 16, CommaDelimitedS = 32 }
     public enum RadioGroupItemsLayout { Default, Column, Flow }
     public enum TileItemContentAlignment { Default, TopLeft, TopCenter, TopRight, MiddleLeft, MiddleCenter, MiddleRight, BottomLeft, BottomCenter, BottomRight, Manual }
     public enum FormatConditionComparisonType { Greater, GreaterOrEqual }

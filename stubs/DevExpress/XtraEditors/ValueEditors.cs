@@ -359,8 +359,10 @@ namespace DevExpress.XtraEditors
             get
             {
                 var result = new List<TokenEditToken>();
+                bool distinct = (Properties.ValidationRules & TokenEditValidationRules.DistinctTokens) != 0 && (Properties.ValidationRules & TokenEditValidationRules.AllowDuplicates) == 0;
                 foreach (var part in SplitText())
                 {
+                    if (distinct && result.Any(t => string.Equals(t.Description, part, StringComparison.CurrentCultureIgnoreCase))) continue;
                     var known = Properties.Tokens.FirstOrDefault(t => string.Equals(t.Description, part, StringComparison.CurrentCultureIgnoreCase));
                     if (known != null) { result.Add(known); continue; }
                     if (Properties.EditMode == TokenEditMode.Manual)
@@ -376,8 +378,9 @@ namespace DevExpress.XtraEditors
 
         private IEnumerable<string> SplitText()
         {
-            var seps = Properties.Separators.Count > 0 ? Properties.Separators.ToArray() : new[] { Properties.EditValueSeparatorChar.ToString() };
-            return (Text ?? string.Empty).Split(seps, StringSplitOptions.RemoveEmptyEntries).Select(p => p.Trim()).Where(p => p.Length > 0);
+            var seps = Properties.Separators.Count > 0 ? Properties.Separators.ToList() : new List<string> { Properties.EditValueSeparatorChar.ToString() };
+            if ((Properties.ValidationRules & TokenEditValidationRules.CommaDelimitedS) != 0 && !seps.Contains(",")) seps.Add(",");
+            return (Text ?? string.Empty).Split(seps.ToArray(), StringSplitOptions.RemoveEmptyEntries).Select(p => p.Trim()).Where(p => p.Length > 0);
         }
 
         protected override object ReadValueFromInnerCore()

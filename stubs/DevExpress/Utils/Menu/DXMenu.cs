@@ -22,7 +22,7 @@ namespace DevExpress.Utils.Menu
         public bool Enabled { get; set; } = true;
         public bool Visible { get; set; } = true;
         public bool BeginGroup { get; set; }
-        public Keys Shortcut { get; set; }
+        public Shortcut Shortcut { get; set; }
         public ImageOptions ImageOptions { get; private set; }
         public Image Image { get { return ImageOptions.Image; } set { ImageOptions.Image = value; } }
         public Image LargeImage { get; set; }
@@ -40,6 +40,7 @@ namespace DevExpress.Utils.Menu
         {
             var tsi = new ToolStripMenuItem(Caption, Image) { Enabled = Enabled, Visible = Visible, Tag = this };
             if (this is DXMenuCheckItem check) tsi.Checked = check.Checked;
+            if (Shortcut != Shortcut.None) tsi.ShortcutKeyDisplayString = new KeysConverter().ConvertToString((Keys)Shortcut);
             tsi.Click += (s, e) =>
             {
                 if (this is DXMenuCheckItem c) c.Checked = !c.Checked;

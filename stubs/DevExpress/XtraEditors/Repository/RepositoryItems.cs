@@ -31,7 +31,6 @@ namespace DevExpress.XtraEditors.Repository
         public DefaultBoolean AllowNullInput { get; set; }
         public TextCaseMode TextCaseMode { get; set; }
         public bool AutoSize { get; set; }
-        public object ValidationRules { get; set; }
 
         protected internal override string GetItemText(object value, FormatInfo format)
         {
@@ -600,6 +599,8 @@ namespace DevExpress.XtraEditors.Repository
         public DefaultBoolean ShowRemoveTokenButtons { get; set; }
         public char EditValueSeparatorChar { get; set; } = ',';
         public TokenEditValueType EditValueType { get; set; }
+        /// <summary>How typed tokens are taken: whether repeats stay, whether a comma also separates.</summary>
+        public TokenEditValidationRules ValidationRules { get; set; }
         public event TokenEditValidateTokenEventHandler ValidateToken;
         internal void RaiseValidateToken(object sender, TokenEditValidateTokenEventArgs e) { ValidateToken?.Invoke(sender, e); }
         protected internal override BaseEdit CreateEditorCore() { return new TokenEdit(this); }

@@ -128,6 +128,15 @@ namespace DevExpress.XtraGrid.Views.Base
         public ObjectInfoArgs Info { get; private set; }
     }
 
+    /// <summary>Drawing of an object that belongs to a row and column (a footer cell).</summary>
+    public class RowCellObjectCustomDrawEventArgs : CustomDrawObjectEventArgs
+    {
+        public RowCellObjectCustomDrawEventArgs(GraphicsCache cache, int rowHandle, GridColumn column, ObjectInfoArgs info, Rectangle bounds, AppearanceObject appearance)
+            : base(cache, bounds, appearance, null, info) { RowHandle = rowHandle; Column = column; }
+        public int RowHandle { get; private set; }
+        public GridColumn Column { get; private set; }
+    }
+
     public class RowCellCustomDrawEventArgs : CustomDrawObjectEventArgs
     {
         public RowCellCustomDrawEventArgs(GraphicsCache cache, Rectangle bounds, AppearanceObject appearance, int rowHandle, GridColumn column, object cellValue, string displayText)

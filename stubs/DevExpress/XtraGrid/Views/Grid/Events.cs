@@ -73,12 +73,10 @@ namespace DevExpress.XtraGrid.Views.Grid
     }
     public delegate void RowCellStyleEventHandler(object sender, RowCellStyleEventArgs e);
 
-    public class FooterCellCustomDrawEventArgs : CustomDrawObjectEventArgs
+    public class FooterCellCustomDrawEventArgs : RowCellObjectCustomDrawEventArgs
     {
         public FooterCellCustomDrawEventArgs(GraphicsCache cache, int rowHandle, GridColumn column, GridFooterCellInfoArgs info, Rectangle bounds, AppearanceObject appearance)
-            : base(cache, bounds, appearance, null, info) { RowHandle = rowHandle; Column = column; }
-        public int RowHandle { get; private set; }
-        public GridColumn Column { get; private set; }
+            : base(cache, rowHandle, column, info, bounds, appearance) { }
         public new GridFooterCellInfoArgs Info { get { return (GridFooterCellInfoArgs)base.Info; } }
     }
     public delegate void FooterCellCustomDrawEventHandler(object sender, FooterCellCustomDrawEventArgs e);

@@ -29,6 +29,8 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
 {
     using DevExpress.XtraGrid.Views.Base.ViewInfo;
 
+    public enum ScrollBarPresence { Hidden, Visible }
+
     public enum GridHitTest
     {
         None, Row, RowCell, RowIndicator, RowEdge, RowGroupButton, RowGroupCheckSelector, RowDetail, RowDetailIndicator, RowDetailEdge,
@@ -86,7 +88,8 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
         public GridCellInfo GetGridCellInfo(GridHitInfo hit) { return hit == null ? null : GetGridCellInfo(hit.RowHandle, hit.Column); }
 
         public int VisibleRowsHeight { get { return View?.GridControl?.Table.Rows.GetRowsHeight(System.Windows.Forms.DataGridViewElementStates.Displayed) ?? 0; } }
-        public bool VScrollBarPresence { get { return View?.GridControl?.Table.Controls.OfType<System.Windows.Forms.VScrollBar>().Any(s => s.Visible) ?? false; } }
+        /// <summary>Whether the vertical scroll bar is shown.</summary>
+        public ScrollBarPresence VScrollBarPresence { get { return (View?.GridControl?.Table.Controls.OfType<System.Windows.Forms.VScrollBar>().Any(s => s.Visible) ?? false) ? ScrollBarPresence.Visible : ScrollBarPresence.Hidden; } }
         public Rectangle ViewRects { get { return Bounds; } }
         public GridHitInfo CalcHitInfo(Point pt) { return View.CalcHitInfo(pt); }
     }

@@ -47,7 +47,15 @@ namespace DevExpress.XtraGrid.Views.Tile
         }
 
         public void MakeRowVisible(int rowHandle) { }
-        public Point CalcHitInfo(Point pt) { return pt; }
+        /// <summary>What is at a point of the grid control: a tile (its row) or empty space.</summary>
+        public TileViewHitInfo CalcHitInfo(Point pt)
+        {
+            var hit = new TileViewHitInfo { View = this, HitPoint = pt };
+            if (GridControl == null) return hit;
+            var t = GridControl.HitTest(pt);
+            if (t.Type == DataGridViewHitTestType.Cell && t.RowIndex >= 0) hit.RowHandle = t.RowIndex;
+            return hit;
+        }
     }
 
     public class TileViewColumns
@@ -81,6 +89,15 @@ namespace DevExpress.XtraGrid.Views.Tile
         public TileItemElementAppearances Appearance { get; } = new TileItemElementAppearances();
         public ImageOptions ImageOptions { get; } = new ImageOptions();
         public object Tag { get; set; }
+    }
+
+    public class TileViewHitInfo : DevExpress.XtraGrid.Views.Base.ViewInfo.BaseHitInfo
+    {
+        public TileView View { get; set; }
+        public int RowHandle { get; set; } = GridControl.InvalidRowHandle;
+        /// <summary>Whether the point is on a tile.</summary>
+        public bool InItem { get { return RowHandle >= 0; } }
+        public override bool IsValid { get { return View?.GridControl != null; } }
     }
 
     /// <summary>How a tile element looks (its normal state).</summary>
