@@ -213,7 +213,7 @@ namespace DevExpress.XtraTreeList
             var wynik = new List<TreeListNode>();
             void Dodaj(TreeListNodes nodes)
             {
-                foreach (var n in nodes.lista)
+                foreach (var n in WKolejnosci(nodes))
                 {
                     if (!n.Visible) continue;
                     wynik.Add(n);
@@ -513,6 +513,44 @@ namespace DevExpress.XtraTreeList
         #region View
 
         /// <summary>Shows the nodes again in the inner TreeView (text: the visible columns' display texts).</summary>
+        /// <summary>
+        /// Siblings in the order shown: by the columns whose SortOrder is set (in SortIndex order), a column
+        /// with SortMode Custom asking CustomColumnSort; unsorted siblings keep their own order.
+        /// </summary>
+        IEnumerable<TreeListNode> WKolejnosci(TreeListNodes nodes)
+        {
+            var sortowane = Columns.Cast<TreeListColumn>().Where(c => c.SortOrder != SortOrder.None)
+                .OrderBy(c => c.SortIndex < 0 ? int.MaxValue : c.SortIndex).ToList();
+            if (sortowane.Count == 0 || nodes.lista.Count < 2) return nodes.lista;
+            return nodes.lista.OrderBy(n => n, Comparer<TreeListNode>.Create((a, b) =>
+            {
+                foreach (var c in sortowane)
+                {
+                    int r;
+                    if (c.SortMode == DevExpress.XtraGrid.ColumnSortMode.Custom && CustomColumnSort != null)
+                    {
+                        var e = new CustomColumnSortEventArgs(c, a, b, GetDataRecordByNode(a), GetDataRecordByNode(b));
+                        CustomColumnSort(this, e);
+                        r = e.Result;
+                    }
+                    else r = PorownajWartosci(a.GetValue(c), b.GetValue(c));
+                    if (c.SortOrder == SortOrder.Descending) r = -r;
+                    if (r != 0) return r;
+                }
+                return 0;
+            })).ToList();
+        }
+
+        static int PorownajWartosci(object a, object b)
+        {
+            bool pustaA = a == null || a == DBNull.Value, pustaB = b == null || b == DBNull.Value;
+            if (pustaA || pustaB) return pustaA == pustaB ? 0 : pustaA ? -1 : 1;
+            if (a.GetType() == b.GetType() && a is IComparable ca) return ca.CompareTo(b);
+            if (a is IConvertible && b is IConvertible && !(a is string) && !(b is string))
+                try { return Convert.ToDecimal(a).CompareTo(Convert.ToDecimal(b)); } catch (Exception) { }
+            return string.Compare(Convert.ToString(a), Convert.ToString(b), StringComparison.CurrentCulture);
+        }
+
         internal void Odswiez()
         {
             if (blokada > 0 || wOdswiezaniu) return;
@@ -526,7 +564,7 @@ namespace DevExpress.XtraTreeList
                 if (kolumny.Count == 0 && Columns.Count > 0) kolumny.Add(Columns[0]);
                 void Dodaj(TreeListNodes nodes, TreeNodeCollection cel)
                 {
-                    foreach (var n in nodes.lista)
+                    foreach (var n in WKolejnosci(nodes))
                     {
                         if (!n.Visible) continue;
                         var tn = new TreeNode(string.Join("   ", kolumny.Select(c => n.GetDisplayText(c)))) { Tag = n };
