@@ -282,6 +282,23 @@ namespace DevExpress.XtraEditors
         }
 
         public Size CalcBestSize() { return GetPreferredSize(Size.Empty); }
+
+        /// <summary>
+        /// The Click handlers run before the form takes the button's DialogResult, as on Windows:
+        /// Mono raises the form's closing the moment its DialogResult is set.
+        /// </summary>
+        protected override void OnClick(EventArgs e)
+        {
+            var wynik = DialogResult;
+            var form = FindForm();
+            if (wynik == DialogResult.None || form == null) { base.OnClick(e); return; }
+
+            var przed = form.DialogResult;
+            DialogResult = DialogResult.None;
+            try { base.OnClick(e); }
+            finally { DialogResult = wynik; }
+            if (form.DialogResult == przed) form.DialogResult = wynik;
+        }
     }
 
     public enum PaintStyles { Default, Light }
