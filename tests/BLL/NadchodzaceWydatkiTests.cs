@@ -2,9 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
-using System.Reflection;
-using System.Runtime.Remoting.Messaging;
-using System.Runtime.Remoting.Proxies;
 using DralaVel.FinanseDomowe2;
 using DralaVel.FinanseDomowe2.BLL;
 using DralaVel.FinanseDomowe2.BLL.NadchodzacePlatnosci;
@@ -40,7 +37,7 @@ namespace FinanseDomowe2.Tests.BLL
             };
             zlecenie.DataWykonaniaNastepnegoZleceniaTegoTypu = zlecenie.DataRozpoczecia;
 
-            var widok = WidokOknaGlownego.Utworz(new Dictionary<string, object>
+            var widok = WidokTestowy.Utworz<IOknoGlowneView>(new Dictionary<string, object>
             {
                 { nameof(IOknoGlowneView.ZalogowanyUzytkownik), uzytkownik },
                 { nameof(IOknoGlowneView.ManagerOkresow), new MenadzerOkresow(uzytkownik) },
@@ -57,35 +54,6 @@ namespace FinanseDomowe2.Tests.BLL
                 Assert.All(wydatki, w => Assert.Equal(7, w.IdEncjaPowiazana));
                 // każdy wygenerowany wydatek ma własny identyfikator
                 Assert.Equal(12, wydatki.Select(w => w.IdWydatek).Distinct().Count());
-            }
-        }
-
-        /// <summary>
-        /// Widok okna głównego dla testu: właściwości podane w słowniku, pozostałe puste, moduły włączone.
-        /// </summary>
-        private class WidokOknaGlownego : RealProxy
-        {
-            private readonly Dictionary<string, object> wartosci;
-
-            private WidokOknaGlownego(Dictionary<string, object> wartosci) : base(typeof(IOknoGlowneView))
-            {
-                this.wartosci = wartosci;
-            }
-
-            public static IOknoGlowneView Utworz(Dictionary<string, object> wartosci) => (IOknoGlowneView)new WidokOknaGlownego(wartosci).GetTransparentProxy();
-
-            public override IMessage Invoke(IMessage wiadomosc)
-            {
-                var wywolanie = (IMethodCallMessage)wiadomosc;
-                var metoda = (MethodInfo)wywolanie.MethodBase;
-                object wynik = null;
-                if (metoda.Name.StartsWith("get_") && wartosci.TryGetValue(metoda.Name.Substring(4), out object wartosc))
-                    wynik = wartosc;
-                else if (metoda.Name == nameof(IOknoGlowneView.ModulJestZalaczony))
-                    wynik = true;
-                else if (metoda.ReturnType.IsValueType && metoda.ReturnType != typeof(void))
-                    wynik = Activator.CreateInstance(metoda.ReturnType);
-                return new ReturnMessage(wynik, null, 0, wywolanie.LogicalCallContext, wywolanie);
             }
         }
     }

@@ -206,7 +206,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
                 // inne pola
                 GUID = dr.Field<String>("GUID"),
                 DataModyfikacji = Convert.ToInt64(dr["DataModyfikacji"]).FromUnixTime(),
-                RodzajModyfikacji = DralaVel.BazaDanych.RodzajModyfikacji.Dodano,
+                RodzajModyfikacji = DralaVel.BazaDanych.RodzajModyfikacji.BezZmian,
             };
             return tmp;
         }
