@@ -12,6 +12,7 @@ using DralaVel.FinanseDomowe2.BLL.Moduly;
 using DralaVel.FinanseDomowe2.BLL.OkresyRozliczeniowe;
 using DralaVel.FinanseDomowe2.DAL.BazaDanych;
 using DralaVel.FinanseDomowe2.DAL.Encje;
+using DralaVel.FinanseDomowe2.DAL.Encje.Interfejsy;
 using DralaVel.FinanseDomowe2.Interfejsy;
 using DralaVel.FinanseDomowe2.MVP.Presenters;
 using DralaVel.FinanseDomowe2.MVP.Views;
@@ -136,6 +137,25 @@ namespace FinanseDomowe2.Tests.MVP
                     brak(widok);
                     Assert.False(prezenter.PrzyciskOKAktywny());
                 }
+        }
+
+        [Theory]
+        [InlineData(500, 0, new[] { 120, 30 }, 350)] // nadpłaty użyte odejmuje od kwoty zlecenia
+        [InlineData(500, 0, new[] { 0, 30 }, 470)] // nieużyta nadpłata się nie liczy
+        [InlineData(500, 0, new[] { 600 }, 500)] // nadpłata większa od kwoty: kwota zostaje
+        [InlineData(0, 480, new[] { 30 }, 450)] // zlecenie bez kwoty: kwota do zapłaty z rozliczenia
+        public void ZlecenieStaleZRozliczeniemNadplatDajeOknuKwote(int kwotaZlecenia, int kwotaDoZaplaty, int[] uzyteNadplaty, int oczekiwana)
+        {
+            var zlecenie = new vZlecenieStaleWydatek { Nazwa = "Czynsz", Kwota = kwotaZlecenia, DataWykonaniaNastepnegoZleceniaTegoTypu = DateTime.Today };
+            var rozliczenie = WidokTestowy.Utworz<IRozliczenieNadplaty>(new Dictionary<string, object>
+            {
+                { nameof(IRozliczenieNadplaty.KwotaDoZaplaty), (decimal)kwotaDoZaplaty },
+                { nameof(IRozliczenieNadplaty.Nadplaty), new BindingList<vZlecenieStaleNadplata>(uzyteNadplaty.Select(k => new vZlecenieStaleNadplata { KwotaUzyta = k }).ToList()) },
+            });
+            var widok = WidokTestowy.Utworz<IOknoDodajWydatekView>();
+
+            using (new OknoDodajWydatekPrezenter(widok, baza, (IDaneDoDodawaniaEdycjiWydatku)widokGlowny, zlecenie, rozliczenie))
+                Assert.Equal(oczekiwana, widok.Kwota);
         }
     }
 }
