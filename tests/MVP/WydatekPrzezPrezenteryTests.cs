@@ -13,6 +13,7 @@ using DralaVel.FinanseDomowe2.BLL.OkresyRozliczeniowe;
 using DralaVel.FinanseDomowe2.DAL.BazaDanych;
 using DralaVel.FinanseDomowe2.DAL.Encje;
 using DralaVel.FinanseDomowe2.DAL.Encje.Interfejsy;
+using DralaVel.FinanseDomowe2.DAL.Encje.KlasyBazowe;
 using DralaVel.FinanseDomowe2.Interfejsy;
 using DralaVel.FinanseDomowe2.MVP.Presenters;
 using DralaVel.FinanseDomowe2.MVP.Views;
@@ -33,8 +34,8 @@ namespace FinanseDomowe2.Tests.MVP
         public WydatekPrzezPrezenteryTests()
         {
             baza = new BazaDanychSQLite(plik);
-            // to, co zostawia kreator startowy: grupa osób z okresem rozliczeniowym, osoba (z ustawieniami
-            // i walutą domyślną), grupa kategorii wydatków z kategorią, portfel
+            // to, co zostawia kreator startowy: grupa osób z okresem rozliczeniowym, osoba (z ustawieniami,
+            // walutą domyślną i włączonymi modułami), grupa kategorii wydatków z kategorią, portfel
             var teraz = DateTime.UtcNow;
             var grupa = new GrupaOsob { NazwaGrupy = "Dom", GUID = Encja.GetNewGuid(), DataModyfikacji = teraz, RodzajModyfikacji = RodzajModyfikacji.Dodano,
                 OkresyRozliczeniowe = MenadzerOkresow.UstawieniaOkresuNaString(OkresUzytkownikaEnum.Miesieczny, DateTime.Today, 0, 30) };
@@ -43,6 +44,8 @@ namespace FinanseDomowe2.Tests.MVP
             baza.InsertOsobaDoGrupyOsob(osoba, grupa.IdGrupaOsob);
             var uzytkownik = new Uzytkownik { UstawieniaProgramu = baza.PobierzvOsobyUstawienia("IdOsoba=" + osoba.IdOsoba).Single(), GrupaOsob = grupa };
             uzytkownik.Waluta = baza.PobierzWaluty().Single(w => w.IdWaluta == uzytkownik.UstawieniaProgramu.IdWaluta);
+            foreach (ModulWProgramie modul in Enum.GetValues(typeof(ModulWProgramie)))
+                uzytkownik.UstawieniaProgramu.KonfiguracjaModulow[(int)modul] = true;
             var zywnosc = new GrupaKategoriaWydatkow { NazwaGrupy = "Żywność", IdGrupaOsob = grupa.IdGrupaOsob, Widocznosc = true, MoznaDodacPlatnosc = true, GUID = Encja.GetNewGuid(), DataModyfikacji = teraz, RodzajModyfikacji = RodzajModyfikacji.Dodano };
             baza.ZapiszGrupyKategoriiWydatkow(new[] { zywnosc });
             baza.ZapiszKategorieWydatkow(new[] { new KategoriaWydatkow { NazwaKategorii = "Pieczywo", IdGrupaKategoriaWydatkow = zywnosc.IdGrupaKategoriaWydatkow, IdGrupaOsob = grupa.IdGrupaOsob,
@@ -120,6 +123,50 @@ namespace FinanseDomowe2.Tests.MVP
             Assert.Equal(new[] { drugi.IdWydatek }, wydatkiWPliku().Select(w => w.IdWydatek));
             // usunięty wydatek trafia do kosza
             Assert.Single(widokGlowny.Kosz);
+        }
+
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void UsuniecieWykonanegoPlanowanegoWydatkuCofaWykonanieAlboUsuwaPlan(bool usunPlan)
+        {
+            var plan = WidokTestowy.Utworz<IOknoDodajPlanowanyWydatekView>();
+            plan.KategoriaWydatkow = widokGlowny.KategorieWydatkow.Single(k => k.NazwaKategorii == "Pieczywo");
+            plan.Oszczednosc = widokGlowny.Oszczednosci.Single();
+            plan.Waluta = widokGlowny.ZalogowanyUzytkownik.Waluta;
+            plan.Osoba = widokGlowny.ZalogowanyUzytkownik.UstawieniaProgramu;
+            plan.Nazwa = "Chleb na święta";
+            plan.Kwota = 40m;
+            plan.DataDodania = plan.PlanowanaDataWykonania = DateTime.Today;
+            prezenterGlowny.DodajPlanowanyWydatek(plan);
+            var planowany = Assert.Single(widokGlowny.vPlanowaneWydatki);
+            var widokWydatku = WidokTestowy.Utworz<IOknoDodajWydatekView>();
+            using (new OknoDodajWydatekPrezenter(widokWydatku, baza, (IDaneDoDodawaniaEdycjiWydatku)widokGlowny, planowany))
+                prezenterGlowny.WykonajPlanowanyWydatek(widokWydatku, planowany);
+            Assert.True(planowany.Wykonany);
+            var wydatek = Assert.Single(widokGlowny.vWydatki);
+            Assert.Equal(40m, wydatek.Kwota);
+
+            var widok = WidokTestowy.Utworz<IOknoUsunWydatekView>(new Dictionary<string, object>
+            {
+                { nameof(IOknoUsunWydatekView.UsunPlanowanyWydatek), usunPlan },
+                { nameof(IOknoUsunWydatekView.UstawPlanowanyWydatekNaNiewykonany), !usunPlan },
+            });
+            using (new OknoUsunWydatekPrezenter(widok, prezenterGlowny.ZwrocDanePowiazaneZWydatkiem(wydatek), wydatek))
+            {
+                Assert.Same(planowany, widok.PlanowanyWydatek);
+                prezenterGlowny.UsunWydatek(widok);
+            }
+            prezenterGlowny.ZapiszDane();
+
+            Assert.Empty(wydatkiWPliku());
+            List<BazowavPlanowanaPlatnosc> planyWPliku;
+            using (var odczyt = new BazaDanychSQLite(plik))
+                planyWPliku = odczyt.PobierzvPlanowanePlatnosci();
+            if (usunPlan)
+                Assert.Empty(planyWPliku);
+            else
+                Assert.False(((vPlanowanyWydatek)Assert.Single(planyWPliku)).Wykonany);
         }
 
         [Fact]
