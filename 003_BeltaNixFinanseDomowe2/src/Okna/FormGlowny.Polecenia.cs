@@ -1,0 +1,210 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DralaVel.FinanseDomowe2;
+using DralaVel.FinanseDomowe2.BLL.Zalaczniki;
+using DralaVel.FinanseDomowe2.DAL.Encje;
+
+namespace BeltaNix.FinanseDomowe2.Okna
+{
+    /// <summary>
+    /// Menu okna głównego: polecenia wołające prezenter i otwierające okna z Okna/, które oddają swój wynik prezenterowi.
+    /// </summary>
+    public partial class FormGlowny
+    {
+        /// <summary>
+        /// Polecenia zależne od modułu: widoczne, gdy moduł jest załączony.
+        /// </summary>
+        private readonly List<KeyValuePair<ToolStripMenuItem, ModulWProgramie>> poleceniaModulow = new List<KeyValuePair<ToolStripMenuItem, ModulWProgramie>>();
+
+        private ToolStripMenuItem polecenieEdytujPrzychod;
+        private ToolStripMenuItem polecenieUsunPrzychody;
+
+        private void utworzMenu()
+        {
+            var program = dodajMenu("Program");
+            dodajPolecenie(program, "Zapisz dane", null, (s, e) => prezenter.ZapiszDane());
+            dodajPolecenie(program, "Zrób kopię pliku z danymi", null, (s, e) => zrobKopieBazyDanych());
+            program.DropDownItems.Add(new ToolStripSeparator());
+            dodajPolecenie(program, "Wyloguj", null, (s, e) => wyloguj());
+            dodajPolecenie(program, "Zamknij", null, (s, e) => Close());
+
+            var przychody = dodajMenu("Przychody");
+            dodajPolecenie(przychody, "Dodaj przychód", ModulWProgramie.EwidencjaPrzychodow, (s, e) => dodajPrzychod());
+            polecenieEdytujPrzychod = dodajPolecenie(przychody, "Edytuj przychód", ModulWProgramie.EwidencjaPrzychodow, (s, e) => edytujPrzychod(WybranyPrzychod));
+            polecenieUsunPrzychody = dodajPolecenie(przychody, "Usuń przychody", ModulWProgramie.EwidencjaPrzychodow, (s, e) => usunPrzychody());
+
+            var narzedzia = dodajMenu("Narzędzia");
+            dodajPolecenie(narzedzia, "Kursy walut", ModulWProgramie.KursyWalut, (s, e) => pokazKursyWalut());
+            dodajPolecenie(narzedzia, "Moje analizy", ModulWProgramie.DowolneAnalizy, (s, e) => pokazMojeAnalizy());
+
+            ustawWidocznoscPolecen();
+        }
+
+        private ToolStripMenuItem dodajMenu(string tytul)
+        {
+            var menu = new ToolStripMenuItem(t(tytul));
+            menuStrip.Items.Add(menu);
+            return menu;
+        }
+
+        private ToolStripMenuItem dodajPolecenie(ToolStripMenuItem menu, string tytul, ModulWProgramie? modul, EventHandler akcja)
+        {
+            var polecenie = new ToolStripMenuItem(t(tytul));
+            polecenie.Click += akcja;
+            menu.DropDownItems.Add(polecenie);
+            if (modul != null)
+                poleceniaModulow.Add(new KeyValuePair<ToolStripMenuItem, ModulWProgramie>(polecenie, modul.Value));
+            return polecenie;
+        }
+
+        /// <summary>
+        /// Polecenia modułów niezałączonych są ukryte; edycja i usuwanie wymagają wybranego wiersza na zakładce.
+        /// </summary>
+        private void ustawWidocznoscPolecen()
+        {
+            foreach (var p in poleceniaModulow)
+                p.Key.Visible = ModulJestZalaczony(p.Value);
+
+            if (polecenieEdytujPrzychod != null)
+                polecenieEdytujPrzychod.Enabled = zakladkaPrzychody != null;
+            if (polecenieUsunPrzychody != null)
+                polecenieUsunPrzychody.Enabled = zakladkaPrzychody != null;
+        }
+
+        #region Program
+
+        private void zrobKopieBazyDanych()
+        {
+            if (Program.ZrobKopieBazyDanych(false))
+                XtraMessageBox.Show(t("Kopia pliku z danymi została zrobiona."), t("Informacja"), MessageBoxButtons.OK, MessageBoxIcon.Information);
+            else
+                XtraMessageBox.Show(t("Nie udało się zrobić kopii bazy danych."), t("Uwaga"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+        }
+
+        #endregion
+
+        #region Przychody
+
+        private void dodajPrzychod()
+        {
+            using (var zarzadzanieZalacznikami = new ZarzadzanieZalacznikami(this))
+            using (var okno = new FormDodajEdytujPrzychod(TrybPracyOkna.Dodawanie, _bazaDanych, this, zarzadzanieZalacznikami))
+            {
+                if (okno.ShowDialog(this) == DialogResult.OK)
+                    prezenter.DodajPrzychod(okno, TypPrzychodu.Normalny);
+            }
+        }
+
+        private void edytujPrzychod(vPrzychod przychod)
+        {
+            if (przychod == null)
+                return;
+
+            using (var zarzadzanieZalacznikami = new ZarzadzanieZalacznikami(this))
+            using (var okno = new FormDodajEdytujPrzychod(TrybPracyOkna.Edycja, _bazaDanych, this, zarzadzanieZalacznikami, przychod))
+            {
+                if (okno.ShowDialog(this) == DialogResult.OK)
+                    prezenter.EdytujPrzychod(przychod, okno);
+            }
+        }
+
+        private void usunPrzychody()
+        {
+            var wybrane = ZwrocPrzychodyWybrane();
+            if (wybrane.Count == 0 && WybranyPrzychod != null)
+                wybrane.Add(WybranyPrzychod);
+            if (wybrane.Count == 0)
+                return;
+
+            if (wybrane.Count == 1)
+            {
+                using (var okno = new FormUsunPrzychod(prezenter.ZwrocDanePowiazaneZPrzychodem(wybrane[0]), wybrane[0]))
+                {
+                    if (okno.ShowDialog(this) == DialogResult.OK)
+                        prezenter.UsunPrzychod(okno);
+                }
+            }
+            else
+            {
+                using (var okno = new FormUsunWielePrzychodow(_bazaDanych, prezenter.ZwrocDanePowiazaneZPrzychodami(wybrane), wybrane))
+                {
+                    if (okno.ShowDialog(this) == DialogResult.OK)
+                        prezenter.UsunWielePrzychodow(okno);
+                }
+            }
+        }
+
+        #endregion
+
+        #region Kategorie
+
+        private void usunKategorieWydatkow(KategoriaWydatkow kategoria)
+        {
+            if (kategoria == null)
+                return;
+            using (var okno = new FormUsunKategorieWydatkow(GrupyKategoriiWydatkow, KategorieWydatkow, _zalogowanyUzytkownik,
+                prezenter.ZwrocDanePowiazaneZKategoriaWydatkow(kategoria), kategoria))
+            {
+                if (okno.ShowDialog(this) == DialogResult.OK)
+                    prezenter.UsunKategorieWydatkow(okno);
+            }
+        }
+
+        private void usunGrupeKategoriiWydatkow(GrupaKategoriaWydatkow grupa)
+        {
+            if (grupa == null)
+                return;
+            using (var okno = new FormUsunGrupeKatWydatkow(GrupyKategoriiWydatkow, KategorieWydatkow, _zalogowanyUzytkownik,
+                prezenter.ZwrocDanePowiazaneZGrupaKategoriiWydatkow(grupa), grupa))
+            {
+                if (okno.ShowDialog(this) == DialogResult.OK)
+                    prezenter.UsunGrupeKategoriiWydatkow(okno);
+            }
+        }
+
+        private void usunKategoriePrzychodow(KategoriaPrzychodow kategoria)
+        {
+            if (kategoria == null)
+                return;
+            using (var okno = new FormUsunKategoriePrzychodow(GrupyKategoriiPrzychodow, KategoriePrzychodow, _zalogowanyUzytkownik,
+                prezenter.ZwrocDanePowiazaneZKategoriaPrzychodow(kategoria), kategoria))
+            {
+                if (okno.ShowDialog(this) == DialogResult.OK)
+                    prezenter.UsunKategoriePrzychodow(okno);
+            }
+        }
+
+        private void usunGrupeKategoriiPrzychodow(GrupaKategoriaPrzychodow grupa)
+        {
+            if (grupa == null)
+                return;
+            using (var okno = new FormUsunGrupeKatPrzychodow(GrupyKategoriiPrzychodow, KategoriePrzychodow, _zalogowanyUzytkownik,
+                prezenter.ZwrocDanePowiazaneZGrupaKategoriiPrzychodow(grupa), grupa))
+            {
+                if (okno.ShowDialog(this) == DialogResult.OK)
+                    prezenter.UsunGrupeKategoriiPrzychodow(okno);
+            }
+        }
+
+        #endregion
+
+        #region Narzędzia
+
+        private void pokazKursyWalut()
+        {
+            using (var okno = new FormKursyWalut(_zalogowanyUzytkownik, prezenter, WybranaWaluta))
+                okno.ShowDialog(this);
+        }
+
+        private void pokazMojeAnalizy()
+        {
+            using (var okno = new FormMojeAnalizy(_bazaDanych, this))
+                okno.ShowDialog(this);
+        }
+
+        #endregion
+    }
+}

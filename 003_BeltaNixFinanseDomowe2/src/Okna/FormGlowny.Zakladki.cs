@@ -1,0 +1,351 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraTab;
+using DralaVel.FinanseDomowe2;
+using BeltaNix.FinanseDomowe2.Kontrolki;
+using BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych;
+using BeltaNix.FinanseDomowe2.Kontrolki.Inne;
+using BeltaNix.FinanseDomowe2.Kontrolki.Kategorie;
+using BeltaNix.FinanseDomowe2.Kontrolki.Kosz;
+using BeltaNix.FinanseDomowe2.Kontrolki.Narzedzia;
+using BeltaNix.FinanseDomowe2.Kontrolki.Nieruchomosci;
+using BeltaNix.FinanseDomowe2.Kontrolki.Osoby;
+using BeltaNix.FinanseDomowe2.Kontrolki.Oszczednosci;
+using BeltaNix.FinanseDomowe2.Kontrolki.Pojazdy;
+using BeltaNix.FinanseDomowe2.Kontrolki.Prognozowanie;
+using BeltaNix.FinanseDomowe2.Kontrolki.Przychody;
+using BeltaNix.FinanseDomowe2.Kontrolki.Terminarz;
+using BeltaNix.FinanseDomowe2.Kontrolki.Wierzytelnosci;
+using BeltaNix.FinanseDomowe2.Kontrolki.Wydatki;
+using BeltaNix.FinanseDomowe2.Kontrolki.Zestawienia;
+
+namespace BeltaNix.FinanseDomowe2.Okna
+{
+    /// <summary>
+    /// Zakładki okna głównego: jedna strona na kontrolkę z Kontrolki/. Kontrolka strony powstaje przy pierwszym
+    /// jej pokazaniu i wiąże się wtedy z listami widoku (listy prezenter ustawia raz, w Inicjalizuj).
+    /// </summary>
+    public partial class FormGlowny
+    {
+        private sealed class StronaZakladki
+        {
+            public XtraTabPage Strona;
+            public ModulWProgramie? Modul;
+            public Func<Control> Utworz;
+        }
+
+        private readonly List<StronaZakladki> stronyZakladek = new List<StronaZakladki>();
+
+        #region Kontrolki zakładek
+        private ZakladkaWydatki zakladkaWydatki;
+        private ZakladkaKategorieWydatkow zakladkaKategorieWydatkow;
+        private ZakladkaMiejscaWydatkow zakladkaMiejscaWydatkow;
+        private ZakladkaZleceniaStaleWydatkow zakladkaZleceniaStaleWydatkow;
+        private ZakladkaNadchodzaceWydatki zakladkaNadchodzaceWydatki;
+        private ZakladkaOgraniczeniaWydatkow zakladkaOgraniczeniaWydatkow;
+
+        private ZakladkaPrzychody zakladkaPrzychody;
+        private ZakladkaKategoriePrzychodow zakladkaKategoriePrzychodow;
+        private ZakladkaMiejscaPrzychodow zakladkaMiejscaPrzychodow;
+        private ZakladkaZleceniaStalePrzychodow zakladkaZleceniaStalePrzychodow;
+        private ZakladkaNadchodzacePrzychody zakladkaNadchodzacePrzychody;
+        private ZakladkaSzacowaniePrzychodow zakladkaSzacowaniePrzychodow;
+
+        private GridControl gridOszczednosci;
+        private GridControl gridDlugi;
+        private ZakladkaZleceniaStalePrzelewow zakladkaZleceniaStalePrzelewow;
+        private ZakladkaHistoriaPrzelewow zakladkaHistoriaPrzelewow;
+        private ZakladkaKorekty zakladkaKorekty;
+        private ZakladkaLokaty zakladkaLokaty;
+        private ZakladkaHarmonogramyLokat zakladkaHarmonogramyLokat;
+        private ZakladkaTrendOszczedzania zakladkaTrendOszczedzania;
+        private ZakladkaAktywa zakladkaAktywa;
+        private ZakladkaWierzytelnosci zakladkaWierzytelnosci;
+        private ZakladkaHistoriaSplatWierzytelnosci zakladkaHistoriaSplatWierzytelnosci;
+
+        private ZakladkaOsoby zakladkaOsoby;
+        private ZakladkaGrupyOsob zakladkaGrupyOsob;
+        private ZakladkaOsobaDokumenty zakladkaOsobaDokumenty;
+
+        private GridControl gridPlanowanePlatnosci;
+        private GridControl gridOkresy;
+        private GridControl gridNotatki;
+        private ZakladkaTerminarz zakladkaTerminarz;
+        private ZakladkaNieruchomosci zakladkaNieruchomosci;
+        private ZakladkaKosztyUtrzymaniaPojazdow zakladkaKosztyUtrzymaniaPojazdow;
+        private ZakladkaMenedzerParagonow zakladkaMenedzerParagonow;
+        private ZakladkaZalaczniki zakladkaZalaczniki;
+
+        private ZakladkaHistoriaOperacji zakladkaHistoriaOperacji;
+        private ZakladkaHistoriaZlecenStalych zakladkaHistoriaZlecenStalych;
+        private ZakladkaHistoriaImportow zakladkaHistoriaImportow;
+        private ZakladkaKosz zakladkaKosz;
+
+        private RaportyUI raportyUI;
+        private ZakladkaAnalizaPivot zakladkaAnalizaPivot;
+        private ZakladkaAnalizaZbioczaLacznie zakladkaAnalizaZbiorczaLacznie;
+        private ZakladkaAnalizaZbiorczaSrednie zakladkaAnalizaZbiorczaSrednie;
+        private ZakladkaAnalizaZbiorczaIloscRekordow zakladkaAnalizaZbiorczaIloscRekordow;
+        private ZakladkaAnalizaRealizacjaBudzetu zakladkaAnalizaRealizacjaBudzetu;
+        private ZakladkaRaportWydatki zakladkaRaportWydatki;
+        private ZakladkaRaportPrzychody zakladkaRaportPrzychody;
+        private ZakladkaAnalizaDobroczynnosc zakladkaAnalizaDobroczynnosc;
+        private ZakladkaPrognozowanie zakladkaPrognozowanie;
+
+        private ZakladkaKalkulatorKredytowy zakladkaKalkulatorKredytowy;
+        private ZakladkaZyskZLokaty zakladkaZyskZLokaty;
+        private ZakladkaKursyWalut zakladkaKursyWalut;
+        private KalkulatorZuzyciaEnergii kalkulatorZuzyciaEnergii;
+        #endregion
+
+        /// <summary>
+        /// Tworzy strony zakładek (po utworzeniu prezentera) i pokazuje pierwszą widoczną.
+        /// </summary>
+        private void utworzZakladki()
+        {
+            var ustawienia = _zalogowanyUzytkownik.UstawieniaProgramu;
+
+            // Pulpit
+            dodajStrone("Pulpit", null, () => raportyUI = new RaportyUI { DataSource = this });
+
+            // Wydatki
+            dodajStrone("Wydatki", ModulWProgramie.EwidencjaWydatkow, () =>
+            {
+                zakladkaWydatki = new ZakladkaWydatki { DataSource = WydatkiWyswietlane };
+                zakladkaWydatki.UstawUstawieniaGrida(ustawienia?.UstawieniaTabeliWydatki, ustawienia);
+                return zakladkaWydatki;
+            });
+            dodajStrone("Kategorie wydatków", ModulWProgramie.KategorieWydatkow, () =>
+            {
+                zakladkaKategorieWydatkow = new ZakladkaKategorieWydatkow
+                {
+                    ZalogowanyUzytkownik = _zalogowanyUzytkownik,
+                    BazaDanych = _bazaDanych,
+                    Kategorie = KategorieWydatkow,
+                    GrupyKategorii = GrupyKategoriiWydatkow,
+                };
+                zakladkaKategorieWydatkow.UsunKategorie += (s, e) => usunKategorieWydatkow(e.Encja);
+                zakladkaKategorieWydatkow.UsunGrupeKategorii += (s, e) => usunGrupeKategoriiWydatkow(e.Encja);
+                return zakladkaKategorieWydatkow;
+            });
+            dodajStrone("Miejsca wydatków", ModulWProgramie.MiejscaWydatkow, () => zakladkaMiejscaWydatkow = new ZakladkaMiejscaWydatkow { DataSource = MiejscaWydatkow });
+            dodajStrone("Zlecenia stałe wydatków", ModulWProgramie.ZleceniaStaleWydatkow, () => zakladkaZleceniaStaleWydatkow = new ZakladkaZleceniaStaleWydatkow { DataSource = ZleceniaStaleWydatkow });
+            dodajStrone("Nadchodzące wydatki", ModulWProgramie.NadchodzaceWydatki, () => zakladkaNadchodzaceWydatki = new ZakladkaNadchodzaceWydatki { Dane = this });
+            dodajStrone("Ograniczenia wydatków", ModulWProgramie.OgraniczeniaWydatkow, () => zakladkaOgraniczeniaWydatkow = new ZakladkaOgraniczeniaWydatkow { OgraniczeniaWydatkow = OgraniczeniaWydatkow });
+
+            // Przychody
+            dodajStrone("Przychody", ModulWProgramie.EwidencjaPrzychodow, () =>
+            {
+                zakladkaPrzychody = new ZakladkaPrzychody { DataSource = PrzychodyWyswietlane, SzacowanePrzychody = SzacowanePrzychody, Waluty = Waluty };
+                zakladkaPrzychody.UstawUstawieniaGrida(ustawienia?.UstawieniaTabeliPrzychody, ustawienia);
+                zakladkaPrzychody.EdytujPrzychod += (s, e) => edytujPrzychod(e.Encja);
+                return zakladkaPrzychody;
+            });
+            dodajStrone("Kategorie przychodów", ModulWProgramie.KategoriePrzychodow, () =>
+            {
+                zakladkaKategoriePrzychodow = new ZakladkaKategoriePrzychodow
+                {
+                    ZalogowanyUzytkownik = _zalogowanyUzytkownik,
+                    BazaDanych = _bazaDanych,
+                    Kategorie = KategoriePrzychodow,
+                    GrupyKategorii = GrupyKategoriiPrzychodow,
+                };
+                zakladkaKategoriePrzychodow.UsunKategorie += (s, e) => usunKategoriePrzychodow(e.Encja);
+                zakladkaKategoriePrzychodow.UsunGrupeKategorii += (s, e) => usunGrupeKategoriiPrzychodow(e.Encja);
+                return zakladkaKategoriePrzychodow;
+            });
+            dodajStrone("Miejsca przychodów", ModulWProgramie.MiejscaPrzychodow, () => zakladkaMiejscaPrzychodow = new ZakladkaMiejscaPrzychodow { DataSource = MiejscaPrzychodow });
+            dodajStrone("Zlecenia stałe przychodów", ModulWProgramie.ZleceniaStalePrzychodow, () => zakladkaZleceniaStalePrzychodow = new ZakladkaZleceniaStalePrzychodow { DataSource = ZleceniaStalePrzychodow });
+            dodajStrone("Nadchodzące przychody", ModulWProgramie.NadchodzacePrzychody, () => zakladkaNadchodzacePrzychody = new ZakladkaNadchodzacePrzychody { Dane = this });
+            dodajStrone("Szacowanie przychodów", ModulWProgramie.SzacowaniePrzychodow, () => zakladkaSzacowaniePrzychodow = new ZakladkaSzacowaniePrzychodow { SzacowanePrzychody = SzacowanePrzychody });
+
+            // Oszczędności, długi, lokaty, wierzytelności, aktywa
+            dodajStrone("Oszczędności", ModulWProgramie.EwidencjaOszczednosci, () => gridOszczednosci = utworzTabele(Oszczednosci));
+            dodajStrone("Długi", ModulWProgramie.EwidencjaDlugow, () => gridDlugi = utworzTabele(vDlugi));
+            dodajStrone("Zlecenia stałe przelewów", ModulWProgramie.ZleceniaStalePrzelewowMiedzyOszczednosciami, () => zakladkaZleceniaStalePrzelewow = new ZakladkaZleceniaStalePrzelewow { DataSource = ZleceniaStalePrzelewow });
+            dodajStrone("Historia przelewów", ModulWProgramie.PrzelewyMiedzyOszczednosciami, () => zakladkaHistoriaPrzelewow = new ZakladkaHistoriaPrzelewow { Waluty = Waluty, DataSource = HistoriaPrzelewowOszczednosci });
+            dodajStrone("Korekty", ModulWProgramie.EwidencjaOszczednosci, () => zakladkaKorekty = new ZakladkaKorekty { DataSource = KorektyOszczednosci });
+            dodajStrone("Lokaty", ModulWProgramie.Lokaty, () => zakladkaLokaty = new ZakladkaLokaty { DataSource = Lokaty });
+            dodajStrone("Harmonogramy lokat", ModulWProgramie.Lokaty, () => zakladkaHarmonogramyLokat = new ZakladkaHarmonogramyLokat { DataSource = HarmonogramyLokat });
+            dodajStrone("Trend oszczędzania", ModulWProgramie.TrendOszczedzania, () =>
+            {
+                zakladkaTrendOszczedzania = new ZakladkaTrendOszczedzania();
+                zakladkaTrendOszczedzania.UstawDataSource(this, true, true);
+                return zakladkaTrendOszczedzania;
+            });
+            dodajStrone("Aktywa", ModulWProgramie.Aktywa, () => zakladkaAktywa = new ZakladkaAktywa { DataSource = AktywaWyswietlane });
+            dodajStrone("Wierzytelności", ModulWProgramie.Wierzytelnosci, () => zakladkaWierzytelnosci = new ZakladkaWierzytelnosci { DataSource = Wierzytelnosci });
+            dodajStrone("Historia spłat wierzytelności", ModulWProgramie.Wierzytelnosci, () => zakladkaHistoriaSplatWierzytelnosci = new ZakladkaHistoriaSplatWierzytelnosci { DataSource = WierzytelnosciHistoriaSplat });
+
+            // Osoby
+            dodajStrone("Osoby", ModulWProgramie.Osoby, () => zakladkaOsoby = new ZakladkaOsoby { DataSource = Osoby, OsobyPlatnosci = OsobyPlatnosci });
+            dodajStrone("Grupy osób", ModulWProgramie.GrupyOsob, () => zakladkaGrupyOsob = new ZakladkaGrupyOsob { DataSource = GrupyOsob });
+            dodajStrone("Dokumenty osób", ModulWProgramie.OsobaDokumenty, () => zakladkaOsobaDokumenty = new ZakladkaOsobaDokumenty { Dane = this });
+
+            // Planowanie i ewidencja
+            dodajStrone("Planowane płatności", ModulWProgramie.Planer, () => gridPlanowanePlatnosci = utworzTabele(vPlanowanePlatnosci));
+            dodajStrone("Okresy rozliczeniowe", null, () => gridOkresy = utworzTabele(Okresy));
+            dodajStrone("Terminarz", ModulWProgramie.Terminarz, () =>
+            {
+                zakladkaTerminarz = new ZakladkaTerminarz
+                {
+                    ZalogowanyUzytkownik = _zalogowanyUzytkownik,
+                    BazaDanych = _bazaDanych,
+                    ManagerOkresow = ManagerOkresow,
+                    Widok = this,
+                    Wydarzenia = Wydarzenia,
+                    Cyklicznosc = Cyklicznosc,
+                };
+                zakladkaTerminarz.ZatrzymajPowiadomienia += (s, e) => ZatrzymajPowiadomienia();
+                zakladkaTerminarz.WznowPowiadomienia += (s, e) => WznowPowiadomienia();
+                return zakladkaTerminarz;
+            });
+            dodajStrone("Nieruchomości", ModulWProgramie.Nieruchomosci, () =>
+            {
+                zakladkaNieruchomosci = new ZakladkaNieruchomosci
+                {
+                    DataSource = this,
+                    Nieruchomosci = Nieruchomosci,
+                    Inwentarz = NieruchomosciInwentarz,
+                    OdczytyLicznikow = NieruchomosciOdczytyLicznikow,
+                    Ubezpieczenia = NieruchomosciUbezpieczenia,
+                    Remonty = NieruchomosciRemonty,
+                    Platnosci = NieruchomosciPlatnosci,
+                };
+                zakladkaNieruchomosci.ZatrzymajPowiadomienia += (s, e) => ZatrzymajPowiadomienia();
+                zakladkaNieruchomosci.WznowPowiadomienia += (s, e) => WznowPowiadomienia();
+                return zakladkaNieruchomosci;
+            });
+            dodajStrone("Pojazdy", ModulWProgramie.Pojazdy, () =>
+            {
+                zakladkaKosztyUtrzymaniaPojazdow = new ZakladkaKosztyUtrzymaniaPojazdow
+                {
+                    Dane = this,
+                    Pojazdy = Pojazdy,
+                    Tankowania = PojazdyTankowania,
+                    Serwisy = PojazdySerwisy,
+                    Ubezpieczenia = PojazdyUbezpieczenia,
+                    Przeglady = PojazdyPrzeglady,
+                    InnePlatnosci = PojazdyPlatnosci,
+                };
+                zakladkaKosztyUtrzymaniaPojazdow.ZatrzymajPowiadomienia += (s, e) => ZatrzymajPowiadomienia();
+                zakladkaKosztyUtrzymaniaPojazdow.WznowPowiadomienia += (s, e) => WznowPowiadomienia();
+                return zakladkaKosztyUtrzymaniaPojazdow;
+            });
+            dodajStrone("Notatki", ModulWProgramie.Notatki, () => gridNotatki = utworzTabele(Notatki));
+            dodajStrone("Menedżer paragonów", ModulWProgramie.MenedzerParagonow, () => zakladkaMenedzerParagonow = new ZakladkaMenedzerParagonow { DataSource = Paragony, ParagonyPlatnosci = ParagonyPlatnosci, vWydatki = vWydatki });
+            dodajStrone("Załączniki", ModulWProgramie.Zalaczniki, () => zakladkaZalaczniki = new ZakladkaZalaczniki { Dane = this });
+
+            // Zestawienia
+            dodajStrone("Historia operacji", ModulWProgramie.HistoriaOperacji, () => zakladkaHistoriaOperacji = new ZakladkaHistoriaOperacji { DataSource = HistoriaOperacji });
+            dodajStrone("Historia zleceń stałych", null, () => zakladkaHistoriaZlecenStalych = new ZakladkaHistoriaZlecenStalych { Waluty = Waluty, DataSource = HistoriaZlecenStalych });
+            dodajStrone("Historia importów", ModulWProgramie.ImportDanych, () => zakladkaHistoriaImportow = new ZakladkaHistoriaImportow { Dane = this, DataSource = HistoriaImportow });
+            dodajStrone("Kosz", ModulWProgramie.Kosz, () => zakladkaKosz = new ZakladkaKosz { DataSource = Kosz });
+
+            // Analizy
+            dodajStrone("Analiza szczegółowa", ModulWProgramie.AnalizaSzczegolowa, () => zakladkaAnalizaPivot = new ZakladkaAnalizaPivot { KolekcjaDanych = this, WszystkieDane = this, BazaDanych = _bazaDanych });
+            dodajStrone("Analiza zbiorcza - łącznie", ModulWProgramie.AnalizaZbiorcza, () => zakladkaAnalizaZbiorczaLacznie = new ZakladkaAnalizaZbioczaLacznie { Dane = this });
+            dodajStrone("Analiza zbiorcza - średnie", ModulWProgramie.AnalizaZbiorcza, () => zakladkaAnalizaZbiorczaSrednie = new ZakladkaAnalizaZbiorczaSrednie { Dane = this });
+            dodajStrone("Analiza zbiorcza - ilość rekordów", ModulWProgramie.AnalizaZbiorcza, () => zakladkaAnalizaZbiorczaIloscRekordow = new ZakladkaAnalizaZbiorczaIloscRekordow { Dane = this });
+            dodajStrone("Realizacja budżetu", ModulWProgramie.RealizacjaBudzetu, () => zakladkaAnalizaRealizacjaBudzetu = new ZakladkaAnalizaRealizacjaBudzetu { Dane = this });
+            dodajStrone("Raport wydatków", ModulWProgramie.RaportDlaWidocznychWydatkow, () => zakladkaRaportWydatki = new ZakladkaRaportWydatki { Dane = this });
+            dodajStrone("Raport przychodów", ModulWProgramie.RaportDlaWidocznychPrzychodow, () => zakladkaRaportPrzychody = new ZakladkaRaportPrzychody { Dane = this });
+            dodajStrone("Dobroczynność", ModulWProgramie.Dobroczynnosc, () => zakladkaAnalizaDobroczynnosc = new ZakladkaAnalizaDobroczynnosc { Dane = this });
+            dodajStrone("Prognozowanie", ModulWProgramie.PrognozowanieOszczednosci, () => zakladkaPrognozowanie = new ZakladkaPrognozowanie { Dane = this });
+
+            // Narzędzia
+            dodajStrone("Kalkulator kredytowy", ModulWProgramie.KalkulatorKredytowy, () => zakladkaKalkulatorKredytowy = new ZakladkaKalkulatorKredytowy { Waluty = Waluty, WybranaWaluta = WybranaWaluta });
+            dodajStrone("Zysk z lokaty", ModulWProgramie.KalkulatorZyskuZLokaty, () => zakladkaZyskZLokaty = new ZakladkaZyskZLokaty { WybranaWaluta = WybranaWaluta });
+            dodajStrone("Kursy walut", ModulWProgramie.KursyWalut, () =>
+            {
+                zakladkaKursyWalut = new ZakladkaKursyWalut { ZrodlaKursowWalut = zrodlaKursowWalut, DataSource = KursyWalut };
+                zakladkaKursyWalut.OdswiezKursyWalut_OnClick += (s, e) =>
+                    prezenter.OdswiezKursyWalut(WybraneZrodloKursowWalut, WybranaWaluta, zakladkaKursyWalut.WykonajPoPobraniuKursow);
+                return zakladkaKursyWalut;
+            });
+            dodajStrone("Zużycie energii", ModulWProgramie.KalkulatorZurzyciaEnergii, () =>
+            {
+                kalkulatorZuzyciaEnergii = new KalkulatorZuzyciaEnergii { DostepneWaluty = Waluty, WybranaWaluta = WybranaWaluta };
+                kalkulatorZuzyciaEnergii.ZatrzymajPowiadomienia += (s, e) => ZatrzymajPowiadomienia();
+                kalkulatorZuzyciaEnergii.WznowPowiadomienia += (s, e) => WznowPowiadomienia();
+                return kalkulatorZuzyciaEnergii;
+            });
+
+            ustawWidocznoscZakladek();
+
+            // Na start: wydatki, gdy moduł jest załączony, w przeciwnym razie pierwsza widoczna strona.
+            var startowa = stronyZakladek.FirstOrDefault(s => s.Modul == ModulWProgramie.EwidencjaWydatkow && s.Strona.PageVisible)
+                        ?? stronyZakladek.FirstOrDefault(s => s.Strona.PageVisible);
+            if (startowa != null)
+            {
+                xtraTabControl.SelectedTabPage = startowa.Strona;
+                zaladujStrone(startowa.Strona);
+            }
+        }
+
+        private void dodajStrone(string tytul, ModulWProgramie? modul, Func<Control> utworz)
+        {
+            var strona = new XtraTabPage(t(tytul));
+            stronyZakladek.Add(new StronaZakladki { Strona = strona, Modul = modul, Utworz = utworz });
+            xtraTabControl.TabPages.Add(strona);
+        }
+
+        /// <summary>
+        /// Tworzy kontrolkę strony przy jej pierwszym pokazaniu; przy każdym pokazaniu ustawia kontrolki zakładki.
+        /// </summary>
+        private void zaladujStrone(XtraTabPage strona)
+        {
+            var opis = stronyZakladek.FirstOrDefault(s => s.Strona == strona);
+            if (opis == null)
+                return;
+
+            if (strona.Controls.Count == 0)
+            {
+                var kontrolka = opis.Utworz();
+                kontrolka.Dock = DockStyle.Fill;
+                strona.Controls.Add(kontrolka);
+            }
+
+            foreach (var zakladka in strona.Controls.OfType<IZakladka>())
+                zakladka.UstawKontrolkiNaZakladce();
+        }
+
+        private void xtraTabControl_SelectedPageChanged(object sender, TabPageChangedEventArgs e)
+        {
+            if (e.Page != null)
+                zaladujStrone(e.Page);
+            ustawWidocznoscPolecen();
+        }
+
+        /// <summary>
+        /// Pokazuje tylko strony modułów załączonych w ManagerModulow; utworzone zakładki dostosowują swoje kontrolki.
+        /// </summary>
+        private void ustawWidocznoscZakladek()
+        {
+            foreach (var s in stronyZakladek)
+            {
+                s.Strona.PageVisible = s.Modul == null || ModulJestZalaczony(s.Modul.Value);
+                foreach (var zakladka in s.Strona.Controls.OfType<IZakladka>())
+                    zakladka.UstawKontrolkiZaleznieOdWybranychModulow();
+            }
+        }
+
+        /// <summary>
+        /// Tabela dla list, które nie mają własnej kontrolki zakładki (oszczędności, długi, planowane płatności,
+        /// okresy rozliczeniowe, notatki): wiersze listy widoku, kolumny z jej właściwości.
+        /// </summary>
+        private static GridControl utworzTabele(object lista)
+        {
+            var grid = new GridControl();
+            var view = new GridView(grid);
+            view.OptionsBehavior.Editable = false;
+            view.OptionsSelection.MultiSelect = true;
+            grid.DataSource = lista;
+            return grid;
+        }
+    }
+}
