@@ -36,6 +36,15 @@ namespace BeltaNix.FinanseDomowe2.Okna
             polecenieEdytujPrzychod = dodajPolecenie(przychody, "Edytuj przychód", ModulWProgramie.EwidencjaPrzychodow, (s, e) => edytujPrzychod(WybranyPrzychod));
             polecenieUsunPrzychody = dodajPolecenie(przychody, "Usuń przychody", ModulWProgramie.EwidencjaPrzychodow, (s, e) => usunPrzychody());
 
+            var oszczednosci = dodajMenu("Oszczędności");
+            dodajPolecenie(oszczednosci, "Dodaj gotówkę", ModulWProgramie.EwidencjaOszczednosci, (s, e) => dodajOszczednoscGotowka());
+            dodajPolecenie(oszczednosci, "Edytuj gotówkę", ModulWProgramie.EwidencjaOszczednosci, (s, e) => edytujOszczednoscGotowka(WybranaOszczednosc as vOszczednoscGotowka));
+            dodajPolecenie(oszczednosci, "Korekta stanu oszczędności", ModulWProgramie.EwidencjaOszczednosci, (s, e) => dodajKorekteOszczednosci(WybranaOszczednosc));
+
+            var osoby = dodajMenu("Osoby");
+            dodajPolecenie(osoby, "Dodaj grupę osób", ModulWProgramie.GrupyOsob, (s, e) => dodajGrupeOsob());
+            dodajPolecenie(osoby, "Edytuj grupę osób", ModulWProgramie.GrupyOsob, (s, e) => edytujGrupeOsob(WybranaGrupaOsob));
+
             var narzedzia = dodajMenu("Narzędzia");
             dodajPolecenie(narzedzia, "Kursy walut", ModulWProgramie.KursyWalut, (s, e) => pokazKursyWalut());
             dodajPolecenie(narzedzia, "Moje analizy", ModulWProgramie.DowolneAnalizy, (s, e) => pokazMojeAnalizy());
@@ -134,6 +143,65 @@ namespace BeltaNix.FinanseDomowe2.Okna
                     if (okno.ShowDialog(this) == DialogResult.OK)
                         prezenter.UsunWielePrzychodow(okno);
                 }
+            }
+        }
+
+        #endregion
+
+        #region Oszczędności
+
+        private void dodajOszczednoscGotowka()
+        {
+            using (var okno = new FormDodajEdytujOszczednoscWGotowce(TrybPracyOkna.Dodawanie, _bazaDanych, _zalogowanyUzytkownik))
+            {
+                if (okno.ShowDialog(this) == DialogResult.OK)
+                    prezenter.DodajOszczednoscGotowka(okno, _zalogowanyUzytkownik.IdGrupaOsob);
+            }
+        }
+
+        private void edytujOszczednoscGotowka(vOszczednoscGotowka oszczednosc)
+        {
+            if (oszczednosc == null)
+                return;
+            using (var okno = new FormDodajEdytujOszczednoscWGotowce(TrybPracyOkna.Edycja, _bazaDanych, _zalogowanyUzytkownik, oszczednosc))
+            {
+                if (okno.ShowDialog(this) == DialogResult.OK)
+                    prezenter.EdytujOszczednoscWGotowce(oszczednosc, okno);
+            }
+        }
+
+        private void dodajKorekteOszczednosci(vOszczednosc oszczednosc)
+        {
+            if (oszczednosc == null)
+                return;
+            using (var okno = new FormDodajEdytujKorekte(TrybPracyOkna.Dodawanie, _bazaDanych, _zalogowanyUzytkownik, oszczednosc, Oszczednosci))
+            {
+                if (okno.ShowDialog(this) == DialogResult.OK)
+                    prezenter.DodajKorekteOszczednosci(okno);
+            }
+        }
+
+        #endregion
+
+        #region Osoby
+
+        private void dodajGrupeOsob()
+        {
+            using (var okno = new FormDodajEdytujGrupeOsob(TrybPracyOkna.Dodawanie, _bazaDanych, _zalogowanyUzytkownik))
+            {
+                if (okno.ShowDialog(this) == DialogResult.OK)
+                    prezenter.DodajGrupeOsob(okno);
+            }
+        }
+
+        private void edytujGrupeOsob(GrupaOsob grupa)
+        {
+            if (grupa == null)
+                return;
+            using (var okno = new FormDodajEdytujGrupeOsob(TrybPracyOkna.Edycja, _bazaDanych, _zalogowanyUzytkownik, grupa))
+            {
+                if (okno.ShowDialog(this) == DialogResult.OK)
+                    prezenter.EdytujGrupeOsob(grupa, okno);
             }
         }
 
