@@ -40,6 +40,12 @@ namespace BeltaNix.FinanseDomowe2.Okna
 
         private readonly List<StronaZakladki> stronyZakladek = new List<StronaZakladki>();
 
+        /// <summary>
+        /// Podczas dodawania stron kontrolka zakładek sama wybiera pierwszą widoczną; kontrolki stron nie powstają
+        /// wtedy, tylko dla strony startowej po zbudowaniu wszystkich.
+        /// </summary>
+        private bool budowanieZakladek;
+
         #region Kontrolki zakładek
         private ZakladkaWydatki zakladkaWydatki;
         private ZakladkaKategorieWydatkow zakladkaKategorieWydatkow;
@@ -108,6 +114,8 @@ namespace BeltaNix.FinanseDomowe2.Okna
         private void utworzZakladki()
         {
             var ustawienia = _zalogowanyUzytkownik.UstawieniaProgramu;
+            budowanieZakladek = true;
+            xtraTabControl.Multiline = DevExpress.Utils.DefaultBoolean.True;
 
             // Pulpit
             dodajStrone("Pulpit", null, () => raportyUI = new RaportyUI { DataSource = this });
@@ -276,6 +284,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
             });
 
             ustawWidocznoscZakladek();
+            budowanieZakladek = false;
 
             // Na start: wydatki, gdy moduł jest załączony, w przeciwnym razie pierwsza widoczna strona.
             var startowa = stronyZakladek.FirstOrDefault(s => s.Modul == ModulWProgramie.EwidencjaWydatkow && s.Strona.PageVisible)
@@ -316,7 +325,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
 
         private void xtraTabControl_SelectedPageChanged(object sender, TabPageChangedEventArgs e)
         {
-            if (e.Page != null)
+            if (e.Page != null && !budowanieZakladek)
                 zaladujStrone(e.Page);
             ustawWidocznoscPolecen();
         }
