@@ -22,6 +22,8 @@ namespace DevExpress.XtraGrid.Views.Grid
     {
         public PopupMenuShowingEventArgs(GridMenuType menuType, GridViewMenu menu, GridHitInfo hitInfo, Point point, bool allow)
         { MenuType = menuType; Menu = menu; HitInfo = hitInfo; Point = point; Allow = allow; }
+        /// <summary>The arguments of a menu the code shows itself (a user menu at the hit point).</summary>
+        public PopupMenuShowingEventArgs(GridViewMenu menu, GridHitInfo hitInfo) : this(GridMenuType.User, menu, hitInfo, hitInfo?.HitPoint ?? Point.Empty, true) { }
         public GridMenuType MenuType { get; private set; }
         public GridViewMenu Menu { get; set; }
         public GridHitInfo HitInfo { get; private set; }
@@ -71,12 +73,10 @@ namespace DevExpress.XtraGrid.Views.Grid
     }
     public delegate void RowCellStyleEventHandler(object sender, RowCellStyleEventArgs e);
 
-    public class FooterCellCustomDrawEventArgs : CustomDrawObjectEventArgs
+    public class FooterCellCustomDrawEventArgs : RowCellObjectCustomDrawEventArgs
     {
         public FooterCellCustomDrawEventArgs(GraphicsCache cache, int rowHandle, GridColumn column, GridFooterCellInfoArgs info, Rectangle bounds, AppearanceObject appearance)
-            : base(cache, bounds, appearance, null, info) { RowHandle = rowHandle; Column = column; }
-        public int RowHandle { get; private set; }
-        public GridColumn Column { get; private set; }
+            : base(cache, rowHandle, column, info, bounds, appearance) { }
         public new GridFooterCellInfoArgs Info { get { return (GridFooterCellInfoArgs)base.Info; } }
     }
     public delegate void FooterCellCustomDrawEventHandler(object sender, FooterCellCustomDrawEventArgs e);
@@ -173,6 +173,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public System.Collections.Generic.Dictionary<object, string> Values { get; } = new System.Collections.Generic.Dictionary<object, string>();
         public void AddFilter(string displayText, string filterString) { Values[filterString] = displayText; }
         public void AddFilter(string displayText, string filterString, bool prepend) { AddFilter(displayText, filterString); }
+        public void AddFilter(string displayText, DevExpress.Data.Filtering.CriteriaOperator criteria) { AddFilter(displayText, DevExpress.Data.Filtering.CriteriaOperator.ToString(criteria)); }
         public void ClearFilters() { Values.Clear(); }
         public bool ShowAggregates { get; set; } = true;
         public bool ShowBlanks { get; set; } = true;
