@@ -76,7 +76,7 @@ namespace DralaVel.Wspolne
         /// <summary>
         /// Czy kwota wyświetlona w walucie kultury (zaokrąglona do jej miejsc po przecinku) jest tą samą kwotą?
         /// </summary>
-        public static bool KwotyTakieSame(decimal kwota, CultureInfo kultura)
+        public static bool KwotyTakieSame(this decimal kwota, CultureInfo kultura)
         {
             var miejsca = (kultura ?? CultureInfo.CurrentCulture).NumberFormat.CurrencyDecimalDigits;
             return Math.Round(kwota, miejsca) == kwota;

@@ -61,7 +61,7 @@ namespace DralaVel.Wspolne
         /// <summary>
         /// Nazwa kolumny arkusza dla jej numeru liczonego od 1: 1 daje "A", 26 "Z", 27 "AA".
         /// </summary>
-        public static string NumerNaNazweKolumny(int numer)
+        public static string NumerNaNazweKolumny(this int numer)
         {
             var nazwa = string.Empty;
 

@@ -23,6 +23,22 @@ namespace DralaVel.Wspolne
             return decimal.TryParse(normalizujLiczbe(tekst), NumberStyles.Number | NumberStyles.AllowExponent, CultureInfo.InvariantCulture, out decimal wynik) ? wynik : (decimal?)null;
         }
 
+        /// <summary>
+        /// Czy tekst jest liczbą całkowitą (np. "12", " -3 ")?
+        /// </summary>
+        public static bool IsInteger(this string tekst)
+        {
+            return int.TryParse(tekst?.Trim(), NumberStyles.Integer, CultureInfo.InvariantCulture, out _);
+        }
+
+        /// <summary>
+        /// Liczba całkowita z tekstu; tekst bez liczby całkowitej daje 0.
+        /// </summary>
+        public static int ToInt32(this string tekst)
+        {
+            return int.TryParse(tekst?.Trim(), NumberStyles.Integer, CultureInfo.InvariantCulture, out int wynik) ? wynik : 0;
+        }
+
         public static double ToDouble(this string tekst)
         {
             return double.TryParse(normalizujLiczbe(tekst), NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out double wynik) ? wynik : 0d;

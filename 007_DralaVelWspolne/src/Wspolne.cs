@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.Net.NetworkInformation;
+using System.Security.Principal;
 
 namespace DralaVel.Wspolne
 {
@@ -34,6 +35,40 @@ namespace DralaVel.Wspolne
                 Process.Start(new ProcessStartInfo(sciezka) { UseShellExecute = true });
             else
                 Process.Start("xdg-open", "\"" + sciezka + "\"");
+        }
+
+        /// <summary>
+        /// Otwiera adres strony w domyślnej przeglądarce.
+        /// </summary>
+        public static void OtworzURL(string adres)
+        {
+            if (string.IsNullOrWhiteSpace(adres))
+                return;
+
+            UruchomPlikWDomyslnymProgramie(adres);
+        }
+
+        /// <summary>
+        /// Uruchamia skrypt wsadowy (.cmd) w osobnym oknie wiersza poleceń i nie czeka na jego koniec
+        /// (skrypt aktualizacji czeka na zamknięcie programu).
+        /// </summary>
+        public static void UruchomPlikCMD(string sciezka)
+        {
+            if (Environment.OSVersion.Platform == PlatformID.Win32NT)
+                Process.Start(new ProcessStartInfo("cmd.exe", "/c \"\"" + sciezka + "\"\"") { UseShellExecute = true, WorkingDirectory = System.IO.Path.GetDirectoryName(sciezka) });
+            else
+                UruchomPlikWDomyslnymProgramie(sciezka);
+        }
+
+        /// <summary>
+        /// Czy program działa z uprawnieniami administratora (poza Windows: jako root)?
+        /// </summary>
+        public static bool ProgramJestUruchomionyWTrybieAdmina()
+        {
+            using (var tozsamosc = WindowsIdentity.GetCurrent())
+            {
+                return new WindowsPrincipal(tozsamosc).IsInRole(WindowsBuiltInRole.Administrator);
+            }
         }
 
         /// <summary>

@@ -7,7 +7,7 @@ namespace DralaVel.Wspolne
 {
 	public static class XMLSerializer
 	{
-		public static string Serializuj(object daneDoSerializacji)
+		public static string Serializuj(this object daneDoSerializacji)
 		{
 			// A null argument yields null rather than an empty XML document.
 			if(daneDoSerializacji != null)
@@ -58,7 +58,7 @@ namespace DralaVel.Wspolne
 			return null;
 		}
 
-		public static T Deserializuj<T>(string zawartoscXMLDoDeserializacji) where T : new()
+		public static T Deserializuj<T>(this string zawartoscXMLDoDeserializacji) where T : new()
 		{
 			// Null or empty input returns default(T) without calling the serializer; malformed XML
 			// still throws.

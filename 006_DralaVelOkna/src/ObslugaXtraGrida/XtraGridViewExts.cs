@@ -370,7 +370,7 @@ namespace DralaVel.Okna.ObslugaXtraGrida
         /// </summary>
         /// <param name="ustawieniaZserializowaneDoXML">Parametr ustawień skonstruowany na podstawie serializacji ustawionych w gridzie kolumn.</param>
         /// <returns>Zwraca słownik mapujący wartość właściwości modeli od strony grida do nagłówków kolumn w gridzie odpowiadających tym właściwościom.</returns>
-        public static System.Collections.Generic.Dictionary<string, string> KolumnyZUstawien(string ustawieniaZserializowaneDoXML)
+        public static System.Collections.Generic.Dictionary<string, string> KolumnyZUstawien(this string ustawieniaZserializowaneDoXML)
         {
             var slowniczek = new System.Collections.Generic.Dictionary<string, string>();
             //jeżeli nie będzie ustawionych żadnych kolumn to nici z deserializacji - nie ma co deserializować do parsowania (exception).

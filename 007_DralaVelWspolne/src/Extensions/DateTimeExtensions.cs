@@ -82,6 +82,31 @@ namespace DralaVel.Wspolne.Extensions
         }
 
         /// <summary>
+        /// Numer kwartału daty (1-4), np. 12 maja daje 2.
+        /// </summary>
+        public static int Kwartal(this DateTime data)
+        {
+            return (data.Month - 1) / 3 + 1;
+        }
+
+        /// <summary>
+        /// Pierwszy dzień kwartału daty, np. 12 maja 2023 daje 1 kwietnia 2023.
+        /// </summary>
+        public static DateTime PierwszyDzienKwartalu(this DateTime data)
+        {
+            return new DateTime(data.Year, (data.Kwartal() - 1) * 3 + 1, 1);
+        }
+
+        /// <summary>
+        /// Numer tygodnia w miesiącu, liczonego po 7 dni od pierwszego dnia miesiąca (1-5): 1-7 to
+        /// tydzień 1, 29-31 tydzień 5; który raz w miesiącu wypada dzień tygodnia tej daty.
+        /// </summary>
+        public static int TydzienWMiesiacu(this DateTime data)
+        {
+            return (data.Day - 1) / 7 + 1;
+        }
+
+        /// <summary>
         /// Numer tygodnia w roku, liczonego po 7 dni od 1 stycznia (tak jak okres tygodniowy):
         /// 1-7 stycznia to tydzień 1, 8 stycznia zaczyna tydzień 2.
         /// </summary>

@@ -255,6 +255,15 @@ namespace DralaVel.Wspolne.OperacjeNaPlikach
 			}
 		}
 
+		/// <summary>
+		/// Czy ścieżka (tekst) zaczyna się od podanej, bez względu na wielkość liter (kultura
+		/// niezmienna)? Null nie zaczyna się od niczego.
+		/// </summary>
+		public static bool StartsWithInvariantCultureIgnoreCase(this string tekst, string poczatek)
+		{
+			return tekst != null && poczatek != null && tekst.StartsWith(poczatek, StringComparison.InvariantCultureIgnoreCase);
+		}
+
 		public static void UruchomZUprawnieniamiAdmina(string sciezka, string argumenty)
 		{
 			Process.Start(new ProcessStartInfo(sciezka, "\"" + argumenty + "\"") { Verb = "runas", UseShellExecute = true });

@@ -92,7 +92,7 @@ namespace DralaVel.Wspolne.OperacjeNaPlikach
         /// <param name="img">Obiekt Image obrazka</param>
         /// <param name="szerokosc">Nowa szerokość</param>
         /// <param name="wysokosc">Nowa wysokość</param>
-        public static Image KonwertujDoOkreslonegoRozmiaru(Image img, int szerokosc, int wysokosc)
+        public static Image KonwertujDoOkreslonegoRozmiaru(this Image img, int szerokosc, int wysokosc)
         {
             if (img != null)
             {
