@@ -6,7 +6,7 @@ namespace DralaVel.FinanseDomowe2.Helpery
 {
     public static class DlugiHelper
     {
-        public static List<vDlug> WybierzDoAnaliz(IEnumerable<vDlug> dlugi)
+        public static List<vDlug> WybierzDoAnaliz(this IEnumerable<vDlug> dlugi)
         {
             // A null input yields an empty list, never null.
             return dlugi?.Where(w => !w.WykluczZAnaliz).ToList() ?? new List<vDlug>();

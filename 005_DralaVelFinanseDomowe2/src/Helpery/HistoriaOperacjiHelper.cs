@@ -12,7 +12,7 @@ namespace DralaVel.FinanseDomowe2.Helpery
         /// </summary>
         /// <param name="typ">Typ akcji</param>
         /// <returns>Nazwa ikony</returns>
-        public static string IkonaDlaTypyHistoriiOperacji(TypHistoriiOperacji typ)
+        public static string IkonaDlaTypyHistoriiOperacji(this TypHistoriiOperacji typ)
         {
             // Every TypHistoriiOperacji value needs a case here and in
             // NazwaOperacjiDlaTypuHistoriiOperacji. An unlisted value throws NotSupportedException

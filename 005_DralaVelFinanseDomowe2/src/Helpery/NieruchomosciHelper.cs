@@ -14,7 +14,7 @@ namespace DralaVel.FinanseDomowe2.Helpery
         /// </summary>
         /// <param name="kolekcjaUbezpieczenNieruchomosci">Kolekcja danych o ubezpieczeniach nieruchomości</param>
         /// <returns>Ostatnie ubezpieczenie nieruchomości</returns>
-        public static vNieruchomoscUbezpieczenie OstatnieUbezpieczenie(IEnumerable<vNieruchomoscUbezpieczenie> kolekcjaUbezpieczenNieruchomosci)
+        public static vNieruchomoscUbezpieczenie OstatnieUbezpieczenie(this IEnumerable<vNieruchomoscUbezpieczenie> kolekcjaUbezpieczenNieruchomosci)
         {
             // A null collection gives null, unlike the Wybierz methods, which return an empty
             // list. A result is also null when no entry has InformujGdyKoniec set together with a

@@ -10,7 +10,7 @@ namespace DralaVel.FinanseDomowe2.Helpery
         /// With bottled gas each reading is summed as a separate amount; otherwise usage is the
         /// spread between the lowest and highest reading, e.g. readings 120, 150, 135 give 30.
         /// </summary>
-        public static decimal PoliczIloscZuzytychJednostek(IEnumerable<vNieruchomoscOdczytLicznika> odczyty,
+        public static decimal PoliczIloscZuzytychJednostek(this IEnumerable<vNieruchomoscOdczytLicznika> odczyty,
                                                            Nieruchomosc.Ustawienia ustawieniaNieruchomosci)
         {
             decimal zuzycie = 0;

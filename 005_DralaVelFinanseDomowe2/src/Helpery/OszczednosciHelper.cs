@@ -31,7 +31,7 @@ namespace DralaVel.FinanseDomowe2.Helpery
                    (oszczednosciLokaty?.Count > 0 ? oszczednosciLokaty.Sum(w => w.Kwota) : 0);
         }
 
-        public static List<vOszczednosc> WybierzDoAnaliz(IEnumerable<vOszczednosc> oszczednosci, bool pominLokaty)
+        public static List<vOszczednosc> WybierzDoAnaliz(this IEnumerable<vOszczednosc> oszczednosci, bool pominLokaty)
         {
             // With pominLokaty false, deposit-type savings stay in; excluded items are always
             // dropped.

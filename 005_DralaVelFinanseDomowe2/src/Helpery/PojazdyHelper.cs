@@ -43,7 +43,7 @@ namespace DralaVel.FinanseDomowe2.Helpery
         /// it last; entries without a day count are skipped, and the result is null on null or when
         /// none match.
         /// </summary>
-        public static vPojazdPrzeglad OstatniPrzeglad(IEnumerable<vPojazdPrzeglad> kolekcjaPrzegladowPojazdow)
+        public static vPojazdPrzeglad OstatniPrzeglad(this IEnumerable<vPojazdPrzeglad> kolekcjaPrzegladowPojazdow)
         {
             if (kolekcjaPrzegladowPojazdow == null)
                 return null;
@@ -53,7 +53,7 @@ namespace DralaVel.FinanseDomowe2.Helpery
         /// <summary>
         /// Same rule as for inspections: the flagged policy with the most days left, or null.
         /// </summary>
-        public static vPojazdUbezpieczenie OstatnieUbezpieczenie(IEnumerable<vPojazdUbezpieczenie> kolekcjaUbezpieczenPojazdow)
+        public static vPojazdUbezpieczenie OstatnieUbezpieczenie(this IEnumerable<vPojazdUbezpieczenie> kolekcjaUbezpieczenPojazdow)
         {
             if (kolekcjaUbezpieczenPojazdow == null)
                 return null;

@@ -31,7 +31,7 @@ namespace DralaVel.FinanseDomowe2.Helpery
         /// Analysis takes only actual incomes, so planned entries and those flagged as excluded are
         /// left out.
         /// </summary>
-        public static List<vPrzychod> WybierzDoAnaliz(IEnumerable<vPrzychod> przychody)
+        public static List<vPrzychod> WybierzDoAnaliz(this IEnumerable<vPrzychod> przychody)
         {
             if (przychody == null)
                 return new List<vPrzychod>();

@@ -31,7 +31,7 @@ namespace DralaVel.FinanseDomowe2.Helpery
         /// Analysis takes only actual expenses, so planned entries and those flagged as excluded
         /// are left out.
         /// </summary>
-        public static List<vWydatek> WybierzDoAnaliz(IEnumerable<vWydatek> wydatki)
+        public static List<vWydatek> WybierzDoAnaliz(this IEnumerable<vWydatek> wydatki)
         {
             if (wydatki == null)
                 return new List<vWydatek>();

@@ -22,7 +22,7 @@ namespace DralaVel.Wspolne.DziennikZdarzen
         /// <summary>
         /// Zapisuje błąd; treść wpisu to komunikat i pełny opis wyjątku (z wyjątkami wewnętrznymi).
         /// </summary>
-        public void DodajBlad(string komunikat, Exception wyjatek)
+        public void DodajBlad(string komunikat, Exception wyjatek = null)
         {
             Zdarzenia.Add(new Zdarzenie
             {

@@ -579,6 +579,12 @@ namespace DralaVel.FinanseDomowe2.DAL.Encje
 
         #endregion Odziedziczone z ICzescWspolna_vWydatekvPrzychod
 
+        /// <summary>
+        /// Wydatek opisany jednym tekstem (np. w zamkniętej liście wyboru wydatku): data, podkategoria
+        /// i kwota w walucie wydatku, np. "2023-05-12 Paliwo 150,00 zł".
+        /// </summary>
+        public string NazwaWydatku => string.Format("{0} {1} {2}", DataDodania.ToShortDateString(), NazwaKategorii, KwotaWyswietlana);
+
         #region Ograniczenia wydatków
 
         // Kwoty ustawia OgraniczeniaWydatkow.PoliczOgraniczenia (null, gdy na okres wydatku nie ma ograniczenia);
