@@ -40,7 +40,6 @@ namespace DralaVel.Wspolne.Extensions
         public static Bitmap Format32bppArgbCopy(this Bitmap obraz)
         {
             var kopia = new Bitmap(obraz.Width, obraz.Height, PixelFormat.Format32bppArgb);
-            kopia.SetResolution(obraz.HorizontalResolution, obraz.VerticalResolution);
             using (var g = Graphics.FromImage(kopia))
             {
                 g.DrawImage(obraz, new Rectangle(0, 0, obraz.Width, obraz.Height));
