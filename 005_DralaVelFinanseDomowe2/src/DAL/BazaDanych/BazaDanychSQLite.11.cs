@@ -42,7 +42,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
         /// <returns>Harmonogram lokat.</returns>
         public override List<HarmonogramLokaty> PobierzHarmonogramyLokat(string warunek = null)
         {
-            // Every row is marked RodzajModyfikacji.Dodano on read, the same state set after a
+            // Every row is marked RodzajModyfikacji.BezZmian on read, the same state set after a
             // successful insert or update, so entities loaded from the database and freshly saved
             // ones look alike to callers.
             using (DataTable dtHarmonogramLokaty = _baza.PobierzZawartoscTabeli("HarmonogramLokaty", warunek: warunek))
@@ -75,7 +75,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
                             Widocznosc = c.Field<Boolean>("Widocznosc"),
                             GUID = c.Field<String>("GUID"),
                             DataModyfikacji = Convert.ToInt64(c["DataModyfikacji"]).FromUnixTime(),
-                            RodzajModyfikacji = RodzajModyfikacji.Dodano
+                            RodzajModyfikacji = RodzajModyfikacji.BezZmian
                         }).ToList();
             }
         }
@@ -128,7 +128,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
                             DataZakonczenia = !Convert.IsDBNull(c["DataZakonczenia"]) ? (DateTime?)Convert.ToDateTime(c["DataZakonczenia"]) : null,
                             GUID = c.Field<String>("GUID"),
                             DataModyfikacji = Convert.ToInt64(c["DataModyfikacji"]).FromUnixTime(),
-                            RodzajModyfikacji = RodzajModyfikacji.Dodano
+                            RodzajModyfikacji = RodzajModyfikacji.BezZmian
                         })
                         .OrderBy(o => o.StanLokaty)
                         .ThenBy(o => o.SzacowanaIloscDniDoKonca)
@@ -138,7 +138,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
         }
 
         /// <summary>
-        /// Dodaje harmonogram lokaty do bazy i ustawia stan pozycji powodzonia dodania na RodzajModyfikacji.Dodano.
+        /// Dodaje harmonogram lokaty do bazy i ustawia stan pozycji powodzonia dodania na RodzajModyfikacji.BezZmian.
         /// </summary>
         /// <param name="harmonogramLokaty">Harmonogram lokaty.</param>
         public override void InsertHarmonogramLokaty(HarmonogramLokaty harmonogramLokaty)
@@ -153,12 +153,12 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
             if (idHarmonogramLokaty != -1)
             {
                 harmonogramLokaty.IdHarmonogramLokaty = idHarmonogramLokaty;
-                harmonogramLokaty.RodzajModyfikacji = RodzajModyfikacji.Dodano;
+                harmonogramLokaty.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
             }
         }
 
         /// <summary>
-        /// Zmienia pozycję harmonogram lokaty w bazie i ustawia stan pozycji powodzonia edycji na RodzajModyfikacji.Dodano.
+        /// Zmienia pozycję harmonogram lokaty w bazie i ustawia stan pozycji powodzonia edycji na RodzajModyfikacji.BezZmian.
         /// </summary>
         /// <param name="harmonogramLokaty">Harmonogram lokaty.</param>
         public override void UpdateHarmonogramLokaty(HarmonogramLokaty harmonogramLokaty)
@@ -172,7 +172,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
                 _baza.ZmienWBazie("HarmonogramLokaty", lista, new SQLiteParameter("@IdHarmonogramLokaty", harmonogramLokaty.IdHarmonogramLokaty));
                 // The state is set whether or not a row matched the key, because the result of
                 // ZmienWBazie is not checked.
-                harmonogramLokaty.RodzajModyfikacji = RodzajModyfikacji.Dodano;
+                harmonogramLokaty.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
             }
         }
 
@@ -227,7 +227,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
         }
 
         /// <summary>
-        /// Dodaje lokatę do bazy i ustawia stan pozycji powodzonia dodania na RodzajModyfikacji.Dodano.
+        /// Dodaje lokatę do bazy i ustawia stan pozycji powodzonia dodania na RodzajModyfikacji.BezZmian.
         /// </summary>
         /// <param name="lokata">Lokata.</param>
         public override void InsertLokata(Lokata lokata)
@@ -241,12 +241,12 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
             if (idLokata != -1)
             {
                 lokata.IdLokata = idLokata;
-                lokata.RodzajModyfikacji = RodzajModyfikacji.Dodano;
+                lokata.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
             }
         }
 
         /// <summary>
-        /// Zmienia pozycję lokata w bazie i ustawia stan pozycji powodzonia edycji na RodzajModyfikacji.Dodano.
+        /// Zmienia pozycję lokata w bazie i ustawia stan pozycji powodzonia edycji na RodzajModyfikacji.BezZmian.
         /// </summary>
         /// <param name="lokata">Lokata.</param>
         public override void UpdateLokata(Lokata lokata)
@@ -256,7 +256,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
                 List<SQLiteParameter> lista = utworzKolekcjeParametrowDlaLokaty(lokata);
                 // The state is set after the update regardless of whether any row had this key.
                 _baza.ZmienWBazie("Lokata", lista, new SQLiteParameter("@IdLokata", lokata.IdLokata));
-                lokata.RodzajModyfikacji = RodzajModyfikacji.Dodano;
+                lokata.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
             }
         }
 
@@ -339,13 +339,13 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
                             OwnerIds = c.Field<String>("OwnerIds"),
                             GUID = c.Field<String>("GUID"),
                             DataModyfikacji = Convert.ToInt64(c["DataModyfikacji"]).FromUnixTime(),
-                            RodzajModyfikacji = RodzajModyfikacji.Dodano
+                            RodzajModyfikacji = RodzajModyfikacji.BezZmian
                         }).ToList();
             }
         }
 
         /// <summary>
-        /// Dodaje wydarzenie do bazy i ustawia stan pozycji powodzonia dodania na RodzajModyfikacji.Dodano.
+        /// Dodaje wydarzenie do bazy i ustawia stan pozycji powodzonia dodania na RodzajModyfikacji.BezZmian.
         /// </summary>
         /// <param name="wydarzenie">Wydarzenie.</param>
         public override void InsertWydarzenie(Wydarzenie wydarzenie)
@@ -356,12 +356,12 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
             if (idWydarzenie != -1)
             {
                 wydarzenie.IdWydarzenie = idWydarzenie;
-                wydarzenie.RodzajModyfikacji = RodzajModyfikacji.Dodano;
+                wydarzenie.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
             }
         }
 
         /// <summary>
-        /// Zmienia pozycję wydarzenia w bazie i ustawia stan pozycji powodzonia edycji na RodzajModyfikacji.Dodano.
+        /// Zmienia pozycję wydarzenia w bazie i ustawia stan pozycji powodzonia edycji na RodzajModyfikacji.BezZmian.
         /// </summary>
         /// <param name="wydarzenie">Wydarzenie.</param>
         public override void UpdateWydarzenie(Wydarzenie wydarzenie)
@@ -372,7 +372,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
                 // row matched.
                 List<SQLiteParameter> lista = utworzKolekcjeParametrowDlaWydarzenie(wydarzenie);
                 _baza.ZmienWBazie("Wydarzenie", lista, new SQLiteParameter("@IdWydarzenie", wydarzenie.IdWydarzenie));
-                wydarzenie.RodzajModyfikacji = RodzajModyfikacji.Dodano;
+                wydarzenie.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
             }
         }
 

@@ -28,7 +28,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
                 // Amounts are decoded together with the row's execution date, so Kwota cannot be
                 // decoded without DataWykonaniaZlecenia. A DBNull amount becomes null instead of
                 // being decoded. DataModyfikacji is stored as Unix time and converted on read.
-                // Every row is marked Istniejacy because it was loaded from the database.
+                // Every row is marked BezZmian because it was loaded from the database.
                 var lista = dataTable.AsEnumerable().Select(row => new vHistoriaZlecenStalychWydatkow
                 {
                     IdHistoriaZlecenStalych =       Convert.ToInt32(row["IdHistoriaZlecenStalych"]),

@@ -88,9 +88,8 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
             vDlug.DataModyfikacji = Convert.ToInt64(dr["DataModyfikacji"]).FromUnixTime();
 
 
-            // Every row read from the database is marked as added, whatever it was last modified
-            // by, so the caller sees a freshly loaded record rather than a pending change.
-            vDlug.RodzajModyfikacji = RodzajModyfikacji.Dodano;
+            // A row read from the database is unchanged, not a pending change.
+            vDlug.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
 
 
 

@@ -88,7 +88,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
                         Wydatek3WalutaSkrot = c.Field<string>("Wydatek3WalutaSkrot"),
                         GUID = c.Field<string>("GUID"),
                         DataModyfikacji = Convert.ToInt64(c["DataModyfikacji"]).FromUnixTime(),
-                        RodzajModyfikacji = RodzajModyfikacji.Dodano
+                        RodzajModyfikacji = RodzajModyfikacji.BezZmian
                     };
                     // RodzajModyfikacji is always set to Dodanie for every loaded record, whatever
                     // its state in the database. DataModyfikacji is stored as a Unix time integer

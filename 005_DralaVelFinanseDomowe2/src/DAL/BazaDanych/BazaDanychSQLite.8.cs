@@ -34,8 +34,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
                 // re-encoding the amounts would break their decoding. Nullable amounts are checked
                 // with IsDBNull before Field<decimal> is called, because Field<decimal> throws on
                 // a database null. The bool and DateTime columns read with Field<T> therefore must
-                // never be null in the view. Every row is reported as RodzajModyfikacji.Dodano,
-                // whatever its real history.
+                // never be null in the view. Every row read is RodzajModyfikacji.BezZmian.
                 return
                     dt.AsEnumerable()
                         .Select(c => new vPojazdPrzeglad
@@ -75,7 +74,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
                             WydatekWalutaSkrot = c.Field<string>("WydatekWalutaSkrot"),
                             GUID = c.Field<string>("GUID"),
                             DataModyfikacji = Convert.ToInt64(c["DataModyfikacji"]).FromUnixTime(),
-                            RodzajModyfikacji = RodzajModyfikacji.Dodano
+                            RodzajModyfikacji = RodzajModyfikacji.BezZmian
                         })
                         .ToList();
             }
@@ -215,7 +214,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
                             WydatekWalutaSkrot = c.Field<string>("WydatekWalutaSkrot"),
                             GUID = c.Field<string>("GUID"),
                             DataModyfikacji = Convert.ToInt64(c["DataModyfikacji"]).FromUnixTime(),
-                            RodzajModyfikacji = RodzajModyfikacji.Dodano
+                            RodzajModyfikacji = RodzajModyfikacji.BezZmian
                         })
                         .ToList();
             }
