@@ -124,7 +124,9 @@ namespace DralaVel.Wspolne.OperacjeNaPlikach
                 int nw = (int)(w * pc);
                 int nh = (int)(h * pc);
                 Bitmap image_thumb = new Bitmap(szerokosc, wysokosc, PixelFormat.Format24bppRgb);
-                image_thumb.SetResolution(img.HorizontalResolution, img.VerticalResolution);
+                // Mono gives a picture made in memory no resolution, which SetResolution refuses.
+                if (img.HorizontalResolution > 0 && img.VerticalResolution > 0)
+                    image_thumb.SetResolution(img.HorizontalResolution, img.VerticalResolution);
                 image_thumb.MakeTransparent();
                 Graphics g = Graphics.FromImage(image_thumb);
 
