@@ -29,6 +29,8 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
 {
     using DevExpress.XtraGrid.Views.Base.ViewInfo;
 
+    public enum ScrollBarPresence { Hidden, Visible }
+
     public enum GridHitTest
     {
         None, Row, RowCell, RowIndicator, RowEdge, RowGroupButton, RowGroupCheckSelector, RowDetail, RowDetailIndicator, RowDetailEdge,
@@ -86,7 +88,8 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
         public GridCellInfo GetGridCellInfo(GridHitInfo hit) { return hit == null ? null : GetGridCellInfo(hit.RowHandle, hit.Column); }
 
         public int VisibleRowsHeight { get { return View?.GridControl?.Table.Rows.GetRowsHeight(System.Windows.Forms.DataGridViewElementStates.Displayed) ?? 0; } }
-        public bool VScrollBarPresence { get { return View?.GridControl?.Table.Controls.OfType<System.Windows.Forms.VScrollBar>().Any(s => s.Visible) ?? false; } }
+        /// <summary>Whether the vertical scroll bar is shown.</summary>
+        public ScrollBarPresence VScrollBarPresence { get { return (View?.GridControl?.Table.Controls.OfType<System.Windows.Forms.VScrollBar>().Any(s => s.Visible) ?? false) ? ScrollBarPresence.Visible : ScrollBarPresence.Hidden; } }
         public Rectangle ViewRects { get { return Bounds; } }
         public GridHitInfo CalcHitInfo(Point pt) { return View.CalcHitInfo(pt); }
     }
@@ -97,10 +100,17 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
         public int RowHandle { get; set; }
         public GridColumn Column { get; set; }
         public object CellValue { get; set; }
-        public Rectangle Bounds { get; set; }
-        public Rectangle CellValueRect { get { return Bounds; } }
-        /// <summary>Where an editor button of the cell sits: its right part, as wide as it is high.</summary>
-        public Rectangle CellButtonRect { get { return Bounds.IsEmpty ? Rectangle.Empty : new Rectangle(Bounds.Right - Math.Min(Bounds.Height, Bounds.Width), Bounds.Top, Math.Min(Bounds.Height, Bounds.Width), Bounds.Height); } }
+        private Rectangle _bounds;
+        public Rectangle Bounds { get { return _bounds; } set { _bounds = value; CellValueRect = value; } }
+        /// <summary>Where the value is drawn: the bounds, unless a handler moves it (a field, as callers change its parts).</summary>
+        public Rectangle CellValueRect;
+        private Rectangle? _buttonRect;
+        /// <summary>Where an editor button of the cell sits: its right part, as wide as it is high, unless set (empty hides the button).</summary>
+        public Rectangle CellButtonRect
+        {
+            get { return _buttonRect ?? (Bounds.IsEmpty ? Rectangle.Empty : new Rectangle(Bounds.Right - Math.Min(Bounds.Height, Bounds.Width), Bounds.Top, Math.Min(Bounds.Height, Bounds.Width), Bounds.Height)); }
+            set { _buttonRect = value; }
+        }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public GridCellEditViewInfo ViewInfo { get; set; }
         public GridRowCellState State { get; set; }
