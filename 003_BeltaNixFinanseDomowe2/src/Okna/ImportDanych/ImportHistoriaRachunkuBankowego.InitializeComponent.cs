@@ -690,11 +690,11 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
             // 
             this.xtraTabControl.Dock = System.Windows.Forms.DockStyle.Fill;
             this.xtraTabControl.Name = "xtraTabControl";
-            this.xtraTabControl.SelectedTabPage = this.wyborBankuXtraTabPage;
             this.xtraTabControl.TabPages.AddRange(new DevExpress.XtraTab.XtraTabPage[] {
             this.wyborBankuXtraTabPage,
             this.bankXtraTabPage,
             this.importUniwersalnyXtraTabPage});
+            this.xtraTabControl.SelectedTabPage = this.wyborBankuXtraTabPage;
             this.xtraTabControl.SelectedPageChanged += new DevExpress.XtraTab.TabPageChangedEventHandler(this.xtraTabControl_SelectedPageChanged);
             // 
             // wyborBankuXtraTabPage
@@ -851,7 +851,6 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
             this.bankWizardControl.AllowHtmlText = true;
             this.bankWizardControl.Dock = System.Windows.Forms.DockStyle.Fill;
             this.bankWizardControl.Name = "bankWizardControl";
-            this.bankWizardControl.SelectedPage = this.bankOdczytDanychWizardPage;
             this.bankWizardControl.SelectedPageChanged += new DevExpress.XtraWizard.WizardPageChangedEventHandler(this.bankWizardControl_SelectedPageChanged);
             this.bankWizardControl.NextClick += new DevExpress.XtraWizard.WizardCommandButtonClickEventHandler(this.bankWizardControl_NextClick);
             this.bankWizardControl.FinishClick += new System.ComponentModel.CancelEventHandler(this.uniwersalnyWizardControl_FinishClick);
@@ -872,7 +871,6 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
             this.uniwersalnyWizardControl.AllowHtmlText = true;
             this.uniwersalnyWizardControl.Dock = System.Windows.Forms.DockStyle.Fill;
             this.uniwersalnyWizardControl.Name = "uniwersalnyWizardControl";
-            this.uniwersalnyWizardControl.SelectedPage = this.daneUWizardPage;
             this.uniwersalnyWizardControl.SelectedPageChanged += new DevExpress.XtraWizard.WizardPageChangedEventHandler(this.uniwersalnyWizardControl_SelectedPageChanged);
             this.uniwersalnyWizardControl.NextClick += new DevExpress.XtraWizard.WizardCommandButtonClickEventHandler(this.uniwersalnyWizardControl_NextClick);
             this.uniwersalnyWizardControl.FinishClick += new System.ComponentModel.CancelEventHandler(this.uniwersalnyWizardControl_FinishClick);
@@ -1028,10 +1026,6 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
             this.gridColumnTOkwota.SortMode = DevExpress.XtraGrid.ColumnSortMode.Custom;
             this.gridColumnTOkwota.Visible = true;
             this.gridColumnTOkwota.VisibleIndex = 4;
-        }
-
-        private void InitializeComponentPart2()
-        {
             // 
             // gridColumnTOkomentarz
             // 
@@ -1039,6 +1033,10 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
             this.gridColumnTOkomentarz.Name = "gridColumnTOkomentarz";
             this.gridColumnTOkomentarz.Visible = true;
             this.gridColumnTOkomentarz.VisibleIndex = 5;
+        }
+
+        private void InitializeComponentPart2()
+        {
             // 
             // gridColumnTOsaldo
             // 
@@ -1386,10 +1384,6 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
             this.gridColumnUWydNumerTransakcji.Name = "gridColumnUWydNumerTransakcji";
             this.gridColumnUWydNumerTransakcji.OptionsColumn.AllowEdit = false;
             this.gridColumnUWydNumerTransakcji.OptionsColumn.ReadOnly = true;
-        }
-
-        private void InitializeComponentPart3()
-        {
             // 
             // gridColumnUWydZlecenieStale
             // 
@@ -1403,6 +1397,10 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
             // 
             this.checkEditUPominImportWydatkow.Name = "checkEditUPominImportWydatkow";
             this.checkEditUPominImportWydatkow.CheckedChanged += new System.EventHandler(this.checkEditUPominImportWydatkow_CheckedChanged);
+        }
+
+        private void InitializeComponentPart3()
+        {
             // 
             // repositoryItemCheckEditUWydatekImportuj
             // 
@@ -1739,15 +1737,15 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
             this.repositoryItemButtonEdit4.Buttons.Clear();
             this.repositoryItemButtonEdit4.Name = "repositoryItemButtonEdit4";
             this.repositoryItemButtonEdit4.ReadOnly = true;
-        }
-
-        private void InitializeComponentPart4()
-        {
             // 
             // przychodyUWizardPage
             // 
             this.przychodyUWizardPage.Controls.Add(this.tableLayoutPanel7);
             this.przychodyUWizardPage.Name = "przychodyUWizardPage";
+        }
+
+        private void InitializeComponentPart4()
+        {
             // 
             // tableLayoutPanel7
             // 

@@ -557,7 +557,6 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
             this.wizardControl.AllowHtmlText = true;
             this.wizardControl.Dock = System.Windows.Forms.DockStyle.Fill;
             this.wizardControl.Name = "wizardControl";
-            this.wizardControl.SelectedPage = this.welcomeWizardPage;
             this.wizardControl.NextClick += new DevExpress.XtraWizard.WizardCommandButtonClickEventHandler(this.wizardControl_NextClick);
             this.wizardControl.PrevClick += new DevExpress.XtraWizard.WizardCommandButtonClickEventHandler(this.wizardControl_PrevClick);
             this.wizardControl.FinishClick += new System.ComponentModel.CancelEventHandler(this.wizardControl_FinishClick);
