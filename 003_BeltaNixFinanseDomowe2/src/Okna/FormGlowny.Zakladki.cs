@@ -283,6 +283,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
                 return kalkulatorZuzyciaEnergii;
             });
 
+            podlaczZakladkiWydatki();
             ustawWidocznoscZakladek();
             budowanieZakladek = false;
 

@@ -1,0 +1,106 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using DralaVel.FinanseDomowe2;
+using DralaVel.FinanseDomowe2.DAL.Encje;
+using BeltaNix.FinanseDomowe2.Kontrolki.Wydatki;
+
+namespace BeltaNix.FinanseDomowe2.Okna
+{
+    /// <summary>
+    /// Okna wydatków, przychodów (saldo, miejsca, kategorie), zleceń stałych, planowanych płatności, paragonów,
+    /// ograniczeń, szacowanych przychodów i okresów: polecenia menu i zdarzenia zakładek, które je otwierają,
+    /// a prezenter okna głównego bierze ich wynik.
+    /// </summary>
+    public partial class FormGlowny
+    {
+        private ToolStripMenuItem polecenieEdytujWydatek;
+        private ToolStripMenuItem polecenieUsunWydatki;
+
+        private void utworzPoleceniaWydatki()
+        {
+            var wydatki = new ToolStripMenuItem(t("Wydatki"));
+            menuStrip.Items.Insert(Math.Min(1, menuStrip.Items.Count), wydatki);
+            dodajPolecenie(wydatki, "Dodaj wydatek", ModulWProgramie.EwidencjaWydatkow, (s, e) => dodajWydatek());
+            polecenieEdytujWydatek = dodajPolecenie(wydatki, "Edytuj wydatek", ModulWProgramie.EwidencjaWydatkow, (s, e) => edytujWydatek(WybranyWydatek));
+            polecenieUsunWydatki = dodajPolecenie(wydatki, "Usuń wydatki", ModulWProgramie.EwidencjaWydatkow, (s, e) => usunWydatki());
+        }
+
+        /// <summary>
+        /// Zdarzenia kontrolek zakładek otwierające okna: podpinane, gdy kontrolka strony powstaje.
+        /// </summary>
+        private void podlaczZakladkiWydatki()
+        {
+            foreach (var strona in stronyZakladek)
+            {
+                var utworz = strona.Utworz;
+                strona.Utworz = () =>
+                {
+                    var kontrolka = utworz();
+                    podlaczKontrolkeWydatki(kontrolka);
+                    return kontrolka;
+                };
+            }
+        }
+
+        private void podlaczKontrolkeWydatki(Control kontrolka)
+        {
+            if (kontrolka is ZakladkaWydatki zw)
+            {
+                zw.EdytujWydatek += (s, e) => edytujWydatek(e.Encja);
+            }
+        }
+
+        #region Wydatki
+
+        private void dodajWydatek()
+        {
+            using (var okno = new FormDodajEdytujWydatek(TrybPracyOkna.Dodawanie, _bazaDanych, this))
+            {
+                if (okno.ShowDialog(this) == DialogResult.OK)
+                    prezenter.DodajWydatek(okno, TypWydatku.Normalny);
+            }
+        }
+
+        private void edytujWydatek(vWydatek wydatek)
+        {
+            if (wydatek == null)
+                return;
+
+            using (var okno = new FormDodajEdytujWydatek(TrybPracyOkna.Edycja, _bazaDanych, this, wydatek))
+            {
+                if (okno.ShowDialog(this) == DialogResult.OK)
+                    prezenter.EdytujWydatek(wydatek, okno);
+            }
+        }
+
+        private void usunWydatki()
+        {
+            var wybrane = ZwrocWydatkiWybrane();
+            if (wybrane.Count == 0 && WybranyWydatek != null)
+                wybrane.Add(WybranyWydatek);
+            if (wybrane.Count == 0)
+                return;
+
+            if (wybrane.Count == 1)
+            {
+                using (var okno = new FormUsunWydatek(prezenter.ZwrocDanePowiazaneZWydatkiem(wybrane[0]), wybrane[0]))
+                {
+                    if (okno.ShowDialog(this) == DialogResult.OK)
+                        prezenter.UsunWydatek(okno);
+                }
+            }
+            else
+            {
+                using (var okno = new FormUsunWieleWydatkow(_bazaDanych, prezenter.ZwrocDanePowiazaneZWydatkami(wybrane), wybrane))
+                {
+                    if (okno.ShowDialog(this) == DialogResult.OK)
+                        prezenter.UsunWieleWydatkow(okno);
+                }
+            }
+        }
+
+        #endregion
+    }
+}
