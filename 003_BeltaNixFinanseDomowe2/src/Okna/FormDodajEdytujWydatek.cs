@@ -23,7 +23,10 @@ namespace BeltaNix.FinanseDomowe2.Okna
         private OknoDodajWydatekPrezenter prezenter;
         private readonly TrybPracyOkna _trybPracy;
 
-        private FormDodajEdytujWydatek(TrybPracyOkna trybPracy, BazaDanych db, IDaneDoDodawaniaEdycjiWydatku dane)
+        /// <summary>
+        /// Wspólna część konstruktorów; okno wydatku z wieloma kategoriami tworzy na niej własny prezenter.
+        /// </summary>
+        protected FormDodajEdytujWydatek(TrybPracyOkna trybPracy, BazaDanych db, IDaneDoDodawaniaEdycjiWydatku dane)
         {
             InitializeComponent();
             if (db == null)
@@ -84,6 +87,14 @@ namespace BeltaNix.FinanseDomowe2.Okna
                     Text = t("Wykonaj zlecenie stałe wydatków");
                     group_Zawartosc.Text = t("Wykonanie zlecenia stałego");
                     break;
+                case TrybPracyOkna.DzielenieWydatku:
+                    Text = t("Podziel wydatek");
+                    group_Zawartosc.Text = t("Podział wydatku na kategorie");
+                    break;
+                case TrybPracyOkna.EdycjaGrupy:
+                    Text = t("Edytuj wydatek z wieloma kategoriami");
+                    group_Zawartosc.Text = t("Edycja wydatku z wieloma kategoriami");
+                    break;
                 default:
                     throw new NotSupportedException($"Nieznany tryb pracy {trybPracy}");
             }
@@ -115,7 +126,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
             kontrolkaZmieniona(sender, e);
         }
 
-        private void kontrolkaZmieniona(object sender, EventArgs e)
+        protected virtual void kontrolkaZmieniona(object sender, EventArgs e)
         {
             if (prezenter != null)
             {

@@ -25,6 +25,8 @@ namespace BeltaNix.FinanseDomowe2.Okna
             dodajPolecenie(wydatki, "Dodaj wydatek", ModulWProgramie.EwidencjaWydatkow, (s, e) => dodajWydatek());
             polecenieEdytujWydatek = dodajPolecenie(wydatki, "Edytuj wydatek", ModulWProgramie.EwidencjaWydatkow, (s, e) => edytujWydatek(WybranyWydatek));
             polecenieUsunWydatki = dodajPolecenie(wydatki, "Usuń wydatki", ModulWProgramie.EwidencjaWydatkow, (s, e) => usunWydatki());
+            dodajPolecenie(wydatki, "Dodaj wydatek z wieloma kategoriami", ModulWProgramie.EwidencjaWydatkow, (s, e) => dodajWydatekZWielomaKategoriami());
+            dodajPolecenie(wydatki, "Podziel wydatek", ModulWProgramie.EwidencjaWydatkow, (s, e) => podzielWydatek(WybranyWydatek));
         }
 
         /// <summary>
@@ -48,7 +50,13 @@ namespace BeltaNix.FinanseDomowe2.Okna
         {
             if (kontrolka is ZakladkaWydatki zw)
             {
-                zw.EdytujWydatek += (s, e) => edytujWydatek(e.Encja);
+                zw.EdytujWydatek += (s, e) =>
+                {
+                    if (e.Encja?.IdGrupaWydatkow != null && !e.WymusEdycjePojedyncza)
+                        edytujWydatkiGrupy(e.Encja);
+                    else
+                        edytujWydatek(e.Encja);
+                };
             }
         }
 
@@ -72,6 +80,40 @@ namespace BeltaNix.FinanseDomowe2.Okna
             {
                 if (okno.ShowDialog(this) == DialogResult.OK)
                     prezenter.EdytujWydatek(wydatek, okno);
+            }
+        }
+
+        private void dodajWydatekZWielomaKategoriami()
+        {
+            using (var okno = new FormDodajWydatekZWielomaKategoriami(TrybPracyOkna.Dodawanie, _bazaDanych, this))
+            {
+                if (okno.ShowDialog(this) == DialogResult.OK)
+                    prezenter.DodajWydatekZWielomaKategoriami(okno);
+            }
+        }
+
+        private void podzielWydatek(vWydatek wydatek)
+        {
+            if (wydatek == null)
+                return;
+
+            using (var okno = new FormDodajWydatekZWielomaKategoriami(TrybPracyOkna.DzielenieWydatku, _bazaDanych, this, wydatek))
+            {
+                if (okno.ShowDialog(this) == DialogResult.OK)
+                    prezenter.PodzielWydatek(okno, wydatek.IdWydatek);
+            }
+        }
+
+        /// <summary>
+        /// Wydatek jednej płatności rozdzielonej na kategorie: edytowane są razem wszystkie wydatki jego grupy.
+        /// </summary>
+        private void edytujWydatkiGrupy(vWydatek wydatek)
+        {
+            var wydatkiGrupy = vWydatki.Where(w => w.IdGrupaWydatkow == wydatek.IdGrupaWydatkow).ToList();
+            using (var okno = new FormDodajWydatekZWielomaKategoriami(TrybPracyOkna.EdycjaGrupy, _bazaDanych, this, wydatkiGrupy))
+            {
+                if (okno.ShowDialog(this) == DialogResult.OK)
+                    prezenter.EdytujWydatki(okno);
             }
         }
 
