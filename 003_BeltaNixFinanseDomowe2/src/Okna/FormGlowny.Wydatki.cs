@@ -27,6 +27,18 @@ namespace BeltaNix.FinanseDomowe2.Okna
             polecenieUsunWydatki = dodajPolecenie(wydatki, "Usuń wydatki", ModulWProgramie.EwidencjaWydatkow, (s, e) => usunWydatki());
             dodajPolecenie(wydatki, "Dodaj wydatek z wieloma kategoriami", ModulWProgramie.EwidencjaWydatkow, (s, e) => dodajWydatekZWielomaKategoriami());
             dodajPolecenie(wydatki, "Podziel wydatek", ModulWProgramie.EwidencjaWydatkow, (s, e) => podzielWydatek(WybranyWydatek));
+            dodajPolecenie(wydatki, "Ustaw saldo wydatku", ModulWProgramie.EwidencjaWydatkow, (s, e) => ustawSaldoWydatku(WybranyWydatek));
+
+            var przychody = menu("Przychody");
+            dodajPolecenie(przychody, "Ustaw saldo przychodu", ModulWProgramie.EwidencjaPrzychodow, (s, e) => ustawSaldoPrzychodu(WybranyPrzychod));
+        }
+
+        /// <summary>
+        /// Menu okna głównego o danym tytule; nowe, gdy go nie ma.
+        /// </summary>
+        private ToolStripMenuItem menu(string tytul)
+        {
+            return menuStrip.Items.OfType<ToolStripMenuItem>().FirstOrDefault(m => m.Text == t(tytul)) ?? dodajMenu(tytul);
         }
 
         /// <summary>
@@ -114,6 +126,30 @@ namespace BeltaNix.FinanseDomowe2.Okna
             {
                 if (okno.ShowDialog(this) == DialogResult.OK)
                     prezenter.EdytujWydatki(okno);
+            }
+        }
+
+        private void ustawSaldoWydatku(vWydatek wydatek)
+        {
+            if (wydatek == null)
+                return;
+
+            using (var okno = new FormUstawSaldoWydatku(wydatek, this))
+            {
+                if (okno.ShowDialog(this) == DialogResult.OK)
+                    prezenter.UstawSaldoWydatkom(okno);
+            }
+        }
+
+        private void ustawSaldoPrzychodu(vPrzychod przychod)
+        {
+            if (przychod == null)
+                return;
+
+            using (var okno = new FormUstawSaldoPrzychodu(przychod, this))
+            {
+                if (okno.ShowDialog(this) == DialogResult.OK)
+                    prezenter.UstawSaldoPrzychodom(okno);
             }
         }
 
