@@ -4,6 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 using DralaVel.FinanseDomowe2;
 using DralaVel.FinanseDomowe2.DAL.Encje;
+using BeltaNix.FinanseDomowe2.Kontrolki.Przychody;
 using BeltaNix.FinanseDomowe2.Kontrolki.Wydatki;
 
 namespace BeltaNix.FinanseDomowe2.Okna
@@ -28,9 +29,17 @@ namespace BeltaNix.FinanseDomowe2.Okna
             dodajPolecenie(wydatki, "Dodaj wydatek z wieloma kategoriami", ModulWProgramie.EwidencjaWydatkow, (s, e) => dodajWydatekZWielomaKategoriami());
             dodajPolecenie(wydatki, "Podziel wydatek", ModulWProgramie.EwidencjaWydatkow, (s, e) => podzielWydatek(WybranyWydatek));
             dodajPolecenie(wydatki, "Ustaw saldo wydatku", ModulWProgramie.EwidencjaWydatkow, (s, e) => ustawSaldoWydatku(WybranyWydatek));
+            wydatki.DropDownItems.Add(new ToolStripSeparator());
+            dodajPolecenie(wydatki, "Dodaj miejsce wydatku", ModulWProgramie.MiejscaWydatkow, (s, e) => dodajMiejsceWydatku());
+            dodajPolecenie(wydatki, "Edytuj miejsce wydatku", ModulWProgramie.MiejscaWydatkow, (s, e) => edytujMiejsceWydatku(WybraneMiejsceWydatku));
+            dodajPolecenie(wydatki, "Usuń miejsce wydatku", ModulWProgramie.MiejscaWydatkow, (s, e) => usunMiejsceWydatku(WybraneMiejsceWydatku));
 
             var przychody = menu("Przychody");
             dodajPolecenie(przychody, "Ustaw saldo przychodu", ModulWProgramie.EwidencjaPrzychodow, (s, e) => ustawSaldoPrzychodu(WybranyPrzychod));
+            przychody.DropDownItems.Add(new ToolStripSeparator());
+            dodajPolecenie(przychody, "Dodaj miejsce przychodu", ModulWProgramie.MiejscaPrzychodow, (s, e) => dodajMiejscePrzychodu());
+            dodajPolecenie(przychody, "Edytuj miejsce przychodu", ModulWProgramie.MiejscaPrzychodow, (s, e) => edytujMiejscePrzychodu(WybraneMiejscePrzychodu));
+            dodajPolecenie(przychody, "Usuń miejsce przychodu", ModulWProgramie.MiejscaPrzychodow, (s, e) => usunMiejscePrzychodu(WybraneMiejscePrzychodu));
         }
 
         /// <summary>
@@ -69,6 +78,14 @@ namespace BeltaNix.FinanseDomowe2.Okna
                     else
                         edytujWydatek(e.Encja);
                 };
+            }
+            else if (kontrolka is ZakladkaMiejscaWydatkow zmw)
+            {
+                zmw.EdytujMiejsceWydatku += (s, e) => edytujMiejsceWydatku(e.Encja);
+            }
+            else if (kontrolka is ZakladkaMiejscaPrzychodow zmp)
+            {
+                zmp.EdytujMiejscePrzychodu += (s, e) => edytujMiejscePrzychodu(e.Encja);
             }
         }
 
@@ -176,6 +193,72 @@ namespace BeltaNix.FinanseDomowe2.Okna
                     if (okno.ShowDialog(this) == DialogResult.OK)
                         prezenter.UsunWieleWydatkow(okno);
                 }
+            }
+        }
+
+        #endregion
+
+        #region Miejsca
+
+        private void dodajMiejsceWydatku()
+        {
+            using (var okno = new FormDodajEdytujMiejsceWydatku(TrybPracyOkna.Dodawanie, _bazaDanych, _zalogowanyUzytkownik))
+            {
+                if (okno.ShowDialog(this) == DialogResult.OK)
+                    prezenter.DodajMiejsceWydatku(okno, _zalogowanyUzytkownik.IdGrupaOsob);
+            }
+        }
+
+        private void edytujMiejsceWydatku(MiejsceWydatku miejsce)
+        {
+            if (miejsce == null)
+                return;
+            using (var okno = new FormDodajEdytujMiejsceWydatku(TrybPracyOkna.Edycja, _bazaDanych, _zalogowanyUzytkownik, miejsce))
+            {
+                if (okno.ShowDialog(this) == DialogResult.OK)
+                    prezenter.EdytujMiejsceWydatku(miejsce, okno);
+            }
+        }
+
+        private void usunMiejsceWydatku(MiejsceWydatku miejsce)
+        {
+            if (miejsce == null)
+                return;
+            using (var okno = new FormUsunMiejsceWydatku(prezenter.ZwrocDanePowiazaneZMiejscemWydatku(miejsce), MiejscaWydatkow, miejsce))
+            {
+                if (okno.ShowDialog(this) == DialogResult.OK)
+                    prezenter.UsunMiejsceWydatkow(okno);
+            }
+        }
+
+        private void dodajMiejscePrzychodu()
+        {
+            using (var okno = new FormDodajEdytujMiejscePrzychodu(TrybPracyOkna.Dodawanie, _bazaDanych, _zalogowanyUzytkownik))
+            {
+                if (okno.ShowDialog(this) == DialogResult.OK)
+                    prezenter.DodajMiejscePrzychodu(okno, _zalogowanyUzytkownik.IdGrupaOsob);
+            }
+        }
+
+        private void edytujMiejscePrzychodu(MiejscePrzychodu miejsce)
+        {
+            if (miejsce == null)
+                return;
+            using (var okno = new FormDodajEdytujMiejscePrzychodu(TrybPracyOkna.Edycja, _bazaDanych, _zalogowanyUzytkownik, miejsce))
+            {
+                if (okno.ShowDialog(this) == DialogResult.OK)
+                    prezenter.EdytujMiejscePrzychodu(miejsce, okno);
+            }
+        }
+
+        private void usunMiejscePrzychodu(MiejscePrzychodu miejsce)
+        {
+            if (miejsce == null)
+                return;
+            using (var okno = new FormUsunMiejscePrzychodu(prezenter.ZwrocDanePowiazaneZMiejscemPrzychodu(miejsce), MiejscaPrzychodow, miejsce))
+            {
+                if (okno.ShowDialog(this) == DialogResult.OK)
+                    prezenter.UsunMiejscePrzychodow(okno);
             }
         }
 
