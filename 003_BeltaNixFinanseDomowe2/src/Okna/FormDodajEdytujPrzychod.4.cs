@@ -127,7 +127,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
             // the form from closing.
             try
             {
-                zapiszUstawieniaOkna(usunietoTrybDostoswajania: false);
+                zapiszUstawieniaOkna(zapiszUstawienieLayouta: false);
             }
             catch (Exception ex)
             {
@@ -146,15 +146,14 @@ namespace BeltaNix.FinanseDomowe2.Okna
                 OKDropDownButton.SendToBack();
                 btn_OK.SendToBack();
 
-                var czyDrzewoMaTazaSamaNazwe = DrzewoKategoriiPrzychodow.SaKategorieTakaSamaNazwa();
+                var czyDrzewoMaTazaSamaNazwe = BazowaKategoria.SaKategorieTakaSamaNazwa(DrzewoKategoriiPrzychodow);
                 // When the tree has categories with the same name, both columns show the category
                 // together with its group, so the entries can be told apart.
                 treeListColumnKategoriaPrzychodowNazwa.FieldName = czyDrzewoMaTazaSamaNazwe ? nameof(BazowaKategoria.NazwaKategoriiIGrupy) : nameof(BazowaKategoria.NazwaKategorii);
                 treeListColumnDomyslnaKategoriaPrzychodowNazwa.FieldName = czyDrzewoMaTazaSamaNazwe ? nameof(BazowaKategoria.NazwaKategoriiIGrupy) : nameof(BazowaKategoria.NazwaKategorii);
 
-                // Only the settings are read here; the layout itself is not restored at this
-                // point.
-                odczytajUstawieniaOkna(odczytacLayout: false, kolumnyGridaPrzychody: _kolumnyGridaPrzychody);
+                // A full read: the saved layout, window state, size and defaults.
+                odczytajUstawieniaOkna(tylkoLayout: false, kolumnyGridaPrzychody: _kolumnyGridaPrzychody);
             }
             catch (Exception ex)
             {
@@ -209,7 +208,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
                         GrupyKategoriiPrzychodow.Add(nowaGrupa);
                         // The tree is rebuilt from both updated lists, so the new category exists
                         // as a node before it is selected on the next line.
-                        DrzewoKategoriiPrzychodow = KategoriaPrzychodow.UtworzDrzewo(grupy: GrupyKategoriiPrzychodow, kategorie: KategoriePrzychodow, sortowanieKategorii: _zalogowanyUzytkownik.UstawieniaProgramu.SortowanieKategoriiPrzychodow, czyOstrzegaćOKategoriach: true);
+                        DrzewoKategoriiPrzychodow = KategoriaPrzychodow.UtworzDrzewo(grupy: GrupyKategoriiPrzychodow, wszystkieKategorie: KategoriePrzychodow, sortowanieKategorii: _zalogowanyUzytkownik.UstawieniaProgramu.SortowanieKategoriiPrzychodow, uwzglednijWidocznosc: true);
                         KategoriaPrzychodow = nowaKategoria;
                     }
                 }
@@ -242,7 +241,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
                     KategoriePrzychodow.Add(nowaPodKategoria);
                     // The tree is rebuilt from the updated list, so the new subcategory exists as
                     // a node before it is selected.
-                    DrzewoKategoriiPrzychodow = KategoriaPrzychodow.UtworzDrzewo(grupy: GrupyKategoriiPrzychodow, kategorie: KategoriePrzychodow, sortowanieKategorii: _zalogowanyUzytkownik.UstawieniaProgramu.SortowanieKategoriiPrzychodow, czyOstrzegaćOKategoriach: true);
+                    DrzewoKategoriiPrzychodow = KategoriaPrzychodow.UtworzDrzewo(grupy: GrupyKategoriiPrzychodow, wszystkieKategorie: KategoriePrzychodow, sortowanieKategorii: _zalogowanyUzytkownik.UstawieniaProgramu.SortowanieKategoriiPrzychodow, uwzglednijWidocznosc: true);
                     //Po ustawieniu DrzewoKategoriiPrzychodow
                     KategoriaPrzychodow = nowaPodKategoria;
                 }

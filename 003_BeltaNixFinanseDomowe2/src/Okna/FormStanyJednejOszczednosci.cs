@@ -231,7 +231,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
 
 
         // Uwaga : nie usuwać metody, służy do obsługi zdarzenia w Designerze
-        void gridViewHistoria_PopupMenuShowing(object sender, PopupMenuShowingEventArgs e)
+        void gridViewHistoria_PopupMenuShowing(object sender, DevExpress.XtraGrid.Views.Grid.PopupMenuShowingEventArgs e)
         {
             var view = sender as GridView;
             if ((view != null) && (e.Menu != null))

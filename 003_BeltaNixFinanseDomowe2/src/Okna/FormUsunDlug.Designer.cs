@@ -2,6 +2,826 @@ namespace BeltaNix.FinanseDomowe2.Okna
 {
     partial class FormUsunDlug
     {
+        /// <summary>
+        /// Part 1 of the designer code: creates the controls, suspends their layout, sets the window frame, the question and the expenses tab; parts 2 to 5 set the other tabs and resume the layout.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.tableLayoutPanel = new System.Windows.Forms.TableLayoutPanel();
+            this.labelControl1 = new DevExpress.XtraEditors.LabelControl();
+            this.pictureBox1 = new System.Windows.Forms.PictureBox();
+            this.labelControl2 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl3 = new DevExpress.XtraEditors.LabelControl();
+            this.checkEditUsunDane = new DevExpress.XtraEditors.CheckEdit();
+            this.xtraTabControl = new DevExpress.XtraTab.XtraTabControl();
+            this.wydatkiXtraTabPage = new DevExpress.XtraTab.XtraTabPage();
+            this.przychodyXtraTabPage = new DevExpress.XtraTab.XtraTabPage();
+            this.przelewyWychodzaceXtraTabPage = new DevExpress.XtraTab.XtraTabPage();
+            this.przelewyPrzychodzaceXtraTabPage = new DevExpress.XtraTab.XtraTabPage();
+            this.planowaneWydatkiXtraTabPage = new DevExpress.XtraTab.XtraTabPage();
+            this.planowanePrzychodyXtraTabPage = new DevExpress.XtraTab.XtraTabPage();
+            this.zleceniaStaleWydatkowXtraTabPage = new DevExpress.XtraTab.XtraTabPage();
+            this.zleceniaStalePrzychodowXtraTabPage = new DevExpress.XtraTab.XtraTabPage();
+            this.wydatkiGridControl = new DevExpress.XtraGrid.GridControl();
+            this.wydatkiGridView = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.gridColumnWydCzymZaplacono = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnWydNaCo = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnWydKwota = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnWydKiedy = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnWydKto = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnWydKoment = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnWydZalacznik = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnWydWaluta = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnWydWykluczZAnaliz = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnWydNrTransakcji = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnWydAktualizujAutomatycznieOszczednosc = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnWydMiejsceWyd = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnWydNazwaKategoriaDlugow = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnWydKategoriaWydatkowNazwaGrupy = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnWydT1 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnWydT2 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnWydT3 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnWydT4 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnWydT5 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnWydL1 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnWydL2 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnWydL3 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnWydL4 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnWydL5 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnWydTagi = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.przychodyGridControl = new DevExpress.XtraGrid.GridControl();
+            this.przychodyGridView = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.gridColumnPrzychWplaconoNa = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnPrzychTytulPrzych = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnPrzychKwota = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnPrzychKiedy = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnPrzychKto = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnPrzychKoment = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnPrzychZalacznik = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnPrzychWaluta = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnPrzychWykluczZAnaliz = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnPrzychNrTransakcji = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnPrzychAktualizujAutomatycznieOszczednosc = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnPrzychMiejscePrzych = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnPrzychKategoriaPrzychodowNazwaGrupy = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnPrzychT1 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnPrzychT2 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnPrzychT3 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnPrzychT4 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnPrzychT5 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnPrzychL1 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnPrzychL2 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnPrzychL3 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnPrzychL4 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnPrzychL5 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnPrzychTagi = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.planowaneWydatkiGridControl = new DevExpress.XtraGrid.GridControl();
+            this.planowaneWydatkiGridView = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.rodzajPlanowanejPlatnosciRepositoryItemImageComboBox = new DevExpress.XtraEditors.Repository.RepositoryItemImageComboBox();
+            this.nazwaPlanPlatnoscGridColumn = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.kategoriaPlanPlatnoscGridColumn = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.kwotaPlanPlatnoscGridColumn = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.oszczednoscPlanPlatnoscGridColumn = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.dataPlanPlatnoscGridColumn = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.komentarzPlanPlatnoscGridColumn = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.walutaPlanPlatnoscGridColumn = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.grupaKategoriiPlanPlatnoscGridColumn = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.wykonanyPlanPlatnoscGridColumn = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.planowanePrzychodyGridControl = new DevExpress.XtraGrid.GridControl();
+            this.planowanePrzychodyGridView = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.repositoryItemImageComboBox1 = new DevExpress.XtraEditors.Repository.RepositoryItemImageComboBox();
+            this.gridColumn2 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn3 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn4 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn5 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn6 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn7 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn8 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn9 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn10 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.zleceniaStaleWydatkowGridControl = new DevExpress.XtraGrid.GridControl();
+            this.zleceniaStaleWydatkowGridView = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.gridColumnZlecStalWydCzymZaplacono = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnZlecStalWydNazwa = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnZlecStalWydNaCo = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnZlecStalWydKwota = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnZlecStalWydCzestotliwosc = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnZlecStalWydDzienOkresuRozliczeniowego = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnZlecStalWydDataDodania = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnZlecStalWydKoniecZlecenia = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnZlecStalWydDataZakonczenia = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnZlecStalWydIloscPowtorzen = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnZlecStalWydAktywne = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnZlecStalWydIloscDniDoWykonania = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnZlecStalWydIloscWykonan = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnZlecStalWydOsoba = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnZlecStalWydKomentarz = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnZlecStalWydMiejsceWydatku = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnZlecStalWydWykluczZAnaliz = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnZlecStalWydAktualizujOszczednosc = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnZlecStalWydWaluta = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnZlecStalWydGrupaKatWyd = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnZlecStalWydSplacanyDlug = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.zleceniaStalePrzychodowGridControl = new DevExpress.XtraGrid.GridControl();
+            this.zleceniaStalePrzychodowGridView = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.gridColumnZlecStalPrzychWplaconoNa = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnZlecStalPrzychNazwa = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnZlecStalPrzychTytulPrzychodu = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnZlecStalPrzychKwota = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnZlecStalPrzychCzestotliwosc = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnZlecStalPrzychDzienOkresuRozliczeniowego = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnZlecStalPrzychDataDodania = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnZlecStalPrzychKoniecZlecenia = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnZlecStalPrzychDataZakonczenia = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnZlecStalPrzychIloscPowtorzen = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnZlecStalPrzychAktywne = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnZlecStalPrzychIloscDniDoWykonania = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnZlecStalPrzychIloscWykonan = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnZlecStalPrzychOsoba = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnZlecStalPrzychKomentarz = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnZlecStalPrzychMiejscePrzychodu = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnZlecStalPrzychWykluczZAnaliz = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnZlecStalPrzychAktualizujOszczednosc = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnZlecStalPrzychWaluta = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnZlecStalPrzychGrupaKatPrzych = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.historiaZlecenStalychXtraTabPage = new DevExpress.XtraTab.XtraTabPage();
+            this.przelewyWychodzaceGridControl = new DevExpress.XtraGrid.GridControl();
+            this.przelewyWychodzaceGridView = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.oszczZhistPrzelewowGridColumn = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.oszczNaHistPrzelewowGridColumn = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.kwotaHistPrzelewowGridColumn = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.mnoznikHistPrzelewowGridColumn = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.dataPrzelewuHistPrzelewowGridColumn = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.komentarzHistPrzelewowGridColumn = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.walutaZHistPrzelewowGridColumn = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.walutaNaHistPrzelewowGridColumn = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.przelewyPrzychodzaceGridControl = new DevExpress.XtraGrid.GridControl();
+            this.przelewyPrzychodzaceGridView = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.gridColumn1 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn11 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn12 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn13 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn14 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn15 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn16 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn17 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.historiaOperacjiXtraTabPage = new DevExpress.XtraTab.XtraTabPage();
+            this.lokatyXtraTabPage = new DevExpress.XtraTab.XtraTabPage();
+            this.lokatyGridControl = new DevExpress.XtraGrid.GridControl();
+            this.lokatyGridView = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.gridColumnLokataNazwa = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnLokataKwota = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnLokataDataRozpoczecia = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnLokataOkresLokaty = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnLokataJednostka = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnLokataHarmonogram = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnLokataIloscDniDoKonca = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnLokataSzacowanaDataZakonczenia = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnLokataSzacowanyZysk = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnLokataOszczednosc = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnLokataOsoba = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnLokataKomentarz = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnLokataWaluta = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnLokataHarmBank = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnLokataHarmOproc = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnLokataZakonczona = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnLokataAktywna = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.historiaOperacjiGridControl = new DevExpress.XtraGrid.GridControl();
+            this.historiaOperacjiGridView = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.gridColumnHistOpOszczednosc = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnHistOpTypOperacji = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.repositoryItemImageComboBoxHistoriaOperacjiTypOperacji = new DevExpress.XtraEditors.Repository.RepositoryItemImageComboBox();
+            this.gridColumnHistOpOpis = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.repositoryItemTextEdit2 = new DevExpress.XtraEditors.Repository.RepositoryItemTextEdit();
+            this.gridColumnHistOpKwota = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnHistOpSaldo = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnHistOpData = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnHistOpOsoba = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnHistOpWaluta = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.historiaZlecenStalychGridControl = new DevExpress.XtraGrid.GridControl();
+            this.historiaZlecenStalychGridView = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.gridColumnHZStyp = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.repositoryItemImageComboBoxHZStypZlecStalego = new DevExpress.XtraEditors.Repository.RepositoryItemImageComboBox();
+            this.gridColumnHZSnzwaZlecenia = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnHZSkategoria = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnHZSkwota = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnHZSoszczednosc = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnHZSdataWykonania = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnHZSosoba = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnHZSkomentarz = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnHZSwaluta = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnHZSgrupaKategorii = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnHZSmiejsce = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnHZSdlug = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.zleceniaStalePrzelewowXtraTabPage = new DevExpress.XtraTab.XtraTabPage();
+            this.zlecStalPrzelOszczGridControl = new DevExpress.XtraGrid.GridControl();
+            this.zlecStalPrzelOszczGridView = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.zlecStalePrzelNazwaGridColumn = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.zlecStalePrzelOszczZGridColumn = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.zlecStalePrzelOszczNaGridColumn = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.zlecStalePrzelKwotaGridColumn = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.zlecStalePrzelMnoznikGridColumn = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.zlecStalePrzelCzestotliwoscGridColumn = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.zlecStalePrzelDataDodaniaGridColumn = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.zlecStalePrzelKoniecZleceniaGridColumn = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.zlecStalePrzelDataZakonczeniaGridColumn = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.zlecStalePrzelIloscPowtorzenGridColumn = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.zlecStalePrzelAktywneGridColumn = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.zlecStalePrzelIloscDniDoWykonaniaGridColumn = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.zlecStalePrzelIloscWykonanGridColumn = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.zlecStalePrzelOsobaGridColumn = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.zlecStalePrzelKomentarzGridColumn = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.zlecStalePrzelWalutaGridColumn = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.zlecStalePrzelWalutaNaGridColumn = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.zlecStalePrzelDataWykonaniaNastepnegoZleceniaGridColumn = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.korektyXtraTabPage = new DevExpress.XtraTab.XtraTabPage();
+            this.korektyGridControl = new DevExpress.XtraGrid.GridControl();
+            this.korektyGridView = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.gridColumnKorektaOszczednosc = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnKorektaKwota = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnKorektaData = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnKorektaOsoba = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnKorektaKomentarz = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnWydT6 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnWydT7 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnWydT8 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnWydL6 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnWydL7 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnWydL8 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnPrzychT6 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnPrzychT7 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnPrzychT8 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnPrzychL6 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnPrzychL7 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnPrzychL8 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.wierzytelnosciXtraTabPage = new DevExpress.XtraTab.XtraTabPage();
+            this.gridControlWierzytelnosci = new DevExpress.XtraGrid.GridControl();
+            this.gridViewWierzytelnosci = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.gridColumnWierzytelnoscKomuPoz = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnWierzytelnoscKwota = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnWierzytelnoscDataPozyczenia = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnWierzytelnoscDataOddania = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnWierzytelnoscKomentarz = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnWierzytelnoscOszczednosc = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnWierzytelnoscOsoba = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.imageCollection10x10 = new BeltaNix.FinanseDomowe2.Kontrolki.ucIkonyHistoriiOperacji(this.components);
+            this.wierzytelnosciHistoriaSplatXtraTabPage = new DevExpress.XtraTab.XtraTabPage();
+            this.gridControlHistoriaSplatWierzytelnosci = new DevExpress.XtraGrid.GridControl();
+            this.gridViewHistoriaSplatWierzytelnosci = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.gridColumnHSWid = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnHSWKomuPozyczono = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnHSWKwotaZwrocona = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnHSWDataZwrotu = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnHSWOsoba = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnHSWKwotaPozyczona = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnHSWKomentarz = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.checkEditUsunZalaczniki = new DevExpress.XtraEditors.CheckEdit();
+            ((System.ComponentModel.ISupportInitialize)(this.group_Zawartosc)).BeginInit();
+            this.group_Zawartosc.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.pan_DolnePrzyciski)).BeginInit();
+            this.pan_DolnePrzyciski.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.errorProvider)).BeginInit();
+            this.tableLayoutPanel.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.checkEditUsunZalaczniki.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.checkEditUsunDane.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.xtraTabControl)).BeginInit();
+            this.xtraTabControl.SuspendLayout();
+            this.wydatkiXtraTabPage.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.wydatkiGridControl)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.wydatkiGridView)).BeginInit();
+            this.przychodyXtraTabPage.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.przychodyGridControl)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.przychodyGridView)).BeginInit();
+            this.przelewyWychodzaceXtraTabPage.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.przelewyWychodzaceGridControl)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.przelewyWychodzaceGridView)).BeginInit();
+            this.przelewyPrzychodzaceXtraTabPage.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.przelewyPrzychodzaceGridControl)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.przelewyPrzychodzaceGridView)).BeginInit();
+            this.planowaneWydatkiXtraTabPage.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.planowaneWydatkiGridControl)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.planowaneWydatkiGridView)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.rodzajPlanowanejPlatnosciRepositoryItemImageComboBox)).BeginInit();
+            this.planowanePrzychodyXtraTabPage.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.planowanePrzychodyGridControl)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.planowanePrzychodyGridView)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemImageComboBox1)).BeginInit();
+            this.zleceniaStaleWydatkowXtraTabPage.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.zleceniaStaleWydatkowGridControl)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.zleceniaStaleWydatkowGridView)).BeginInit();
+            this.zleceniaStalePrzychodowXtraTabPage.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.zleceniaStalePrzychodowGridControl)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.zleceniaStalePrzychodowGridView)).BeginInit();
+            this.zleceniaStalePrzelewowXtraTabPage.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.zlecStalPrzelOszczGridControl)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.zlecStalPrzelOszczGridView)).BeginInit();
+            this.historiaZlecenStalychXtraTabPage.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.historiaZlecenStalychGridControl)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.historiaZlecenStalychGridView)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemImageComboBoxHZStypZlecStalego)).BeginInit();
+            this.historiaOperacjiXtraTabPage.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.historiaOperacjiGridControl)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.historiaOperacjiGridView)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemImageComboBoxHistoriaOperacjiTypOperacji)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.imageCollection10x10)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemTextEdit2)).BeginInit();
+            this.lokatyXtraTabPage.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.lokatyGridControl)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lokatyGridView)).BeginInit();
+            this.korektyXtraTabPage.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.korektyGridControl)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.korektyGridView)).BeginInit();
+            this.wierzytelnosciXtraTabPage.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.gridControlWierzytelnosci)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridViewWierzytelnosci)).BeginInit();
+            this.wierzytelnosciHistoriaSplatXtraTabPage.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.gridControlHistoriaSplatWierzytelnosci)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridViewHistoriaSplatWierzytelnosci)).BeginInit();
+            this.SuspendLayout();
+            //
+            // btn_Cancel
+            //
+            this.btn_Cancel.Location = new System.Drawing.Point(506, 10);
+            this.btn_Cancel.Size = new System.Drawing.Size(85, 29);
+            //
+            // group_Zawartosc
+            //
+            this.group_Zawartosc.AppearanceCaption.FontSizeDelta = 2;
+            this.group_Zawartosc.AppearanceCaption.FontStyleDelta = System.Drawing.FontStyle.Bold;
+            this.group_Zawartosc.AppearanceCaption.Options.UseFont = true;
+            this.group_Zawartosc.CaptionImageOptions.Image = global::BeltaNix.FinanseDomowe2.Properties.Resources.wallet_del_32x32;
+            this.group_Zawartosc.CaptionImageOptions.Location = DevExpress.Utils.GroupElementLocation.BeforeText;
+            this.group_Zawartosc.CaptionImageOptions.Padding = new System.Windows.Forms.Padding(2);
+            this.group_Zawartosc.Controls.Add(this.tableLayoutPanel);
+            this.group_Zawartosc.Size = new System.Drawing.Size(744, 412);
+            this.group_Zawartosc.Text = "Potwierdź usunięcie wybranego długu";
+            //
+            // pan_DolnePrzyciski
+            //
+            this.pan_DolnePrzyciski.Location = new System.Drawing.Point(0, 412);
+            this.pan_DolnePrzyciski.Size = new System.Drawing.Size(744, 49);
+            //
+            // btn_OK
+            //
+            this.btn_OK.Appearance.FontStyleDelta = System.Drawing.FontStyle.Bold;
+            this.btn_OK.Appearance.Options.UseFont = true;
+            this.btn_OK.AppearanceDisabled.FontStyleDelta = System.Drawing.FontStyle.Bold;
+            this.btn_OK.AppearanceDisabled.Options.UseFont = true;
+            this.btn_OK.AppearanceHovered.FontStyleDelta = System.Drawing.FontStyle.Bold;
+            this.btn_OK.AppearanceHovered.Options.UseFont = true;
+            this.btn_OK.AppearancePressed.FontStyleDelta = System.Drawing.FontStyle.Bold;
+            this.btn_OK.AppearancePressed.Options.UseFont = true;
+            this.btn_OK.ImageOptions.ImageToTextAlignment = DevExpress.XtraEditors.ImageAlignToText.LeftCenter;
+            this.btn_OK.ImageOptions.ImageToTextIndent = 10;
+            this.btn_OK.Location = new System.Drawing.Point(609, 10);
+            this.btn_OK.Size = new System.Drawing.Size(85, 29);
+            //
+            // tableLayoutPanel
+            //
+            this.tableLayoutPanel.ColumnCount = 3;
+            this.tableLayoutPanel.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
+            this.tableLayoutPanel.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
+            this.tableLayoutPanel.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.tableLayoutPanel.Controls.Add(this.checkEditUsunZalaczniki, 2, 6);
+            this.tableLayoutPanel.Controls.Add(this.labelControl1, 1, 1);
+            this.tableLayoutPanel.Controls.Add(this.pictureBox1, 0, 1);
+            this.tableLayoutPanel.Controls.Add(this.labelControl2, 1, 3);
+            this.tableLayoutPanel.Controls.Add(this.labelControl3, 1, 5);
+            this.tableLayoutPanel.Controls.Add(this.checkEditUsunDane, 1, 6);
+            this.tableLayoutPanel.Controls.Add(this.xtraTabControl, 1, 4);
+            this.tableLayoutPanel.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tableLayoutPanel.Location = new System.Drawing.Point(2, 43);
+            this.tableLayoutPanel.Name = "tableLayoutPanel";
+            this.tableLayoutPanel.RowCount = 7;
+            this.tableLayoutPanel.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 10F));
+            this.tableLayoutPanel.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.tableLayoutPanel.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 10F));
+            this.tableLayoutPanel.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.tableLayoutPanel.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.tableLayoutPanel.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.tableLayoutPanel.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.tableLayoutPanel.Size = new System.Drawing.Size(740, 367);
+            this.tableLayoutPanel.TabIndex = 0;
+            //
+            // checkEditUsunZalaczniki
+            //
+            this.checkEditUsunZalaczniki.Dock = System.Windows.Forms.DockStyle.Right;
+            this.checkEditUsunZalaczniki.Location = new System.Drawing.Point(566, 345);
+            this.checkEditUsunZalaczniki.Name = "checkEditUsunZalaczniki";
+            this.checkEditUsunZalaczniki.Properties.AutoWidth = true;
+            this.checkEditUsunZalaczniki.Properties.Caption = "Usuń pliki załączników do kosza";
+            this.checkEditUsunZalaczniki.Size = new System.Drawing.Size(171, 19);
+            this.checkEditUsunZalaczniki.TabIndex = 9;
+            //
+            // labelControl1
+            //
+            this.labelControl1.AllowHtmlString = true;
+            this.labelControl1.Appearance.Options.UseTextOptions = true;
+            this.labelControl1.Appearance.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+            this.tableLayoutPanel.SetColumnSpan(this.labelControl1, 2);
+            this.labelControl1.Dock = System.Windows.Forms.DockStyle.Left;
+            this.labelControl1.Location = new System.Drawing.Point(68, 13);
+            this.labelControl1.Name = "labelControl1";
+            this.labelControl1.Size = new System.Drawing.Size(247, 26);
+            this.labelControl1.TabIndex = 0;
+            this.labelControl1.Text = "Czy na pewno chcesz usunąć dług <b>nazwa</b>?<br>Operacja jest nieodwracalna.";
+            //
+            // pictureBox1
+            //
+            this.pictureBox1.Dock = System.Windows.Forms.DockStyle.Right;
+            this.pictureBox1.Image = global::BeltaNix.FinanseDomowe2.Properties.Resources.warning_32x32;
+            this.pictureBox1.Location = new System.Drawing.Point(30, 10);
+            this.pictureBox1.Margin = new System.Windows.Forms.Padding(30, 0, 3, 3);
+            this.pictureBox1.Name = "pictureBox1";
+            this.pictureBox1.Size = new System.Drawing.Size(32, 32);
+            this.pictureBox1.SizeMode = System.Windows.Forms.PictureBoxSizeMode.AutoSize;
+            this.pictureBox1.TabIndex = 1;
+            this.pictureBox1.TabStop = false;
+            //
+            // labelControl2
+            //
+            this.labelControl2.AllowHtmlString = true;
+            this.tableLayoutPanel.SetColumnSpan(this.labelControl2, 2);
+            this.labelControl2.Location = new System.Drawing.Point(68, 58);
+            this.labelControl2.Name = "labelControl2";
+            this.labelControl2.Size = new System.Drawing.Size(305, 13);
+            this.labelControl2.TabIndex = 1;
+            this.labelControl2.Text = "<b>Poniższe dane powiązane są z usuwanym długiem</b>";
+            //
+            // labelControl3
+            //
+            this.tableLayoutPanel.SetColumnSpan(this.labelControl3, 2);
+            this.labelControl3.Location = new System.Drawing.Point(68, 326);
+            this.labelControl3.Name = "labelControl3";
+            this.labelControl3.Size = new System.Drawing.Size(204, 13);
+            this.labelControl3.TabIndex = 3;
+            this.labelControl3.Text = "Dane powiązane z usuwanym długiem";
+            //
+            // checkEditUsunDane
+            //
+            this.checkEditUsunDane.EditValue = true;
+            this.checkEditUsunDane.Location = new System.Drawing.Point(68, 345);
+            this.checkEditUsunDane.Name = "checkEditUsunDane";
+            this.checkEditUsunDane.Properties.AllowHtmlDraw = DevExpress.Utils.DefaultBoolean.True;
+            this.checkEditUsunDane.Properties.AutoWidth = true;
+            this.checkEditUsunDane.Properties.Caption = "usuń <b><color=red>(niezalecane)</color></b>";
+            this.checkEditUsunDane.Properties.CheckStyle = DevExpress.XtraEditors.Controls.CheckStyles.Radio;
+            this.checkEditUsunDane.Properties.RadioGroupIndex = 0;
+            this.checkEditUsunDane.Size = new System.Drawing.Size(125, 19);
+            this.checkEditUsunDane.TabIndex = 4;
+            //
+            // xtraTabControl
+            //
+            this.tableLayoutPanel.SetColumnSpan(this.xtraTabControl, 2);
+            this.xtraTabControl.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.xtraTabControl.Location = new System.Drawing.Point(68, 77);
+            this.xtraTabControl.Name = "xtraTabControl";
+            this.xtraTabControl.SelectedTabPage = this.wydatkiXtraTabPage;
+            this.xtraTabControl.Size = new System.Drawing.Size(669, 243);
+            this.xtraTabControl.TabIndex = 2;
+            this.xtraTabControl.TabPages.AddRange(new DevExpress.XtraTab.XtraTabPage[] {
+            this.wydatkiXtraTabPage,
+            this.przychodyXtraTabPage,
+            this.przelewyWychodzaceXtraTabPage,
+            this.przelewyPrzychodzaceXtraTabPage,
+            this.planowaneWydatkiXtraTabPage,
+            this.planowanePrzychodyXtraTabPage,
+            this.zleceniaStaleWydatkowXtraTabPage,
+            this.zleceniaStalePrzychodowXtraTabPage,
+            this.zleceniaStalePrzelewowXtraTabPage,
+            this.historiaZlecenStalychXtraTabPage,
+            this.historiaOperacjiXtraTabPage,
+            this.lokatyXtraTabPage,
+            this.korektyXtraTabPage,
+            this.wierzytelnosciXtraTabPage,
+            this.wierzytelnosciHistoriaSplatXtraTabPage});
+            //
+            // wydatkiXtraTabPage
+            //
+            this.wydatkiXtraTabPage.Appearance.Header.BackColor = System.Drawing.Color.FromArgb(255, 192, 192);
+            this.wydatkiXtraTabPage.Appearance.Header.Options.UseBackColor = true;
+            this.wydatkiXtraTabPage.Appearance.HeaderActive.BackColor = System.Drawing.Color.FromArgb(255, 128, 128);
+            this.wydatkiXtraTabPage.Appearance.HeaderActive.Options.UseBackColor = true;
+            this.wydatkiXtraTabPage.Controls.Add(this.wydatkiGridControl);
+            this.wydatkiXtraTabPage.Name = "wydatkiXtraTabPage";
+            this.wydatkiXtraTabPage.Size = new System.Drawing.Size(663, 215);
+            this.wydatkiXtraTabPage.Text = "Wydatki";
+            //
+            // wydatkiGridControl
+            //
+            this.wydatkiGridControl.Cursor = System.Windows.Forms.Cursors.Default;
+            this.wydatkiGridControl.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.wydatkiGridControl.Location = new System.Drawing.Point(0, 0);
+            this.wydatkiGridControl.MainView = this.wydatkiGridView;
+            this.wydatkiGridControl.Name = "wydatkiGridControl";
+            this.wydatkiGridControl.ShowOnlyPredefinedDetails = true;
+            this.wydatkiGridControl.Size = new System.Drawing.Size(663, 215);
+            this.wydatkiGridControl.TabIndex = 2;
+            this.wydatkiGridControl.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.wydatkiGridView});
+            //
+            // wydatkiGridView
+            //
+            this.wydatkiGridView.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            this.gridColumnWydCzymZaplacono,
+            this.gridColumnWydNaCo,
+            this.gridColumnWydKwota,
+            this.gridColumnWydKiedy,
+            this.gridColumnWydKto,
+            this.gridColumnWydKoment,
+            this.gridColumnWydZalacznik,
+            this.gridColumnWydWaluta,
+            this.gridColumnWydWykluczZAnaliz,
+            this.gridColumnWydNrTransakcji,
+            this.gridColumnWydAktualizujAutomatycznieOszczednosc,
+            this.gridColumnWydMiejsceWyd,
+            this.gridColumnWydNazwaKategoriaDlugow,
+            this.gridColumnWydKategoriaWydatkowNazwaGrupy,
+            this.gridColumnWydT1,
+            this.gridColumnWydT2,
+            this.gridColumnWydT3,
+            this.gridColumnWydT4,
+            this.gridColumnWydT5,
+            this.gridColumnWydT6,
+            this.gridColumnWydT7,
+            this.gridColumnWydT8,
+            this.gridColumnWydL1,
+            this.gridColumnWydL2,
+            this.gridColumnWydL3,
+            this.gridColumnWydL4,
+            this.gridColumnWydL5,
+            this.gridColumnWydL6,
+            this.gridColumnWydL7,
+            this.gridColumnWydL8,
+            this.gridColumnWydTagi});
+            this.wydatkiGridView.GridControl = this.wydatkiGridControl;
+            this.wydatkiGridView.Name = "wydatkiGridView";
+            this.wydatkiGridView.OptionsView.ColumnAutoWidth = false;
+            this.wydatkiGridView.OptionsView.ShowGroupPanel = false;
+            this.wydatkiGridView.CustomColumnSort += new DevExpress.XtraGrid.Views.Base.CustomColumnSortEventHandler(wydatkiGridView_CustomColumnSort);
+            //
+            // gridColumnWydCzymZaplacono
+            //
+            this.gridColumnWydCzymZaplacono.AppearanceCell.FontStyleDelta = System.Drawing.FontStyle.Bold;
+            this.gridColumnWydCzymZaplacono.AppearanceCell.Options.UseFont = true;
+            this.gridColumnWydCzymZaplacono.AppearanceHeader.FontStyleDelta = System.Drawing.FontStyle.Bold;
+            this.gridColumnWydCzymZaplacono.AppearanceHeader.Options.UseFont = true;
+            this.gridColumnWydCzymZaplacono.Caption = "Czym zapłacono";
+            this.gridColumnWydCzymZaplacono.FieldName = "NazwaOszczednosci";
+            this.gridColumnWydCzymZaplacono.Name = "gridColumnWydCzymZaplacono";
+            this.gridColumnWydCzymZaplacono.OptionsColumn.AllowEdit = false;
+            this.gridColumnWydCzymZaplacono.OptionsColumn.ReadOnly = true;
+            this.gridColumnWydCzymZaplacono.OptionsFilter.FilterPopupMode = DevExpress.XtraGrid.Columns.FilterPopupMode.CheckedList;
+            this.gridColumnWydCzymZaplacono.Visible = true;
+            this.gridColumnWydCzymZaplacono.VisibleIndex = 0;
+            //
+            // gridColumnWydNaCo
+            //
+            this.gridColumnWydNaCo.Caption = "Podkategoria (Na co)";
+            this.gridColumnWydNaCo.FieldName = "NazwaKategorii";
+            this.gridColumnWydNaCo.Name = "gridColumnWydNaCo";
+            this.gridColumnWydNaCo.OptionsColumn.AllowEdit = false;
+            this.gridColumnWydNaCo.OptionsColumn.ReadOnly = true;
+            this.gridColumnWydNaCo.OptionsFilter.FilterPopupMode = DevExpress.XtraGrid.Columns.FilterPopupMode.CheckedList;
+            this.gridColumnWydNaCo.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
+            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Count)});
+            this.gridColumnWydNaCo.Visible = true;
+            this.gridColumnWydNaCo.VisibleIndex = 1;
+            //
+            // gridColumnWydKwota
+            //
+            this.gridColumnWydKwota.AppearanceCell.Options.UseTextOptions = true;
+            this.gridColumnWydKwota.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.gridColumnWydKwota.Caption = "Kwota";
+            this.gridColumnWydKwota.FieldName = "KwotaWyswietlana";
+            this.gridColumnWydKwota.Name = "gridColumnWydKwota";
+            this.gridColumnWydKwota.OptionsColumn.AllowEdit = false;
+            this.gridColumnWydKwota.OptionsColumn.ReadOnly = true;
+            this.gridColumnWydKwota.SortMode = DevExpress.XtraGrid.ColumnSortMode.Custom;
+            this.gridColumnWydKwota.Visible = true;
+            this.gridColumnWydKwota.VisibleIndex = 2;
+            //
+            // gridColumnWydKiedy
+            //
+            this.gridColumnWydKiedy.Caption = "Kiedy";
+            this.gridColumnWydKiedy.FieldName = "DataDodania";
+            this.gridColumnWydKiedy.Name = "gridColumnWydKiedy";
+            this.gridColumnWydKiedy.OptionsColumn.AllowEdit = false;
+            this.gridColumnWydKiedy.OptionsColumn.ReadOnly = true;
+            this.gridColumnWydKiedy.OptionsFilter.FilterPopupMode = DevExpress.XtraGrid.Columns.FilterPopupMode.DateSmart;
+            this.gridColumnWydKiedy.Visible = true;
+            this.gridColumnWydKiedy.VisibleIndex = 3;
+            //
+            // gridColumnWydKto
+            //
+            this.gridColumnWydKto.Caption = "Kto";
+            this.gridColumnWydKto.FieldName = "OsobaNazwaWyswietlana";
+            this.gridColumnWydKto.Name = "gridColumnWydKto";
+            this.gridColumnWydKto.OptionsColumn.AllowEdit = false;
+            this.gridColumnWydKto.OptionsColumn.ReadOnly = true;
+            this.gridColumnWydKto.OptionsFilter.FilterPopupMode = DevExpress.XtraGrid.Columns.FilterPopupMode.CheckedList;
+            this.gridColumnWydKto.Visible = true;
+            this.gridColumnWydKto.VisibleIndex = 4;
+            //
+            // gridColumnWydKoment
+            //
+            this.gridColumnWydKoment.Caption = "Komentarz";
+            this.gridColumnWydKoment.FieldName = "Komentarz";
+            this.gridColumnWydKoment.Name = "gridColumnWydKoment";
+            this.gridColumnWydKoment.OptionsColumn.AllowEdit = false;
+            this.gridColumnWydKoment.OptionsColumn.ReadOnly = true;
+            this.gridColumnWydKoment.OptionsFilter.FilterPopupMode = DevExpress.XtraGrid.Columns.FilterPopupMode.CheckedList;
+            this.gridColumnWydKoment.OptionsFilter.ShowBlanksFilterItems = DevExpress.Utils.DefaultBoolean.True;
+            this.gridColumnWydKoment.Visible = true;
+            this.gridColumnWydKoment.VisibleIndex = 5;
+            //
+            // gridColumnWydZalacznik
+            //
+            this.gridColumnWydZalacznik.Caption = "Załącznik";
+            this.gridColumnWydZalacznik.FieldName = "Zalacznik";
+            this.gridColumnWydZalacznik.Name = "gridColumnWydZalacznik";
+            this.gridColumnWydZalacznik.OptionsColumn.AllowEdit = false;
+            this.gridColumnWydZalacznik.OptionsColumn.ReadOnly = true;
+            this.gridColumnWydZalacznik.OptionsFilter.FilterPopupMode = DevExpress.XtraGrid.Columns.FilterPopupMode.CheckedList;
+            this.gridColumnWydZalacznik.OptionsFilter.ShowBlanksFilterItems = DevExpress.Utils.DefaultBoolean.True;
+            //
+            // gridColumnWydWaluta
+            //
+            this.gridColumnWydWaluta.Caption = "Waluta";
+            this.gridColumnWydWaluta.FieldName = "WalutaSkrot";
+            this.gridColumnWydWaluta.Name = "gridColumnWydWaluta";
+            this.gridColumnWydWaluta.OptionsColumn.AllowEdit = false;
+            this.gridColumnWydWaluta.OptionsColumn.ReadOnly = true;
+            this.gridColumnWydWaluta.OptionsFilter.FilterPopupMode = DevExpress.XtraGrid.Columns.FilterPopupMode.CheckedList;
+            //
+            // gridColumnWydWykluczZAnaliz
+            //
+            this.gridColumnWydWykluczZAnaliz.Caption = "Wyklucz z analiz";
+            this.gridColumnWydWykluczZAnaliz.FieldName = "WykluczZAnaliz";
+            this.gridColumnWydWykluczZAnaliz.Name = "gridColumnWydWykluczZAnaliz";
+            this.gridColumnWydWykluczZAnaliz.OptionsColumn.AllowEdit = false;
+            this.gridColumnWydWykluczZAnaliz.OptionsColumn.ReadOnly = true;
+            this.gridColumnWydWykluczZAnaliz.OptionsFilter.FilterPopupMode = DevExpress.XtraGrid.Columns.FilterPopupMode.CheckedList;
+            //
+            // gridColumnWydNrTransakcji
+            //
+            this.gridColumnWydNrTransakcji.Caption = "Numer transakcji";
+            this.gridColumnWydNrTransakcji.FieldName = "NumerTransakcji";
+            this.gridColumnWydNrTransakcji.Name = "gridColumnWydNrTransakcji";
+            this.gridColumnWydNrTransakcji.OptionsColumn.AllowEdit = false;
+            this.gridColumnWydNrTransakcji.OptionsColumn.ReadOnly = true;
+            this.gridColumnWydNrTransakcji.OptionsFilter.FilterPopupMode = DevExpress.XtraGrid.Columns.FilterPopupMode.CheckedList;
+            this.gridColumnWydNrTransakcji.OptionsFilter.ShowBlanksFilterItems = DevExpress.Utils.DefaultBoolean.True;
+            //
+            // gridColumnWydAktualizujAutomatycznieOszczednosc
+            //
+            this.gridColumnWydAktualizujAutomatycznieOszczednosc.Caption = "Aktualizuj źródło finansowania";
+            this.gridColumnWydAktualizujAutomatycznieOszczednosc.FieldName = "AktualizujAutomatycznieOszczednosc";
+            this.gridColumnWydAktualizujAutomatycznieOszczednosc.Name = "gridColumnWydAktualizujAutomatycznieOszczednosc";
+            this.gridColumnWydAktualizujAutomatycznieOszczednosc.OptionsColumn.AllowEdit = false;
+            this.gridColumnWydAktualizujAutomatycznieOszczednosc.OptionsColumn.ReadOnly = true;
+            this.gridColumnWydAktualizujAutomatycznieOszczednosc.OptionsFilter.FilterPopupMode = DevExpress.XtraGrid.Columns.FilterPopupMode.CheckedList;
+            //
+            // gridColumnWydMiejsceWyd
+            //
+            this.gridColumnWydMiejsceWyd.Caption = "Miejsce wydatku";
+            this.gridColumnWydMiejsceWyd.FieldName = "NazwaMiejscaWydatku";
+            this.gridColumnWydMiejsceWyd.Name = "gridColumnWydMiejsceWyd";
+            this.gridColumnWydMiejsceWyd.OptionsColumn.AllowEdit = false;
+            this.gridColumnWydMiejsceWyd.OptionsColumn.ReadOnly = true;
+            this.gridColumnWydMiejsceWyd.OptionsFilter.FilterPopupMode = DevExpress.XtraGrid.Columns.FilterPopupMode.CheckedList;
+            this.gridColumnWydMiejsceWyd.OptionsFilter.ShowBlanksFilterItems = DevExpress.Utils.DefaultBoolean.True;
+            //
+            // gridColumnWydNazwaKategoriaDlugow
+            //
+            this.gridColumnWydNazwaKategoriaDlugow.Caption = "Spłacany dług";
+            this.gridColumnWydNazwaKategoriaDlugow.FieldName = "NazwaDlugu";
+            this.gridColumnWydNazwaKategoriaDlugow.Name = "gridColumnWydNazwaKategoriaDlugow";
+            this.gridColumnWydNazwaKategoriaDlugow.OptionsColumn.AllowEdit = false;
+            this.gridColumnWydNazwaKategoriaDlugow.OptionsColumn.ReadOnly = true;
+            this.gridColumnWydNazwaKategoriaDlugow.OptionsFilter.FilterPopupMode = DevExpress.XtraGrid.Columns.FilterPopupMode.CheckedList;
+            this.gridColumnWydNazwaKategoriaDlugow.OptionsFilter.ShowBlanksFilterItems = DevExpress.Utils.DefaultBoolean.True;
+            //
+            // gridColumnWydKategoriaWydatkowNazwaGrupy
+            //
+            this.gridColumnWydKategoriaWydatkowNazwaGrupy.Caption = "Kategoria";
+            this.gridColumnWydKategoriaWydatkowNazwaGrupy.FieldName = "KategoriaWydatkowNazwaGrupy";
+            this.gridColumnWydKategoriaWydatkowNazwaGrupy.Name = "gridColumnWydKategoriaWydatkowNazwaGrupy";
+            this.gridColumnWydKategoriaWydatkowNazwaGrupy.OptionsColumn.AllowEdit = false;
+            this.gridColumnWydKategoriaWydatkowNazwaGrupy.OptionsColumn.ReadOnly = true;
+            this.gridColumnWydKategoriaWydatkowNazwaGrupy.OptionsFilter.FilterPopupMode = DevExpress.XtraGrid.Columns.FilterPopupMode.CheckedList;
+            this.gridColumnWydKategoriaWydatkowNazwaGrupy.OptionsFilter.ShowBlanksFilterItems = DevExpress.Utils.DefaultBoolean.True;
+            //
+            // gridColumnWydT1
+            //
+            this.gridColumnWydT1.Caption = "Tekst1";
+            this.gridColumnWydT1.FieldName = "KolumnaString1";
+            this.gridColumnWydT1.Name = "gridColumnWydT1";
+            this.gridColumnWydT1.OptionsColumn.AllowEdit = false;
+            this.gridColumnWydT1.OptionsColumn.ReadOnly = true;
+            this.gridColumnWydT1.OptionsFilter.FilterPopupMode = DevExpress.XtraGrid.Columns.FilterPopupMode.CheckedList;
+            //
+            // gridColumnWydT2
+            //
+            this.gridColumnWydT2.Caption = "Tekst2";
+            this.gridColumnWydT2.FieldName = "KolumnaString2";
+            this.gridColumnWydT2.Name = "gridColumnWydT2";
+            this.gridColumnWydT2.OptionsColumn.AllowEdit = false;
+            this.gridColumnWydT2.OptionsColumn.ReadOnly = true;
+            this.gridColumnWydT2.OptionsFilter.FilterPopupMode = DevExpress.XtraGrid.Columns.FilterPopupMode.CheckedList;
+            //
+            // gridColumnWydT3
+            //
+            this.gridColumnWydT3.Caption = "Tekst3";
+            this.gridColumnWydT3.FieldName = "KolumnaString3";
+            this.gridColumnWydT3.Name = "gridColumnWydT3";
+            this.gridColumnWydT3.OptionsColumn.AllowEdit = false;
+            this.gridColumnWydT3.OptionsColumn.ReadOnly = true;
+            this.gridColumnWydT3.OptionsFilter.FilterPopupMode = DevExpress.XtraGrid.Columns.FilterPopupMode.CheckedList;
+            //
+            // gridColumnWydT4
+            //
+            this.gridColumnWydT4.Caption = "Tekst4";
+            this.gridColumnWydT4.FieldName = "KolumnaString4";
+            this.gridColumnWydT4.Name = "gridColumnWydT4";
+            this.gridColumnWydT4.OptionsColumn.AllowEdit = false;
+            this.gridColumnWydT4.OptionsColumn.ReadOnly = true;
+            this.gridColumnWydT4.OptionsFilter.FilterPopupMode = DevExpress.XtraGrid.Columns.FilterPopupMode.CheckedList;
+            //
+            // gridColumnWydT5
+            //
+            this.gridColumnWydT5.Caption = "Tekst5";
+            this.gridColumnWydT5.FieldName = "KolumnaString5";
+            this.gridColumnWydT5.Name = "gridColumnWydT5";
+            this.gridColumnWydT5.OptionsColumn.AllowEdit = false;
+            this.gridColumnWydT5.OptionsColumn.ReadOnly = true;
+            this.gridColumnWydT5.OptionsFilter.FilterPopupMode = DevExpress.XtraGrid.Columns.FilterPopupMode.CheckedList;
+            //
+            // gridColumnWydT6
+            //
+            this.gridColumnWydT6.Caption = "Tekst6";
+            this.gridColumnWydT6.FieldName = "KolumnaString6";
+            this.gridColumnWydT6.Name = "gridColumnWydT6";
+            this.gridColumnWydT6.OptionsColumn.AllowEdit = false;
+            this.gridColumnWydT6.OptionsColumn.ReadOnly = true;
+            this.gridColumnWydT6.OptionsFilter.FilterPopupMode = DevExpress.XtraGrid.Columns.FilterPopupMode.CheckedList;
+            //
+            // gridColumnWydT7
+            //
+            this.gridColumnWydT7.Caption = "Tekst7";
+            this.gridColumnWydT7.FieldName = "KolumnaString7";
+            this.gridColumnWydT7.Name = "gridColumnWydT7";
+            this.gridColumnWydT7.OptionsColumn.AllowEdit = false;
+            this.gridColumnWydT7.OptionsColumn.ReadOnly = true;
+            this.gridColumnWydT7.OptionsFilter.FilterPopupMode = DevExpress.XtraGrid.Columns.FilterPopupMode.CheckedList;
+            //
+            // gridColumnWydT8
+            //
+            this.gridColumnWydT8.Caption = "Tekst8";
+            this.gridColumnWydT8.FieldName = "KolumnaString8";
+            this.gridColumnWydT8.Name = "gridColumnWydT8";
+            this.gridColumnWydT8.OptionsColumn.AllowEdit = false;
+            this.gridColumnWydT8.OptionsColumn.ReadOnly = true;
+            this.gridColumnWydT8.OptionsFilter.FilterPopupMode = DevExpress.XtraGrid.Columns.FilterPopupMode.CheckedList;
+            //
+            // gridColumnWydL1
+            //
+            this.gridColumnWydL1.Caption = "Liczba1";
+            this.gridColumnWydL1.FieldName = "KolumnaFloat1";
+            this.gridColumnWydL1.Name = "gridColumnWydL1";
+            this.gridColumnWydL1.OptionsColumn.AllowEdit = false;
+            this.gridColumnWydL1.OptionsColumn.ReadOnly = true;
+            this.gridColumnWydL1.OptionsFilter.FilterPopupMode = DevExpress.XtraGrid.Columns.FilterPopupMode.CheckedList;
+            //
+            // gridColumnWydL2
+            //
+            this.gridColumnWydL2.Caption = "Liczba2";
+            this.gridColumnWydL2.FieldName = "KolumnaFloat2";
+            this.gridColumnWydL2.Name = "gridColumnWydL2";
+            this.gridColumnWydL2.OptionsColumn.AllowEdit = false;
+            this.gridColumnWydL2.OptionsColumn.ReadOnly = true;
+            this.gridColumnWydL2.OptionsFilter.FilterPopupMode = DevExpress.XtraGrid.Columns.FilterPopupMode.CheckedList;
+            //
+            // gridColumnWydL3
+            //
+            this.gridColumnWydL3.Caption = "Liczba3";
+            this.gridColumnWydL3.FieldName = "KolumnaFloat3";
+            this.gridColumnWydL3.Name = "gridColumnWydL3";
+            this.gridColumnWydL3.OptionsColumn.AllowEdit = false;
+            this.gridColumnWydL3.OptionsColumn.ReadOnly = true;
+            this.gridColumnWydL3.OptionsFilter.FilterPopupMode = DevExpress.XtraGrid.Columns.FilterPopupMode.CheckedList;
+            //
+            // gridColumnWydL4
+            //
+            this.gridColumnWydL4.Caption = "Liczba4";
+            this.InitializeComponentPart2();
+            this.InitializeComponentPart3();
+            this.InitializeComponentPart4();
+            this.InitializeComponentPart5();
+        }
+
         private void InitializeComponentPart2()
         {
             this.gridColumnWydL4.FieldName = "KolumnaFloat4";

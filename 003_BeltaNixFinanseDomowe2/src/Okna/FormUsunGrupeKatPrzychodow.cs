@@ -64,14 +64,14 @@ namespace BeltaNix.FinanseDomowe2.Okna {
         public TrybUsuwaniaKategorii TrybUsuwaniaKategorii {
             get {
                 if (checkEditUsunDane.Checked) {
-                    return TrybUsuwaniaKategorii.UsunZPrzychodami;
+                    return TrybUsuwaniaKategorii.Usun;
                 }
 
                 if (checkEditZamienKategorie.Checked) {
-                    return TrybUsuwaniaKategorii.ZmienKategoriePrzychodowDoInnej;
+                    return TrybUsuwaniaKategorii.ZamienUsuwanaKategorieNaInna;
                 }
 
-                return TrybUsuwaniaKategorii.PozostawPrzychodyIKategorie;
+                return TrybUsuwaniaKategorii.ZmienWidocznosc;
             }
         }
 

@@ -526,12 +526,12 @@ namespace BeltaNix.FinanseDomowe2.Okna
             {
                 if (checkEditUsunDane.Checked)
                 {
-                    return TrybUsuwaniaKategorii.UsunDane;
+                    return TrybUsuwaniaKategorii.Usun;
                 }
 
                 if (checkEditZamienKategorie.Checked)
                 {
-                    return TrybUsuwaniaKategorii.ZamienKategorie;
+                    return TrybUsuwaniaKategorii.ZamienUsuwanaKategorieNaInna;
                 }
 
                 return TrybUsuwaniaKategorii.ZmienWidocznosc;

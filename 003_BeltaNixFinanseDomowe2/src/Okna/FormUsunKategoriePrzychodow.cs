@@ -356,12 +356,12 @@ namespace BeltaNix.FinanseDomowe2.Okna
             get
             {
                 if (checkEditUsunDane.Checked)
-                    return TrybUsuwaniaKategorii.UsunDanePowiazane;
+                    return TrybUsuwaniaKategorii.Usun;
 
                 if (checkEditZamienKategorie.Checked)
-                    return TrybUsuwaniaKategorii.ZamienKategorie;
+                    return TrybUsuwaniaKategorii.ZamienUsuwanaKategorieNaInna;
 
-                return TrybUsuwaniaKategorii.ZmienWidocznsc;
+                return TrybUsuwaniaKategorii.ZmienWidocznosc;
             }
         }
         #endregion

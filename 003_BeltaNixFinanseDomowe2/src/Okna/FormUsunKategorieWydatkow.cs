@@ -362,11 +362,11 @@ namespace BeltaNix.FinanseDomowe2.Okna
             get
             {
                 if(checkEditUsunDane.Checked)
-                    return TrybUsuwaniaKategorii.OperacjePowiazaneZKategoriaSaUsuwane;
+                    return TrybUsuwaniaKategorii.Usun;
                 else if(checkEditZamienKategorie.Checked)
-                    return TrybUsuwaniaKategorii.OperacjePowiazaneZKategoriaSaPrzypisywane;
+                    return TrybUsuwaniaKategorii.ZamienUsuwanaKategorieNaInna;
 
-                return TrybUsuwaniaKategorii.OperacjaPowiazaneZKategoriaSaWidoczneAleKategoriaJestUkrywana;
+                return TrybUsuwaniaKategorii.ZmienWidocznosc;
             }
         }
         #endregion

@@ -15,8 +15,6 @@ namespace BeltaNix.FinanseDomowe2.Okna
     public FormUsunOszczednosc()
     {
       InitializeComponent();
-
-      _view.DaneZaladowaneEvent += _view_DaneZaladowaneEvent;
     }
 
     #region IUsuniecieDanychZawierajacychZalaczniki

@@ -127,11 +127,11 @@ namespace BeltaNix.FinanseDomowe2.Okna
 
 			if(e.Column.FieldName == "Czestotliwosc")
 			{
-				// A null value falls back to "inny", so the description lookup always gets a
+				// A null value falls back to Nigdy, so the description lookup always gets a
 				// defined enum member.
 				var czestotliwoscZleceniaStalego = e.Value != null
 					? (Czestotliwosc) e.Value
-					: inny;
+					: Nigdy;
 
 				e.DisplayText = t(czestotliwoscZleceniaStalego.GetEnumDescription());
 				return;
@@ -141,7 +141,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
 			{
 				var koniecZleceniaStalego = e.Value != null
 					? (KoniecZleceniaStalego) e.Value
-					: brak;
+					: Nieskonczonosc;
 
 				e.DisplayText = t(koniecZleceniaStalego.GetEnumDescription());
 				return;
@@ -155,9 +155,9 @@ namespace BeltaNix.FinanseDomowe2.Okna
 
 				if(zlecenie != null)
 				{
-					// Orders with frequency "inny" or "wydarzenie_uzytkownika", and inactive
+					// Orders with frequency Nigdy or UruchamianeRecznie, and inactive
 					// orders, show an empty cell, so no day count appears for them.
-					if(zlecenie.Czestotliwosc == inny || zlecenie.Czestotliwosc == wydarzenie_uzytkownika ||
+					if(zlecenie.Czestotliwosc == Nigdy || zlecenie.Czestotliwosc == UruchamianeRecznie ||
 					   !zlecenie.Aktywne)
 					{
 						e.DisplayText = null;
