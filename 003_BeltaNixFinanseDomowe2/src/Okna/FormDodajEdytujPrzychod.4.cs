@@ -345,6 +345,16 @@ namespace BeltaNix.FinanseDomowe2.Okna
             }
         }
 
+        private void checkedComboBoxEditNieruchomosci_DrawListBoxItem(object sender, DevExpress.XtraEditors.ListBoxDrawItemEventArgs e)
+        {
+            // A property already sold stays on the list, so older incomes keep their link, but is
+            // drawn greyed out.
+            var item = e.Item as DevExpress.XtraEditors.Controls.CheckedListBoxItem;
+            var nieruchomosc = Nieruchomosci?.FirstOrDefault(n => item != null && Equals(n.IdNieruchomosc, item.Value));
+            if (nieruchomosc != null && nieruchomosc.Sprzedana)
+                e.Appearance.ForeColor = System.Drawing.SystemColors.GrayText;
+        }
+
         private void checkedComboBoxEditNieruchomosci_ParseEditValue(object sender, DevExpress.XtraEditors.Controls.ConvertEditValueEventArgs e)
         {
             // Empty or whitespace text is parsed as null, so a cleared selection stores no value

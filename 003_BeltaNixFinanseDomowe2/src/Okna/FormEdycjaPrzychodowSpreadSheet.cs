@@ -229,7 +229,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
                     // run from the header row to the last record. With 3 records and fields in
                     // columns 1..4, indexWiersza ends at 5, giving B1:E4. With no records, one
                     // empty data row is included so the table still has a body.
-                    worksheet.Tables.Add(worksheet[$"{(daneDoEdycji.Count > 0 ? 2 : 1).NumerNaNazweKolumny()}1:{indexWiersza.NumerNaNazweKolumny()}{(daneDoEdycji.Count > 0 ? daneDoEdycji.Count + 1 : 2)}"], true).Style = workbook.TableStyles[BuiltInTableStyleId.TableStyleMedium16];
+                    worksheet.Tables.Add(worksheet[$"{Konwersje.NumerNaNazweKolumny(daneDoEdycji.Count > 0 ? 2 : 1)}1:{Konwersje.NumerNaNazweKolumny(indexWiersza)}{(daneDoEdycji.Count > 0 ? daneDoEdycji.Count + 1 : 2)}"], true).Style = workbook.TableStyles[BuiltInTableStyleId.TableStyleMedium16];
                 }
 
                 // With an empty password, the user can still format, sort and filter. Locked

@@ -11,6 +11,7 @@ using DralaVel.FinanseDomowe2;
 using DralaVel.FinanseDomowe2.BLL.Synchronizacja;
 using DralaVel.FinanseDomowe2.Interfejsy;
 using DralaVel.Okna;
+using DralaVel.Wspolne;
 
 namespace BeltaNix.FinanseDomowe2.Okna
 {

@@ -170,11 +170,11 @@ namespace BeltaNix.FinanseDomowe2.Okna
         {
             base.Text = t("Usuń kategorię wydatków");
             group_Zawartosc.Text = t("Potwierdź usunięcie wybranej kategorii");
-            labelControl1.Text = "{0}\n{1}".FormatString(t("Czy na pewno chcesz usunąć wybraną kategorię wydatków ?"), t("Operacja jest nieodwracalna."));
+            labelControl1.Text = string.Format("{0}\n{1}", t("Czy na pewno chcesz usunąć wybraną kategorię wydatków ?"), t("Operacja jest nieodwracalna."));
             labelControl2.Text = t("Poniższe dane powiązane są z usuwaną kategorią");
             labelControl3.Text = t("Dane powiązane z usuwaną kategorią");
             // The red markup needs AllowHtmlDraw, which the designer sets on this check box.
-            checkEditUsunDane.Text = "{0} <b><color=red>({1})</color></b>".FormatString(t("usuń"), t("niezalecane"));
+            checkEditUsunDane.Text = string.Format("{0} <b><color=red>({1})</color></b>", t("usuń"), t("niezalecane"));
             checkEditZmienWidocznoscKat.Text = t("pozostaw, ukryj kategorię");
             checkEditUsunZalaczniki.Text = t("Usuń pliki załączników do kosza");
             checkEditZamienKategorie.Text = t("pozostaw, zmień kategorię na");
@@ -189,7 +189,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
             historiaZlecenStalychXtraTabPage.Text = t("Historia zleceń stałych");
             ograniczeniaWydatkowXtraTabPage.Text = t("Ograniczenia wydatków");
 
-            treeListLookUpEditKategorie.Properties.NullText = "[{0}]".FormatString(t("wybierz kategorię wydatków"));
+            treeListLookUpEditKategorie.Properties.NullText = string.Format("[{0}]", t("wybierz kategorię wydatków"));
             treeListLookUpEditKategorie.Properties.TreeList.ParentFieldName = "DrzewoIdParent";
             treeListLookUpEditKategorie.Properties.TreeList.KeyFieldName = "DrzewoId";
             // The editor text is replaced in CustomDisplayText, so this member mainly drives the

@@ -240,13 +240,123 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
                 GridHitInfo info = przychodyGridView.CalcHitInfo(point);
                 // The grid's own popup handler fills the menu, so both ways of right-clicking show
                 // the same items.
-                przychodyUGridView_PopupMenuShowing(przychodyGridView, new DevExpress.XtraGrid.Views.Grid.PopupMenuShowingEventArgs(menu, info));
+                przychodyGridView_PopupMenuShowing(przychodyGridView, new DevExpress.XtraGrid.Views.Grid.PopupMenuShowingEventArgs(menu, info));
                 // An empty menu is not shown.
                 if (menu.Items.Count > 0)
                 {
                     menu.Show(point);
                 }
             }
+        }
+
+        /// <summary>
+        /// Builds the right-click menu for an income cell, as wydatkiGridView_PopupMenuShowing
+        /// does for expenses: the bulk actions depend on the clicked column and on the values the
+        /// clicked row already has; each changes only the data, then refreshes the grid and the
+        /// Next button state.
+        /// </summary>
+        private void przychodyGridView_PopupMenuShowing(object sender, DevExpress.XtraGrid.Views.Grid.PopupMenuShowingEventArgs e)
+        {
+            var view = sender as DevExpress.XtraGrid.Views.Grid.GridView;
+            if (view == null || e.Menu == null || e.HitInfo == null) return;
+            if (!e.HitInfo.InRowCell) return;
+            var wybranyWiersz = view.GetRow(e.HitInfo.RowHandle) as PrzychodImport;
+            if (wybranyWiersz == null) return;
+            var naKomorce = e.HitInfo.HitTest == GridHitTest.RowCell;
+
+            if (e.HitInfo.Column == gridColumnPrzychTytulPrzych || e.HitInfo.Column == gridColumnPrzychOpis)
+            {
+                if (wybranyWiersz.KategoriaPrzychodow == null) return;
+                dodajPozycjeMenu(e, view, t("Ustaw wybraną kategorię wszystkim przychodom bez kategorii"), naKomorce, () =>
+                {
+                    if (importPlik.Przychody != null)
+                        foreach (var p in importPlik.Przychody.Where(p => p.Importuj && p.KategoriaPrzychodow == null))
+                            p.KategoriaPrzychodow = wybranyWiersz.KategoriaPrzychodow;
+                });
+
+                // Offered only when the row carries a category name from the file: that name is
+                // the key for every matching operation, and this action overwrites their categories.
+                if (!string.IsNullOrEmpty(wybranyWiersz.NazwaKategorii))
+                    dodajPozycjeMenu(e, view, $"{t("Ustaw wszystkim operacjom")} '{wybranyWiersz.NazwaKategorii}' {t("kategorię")} '{wybranyWiersz.KategoriaPrzychodow.NazwaKategorii}'", naKomorce, () =>
+                    {
+                        if (importPlik.Przychody != null)
+                            foreach (var p in importPlik.Przychody.Where(importPlik.PlatnoscDoZaimportowaniaPasujeDo(wybranyWiersz)))
+                                p.KategoriaPrzychodow = wybranyWiersz.KategoriaPrzychodow;
+                    });
+
+                dodajPozycjeMenu(e, view, $"{t("Ustaw wszystkim operacjom które w nazwie kategorii zawierają podany tekst kategorię")} '{wybranyWiersz.KategoriaPrzychodow.NazwaKategorii}'", naKomorce, () =>
+                {
+                    if (importPlik.Przychody == null) return;
+                    var res = DralaVel.Okna.InputBox.Show(t("Nazwa kategorii"), t("Podaj nazwę kategorii"), wybranyWiersz.NazwaKategorii, true);
+                    if (res.DialogResult == DialogResult.OK && !string.IsNullOrEmpty(res.WpisanyTekst))
+                        foreach (var p in importPlik.Przychody.Where(p => p.Importuj && !string.IsNullOrEmpty(p.NazwaKategorii) &&
+                                                                         p.NazwaKategorii.ToLower().Contains(res.WpisanyTekst.ToLower())))
+                            p.KategoriaPrzychodow = wybranyWiersz.KategoriaPrzychodow;
+                });
+            }
+            else if (e.HitInfo.Column == gridColumnPrzychImportuj)
+            {
+                dodajPozycjeMenu(e, view, t("Pomiń wszystkie błędne"), naKomorce, () =>
+                {
+                    if (importPlik.Przychody != null)
+                        foreach (var p in importPlik.Przychody.Where(p => p.Importuj && (p.KategoriaPrzychodow == null || p.Oszczednosc == null || p.Osoba == null)))
+                            p.Importuj = false;
+                });
+                dodajPozycjeMenu(e, view, t("Pomiń wszystkie"), naKomorce, () =>
+                {
+                    if (importPlik.Przychody != null)
+                        foreach (var p in importPlik.Przychody.Where(p => p.Importuj))
+                            p.Importuj = false;
+                });
+                dodajPozycjeMenu(e, view, t("Wybierz wszystkie"), naKomorce, () =>
+                {
+                    if (importPlik.Przychody != null)
+                        foreach (var p in importPlik.Przychody.Where(p => !p.Importuj))
+                            p.Importuj = true;
+                });
+            }
+            else if (e.HitInfo.Column == gridColumnPrzychWplaconoNa)
+            {
+                if (wybranyWiersz.Oszczednosc == null) return;
+                dodajPozycjeMenu(e, view, t("Ustaw wybraną oszczędność wszystkim przychodom bez oszczędności"), naKomorce, () =>
+                {
+                    if (importPlik.Przychody != null)
+                        foreach (var p in importPlik.Przychody.Where(p => p.Importuj && p.Oszczednosc == null))
+                            p.Oszczednosc = wybranyWiersz.Oszczednosc;
+                });
+            }
+            else if (e.HitInfo.Column == gridColumnPrzychKto)
+            {
+                if (wybranyWiersz.Osoba == null) return;
+                dodajPozycjeMenu(e, view, t("Ustaw wybraną osobę wszystkim przychodom bez osób"), naKomorce, () =>
+                {
+                    if (importPlik.Przychody != null)
+                        foreach (var p in importPlik.Przychody.Where(p => p.Importuj && p.Osoba == null))
+                            p.Osoba = wybranyWiersz.Osoba;
+                });
+            }
+        }
+
+        /// <summary>
+        /// Adds one bulk action to the menu; after the action the grid is refreshed (the rows were
+        /// changed through the collection) and the Next button re-evaluated.
+        /// </summary>
+        private void dodajPozycjeMenu(DevExpress.XtraGrid.Views.Grid.PopupMenuShowingEventArgs e, DevExpress.XtraGrid.Views.Grid.GridView view, string tekst, bool naKomorce, Action akcja)
+        {
+            var pozycja = new DevExpress.Utils.Menu.DXMenuItem
+            {
+                BeginGroup = e.Menu.Items.Count > 0,
+                Caption = tekst,
+                Enabled = naKomorce,
+                Visible = naKomorce
+            };
+            pozycja.Click += (sen, ev) =>
+            {
+                akcja();
+                view.RefreshData();
+                odswiezAktywnoscPrzyciskuNEXT();
+            };
+            e.Menu.Items.Add(pozycja);
         }
 
         #endregion
