@@ -98,7 +98,7 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
                     {
                         // ToList takes a snapshot of the matching records before their Osoba is
                         // reassigned.
-                        foreach (WydatekImport wydatek in import.Wydatki.Where(w => w.OsobaId == osoba.Id).ToList())
+                        foreach (WydatekImport wydatek in import.Wydatki.Where(w => w.IdOsoba == osoba.IdOsoba).ToList())
                         {
                             wydatek.Osoba = osobaUzywana;
                         }
@@ -106,7 +106,7 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
 
                     if (import.Przychody != null)
                     {
-                        foreach (PrzychodImport przychod in import.Przychody.Where(p => p.OsobaId == osoba.Id).ToList())
+                        foreach (PrzychodImport przychod in import.Przychody.Where(p => p.IdOsoba == osoba.IdOsoba).ToList())
                         {
                             przychod.Osoba = osobaUzywana;
                         }
@@ -114,7 +114,7 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
 
                     if (import.HistoriaZlecenStalychWydatkow != null)
                     {
-                        foreach (HistoriaZlecenStalychWydatkowImport historiaZlecenie in import.HistoriaZlecenStalychWydatkow.Where(h => h.OsobaId == osoba.Id).ToList())
+                        foreach (HistoriaZlecenStalychWydatkowImport historiaZlecenie in import.HistoriaZlecenStalychWydatkow.Where(h => h.IdOsoba == osoba.IdOsoba).ToList())
                         {
                             historiaZlecenie.Osoba = osobaUzywana;
                         }
@@ -122,7 +122,7 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
 
                     if (import.HistoriaZlecenStalychPrzychodow != null)
                     {
-                        foreach (HistoriaZlecenStalychPrzychodowImport historiaZlecenie in import.HistoriaZlecenStalychPrzychodow.Where(h => h.OsobaId == osoba.Id).ToList())
+                        foreach (HistoriaZlecenStalychPrzychodowImport historiaZlecenie in import.HistoriaZlecenStalychPrzychodow.Where(h => h.IdOsoba == osoba.IdOsoba).ToList())
                         {
                             historiaZlecenie.Osoba = osobaUzywana;
                         }

@@ -38,34 +38,34 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
                     // kept free of duplicates while keeping first-seen order.
                     if ((s != null) && (!wybraneOszczednosci.Contains(s)))
                         wybraneOszczednosci.Add(s);
-                    // Records refer to their account by name, compared case-insensitively, so
-                    // "Konto" and "KONTO" resolve to the same savings account.
+                    // Records refer to their account by the id the import read from the file
+                    // (IdOszczednosc), the same id the imported account carries.
                     if (import.Wydatki != null)
-                        foreach (WydatekImport w in import.Wydatki.Where(f => string.Compare(f.OszczednoscNazwa, o.Nazwa, true) == 0).ToList())
+                        foreach (WydatekImport w in import.Wydatki.Where(f => f.IdOszczednosc == o.IdOszczednosc).ToList())
                             w.Oszczednosc = s;
                     if (import.Przychody != null)
-                        foreach (PrzychodImport w in import.Przychody.Where(f => string.Compare(f.OszczednoscNazwa, o.Nazwa, true) == 0).ToList())
+                        foreach (PrzychodImport w in import.Przychody.Where(f => f.IdOszczednosc == o.IdOszczednosc).ToList())
                             w.Oszczednosc = s;
                     if (import.ZleceniaStaleWydatkow != null)
-                        foreach (ZlecenieStaleWydatekImport w in import.ZleceniaStaleWydatkow.Where(f => string.Compare(f.OszczednoscNazwa, o.Nazwa, true) == 0).ToList())
+                        foreach (ZlecenieStaleWydatekImport w in import.ZleceniaStaleWydatkow.Where(f => f.IdOszczednosc == o.IdOszczednosc).ToList())
                             w.Oszczednosc = s;
                     if (import.ZleceniaStalePrzychodow != null)
-                        foreach (ZlecenieStalePrzychodImport w in import.ZleceniaStalePrzychodow.Where(f => string.Compare(f.OszczednoscNazwa, o.Nazwa, true) == 0).ToList())
+                        foreach (ZlecenieStalePrzychodImport w in import.ZleceniaStalePrzychodow.Where(f => f.IdOszczednosc == o.IdOszczednosc).ToList())
                             w.Oszczednosc = s;
                     if (import.HistoriaPrzelewowOszczednosci != null)
                     {
                         // A transfer has two ends, and each end is matched separately, so a
                         // transfer between two imported accounts gets both sides remapped.
-                        foreach (HistoriaPrzelewowOszczednosciImport w in import.HistoriaPrzelewowOszczednosci.Where(f => string.Compare(f.OszczednoscNazwaZ, o.Nazwa, true) == 0).ToList())
+                        foreach (HistoriaPrzelewowOszczednosciImport w in import.HistoriaPrzelewowOszczednosci.Where(f => f.IdOszczednoscZ == o.IdOszczednosc).ToList())
                             w.OszczednoscZ = s;
-                        foreach (HistoriaPrzelewowOszczednosciImport w in import.HistoriaPrzelewowOszczednosci.Where(f => string.Compare(f.OszczednoscNazwaNa, o.Nazwa, true) == 0).ToList())
+                        foreach (HistoriaPrzelewowOszczednosciImport w in import.HistoriaPrzelewowOszczednosci.Where(f => f.IdOszczednoscNa == o.IdOszczednosc).ToList())
                             w.OszczednoscNa = s;
                     }
                     if (import.HistoriaZlecenStalychWydatkow != null)
-                        foreach (HistoriaZlecenStalychWydatkowImport w in import.HistoriaZlecenStalychWydatkow.Where(f => string.Compare(f.OszczednoscNazwa, o.Nazwa, true) == 0).ToList())
+                        foreach (HistoriaZlecenStalychWydatkowImport w in import.HistoriaZlecenStalychWydatkow.Where(f => f.IdOszczednosc == o.IdOszczednosc).ToList())
                             w.Oszczednosc = s;
                     if (import.HistoriaZlecenStalychPrzychodow != null)
-                        foreach (HistoriaZlecenStalychPrzychodowImport w in import.HistoriaZlecenStalychPrzychodow.Where(f => string.Compare(f.OszczednoscNazwa, o.Nazwa, true) == 0).ToList())
+                        foreach (HistoriaZlecenStalychPrzychodowImport w in import.HistoriaZlecenStalychPrzychodow.Where(f => f.IdOszczednosc == o.IdOszczednosc).ToList())
                             w.Oszczednosc = s;
                 }
                 // Plans carry no account name, so they all get the first selected account, or null
@@ -82,7 +82,7 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
                 // selected ones, so the dropdowns in the other grids offer both the import targets
                 // and accounts already in the program.
                 if (os != null)
-                    foreach (vOszczednosc o in os.Where(f => f.Status != vOszczednosc.StatusOszczednosci.Założona))
+                    foreach (vOszczednosc o in os.Where(f => f.RodzajModyfikacji != RodzajModyfikacji.Dodano))
                         if (!wybraneOszczednosci.Contains(o))
                             wybraneOszczednosci.Add(o);
                 // All these lookups share one list instance, so a change to it shows up in every

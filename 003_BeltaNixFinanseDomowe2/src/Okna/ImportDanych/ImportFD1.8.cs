@@ -64,19 +64,19 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
 						katWydLista.Add(katWyd);
 
 					if (import.Wydatki != null)
-						foreach (WydatekImport o in import.Wydatki.Where(f => f.KategoriaWydatkowFD1 == kategoria.Identyfikator).ToList())
+						foreach (WydatekImport o in import.Wydatki.Where(f => f.IdKategoriaWydatkow == kategoria.IdKategoriaWydatkow).ToList())
 							o.KategoriaWydatkow = katWyd;
 
 					if (import.ZleceniaStaleWydatkow != null)
-						foreach (ZlecenieStaleWydatekImport o in import.ZleceniaStaleWydatkow.Where(f => f.KategoriaWydatkowFD1 == kategoria.Identyfikator).ToList())
+						foreach (ZlecenieStaleWydatekImport o in import.ZleceniaStaleWydatkow.Where(f => f.IdKategoriaWydatkow == kategoria.IdKategoriaWydatkow).ToList())
 							o.KategoriaWydatkow = katWyd;
 
 					if (import.PlanowaneWydatki != null)
-						foreach (PlanowanyWydatekImport o in import.PlanowaneWydatki.Where(f => f.KategoriaWydatkowFD1 == kategoria.Identyfikator).ToList())
+						foreach (PlanowanyWydatekImport o in import.PlanowaneWydatki.Where(f => f.IdKategoriaWydatkow == kategoria.IdKategoriaWydatkow).ToList())
 							o.KategoriaWydatkow = katWyd;
 
 					if (import.HistoriaZlecenStalychWydatkow != null)
-						foreach (HistoriaZlecenStalychWydatkowImport o in import.HistoriaZlecenStalychWydatkow.Where(f => f.KategoriaWydatkowFD1 == kategoria.Identyfikator).ToList())
+						foreach (HistoriaZlecenStalychWydatkowImport o in import.HistoriaZlecenStalychWydatkow.Where(f => f.IdKategoriaWydatkow == kategoria.IdKategoriaWydatkow).ToList())
 							o.KategoriaWydatkow = katWyd;
 				}
 
@@ -278,19 +278,19 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
 						katPrzychLista.Add(katPrzych);
 
 					if (import.Przychody != null)
-						foreach (PrzychodImport o in import.Przychody.Where(f => f.KategoriaPrzychodowFD1 == kategoria.Identyfikator).ToList())
+						foreach (PrzychodImport o in import.Przychody.Where(f => f.IdKategoriaPrzychodow == kategoria.IdKategoriaPrzychodow).ToList())
 							o.KategoriaPrzychodow = katPrzych;
 
 					if (import.ZleceniaStalePrzychodow != null)
-						foreach (ZlecenieStalePrzychodImport o in import.ZleceniaStalePrzychodow.Where(f => f.KategoriaPrzychodowFD1 == kategoria.Identyfikator).ToList())
+						foreach (ZlecenieStalePrzychodImport o in import.ZleceniaStalePrzychodow.Where(f => f.IdKategoriaPrzychodow == kategoria.IdKategoriaPrzychodow).ToList())
 							o.KategoriaPrzychodow = katPrzych;
 
 					if (import.PlanowanePrzychody != null)
-						foreach (PlanowanyPrzychodImport o in import.PlanowanePrzychody.Where(f => f.KategoriaPrzychodowFD1 == kategoria.Identyfikator).ToList())
+						foreach (PlanowanyPrzychodImport o in import.PlanowanePrzychody.Where(f => f.IdKategoriaPrzychodow == kategoria.IdKategoriaPrzychodow).ToList())
 							o.KategoriaPrzychodow = katPrzych;
 
 					if (import.HistoriaZlecenStalychPrzychodow != null)
-						foreach (HistoriaZlecenStalychPrzychodowImport o in import.HistoriaZlecenStalychPrzychodow.Where(f => f.KategoriaPrzychodowFD1 == kategoria.Identyfikator).ToList())
+						foreach (HistoriaZlecenStalychPrzychodowImport o in import.HistoriaZlecenStalychPrzychodow.Where(f => f.IdKategoriaPrzychodow == kategoria.IdKategoriaPrzychodow).ToList())
 							o.KategoriaPrzychodow = katPrzych;
 				}
 
