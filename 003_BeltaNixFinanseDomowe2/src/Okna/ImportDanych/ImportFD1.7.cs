@@ -41,7 +41,7 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
                         // Only references whose target is not imported are remapped. Once a
                         // reference points at an imported debt or is null, later passes leave it
                         // alone.
-                        foreach (WydatekImport w in import.Wydatki.Where(f => f.Oszczednosc != null && !f.Oszczednosc.Importuj && f.Oszczednosc.IdOszczednosc == dlug.IdOszczednosc).ToList())
+                        foreach (WydatekImport w in import.Wydatki.Where(f => f.Oszczednosc != null && (f.Oszczednosc as DlugImport)?.Importuj != true && f.Oszczednosc.IdOszczednosc == dlug.IdOszczednosc).ToList())
                         {
                             w.Oszczednosc = rDlug;
                         }
@@ -49,7 +49,7 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
 
                     if (import.Przychody != null)
                     {
-                        foreach (PrzychodImport p in import.Przychody.Where(f => f.Oszczednosc != null && !f.Oszczednosc.Importuj && f.Oszczednosc.IdOszczednosc == dlug.IdOszczednosc).ToList())
+                        foreach (PrzychodImport p in import.Przychody.Where(f => f.Oszczednosc != null && (f.Oszczednosc as DlugImport)?.Importuj != true && f.Oszczednosc.IdOszczednosc == dlug.IdOszczednosc).ToList())
                         {
                             p.Oszczednosc = rDlug;
                         }
@@ -57,7 +57,7 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
 
                     if (import.ZleceniaStaleWydatkow != null)
                     {
-                        foreach (ZlecenieStaleWydatekImport zw in import.ZleceniaStaleWydatkow.Where(f => f.Oszczednosc != null && !f.Oszczednosc.Importuj && f.Oszczednosc.IdOszczednosc == dlug.IdOszczednosc).ToList())
+                        foreach (ZlecenieStaleWydatekImport zw in import.ZleceniaStaleWydatkow.Where(f => f.Oszczednosc != null && (f.Oszczednosc as DlugImport)?.Importuj != true && f.Oszczednosc.IdOszczednosc == dlug.IdOszczednosc).ToList())
                         {
                             zw.Oszczednosc = rDlug;
                         }
@@ -65,7 +65,7 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
 
                     if (import.ZleceniaStalePrzychodow != null)
                     {
-                        foreach (ZlecenieStalePrzychodImport zp in import.ZleceniaStalePrzychodow.Where(f => f.Oszczednosc != null && !f.Oszczednosc.Importuj && f.Oszczednosc.IdOszczednosc == dlug.IdOszczednosc).ToList())
+                        foreach (ZlecenieStalePrzychodImport zp in import.ZleceniaStalePrzychodow.Where(f => f.Oszczednosc != null && (f.Oszczednosc as DlugImport)?.Importuj != true && f.Oszczednosc.IdOszczednosc == dlug.IdOszczednosc).ToList())
                         {
                             zp.Oszczednosc = rDlug;
                         }
@@ -73,11 +73,11 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
 
                     if (import.HistoriaPrzelewowOszczednosci != null)
                     {
-                        foreach (HistoriaPrzelewowOszczednosciImport hp in import.HistoriaPrzelewowOszczednosci.Where(f => f.OszczednoscZ != null && !f.OszczednoscZ.Importuj && f.OszczednoscZ.IdOszczednosc == dlug.IdOszczednosc).ToList())
+                        foreach (HistoriaPrzelewowOszczednosciImport hp in import.HistoriaPrzelewowOszczednosci.Where(f => f.OszczednoscZ != null && (f.OszczednoscZ as DlugImport)?.Importuj != true && f.OszczednoscZ.IdOszczednosc == dlug.IdOszczednosc).ToList())
                         {
                             hp.OszczednoscZ = rDlug;
                         }
-                        foreach (HistoriaPrzelewowOszczednosciImport hp in import.HistoriaPrzelewowOszczednosci.Where(f => f.OszczednoscNa != null && !f.OszczednoscNa.Importuj && f.OszczednoscNa.IdOszczednosc == dlug.IdOszczednosc).ToList())
+                        foreach (HistoriaPrzelewowOszczednosciImport hp in import.HistoriaPrzelewowOszczednosci.Where(f => f.OszczednoscNa != null && (f.OszczednoscNa as DlugImport)?.Importuj != true && f.OszczednoscNa.IdOszczednosc == dlug.IdOszczednosc).ToList())
                         {
                             hp.OszczednoscNa = rDlug;
                         }
@@ -85,7 +85,7 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
 
                     if (import.HistoriaZlecenStalychWydatkow != null)
                     {
-                        foreach (HistoriaZlecenStalychWydatkowImport hw in import.HistoriaZlecenStalychWydatkow.Where(f => f.Oszczednosc != null && !f.Oszczednosc.Importuj && f.Oszczednosc.IdOszczednosc == dlug.IdOszczednosc).ToList())
+                        foreach (HistoriaZlecenStalychWydatkowImport hw in import.HistoriaZlecenStalychWydatkow.Where(f => f.Oszczednosc != null && (f.Oszczednosc as DlugImport)?.Importuj != true && f.Oszczednosc.IdOszczednosc == dlug.IdOszczednosc).ToList())
                         {
                             hw.Oszczednosc = rDlug;
                         }
@@ -93,7 +93,7 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
 
                     if (import.HistoriaZlecenStalychPrzychodow != null)
                     {
-                        foreach (HistoriaZlecenStalychPrzychodowImport hp in import.HistoriaZlecenStalychPrzychodow.Where(f => f.Oszczednosc != null && !f.Oszczednosc.Importuj && f.Oszczednosc.IdOszczednosc == dlug.IdOszczednosc).ToList())
+                        foreach (HistoriaZlecenStalychPrzychodowImport hp in import.HistoriaZlecenStalychPrzychodow.Where(f => f.Oszczednosc != null && (f.Oszczednosc as DlugImport)?.Importuj != true && f.Oszczednosc.IdOszczednosc == dlug.IdOszczednosc).ToList())
                         {
                             hp.Oszczednosc = rDlug;
                         }
@@ -125,7 +125,7 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
 
                     if (import.Wydatki != null)
                     {
-                        foreach (WydatekImport w in import.Wydatki.Where(f => f.Dlug != null && !f.Dlug.Importuj && f.Dlug.IdDlug == dlug.IdDlug).ToList())
+                        foreach (WydatekImport w in import.Wydatki.Where(f => f.Dlug != null && (f.Dlug as DlugImport)?.Importuj != true && f.Dlug.IdDlug == dlug.IdDlug).ToList())
                         {
                             w.Dlug = rDlug;
                         }
@@ -136,7 +136,7 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
                 BindingList<vDlug> bl = repositoryItemLookUpEditDlugZastap.DataSource as BindingList<vDlug>;
                 if (bl != null)
                 {
-                    foreach (vDlug d in bl.Where(f => f.Enabled))
+                    foreach (vDlug d in bl.Where(f => (f as DlugImport)?.Enabled != false))
                     {
                         if (!injectToLookUp.Contains(d)) injectToLookUp.Add(d);
                     }

@@ -81,11 +81,11 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
 				}
 
 				BindingList<KategoriaWydatkow> dataSourceDrzewaKatWyd = repositoryItemTreeListLookUpEditDrzewoKatWyd.DataSource as BindingList<KategoriaWydatkow>;
-				// Categories marked Skasowano whose parent is not also Skasowano are added to the
-				// lists, so the top deleted node of each branch stays selectable. For example, a
+				// Categories marked Usunieto whose parent in the tree (the node DrzewoIdParent names) is
+				// not also Usunieto are added to the lists, so the top deleted node of each branch stays selectable. For example, a
 				// deleted child under a deleted parent is left out, while a deleted root is kept.
 				if (dataSourceDrzewaKatWyd != null)
-					foreach (KategoriaWydatkow f in dataSourceDrzewaKatWyd.Where(f => f.RodzajModyfikacji == RodzajModyfikacji.Usunieto && (f.KategoriaWydatkowNadrzedna == null || f.KategoriaWydatkowNadrzedna.RodzajModyfikacji != RodzajModyfikacji.Usunieto)))
+					foreach (KategoriaWydatkow f in dataSourceDrzewaKatWyd.Where(f => f.RodzajModyfikacji == RodzajModyfikacji.Usunieto && dataSourceDrzewaKatWyd.FirstOrDefault(p => p.DrzewoId == f.DrzewoIdParent)?.RodzajModyfikacji != RodzajModyfikacji.Usunieto))
 						if (!katWydLista.Contains(f))
 							katWydLista.Add(f);
 
@@ -297,7 +297,7 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
 				BindingList<KategoriaPrzychodow> dataSourceDrzewaKatPrzych = repositoryItemTreeListLookUpEditDrzewoKatPrzych.DataSource as BindingList<KategoriaPrzychodow>;
 				// Keeps only the top deleted node of each deleted branch, as for expenses.
 				if (dataSourceDrzewaKatPrzych != null)
-					foreach (KategoriaPrzychodow f in dataSourceDrzewaKatPrzych.Where(f => f.RodzajModyfikacji == RodzajModyfikacji.Usunieto && (f.KategoriaPrzychodowNadrzedna == null || f.KategoriaPrzychodowNadrzedna.RodzajModyfikacji != RodzajModyfikacji.Usunieto)))
+					foreach (KategoriaPrzychodow f in dataSourceDrzewaKatPrzych.Where(f => f.RodzajModyfikacji == RodzajModyfikacji.Usunieto && dataSourceDrzewaKatPrzych.FirstOrDefault(p => p.DrzewoId == f.DrzewoIdParent)?.RodzajModyfikacji != RodzajModyfikacji.Usunieto))
 						if (!katPrzychLista.Contains(f))
 							katPrzychLista.Add(f);
 
