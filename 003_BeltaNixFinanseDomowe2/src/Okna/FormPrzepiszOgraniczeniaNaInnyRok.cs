@@ -152,7 +152,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
 
             // The error shows as Critical while the years are equal. Passing None clears it once
             // they differ.
-            errorProvider.SetError(dateEditRokDocelowy, t("Nie można przepisać ograniczeń na ten sam rok"), Rok == RokDocelowy ? DXErrorProvider.ErrorType.Critical : DXErrorProvider.ErrorType.None);
+            errorProvider.SetError(dateEditRokDocelowy, t("Nie można przepisać ograniczeń na ten sam rok"), Rok == RokDocelowy ? DevExpress.XtraEditors.DXErrorProvider.ErrorType.Critical : DevExpress.XtraEditors.DXErrorProvider.ErrorType.None);
         }
         /// <summary>
         /// Opis poprawności roku docelowego na inny rok

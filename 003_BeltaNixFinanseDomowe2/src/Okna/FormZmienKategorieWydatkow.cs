@@ -96,7 +96,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
 
             errorProvider.SetError(treeListLookUpEditKategorie,
                 t("Wybierz kategorię wydatków"),
-                treeListLookUpEditKategorie.EditValue == null ? DXErrorProvider.ErrorType.Critical : DXErrorProvider.ErrorType.None);
+                treeListLookUpEditKategorie.EditValue == null ? DevExpress.XtraEditors.DXErrorProvider.ErrorType.Critical : DevExpress.XtraEditors.DXErrorProvider.ErrorType.None);
 
             // This runs after the "choose a category" error so that, on the same control, the "no
             // categories" message replaces it whenever the list is null or empty.
@@ -104,7 +104,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
             {
                 errorProvider.SetError(treeListLookUpEditKategorie,
                     t("Brak kategorii wydatków. Dodaj kategorię."),
-                    DXErrorProvider.ErrorType.Critical);
+                    DevExpress.XtraEditors.DXErrorProvider.ErrorType.Critical);
             }
         }
 
