@@ -31,20 +31,20 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki
 
             ImageSize = new System.Drawing.Size(10, 10);
             Images.Clear();
-            Images.Add(Resources.add_10x10, HistoriaOperacjiHelper.IkonaDlaTypyHistoriiOperacji(TypHistoriiOperacji.DodanieOszczednosci));
-            Images.Add(Resources.minus_10x10, HistoriaOperacjiHelper.IkonaDlaTypyHistoriiOperacji(TypHistoriiOperacji.OdjecieOszczednosci));
-            Images.Add(Resources.delete_10x10, HistoriaOperacjiHelper.IkonaDlaTypyHistoriiOperacji(TypHistoriiOperacji.UsuniecieOszczednosci));
-            Images.Add(Resources.edytuj10, HistoriaOperacjiHelper.IkonaDlaTypyHistoriiOperacji(TypHistoriiOperacji.EdycjaOszczednosci));
-            Images.Add(Resources.przelew_z_10x10, HistoriaOperacjiHelper.IkonaDlaTypyHistoriiOperacji(TypHistoriiOperacji.PrzelewZ));
-            Images.Add(Resources.przelew_na_10x10, HistoriaOperacjiHelper.IkonaDlaTypyHistoriiOperacji(TypHistoriiOperacji.PrzelewNa));
+            Images.Add(Resources.add_10x10, HistoriaOperacjiHelper.IkonaDlaTypyHistoriiOperacji(TypHistoriiOperacji.DodaniePrzychodu));
+            Images.Add(Resources.minus_10x10, HistoriaOperacjiHelper.IkonaDlaTypyHistoriiOperacji(TypHistoriiOperacji.DodanieWydatku));
+            Images.Add(Resources.delete_10x10, HistoriaOperacjiHelper.IkonaDlaTypyHistoriiOperacji(TypHistoriiOperacji.UsuniecieWydatku));
+            Images.Add(Resources.edytuj10, HistoriaOperacjiHelper.IkonaDlaTypyHistoriiOperacji(TypHistoriiOperacji.EdycjaWydatku));
+            Images.Add(Resources.przelew_z_10x10, HistoriaOperacjiHelper.IkonaDlaTypyHistoriiOperacji(TypHistoriiOperacji.PrzelewZOszczednosci));
+            Images.Add(Resources.przelew_na_10x10, HistoriaOperacjiHelper.IkonaDlaTypyHistoriiOperacji(TypHistoriiOperacji.PrzelewNaOszczednosc));
             Images.Add(Resources.lokata_dodaj_10x10, HistoriaOperacjiHelper.IkonaDlaTypyHistoriiOperacji(TypHistoriiOperacji.DodanieLokaty));
             Images.Add(Resources.lokata_usun_10x10, HistoriaOperacjiHelper.IkonaDlaTypyHistoriiOperacji(TypHistoriiOperacji.UsuniecieLokaty));
-            Images.Add(Resources.plus_minus_10x10, HistoriaOperacjiHelper.IkonaDlaTypyHistoriiOperacji(TypHistoriiOperacji.OtwarcieLokaty));
-            Images.Add(Resources.plus_minus_10x10, HistoriaOperacjiHelper.IkonaDlaTypyHistoriiOperacji(TypHistoriiOperacji.ZakonczenieLokaty));
+            Images.Add(Resources.plus_minus_10x10, HistoriaOperacjiHelper.IkonaDlaTypyHistoriiOperacji(TypHistoriiOperacji.KorektaOszczednosci));
+            Images.Add(Resources.plus_minus_10x10, HistoriaOperacjiHelper.IkonaDlaTypyHistoriiOperacji(TypHistoriiOperacji.KorektaDlugu));
             Images.Add(Resources.wierzytelnosci_dodaj_10x10, HistoriaOperacjiHelper.IkonaDlaTypyHistoriiOperacji(TypHistoriiOperacji.DodanieWierzytelnosci));
             Images.Add(Resources.wierzytelnosci_usun_10x10, HistoriaOperacjiHelper.IkonaDlaTypyHistoriiOperacji(TypHistoriiOperacji.UsuniecieWierzytelnosci));
-            Images.Add(Resources.wierzytelnosci_zakoncz_10x10, HistoriaOperacjiHelper.IkonaDlaTypyHistoriiOperacji(TypHistoriiOperacji.ZakonczenieWierzytelnosci));
-            Images.Add(Resources.import_10x10, HistoriaOperacjiHelper.IkonaDlaTypyHistoriiOperacji(TypHistoriiOperacji.Import));
+            Images.Add(Resources.wierzytelnosci_zakoncz_10x10, HistoriaOperacjiHelper.IkonaDlaTypyHistoriiOperacji(TypHistoriiOperacji.ZwrotWierzytelnosci));
+            Images.Add(Resources.import_10x10, HistoriaOperacjiHelper.IkonaDlaTypyHistoriiOperacji(TypHistoriiOperacji.ImportDanych));
             Images.Add(Resources.aktywo_10x10, HistoriaOperacjiHelper.IkonaDlaTypyHistoriiOperacji(TypHistoriiOperacji.DodanieAktywa));
         }
 

@@ -277,91 +277,92 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Kosz
 
             switch (kosz.TypEncji)
             {
-                case TypEncji.Plan:
+                case TypEncji.PlanowanyWydatek:
                     return string.Format(kosz.OpisEncji, kosz.TypEncjiString, t("Kategoria"), t("Kwota"));
-                case TypEncji.Zaplanowane:
+                case TypEncji.PlanowanyPrzychod:
                     return string.Format(kosz.OpisEncji, kosz.TypEncjiString, t("Kategoria"), t("Kwota"));
                 case TypEncji.Wydatek:
                     return string.Format(kosz.OpisEncji, kosz.TypEncjiString, t("Kategoria"), t("Kwota"));
-                case TypEncji.Dochod:
+                case TypEncji.Przychod:
                     return string.Format(kosz.OpisEncji, kosz.TypEncjiString, t("Kategoria"), t("Kwota"));
-                case TypEncji.Konto:
+                case TypEncji.ZlecenieStalePrzelewow:
                     return string.Format(kosz.OpisEncji, kosz.TypEncjiString);
                 case TypEncji.Lokata:
                     return string.Format(kosz.OpisEncji, kosz.TypEncjiString);
-                case TypEncji.Kredyt:
+                case TypEncji.Dlug:
                     return string.Format(kosz.OpisEncji, kosz.TypEncjiString);
-                case TypEncji.Pozyczka:
+                case TypEncji.ZlecenieStaleNadplata:
                     return string.Format(kosz.OpisEncji, kosz.TypEncjiString);
-                case TypEncji.Karta:
+                case TypEncji.ZlecenieStaleWydatkow:
                     return string.Format(kosz.OpisEncji, kosz.TypEncjiString);
-                case TypEncji.Przelew:
+                case TypEncji.HistoriaPrzelewowOszczednosci:
                     return string.Format(kosz.OpisEncji, t("Przelew z"), t("na"), t("Kwota"));
-                case TypEncji.OperacjaLokata:
+                case TypEncji.HistoriaZlecenStalychPrzelewowOszczednosci:
                     return string.Format(kosz.OpisEncji, t("Przelew z"), t("na"), t("Kwota"));
-                case TypEncji.Zadluzenie:
+                case TypEncji.KorektaOszczednosci:
                     return string.Format(kosz.OpisEncji, t("Korekta oszczędności"), t("Wielkość korekty"));
                 case TypEncji.Oszczednosc:
-                case TypEncji.KorektaDlugu:
+                case TypEncji.ZlecenieStalePrzychodow:
                     return string.Format(kosz.OpisEncji, kosz.TypEncjiString);
-                case TypEncji.CelOszczednosci:
-                case TypEncji.CelOsobisty:
+                case TypEncji.HarmonogramLokaty:
+                case TypEncji.GrupaOsob:
                     return string.Format(kosz.OpisEncji, kosz.TypEncjiString);
-                case TypEncji.PrzypomnienieOZaplaceniu:
+                case TypEncji.Notatka:
                     return string.Format(kosz.OpisEncji, kosz.TypEncjiString);
-                case TypEncji.Samochod:
-                case TypEncji.Formularz:
-                case TypEncji.BazaProduktow:
+                case TypEncji.Pojazd:
+                case TypEncji.Aktywo:
+                case TypEncji.NieruchomoscInwentarz:
                 case TypEncji.Nieruchomosc:
                     return string.Format(kosz.OpisEncji, kosz.TypEncjiString);
-                case TypEncji.TankowaniePrywatne:
-                case TypEncji.TankowanieFirmowe:
+                case TypEncji.PojazdTankowanie:
+                case TypEncji.Paragon:
                     return string.Format(kosz.OpisEncji, kosz.TypEncjiString);
                 case TypEncji.Osoba:
                     return string.Format(kosz.OpisEncji, kosz.TypEncjiString);
-                case TypEncji.TankowanieIndywidualne:
+                case TypEncji.HistoriaZlecenStalychWydatkow:
                     return string.Format(kosz.OpisEncji, kosz.TypEncjiString);
-                case TypEncji.TankowanieParkingowe:
+                case TypEncji.HistoriaZlecenStalychPrzychodow:
                     return string.Format(kosz.OpisEncji, kosz.TypEncjiString);
                 case TypEncji.Wierzytelnosc:
                     return string.Format(kosz.OpisEncji, t("Wierzytelność dla"), t("Kwota pożyczona"));
-                case TypEncji.SplataWierzytelnosci:
+                case TypEncji.WierzytelnoscHistoriaSplaty:
                     return string.Format(kosz.OpisEncji, t("Spłata wierzytelności dla"), t("Kwota zwrócona"));
                 case TypEncji.OgraniczenieWydatku:
                     return string.Format(kosz.OpisEncji, t("Ograniczenie wydatku dla kategorii"), t("Okres rozliczeniowy"), t("Kwota ograniczenia"));
-                case TypEncji.Budzet:
+                case TypEncji.SzacowanyPrzychod:
                     return string.Format(kosz.OpisEncji, kosz.TypEncjiString, t("Okres rozliczeniowy"), t("Kwota"));
-                case TypEncji.Remont:
+                case TypEncji.MiejscePrzychodu:
                     return string.Format(kosz.OpisEncji, kosz.TypEncjiString);
-                case TypEncji.Naprawa:
+                case TypEncji.PojazdSerwis:
                     return string.Format(kosz.OpisEncji, kosz.TypEncjiString, t("Opis naprawy"), t("Miejsce naprawy"));
-                case TypEncji.Ubezpieczenie:
+                case TypEncji.PojazdUbezpieczenie:
                     return string.Format(kosz.OpisEncji, kosz.TypEncjiString, t("Ubezpieczyciel"), t("Numer polisy"));
-                case TypEncji.Przeglad:
+                case TypEncji.MiejsceWydatku:
                     return string.Format(kosz.OpisEncji, kosz.TypEncjiString);
-                case TypEncji.PrzegladTechniczny:
+                case TypEncji.PojazdPrzeglad:
                     return string.Format(kosz.OpisEncji, kosz.TypEncjiString, t("Miejsce przegladu"), t("Opis przeglądu"));
-                case TypEncji.GaraziowaniePrywatne:
+                case TypEncji.Wydarzenie:
                     return string.Format(kosz.OpisEncji, kosz.TypEncjiString, t("Opis"));
-                case TypEncji.Geolokacja:
+                case TypEncji.GrupaKategoriaPrzychodow:
                     return string.Format(kosz.OpisEncji, kosz.TypEncjiString);
-                case TypEncji.Rata:
+                case TypEncji.KategoriaPrzychodow:
                     return string.Format(kosz.OpisEncji, kosz.TypEncjiString);
-                case TypEncji.Obrazek:
+                case TypEncji.Dokument:
                     return string.Format(kosz.OpisEncji, kosz.TypEncjiString);
-                case TypEncji.Ubezpieczenie_NNW:
+                case TypEncji.NieruchomoscUbezpieczenie:
                     return string.Format(kosz.OpisEncji, kosz.TypEncjiString, t("Ubezpieczyciel"), t("Numer polisy"));
-                case TypEncji.KorektaGaraziowania:
+                case TypEncji.NieruchomoscRemont:
                     return string.Format(kosz.OpisEncji, kosz.TypEncjiString, t("Opis remontu"), t("Wykonawca"));
-                case TypEncji.OdczytLicznika:
+                case TypEncji.NieruchomoscOdczytLicznika:
                     return string.Format(kosz.OpisEncji, t("Odczyt licznika"), t("Odczyt"));
-                case TypEncji.KalendarzZdarzen:
+                case TypEncji.MojaDowolnaAnaliza:
                     return string.Format(kosz.OpisEncji, kosz.TypEncjiString);
-                case TypEncji.CechaWaluty:
+                case TypEncji.KategoriaWydatkow:
+                case TypEncji.GrupaKategoriaWydatkow:
                     return string.Format(kosz.OpisEncji, kosz.TypEncjiString);
-                case TypEncji.ImportOperacjiZPliku:
+                case TypEncji.HistoriaImportu:
                     return string.Format(kosz.OpisEncji, t("Historia importu z dnia"));
-                case TypEncji.TransferHistorii:
+                case TypEncji.HistoriaOperacji:
                     {
                         // OpisEncji is expected as "name|number"; with exactly two parts the
                         // second is parsed as a TypHistoriiOperacji code. Any other part count

@@ -90,7 +90,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Nieruchomosci
                                                                  {
                                                                      okno.PrzekazDoAnalizy(
                                                                          Analizator.WydatkiNaOkres(waluta),
-                                                                         RodzajDanychDoAnalizy.Wydatki,
+                                                                         RodzajDanychDoAnalizy.Wszystkie,
                                                                          zwrocTypyAnalizyDlaNieruchomosci(
                                                                              WybranaNieruchomosc));
 
@@ -225,7 +225,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Nieruchomosci
             // filter, unlike the per-currency menu entries.
             using (var okno = new FormAnalizy(this, dane))
             {
-                okno.PrzekazDoAnalizy(Analizator.WydatkiNaOkres(null), RodzajDanychDoAnalizy.Wydatki,
+                okno.PrzekazDoAnalizy(Analizator.WydatkiNaOkres(null), RodzajDanychDoAnalizy.Wszystkie,
                     zwrocTypyAnalizyDlaNieruchomosci(WybranaNieruchomosc));
                 okno.ShowDialog(FindForm());
                 wznowPowiadomienia();
@@ -247,9 +247,9 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Nieruchomosci
         {
             var zwrot = new List<TypAnalizy>
             {
-                TypAnalizy.NawykPostepowaniaWOkresachWPlatnosciach,
-                TypAnalizy.KalendarzWydatkowWOkresachWPlatnosciach,
-                TypAnalizy.Budzet
+                TypAnalizy.Wydatek,
+                TypAnalizy.WydatekDlaOgraniczenPoPodkategorii,
+                TypAnalizy.WydatekDlaOgraniczenPoKategorii
             };
             // A null property, or a property without settings, gets only the three general
             // analyses.
@@ -257,35 +257,35 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Nieruchomosci
             {
                 if (nieruchomosc.UstawieniaNieruchomosci.PosiadaLicznikPadu)
                 {
-                    zwrot.Add(TypAnalizy.PadPrzegladStanLicznikow);
-                    zwrot.Add(TypAnalizy.PadPrzegladZuzycia);
-                    zwrot.Add(TypAnalizy.PadPrzegladKosztow);
+                    zwrot.Add(TypAnalizy.LicznikPradu_RozniceOdczytow);
+                    zwrot.Add(TypAnalizy.LicznikPradu_Zuzycie);
+                    zwrot.Add(TypAnalizy.LicznikPradu_ZuzycieKwotowo);
                     if (nieruchomosc.UstawieniaNieruchomosci.LicznikPraduMaStrefy)
                     {
-                        zwrot.Add(TypAnalizy.PadLicznikPraduPorownanieStref);
-                        zwrot.Add(TypAnalizy.PadLicznikPraduPorownanieStrefCalosc);
+                        zwrot.Add(TypAnalizy.LicznikPraduStrefy_Zuzycie);
+                        zwrot.Add(TypAnalizy.LicznikPraduStrefy_ZuzycieKwotowo);
                     }
                 }
 
                 if (nieruchomosc.UstawieniaNieruchomosci.PosiadaLicznikWody)
                 {
-                    zwrot.Add(TypAnalizy.WodaPrzegladStanLicznikow);
-                    zwrot.Add(TypAnalizy.WodaPrzegladZuzycia);
-                    zwrot.Add(TypAnalizy.WodaPrzegladKosztow);
+                    zwrot.Add(TypAnalizy.LicznikWody_RozniceOdczytow);
+                    zwrot.Add(TypAnalizy.LicznikWody_Zuzycie);
+                    zwrot.Add(TypAnalizy.LicznikWody_ZuzycieKwotowo);
                 }
 
                 if (nieruchomosc.UstawieniaNieruchomosci.PosiadaLicznikGazu)
                 {
-                    zwrot.Add(TypAnalizy.GazPrzegladStanLicznikow);
-                    zwrot.Add(TypAnalizy.GazPrzegladZuzycia);
-                    zwrot.Add(TypAnalizy.GazPrzegladKosztow);
+                    zwrot.Add(TypAnalizy.LicznikGazu_RozniceOdczytow);
+                    zwrot.Add(TypAnalizy.LicznikGazu_Zuzycie);
+                    zwrot.Add(TypAnalizy.LicznikGazu_ZuzycieKwotowo);
                 }
 
                 if (nieruchomosc.UstawieniaNieruchomosci.PosiadaLicznikCiepla)
                 {
-                    zwrot.Add(TypAnalizy.CieploPrzegladStanLicznikow);
-                    zwrot.Add(TypAnalizy.CieploPrzegladZuzycia);
-                    zwrot.Add(TypAnalizy.CieploPrzegladKosztow);
+                    zwrot.Add(TypAnalizy.LicznikCiepla_RozniceOdczytow);
+                    zwrot.Add(TypAnalizy.LicznikCiepla_Zuzycie);
+                    zwrot.Add(TypAnalizy.LicznikCiepla_ZuzycieKwotowo);
                 }
             }
 

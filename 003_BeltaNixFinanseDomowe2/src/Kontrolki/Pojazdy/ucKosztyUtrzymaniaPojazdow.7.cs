@@ -279,7 +279,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Pojazdy
                                     this.zatrzymajPowiadomienia();
                                     using (var form = new FormAnalizy(this, this.dane))
                                     {
-                                        form.PrzekazDoAnalizy(Analizator.WydatkiNaOkres(waluta), RodzajDanychDoAnalizy.Zestawy, TypAnalizy.WszystkieWydatkiPrzychody, TypAnalizy.WydatkiPodsumowanieOkresy14, TypAnalizy.WydatkiPodsumowanieNaPodstawieZakresow);
+                                        form.PrzekazDoAnalizy(Analizator.WydatkiNaOkres(waluta), RodzajDanychDoAnalizy.Wszystkie, TypAnalizy.WydatekVsPrzychod, TypAnalizy.WydatekVsPrzychod_SredniaNaOkres, TypAnalizy.WydatekVsPrzychod_Roznice);
                                         form.ShowDialog(this.FindForm());
                                         this.wznowPowiadomienia();
                                     }

@@ -120,7 +120,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Pojazdy
 			zatrzymajPowiadomienia();
 			using (FormAnalizy f = new FormAnalizy(this, dane))
 			{
-				f.PrzekazDoAnalizy(Analizator.WydatkiNaOkres(), RodzajDanychDoAnalizy.KosztyUtrzymaniaPojazdow, TypAnalizy.Ogolna, TypAnalizy.Trendy, TypAnalizy.RozkladWszystkichKategorii);
+				f.PrzekazDoAnalizy(Analizator.WydatkiNaOkres(), RodzajDanychDoAnalizy.Wszystkie, TypAnalizy.Wydatek, TypAnalizy.WydatekDlaOgraniczenPoPodkategorii, TypAnalizy.WydatekDlaOgraniczenPoKategorii);
 				f.ShowDialog(this.FindForm());
 				wznowPowiadomienia();
 			}

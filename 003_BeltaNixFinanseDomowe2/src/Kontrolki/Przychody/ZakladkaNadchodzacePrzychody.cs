@@ -240,11 +240,11 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Przychody
                     przychodyDoWykreslenia.AddRange(_nadchodzacePrzychody.NadchodzacePlatnosci.Where(w => w.DataDodania.Date >= e.Date.Date && w.DataDodania.Date <= dataMax));
                 }
 
-                // Cells are coloured only in the advanced version of the program. Even then, a
-                // cell is coloured only if at least one of its payments is recurring.
+                // Cells are coloured only in the advanced version of the program, when they
+                // hold an upcoming income.
                 if (przychodyDoWykreslenia.Count > 0 && ProgramJestWWersjiZaawansowanej())
                 {
-                    if (przychodyDoWykreslenia.Any(a => a.RodzajPlatnosci == RodzajPlatnosci.NadchodzacaCykliczna))
+                    if (przychodyDoWykreslenia.Any(a => a.RodzajPlatnosci == RodzajPlatnosci.Przychod))
                     {
                         e.Style.BackColor = Color.FromArgb(127, 191, 127);
                         e.Style.ForeColor = Color.Black;

@@ -23,6 +23,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.RaportyNaPulpit
     using DralaVel.FinanseDomowe2.Helpery;
     using DralaVel.FinanseDomowe2.DAL.Encje;
     using DralaVel.FinanseDomowe2.Interfejsy;
+    using DralaVel.Okna.ObslugaXtraGrida;
 
     /// <summary>
     /// OSzczędności - kontrolka UI do prezentowania danych o oszczędnościach.

@@ -79,18 +79,18 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Terminarz
             if (Program.Ustawienia.ManagerModulow[ModulPlikowy.ZleceniaStaleWydatkow] && ZalogowanyUzytkownik.UstawieniaProgramu.PokazujZleceniaStaleWydatkowWTerminarzu)
                 listaZasobow.Add(zasobTerminarzaZWydatkow);
             
-            var zasobTerminarzaZFinansowychPlanowTygodniowych = new ZasobTerminarza(RodzajWydarzenia.ZakonczonyTydzien,
-				t(RodzajWydarzenia.ZakonczonyTydzien.GetEnumDescription()));
-            var zasobTerminarzaZFinansowychPlanowMiesiecznych = new ZasobTerminarza(RodzajWydarzenia.ZakonczonyMiesiac,
-				t(RodzajWydarzenia.ZakonczonyMiesiac.GetEnumDescription()));
-            var zasobTerminarzaZFinansowychPlanowRocznych = new ZasobTerminarza(RodzajWydarzenia.ZakonczonyRok,
-				t(RodzajWydarzenia.ZakonczonyRok.GetEnumDescription()));
-            var zasobTerminarzaZFinansowychPlanowTygodniowychPrzychod = new ZasobTerminarza(RodzajWydarzenia.ZakonczonyTydzienPrzychod,
-				t(RodzajWydarzenia.ZakonczonyTydzienPrzychod.GetEnumDescription()));
-            var zasobTerminarzaZFinansowychPlanowMiesiecznychPrzychod = new ZasobTerminarza(RodzajWydarzenia.ZakonczonyMiesiacPrzychod,
-				t(RodzajWydarzenia.ZakonczonyMiesiacPrzychod.GetEnumDescription()));
-            var zasobTerminarzaZFinansowychPlanowRocznychPrzychod = new ZasobTerminarza(RodzajWydarzenia.ZakonczonyRokPrzychod,
-				t(RodzajWydarzenia.ZakonczonyRokPrzychod.GetEnumDescription()));
+            var zasobTerminarzaZFinansowychPlanowTygodniowych = new ZasobTerminarza(RodzajWydarzenia.PlanowanyWydatek,
+				t(RodzajWydarzenia.PlanowanyWydatek.GetEnumDescription()));
+            var zasobTerminarzaZFinansowychPlanowMiesiecznych = new ZasobTerminarza(RodzajWydarzenia.PlanowanyWydatek,
+				t(RodzajWydarzenia.PlanowanyWydatek.GetEnumDescription()));
+            var zasobTerminarzaZFinansowychPlanowRocznych = new ZasobTerminarza(RodzajWydarzenia.PlanowanyWydatek,
+				t(RodzajWydarzenia.PlanowanyWydatek.GetEnumDescription()));
+            var zasobTerminarzaZFinansowychPlanowTygodniowychPrzychod = new ZasobTerminarza(RodzajWydarzenia.PlanowanyPrzychod,
+				t(RodzajWydarzenia.PlanowanyPrzychod.GetEnumDescription()));
+            var zasobTerminarzaZFinansowychPlanowMiesiecznychPrzychod = new ZasobTerminarza(RodzajWydarzenia.PlanowanyPrzychod,
+				t(RodzajWydarzenia.PlanowanyPrzychod.GetEnumDescription()));
+            var zasobTerminarzaZFinansowychPlanowRocznychPrzychod = new ZasobTerminarza(RodzajWydarzenia.PlanowanyPrzychod,
+				t(RodzajWydarzenia.PlanowanyPrzychod.GetEnumDescription()));
             // Plan period ends depend only on the module, with no per-user setting. All six kinds,
             // expense and income for week, month and year, appear or disappear together.
             if ((Program.Ustawienia.ManagerModulow[ModulPlikowy.RealizacjaBudzetu]))

@@ -22,10 +22,10 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Terminarz {
                     // When "my events" is checked, only orders that belong to the logged-in person
                     // are shown.
                     if (!chkEditMojeWydarzenia.Checked || zlecenie.IdOsoba == ZalogowanyUzytkownik.IdOsoba) {
-                        // The two billing-period frequencies cannot be expressed as a plain
+                        // The billing-period day and the every-N-days frequencies cannot be expressed as a plain
                         // calendar recurrence. Every other frequency is mapped to a DevExpress
                         // RecurrenceInfo.
-                        if (zlecenie.Czestotliwosc != Czestotliwosc.OkreslonyDzienOkresuRozliczeniowego && zlecenie.Czestotliwosc != Czestotliwosc.RazWMiesiacuOkresieRozliczeniowym) {
+                        if (zlecenie.Czestotliwosc != Czestotliwosc.OkreslonyDzienOkresuRozliczeniowego && zlecenie.Czestotliwosc != Czestotliwosc.CoOkreslonaLiczbeDni) {
                             var wydarzenie = vWydarzenie.Inicjuj(WydarzeniaSchedulera, zlecenie);
                             if (zlecenie.ZlecenieWykonywaneCyklicznie) {
                                 wydarzenie.RecurrenceInfo = _UzupelnijDaneOCyklicznosci(zlecenie, wydarzenie);
@@ -39,7 +39,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Terminarz {
                             if (cyklicznosc != null)
                                 Cyklicznosc.Add(cyklicznosc);
                         } else {
-                            // Both billing-period frequencies need a day within the period.
+                            // Both need the period day (for every-N-days it is the number of days).
                             // Without one, the order adds nothing to the calendar.
                             if (zlecenie.DzienOkresuRozliczeniowego != null) {
                                 if (zlecenie.Czestotliwosc == Czestotliwosc.OkreslonyDzienOkresuRozliczeniowego) {
@@ -112,7 +112,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Terminarz {
                                     Cyklicznosc.Add(DralaVel.FinanseDomowe2.DAL.Encje.Cyklicznosc.Inicjuj(zlecenie));
 
 
-                                } else if (zlecenie.Czestotliwosc == Czestotliwosc.RazWMiesiacuOkresieRozliczeniowym) {
+                                } else if (zlecenie.Czestotliwosc == Czestotliwosc.CoOkreslonaLiczbeDni) {
                                     var wydarzenie = vWydarzenie.Inicjuj(WydarzeniaSchedulera, zlecenie);
                                     if (zlecenie.ZlecenieWykonywaneCyklicznie) {
                                         wydarzenie.RecurrenceInfo = _UzupelnijDaneOCyklicznosci(zlecenie, wydarzenie);
@@ -196,7 +196,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Terminarz {
                         // month of the start date.
                         recurrence.Month = recurrence.Start.Month;
                         break;
-                    case Czestotliwosc.RazWMiesiacuOkresieRozliczeniowym:
+                    case Czestotliwosc.CoOkreslonaLiczbeDni:
                         recurrence.Type = RecurrenceType.Daily;
                         // Here the period day becomes a daily interval. Day 3, for example, means
                         // an event every 3 days. When no day is set, the interval is every day.
@@ -380,10 +380,10 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Terminarz {
                             // whole group.
                             if (!chkEditMojeWydarzenia.Checked || przeglad.IdOsoba == ZalogowanyUzytkownik.IdOsoba) {
                                 var obiekt = vWydarzenie.Inicjuj(WydarzeniaSchedulera, przeglad);
-                                obiekt.Description = $"{przeglad.NazwaPojazdu}\n{t(RodzajWydarzenia.ZbliajacyKoniecPojazdu.GetEnumDescription())}";
+                                obiekt.Description = $"{przeglad.NazwaPojazdu}\n{t(RodzajWydarzenia.KoniecPrzegladuPojazdu.GetEnumDescription())}";
                                 // The subject keeps the text set by Inicjuj and adds the
                                 // event-kind description in lower case.
-                                obiekt.Subject = $"{obiekt.Subject} - {t(RodzajWydarzenia.ZbliajacyKoniecPojazdu.GetEnumDescription()).ToLower()}";
+                                obiekt.Subject = $"{obiekt.Subject} - {t(RodzajWydarzenia.KoniecPrzegladuPojazdu.GetEnumDescription()).ToLower()}";
                                 Wydarzenia.Add(obiekt);
                                 // Inspection and service events have no recurrence, so they are
                                 // not added to Cyklicznosc.

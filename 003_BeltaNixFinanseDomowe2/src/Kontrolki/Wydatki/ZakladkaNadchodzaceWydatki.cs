@@ -238,11 +238,11 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Wydatki
 
                 if (planyNaDzienDodatnie.Count > 0)
                 {
-                    // Highlighting appears only in the advanced edition and only when at least one
-                    // payment in the span is a plan.
+                    // Highlighting appears only in the advanced edition, for a span holding an
+                    // upcoming expense.
                     if (ProgramJestWWersjiZaawansowanej())
                     {
-                        if (planyNaDzienDodatnie.Any(a => a.RodzajPlatnosci == RodzajPlatnosci.Plan))
+                        if (planyNaDzienDodatnie.Any(a => a.RodzajPlatnosci == RodzajPlatnosci.Wydatek))
                         {
                             e.Style.BackColor = Color.FromArgb(255, 153, 153);
                             e.Style.ForeColor = Color.Black;

@@ -143,7 +143,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Zestawienia
                 // against the TypOperacjiStr column.
                 foreach (TypHistoriiOperacji item in Enum.GetValues(typeof(TypHistoriiOperacji)))
                 {
-                    string ikona = item.IkonaDlaTypyHistoriiOperacji();
+                    string ikona = HistoriaOperacjiHelper.IkonaDlaTypyHistoriiOperacji(item);
                     int indexIkony = imageCollection10x10.Images.IndexOf(imageCollection10x10.Images[ikona]);
                     repositoryItemImageComboBoxHistoriaOperacjiTypOperacji.Items.Add(new ImageComboBoxItem(t(item.GetEnumDescription()), item.ToString(), indexIkony));
                 }
