@@ -75,7 +75,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki
 								rootNode2.StateImageIndex = -1;
 
 							#region Szukamy kategorii
-							var idGrupaKat = G.PobierzIDGrupy();
+							var idGrupaKat = BazowaGrupa.PobierzIDGrupy(G);
 							// Only KategoriaWydatkow and KategoriaPrzychodow are supported. Any
 							// other K throws NotImplementedException.
 							if (typeof(K) == typeof(KategoriaWydatkow))
@@ -192,7 +192,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki
 			foreach (TreeListNode node in treeListKatPokaz.Nodes)
 			{
 				if (node.Tag != null && node.Tag is G)
-					if ((node.Tag as G).PobierzIDGrupy() == idGrupa)
+					if (BazowaGrupa.PobierzIDGrupy(node.Tag as G) == idGrupa)
 					{
 						treeListKatPokaz.SetFocusedNode(node);
 						if (kolumnaDoZaznaczenia != null)
@@ -207,7 +207,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki
 					foreach (TreeListNode node2 in node.Nodes)
 					{
 						if (node2.Tag != null && node2.Tag is G)
-							if ((node2.Tag as G).PobierzIDGrupy() == idGrupa)
+							if (BazowaGrupa.PobierzIDGrupy(node2.Tag as G) == idGrupa)
 							{
 								treeListKatPokaz.SetFocusedNode(node2);
 								if (kolumnaDoZaznaczenia != null)
@@ -230,7 +230,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki
 			foreach (TreeListNode node in treeListKatPokaz.Nodes)
 			{
 				if (node.Tag != null && node.Tag is K)
-					if ((node.Tag as K).PobierzIDKategorii() == idKategoria)
+					if (BazowaKategoria.PobierzIDKategorii(node.Tag as K) == idKategoria)
 					{
 						treeListKatPokaz.SetFocusedNode(node);
 						if (kolumnaDoZaznaczenia != null)
@@ -245,7 +245,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki
 					foreach (TreeListNode node2 in node.Nodes)
 					{
 						if (node2.Tag != null && node2.Tag is K)
-							if ((node2.Tag as K).PobierzIDKategorii() == idKategoria)
+							if (BazowaKategoria.PobierzIDKategorii(node2.Tag as K) == idKategoria)
 							{
 								treeListKatPokaz.SetFocusedNode(node2);
 								if (kolumnaDoZaznaczenia != null)
@@ -297,7 +297,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki
 						{
 							var G = node.Tag as G;
 
-							if (G.PobierzIDGrupy() != idZmienionegoObiektu && idZmienionegoObiektu != -1)
+							if (BazowaGrupa.PobierzIDGrupy(G) != idZmienionegoObiektu && idZmienionegoObiektu != -1)
 							{
 								continue;
 							}
@@ -315,8 +315,8 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki
 							if (node.Tag is K)
 						{
 							var K = node.Tag as K;
-							var idKat = K.PobierzIDKategorii();
-							var idGrupyNoda = K.PobierzIDGrupyDlaKategorii();
+							var idKat = BazowaKategoria.PobierzIDKategorii(K);
+							var idGrupyNoda = BazowaKategoria.PobierzIDGrupyDlaKategorii(K);
 
 							if (idKat != idZmienionegoObiektu && idZmienionegoObiektu != -1)
 							{
@@ -353,14 +353,14 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki
 						if (node.HasChildren)
 						{
 							// A root node with children is treated as a group.
-							var idGrupaNoda = (node.Tag as G).PobierzIDGrupy();
+							var idGrupaNoda = BazowaGrupa.PobierzIDGrupy(node.Tag as G);
 							var nodyWGrupie = node.Nodes.Cast<TreeListNode>().Where(w => w.Tag != null).ToList();
 							//Mamy podnody
 							foreach (var nodChildren in nodyWGrupie)
 							{
 								var K = nodChildren.Tag as K;
-								var idKat = K.PobierzIDKategorii();
-								var idGrupyNoda = K.PobierzIDGrupyDlaKategorii();
+								var idKat = BazowaKategoria.PobierzIDKategorii(K);
+								var idGrupyNoda = BazowaKategoria.PobierzIDGrupyDlaKategorii(K);
 
 								if (idKat != idZmienionegoObiektu && idZmienionegoObiektu != -1)
 								{
@@ -472,7 +472,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki
 						string.Format("{0}\n{1}", t("Czy na pewno chcesz usunąć wybraną kategorię i wszystkie jej podkategorie ?"), t("Operacja jest nieodwracalna.")), t("UWAGA !!!"),
 						MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
 					{
-						var idGrupa = G.PobierzIDGrupy();
+						var idGrupa = BazowaGrupa.PobierzIDGrupy(G);
 						//Lista podkategorii danej grupy
 						var lista = pobierzKategorieZGrupy(idGrupa, true);
 						try
@@ -529,7 +529,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki
 						var G = treeListKatPokaz.FocusedNode.Tag as G;
 						G.DataModyfikacji = DateTime.UtcNow;
 						G.Widocznosc = widocznosc;
-						var idGrupy = G.PobierzIDGrupy();
+						var idGrupy = BazowaGrupa.PobierzIDGrupy(G);
 						// Hiding a group also hides its categories, and the tree is rebuilt to
 						// show that.
 						if (!widocznosc)
@@ -561,7 +561,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki
 								var Grp = G.Tag as G;
 								Grp.DataModyfikacji = DateTime.UtcNow;
 								Grp.Widocznosc = widocznosc;
-								var idGrupy = Grp.PobierzIDGrupy();
+								var idGrupy = BazowaGrupa.PobierzIDGrupy(Grp);
 								var Kategoria = pobierzKategorieZGrupy(idGrupy, true).Single(w => w.IdTakiejSamejGrupy.HasValue && w.IdTakiejSamejGrupy.Value == idGrupy);
 								Kategoria.DataModyfikacji = DateTime.UtcNow;
 								Kategoria.Widocznosc = widocznosc;

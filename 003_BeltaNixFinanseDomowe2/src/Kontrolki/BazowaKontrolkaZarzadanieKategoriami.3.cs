@@ -218,7 +218,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki
                             }
                             // Only the changed group's part of the tree is updated here. Unlike
                             // the methods above, no full OdswiezDrzewoKategorii runs at the end.
-                            AktualizujDrzewoKategorii(id, change: true);
+                            AktualizujDrzewoKategorii(id, odswiezTylkoGrupy: true);
                         }
                     }
                 }
@@ -612,7 +612,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki
                     // Every group has exactly one default category whose IdTakiejSamejGrupy equals
                     // the group's ID, and its visibility follows the group. Single throws if there
                     // is none or more than one.
-                    K ka = pobierzKategorieZGrupy(idGrupy, domyslne: true)
+                    K ka = pobierzKategorieZGrupy(idGrupy, pobierajRowniezUsuniete: true)
                         .Single((w) => (w.IdTakiejSamejGrupy.HasValue) && (w.IdTakiejSamejGrupy.Value == idGrupy));
                     ka.DataModyfikacji = DateTime.UtcNow;
                     ka.Widocznosc = ce.Checked;

@@ -23,7 +23,6 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki
     using DralaVel.Wspolne.OperacjeNaPlikach;
     using DralaVel.FinanseDomowe2.DAL.BazaDanych;
     using DralaVel.FinanseDomowe2.DAL.Encje.KlasyBazowe;
-    using DralaVel.Wspolne.Interfejsy;
 
     public abstract partial class BazowaKontrolkaZarzadanieKategoriami<G, K>
         : BazowaKontrolkaZTlumaczem
@@ -387,76 +386,16 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki
             public TreeList tl;
             public void dodajKategorieKlik(object a, EventArgs b)
             {
-                // dodaj kategorię 
-                TreeListNode tln1 = this.tl.FocusedNode;
-                TreeListNode tln;
-                if (tln1 != null)
-                {
-                    // The group is searched from the focused node's grandparent. A root node is
-                    // used itself. A group's child yields the root level (null), so the category
-                    // is added without a group.
-                    tln = tln1.ParentNode; // bazuję na rodzicu
-                    if (tln != null)
-                    {
-                        tln = tln.ParentNode;
-                    }
-                    else
-                    {
-                        tln = tln1;
-                    }
-                }
-                else
-                {
-                    tln = tln1;
-                }
-
-                G grupa = tln?.Tag as G;
-                // Fallback: when the node found is not a group, its parent is tried.
-                if (grupa == null && tln?.ParentNode != null && tln.ParentNode.Tag != null && tln.ParentNode.Tag is G) // kategoria 
-                {
-                    grupa = tln.ParentNode.Tag as G;
-                }
-
-                this.kontrolka.dodajKategorie(grupa, false);
+                // dodaj kategorię (the top level of the tree holds the groups)
+                this.kontrolka.DodajGrupe();
             }
             public void dodajPodkategorieKlik(object a, EventArgs b)
             {
-                // dodaj podkategorię
-                TreeListNode tln1 = this.tl.FocusedNode;
-                if (tln1 != null)
+                // dodaj podkategorię; DodajKategorie preselects the focused group, or the group
+                // of the focused subcategory
+                if (this.tl.FocusedNode != null)
                 {
-                    K kategoria = tln1.Tag as K;
-                    // A focused category that has a group adds the new subcategory to that same
-                    // group.
-                    if (kategoria != null && kategoria.IdTakiejSamejGrupy != null)
-                    {
-                        // wybrana kategoria - dodaj do grupy nowej kategorii
-                        G grupa = this.kontrolka.pobierzGrupeDlaKategorii(kategoria);
-                        if (grupa != null)
-                        {
-                            this.kontrolka.dodajKategorie(grupa, true);
-                        }
-                    }
-                    else
-                    {
-                        TreeListNode tln = tln1.ParentNode; // bazuję na rodzicu
-                        if (tln != null)
-                        {
-                            tln = tln.ParentNode;
-                        }
-                        else // bazuje wierzchołku
-                        {
-                            tln = tln1;
-                        }
-
-                        G grupa = tln?.Tag as G;
-                        if (grupa == null && tln?.ParentNode != null && tln.ParentNode.Tag != null && tln.ParentNode.Tag is G) // kategoria 
-                        {
-                            grupa = tln.ParentNode.Tag as G;
-                        }
-
-                        this.kontrolka.dodajKategorie(grupa, true);
-                    }
+                    this.kontrolka.DodajKategorie();
                 }
             }
             public void zamienNaPodkategorieKlik(object a, EventArgs b)
@@ -468,37 +407,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki
                     G grupa = tln.Tag as G;
                     if (grupa != null)
                     {
-                        K kategoria = new K();
-
-                        // The group name may contain '/'. The first non-blank segment becomes the
-                        // category name. If every segment is blank, the first segment is used.
-                        String[] ss = grupa.NazwaGrupy.Split('/');
-
-                        var kolor = Color.Empty;
-                        // The default control background colour and black are not copied, so the
-                        // category gets an empty colour instead.
-                        if (!SystemColors.ControlLightLight.Equals(grupa.Kolor) && !Color.Black.Equals(grupa.Kolor))
-                        {
-                            kolor = grupa.Kolor;
-                        }
-
-                        kategoria.NazwaKategorii = ss.FirstOrDefault(w => !String.IsNullOrWhiteSpace(w)) ?? ss[0];
-                        kategoria.Kolor = kolor;
-                        kategoria.IkonaBinarnie = grupa.IkonaBinarnie;
-                        kategoria.Widoczny = grupa.Widoczny;
-                        kategoria.Skrot = grupa.Skrot;
-
-                        // The tree and the database are changed in this order: the group leaves
-                        // the tree, the category is added, then the database delete and insert are
-                        // saved in one call.
-                        this.kontrolka.usunGrupe(grupa, false);
-
-                        this.kontrolka.dodajPodkategorie(kategoria);
-
-                        this.kontrolka.BazaDanych.UsunielementBazyDanych((IBazaEncji)grupa);
-                        this.kontrolka.BazaDanych.DodajElementDoBazyDanych((IBazaEncji)kategoria);
-
-                        this.kontrolka.BazaDanych.ZapiszZmianyWBazieDanych();
+                        this.kontrolka.zamienGrupeNaKategorie(grupa);
 
                         this.kontrolka.odswiezWageKategoriom();
                     }
@@ -508,35 +417,9 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki
             {
                 // Zamień na grupę
                 TreeListNode tln = this.tl.FocusedNode;
-                if (tln != null)
+                if (tln != null && tln.Tag is K)
                 {
-                    var kategoria = tln.Tag as K;
-                    G rodzicGrupa = null;
-                    // The parent is read before the category is removed from the tree, because the
-                    // removal clears FocusedNode's context.
-                    if (this.tl.FocusedNode.ParentNode != null && this.tl.FocusedNode.ParentNode.Tag is G)
-                    {
-                        rodzicGrupa = this.tl.FocusedNode.ParentNode.Tag as G;
-                    }
-                    this.kontrolka.usunKategorie(kategoria);
-                    this.kontrolka.BazaDanych.UsunielementBazyDanych((IBazaEncji)kategoria);
-
-                    // The shortcut, when set, becomes the group name, and falls back to the
-                    // category name. The new group takes the parent group's IdTakiejSamejGrupy.
-                    G grupa = new G
-                    {
-                        NazwaGrupy = kategoria.Skrot ?? kategoria.NazwaKategorii,
-                        Kolor = kategoria.Kolor,
-                        IkonaBinarnie = kategoria.IkonaBinarnie,
-                        Widoczny = kategoria.Widoczny,
-                        Skrot = kategoria.Skrot,
-                        IdTakiejSamejGrupy = rodzicGrupa?.IdTakiejSamejGrupy
-                    };
-
-                    this.kontrolka.dodajGrupe(grupa, true);
-                    this.kontrolka.BazaDanych.DodajElementDoBazyDanych((IBazaEncji)grupa);
-
-                    this.kontrolka.BazaDanych.ZapiszZmianyWBazieDanych();
+                    this.kontrolka.zamienKategorieNaGrupe(tln.Tag as K);
 
                     this.kontrolka.odswiezWageKategoriom();
                 }
@@ -544,40 +427,40 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki
             public void sortujKategorieRosnacoKlik(object a, EventArgs b)
             {
                 // sortowanie do A->Z
-                this.kontrolka.sortujKategorieWTreeListWedlugNazwy(true);
+                this.kontrolka.sortujGrupyAZ(false);
 
                 this.kontrolka.odswiezWageKategoriom();
             }
             public void sortujKategorieMalejacoKlik(object a, EventArgs b)
             {
                 // sortowanie do Z->A
-                this.kontrolka.sortujKategorieWTreeListWedlugNazwy(false);
+                this.kontrolka.sortujGrupyAZ(true);
 
                 this.kontrolka.odswiezWageKategoriom();
             }
             public void sortujPodkategorieRosnacoKlik(object a, EventArgs b)
             {
                 // sortowanie podkategorii do A->Z
-                this.kontrolka.sortujPodkategorieWTreeListWedlugNazwy(true);
+                this.kontrolka.sortujKategorieAZ(false);
 
                 this.kontrolka.odswiezWageKategoriom();
             }
             public void sortujPodkategorieMalejacoKlik(object a, EventArgs b)
             {
                 // sortowanie podkategorii do Z->A
-                this.kontrolka.sortujPodkategorieWTreeListWedlugNazwy(false);
+                this.kontrolka.sortujKategorieAZ(true);
 
                 this.kontrolka.odswiezWageKategoriom();
             }
             public void rozwinCaloscKlik(object a, EventArgs b)
             {
                 // rozwin całość
-                this.kontrolka.rozwinCalosc();
+                this.kontrolka.Rozwin();
             }
             public void zwinCaloscKlik(object a, EventArgs b)
             {
                 // zwin całość
-                this.kontrolka.zwinCalosc();
+                this.kontrolka.Zwin();
             }
         }
         private void treeListKatPokaz_PopupMenuShowing(object sender, PopupMenuShowingEventArgs e)

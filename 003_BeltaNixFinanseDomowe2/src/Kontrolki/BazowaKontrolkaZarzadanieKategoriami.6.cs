@@ -34,14 +34,14 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki
       // Tag is cast with "as", so a focused category node passes null here rather than throwing. A
       // focused node must exist, because FocusedNode is dereferenced directly. The
       // zamienKategorieNaGrupe handler does the same with K.
-      zamienGrupeNaKategorie(tl.FocusedNode.Tag as G); 
+      zamienGrupeNaKategorie(treeListKatPokaz.FocusedNode.Tag as G); 
     }
 
     /// <summary>
     /// Metoda wywoływana po kliknięciu w pozycję kontekstowego paska - służy do 
     /// zamiany zaznaczonej Kategorii na Grupę
     /// </summary>
-    void tsmiZamienKategorieNaGrupe_Click(object sen, EventArgs ev) { zamienKategorieNaGrupe(tl.FocusedNode.Tag as K); }
+    void tsmiZamienKategorieNaGrupe_Click(object sen, EventArgs ev) { zamienKategorieNaGrupe(treeListKatPokaz.FocusedNode.Tag as K); }
 		/// <summary>
 		/// Metoda wywoływana po kliknięciu w pozycję kontekstowego paska narzędzi - 
 		/// dokonuje sortowania grup alfabetycznie aż do Z
@@ -76,13 +76,13 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki
 		/// Metoda wywoływana po kliknięciu w pozycję kontekstowego paska narzędzi - 
 		/// rozwija wszystkie węzły
 		/// </summary>
-		void tsmiRozwinWszystkie_Click(object sen, EventArgs ev) { tl.ExpandAll();
+		void tsmiRozwinWszystkie_Click(object sen, EventArgs ev) { treeListKatPokaz.ExpandAll();
 		}
 		/// <summary>
 		/// Metoda wywoływana po kliknięciu w pozycję kontekstowego paska narzędzi - 
 		/// zwija wszystkie węzły
 		/// </summary>
-		void tsmiZwinWszystkie_Click(object sen, EventArgs ev) { tl.CollapseAll();
+		void tsmiZwinWszystkie_Click(object sen, EventArgs ev) { treeListKatPokaz.CollapseAll();
 		}
 
 

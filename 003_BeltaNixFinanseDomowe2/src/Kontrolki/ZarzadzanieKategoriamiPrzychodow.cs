@@ -63,7 +63,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki {
                     // The group is written to the database before the lookup below, because the
                     // filter uses the group's id.
                     GrupaKategoriaPrzychodow grupa = GrupaKategoriaPrzychodow.UtworzInstancje(okno, ZalogowanyUzytkownik.IdGrupaOsob);
-                    BazaDanych.InsertGrupaKategoriaPrzychodow(grupa, insertListaStringow: true);
+                    BazaDanych.InsertGrupaKategoriaPrzychodow(grupa, utworzAutomatycznieKategoriePowiazanaZGrupa: true);
                     // Only the first category found for the new group is taken.
                     KategoriaPrzychodow nowaKategoria = BazaDanych.PobierzKategoriePrzychodow($"IdGrupaKategoriaPrzychodow={grupa.IdGrupaKategoriaPrzychodow}").FirstOrDefault();
 

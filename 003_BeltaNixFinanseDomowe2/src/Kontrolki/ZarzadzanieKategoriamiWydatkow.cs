@@ -65,7 +65,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki {
                     // The group is written to the database before the lookup below, because the
                     // filter uses the group's id.
                     GrupaKategoriaWydatkow grupa = GrupaKategoriaWydatkow.UtworzInstancje(okno, ZalogowanyUzytkownik.IdGrupaOsob);
-                    BazaDanych.InsertGrupaKategoriaWydatkow(grupa, insertListaStringow : true);
+                    BazaDanych.InsertGrupaKategoriaWydatkow(grupa, utworzAutomatycznieKategoriePowiazanaZGrupa : true);
                     // Only the first category found for the new group is taken.
                     KategoriaWydatkow nowaKategoria = BazaDanych.PobierzKategorieWydatkow($"IdGrupaKategoriaWydatkow={grupa.IdGrupaKategoriaWydatkow}").FirstOrDefault();
 
