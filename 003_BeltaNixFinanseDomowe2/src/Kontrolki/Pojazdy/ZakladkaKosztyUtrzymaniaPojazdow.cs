@@ -18,7 +18,6 @@ using DralaVel.FinanseDomowe2.DAL.Encje;
 using DralaVel.FinanseDomowe2.EventArgsDlaEncji;
 using DralaVel.FinanseDomowe2.Interfejsy;
 using DralaVel.FinanseDomowe2.MVP.Views;
-using DralaVel.FinanseDomowe2.Tlumaczenia;
 using DralaVel.Okna;
 using DralaVel.Okna.ObslugaXtraGrida;
 using DralaVel.Wspolne;
@@ -132,7 +131,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Pojazdy
                 // returns null.
                 var ustawienia = XMLSerializer.Deserializuj<UstawieniaKontrolkiKosztyUtrzymaniaPojazdow>(_dane?.ZalogowanyUzytkownik?.UstawieniaProgramu?.UstawieniaKontrolkiKosztyPojazdow);
                 // Once the grid exists, its live column set takes precedence over the saved one.
-                return kosztUtrzymaniaPojazdow?.KolumnyGridaTankowania ?? ustawienia?.UstawieniaGridaZTankowaniami?.KolumnyZUstawien();
+                return kosztUtrzymaniaPojazdow?.KolumnyGridaTankowania ?? (ustawienia?.UstawieniaGridaZTankowaniami == null ? null : XtraGridViewExts.KolumnyZUstawien(ustawienia.UstawieniaGridaZTankowaniami));
             }
         }
 

@@ -26,16 +26,15 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Pojazdy
         {
             // Incomes are picked by type out of the mixed payment collection, so any other payment
             // kind in it is left out. Grid filters play no part here.
-            return platnosciWyswietlane.Where(w => w is vPrzychod).Select(s => s as vPrzychod).WybierzDoAnaliz();
+            return PrzychodyHelper.WybierzDoAnaliz(platnosciWyswietlane.Where(w => w is vPrzychod).Select(s => s as vPrzychod));
         }
         public List<vPrzychod> ZwrocPrzychodyWyswietlane()
         {
             // Only rows the grid currently shows are used. Handles are checked before GetRow, and
             // a row whose object is not a vPrzychod is dropped by the type test.
-            return gridViewPlatnosci.PobierzUchwytyWyswietlanychWierszy()
+            return PrzychodyHelper.WybierzDoAnaliz(gridViewPlatnosci.PobierzUchwytyWyswietlanychWierszy()
                     .Where(w => gridViewPlatnosci.IsValidRowHandle(w) && gridViewPlatnosci.GetRow(w) is vPrzychod)
-                    .Select(w => gridViewPlatnosci.GetRow(w) as vPrzychod)
-                    .WybierzDoAnaliz();
+                    .Select(w => gridViewPlatnosci.GetRow(w) as vPrzychod));
         }
         public List<vPrzychod> ZwrocPrzychodyWybrane()
         {
@@ -48,7 +47,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Pojazdy
         {
             // Only savings marked to show in the savings table reach the analysis. The == true
             // comparison also drops a null flag if that property is nullable.
-            return dane.Oszczednosci.Where(w => w.PokazujWTabeliOszczednosci == true).WybierzDoAnaliz(false).ToList();
+            return OszczednosciHelper.WybierzDoAnaliz(dane.Oszczednosci.Where(w => w.PokazujWTabeliOszczednosci == true), false).ToList();
         }
         public List<vOszczednosc> ZwrocOszczednosciWyswietlane()
         {
@@ -64,7 +63,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Pojazdy
         public List<vDlug> ZwrocDlugiWszystkie()
         {
             // Debts are not shown in any grid here, so all three debt lists are the same.
-            return dane.vDlugi.WybierzDoAnaliz();
+            return DlugiHelper.WybierzDoAnaliz(dane.vDlugi);
         }
         public List<vDlug> ZwrocDlugiWyswietlane()
         {

@@ -671,7 +671,6 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Pojazdy
             this.gridColumnPojazdUbezpieczenieKwota.SortMode = DevExpress.XtraGrid.ColumnSortMode.Custom;
             this.gridColumnPojazdUbezpieczenieKwota.Visible = true;
             this.gridColumnPojazdUbezpieczenieKwota.VisibleIndex = 6;
-            this.InitializeComponentPart2();
             this.InitializeComponentPart3();
             this.InitializeComponentPart4();
             this.InitializeComponentPart5();

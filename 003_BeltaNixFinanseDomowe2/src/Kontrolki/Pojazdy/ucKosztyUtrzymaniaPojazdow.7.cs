@@ -194,7 +194,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Pojazdy
 
             foreach (var platnosc in availablePlatnosci)
             {
-                this.imageCollectionPlatnosci.Images.Add(this.PobierzObrazekDlaRodzajuPlatnosci(platnosc), platnosc.ToString());
+                this.imageCollectionPlatnosci.Images.Add(PobierzObrazekDlaRodzajuPlatnosci(platnosc), platnosc.ToString());
                 // The image index is the last one added, which keeps each combo item paired with
                 // the image added for it on the line above.
                 this.rodzajPlatnosciRepositoryItemImageComboBox.Items.Add(platnosc.GetEnumDescription(), platnosc, this.imageCollectionPlatnosci.Images.Count - 1);

@@ -401,7 +401,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Przychody
             {
                 // If the settings string cannot be deserialised into an object, the null check
                 // below falls back to defaults.
-                this.ustawieniaKontrolki = ustawieniaKontrolki.Deserializuj<UstawieniaKontrolki>();
+                this.ustawieniaKontrolki = XMLSerializer.Deserializuj<UstawieniaKontrolki>(ustawieniaKontrolki);
             }
             else this.ustawieniaKontrolki = null;
 
@@ -424,11 +424,11 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Przychody
         /// </summary>
         private string zwrocUstawieniaKontrolki()
         {
-            return new UstawieniaKontrolki()
+            return XMLSerializer.Serializuj(new UstawieniaKontrolki()
             {
                 Szerokosc = splitContainerControl?.SplitterPosition,
                 UstawieniaGrida = KontrolkaZGridem?.UstawieniaGrida ?? ustawieniaKontrolki.UstawieniaGrida //if KontrolkaZGridem == null, use previous ustawienia.
-            }.Serializuj();
+            });
         }
         
         #endregion

@@ -374,7 +374,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Terminarz {
                     // Inspections are grouped per vehicle, so each vehicle gets at most one event,
                     // based on its latest inspection.
                     foreach (var gr in kolekcjaPrzegladowPojazdow.Where(w => w.InformujGdyKoniec).GroupBy(g => g.IdPojazd).ToList()) {
-                        var przeglad = gr.OstatniPrzeglad();
+                        var przeglad = PojazdyHelper.OstatniPrzeglad(gr);
                         if (przeglad != null) {
                             // The ownership filter is applied to the chosen inspection, not to the
                             // whole group.

@@ -38,7 +38,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Terminarz
                 {
                     foreach (IGrouping<int, vPojazdUbezpieczenie> grupaPrzegladowPojazdu in kolekcjaUbezpieczenPojazdow.Where(w => w.InformujGdyKoniec).GroupBy(g => g.IdPojazd).ToList())
                     {
-                        vPojazdUbezpieczenie ostatniePrzeglad = grupaPrzegladowPojazdu.OstatnieUbezpieczenie();
+                        vPojazdUbezpieczenie ostatniePrzeglad = PojazdyHelper.OstatnieUbezpieczenie(grupaPrzegladowPojazdu);
                         // The group may yield no entry, and then that vehicle gets no reminder.
                         if (ostatniePrzeglad != null)
                         {
@@ -73,7 +73,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Terminarz
                 {
                     foreach (var grupaRemontowNieruchomosci in kolekcjaUbezpieczenNieruchomosci.Where(w => w.InformujGdyKoniec).GroupBy(g => g.IdNieruchomosc).ToList())
                     {
-                        vNieruchomoscUbezpieczenie ostatnieUbezpieczenie = grupaRemontowNieruchomosci.OstatnieUbezpieczenie();
+                        vNieruchomoscUbezpieczenie ostatnieUbezpieczenie = NieruchomosciHelper.OstatnieUbezpieczenie(grupaRemontowNieruchomosci);
                         if (ostatnieUbezpieczenie != null)
                         {
                             if (!chkEditMojeWydarzenia.Checked || ostatnieUbezpieczenie.IdOsoba == ZalogowanyUzytkownik.IdOsoba)
