@@ -241,7 +241,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki
             var podzial = ustawienieProgramu?.GrupowaniePrzychodow ?? PodzialWyswietlanychDanych.Brak;
             // The active tab's value is treated as a period name only when income is grouped by
             // months. For any other grouping a null period hides the comparison bar.
-            odswiezKontrolkiDoPokazaniaProcentuZakladanychPrzychodow(podzial is PodzialWyswietlanychDanych.Miesiace ? aktywnaZakladkaZPrzychodami as string : null);
+            odswiezKontrolkiDoPokazaniaProcentuZakladanychPrzychodow(podzial is PodzialWyswietlanychDanych.NaMiesiace ? aktywnaZakladkaZPrzychodami as string : null);
         }
 
         private void odswiezProcentUzyskaniaPrzychodow(Waluta waluta, string wybranyOkresRozliczeniowy)

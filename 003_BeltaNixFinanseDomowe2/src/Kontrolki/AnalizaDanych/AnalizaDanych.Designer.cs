@@ -1439,10 +1439,8 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
             this.analizaChartControl.SeriesTemplate.ValueDataMembersSerializable = "Values";
             this.analizaChartControl.Size = new System.Drawing.Size(864, 227);
             this.analizaChartControl.TabIndex = 2;
-            this.analizaChartControl.CustomDrawSeries += new DevExpress.XtraCharts.CustomDrawSeriesEventHandler(this.analizaChartControl_CustomDrawSeries);
             this.analizaChartControl.CustomDrawSeriesPoint += new DevExpress.XtraCharts.CustomDrawSeriesPointEventHandler(this.analizaChartControl_CustomDrawSeriesPoint);
             this.analizaChartControl.CustomDrawAxisLabel += new DevExpress.XtraCharts.CustomDrawAxisLabelEventHandler(this.analizaChartControl_CustomDrawAxisLabel);
-            this.analizaChartControl.BoundDataChanged += new DevExpress.XtraCharts.BoundDataChangedEventHandler(this.analizaChartControl_BoundDataChanged);
             this.analizaChartControl.MouseUp += new System.Windows.Forms.MouseEventHandler(this.analizaChartControl_MouseUp);
             // 
             // tableLayoutPanel1

@@ -58,7 +58,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Nieruchomosci
         public BindingList<Waluta> Waluty => dane.Waluty;
         public Waluta WybranaWaluta => dane.WybranaWaluta;
         public MenadzerOkresow ManagerOkresow => dane.ManagerOkresow;
-        public OgraniczeniaWydatkow.OgraniczeniaWydatkow OgraniczeniaWydatkow => dane.OgraniczeniaWydatkow;
+        public DralaVel.FinanseDomowe2.BLL.OgraniczeniaWydatkow.OgraniczeniaWydatkow OgraniczeniaWydatkow => dane.OgraniczeniaWydatkow;
         public SzacowanePrzychody SzacowanePrzychody => dane.SzacowanePrzychody;
 
         /// <summary>

@@ -257,7 +257,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Wydatki
 
         private void wydatkiGridView_TopRowChanged(object sender, EventArgs e)
         {
-            GridView_OnVisibleRowsChanged?.Invoke(sender, new WydatkiEventArgs());
+            GridView_OnVisibleRowsChanged?.Invoke(sender, new WydatkiEventArgs(null));
         }
 
         private void wydatkiGridView_MouseDown(object sender, MouseEventArgs e)

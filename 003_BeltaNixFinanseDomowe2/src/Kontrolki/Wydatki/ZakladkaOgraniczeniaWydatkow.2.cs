@@ -16,6 +16,7 @@ using DralaVel.FinanseDomowe2.BLL.OgraniczeniaWydatkow;
 using DralaVel.FinanseDomowe2.DAL.Encje;
 using DralaVel.FinanseDomowe2.DAL.Encje.KlasyBazowe;
 using DralaVel.Kontrolki;
+using DralaVel.Wspolne;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
