@@ -853,6 +853,24 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Nieruchomosci
             ViewNieruchomoscOdczytLicznika_OnPopupMenuShowing?.Invoke(sender, e);
         }
 
+        private void Nieruchomosci_GridControlNieruchomoscOdczytLicznika_OnKeyDown(object sender, KeyEventArgs e)
+        {
+            // Adding a reading is a submenu (one item per meter), so only edit and delete have keys.
+            if (sender != null)
+            {
+                if (e.Control && e.KeyCode == Keys.E)
+                {
+                    przycisWskazaniaLicznikowEdytuj.PerformClick();
+                    return;
+                }
+
+                if (e.KeyCode == Keys.Delete)
+                {
+                    przycisWskazaniaLicznikowUsum.PerformClick();
+                }
+            }
+        }
+
         private void ZarzadzanieNieruchomosciami_GridControlNieruchomoscRemont_OnKeyDown(object sender, KeyEventArgs e)
         {
             if (sender != null)

@@ -11,6 +11,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Pojazdy
     using DralaVel.FinanseDomowe2;
     using DralaVel.FinanseDomowe2.DAL.Encje;
     using DralaVel.FinanseDomowe2.EventArgsDlaEncji;
+    using DralaVel.Okna.ObslugaXtraGrida;
 
     public partial class ucKosztyUtrzymaniaPojazdow : BazowaKontrolkaZTlumaczem, IKolekcjeDoAnalizy
     {

@@ -348,11 +348,11 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Terminarz
                 if (osoba != null)
                 {
                     int idOsoba = osoba.IdOsoba;
-                    // One person can own entries of several kinds, such as a birthday or recurring
-                    // payments and orders. Each kind is checked and removed separately.
-                    foreach (RodzajWydarzenia ownerId in new RodzajWydarzenia[] { RodzajWydarzenia.UrodzinyOsoby, RodzajWydarzenia.PlanowanyWydatekCykliczny,
-                        RodzajWydarzenia.PlanowanyPrzychodCykliczny, RodzajWydarzenia.ZleceniaStaleWydatekCykliczny, RodzajWydarzenia.ZleceniaStalePrzychodCykliczny,
-                        RodzajWydarzenia.ZleceniaStalePodopiecznyCykliczny})
+                    // One person can own entries of several kinds: a birthday, a name day and four
+                    // extra reminders. Each kind is checked and removed separately.
+                    foreach (RodzajWydarzenia ownerId in new RodzajWydarzenia[] { RodzajWydarzenia.UrodzinyOsoby, RodzajWydarzenia.ImieninyOsoby,
+                        RodzajWydarzenia.DodatkowePrzypomnienieDlaOsoby1, RodzajWydarzenia.DodatkowePrzypomnienieDlaOsoby2, RodzajWydarzenia.DodatkowePrzypomnienieDlaOsoby3,
+                        RodzajWydarzenia.DodatkowePrzypomnienieDlaOsoby4})
                     {
                         // For people and standing orders, the source id is kept as text in
                         // Location, so matching uses ToString of the id.

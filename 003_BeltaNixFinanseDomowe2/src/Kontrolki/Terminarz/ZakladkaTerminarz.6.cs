@@ -26,7 +26,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Terminarz
             {
                 if (wierzytelnosc != null)
                 {
-                    RodzajWydarzenia ownerId = RodzajWydarzenia.PrzeterminowanaWierzytelnosc;
+                    RodzajWydarzenia ownerId = RodzajWydarzenia.ZwrotWierzytelnosci;
                     int id = wierzytelnosc.IdWierzytelnosc;
                     // Events generated from a debt are matched by the pair (OwnerId,
                     // IdWydarzenie), and IdWydarzenie carries the debt's own id. Matching on the
@@ -84,7 +84,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Terminarz
             {
                 if (lokata != null)
                 {
-                    RodzajWydarzenia ownerId = RodzajWydarzenia.PrzeterminowanaLokata;
+                    RodzajWydarzenia ownerId = RodzajWydarzenia.ZakonczenieLokaty;
                     int id = lokata.IdLokata;
                     DAL.Encje.vWydarzenie wydarzenie = Wydarzenia.FirstOrDefault(w => w.IdWydarzenie == id && w.OwnerId == ((int)ownerId));
                     if (wydarzenie != null)
@@ -462,7 +462,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Terminarz
                             // Clearing RecurrenceInfo together with setting Typ to Zwykle keeps
                             // the two fields consistent for the row that gets saved.
                             w.RecurrenceInfo = null;
-                            w.Typ = ((int)RodzajWydarzeniaWyliczenie.Zwykle);
+                            w.Typ = ((int)TypWydarzenia.Normal);
                             w.RodzajModyfikacji = DralaVel.BazaDanych.RodzajModyfikacji.Zmieniono;
                             zamienioneWydarzenia.Add(w);
                         }

@@ -450,9 +450,9 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Terminarz
             RodzajWydarzenia? wydarzenie = !object.Equals(e.EditedAppointment.ResourceId, ResourceEmpty.Id)
                 ? (RodzajWydarzenia)e.EditedAppointment.ResourceId
                 : (RodzajWydarzenia?)null;
-            // The check relies on enum order: every kind declared after Wydarzenie is blocked, so
-            // a new kind that must stay draggable has to be declared at or before Wydarzenie.
-            if (wydarzenie != null && wydarzenie.Value > RodzajWydarzenia.Wydarzenie)
+            // The check relies on enum order: every kind declared after PlanowanyPrzychod is blocked, so
+            // a new kind that must stay draggable has to be declared at or before PlanowanyPrzychod.
+            if (wydarzenie != null && wydarzenie.Value > RodzajWydarzenia.PlanowanyPrzychod)
             {
                 e.Allow = false;
                 return;
@@ -517,7 +517,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Terminarz
                 vWydarzenie wd;
                 switch (wydarzenie.Value)
                 {
-                    case RodzajWydarzenia.PlanowanaPlatnosc:
+                    case RodzajWydarzenia.PlanowanyWydatek:
                         // The requested date is the appointment's End after the drop, not its
                         // Start, and both cases raise EdytujPlanowanaPlatnosc with the kind passed
                         // in the arguments so the handler can tell them apart.
@@ -528,7 +528,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Terminarz
                         // otherwise this lookup throws.
                         wd = Wydarzenia.FirstOrDefault(w => w.IdWydarzenie == (int)e.EditedAppointment.Id && w.OwnerId == 0);
                         break;
-                    case RodzajWydarzenia.Wydarzenie:
+                    case RodzajWydarzenia.PlanowanyPrzychod:
                         EdytujPlanowanaPlatnosc?.Invoke(sender, new EdytujWydarzenieWTerminarzuEventArgs(wydarzenie.Value, (int)e.EditedAppointment.Id, e.EditedAppointment.End));
                         wd = Wydarzenia.FirstOrDefault(w => w.IdWydarzenie == (int)e.EditedAppointment.Id && w.OwnerId == 1);
                         break;

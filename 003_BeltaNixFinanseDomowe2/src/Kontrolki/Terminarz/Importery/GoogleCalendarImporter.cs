@@ -86,7 +86,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Terminarz.Importery
                         sb.AppendLine("Sequence: " + wydarzenie.Sequence.ToString());
                         sb.AppendLine("Ex:");
                         sb.AppendLine(ex.GetFullMessage());
-                        Program.Ustawienia.DziennikZdarzen.DodajBlad(sb.ToString());
+                        Program.Ustawienia.DziennikZdarzen.DodajBlad(sb.ToString(), ex);
                         throw ex;
                     }
                 }
@@ -154,7 +154,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Terminarz.Importery
                 msg.AppendLine("Sequence: " + occurrenceEvent.Sequence.ToString());
                 msg.AppendLine("Ex:");
                 msg.AppendLine(ex.GetFullMessage());
-                Program.Ustawienia.DziennikZdarzen.DodajBlad(msg.ToString());
+                Program.Ustawienia.DziennikZdarzen.DodajBlad(msg.ToString(), ex);
             }
         }
 
@@ -180,7 +180,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Terminarz.Importery
                 msg.AppendLine("Sequence: " + occurrenceEvent.Sequence.ToString());
                 msg.AppendLine("Ex:");
                 msg.AppendLine(ex.GetFullMessage());
-                Program.Ustawienia.DziennikZdarzen.DodajBlad(msg.ToString());
+                Program.Ustawienia.DziennikZdarzen.DodajBlad(msg.ToString(), ex);
             }
         }
 

@@ -1,10 +1,29 @@
 using DevExpress.XtraScheduler;
 using DralaVel.FinanseDomowe2.BLL.SynchronizacjaTerminarza;
+using System;
 using System.Collections.Generic;
 using System.Linq;
 
 namespace BeltaNix.FinanseDomowe2.Kontrolki.Terminarz.Importery
 {
+    /// <summary>
+    /// Importer wydarzeń do terminarza: dodaje zaimportowane wydarzenia do magazynu terminarza (storage).
+    /// Dispose nic nie zwalnia, magazyn należy do terminarza.
+    /// </summary>
+    public abstract class ImporterDoTerminarza : IDisposable
+    {
+        protected readonly SchedulerStorage storage;
+
+        protected ImporterDoTerminarza(SchedulerStorage storage)
+        {
+            this.storage = storage;
+        }
+
+        public abstract void Importuj(IEnumerable<vWydarzenieDoSynchronizacji> wydarzeniaDoImportu);
+
+        public void Dispose() { }
+    }
+
     /// <summary>
     /// Typed base that narrows the mixed event list to the one event type its subclass handles.
     /// </summary>
