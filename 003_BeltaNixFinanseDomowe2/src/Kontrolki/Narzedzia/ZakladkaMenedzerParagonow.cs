@@ -293,7 +293,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Narzedzia
 			{
 				vWydatek wydatek = vWydatki.FirstOrDefault(w => w.IdWydatek == id.Value);
 				if (wydatek != null)
-					e.DisplayText = wydatek.NazwaWydatku;
+					e.DisplayText = wydatek.NazwaKategorii;
 				else
 					e.DisplayText = null;
 			}

@@ -320,7 +320,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Nieruchomosci
                     // sharing that property's unit.
                     e.Info.DisplayText = string.Format("{0}: {1:N} {2}",
                         opisTypuLicznika,
-                        singleGroup.PoliczIloscZuzytychJednostek(pierwszyItem.UstawieniaNieruchomosci),
+                        OdczytyLicznikowHelper.PoliczIloscZuzytychJednostek(singleGroup, pierwszyItem.UstawieniaNieruchomosci),
                         Nieruchomosc.UstawieniaWszystkichNieruchomosci[pierwszyItem.IdNieruchomosc].JednostkaOdczytu(typLicznika));
                 }
                 else

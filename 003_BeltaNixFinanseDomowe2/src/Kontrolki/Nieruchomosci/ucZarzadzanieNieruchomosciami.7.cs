@@ -91,7 +91,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Nieruchomosci
                         .Where(w => w.IdNieruchomosc == nieruchomosc.IdNieruchomosc)
                         .ToList();
 
-                    var grp_Waluta_IdRodzajuInwentarza = dataSource.GroupBy(g => g.IdRodzajInwentarza);
+                    var grp_Waluta_IdRodzajuInwentarza = dataSource.GroupBy(g => g.IdWaluta);
                     foreach (var item in grp_Waluta_IdRodzajuInwentarza)
                     {
                         if (!string.IsNullOrEmpty(komentarz))
@@ -99,7 +99,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Nieruchomosci
                             komentarz += "<br>";
                         }
 
-                        var sumaKwotDlaGrupy = item.Sum(s => s.Wartosc);
+                        var sumaKwotDlaGrupy = item.Sum(s => s.Kwota);
 
                         // Groups whose sum is zero or negative print no amount.
                         if (sumaKwotDlaGrupy > 0)
