@@ -26,7 +26,12 @@ namespace DevExpress.XtraCharts
         public ScaleType ArgumentScaleType { get; set; } = ScaleType.Auto;
         public ScaleType ValueScaleType { get; set; } = ScaleType.Numerical;
         public string ArgumentDataMember { get; set; }
-        public string[] ValueDataMembersSerializable { get; set; }
+        /// <summary>ValueDataMembers as one text, the members separated by semicolons.</summary>
+        public string ValueDataMembersSerializable
+        {
+            get { return string.Join(";", ValueDataMembers); }
+            set { ValueDataMembers.Clear(); if (!string.IsNullOrEmpty(value)) ValueDataMembers.AddRange(value.Split(';')); }
+        }
         public DataMemberCollection ValueDataMembers { get; } = new DataMemberCollection();
         public DefaultBoolean LabelsVisibility { get; set; }
         public DefaultBoolean CrosshairEnabled { get; set; }
@@ -72,6 +77,8 @@ namespace DevExpress.XtraCharts
         public Series this[int index] { get { return (Series)List[index]; } }
         public Series this[string name] { get { return this.FirstOrDefault(s => s.Name == name); } }
         public int Add(Series series) { return List.Add(series); }
+        /// <summary>Adds a new series of that name and view; returns its index.</summary>
+        public int Add(string name, ViewType viewType) { return List.Add(new Series(name, viewType)); }
         public void AddRange(Series[] series) { foreach (var s in series) List.Add(s); }
         public void Remove(Series series) { List.Remove(series); }
         public bool Contains(Series series) { return List.Contains(series); }
@@ -82,7 +89,7 @@ namespace DevExpress.XtraCharts
 
         protected override void OnInsertComplete(int index, object value) { ((Series)value).Owner = owner; }
 
-        IEnumerator<Series> IEnumerable<Series>.GetEnumerator() { foreach (Series s in List) yield return s; }
+        public new IEnumerator<Series> GetEnumerator() { foreach (Series s in List) yield return s; }
     }
 
     /// <summary>One point: its argument and its values.</summary>
@@ -101,6 +108,8 @@ namespace DevExpress.XtraCharts
         public object Argument { get; set; }
         public string ArgumentSerializable { get { return Convert.ToString(Argument); } set { Argument = value; } }
         public double[] Values { get; set; }
+        /// <summary>The value at that position.</summary>
+        public double this[int index] { get { return Values[index]; } set { Values[index] = value; } }
         public double NumericalArgument { get { return Argument is IConvertible && !(Argument is string) && !(Argument is DateTime) ? Convert.ToDouble(Argument) : double.NaN; } }
         public DateTime DateTimeArgument { get { return Argument is DateTime d ? d : DateTime.MinValue; } }
         public bool IsEmpty { get { return Values == null || Values.Length == 0; } }
@@ -124,7 +133,6 @@ namespace DevExpress.XtraCharts
         public void AddRange(SeriesPoint[] points) { foreach (var p in points) List.Add(p); }
         public void Remove(SeriesPoint point) { List.Remove(point); }
         public SeriesPoint AddPoint(object argument, double value) { var p = new SeriesPoint(argument, value); List.Add(p); return p; }
-        public SeriesPoint AddPoint(object argument, decimal value) { return AddPoint(argument, (double)value); }
         public void BeginUpdate() { }
         public void EndUpdate() { }
         IEnumerator<SeriesPoint> IEnumerable<SeriesPoint>.GetEnumerator() { foreach (SeriesPoint p in List) yield return p; }

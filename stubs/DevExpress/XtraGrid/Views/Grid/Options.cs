@@ -18,8 +18,6 @@ namespace DevExpress.XtraGrid.Views.Grid
     public enum GridEditingMode { Default, Inplace, EditForm, EditFormInplace, EditFormInplaceHideCurrentRow }
     public enum AnimationType { Default, NeverAnimate, AnimateAllContent, AnimateFocusedItem }
     public enum GroupFooterShowMode { Hidden, VisibleIfExpanded, VisibleAlways }
-    public enum FindPanelBehavior { Default, Search, Filter }
-    public enum FindMode { Default, Always, FindClick }
     public enum GridGroupRowState { Default }
 
     public class GridOptionsView
@@ -33,10 +31,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool ShowFooter { get { return _showFooter; } set { _showFooter = value; _view.LayoutChanged(); } }
         public bool ShowAutoFilterRow { get; set; }
         public bool ShowIndicator { get; set; } = true;
-        public bool ShowHorizontalLines { get; set; } = true;
-        public bool ShowVerticalLines { get; set; } = true;
-        public DefaultBoolean ShowHorzLines { get; set; }
-        public DefaultBoolean ShowVertLines { get; set; }
+        public DefaultBoolean ShowHorizontalLines { get; set; }
         public bool ShowGroupedColumns { get; set; }
         public bool ShowGroupExpandCollapseButtons { get; set; } = true;
         public bool ShowDetailButtons { get; set; } = true;
@@ -80,7 +75,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public void Reset()
         {
-            ShowGroupPanel = true; ShowFooter = false; ShowAutoFilterRow = false; ShowIndicator = true; ShowHorizontalLines = true; ShowVerticalLines = true;
+            ShowGroupPanel = true; ShowFooter = false; ShowAutoFilterRow = false; ShowIndicator = true; ShowHorizontalLines = DefaultBoolean.Default;
             ShowFilterHeaders = false; EnableAppearanceEvenRow = false; EnableAppearanceOddRow = false; RowAutoHeight = false; AllowCellMerge = false;
             FocusRectStyle = DrawFocusRectStyle.CellFocus; _showColumnHeaders = true; ShowIndentAsRowStyle = false;
             ColumnAutoWidth = true;
@@ -97,9 +92,8 @@ namespace DevExpress.XtraGrid.Views.Grid
     {
         public bool Editable { get; set; } = true;
         public bool ReadOnly { get; set; }
-        public bool AllowAddRows { get; set; }
-        public DefaultBoolean AllowAddRowsDefault { get; set; }
-        public bool AllowDeleteRows { get; set; }
+        public DefaultBoolean AllowAddRows { get; set; }
+        public DefaultBoolean AllowDeleteRows { get; set; }
         public bool AutoExpandAllGroups { get; set; }
         public bool AutoPopulateColumns { get; set; } = true;
         public bool AutoSelectAllInEditor { get; set; } = true;
@@ -121,7 +115,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public DevExpress.Utils.EditorShowMode EditorShowMode { get; set; }
         public GridEditingMode EditingMode { get; set; }
         public bool AllowSortAnimation { get; set; }
-        public DefaultBoolean AllowDeleteRowsDefault { get; set; }
     }
 
     public class GridOptionsSelection
@@ -191,36 +184,18 @@ namespace DevExpress.XtraGrid.Views.Grid
         public DefaultBoolean InHeaderSearchMode { get; set; }
     }
 
-    public class ColumnViewOptionsFind
-    {
-        public bool AllowFindPanel { get; set; } = true;
-        public bool AlwaysVisible { get; set; }
-        public bool ClearFindOnClose { get; set; } = true;
-        public bool HighlightFindResults { get; set; } = true;
-        public bool ShowCloseButton { get; set; } = true;
-        public bool ShowClearButton { get; set; } = true;
-        public bool ShowFindButton { get; set; } = true;
-        public string FindNullPrompt { get; set; } = string.Empty;
-        public string FindFilterColumns { get; set; } = "*";
-        public int FindDelay { get; set; } = 1000;
-        public FindMode FindMode { get; set; }
-        public FindPanelBehavior Behavior { get; set; }
-        public DefaultBoolean ShowSearchNavButtons { get; set; }
-    }
-
     public class GridOptionsDetail
     {
         public bool EnableMasterViewMode { get; set; } = true;
         public bool AllowZoomDetail { get; set; } = true;
         public bool AutoZoomDetail { get; set; }
         public bool ShowDetailTabs { get; set; } = true;
-        public bool ShowEmbeddedDetailIndent { get; set; }
+        public DefaultBoolean ShowEmbeddedDetailIndent { get; set; }
         public bool AllowExpandEmptyDetails { get; set; }
         public bool AllowOnlyOneMasterRowExpanded { get; set; }
         public bool SmartDetailHeight { get; set; }
         public DetailMode DetailMode { get; set; }
         public DetailExpandButtonMode SmartDetailExpandButtonMode { get; set; }
-        public DefaultBoolean ShowEmbeddedDetailIndentDefault { get; set; }
     }
 
     public class GridOptionsPrint
@@ -335,5 +310,23 @@ namespace DevExpress.XtraGrid.Views.Grid
         public AppearanceObject Preview { get; } = new AppearanceObject();
         public AppearanceObject BandPanel { get; } = new AppearanceObject();
         public AppearanceObject EvenRowPrint { get; } = new AppearanceObject();
+    }
+}
+
+namespace DevExpress.XtraGrid.Views.Base
+{
+    public class ColumnViewOptionsFind
+    {
+        public bool AllowFindPanel { get; set; } = true;
+        public bool AlwaysVisible { get; set; }
+        public bool ClearFindOnClose { get; set; } = true;
+        public bool HighlightFindResults { get; set; } = true;
+        public bool ShowCloseButton { get; set; } = true;
+        public bool ShowClearButton { get; set; } = true;
+        public bool ShowFindButton { get; set; } = true;
+        public string FindNullPrompt { get; set; } = string.Empty;
+        public string FindFilterColumns { get; set; } = "*";
+        public int FindDelay { get; set; } = 1000;
+        public DefaultBoolean ShowSearchNavButtons { get; set; }
     }
 }
