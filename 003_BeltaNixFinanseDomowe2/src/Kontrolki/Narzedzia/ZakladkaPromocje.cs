@@ -355,7 +355,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Narzedzia
         /// discount compare as smaller than any value, so they come first in ascending order. The
         /// result compares RowObject1 against RowObject2, whatever the local names say.
         /// </summary>
-        private void gridView_CustomColumnSort(object sender, CustomColumnSortEventArgs e)
+        private void gridView_CustomColumnSort(object sender, DevExpress.XtraGrid.Views.Base.CustomColumnSortEventArgs e)
         {
             if (e.Column == gridColumnProcentZnizki)
             {

@@ -50,7 +50,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Terminarz
 					{
 						BeginGroup = true,
 						Caption = t("Usuń"),
-						Shortcut = (Keys)Shortcut.Del,
+						Shortcut = Shortcut.Del,
 						Image = Properties.Resources.delete_16x16,
 						Enabled = e.HitInfo.HitTest == GridHitTest.RowIndicator && wydarzenieDoUsuniecia != null && view.SelectedRowsCount >= 1,
 						Visible = e.HitInfo.HitTest == GridHitTest.RowIndicator && wydarzenieDoUsuniecia != null && view.SelectedRowsCount >= 1
