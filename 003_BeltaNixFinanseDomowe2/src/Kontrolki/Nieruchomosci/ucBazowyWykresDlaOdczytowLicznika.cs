@@ -1,5 +1,6 @@
 using DevExpress.Utils.Menu;
 using DevExpress.XtraCharts;
+using BeltaNix.FinanseDomowe2.Okna;
 using DralaVel.FinanseDomowe2;
 using DralaVel.FinanseDomowe2.DAL.Encje;
 using DralaVel.Wspolne;
