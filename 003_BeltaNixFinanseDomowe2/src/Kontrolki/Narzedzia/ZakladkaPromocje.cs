@@ -208,7 +208,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Narzedzia
 
         private void labelControl1_Click(object sender, EventArgs e)
         {
-            Wspolne.OtworzURL("https://www.budzet-domowy.example/messages/modul-promocje");
+            Wspolne.UruchomPlikWDomyslnymProgramie("https://www.budzet-domowy.example/messages/modul-promocje");
         }
 
         /// <summary>
@@ -325,7 +325,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Narzedzia
 
         private void simpleButtonDodaj_Click(object sender, EventArgs e)
         {
-            Wspolne.OtworzURL("https://www.budzet-domowy.example/node/add/promocja");
+            Wspolne.UruchomPlikWDomyslnymProgramie("https://www.budzet-domowy.example/node/add/promocja");
         }
         
         private void treeList_FocusedNodeChanged(object sender, FocusedNodeChangedEventArgs e)
@@ -355,7 +355,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Narzedzia
         /// discount compare as smaller than any value, so they come first in ascending order. The
         /// result compares RowObject1 against RowObject2, whatever the local names say.
         /// </summary>
-        private void gridView_CustomColumnSort(object sender, CustomColumnSortEventArgs e)
+        private void gridView_CustomColumnSort(object sender, DevExpress.XtraGrid.Views.Base.CustomColumnSortEventArgs e)
         {
             if (e.Column == gridColumnProcentZnizki)
             {
