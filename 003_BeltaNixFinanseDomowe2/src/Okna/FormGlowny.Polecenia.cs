@@ -50,6 +50,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
             dodajPolecenie(narzedzia, "Moje analizy", ModulWProgramie.DowolneAnalizy, (s, e) => pokazMojeAnalizy());
 
             utworzPoleceniaWydatki();
+            utworzPoleceniaOszczednosci();
             ustawWidocznoscPolecen();
         }
 
