@@ -1,0 +1,164 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using DralaVel.BazaDanych;
+using DralaVel.BazaDanych._KlasaBazowa;
+using DralaVel.FinanseDomowe2;
+using DralaVel.FinanseDomowe2.BLL;
+using DralaVel.FinanseDomowe2.BLL.Moduly;
+using DralaVel.FinanseDomowe2.BLL.OkresyRozliczeniowe;
+using DralaVel.FinanseDomowe2.BLL.Synchronizacja;
+using DralaVel.FinanseDomowe2.DAL.BazaDanych;
+using DralaVel.FinanseDomowe2.DAL.Encje;
+using DralaVel.FinanseDomowe2.Interfejsy;
+using DralaVel.FinanseDomowe2.MVP.Presenters;
+using DralaVel.FinanseDomowe2.MVP.Views;
+using Xunit;
+
+namespace FinanseDomowe2.Tests.BLL
+{
+    /// <summary>
+    /// Dwa urządzenia z kopią jednego pliku danych wymieniają dane przez folder wymiany: wydatek dodany
+    /// na pierwszym trafia do pliku drugiego; dane zaszyfrowane innym hasłem są odrzucane.
+    /// </summary>
+    public class SynchronizatorTests : IDisposable
+    {
+        private readonly string folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName;
+        private readonly List<IDisposable> doZwolnienia = new List<IDisposable>();
+
+        private class Urzadzenie : IUrzadzenie
+        {
+            public string Nazwa { get; set; }
+            public string Identyfikator { get; set; }
+            public string Haslo { get; set; }
+        }
+
+        public SynchronizatorTests()
+        {
+            Synchronizator.AdresSerweraSynchronizacji = Path.Combine(folder, "wymiana");
+            // plik danych, jaki zostawia kreator startowy, skopiowany na drugie urządzenie przed pierwszą synchronizacją
+            using (var baza = new BazaDanychSQLite(Path.Combine(folder, "A.db")))
+            {
+                var teraz = DateTime.UtcNow;
+                var grupa = new GrupaOsob { NazwaGrupy = "Dom", GUID = Encja.GetNewGuid(), DataModyfikacji = teraz, RodzajModyfikacji = RodzajModyfikacji.Dodano,
+                    OkresyRozliczeniowe = MenadzerOkresow.UstawieniaOkresuNaString(OkresUzytkownikaEnum.Miesieczny, DateTime.Today, 0, 30) };
+                baza.ZapiszGrupyOsob(new[] { grupa });
+                baza.InsertOsobaDoGrupyOsob(new Osoba { Imie = "Anna", Nazwisko = "Nowak", Haslo = "-", DataDodania = teraz, GUID = Encja.GetNewGuid(), DataModyfikacji = teraz }, grupa.IdGrupaOsob);
+                var zywnosc = new GrupaKategoriaWydatkow { NazwaGrupy = "Żywność", IdGrupaOsob = grupa.IdGrupaOsob, Widocznosc = true, MoznaDodacPlatnosc = true, GUID = Encja.GetNewGuid(), DataModyfikacji = teraz, RodzajModyfikacji = RodzajModyfikacji.Dodano };
+                baza.ZapiszGrupyKategoriiWydatkow(new[] { zywnosc });
+                baza.ZapiszKategorieWydatkow(new[] { new KategoriaWydatkow { NazwaKategorii = "Pieczywo", IdGrupaKategoriaWydatkow = zywnosc.IdGrupaKategoriaWydatkow, IdGrupaOsob = grupa.IdGrupaOsob,
+                    Widocznosc = true, MoznaDodacPlatnosc = true, GUID = Encja.GetNewGuid(), DataModyfikacji = teraz, RodzajModyfikacji = RodzajModyfikacji.Dodano } });
+                baza.ZapiszOszczednosci(new[] { new Oszczednosc { Nazwa = "Portfel", IdGrupaOsob = grupa.IdGrupaOsob, IdWaluta = baza.PobierzWaluty().First().IdWaluta, DataDodania = DateTime.Now,
+                    TypZasobuFinansowego = TypZasobuFinansowego.Gotowka, RodzajPlatnosci = OszczednosAlboDlug.Oszczednosc, MozliwoscZaplaty = true, Domyslna = true, Aktywna = true,
+                    GUID = Encja.GetNewGuid(), DataModyfikacji = teraz, RodzajModyfikacji = RodzajModyfikacji.Dodano } });
+            }
+            File.Copy(Path.Combine(folder, "A.db"), Path.Combine(folder, "B.db"));
+        }
+
+        public void Dispose()
+        {
+            foreach (var d in Enumerable.Reverse(doZwolnienia))
+                d.Dispose();
+            Synchronizator.AdresSerweraSynchronizacji = null;
+        }
+
+        /// <summary>
+        /// Okno główne nad plikiem danych urządzenia, tak jak je łączy program.
+        /// </summary>
+        private (BazaDanychSQLite baza, IOknoGlowneView widok, OknoGlownePrezenter prezenter) otworz(string plik)
+        {
+            var baza = new BazaDanychSQLite(Path.Combine(folder, plik));
+            var osoba = baza.PobierzvOsobyUstawienia().Single();
+            var uzytkownik = new Uzytkownik { UstawieniaProgramu = osoba, GrupaOsob = baza.PobierzGrupyOsob().Single() };
+            uzytkownik.Waluta = baza.PobierzWaluty().Single(w => w.IdWaluta == osoba.IdWaluta);
+            foreach (ModulWProgramie modul in Enum.GetValues(typeof(ModulWProgramie)))
+                uzytkownik.UstawieniaProgramu.KonfiguracjaModulow[(int)modul] = true;
+            var widok = WidokTestowy.Utworz<IOknoGlowneView>(new Dictionary<string, object>
+                {
+                    { nameof(IOknoGlowneView.ZalogowanyUzytkownik), uzytkownik },
+                    { nameof(IOknoGlowneView.Moduly), new BindingList<Modul>() },
+                },
+                typeof(IDaneDoDodawaniaEdycjiWydatku));
+            var prezenter = new OknoGlownePrezenter(widok, baza, uzytkownik, new SynchronizationContext(), new Tlumaczenia(null));
+            doZwolnienia.Add(baza);
+            doZwolnienia.Add(prezenter);
+            return (baza, widok, prezenter);
+        }
+
+        private Synchronizator synchronizator(string plik, string id, string haslo, Urzadzenie sparowane, out IOknoGlowneView widok, out OknoGlownePrezenter prezenter)
+        {
+            BazaDanychSQLite baza;
+            (baza, widok, prezenter) = otworz(plik);
+            var ustawienia = WidokTestowy.Utworz<IUstawieniaSynchronizacji>();
+            var s = new Synchronizator(null, widok, baza, ustawienia) { IdentyfokatorUrzadzenia = id, HasloSynchronizacji = haslo };
+            doZwolnienia.Add(s);
+            s.DodajUrzadzenie(sparowane);
+            s.OdswiezDaneDoWysylki();
+            return s;
+        }
+
+        private List<vWydatek> wydatkiWPliku(string plik)
+        {
+            using (var odczyt = new BazaDanychSQLite(Path.Combine(folder, plik)))
+                return odczyt.PobierzvWydatki();
+        }
+
+        private void wyslijWydatekZA()
+        {
+            var (baza, widokA, prezenterA) = otworz("A.db");
+            var okno = WidokTestowy.Utworz<IOknoDodajWydatekView>();
+            using (new OknoDodajWydatekPrezenter(okno, baza, (IDaneDoDodawaniaEdycjiWydatku)widokA, (vWydatek)null))
+            {
+                okno.KategoriaWydatkow = okno.DrzewoKategoriiWydatkow.Single(k => k.NazwaKategorii == "Pieczywo");
+                okno.Kwota = 7.40m;
+                prezenterA.DodajWydatek(okno, TypWydatku.Normalny);
+            }
+            var a = new Synchronizator(null, widokA, baza, WidokTestowy.Utworz<IUstawieniaSynchronizacji>()) { IdentyfokatorUrzadzenia = "AAAA-1", HasloSynchronizacji = "haslo A" };
+            doZwolnienia.Add(a);
+            a.DodajUrzadzenie(new Urzadzenie { Nazwa = "Laptop", Identyfikator = "BBBB-2", Haslo = "haslo B" });
+            a.OdswiezDaneDoWysylki();
+            Assert.True(a.PrzyciskWyslijAktywny);
+            a.WyslijDane(null).Wait();
+            Assert.Equal(StatusWysylania.Sukces, Assert.Single(a.DoWyslania).StatusWysylania);
+        }
+
+        [Fact]
+        public void WydatekWyslanyZJednegoPlikuTrafiaDoDrugiego()
+        {
+            wyslijWydatekZA();
+            Assert.Empty(wydatkiWPliku("B.db"));
+
+            var b = synchronizator("B.db", "BBBB-2", "haslo B", new Urzadzenie { Nazwa = "Komputer", Identyfikator = "AAAA-1", Haslo = "haslo A" }, out var widokB, out _);
+            b.PobierzDane(null).Wait();
+
+            var odbior = Assert.Single(b.DoPobrania);
+            Assert.Equal(StatusPobierania.Sukces, odbior.StatusPobierania);
+            var wPliku = Assert.Single(wydatkiWPliku("B.db"));
+            Assert.Equal(7.40m, wPliku.Kwota);
+            Assert.Equal("Pieczywo", wPliku.NazwaKategorii);
+            Assert.Equal("Portfel", wPliku.NazwaOszczednosci);
+            Assert.Equal(wPliku.GUID, Assert.Single(widokB.vWydatki).GUID);
+
+            // drugi odbiór tych samych danych niczego nie dubluje
+            b.PobierzDane(null).Wait();
+            Assert.Single(wydatkiWPliku("B.db"));
+        }
+
+        [Fact]
+        public void DaneZaszyfrowaneInnymHaslemSaOdrzucane()
+        {
+            wyslijWydatekZA();
+
+            var b = synchronizator("B.db", "BBBB-2", "haslo B", new Urzadzenie { Nazwa = "Komputer", Identyfikator = "AAAA-1", Haslo = "inne haslo" }, out _, out _);
+            b.PobierzDane(null).Wait();
+
+            var odbior = Assert.Single(b.DoPobrania);
+            Assert.Equal(StatusPobierania.Blad, odbior.StatusPobierania);
+            Assert.False(string.IsNullOrEmpty(odbior.Blad));
+            Assert.Empty(wydatkiWPliku("B.db"));
+        }
+    }
+}
