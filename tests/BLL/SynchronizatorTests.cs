@@ -125,9 +125,52 @@ namespace FinanseDomowe2.Tests.BLL
             Assert.Equal(StatusWysylania.Sukces, Assert.Single(a.DoWyslania).StatusWysylania);
         }
 
-        [Fact]
-        public void WydatekWyslanyZJednegoPlikuTrafiaDoDrugiego()
+        /// <summary>
+        /// Serwer wymiany na pętli zwrotnej: POST zapisuje plik i odpowiada Zwrotką, GET go oddaje albo 404.
+        /// </summary>
+        private string uruchomSerwer()
         {
+            var wolny = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            wolny.Start();
+            var adres = $"http://127.0.0.1:{((System.Net.IPEndPoint)wolny.LocalEndpoint).Port}/wymiana/";
+            wolny.Stop();
+            var serwer = new System.Net.HttpListener();
+            serwer.Prefixes.Add(adres);
+            serwer.Start();
+            doZwolnienia.Add(serwer);
+            var pliki = new Dictionary<string, byte[]>();
+            System.Threading.Tasks.Task.Run(() =>
+            {
+                while (serwer.IsListening)
+                {
+                    System.Net.HttpListenerContext k;
+                    try { k = serwer.GetContext(); } catch (Exception) { return; }
+                    var nazwa = k.Request.Url.Segments.Last();
+                    byte[] odpowiedz;
+                    if (k.Request.HttpMethod == "POST")
+                    {
+                        var dane = new MemoryStream();
+                        k.Request.InputStream.CopyTo(dane);
+                        pliki[nazwa] = dane.ToArray();
+                        odpowiedz = System.Text.Encoding.UTF8.GetBytes("{\"success\":true,\"error\":null}");
+                    }
+                    else if (!pliki.TryGetValue(nazwa, out odpowiedz))
+                        k.Response.StatusCode = 404;
+                    if (odpowiedz != null)
+                        k.Response.OutputStream.Write(odpowiedz, 0, odpowiedz.Length);
+                    k.Response.Close();
+                }
+            });
+            return adres;
+        }
+
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void WydatekWyslanyZJednegoPlikuTrafiaDoDrugiego(bool przezSerwer)
+        {
+            if (przezSerwer)
+                Synchronizator.AdresSerweraSynchronizacji = uruchomSerwer();
             wyslijWydatekZA();
             Assert.Empty(wydatkiWPliku("B.db"));
 
