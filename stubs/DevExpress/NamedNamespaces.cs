@@ -38,6 +38,8 @@ namespace DevExpress.XtraEditors.Popup
         }
     }
 
+    public delegate void LookUpCustomDrawCellEventHandler(object sender, LookUpCustomDrawCellArgs e);
+
     /// <summary>The window an editor's drop-down opens in.</summary>
     public class PopupBaseForm : Form
     {

@@ -293,8 +293,30 @@ namespace DevExpress.XtraEditors
     public class LookUpEdit : LookUpEditBase
     {
         public LookUpEdit() : this(new RepositoryItemLookUpEdit()) { }
-        protected internal LookUpEdit(RepositoryItemLookUpEdit properties) : base(properties) { }
+        protected internal LookUpEdit(RepositoryItemLookUpEdit properties) : base(properties) { ComboBox.DrawItem += DrawEntry; }
         public new RepositoryItemLookUpEdit Properties { get { return (RepositoryItemLookUpEdit)PropertiesCore; } }
+
+        /// <summary>The list draws its own entries while Properties.CustomDrawCell has a handler.</summary>
+        protected override void OnPropertiesChanged()
+        {
+            var mode = Properties.HasCustomDrawCell ? DrawMode.OwnerDrawFixed : DrawMode.Normal;
+            if (ComboBox.DrawMode != mode) ComboBox.DrawMode = mode;
+            base.OnPropertiesChanged();
+        }
+
+        /// <summary>Hands each entry to CustomDrawCell (row, DisplayMember, its text, colours of its state) and draws it as usual unless handled.</summary>
+        private void DrawEntry(object sender, DrawItemEventArgs e)
+        {
+            if (e.Index < 0) return;
+            var row = ItemAt(e.Index);
+            var appearance = (AppearanceObject)Properties.AppearanceDropDown.Clone();
+            if (appearance.ForeColor.IsEmpty || (e.State & DrawItemState.Selected) != 0) appearance.ForeColor = e.ForeColor;
+            if (appearance.BackColor.IsEmpty || (e.State & DrawItemState.Selected) != 0) appearance.BackColor = e.BackColor;
+            var args = new Popup.LookUpCustomDrawCellArgs(e.Graphics, e.Bounds, appearance, row, Properties.DisplayMember, TextOfItem(row));
+            Properties.RaiseCustomDrawCell(this, args);
+            if (!args.Handled) args.DefaultDraw();
+            e.DrawFocusRectangle();
+        }
         public int ItemIndex
         {
             get { return SelectedIndex; }

@@ -37,12 +37,14 @@ namespace DevExpress.XtraSplashScreen
 
         public static void ShowForm(Type type) { ShowForm(null, type, false, false, false, 0); }
         public static void ShowForm(Type type, bool useFadeIn, bool useFadeOut) { ShowForm(null, type, useFadeIn, useFadeOut, false, 0); }
-        public static void ShowForm(Form parentForm, Type type) { ShowForm(parentForm, type, false, false, false, 0); }
-        public static void ShowForm(Form parentForm, Type type, bool useFadeIn, bool useFadeOut) { ShowForm(parentForm, type, useFadeIn, useFadeOut, false, 0); }
-        public static void ShowForm(Form parentForm, Type type, bool useFadeIn, bool useFadeOut, bool throwExceptionIfAlreadyOpened) { ShowForm(parentForm, type, useFadeIn, useFadeOut, throwExceptionIfAlreadyOpened, 0); }
+        public static void ShowForm(Control parent, Type type) { ShowForm(parent, type, false, false, false, 0); }
+        public static void ShowForm(Control parent, Type type, bool useFadeIn, bool useFadeOut) { ShowForm(parent, type, useFadeIn, useFadeOut, false, 0); }
+        public static void ShowForm(Control parent, Type type, bool useFadeIn, bool useFadeOut, bool throwExceptionIfAlreadyOpened) { ShowForm(parent, type, useFadeIn, useFadeOut, throwExceptionIfAlreadyOpened, 0); }
 
-        public static void ShowForm(Form parentForm, Type type, bool useFadeIn, bool useFadeOut, bool throwExceptionIfAlreadyOpened, int pendingTime)
+        /// <summary>The parent may be a form or any control on one (its form is the owner); the new form shows centred on it.</summary>
+        public static void ShowForm(Control parent, Type type, bool useFadeIn, bool useFadeOut, bool throwExceptionIfAlreadyOpened, int pendingTime)
         {
+            var parentForm = parent as Form ?? parent?.FindForm();
             if (IsSplashFormVisible)
             {
                 if (throwExceptionIfAlreadyOpened) throw new InvalidOperationException("Splash form has already been opened.");
@@ -55,7 +57,7 @@ namespace DevExpress.XtraSplashScreen
             {
                 form.StartPosition = FormStartPosition.Manual;
                 form.Location = new Point(parentForm.Left + (parentForm.Width - form.Width) / 2, parentForm.Top + (parentForm.Height - form.Height) / 2);
-                form.TopMost = true;
+                form.Owner = parentForm;
             }
             _default = new SplashScreenManager(form);
             form.Show();
@@ -65,10 +67,12 @@ namespace DevExpress.XtraSplashScreen
         public static void CloseForm() { CloseForm(false); }
         public static void CloseForm(bool throwExceptionIfAlreadyClosed) { CloseForm(throwExceptionIfAlreadyClosed, 0, null); }
         public static void CloseForm(bool throwExceptionIfAlreadyClosed, bool waitForClose) { CloseForm(throwExceptionIfAlreadyClosed, 0, null); }
-        public static void CloseForm(bool throwExceptionIfAlreadyClosed, int closingDelay, Form parentForm) { CloseForm(throwExceptionIfAlreadyClosed, closingDelay, parentForm, false); }
+        public static void CloseForm(bool throwExceptionIfAlreadyClosed, int closingDelay, Control parent) { CloseForm(throwExceptionIfAlreadyClosed, closingDelay, parent, false); }
 
-        public static void CloseForm(bool throwExceptionIfAlreadyClosed, int closingDelay, Form parentForm, bool waitForClose)
+        /// <summary>Closes the form now shown; the parent's form (when given) is activated again.</summary>
+        public static void CloseForm(bool throwExceptionIfAlreadyClosed, int closingDelay, Control parent, bool waitForClose)
         {
+            var parentForm = parent as Form ?? parent?.FindForm();
             var current = _default;
             if (current == null || current._form.IsDisposed)
             {

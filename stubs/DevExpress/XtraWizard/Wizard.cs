@@ -86,8 +86,18 @@ namespace DevExpress.XtraWizard
     public class BaseWizardPage : XtraUserControl
     {
         private bool _allowNext = true, _allowBack = true, _allowCancel = true, _allowFinish = true;
+        private bool _hidden;
         public BaseWizardPage() { Dock = DockStyle.Fill; }
         internal WizardControl Wizard { get { return Parent as WizardControl; } }
+        /// <summary>False takes the page out of the wizard's way: it does not open on it and Next/Back pass it by.
+        /// Kept apart from the control's own visibility, which the wizard uses to show one page at a time.</summary>
+        public new bool Visible
+        {
+            get { return !_hidden; }
+            set { if (_hidden == !value) return; _hidden = !value; Wizard?.PageHiddenChanged(this); }
+        }
+        internal bool Hidden { get { return _hidden; } }
+        internal void Show(bool show) { base.Visible = show; }
         public bool AllowNext { get { return _allowNext; } set { _allowNext = value; Wizard?.UpdateButtons(); } }
         public bool AllowBack { get { return _allowBack; } set { _allowBack = value; Wizard?.UpdateButtons(); } }
         public bool AllowCancel { get { return _allowCancel; } set { _allowCancel = value; Wizard?.UpdateButtons(); } }
@@ -134,7 +144,8 @@ namespace DevExpress.XtraWizard
         public string ProceedText { get; set; }
     }
 
-    /// <summary>Shows its pages (the BaseWizardPage children, in order) one at a time; Back and Next move between them, Finish and Cancel end.</summary>
+    /// <summary>Shows its pages one at a time, in the order they were added (Pages.AddRange sets it), whatever the
+    /// controls' z-order; Back and Next move between the pages not hidden, Finish and Cancel end.</summary>
     public class WizardControl : Control, ISupportInitialize
     {
         private readonly Panel _buttons = new Panel { Dock = DockStyle.Bottom, Height = 40 };
@@ -145,6 +156,7 @@ namespace DevExpress.XtraWizard
         private readonly Button _helpButton = new Button { Text = "Help", Visible = false };
         private BaseWizardPage _selected;
         private BaseWizardPage _nextPage;
+        private readonly List<BaseWizardPage> _pages = new List<BaseWizardPage>();
 
         public WizardControl()
         {
@@ -182,15 +194,24 @@ namespace DevExpress.XtraWizard
         public string HelpText { get { return _helpButton.Text; } set { _helpButton.Text = value; } }
         public bool CancelButtonCausesValidation { get { return CancelButtonControl.CausesValidation; } set { CancelButtonControl.CausesValidation = value; } }
 
-        /// <summary>The pages, in the order they were added.</summary>
-        public WizardPageCollection Pages { get { return new WizardPageCollection(this, base.Controls.OfType<BaseWizardPage>().ToList()); } }
+        /// <summary>The pages, in the order they were added (hidden ones included).</summary>
+        public WizardPageCollection Pages { get { return new WizardPageCollection(this, _pages); } }
 
-        /// <summary>The wizard's pages; AddRange adds pages to the wizard.</summary>
+        /// <summary>The wizard's pages; AddRange adds pages to the wizard and puts them, in the order given, after the others.</summary>
         public class WizardPageCollection : System.Collections.ObjectModel.ReadOnlyCollection<BaseWizardPage>
         {
             private readonly WizardControl _owner;
             internal WizardPageCollection(WizardControl owner, IList<BaseWizardPage> pages) : base(pages) { _owner = owner; }
-            public void AddRange(BaseWizardPage[] pages) { foreach (var p in pages) _owner.Controls.Add(p); }
+            public void AddRange(BaseWizardPage[] pages)
+            {
+                foreach (var p in pages)
+                {
+                    if (!_owner.Controls.Contains(p)) _owner.Controls.Add(p);
+                    _owner._pages.Remove(p);
+                    _owner._pages.Add(p);
+                }
+                _owner.UpdateButtons();
+            }
         }
 
         public event WizardPageChangingEventHandler SelectedPageChanging;
@@ -207,11 +228,51 @@ namespace DevExpress.XtraWizard
             base.OnControlAdded(e);
             if (e.Control is BaseWizardPage page)
             {
-                page.Visible = _selected == null;
-                if (_selected == null) _selected = page;
+                if (!_pages.Contains(page)) _pages.Add(page);
+                var first = _selected == null && !page.Hidden;
+                page.Show(first);
+                if (first) _selected = page;
                 _buttons.SendToBack();
                 UpdateButtons();
             }
+        }
+
+        protected override void OnControlRemoved(ControlEventArgs e)
+        {
+            base.OnControlRemoved(e);
+            if (e.Control is BaseWizardPage page && _pages.Remove(page))
+            {
+                if (_selected == page) { _selected = null; SelectQuietly(_pages.FirstOrDefault(p => !p.Hidden)); }
+                UpdateButtons();
+            }
+        }
+
+        /// <summary>A page hidden while it is the one shown gives way to the next page not hidden (else the one before),
+        /// as the wizard's opening page; a page shown again where none is selected becomes the selected one.</summary>
+        internal void PageHiddenChanged(BaseWizardPage page)
+        {
+            if (page.Hidden && page == _selected)
+                SelectQuietly(Shown(IndexOf(page), 1) ?? Shown(IndexOf(page), -1));
+            else if (!page.Hidden && _selected == null)
+                SelectQuietly(page);
+            else
+                UpdateButtons();
+        }
+
+        private void SelectQuietly(BaseWizardPage page)
+        {
+            _selected?.Show(false);
+            _selected = page;
+            if (page != null) { page.Show(true); page.BringToFront(); }
+            UpdateButtons();
+        }
+
+        /// <summary>The first page not hidden after (step 1) or before (step -1) the page at index from.</summary>
+        private BaseWizardPage Shown(int from, int step)
+        {
+            for (var i = from + step; i >= 0 && i < _pages.Count; i += step)
+                if (!_pages[i].Hidden) return _pages[i];
+            return null;
         }
 
         public BaseWizardPage SelectedPage
@@ -222,12 +283,21 @@ namespace DevExpress.XtraWizard
 
         public int SelectedPageIndex { get { return IndexOf(_selected); } set { var p = Pages; if (value >= 0 && value < p.Count) SelectedPage = p[value]; } }
 
-        private int IndexOf(BaseWizardPage page) { return page == null ? -1 : Pages.IndexOf(page); }
+        private int IndexOf(BaseWizardPage page) { return page == null ? -1 : _pages.IndexOf(page); }
 
         /// <summary>The page the next Next press goes to, once (instead of the following one).</summary>
         public void SetNextPage(BaseWizardPage page) { _nextPage = page; }
-        public void SetPreviousPage() { PerformBack(); }
-        public void SetNextPage() { PerformNext(); }
+        /// <summary>Goes back one page, as Back does, without raising PrevClick.</summary>
+        public void SetPreviousPage() { ChangePage(Shown(IndexOf(_selected), -1), Direction.Backward); }
+        /// <summary>Goes on one page, as Next does, without raising NextClick.</summary>
+        public void SetNextPage() { ChangePage(TakeNextPage(), Direction.Forward); }
+
+        private BaseWizardPage TakeNextPage()
+        {
+            var target = _nextPage;
+            _nextPage = null;
+            return target ?? Shown(IndexOf(_selected), 1);
+        }
 
         private void ChangePage(BaseWizardPage page, Direction direction)
         {
@@ -237,9 +307,9 @@ namespace DevExpress.XtraWizard
             if (changing.Cancel) return;
             page = changing.Page ?? page;
             var prev = _selected;
-            if (prev != null) { if (direction == Direction.Forward) prev.RaiseCommit(); else prev.RaiseRollback(); prev.Visible = false; }
+            if (prev != null) { if (direction == Direction.Forward) prev.RaiseCommit(); else prev.RaiseRollback(); prev.Show(false); }
             _selected = page;
-            page.Visible = true;
+            page.Show(true);
             page.BringToFront();
             page.RaiseInit();
             UpdateButtons();
@@ -248,10 +318,9 @@ namespace DevExpress.XtraWizard
 
         internal void UpdateButtons()
         {
-            var pages = Pages;
             var i = IndexOf(_selected);
             PrevButton.Enabled = i > 0 && (_selected?.AllowBack ?? true);
-            var last = i == pages.Count - 1;
+            var last = Shown(i, 1) == null;
             NextButton.Visible = !last;
             FinishButton.Visible = last || _selected is CompletionWizardPage;
             NextButton.Enabled = _selected?.AllowNext ?? true;
@@ -266,10 +335,7 @@ namespace DevExpress.XtraWizard
             var e = new WizardCommandButtonClickEventArgs(_selected);
             NextClick?.Invoke(this, e);
             if (e.Handled) return;
-            var target = _nextPage;
-            _nextPage = null;
-            if (target == null) { var pages = Pages; var i = IndexOf(_selected); if (i + 1 < pages.Count) target = pages[i + 1]; }
-            ChangePage(target, Direction.Forward);
+            ChangePage(TakeNextPage(), Direction.Forward);
         }
 
         public void PerformBack()
@@ -278,9 +344,7 @@ namespace DevExpress.XtraWizard
             var e = new WizardCommandButtonClickEventArgs(_selected);
             PrevClick?.Invoke(this, e);
             if (e.Handled) return;
-            var pages = Pages;
-            var i = IndexOf(_selected);
-            if (i > 0) ChangePage(pages[i - 1], Direction.Backward);
+            ChangePage(Shown(IndexOf(_selected), -1), Direction.Backward);
         }
 
         private void PerformCancel()

@@ -290,6 +290,15 @@ namespace DevExpress.XtraEditors.Repository
         public HighlightStyle HighlightedItemStyle { get; set; }
         public event GetNotInListValueEventHandler GetNotInListValue;
         public event ListBoxDrawItemEventHandler DrawItem;
+        private DevExpress.XtraEditors.Popup.LookUpCustomDrawCellEventHandler _customDrawCell;
+        /// <summary>Raised for each entry the drop-down draws; the handler may change its text or draw it itself (Handled).</summary>
+        public event DevExpress.XtraEditors.Popup.LookUpCustomDrawCellEventHandler CustomDrawCell
+        {
+            add { _customDrawCell += value; OnPropertiesChanged(); }
+            remove { _customDrawCell -= value; OnPropertiesChanged(); }
+        }
+        internal bool HasCustomDrawCell { get { return _customDrawCell != null; } }
+        internal void RaiseCustomDrawCell(object sender, DevExpress.XtraEditors.Popup.LookUpCustomDrawCellArgs e) { _customDrawCell?.Invoke(sender, e); }
         /// <summary>Adds a column for every property of the rows.</summary>
         public void PopulateColumns()
         {
