@@ -1,7 +1,8 @@
 // Stand-in for DevExpress (DevExpress.Utils): the plain enumerations the project names.
 namespace DevExpress.Utils
 {
-    public enum DefaultBoolean { True, False, Default }
+    // Default first: a property not set reads Default, as the editors and options expect.
+    public enum DefaultBoolean { Default, True, False }
     public enum HorzAlignment { Default, Near, Center, Far }
     public enum VertAlignment { Default, Top, Center, Bottom }
     public enum WordWrap { Default, Wrap, NoWrap }

@@ -368,6 +368,10 @@ namespace DevExpress.XtraEditors
         {
             _picker = new DateTimePicker { Format = DateTimePickerFormat.Short, ShowCheckBox = true, Checked = false };
             _picker.ValueChanged += (s, e) => ReadValueFromInner();
+            // Ticking or clearing the check box raises no ValueChanged under Mono: read it after the click or key.
+            _picker.MouseUp += (s, e) => ReadValueFromInner();
+            _picker.KeyUp += (s, e) => ReadValueFromInner();
+            _picker.Leave += (s, e) => ReadValueFromInner();
             SetInnerControl(_picker);
         }
 
