@@ -1,0 +1,375 @@
+namespace BeltaNix.FinanseDomowe2.Okna
+{
+    partial class FormDodajEdytujPlanowanyPrzychod
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        private void InitializeComponent()
+        {
+            this.tableLayoutPanel = new System.Windows.Forms.TableLayoutPanel();
+            this.labelNazwa = new DevExpress.XtraEditors.LabelControl();
+            this.textEditNazwa = new DevExpress.XtraEditors.TextEdit();
+            this.labelKategoria = new DevExpress.XtraEditors.LabelControl();
+            this.lookUpEditKategoria = new DevExpress.XtraEditors.LookUpEdit();
+            this.labelKwota = new DevExpress.XtraEditors.LabelControl();
+            this.calcEditKwota = new DevExpress.XtraEditors.CalcEdit();
+            this.labelData = new DevExpress.XtraEditors.LabelControl();
+            this.dateEditData = new DevExpress.XtraEditors.DateEdit();
+            this.labelPlanowanaData = new DevExpress.XtraEditors.LabelControl();
+            this.dateEditPlanowanaData = new DevExpress.XtraEditors.DateEdit();
+            this.labelOszczednosc = new DevExpress.XtraEditors.LabelControl();
+            this.lookUpEditOszczednosc = new DevExpress.XtraEditors.LookUpEdit();
+            this.labelWaluta = new DevExpress.XtraEditors.LabelControl();
+            this.lookUpEditWaluta = new DevExpress.XtraEditors.LookUpEdit();
+            this.labelOsoba = new DevExpress.XtraEditors.LabelControl();
+            this.lookUpEditOsoba = new DevExpress.XtraEditors.LookUpEdit();
+            this.labelMiejsce = new DevExpress.XtraEditors.LabelControl();
+            this.lookUpEditMiejsce = new DevExpress.XtraEditors.LookUpEdit();
+            this.labelKomentarz = new DevExpress.XtraEditors.LabelControl();
+            this.comboBoxEditKomentarz = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.labelNumerTransakcji = new DevExpress.XtraEditors.LabelControl();
+            this.textEditNumerTransakcji = new DevExpress.XtraEditors.TextEdit();
+            this.labelTagi = new DevExpress.XtraEditors.LabelControl();
+            this.textEditTagi = new DevExpress.XtraEditors.TextEdit();
+            this.checkEditWykluczZAnaliz = new DevExpress.XtraEditors.CheckEdit();
+            this.checkEditAktualizujOszczednosc = new DevExpress.XtraEditors.CheckEdit();
+            ((System.ComponentModel.ISupportInitialize)(this.group_Zawartosc)).BeginInit();
+            this.group_Zawartosc.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.pan_DolnePrzyciski)).BeginInit();
+            this.pan_DolnePrzyciski.SuspendLayout();
+            this.tableLayoutPanel.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.textEditNazwa.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lookUpEditKategoria.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.calcEditKwota.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dateEditData.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dateEditPlanowanaData.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lookUpEditOszczednosc.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lookUpEditWaluta.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lookUpEditOsoba.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lookUpEditMiejsce.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.comboBoxEditKomentarz.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.textEditNumerTransakcji.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.textEditTagi.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.checkEditWykluczZAnaliz.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.checkEditAktualizujOszczednosc.Properties)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // group_Zawartosc
+            // 
+            this.group_Zawartosc.Controls.Add(this.tableLayoutPanel);
+            this.group_Zawartosc.Size = new System.Drawing.Size(480, 493);
+            // 
+            // pan_DolnePrzyciski
+            // 
+            this.pan_DolnePrzyciski.Location = new System.Drawing.Point(0, 493);
+            this.pan_DolnePrzyciski.Size = new System.Drawing.Size(480, 49);
+            // 
+            // tableLayoutPanel
+            // 
+            this.tableLayoutPanel.ColumnCount = 2;
+            this.tableLayoutPanel.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
+            this.tableLayoutPanel.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.tableLayoutPanel.Controls.Add(this.labelNazwa, 0, 0);
+            this.tableLayoutPanel.Controls.Add(this.textEditNazwa, 1, 0);
+            this.tableLayoutPanel.Controls.Add(this.labelKategoria, 0, 1);
+            this.tableLayoutPanel.Controls.Add(this.lookUpEditKategoria, 1, 1);
+            this.tableLayoutPanel.Controls.Add(this.labelKwota, 0, 2);
+            this.tableLayoutPanel.Controls.Add(this.calcEditKwota, 1, 2);
+            this.tableLayoutPanel.Controls.Add(this.labelData, 0, 3);
+            this.tableLayoutPanel.Controls.Add(this.dateEditData, 1, 3);
+            this.tableLayoutPanel.Controls.Add(this.labelPlanowanaData, 0, 4);
+            this.tableLayoutPanel.Controls.Add(this.dateEditPlanowanaData, 1, 4);
+            this.tableLayoutPanel.Controls.Add(this.labelOszczednosc, 0, 5);
+            this.tableLayoutPanel.Controls.Add(this.lookUpEditOszczednosc, 1, 5);
+            this.tableLayoutPanel.Controls.Add(this.labelWaluta, 0, 6);
+            this.tableLayoutPanel.Controls.Add(this.lookUpEditWaluta, 1, 6);
+            this.tableLayoutPanel.Controls.Add(this.labelOsoba, 0, 7);
+            this.tableLayoutPanel.Controls.Add(this.lookUpEditOsoba, 1, 7);
+            this.tableLayoutPanel.Controls.Add(this.labelMiejsce, 0, 8);
+            this.tableLayoutPanel.Controls.Add(this.lookUpEditMiejsce, 1, 8);
+            this.tableLayoutPanel.Controls.Add(this.labelKomentarz, 0, 9);
+            this.tableLayoutPanel.Controls.Add(this.comboBoxEditKomentarz, 1, 9);
+            this.tableLayoutPanel.Controls.Add(this.labelNumerTransakcji, 0, 10);
+            this.tableLayoutPanel.Controls.Add(this.textEditNumerTransakcji, 1, 10);
+            this.tableLayoutPanel.Controls.Add(this.labelTagi, 0, 11);
+            this.tableLayoutPanel.Controls.Add(this.textEditTagi, 1, 11);
+            this.tableLayoutPanel.Controls.Add(this.checkEditWykluczZAnaliz, 0, 12);
+            this.tableLayoutPanel.Controls.Add(this.checkEditAktualizujOszczednosc, 0, 13);
+            this.tableLayoutPanel.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tableLayoutPanel.Location = new System.Drawing.Point(2, 23);
+            this.tableLayoutPanel.Name = "tableLayoutPanel";
+            this.tableLayoutPanel.Padding = new System.Windows.Forms.Padding(10);
+            this.tableLayoutPanel.RowCount = 15;
+            this.tableLayoutPanel.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.tableLayoutPanel.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.tableLayoutPanel.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.tableLayoutPanel.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.tableLayoutPanel.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.tableLayoutPanel.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.tableLayoutPanel.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.tableLayoutPanel.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.tableLayoutPanel.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.tableLayoutPanel.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.tableLayoutPanel.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.tableLayoutPanel.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.tableLayoutPanel.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.tableLayoutPanel.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.tableLayoutPanel.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.tableLayoutPanel.TabIndex = 0;
+            // 
+            // labelNazwa
+            // 
+            this.labelNazwa.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            this.labelNazwa.Margin = new System.Windows.Forms.Padding(3, 6, 3, 6);
+            this.labelNazwa.Name = "labelNazwa";
+            this.labelNazwa.TabIndex = 1;
+            // 
+            // textEditNazwa
+            // 
+            this.textEditNazwa.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.textEditNazwa.Name = "textEditNazwa";
+            this.textEditNazwa.TabIndex = 2;
+            this.textEditNazwa.EditValueChanged += new System.EventHandler(this.kontrolkaZmieniona);
+            // 
+            // labelKategoria
+            // 
+            this.labelKategoria.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            this.labelKategoria.Margin = new System.Windows.Forms.Padding(3, 6, 3, 6);
+            this.labelKategoria.Name = "labelKategoria";
+            this.labelKategoria.TabIndex = 3;
+            // 
+            // lookUpEditKategoria
+            // 
+            this.lookUpEditKategoria.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.lookUpEditKategoria.Name = "lookUpEditKategoria";
+            this.lookUpEditKategoria.Properties.DisplayMember = "NazwaKategorii";
+            this.lookUpEditKategoria.TabIndex = 4;
+            this.lookUpEditKategoria.EditValueChanged += new System.EventHandler(this.kontrolkaZmieniona);
+            // 
+            // labelKwota
+            // 
+            this.labelKwota.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            this.labelKwota.Margin = new System.Windows.Forms.Padding(3, 6, 3, 6);
+            this.labelKwota.Name = "labelKwota";
+            this.labelKwota.TabIndex = 5;
+            // 
+            // calcEditKwota
+            // 
+            this.calcEditKwota.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.calcEditKwota.Name = "calcEditKwota";
+            this.calcEditKwota.TabIndex = 6;
+            this.calcEditKwota.EditValueChanged += new System.EventHandler(this.kontrolkaZmieniona);
+            // 
+            // labelData
+            // 
+            this.labelData.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            this.labelData.Margin = new System.Windows.Forms.Padding(3, 6, 3, 6);
+            this.labelData.Name = "labelData";
+            this.labelData.TabIndex = 7;
+            // 
+            // dateEditData
+            // 
+            this.dateEditData.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.dateEditData.Name = "dateEditData";
+            this.dateEditData.TabIndex = 8;
+            this.dateEditData.EditValueChanged += new System.EventHandler(this.kontrolkaZmieniona);
+            // 
+            // labelPlanowanaData
+            // 
+            this.labelPlanowanaData.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            this.labelPlanowanaData.Margin = new System.Windows.Forms.Padding(3, 6, 3, 6);
+            this.labelPlanowanaData.Name = "labelPlanowanaData";
+            this.labelPlanowanaData.TabIndex = 9;
+            // 
+            // dateEditPlanowanaData
+            // 
+            this.dateEditPlanowanaData.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.dateEditPlanowanaData.Name = "dateEditPlanowanaData";
+            this.dateEditPlanowanaData.TabIndex = 10;
+            this.dateEditPlanowanaData.EditValueChanged += new System.EventHandler(this.kontrolkaZmieniona);
+            // 
+            // labelOszczednosc
+            // 
+            this.labelOszczednosc.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            this.labelOszczednosc.Margin = new System.Windows.Forms.Padding(3, 6, 3, 6);
+            this.labelOszczednosc.Name = "labelOszczednosc";
+            this.labelOszczednosc.TabIndex = 11;
+            // 
+            // lookUpEditOszczednosc
+            // 
+            this.lookUpEditOszczednosc.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.lookUpEditOszczednosc.Name = "lookUpEditOszczednosc";
+            this.lookUpEditOszczednosc.Properties.DisplayMember = "Nazwa";
+            this.lookUpEditOszczednosc.TabIndex = 12;
+            this.lookUpEditOszczednosc.EditValueChanged += new System.EventHandler(this.lookUpEditOszczednosc_EditValueChanged);
+            // 
+            // labelWaluta
+            // 
+            this.labelWaluta.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            this.labelWaluta.Margin = new System.Windows.Forms.Padding(3, 6, 3, 6);
+            this.labelWaluta.Name = "labelWaluta";
+            this.labelWaluta.TabIndex = 13;
+            // 
+            // lookUpEditWaluta
+            // 
+            this.lookUpEditWaluta.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.lookUpEditWaluta.Name = "lookUpEditWaluta";
+            this.lookUpEditWaluta.Properties.DisplayMember = "Skrot";
+            this.lookUpEditWaluta.TabIndex = 14;
+            this.lookUpEditWaluta.EditValueChanged += new System.EventHandler(this.kontrolkaZmieniona);
+            // 
+            // labelOsoba
+            // 
+            this.labelOsoba.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            this.labelOsoba.Margin = new System.Windows.Forms.Padding(3, 6, 3, 6);
+            this.labelOsoba.Name = "labelOsoba";
+            this.labelOsoba.TabIndex = 15;
+            // 
+            // lookUpEditOsoba
+            // 
+            this.lookUpEditOsoba.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.lookUpEditOsoba.Name = "lookUpEditOsoba";
+            this.lookUpEditOsoba.Properties.DisplayMember = "NazwaWyswietlana";
+            this.lookUpEditOsoba.TabIndex = 16;
+            this.lookUpEditOsoba.EditValueChanged += new System.EventHandler(this.kontrolkaZmieniona);
+            // 
+            // labelMiejsce
+            // 
+            this.labelMiejsce.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            this.labelMiejsce.Margin = new System.Windows.Forms.Padding(3, 6, 3, 6);
+            this.labelMiejsce.Name = "labelMiejsce";
+            this.labelMiejsce.TabIndex = 17;
+            // 
+            // lookUpEditMiejsce
+            // 
+            this.lookUpEditMiejsce.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.lookUpEditMiejsce.Name = "lookUpEditMiejsce";
+            this.lookUpEditMiejsce.Properties.DisplayMember = "Nazwa";
+            this.lookUpEditMiejsce.Properties.NullText = "";
+            this.lookUpEditMiejsce.TabIndex = 18;
+            // 
+            // labelKomentarz
+            // 
+            this.labelKomentarz.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            this.labelKomentarz.Margin = new System.Windows.Forms.Padding(3, 6, 3, 6);
+            this.labelKomentarz.Name = "labelKomentarz";
+            this.labelKomentarz.TabIndex = 19;
+            // 
+            // comboBoxEditKomentarz
+            // 
+            this.comboBoxEditKomentarz.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.comboBoxEditKomentarz.Name = "comboBoxEditKomentarz";
+            this.comboBoxEditKomentarz.TabIndex = 20;
+            // 
+            // labelNumerTransakcji
+            // 
+            this.labelNumerTransakcji.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            this.labelNumerTransakcji.Margin = new System.Windows.Forms.Padding(3, 6, 3, 6);
+            this.labelNumerTransakcji.Name = "labelNumerTransakcji";
+            this.labelNumerTransakcji.TabIndex = 21;
+            // 
+            // textEditNumerTransakcji
+            // 
+            this.textEditNumerTransakcji.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.textEditNumerTransakcji.Name = "textEditNumerTransakcji";
+            this.textEditNumerTransakcji.TabIndex = 22;
+            // 
+            // labelTagi
+            // 
+            this.labelTagi.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            this.labelTagi.Margin = new System.Windows.Forms.Padding(3, 6, 3, 6);
+            this.labelTagi.Name = "labelTagi";
+            this.labelTagi.TabIndex = 23;
+            // 
+            // textEditTagi
+            // 
+            this.textEditTagi.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.textEditTagi.Name = "textEditTagi";
+            this.textEditTagi.TabIndex = 24;
+            // 
+            // checkEditWykluczZAnaliz
+            // 
+            this.tableLayoutPanel.SetColumnSpan(this.checkEditWykluczZAnaliz, 2);
+            this.checkEditWykluczZAnaliz.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.checkEditWykluczZAnaliz.Name = "checkEditWykluczZAnaliz";
+            this.checkEditWykluczZAnaliz.TabIndex = 25;
+            // 
+            // checkEditAktualizujOszczednosc
+            // 
+            this.tableLayoutPanel.SetColumnSpan(this.checkEditAktualizujOszczednosc, 2);
+            this.checkEditAktualizujOszczednosc.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.checkEditAktualizujOszczednosc.Name = "checkEditAktualizujOszczednosc";
+            this.checkEditAktualizujOszczednosc.TabIndex = 26;
+            // 
+            // FormDodajEdytujPlanowanyPrzychod
+            // 
+            this.ClientSize = new System.Drawing.Size(480, 542);
+            this.Name = "FormDodajEdytujPlanowanyPrzychod";
+            this.ShowInTaskbar = false;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            ((System.ComponentModel.ISupportInitialize)(this.group_Zawartosc)).EndInit();
+            this.group_Zawartosc.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.pan_DolnePrzyciski)).EndInit();
+            this.pan_DolnePrzyciski.ResumeLayout(false);
+            this.tableLayoutPanel.ResumeLayout(false);
+            this.tableLayoutPanel.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.textEditNazwa.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lookUpEditKategoria.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.calcEditKwota.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dateEditData.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dateEditPlanowanaData.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lookUpEditOszczednosc.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lookUpEditWaluta.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lookUpEditOsoba.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lookUpEditMiejsce.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.comboBoxEditKomentarz.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.textEditNumerTransakcji.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.textEditTagi.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.checkEditWykluczZAnaliz.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.checkEditAktualizujOszczednosc.Properties)).EndInit();
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+
+        private System.Windows.Forms.TableLayoutPanel tableLayoutPanel;
+        private DevExpress.XtraEditors.LabelControl labelNazwa;
+        private DevExpress.XtraEditors.TextEdit textEditNazwa;
+        private DevExpress.XtraEditors.LabelControl labelKategoria;
+        private DevExpress.XtraEditors.LookUpEdit lookUpEditKategoria;
+        private DevExpress.XtraEditors.LabelControl labelKwota;
+        private DevExpress.XtraEditors.CalcEdit calcEditKwota;
+        private DevExpress.XtraEditors.LabelControl labelData;
+        private DevExpress.XtraEditors.DateEdit dateEditData;
+        private DevExpress.XtraEditors.LabelControl labelPlanowanaData;
+        private DevExpress.XtraEditors.DateEdit dateEditPlanowanaData;
+        private DevExpress.XtraEditors.LabelControl labelOszczednosc;
+        private DevExpress.XtraEditors.LookUpEdit lookUpEditOszczednosc;
+        private DevExpress.XtraEditors.LabelControl labelWaluta;
+        private DevExpress.XtraEditors.LookUpEdit lookUpEditWaluta;
+        private DevExpress.XtraEditors.LabelControl labelOsoba;
+        private DevExpress.XtraEditors.LookUpEdit lookUpEditOsoba;
+        private DevExpress.XtraEditors.LabelControl labelMiejsce;
+        private DevExpress.XtraEditors.LookUpEdit lookUpEditMiejsce;
+        private DevExpress.XtraEditors.LabelControl labelKomentarz;
+        private DevExpress.XtraEditors.ComboBoxEdit comboBoxEditKomentarz;
+        private DevExpress.XtraEditors.LabelControl labelNumerTransakcji;
+        private DevExpress.XtraEditors.TextEdit textEditNumerTransakcji;
+        private DevExpress.XtraEditors.LabelControl labelTagi;
+        private DevExpress.XtraEditors.TextEdit textEditTagi;
+        private DevExpress.XtraEditors.CheckEdit checkEditWykluczZAnaliz;
+        private DevExpress.XtraEditors.CheckEdit checkEditAktualizujOszczednosc;
+    }
+}
