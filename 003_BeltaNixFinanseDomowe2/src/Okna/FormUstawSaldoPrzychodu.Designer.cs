@@ -25,12 +25,12 @@ namespace BeltaNix.FinanseDomowe2.Okna
             this.checkEditPokazWszystkieOperacje = new DevExpress.XtraEditors.CheckEdit();
             this.gridControlPlatnosci = new DevExpress.XtraGrid.GridControl();
             this.gridViewPlatnosci = new DevExpress.XtraGrid.Views.Grid.GridView();
-            this.gridColumnWybor = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.gridColumnDataDodania = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.gridColumnNazwaKategorii = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.gridColumnKwotaWyswietlana = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.gridColumnHistoriaOperacjiSaldoWyswietlane = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.gridColumnHistoriaOperacjiSaldoNoweWyswietlane = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnPlatnosciWybor = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnPlatnosciDataDodania = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnPlatnosciNazwaKategorii = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnPlatnosciKwotaWyswietlana = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnPlatnosciHistoriaOperacjiSaldoWyswietlane = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnPlatnosciHistoriaOperacjiSaldoNoweWyswietlane = new DevExpress.XtraGrid.Columns.GridColumn();
             this.simpleButtonZaznacz = new DevExpress.XtraEditors.SimpleButton();
             ((System.ComponentModel.ISupportInitialize)(this.group_Zawartosc)).BeginInit();
             this.group_Zawartosc.SuspendLayout();
@@ -134,63 +134,63 @@ namespace BeltaNix.FinanseDomowe2.Okna
             // gridViewPlatnosci
             // 
             this.gridViewPlatnosci.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
-            this.gridColumnWybor,
-            this.gridColumnDataDodania,
-            this.gridColumnNazwaKategorii,
-            this.gridColumnKwotaWyswietlana,
-            this.gridColumnHistoriaOperacjiSaldoWyswietlane,
-            this.gridColumnHistoriaOperacjiSaldoNoweWyswietlane});
+            this.gridColumnPlatnosciWybor,
+            this.gridColumnPlatnosciDataDodania,
+            this.gridColumnPlatnosciNazwaKategorii,
+            this.gridColumnPlatnosciKwotaWyswietlana,
+            this.gridColumnPlatnosciHistoriaOperacjiSaldoWyswietlane,
+            this.gridColumnPlatnosciHistoriaOperacjiSaldoNoweWyswietlane});
             this.gridViewPlatnosci.GridControl = this.gridControlPlatnosci;
             this.gridViewPlatnosci.Name = "gridViewPlatnosci";
             this.gridViewPlatnosci.OptionsBehavior.Editable = false;
             // 
-            // gridColumnWybor
+            // gridColumnPlatnosciWybor
             // 
-            this.gridColumnWybor.Caption = "Wybór";
-            this.gridColumnWybor.FieldName = "Wybor";
-            this.gridColumnWybor.Name = "gridColumnWybor";
-            this.gridColumnWybor.Visible = true;
-            this.gridColumnWybor.VisibleIndex = 0;
+            this.gridColumnPlatnosciWybor.Caption = "Wybór";
+            this.gridColumnPlatnosciWybor.FieldName = "Wybor";
+            this.gridColumnPlatnosciWybor.Name = "gridColumnPlatnosciWybor";
+            this.gridColumnPlatnosciWybor.Visible = true;
+            this.gridColumnPlatnosciWybor.VisibleIndex = 0;
             // 
-            // gridColumnDataDodania
+            // gridColumnPlatnosciDataDodania
             // 
-            this.gridColumnDataDodania.Caption = "Data";
-            this.gridColumnDataDodania.FieldName = "DataDodania";
-            this.gridColumnDataDodania.Name = "gridColumnDataDodania";
-            this.gridColumnDataDodania.Visible = true;
-            this.gridColumnDataDodania.VisibleIndex = 1;
+            this.gridColumnPlatnosciDataDodania.Caption = "Data";
+            this.gridColumnPlatnosciDataDodania.FieldName = "DataDodania";
+            this.gridColumnPlatnosciDataDodania.Name = "gridColumnPlatnosciDataDodania";
+            this.gridColumnPlatnosciDataDodania.Visible = true;
+            this.gridColumnPlatnosciDataDodania.VisibleIndex = 1;
             // 
-            // gridColumnNazwaKategorii
+            // gridColumnPlatnosciNazwaKategorii
             // 
-            this.gridColumnNazwaKategorii.Caption = "Kategoria";
-            this.gridColumnNazwaKategorii.FieldName = "NazwaKategorii";
-            this.gridColumnNazwaKategorii.Name = "gridColumnNazwaKategorii";
-            this.gridColumnNazwaKategorii.Visible = true;
-            this.gridColumnNazwaKategorii.VisibleIndex = 2;
+            this.gridColumnPlatnosciNazwaKategorii.Caption = "Kategoria";
+            this.gridColumnPlatnosciNazwaKategorii.FieldName = "NazwaKategorii";
+            this.gridColumnPlatnosciNazwaKategorii.Name = "gridColumnPlatnosciNazwaKategorii";
+            this.gridColumnPlatnosciNazwaKategorii.Visible = true;
+            this.gridColumnPlatnosciNazwaKategorii.VisibleIndex = 2;
             // 
-            // gridColumnKwotaWyswietlana
+            // gridColumnPlatnosciKwotaWyswietlana
             // 
-            this.gridColumnKwotaWyswietlana.Caption = "Kwota";
-            this.gridColumnKwotaWyswietlana.FieldName = "KwotaWyswietlana";
-            this.gridColumnKwotaWyswietlana.Name = "gridColumnKwotaWyswietlana";
-            this.gridColumnKwotaWyswietlana.Visible = true;
-            this.gridColumnKwotaWyswietlana.VisibleIndex = 3;
+            this.gridColumnPlatnosciKwotaWyswietlana.Caption = "Kwota";
+            this.gridColumnPlatnosciKwotaWyswietlana.FieldName = "KwotaWyswietlana";
+            this.gridColumnPlatnosciKwotaWyswietlana.Name = "gridColumnPlatnosciKwotaWyswietlana";
+            this.gridColumnPlatnosciKwotaWyswietlana.Visible = true;
+            this.gridColumnPlatnosciKwotaWyswietlana.VisibleIndex = 3;
             // 
-            // gridColumnHistoriaOperacjiSaldoWyswietlane
+            // gridColumnPlatnosciHistoriaOperacjiSaldoWyswietlane
             // 
-            this.gridColumnHistoriaOperacjiSaldoWyswietlane.Caption = "Saldo";
-            this.gridColumnHistoriaOperacjiSaldoWyswietlane.FieldName = "HistoriaOperacjiSaldoWyswietlane";
-            this.gridColumnHistoriaOperacjiSaldoWyswietlane.Name = "gridColumnHistoriaOperacjiSaldoWyswietlane";
-            this.gridColumnHistoriaOperacjiSaldoWyswietlane.Visible = true;
-            this.gridColumnHistoriaOperacjiSaldoWyswietlane.VisibleIndex = 4;
+            this.gridColumnPlatnosciHistoriaOperacjiSaldoWyswietlane.Caption = "Saldo";
+            this.gridColumnPlatnosciHistoriaOperacjiSaldoWyswietlane.FieldName = "HistoriaOperacjiSaldoWyswietlane";
+            this.gridColumnPlatnosciHistoriaOperacjiSaldoWyswietlane.Name = "gridColumnPlatnosciHistoriaOperacjiSaldoWyswietlane";
+            this.gridColumnPlatnosciHistoriaOperacjiSaldoWyswietlane.Visible = true;
+            this.gridColumnPlatnosciHistoriaOperacjiSaldoWyswietlane.VisibleIndex = 4;
             // 
-            // gridColumnHistoriaOperacjiSaldoNoweWyswietlane
+            // gridColumnPlatnosciHistoriaOperacjiSaldoNoweWyswietlane
             // 
-            this.gridColumnHistoriaOperacjiSaldoNoweWyswietlane.Caption = "Nowe saldo";
-            this.gridColumnHistoriaOperacjiSaldoNoweWyswietlane.FieldName = "HistoriaOperacjiSaldoNoweWyswietlane";
-            this.gridColumnHistoriaOperacjiSaldoNoweWyswietlane.Name = "gridColumnHistoriaOperacjiSaldoNoweWyswietlane";
-            this.gridColumnHistoriaOperacjiSaldoNoweWyswietlane.Visible = true;
-            this.gridColumnHistoriaOperacjiSaldoNoweWyswietlane.VisibleIndex = 5;
+            this.gridColumnPlatnosciHistoriaOperacjiSaldoNoweWyswietlane.Caption = "Nowe saldo";
+            this.gridColumnPlatnosciHistoriaOperacjiSaldoNoweWyswietlane.FieldName = "HistoriaOperacjiSaldoNoweWyswietlane";
+            this.gridColumnPlatnosciHistoriaOperacjiSaldoNoweWyswietlane.Name = "gridColumnPlatnosciHistoriaOperacjiSaldoNoweWyswietlane";
+            this.gridColumnPlatnosciHistoriaOperacjiSaldoNoweWyswietlane.Visible = true;
+            this.gridColumnPlatnosciHistoriaOperacjiSaldoNoweWyswietlane.VisibleIndex = 5;
             // 
             // simpleButtonZaznacz
             // 
@@ -233,12 +233,12 @@ namespace BeltaNix.FinanseDomowe2.Okna
         private DevExpress.XtraEditors.CheckEdit checkEditPokazWszystkieOperacje;
         private DevExpress.XtraGrid.GridControl gridControlPlatnosci;
         private DevExpress.XtraGrid.Views.Grid.GridView gridViewPlatnosci;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumnWybor;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumnDataDodania;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumnNazwaKategorii;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumnKwotaWyswietlana;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumnHistoriaOperacjiSaldoWyswietlane;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumnHistoriaOperacjiSaldoNoweWyswietlane;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumnPlatnosciWybor;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumnPlatnosciDataDodania;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumnPlatnosciNazwaKategorii;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumnPlatnosciKwotaWyswietlana;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumnPlatnosciHistoriaOperacjiSaldoWyswietlane;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumnPlatnosciHistoriaOperacjiSaldoNoweWyswietlane;
         private DevExpress.XtraEditors.SimpleButton simpleButtonZaznacz;
     }
 }

@@ -22,9 +22,9 @@ namespace BeltaNix.FinanseDomowe2.Okna
             this.labelOpis = new DevExpress.XtraEditors.LabelControl();
             this.gridControlOgraniczenia = new DevExpress.XtraGrid.GridControl();
             this.gridViewOgraniczenia = new DevExpress.XtraGrid.Views.Grid.GridView();
-            this.gridColumnNazwaKategorii = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.gridColumnOkresRozliczeniowyDataPoczatkowa = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.gridColumnKwotaWyswietlana = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnOgraniczeniaNazwaKategorii = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnOgraniczeniaOkresRozliczeniowyDataPoczatkowa = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnOgraniczeniaKwotaWyswietlana = new DevExpress.XtraGrid.Columns.GridColumn();
             ((System.ComponentModel.ISupportInitialize)(this.group_Zawartosc)).BeginInit();
             this.group_Zawartosc.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pan_DolnePrzyciski)).BeginInit();
@@ -93,36 +93,36 @@ namespace BeltaNix.FinanseDomowe2.Okna
             // gridViewOgraniczenia
             // 
             this.gridViewOgraniczenia.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
-            this.gridColumnNazwaKategorii,
-            this.gridColumnOkresRozliczeniowyDataPoczatkowa,
-            this.gridColumnKwotaWyswietlana});
+            this.gridColumnOgraniczeniaNazwaKategorii,
+            this.gridColumnOgraniczeniaOkresRozliczeniowyDataPoczatkowa,
+            this.gridColumnOgraniczeniaKwotaWyswietlana});
             this.gridViewOgraniczenia.GridControl = this.gridControlOgraniczenia;
             this.gridViewOgraniczenia.Name = "gridViewOgraniczenia";
             this.gridViewOgraniczenia.OptionsBehavior.Editable = false;
             // 
-            // gridColumnNazwaKategorii
+            // gridColumnOgraniczeniaNazwaKategorii
             // 
-            this.gridColumnNazwaKategorii.Caption = "Kategoria";
-            this.gridColumnNazwaKategorii.FieldName = "NazwaKategorii";
-            this.gridColumnNazwaKategorii.Name = "gridColumnNazwaKategorii";
-            this.gridColumnNazwaKategorii.Visible = true;
-            this.gridColumnNazwaKategorii.VisibleIndex = 0;
+            this.gridColumnOgraniczeniaNazwaKategorii.Caption = "Kategoria";
+            this.gridColumnOgraniczeniaNazwaKategorii.FieldName = "NazwaKategorii";
+            this.gridColumnOgraniczeniaNazwaKategorii.Name = "gridColumnOgraniczeniaNazwaKategorii";
+            this.gridColumnOgraniczeniaNazwaKategorii.Visible = true;
+            this.gridColumnOgraniczeniaNazwaKategorii.VisibleIndex = 0;
             // 
-            // gridColumnOkresRozliczeniowyDataPoczatkowa
+            // gridColumnOgraniczeniaOkresRozliczeniowyDataPoczatkowa
             // 
-            this.gridColumnOkresRozliczeniowyDataPoczatkowa.Caption = "Okres";
-            this.gridColumnOkresRozliczeniowyDataPoczatkowa.FieldName = "OkresRozliczeniowyDataPoczatkowa";
-            this.gridColumnOkresRozliczeniowyDataPoczatkowa.Name = "gridColumnOkresRozliczeniowyDataPoczatkowa";
-            this.gridColumnOkresRozliczeniowyDataPoczatkowa.Visible = true;
-            this.gridColumnOkresRozliczeniowyDataPoczatkowa.VisibleIndex = 1;
+            this.gridColumnOgraniczeniaOkresRozliczeniowyDataPoczatkowa.Caption = "Okres";
+            this.gridColumnOgraniczeniaOkresRozliczeniowyDataPoczatkowa.FieldName = "OkresRozliczeniowyDataPoczatkowa";
+            this.gridColumnOgraniczeniaOkresRozliczeniowyDataPoczatkowa.Name = "gridColumnOgraniczeniaOkresRozliczeniowyDataPoczatkowa";
+            this.gridColumnOgraniczeniaOkresRozliczeniowyDataPoczatkowa.Visible = true;
+            this.gridColumnOgraniczeniaOkresRozliczeniowyDataPoczatkowa.VisibleIndex = 1;
             // 
-            // gridColumnKwotaWyswietlana
+            // gridColumnOgraniczeniaKwotaWyswietlana
             // 
-            this.gridColumnKwotaWyswietlana.Caption = "Kwota";
-            this.gridColumnKwotaWyswietlana.FieldName = "KwotaWyswietlana";
-            this.gridColumnKwotaWyswietlana.Name = "gridColumnKwotaWyswietlana";
-            this.gridColumnKwotaWyswietlana.Visible = true;
-            this.gridColumnKwotaWyswietlana.VisibleIndex = 2;
+            this.gridColumnOgraniczeniaKwotaWyswietlana.Caption = "Kwota";
+            this.gridColumnOgraniczeniaKwotaWyswietlana.FieldName = "KwotaWyswietlana";
+            this.gridColumnOgraniczeniaKwotaWyswietlana.Name = "gridColumnOgraniczeniaKwotaWyswietlana";
+            this.gridColumnOgraniczeniaKwotaWyswietlana.Visible = true;
+            this.gridColumnOgraniczeniaKwotaWyswietlana.VisibleIndex = 2;
             // 
             // FormUsunOgraniczeniaWRoku
             // 
@@ -149,8 +149,8 @@ namespace BeltaNix.FinanseDomowe2.Okna
         private DevExpress.XtraEditors.LabelControl labelOpis;
         private DevExpress.XtraGrid.GridControl gridControlOgraniczenia;
         private DevExpress.XtraGrid.Views.Grid.GridView gridViewOgraniczenia;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumnNazwaKategorii;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumnOkresRozliczeniowyDataPoczatkowa;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumnKwotaWyswietlana;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumnOgraniczeniaNazwaKategorii;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumnOgraniczeniaOkresRozliczeniowyDataPoczatkowa;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumnOgraniczeniaKwotaWyswietlana;
     }
 }

@@ -22,9 +22,9 @@ namespace BeltaNix.FinanseDomowe2.Okna
             this.labelOpis = new DevExpress.XtraEditors.LabelControl();
             this.gridControlPlatnosci = new DevExpress.XtraGrid.GridControl();
             this.gridViewPlatnosci = new DevExpress.XtraGrid.Views.Grid.GridView();
-            this.gridColumnPlanowanaDataWykonania = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.gridColumnNazwa = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.gridColumnKwotaWyswietlana = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnPlatnosciPlanowanaDataWykonania = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnPlatnosciNazwa = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnPlatnosciKwotaWyswietlana = new DevExpress.XtraGrid.Columns.GridColumn();
             ((System.ComponentModel.ISupportInitialize)(this.group_Zawartosc)).BeginInit();
             this.group_Zawartosc.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pan_DolnePrzyciski)).BeginInit();
@@ -93,36 +93,36 @@ namespace BeltaNix.FinanseDomowe2.Okna
             // gridViewPlatnosci
             // 
             this.gridViewPlatnosci.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
-            this.gridColumnPlanowanaDataWykonania,
-            this.gridColumnNazwa,
-            this.gridColumnKwotaWyswietlana});
+            this.gridColumnPlatnosciPlanowanaDataWykonania,
+            this.gridColumnPlatnosciNazwa,
+            this.gridColumnPlatnosciKwotaWyswietlana});
             this.gridViewPlatnosci.GridControl = this.gridControlPlatnosci;
             this.gridViewPlatnosci.Name = "gridViewPlatnosci";
             this.gridViewPlatnosci.OptionsBehavior.Editable = false;
             // 
-            // gridColumnPlanowanaDataWykonania
+            // gridColumnPlatnosciPlanowanaDataWykonania
             // 
-            this.gridColumnPlanowanaDataWykonania.Caption = "Planowana data";
-            this.gridColumnPlanowanaDataWykonania.FieldName = "PlanowanaDataWykonania";
-            this.gridColumnPlanowanaDataWykonania.Name = "gridColumnPlanowanaDataWykonania";
-            this.gridColumnPlanowanaDataWykonania.Visible = true;
-            this.gridColumnPlanowanaDataWykonania.VisibleIndex = 0;
+            this.gridColumnPlatnosciPlanowanaDataWykonania.Caption = "Planowana data";
+            this.gridColumnPlatnosciPlanowanaDataWykonania.FieldName = "PlanowanaDataWykonania";
+            this.gridColumnPlatnosciPlanowanaDataWykonania.Name = "gridColumnPlatnosciPlanowanaDataWykonania";
+            this.gridColumnPlatnosciPlanowanaDataWykonania.Visible = true;
+            this.gridColumnPlatnosciPlanowanaDataWykonania.VisibleIndex = 0;
             // 
-            // gridColumnNazwa
+            // gridColumnPlatnosciNazwa
             // 
-            this.gridColumnNazwa.Caption = "Nazwa";
-            this.gridColumnNazwa.FieldName = "Nazwa";
-            this.gridColumnNazwa.Name = "gridColumnNazwa";
-            this.gridColumnNazwa.Visible = true;
-            this.gridColumnNazwa.VisibleIndex = 1;
+            this.gridColumnPlatnosciNazwa.Caption = "Nazwa";
+            this.gridColumnPlatnosciNazwa.FieldName = "Nazwa";
+            this.gridColumnPlatnosciNazwa.Name = "gridColumnPlatnosciNazwa";
+            this.gridColumnPlatnosciNazwa.Visible = true;
+            this.gridColumnPlatnosciNazwa.VisibleIndex = 1;
             // 
-            // gridColumnKwotaWyswietlana
+            // gridColumnPlatnosciKwotaWyswietlana
             // 
-            this.gridColumnKwotaWyswietlana.Caption = "Kwota";
-            this.gridColumnKwotaWyswietlana.FieldName = "KwotaWyswietlana";
-            this.gridColumnKwotaWyswietlana.Name = "gridColumnKwotaWyswietlana";
-            this.gridColumnKwotaWyswietlana.Visible = true;
-            this.gridColumnKwotaWyswietlana.VisibleIndex = 2;
+            this.gridColumnPlatnosciKwotaWyswietlana.Caption = "Kwota";
+            this.gridColumnPlatnosciKwotaWyswietlana.FieldName = "KwotaWyswietlana";
+            this.gridColumnPlatnosciKwotaWyswietlana.Name = "gridColumnPlatnosciKwotaWyswietlana";
+            this.gridColumnPlatnosciKwotaWyswietlana.Visible = true;
+            this.gridColumnPlatnosciKwotaWyswietlana.VisibleIndex = 2;
             // 
             // FormUsunPlanowanePlatnosci
             // 
@@ -149,8 +149,8 @@ namespace BeltaNix.FinanseDomowe2.Okna
         private DevExpress.XtraEditors.LabelControl labelOpis;
         private DevExpress.XtraGrid.GridControl gridControlPlatnosci;
         private DevExpress.XtraGrid.Views.Grid.GridView gridViewPlatnosci;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumnPlanowanaDataWykonania;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumnNazwa;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumnKwotaWyswietlana;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumnPlatnosciPlanowanaDataWykonania;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumnPlatnosciNazwa;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumnPlatnosciKwotaWyswietlana;
     }
 }

@@ -22,10 +22,10 @@ namespace BeltaNix.FinanseDomowe2.Okna
             this.labelOpis = new DevExpress.XtraEditors.LabelControl();
             this.gridControlPrzychody = new DevExpress.XtraGrid.GridControl();
             this.gridViewPrzychody = new DevExpress.XtraGrid.Views.Grid.GridView();
-            this.gridColumnDataDodania = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.gridColumnNazwaKategorii = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.gridColumnKwotaWyswietlana = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.gridColumnKomentarz = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnPrzychodyDataDodania = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnPrzychodyNazwaKategorii = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnPrzychodyKwotaWyswietlana = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnPrzychodyKomentarz = new DevExpress.XtraGrid.Columns.GridColumn();
             ((System.ComponentModel.ISupportInitialize)(this.group_Zawartosc)).BeginInit();
             this.group_Zawartosc.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pan_DolnePrzyciski)).BeginInit();
@@ -94,45 +94,45 @@ namespace BeltaNix.FinanseDomowe2.Okna
             // gridViewPrzychody
             // 
             this.gridViewPrzychody.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
-            this.gridColumnDataDodania,
-            this.gridColumnNazwaKategorii,
-            this.gridColumnKwotaWyswietlana,
-            this.gridColumnKomentarz});
+            this.gridColumnPrzychodyDataDodania,
+            this.gridColumnPrzychodyNazwaKategorii,
+            this.gridColumnPrzychodyKwotaWyswietlana,
+            this.gridColumnPrzychodyKomentarz});
             this.gridViewPrzychody.GridControl = this.gridControlPrzychody;
             this.gridViewPrzychody.Name = "gridViewPrzychody";
             this.gridViewPrzychody.OptionsBehavior.Editable = false;
             // 
-            // gridColumnDataDodania
+            // gridColumnPrzychodyDataDodania
             // 
-            this.gridColumnDataDodania.Caption = "Data";
-            this.gridColumnDataDodania.FieldName = "DataDodania";
-            this.gridColumnDataDodania.Name = "gridColumnDataDodania";
-            this.gridColumnDataDodania.Visible = true;
-            this.gridColumnDataDodania.VisibleIndex = 0;
+            this.gridColumnPrzychodyDataDodania.Caption = "Data";
+            this.gridColumnPrzychodyDataDodania.FieldName = "DataDodania";
+            this.gridColumnPrzychodyDataDodania.Name = "gridColumnPrzychodyDataDodania";
+            this.gridColumnPrzychodyDataDodania.Visible = true;
+            this.gridColumnPrzychodyDataDodania.VisibleIndex = 0;
             // 
-            // gridColumnNazwaKategorii
+            // gridColumnPrzychodyNazwaKategorii
             // 
-            this.gridColumnNazwaKategorii.Caption = "Kategoria";
-            this.gridColumnNazwaKategorii.FieldName = "NazwaKategorii";
-            this.gridColumnNazwaKategorii.Name = "gridColumnNazwaKategorii";
-            this.gridColumnNazwaKategorii.Visible = true;
-            this.gridColumnNazwaKategorii.VisibleIndex = 1;
+            this.gridColumnPrzychodyNazwaKategorii.Caption = "Kategoria";
+            this.gridColumnPrzychodyNazwaKategorii.FieldName = "NazwaKategorii";
+            this.gridColumnPrzychodyNazwaKategorii.Name = "gridColumnPrzychodyNazwaKategorii";
+            this.gridColumnPrzychodyNazwaKategorii.Visible = true;
+            this.gridColumnPrzychodyNazwaKategorii.VisibleIndex = 1;
             // 
-            // gridColumnKwotaWyswietlana
+            // gridColumnPrzychodyKwotaWyswietlana
             // 
-            this.gridColumnKwotaWyswietlana.Caption = "Kwota";
-            this.gridColumnKwotaWyswietlana.FieldName = "KwotaWyswietlana";
-            this.gridColumnKwotaWyswietlana.Name = "gridColumnKwotaWyswietlana";
-            this.gridColumnKwotaWyswietlana.Visible = true;
-            this.gridColumnKwotaWyswietlana.VisibleIndex = 2;
+            this.gridColumnPrzychodyKwotaWyswietlana.Caption = "Kwota";
+            this.gridColumnPrzychodyKwotaWyswietlana.FieldName = "KwotaWyswietlana";
+            this.gridColumnPrzychodyKwotaWyswietlana.Name = "gridColumnPrzychodyKwotaWyswietlana";
+            this.gridColumnPrzychodyKwotaWyswietlana.Visible = true;
+            this.gridColumnPrzychodyKwotaWyswietlana.VisibleIndex = 2;
             // 
-            // gridColumnKomentarz
+            // gridColumnPrzychodyKomentarz
             // 
-            this.gridColumnKomentarz.Caption = "Komentarz";
-            this.gridColumnKomentarz.FieldName = "Komentarz";
-            this.gridColumnKomentarz.Name = "gridColumnKomentarz";
-            this.gridColumnKomentarz.Visible = true;
-            this.gridColumnKomentarz.VisibleIndex = 3;
+            this.gridColumnPrzychodyKomentarz.Caption = "Komentarz";
+            this.gridColumnPrzychodyKomentarz.FieldName = "Komentarz";
+            this.gridColumnPrzychodyKomentarz.Name = "gridColumnPrzychodyKomentarz";
+            this.gridColumnPrzychodyKomentarz.Visible = true;
+            this.gridColumnPrzychodyKomentarz.VisibleIndex = 3;
             // 
             // FormUsunPlanowanyPrzychod
             // 
@@ -159,9 +159,9 @@ namespace BeltaNix.FinanseDomowe2.Okna
         private DevExpress.XtraEditors.LabelControl labelOpis;
         private DevExpress.XtraGrid.GridControl gridControlPrzychody;
         private DevExpress.XtraGrid.Views.Grid.GridView gridViewPrzychody;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumnDataDodania;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumnNazwaKategorii;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumnKwotaWyswietlana;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumnKomentarz;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumnPrzychodyDataDodania;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumnPrzychodyNazwaKategorii;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumnPrzychodyKwotaWyswietlana;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumnPrzychodyKomentarz;
     }
 }

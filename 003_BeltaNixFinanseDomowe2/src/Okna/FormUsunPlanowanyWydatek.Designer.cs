@@ -22,10 +22,10 @@ namespace BeltaNix.FinanseDomowe2.Okna
             this.labelOpis = new DevExpress.XtraEditors.LabelControl();
             this.gridControlWydatki = new DevExpress.XtraGrid.GridControl();
             this.gridViewWydatki = new DevExpress.XtraGrid.Views.Grid.GridView();
-            this.gridColumnDataDodania = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.gridColumnNazwaKategorii = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.gridColumnKwotaWyswietlana = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.gridColumnKomentarz = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnWydatkiDataDodania = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnWydatkiNazwaKategorii = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnWydatkiKwotaWyswietlana = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnWydatkiKomentarz = new DevExpress.XtraGrid.Columns.GridColumn();
             ((System.ComponentModel.ISupportInitialize)(this.group_Zawartosc)).BeginInit();
             this.group_Zawartosc.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pan_DolnePrzyciski)).BeginInit();
@@ -94,45 +94,45 @@ namespace BeltaNix.FinanseDomowe2.Okna
             // gridViewWydatki
             // 
             this.gridViewWydatki.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
-            this.gridColumnDataDodania,
-            this.gridColumnNazwaKategorii,
-            this.gridColumnKwotaWyswietlana,
-            this.gridColumnKomentarz});
+            this.gridColumnWydatkiDataDodania,
+            this.gridColumnWydatkiNazwaKategorii,
+            this.gridColumnWydatkiKwotaWyswietlana,
+            this.gridColumnWydatkiKomentarz});
             this.gridViewWydatki.GridControl = this.gridControlWydatki;
             this.gridViewWydatki.Name = "gridViewWydatki";
             this.gridViewWydatki.OptionsBehavior.Editable = false;
             // 
-            // gridColumnDataDodania
+            // gridColumnWydatkiDataDodania
             // 
-            this.gridColumnDataDodania.Caption = "Data";
-            this.gridColumnDataDodania.FieldName = "DataDodania";
-            this.gridColumnDataDodania.Name = "gridColumnDataDodania";
-            this.gridColumnDataDodania.Visible = true;
-            this.gridColumnDataDodania.VisibleIndex = 0;
+            this.gridColumnWydatkiDataDodania.Caption = "Data";
+            this.gridColumnWydatkiDataDodania.FieldName = "DataDodania";
+            this.gridColumnWydatkiDataDodania.Name = "gridColumnWydatkiDataDodania";
+            this.gridColumnWydatkiDataDodania.Visible = true;
+            this.gridColumnWydatkiDataDodania.VisibleIndex = 0;
             // 
-            // gridColumnNazwaKategorii
+            // gridColumnWydatkiNazwaKategorii
             // 
-            this.gridColumnNazwaKategorii.Caption = "Kategoria";
-            this.gridColumnNazwaKategorii.FieldName = "NazwaKategorii";
-            this.gridColumnNazwaKategorii.Name = "gridColumnNazwaKategorii";
-            this.gridColumnNazwaKategorii.Visible = true;
-            this.gridColumnNazwaKategorii.VisibleIndex = 1;
+            this.gridColumnWydatkiNazwaKategorii.Caption = "Kategoria";
+            this.gridColumnWydatkiNazwaKategorii.FieldName = "NazwaKategorii";
+            this.gridColumnWydatkiNazwaKategorii.Name = "gridColumnWydatkiNazwaKategorii";
+            this.gridColumnWydatkiNazwaKategorii.Visible = true;
+            this.gridColumnWydatkiNazwaKategorii.VisibleIndex = 1;
             // 
-            // gridColumnKwotaWyswietlana
+            // gridColumnWydatkiKwotaWyswietlana
             // 
-            this.gridColumnKwotaWyswietlana.Caption = "Kwota";
-            this.gridColumnKwotaWyswietlana.FieldName = "KwotaWyswietlana";
-            this.gridColumnKwotaWyswietlana.Name = "gridColumnKwotaWyswietlana";
-            this.gridColumnKwotaWyswietlana.Visible = true;
-            this.gridColumnKwotaWyswietlana.VisibleIndex = 2;
+            this.gridColumnWydatkiKwotaWyswietlana.Caption = "Kwota";
+            this.gridColumnWydatkiKwotaWyswietlana.FieldName = "KwotaWyswietlana";
+            this.gridColumnWydatkiKwotaWyswietlana.Name = "gridColumnWydatkiKwotaWyswietlana";
+            this.gridColumnWydatkiKwotaWyswietlana.Visible = true;
+            this.gridColumnWydatkiKwotaWyswietlana.VisibleIndex = 2;
             // 
-            // gridColumnKomentarz
+            // gridColumnWydatkiKomentarz
             // 
-            this.gridColumnKomentarz.Caption = "Komentarz";
-            this.gridColumnKomentarz.FieldName = "Komentarz";
-            this.gridColumnKomentarz.Name = "gridColumnKomentarz";
-            this.gridColumnKomentarz.Visible = true;
-            this.gridColumnKomentarz.VisibleIndex = 3;
+            this.gridColumnWydatkiKomentarz.Caption = "Komentarz";
+            this.gridColumnWydatkiKomentarz.FieldName = "Komentarz";
+            this.gridColumnWydatkiKomentarz.Name = "gridColumnWydatkiKomentarz";
+            this.gridColumnWydatkiKomentarz.Visible = true;
+            this.gridColumnWydatkiKomentarz.VisibleIndex = 3;
             // 
             // FormUsunPlanowanyWydatek
             // 
@@ -159,9 +159,9 @@ namespace BeltaNix.FinanseDomowe2.Okna
         private DevExpress.XtraEditors.LabelControl labelOpis;
         private DevExpress.XtraGrid.GridControl gridControlWydatki;
         private DevExpress.XtraGrid.Views.Grid.GridView gridViewWydatki;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumnDataDodania;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumnNazwaKategorii;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumnKwotaWyswietlana;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumnKomentarz;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumnWydatkiDataDodania;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumnWydatkiNazwaKategorii;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumnWydatkiKwotaWyswietlana;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumnWydatkiKomentarz;
     }
 }

@@ -22,9 +22,9 @@ namespace BeltaNix.FinanseDomowe2.Okna
             this.labelOpis = new DevExpress.XtraEditors.LabelControl();
             this.gridControlSzacowane = new DevExpress.XtraGrid.GridControl();
             this.gridViewSzacowane = new DevExpress.XtraGrid.Views.Grid.GridView();
-            this.gridColumnOkresRozliczeniowyNazwa = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.gridColumnWalutaSkrot = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.gridColumnKwotaWyswietlana = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnSzacowaneOkresRozliczeniowyNazwa = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnSzacowaneWalutaSkrot = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnSzacowaneKwotaWyswietlana = new DevExpress.XtraGrid.Columns.GridColumn();
             ((System.ComponentModel.ISupportInitialize)(this.group_Zawartosc)).BeginInit();
             this.group_Zawartosc.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pan_DolnePrzyciski)).BeginInit();
@@ -93,36 +93,36 @@ namespace BeltaNix.FinanseDomowe2.Okna
             // gridViewSzacowane
             // 
             this.gridViewSzacowane.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
-            this.gridColumnOkresRozliczeniowyNazwa,
-            this.gridColumnWalutaSkrot,
-            this.gridColumnKwotaWyswietlana});
+            this.gridColumnSzacowaneOkresRozliczeniowyNazwa,
+            this.gridColumnSzacowaneWalutaSkrot,
+            this.gridColumnSzacowaneKwotaWyswietlana});
             this.gridViewSzacowane.GridControl = this.gridControlSzacowane;
             this.gridViewSzacowane.Name = "gridViewSzacowane";
             this.gridViewSzacowane.OptionsBehavior.Editable = false;
             // 
-            // gridColumnOkresRozliczeniowyNazwa
+            // gridColumnSzacowaneOkresRozliczeniowyNazwa
             // 
-            this.gridColumnOkresRozliczeniowyNazwa.Caption = "Okres";
-            this.gridColumnOkresRozliczeniowyNazwa.FieldName = "OkresRozliczeniowyNazwa";
-            this.gridColumnOkresRozliczeniowyNazwa.Name = "gridColumnOkresRozliczeniowyNazwa";
-            this.gridColumnOkresRozliczeniowyNazwa.Visible = true;
-            this.gridColumnOkresRozliczeniowyNazwa.VisibleIndex = 0;
+            this.gridColumnSzacowaneOkresRozliczeniowyNazwa.Caption = "Okres";
+            this.gridColumnSzacowaneOkresRozliczeniowyNazwa.FieldName = "OkresRozliczeniowyNazwa";
+            this.gridColumnSzacowaneOkresRozliczeniowyNazwa.Name = "gridColumnSzacowaneOkresRozliczeniowyNazwa";
+            this.gridColumnSzacowaneOkresRozliczeniowyNazwa.Visible = true;
+            this.gridColumnSzacowaneOkresRozliczeniowyNazwa.VisibleIndex = 0;
             // 
-            // gridColumnWalutaSkrot
+            // gridColumnSzacowaneWalutaSkrot
             // 
-            this.gridColumnWalutaSkrot.Caption = "Waluta";
-            this.gridColumnWalutaSkrot.FieldName = "WalutaSkrot";
-            this.gridColumnWalutaSkrot.Name = "gridColumnWalutaSkrot";
-            this.gridColumnWalutaSkrot.Visible = true;
-            this.gridColumnWalutaSkrot.VisibleIndex = 1;
+            this.gridColumnSzacowaneWalutaSkrot.Caption = "Waluta";
+            this.gridColumnSzacowaneWalutaSkrot.FieldName = "WalutaSkrot";
+            this.gridColumnSzacowaneWalutaSkrot.Name = "gridColumnSzacowaneWalutaSkrot";
+            this.gridColumnSzacowaneWalutaSkrot.Visible = true;
+            this.gridColumnSzacowaneWalutaSkrot.VisibleIndex = 1;
             // 
-            // gridColumnKwotaWyswietlana
+            // gridColumnSzacowaneKwotaWyswietlana
             // 
-            this.gridColumnKwotaWyswietlana.Caption = "Kwota";
-            this.gridColumnKwotaWyswietlana.FieldName = "KwotaWyswietlana";
-            this.gridColumnKwotaWyswietlana.Name = "gridColumnKwotaWyswietlana";
-            this.gridColumnKwotaWyswietlana.Visible = true;
-            this.gridColumnKwotaWyswietlana.VisibleIndex = 2;
+            this.gridColumnSzacowaneKwotaWyswietlana.Caption = "Kwota";
+            this.gridColumnSzacowaneKwotaWyswietlana.FieldName = "KwotaWyswietlana";
+            this.gridColumnSzacowaneKwotaWyswietlana.Name = "gridColumnSzacowaneKwotaWyswietlana";
+            this.gridColumnSzacowaneKwotaWyswietlana.Visible = true;
+            this.gridColumnSzacowaneKwotaWyswietlana.VisibleIndex = 2;
             // 
             // FormUsunSzacowanePrzychodyWRoku
             // 
@@ -149,8 +149,8 @@ namespace BeltaNix.FinanseDomowe2.Okna
         private DevExpress.XtraEditors.LabelControl labelOpis;
         private DevExpress.XtraGrid.GridControl gridControlSzacowane;
         private DevExpress.XtraGrid.Views.Grid.GridView gridViewSzacowane;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumnOkresRozliczeniowyNazwa;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumnWalutaSkrot;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumnKwotaWyswietlana;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumnSzacowaneOkresRozliczeniowyNazwa;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumnSzacowaneWalutaSkrot;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumnSzacowaneKwotaWyswietlana;
     }
 }
