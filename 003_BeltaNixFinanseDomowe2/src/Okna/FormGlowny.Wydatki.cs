@@ -3,7 +3,9 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using DralaVel.FinanseDomowe2;
+using DralaVel.FinanseDomowe2.BLL.OkresyRozliczeniowe;
 using DralaVel.FinanseDomowe2.DAL.Encje;
+using DralaVel.FinanseDomowe2.DAL.Encje.KlasyBazowe;
 using BeltaNix.FinanseDomowe2.Kontrolki.Przychody;
 using BeltaNix.FinanseDomowe2.Kontrolki.Wydatki;
 
@@ -34,12 +36,32 @@ namespace BeltaNix.FinanseDomowe2.Okna
             dodajPolecenie(wydatki, "Edytuj miejsce wydatku", ModulWProgramie.MiejscaWydatkow, (s, e) => edytujMiejsceWydatku(WybraneMiejsceWydatku));
             dodajPolecenie(wydatki, "Usuń miejsce wydatku", ModulWProgramie.MiejscaWydatkow, (s, e) => usunMiejsceWydatku(WybraneMiejsceWydatku));
 
+            wydatki.DropDownItems.Add(new ToolStripSeparator());
+            dodajPolecenie(wydatki, "Dodaj zlecenie stałe wydatków", ModulWProgramie.ZleceniaStaleWydatkow, (s, e) => dodajZlecenieStaleWydatkow(null));
+            dodajPolecenie(wydatki, "Zlecenie stałe z wydatku", ModulWProgramie.ZleceniaStaleWydatkow, (s, e) => dodajZlecenieStaleWydatkow(WybranyWydatek));
+            dodajPolecenie(wydatki, "Edytuj zlecenie stałe wydatków", ModulWProgramie.ZleceniaStaleWydatkow, (s, e) => edytujZlecenieStaleWydatkow(WybraneZlecenieStaleWydatkow));
+            dodajPolecenie(wydatki, "Usuń zlecenie stałe wydatków", ModulWProgramie.ZleceniaStaleWydatkow, (s, e) => usunZlecenieStaleWydatkow(WybraneZlecenieStaleWydatkow));
+            dodajPolecenie(wydatki, "Usuń wpis z historii zleceń stałych", null, (s, e) => usunHistorieZlecenStalych(WybranaHistoriaZlecenStalych));
+            wydatki.DropDownItems.Add(new ToolStripSeparator());
+            dodajPolecenie(wydatki, "Dodaj planowany wydatek", ModulWProgramie.Planer, (s, e) => dodajPlanowanyWydatek());
+
             var przychody = menu("Przychody");
             dodajPolecenie(przychody, "Ustaw saldo przychodu", ModulWProgramie.EwidencjaPrzychodow, (s, e) => ustawSaldoPrzychodu(WybranyPrzychod));
             przychody.DropDownItems.Add(new ToolStripSeparator());
             dodajPolecenie(przychody, "Dodaj miejsce przychodu", ModulWProgramie.MiejscaPrzychodow, (s, e) => dodajMiejscePrzychodu());
             dodajPolecenie(przychody, "Edytuj miejsce przychodu", ModulWProgramie.MiejscaPrzychodow, (s, e) => edytujMiejscePrzychodu(WybraneMiejscePrzychodu));
             dodajPolecenie(przychody, "Usuń miejsce przychodu", ModulWProgramie.MiejscaPrzychodow, (s, e) => usunMiejscePrzychodu(WybraneMiejscePrzychodu));
+            przychody.DropDownItems.Add(new ToolStripSeparator());
+            dodajPolecenie(przychody, "Dodaj zlecenie stałe przychodów", ModulWProgramie.ZleceniaStalePrzychodow, (s, e) => dodajZlecenieStalePrzychodow(null));
+            dodajPolecenie(przychody, "Zlecenie stałe z przychodu", ModulWProgramie.ZleceniaStalePrzychodow, (s, e) => dodajZlecenieStalePrzychodow(WybranyPrzychod));
+            dodajPolecenie(przychody, "Edytuj zlecenie stałe przychodów", ModulWProgramie.ZleceniaStalePrzychodow, (s, e) => edytujZlecenieStalePrzychodow(WybraneZlecenieStalePrzychodow));
+            przychody.DropDownItems.Add(new ToolStripSeparator());
+            dodajPolecenie(przychody, "Dodaj planowany przychód", ModulWProgramie.Planer, (s, e) => dodajPlanowanyPrzychod());
+
+            var planowanie = menu("Planowanie");
+            dodajPolecenie(planowanie, "Edytuj planowaną płatność", ModulWProgramie.Planer, (s, e) => edytujPlanowanaPlatnosc(WybranaPlanowanaPlatnosc));
+            dodajPolecenie(planowanie, "Usuń planowane płatności", ModulWProgramie.Planer, (s, e) => usunPlanowanePlatnosci());
+            dodajPolecenie(planowanie, "Usuń okres rozliczeniowy", null, (s, e) => usunOkresRozliczeniowy(wybranyWiersz<AbstractOkres>(gridOkresy)));
         }
 
         /// <summary>
@@ -77,6 +99,44 @@ namespace BeltaNix.FinanseDomowe2.Okna
                         edytujWydatkiGrupy(e.Encja);
                     else
                         edytujWydatek(e.Encja);
+                };
+            }
+            else if (kontrolka is ZakladkaZleceniaStaleWydatkow zzw)
+            {
+                zzw.EdytujZlecenie += (s, e) => edytujZlecenieStaleWydatkow(e.Encja);
+            }
+            else if (kontrolka is ZakladkaZleceniaStalePrzychodow zzp)
+            {
+                zzp.EdytujZlecenie += (s, e) => edytujZlecenieStalePrzychodow(e.Encja);
+            }
+            else if (kontrolka is ZakladkaOgraniczeniaWydatkow zo)
+            {
+                zo.OnUsunOgraniczeniaWRoku += (s, e) =>
+                {
+                    using (var okno = new FormUsunOgraniczeniaWRoku(e.DanePowiazaneZOgraniczeniem, e.OgraniczeniaWRoku, e.Rok))
+                    {
+                        if (okno.ShowDialog(this) == DialogResult.OK)
+                            zo.UsunOgraniczenieWRoku(s, e);
+                    }
+                };
+                zo.OnUsunOgraniczenieDlaKategorii += (s, e) =>
+                {
+                    using (var okno = new FormUsunOgraniczenieDlaKategorii(e.DanePowiazaneZOgraniczeniem, e.KategoriaWydatkow, e.Rok))
+                    {
+                        if (okno.ShowDialog(this) == DialogResult.OK)
+                            zo.UsunOgraniczenieDlaKategorii(s, e);
+                    }
+                };
+            }
+            else if (kontrolka is ZakladkaSzacowaniePrzychodow zs)
+            {
+                zs.OnUsunSzacowanePrzychodyWRoku += (s, e) =>
+                {
+                    using (var okno = new FormUsunSzacowanePrzychodyWRoku(e.DanePowiazaneZSzacowanymPrzychodem, e.SzacowanePrzychodyWRoku, e.Rok))
+                    {
+                        if (okno.ShowDialog(this) == DialogResult.OK)
+                            zs.UsunKwotySzacowanychPrzychodowWRoku(s, e);
+                    }
                 };
             }
             else if (kontrolka is ZakladkaMiejscaWydatkow zmw)
@@ -193,6 +253,166 @@ namespace BeltaNix.FinanseDomowe2.Okna
                     if (okno.ShowDialog(this) == DialogResult.OK)
                         prezenter.UsunWieleWydatkow(okno);
                 }
+            }
+        }
+
+        #endregion
+
+        #region Zlecenia stałe
+
+        private void dodajZlecenieStaleWydatkow(vWydatek naPodstawieWydatku)
+        {
+            using (var okno = naPodstawieWydatku == null
+                ? new FormDodajEdytujZlecenieStaleWydatkow(TrybPracyOkna.Dodawanie, _bazaDanych, this)
+                : new FormDodajEdytujZlecenieStaleWydatkow(TrybPracyOkna.Dodawanie, _bazaDanych, this, naPodstawieWydatku))
+            {
+                if (okno.ShowDialog(this) == DialogResult.OK)
+                    prezenter.DodajZlecenieStaleWydatkow(okno);
+            }
+        }
+
+        private void edytujZlecenieStaleWydatkow(vZlecenieStaleWydatek zlecenie)
+        {
+            if (zlecenie == null)
+                return;
+            using (var okno = new FormDodajEdytujZlecenieStaleWydatkow(TrybPracyOkna.Edycja, _bazaDanych, this, zlecenie))
+            {
+                if (okno.ShowDialog(this) == DialogResult.OK)
+                    prezenter.EdytujZlecenieStaleWydatkow(zlecenie, okno);
+            }
+        }
+
+        private void usunZlecenieStaleWydatkow(vZlecenieStaleWydatek zlecenie)
+        {
+            if (zlecenie == null)
+                return;
+            using (var okno = new FormUsunZlecenieStaleWydatkow(prezenter.ZwrocDanePowiazaneZeZleceniemStalymWydatkow(zlecenie), zlecenie))
+            {
+                if (okno.ShowDialog(this) == DialogResult.OK)
+                    prezenter.UsunZlecenieStaleWydatkow(okno);
+            }
+        }
+
+        private void dodajZlecenieStalePrzychodow(vPrzychod naPodstawiePrzychodu)
+        {
+            using (var okno = naPodstawiePrzychodu == null
+                ? new FormDodajEdytujZlecenieStalePrzychodow(TrybPracyOkna.Dodawanie, _bazaDanych, this)
+                : new FormDodajEdytujZlecenieStalePrzychodow(TrybPracyOkna.Dodawanie, _bazaDanych, this, naPodstawiePrzychodu))
+            {
+                if (okno.ShowDialog(this) == DialogResult.OK)
+                    prezenter.DodajZlecenieStalePrzychodow(okno);
+            }
+        }
+
+        private void edytujZlecenieStalePrzychodow(vZlecenieStalePrzychod zlecenie)
+        {
+            if (zlecenie == null)
+                return;
+            using (var okno = new FormDodajEdytujZlecenieStalePrzychodow(TrybPracyOkna.Edycja, _bazaDanych, this, zlecenie))
+            {
+                if (okno.ShowDialog(this) == DialogResult.OK)
+                    prezenter.EdytujZlecenieStalePrzychodow(zlecenie, okno);
+            }
+        }
+
+        private void usunHistorieZlecenStalych(vHistoriaZlecenStalych historia)
+        {
+            if (historia == null)
+                return;
+            using (var okno = new FormUsunHistorieZlecenStalych(prezenter.ZwrocDanePowiazaneZHistoriaZlecenStalych(historia), historia))
+            {
+                if (okno.ShowDialog(this) == DialogResult.OK)
+                    prezenter.UsunWpisZHistoriiZlecenStalych(okno);
+            }
+        }
+
+        #endregion
+
+        #region Planowane płatności
+
+        private void dodajPlanowanyWydatek()
+        {
+            using (var okno = new FormDodajEdytujPlanowanyWydatek(TrybPracyOkna.Dodawanie, _bazaDanych, this))
+            {
+                if (okno.ShowDialog(this) == DialogResult.OK)
+                    prezenter.DodajPlanowanyWydatek(okno);
+            }
+        }
+
+        private void dodajPlanowanyPrzychod()
+        {
+            using (var okno = new FormDodajEdytujPlanowanyPrzychod(TrybPracyOkna.Dodawanie, _bazaDanych, this))
+            {
+                if (okno.ShowDialog(this) == DialogResult.OK)
+                    prezenter.DodajPlanowanyPrzychod(okno);
+            }
+        }
+
+        private void edytujPlanowanaPlatnosc(BazowavPlanowanaPlatnosc platnosc)
+        {
+            if (platnosc is vPlanowanyWydatek planowanyWydatek)
+            {
+                using (var okno = new FormDodajEdytujPlanowanyWydatek(TrybPracyOkna.Edycja, _bazaDanych, this, planowanyWydatek))
+                {
+                    if (okno.ShowDialog(this) == DialogResult.OK)
+                        prezenter.EdytujPlanowanyWydatek(planowanyWydatek, okno);
+                }
+            }
+            else if (platnosc is vPlanowanyPrzychod planowanyPrzychod)
+            {
+                using (var okno = new FormDodajEdytujPlanowanyPrzychod(TrybPracyOkna.Edycja, _bazaDanych, this, planowanyPrzychod))
+                {
+                    if (okno.ShowDialog(this) == DialogResult.OK)
+                        prezenter.EdytujPlanowanyPrzychod(planowanyPrzychod, okno);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Jedna wybrana płatność: okno planowanego wydatku albo przychodu; kilka: okno planowanych płatności.
+        /// </summary>
+        private void usunPlanowanePlatnosci()
+        {
+            var wybrane = wybraneWiersze<BazowavPlanowanaPlatnosc>(gridPlanowanePlatnosci) ?? new List<BazowavPlanowanaPlatnosc>();
+            if (wybrane.Count == 0 && WybranaPlanowanaPlatnosc != null)
+                wybrane.Add(WybranaPlanowanaPlatnosc);
+            if (wybrane.Count == 0)
+                return;
+
+            if (wybrane.Count == 1 && wybrane[0] is vPlanowanyWydatek planowanyWydatek)
+            {
+                using (var okno = new FormUsunPlanowanyWydatek(planowanyWydatek, prezenter.ZwrocDanePowiazaneZPlanowanymWydatkiem(planowanyWydatek)))
+                {
+                    if (okno.ShowDialog(this) == DialogResult.OK)
+                        prezenter.UsunPlanowanyWydatek(okno);
+                }
+            }
+            else if (wybrane.Count == 1 && wybrane[0] is vPlanowanyPrzychod planowanyPrzychod)
+            {
+                using (var okno = new FormUsunPlanowanyPrzychod(planowanyPrzychod, prezenter.ZwrocDanePowiazaneZPlanowanymPrzychodem(planowanyPrzychod)))
+                {
+                    if (okno.ShowDialog(this) == DialogResult.OK)
+                        prezenter.UsunPlanowanyPrzychod(okno);
+                }
+            }
+            else
+            {
+                using (var okno = new FormUsunPlanowanePlatnosci(wybrane, prezenter.ZwrocDanePowiazaneZPlanowanymiPlatnosciami(wybrane)))
+                {
+                    if (okno.ShowDialog(this) == DialogResult.OK)
+                        prezenter.UsunPlanowanePlatnosci(okno);
+                }
+            }
+        }
+
+        private void usunOkresRozliczeniowy(AbstractOkres okres)
+        {
+            if (okres == null)
+                return;
+            using (var okno = new FormUsunOkresRozliczeniowy(prezenter.ZwrocDanePowiazaneZOkresemRozliczeniowym(okres), okres))
+            {
+                if (okno.ShowDialog(this) == DialogResult.OK)
+                    prezenter.UsunOkresRozliczeniowy(okno);
             }
         }
 
