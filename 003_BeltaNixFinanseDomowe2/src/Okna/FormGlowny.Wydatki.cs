@@ -60,6 +60,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
 
             var planowanie = menu("Planowanie");
             dodajPolecenie(planowanie, "Edytuj planowaną płatność", ModulWProgramie.Planer, (s, e) => edytujPlanowanaPlatnosc(WybranaPlanowanaPlatnosc));
+            dodajPolecenie(planowanie, "Klonuj planowaną płatność", ModulWProgramie.Planer, (s, e) => klonujPlanowanaPlatnosc(WybranaPlanowanaPlatnosc));
             dodajPolecenie(planowanie, "Usuń planowane płatności", ModulWProgramie.Planer, (s, e) => usunPlanowanePlatnosci());
             dodajPolecenie(planowanie, "Usuń okres rozliczeniowy", null, (s, e) => usunOkresRozliczeniowy(wybranyWiersz<AbstractOkres>(gridOkresy)));
         }
@@ -167,9 +168,53 @@ namespace BeltaNix.FinanseDomowe2.Okna
 
             using (var okno = new FormDodajEdytujWydatek(TrybPracyOkna.Edycja, _bazaDanych, this, wydatek))
             {
-                if (okno.ShowDialog(this) == DialogResult.OK)
+                if (okno.ShowDialog(this) == DialogResult.OK && potwierdzZmianeKwotyIOszczednosci(wydatek, okno))
                     prezenter.EdytujWydatek(wydatek, okno);
             }
+        }
+
+        /// <summary>
+        /// Zmiana kwoty, oszczędności albo obu przy edycji wydatku wymaga potwierdzenia; oszczędność wybrana
+        /// w oknie potwierdzenia wraca do okna wydatku.
+        /// </summary>
+        private bool potwierdzZmianeKwotyIOszczednosci(vWydatek wydatek, FormDodajEdytujWydatek okno)
+        {
+            bool zmianaKwoty = wydatek.Kwota != okno.Kwota;
+            bool zmianaOszczednosci = wydatek.IdOszczednosc != okno.IdOszczednosc && okno.Oszczednosc != null;
+            var walutaPrzed = Waluty.FirstOrDefault(w => w.IdWaluta == wydatek.IdWaluta) ?? okno.Waluta;
+            var oszczednoscPrzed = Oszczednosci.FirstOrDefault(o => o.IdOszczednosc == wydatek.IdOszczednosc);
+            if (oszczednoscPrzed == null || walutaPrzed == null)
+                return true;
+
+            if (zmianaKwoty && zmianaOszczednosci)
+            {
+                using (var potwierdzenie = new FormPotwierdzZmianeKwotyIOszczednosciPlatnosci(wydatek.Kwota, okno.Kwota, walutaPrzed, okno.Waluta,
+                    okno.DostepneOszczednosci, oszczednoscPrzed, okno.Oszczednosc))
+                {
+                    if (potwierdzenie.ShowDialog(this) != DialogResult.OK)
+                        return false;
+                    okno.Oszczednosc = potwierdzenie.OszczednoscPoZmianie;
+                }
+            }
+            else if (zmianaOszczednosci)
+            {
+                using (var potwierdzenie = new FormPotwierdzZmianeOszczednosciPlatnosci(okno.DostepneOszczednosci, oszczednoscPrzed, okno.Oszczednosc,
+                    walutaPrzed, okno.Waluta, okno.Kwota))
+                {
+                    if (potwierdzenie.ShowDialog(this) != DialogResult.OK)
+                        return false;
+                    okno.Oszczednosc = potwierdzenie.OszczednoscPoZmianie;
+                }
+            }
+            else if (zmianaKwoty && okno.Oszczednosc != null)
+            {
+                using (var potwierdzenie = new FormPotwierdzZmianeKwotyPlatnosci(wydatek.Kwota, okno.Kwota, walutaPrzed, okno.Waluta, okno.Oszczednosc))
+                {
+                    if (potwierdzenie.ShowDialog(this) != DialogResult.OK)
+                        return false;
+                }
+            }
+            return true;
         }
 
         private void dodajWydatekZWielomaKategoriami()
@@ -402,6 +447,21 @@ namespace BeltaNix.FinanseDomowe2.Okna
                     if (okno.ShowDialog(this) == DialogResult.OK)
                         prezenter.UsunPlanowanePlatnosci(okno);
                 }
+            }
+        }
+
+        private void klonujPlanowanaPlatnosc(BazowavPlanowanaPlatnosc platnosc)
+        {
+            if (platnosc == null)
+                return;
+            using (var okno = new FormKlonujPlanowanaPlatnosc(platnosc))
+            {
+                if (okno.ShowDialog(this) != DialogResult.OK)
+                    return;
+                if (platnosc is vPlanowanyWydatek)
+                    prezenter.DodajPlanowanyWydatek(okno, okno.Wykonany);
+                else if (platnosc is vPlanowanyPrzychod)
+                    prezenter.DodajPlanowanyPrzychod(okno, okno.Wykonany);
             }
         }
 
