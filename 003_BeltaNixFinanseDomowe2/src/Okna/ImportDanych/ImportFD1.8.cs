@@ -64,28 +64,28 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
 						katWydLista.Add(katWyd);
 
 					if (import.Wydatki != null)
-						foreach (WydatekImport o in import.Wydatki.Where(f => f.KategoriaWydatkowFD1 == kategoria.Identyfikator).ToList())
+						foreach (WydatekImport o in import.Wydatki.Where(f => f.IdKategoriaWydatkow == kategoria.IdKategoriaWydatkow).ToList())
 							o.KategoriaWydatkow = katWyd;
 
 					if (import.ZleceniaStaleWydatkow != null)
-						foreach (ZlecenieStaleWydatekImport o in import.ZleceniaStaleWydatkow.Where(f => f.KategoriaWydatkowFD1 == kategoria.Identyfikator).ToList())
+						foreach (ZlecenieStaleWydatekImport o in import.ZleceniaStaleWydatkow.Where(f => f.IdKategoriaWydatkow == kategoria.IdKategoriaWydatkow).ToList())
 							o.KategoriaWydatkow = katWyd;
 
 					if (import.PlanowaneWydatki != null)
-						foreach (PlanowanyWydatekImport o in import.PlanowaneWydatki.Where(f => f.KategoriaWydatkowFD1 == kategoria.Identyfikator).ToList())
+						foreach (PlanowanyWydatekImport o in import.PlanowaneWydatki.Where(f => f.IdKategoriaWydatkow == kategoria.IdKategoriaWydatkow).ToList())
 							o.KategoriaWydatkow = katWyd;
 
 					if (import.HistoriaZlecenStalychWydatkow != null)
-						foreach (HistoriaZlecenStalychWydatkowImport o in import.HistoriaZlecenStalychWydatkow.Where(f => f.KategoriaWydatkowFD1 == kategoria.Identyfikator).ToList())
+						foreach (HistoriaZlecenStalychWydatkowImport o in import.HistoriaZlecenStalychWydatkow.Where(f => f.IdKategoriaWydatkow == kategoria.IdKategoriaWydatkow).ToList())
 							o.KategoriaWydatkow = katWyd;
 				}
 
 				BindingList<KategoriaWydatkow> dataSourceDrzewaKatWyd = repositoryItemTreeListLookUpEditDrzewoKatWyd.DataSource as BindingList<KategoriaWydatkow>;
-				// Categories marked Skasowano whose parent is not also Skasowano are added to the
-				// lists, so the top deleted node of each branch stays selectable. For example, a
+				// Categories marked Usunieto whose parent in the tree (the node DrzewoIdParent names) is
+				// not also Usunieto are added to the lists, so the top deleted node of each branch stays selectable. For example, a
 				// deleted child under a deleted parent is left out, while a deleted root is kept.
 				if (dataSourceDrzewaKatWyd != null)
-					foreach (KategoriaWydatkow f in dataSourceDrzewaKatWyd.Where(f => f.RodzajModyfikacji == RodzajModyfikacji.Usunieto && (f.KategoriaWydatkowNadrzedna == null || f.KategoriaWydatkowNadrzedna.RodzajModyfikacji != RodzajModyfikacji.Usunieto)))
+					foreach (KategoriaWydatkow f in dataSourceDrzewaKatWyd.Where(f => f.RodzajModyfikacji == RodzajModyfikacji.Usunieto && dataSourceDrzewaKatWyd.FirstOrDefault(p => p.DrzewoId == f.DrzewoIdParent)?.RodzajModyfikacji != RodzajModyfikacji.Usunieto))
 						if (!katWydLista.Contains(f))
 							katWydLista.Add(f);
 
@@ -278,26 +278,26 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
 						katPrzychLista.Add(katPrzych);
 
 					if (import.Przychody != null)
-						foreach (PrzychodImport o in import.Przychody.Where(f => f.KategoriaPrzychodowFD1 == kategoria.Identyfikator).ToList())
+						foreach (PrzychodImport o in import.Przychody.Where(f => f.IdKategoriaPrzychodow == kategoria.IdKategoriaPrzychodow).ToList())
 							o.KategoriaPrzychodow = katPrzych;
 
 					if (import.ZleceniaStalePrzychodow != null)
-						foreach (ZlecenieStalePrzychodImport o in import.ZleceniaStalePrzychodow.Where(f => f.KategoriaPrzychodowFD1 == kategoria.Identyfikator).ToList())
+						foreach (ZlecenieStalePrzychodImport o in import.ZleceniaStalePrzychodow.Where(f => f.IdKategoriaPrzychodow == kategoria.IdKategoriaPrzychodow).ToList())
 							o.KategoriaPrzychodow = katPrzych;
 
 					if (import.PlanowanePrzychody != null)
-						foreach (PlanowanyPrzychodImport o in import.PlanowanePrzychody.Where(f => f.KategoriaPrzychodowFD1 == kategoria.Identyfikator).ToList())
+						foreach (PlanowanyPrzychodImport o in import.PlanowanePrzychody.Where(f => f.IdKategoriaPrzychodow == kategoria.IdKategoriaPrzychodow).ToList())
 							o.KategoriaPrzychodow = katPrzych;
 
 					if (import.HistoriaZlecenStalychPrzychodow != null)
-						foreach (HistoriaZlecenStalychPrzychodowImport o in import.HistoriaZlecenStalychPrzychodow.Where(f => f.KategoriaPrzychodowFD1 == kategoria.Identyfikator).ToList())
+						foreach (HistoriaZlecenStalychPrzychodowImport o in import.HistoriaZlecenStalychPrzychodow.Where(f => f.IdKategoriaPrzychodow == kategoria.IdKategoriaPrzychodow).ToList())
 							o.KategoriaPrzychodow = katPrzych;
 				}
 
 				BindingList<KategoriaPrzychodow> dataSourceDrzewaKatPrzych = repositoryItemTreeListLookUpEditDrzewoKatPrzych.DataSource as BindingList<KategoriaPrzychodow>;
 				// Keeps only the top deleted node of each deleted branch, as for expenses.
 				if (dataSourceDrzewaKatPrzych != null)
-					foreach (KategoriaPrzychodow f in dataSourceDrzewaKatPrzych.Where(f => f.RodzajModyfikacji == RodzajModyfikacji.Usunieto && (f.KategoriaPrzychodowNadrzedna == null || f.KategoriaPrzychodowNadrzedna.RodzajModyfikacji != RodzajModyfikacji.Usunieto)))
+					foreach (KategoriaPrzychodow f in dataSourceDrzewaKatPrzych.Where(f => f.RodzajModyfikacji == RodzajModyfikacji.Usunieto && dataSourceDrzewaKatPrzych.FirstOrDefault(p => p.DrzewoId == f.DrzewoIdParent)?.RodzajModyfikacji != RodzajModyfikacji.Usunieto))
 						if (!katPrzychLista.Contains(f))
 							katPrzychLista.Add(f);
 
