@@ -89,7 +89,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Inne
 
         private void simpleButtonPomoc_Click(object sender, EventArgs e)
         {
-            DralaVel.Wspolne.Wspolne.UruchomPlikWDomyslnymProgramie("https://www.pomoc.example/faq/jak-dziala-kalkulator-zuzycia-energii-elektrycznej");
+            DralaVel.Wspolne.Wspolne.OtworzURL("https://www.pomoc.example/faq/jak-dziala-kalkulator-zuzycia-energii-elektrycznej");
         }
 
         private void barButtonItemDodajPomieszczenie_ItemClick(object sender, ItemClickEventArgs e)

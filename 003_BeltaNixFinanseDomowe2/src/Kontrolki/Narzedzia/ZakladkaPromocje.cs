@@ -208,7 +208,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Narzedzia
 
         private void labelControl1_Click(object sender, EventArgs e)
         {
-            Wspolne.UruchomPlikWDomyslnymProgramie("https://www.budzet-domowy.example/messages/modul-promocje");
+            Wspolne.OtworzURL("https://www.budzet-domowy.example/messages/modul-promocje");
         }
 
         /// <summary>
@@ -325,7 +325,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Narzedzia
 
         private void simpleButtonDodaj_Click(object sender, EventArgs e)
         {
-            Wspolne.UruchomPlikWDomyslnymProgramie("https://www.budzet-domowy.example/node/add/promocja");
+            Wspolne.OtworzURL("https://www.budzet-domowy.example/node/add/promocja");
         }
         
         private void treeList_FocusedNodeChanged(object sender, FocusedNodeChangedEventArgs e)

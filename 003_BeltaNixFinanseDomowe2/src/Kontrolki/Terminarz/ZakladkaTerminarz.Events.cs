@@ -4,6 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 using DralaVel.BazaDanych;
 using DralaVel.Kontrolki;
+using DralaVel.Wspolne;
 using DralaVel.Wspolne.Extensions;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
