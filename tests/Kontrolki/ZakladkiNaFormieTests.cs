@@ -188,5 +188,28 @@ namespace FinanseDomowe2.Tests.Kontrolki
             Assert.Equal(4.80m, czajnik.KosztDzien);
             Assert.Equal(42.000m, czajnik.ZuzycieTydzien);
         }
+
+        [Fact]
+        public void KalkulatorZyskuZLokatyLiczyOdsetkiPodatekIKapitalizacje()
+        {
+            var kalkulator = new KalkulatorZyskuZLokaty { WybranaWaluta = uzytkownik.Waluta };
+            pokaz(kalkulator);
+            Assert.False(kalkulator.Oblicz()); // bez kwoty nie ma czego liczyć
+
+            // 10000 na 6% przez rok, odsetki po okresie umowy: 600 brutto, 19% podatku
+            kalkulator.Kwota = 10000m;
+            kalkulator.OprocentowanieWSkaliRoku = 6m;
+            kalkulator.OkresWMiesiacach = 12;
+            Assert.True(kalkulator.Oblicz());
+            Assert.Equal(600m, kalkulator.OdsetkiBrutto);
+            Assert.Equal(114m, kalkulator.Podatek);
+            Assert.Equal(10486m, kalkulator.KwotaKoncowa);
+
+            // kapitalizacja miesięczna: odsetki procentują, saldo na wykresie po każdym miesiącu
+            kalkulator.Kapitalizacja = KapitalizacjaOdsetek.Miesieczna;
+            Assert.True(kalkulator.Oblicz());
+            Assert.InRange(kalkulator.OdsetkiBrutto, 600.01m, 620m);
+            Assert.Equal(13, kalkulator.ChartControl.Series[0].Points.Count);
+        }
     }
 }
