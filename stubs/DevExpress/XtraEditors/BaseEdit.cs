@@ -148,6 +148,9 @@ namespace DevExpress.XtraEditors
             OnEditValueChanged();
         }
 
+        /// <summary>Shows a value without raising the change events (an in-place editor opening on a grid cell).</summary>
+        internal void LoadEditValue(object value) { OldEditValue = _editValue; _editValue = value; WriteToInner(); IsModified = false; }
+
         protected void OnEditValueChanged()
         {
             IsModified = true;

@@ -21,7 +21,7 @@ namespace DevExpress.XtraGrid
     public enum ColumnFilterMode { Value, DisplayText }
 
     /// <summary>A grid whose MainView decides which rows and columns of DataSource are shown.</summary>
-    public class GridControl : UserControl, ISupportInitialize
+    public partial class GridControl : UserControl, ISupportInitialize
     {
         public const int InvalidRowHandle = int.MinValue;
         public const int NewItemRowHandle = int.MinValue + 1;
@@ -41,7 +41,7 @@ namespace DevExpress.XtraGrid
             LevelTree = new GridLevelTree(this);
             RepositoryItems = new RepositoryItemCollection();
             LookAndFeel = new UserLookAndFeel(this);
-            Table = new DataGridView
+            Table = new GridTable(this)
             {
                 Dock = DockStyle.Fill,
                 VirtualMode = true,
@@ -56,13 +56,17 @@ namespace DevExpress.XtraGrid
             };
             Table.CellValueNeeded += onCellValueNeeded;
             Table.CellClick += onCellClick;
-            Table.CellDoubleClick += (s, e) => { if (e.RowIndex >= 0) OnTableDoubleClick(); };
+            Table.CellDoubleClick += (s, e) => { cancelPendingEdit(); if (e.RowIndex >= 0) OnTableDoubleClick(); };
+            Table.CellMouseDown += (s, e) => _clickWasCurrent = Table.CurrentCell != null && Table.CurrentCell.RowIndex == e.RowIndex && Table.CurrentCell.ColumnIndex == e.ColumnIndex;
             Table.ColumnHeaderMouseClick += onHeaderMouseClick;
             Table.CellMouseClick += onCellMouseClick;
             Table.SelectionChanged += onTableSelectionChanged;
             Table.CellFormatting += onCellFormatting;
+            Table.CellPainting += onCellPainting;
             Table.ColumnWidthChanged += (s, e) => { if (!_syncing && e.Column.Tag is GridColumn c) c.SetWidthFromDisplay(e.Column.Width); };
-            Table.KeyDown += (s, e) => OnKeyDown(e);
+            Table.KeyDown += (s, e) => { OnKeyDown(e); onTableKeyDownEdit(e); };
+            Table.Scroll += (s, e) => { if (!_syncing) CloseEditor(true); };
+            Table.ColumnWidthChanged += (s, e) => { if (!_syncing) CloseEditor(true); };
             Table.MouseDown += (s, e) => OnMouseDown(e);
             Table.MouseUp += (s, e) => OnMouseUp(e);
             Controls.Add(Table);
@@ -192,6 +196,7 @@ namespace DevExpress.XtraGrid
                 for (int i = 0; same && i < columns.Count; i++) same = ReferenceEquals(Table.Columns[i].Tag, columns[i]);
                 if (!same)
                 {
+                    CloseEditor(true);
                     Table.Rows.Clear();
                     Table.Columns.Clear();
                     foreach (var column in columns)
@@ -200,18 +205,20 @@ namespace DevExpress.XtraGrid
                         Table.Columns.Add(tc);
                     }
                 }
+                var grid = view as GridView;
+                bool fill = grid != null && grid.OptionsView.ColumnAutoWidth;
                 for (int i = 0; i < columns.Count; i++)
                 {
                     var tc = Table.Columns[i];
                     var column = columns[i];
                     tc.HeaderText = column.GetCaption();
-                    tc.Width = Math.Max(column.Width, 5);
+                    // With auto width the columns share the width by their widths (setting Width there shrinks them under Mono).
+                    if (fill) tc.FillWeight = Math.Max(column.Width, 5); else tc.Width = Math.Max(column.Width, 5);
                     tc.HeaderCell.SortGlyphDirection = column.SortOrder == Data.ColumnSortOrder.Ascending ? SortOrder.Ascending
                         : column.SortOrder == Data.ColumnSortOrder.Descending ? SortOrder.Descending : SortOrder.None;
                 }
-                var grid = view as GridView;
                 Table.ColumnHeadersVisible = grid == null || grid.OptionsView.ShowColumnHeaders;
-                Table.AutoSizeColumnsMode = grid != null && grid.OptionsView.ColumnAutoWidth ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
+                Table.AutoSizeColumnsMode = fill ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
                 Table.MultiSelect = view != null && view.IsMultiSelect;
                 _footer.Visible = grid != null && grid.OptionsView.ShowFooter;
                 _footer.Invalidate();
@@ -250,8 +257,28 @@ namespace DevExpress.XtraGrid
         {
             var view = ShownView;
             if (view == null || !(Table.Columns[e.ColumnIndex].Tag is GridColumn column)) return;
-            e.Value = view.GetRowCellDisplayText(e.RowIndex, column);
+            e.Value = EditItemFor(view, column) is RepositoryItemCheckEdit ? string.Empty : view.GetRowCellDisplayText(e.RowIndex, column);
         }
+
+        /// <summary>A check column's cells show a check box (its editor is a check editor, or its field is a bool).</summary>
+        private void onCellPainting(object sender, DataGridViewCellPaintingEventArgs e)
+        {
+            var view = ShownView;
+            if (view == null || e.RowIndex < 0 || e.ColumnIndex < 0 || !(Table.Columns[e.ColumnIndex].Tag is GridColumn column)) return;
+            if (!(EditItemFor(view, column) is RepositoryItemCheckEdit check)) return;
+            bool selected = (e.State & DataGridViewElementStates.Selected) != 0;
+            using (var back = new SolidBrush(selected ? e.CellStyle.SelectionBackColor : e.CellStyle.BackColor)) e.Graphics.FillRectangle(back, e.CellBounds);
+            e.Paint(e.ClipBounds, DataGridViewPaintParts.Border);
+            var state = check.GetCheckState(view.GetRowCellValue(e.RowIndex, column));
+            int size = Math.Min(13, Math.Min(e.CellBounds.Width, e.CellBounds.Height) - 2);
+            if (size > 0)
+            {
+                var box = new Rectangle(e.CellBounds.X + (e.CellBounds.Width - size) / 2, e.CellBounds.Y + (e.CellBounds.Height - size) / 2, size, size);
+                ControlPaint.DrawCheckBox(e.Graphics, box, state == CheckState.Checked ? ButtonState.Checked : state == CheckState.Indeterminate ? ButtonState.Checked | ButtonState.Inactive : ButtonState.Normal);
+            }
+            e.Handled = true;
+        }
+        private bool _clickWasCurrent;
 
         private void onCellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
@@ -271,6 +298,7 @@ namespace DevExpress.XtraGrid
             var column = e.ColumnIndex >= 0 ? Table.Columns[e.ColumnIndex].Tag as GridColumn : null;
             view.FocusedColumn = column;
             view.FocusedRowHandle = e.RowIndex;
+            if (e.ColumnIndex >= 0) onCellClickEdit(e.RowIndex, column, _clickWasCurrent);
         }
 
         private void onCellMouseClick(object sender, DataGridViewCellMouseEventArgs e)

@@ -492,9 +492,10 @@ namespace DevExpress.XtraGrid.Views.Base
         public object GetFocusedValue() { return GetFocusedRowCellValue(FocusedColumn); }
         public string GetFocusedDisplayText() { return GetFocusedRowCellDisplayText(FocusedColumn); }
         public object FocusedValue { get { return GetFocusedValue(); } }
-        public object EditingValue { get; set; }
-        public bool IsEditing { get { return false; } }
-        public bool EditingValueModified { get { return false; } }
+        /// <summary>The value in the open cell editor (null when none is open).</summary>
+        public object EditingValue { get { return GridControl?.EditingValue; } set { if (GridControl != null) GridControl.EditingValue = value; } }
+        public bool IsEditing { get { return GridControl?.ActiveEditor != null; } }
+        public bool EditingValueModified { get { return GridControl != null && GridControl.EditingValueModified; } }
         public string GetDisplayTextByColumnValue(GridColumn column, object value)
         {
             if (column == null) return Convert.ToString(value, CultureInfo.CurrentCulture);
@@ -554,10 +555,14 @@ namespace DevExpress.XtraGrid.Views.Base
             FocusedRowHandle = FindRow(row);
         }
 
-        public bool PostEditor() { return true; }
-        public void CloseEditor() { }
-        public void HideEditor() { }
-        public void ShowEditor() { }
+        /// <summary>Writes the open cell editor's value into the row.</summary>
+        public bool PostEditor() { return GridControl?.PostEditor() ?? true; }
+        public void CloseEditor() { GridControl?.CloseEditor(true); }
+        public void HideEditor() { GridControl?.CloseEditor(false); }
+        public void ShowEditor() { GridControl?.ShowEditor(); }
+        internal bool RaiseShowingEditor() { var e = new CancelEventArgs(); ShowingEditor?.Invoke(this, e); return !e.Cancel; }
+        internal void RaiseShownEditor() { ShownEditor?.Invoke(this, EventArgs.Empty); }
+        internal void RaiseHiddenEditor() { HiddenEditor?.Invoke(this, EventArgs.Empty); }
         public void RefreshEditor(bool updateEditorValue) { }
         public bool UpdateCurrentRow() { RowUpdated?.Invoke(this, new RowEventArgs(FocusedRowHandle)); return true; }
         public void RefreshRow(int rowHandle) { GridControl?.Table.InvalidateRow(rowHandle >= 0 && rowHandle < (GridControl?.Table.RowCount ?? 0) ? rowHandle : 0); }

@@ -78,7 +78,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public GridColumn PressedColumn { get; private set; }
         public DrawFocusRectStyle FocusRectStyle { get { return OptionsView.FocusRectStyle; } set { OptionsView.FocusRectStyle = value; } }
         public System.Windows.Forms.Padding UserCellPadding { get; set; }
-        public bool IsEditorFocused { get { return false; } }
+        public bool IsEditorFocused { get { return GridControl?.ActiveEditor?.ContainsFocus ?? false; } }
         private int _selectionLock;
         public void BeginSelection() { _selectionLock++; }
         public void EndSelection() { if (_selectionLock > 0) _selectionLock--; }
