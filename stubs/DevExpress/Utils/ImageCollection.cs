@@ -15,7 +15,7 @@ namespace DevExpress.Utils
         private readonly List<Image> _images = new List<Image>();
         public ImageCollectionStreamer() { }
         public ImageCollectionStreamer(Stream stream) { using (var img = Image.FromStream(stream)) _images.Add(new Bitmap(img)); }
-        internal IList<Image> Images { get { return _images; } }
+        internal IList<Image> Images { get { return (IList<Image>)_images ?? new Image[0]; } }
     }
 
     /// <summary>The images of an <see cref="ImageCollection"/>, each with an optional key.</summary>

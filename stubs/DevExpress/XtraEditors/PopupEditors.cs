@@ -376,6 +376,7 @@ namespace DevExpress.XtraEditors
 
         protected override void WriteValueToInner(object value)
         {
+            if (_list == null) return; // the base constructor writes the value before the list exists
             var parts = new HashSet<string>((Convert.ToString(value, CultureInfo.CurrentCulture) ?? string.Empty).Split(Properties.SeparatorChar).Select(p => p.Trim()).Where(p => p.Length > 0));
             for (int i = 0; i < _list.Items.Count; i++)
             {

@@ -743,12 +743,15 @@ namespace DevExpress.XtraGrid.Views.Base
                 return;
             }
             var list = VisibleColumnsList();
+            int was = list.IndexOf(column);
             list.Remove(column);
             if (visible)
             {
                 int at = index < 0 ? list.Count : Math.Min(index, list.Count);
+                if (was == at) return;
                 list.Insert(at, column);
             }
+            else if (was < 0) return;
             else column.SetVisibleState(false, -1);
             for (int i = 0; i < list.Count; i++) list[i].SetVisibleState(true, i);
             if (!IsLockUpdate) GridControl?.RefreshTable();
