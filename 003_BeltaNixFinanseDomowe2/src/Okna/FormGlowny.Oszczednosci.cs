@@ -23,6 +23,21 @@ namespace BeltaNix.FinanseDomowe2.Okna
             dodajPolecenie(oszczednosci, "Przelew pieniędzy", ModulWProgramie.PrzelewyMiedzyOszczednosciami, (s, e) => przelejPieniadze(OszczednosAlboDlug.Oszczednosc));
             dodajPolecenie(oszczednosci, "Edytuj przelew", ModulWProgramie.PrzelewyMiedzyOszczednosciami, (s, e) => edytujPrzelew(WybranaHistoriaPrzelewowOszczednosci));
 
+            var dlugi = dodajMenu("Długi");
+            dodajPolecenie(dlugi, "Dodaj dług", ModulWProgramie.EwidencjaDlugow, (s, e) => dodajDlug());
+            dodajPolecenie(dlugi, "Edytuj dług", ModulWProgramie.EwidencjaDlugow, (s, e) => edytujDlug(WybranyDlug));
+            dodajPolecenie(dlugi, "Spłać dług", ModulWProgramie.EwidencjaDlugow, (s, e) => przelejPieniadze(OszczednosAlboDlug.Oszczednosc));
+            dodajPolecenie(dlugi, "Usuń dług", ModulWProgramie.EwidencjaDlugow, (s, e) => usunDlug(WybranyDlug));
+
+            var wierzytelnosci = dodajMenu("Wierzytelności");
+            dodajPolecenie(wierzytelnosci, "Dodaj wierzytelność", ModulWProgramie.Wierzytelnosci, (s, e) => dodajWierzytelnosc());
+            dodajPolecenie(wierzytelnosci, "Edytuj wierzytelność", ModulWProgramie.Wierzytelnosci, (s, e) => edytujWierzytelnosc(WybranaWierzytelnosc));
+            dodajPolecenie(wierzytelnosci, "Zwrot wierzytelności", ModulWProgramie.Wierzytelnosci, (s, e) => zwrotWierzytelnosci(WybranaWierzytelnosc));
+            dodajPolecenie(wierzytelnosci, "Usuń wierzytelność", ModulWProgramie.Wierzytelnosci, (s, e) => usunWierzytelnosc(WybranaWierzytelnosc));
+            wierzytelnosci.DropDownItems.Add(new ToolStripSeparator());
+            dodajPolecenie(wierzytelnosci, "Edytuj zwrot wierzytelności", ModulWProgramie.Wierzytelnosci, (s, e) => edytujZwrotWierzytelnosci(WybranaWierzytelnoscHistoriaSplat));
+            dodajPolecenie(wierzytelnosci, "Usuń zwrot wierzytelności", ModulWProgramie.Wierzytelnosci, (s, e) => usunZwrotWierzytelnosci(WybranaWierzytelnoscHistoriaSplat));
+
             var lokaty = dodajMenu("Lokaty");
             dodajPolecenie(lokaty, "Dodaj lokatę", ModulWProgramie.Lokaty, (s, e) => dodajLokate(null));
             dodajPolecenie(lokaty, "Edytuj lokatę", ModulWProgramie.Lokaty, (s, e) => edytujLokate(WybranaLokata));
@@ -40,6 +55,10 @@ namespace BeltaNix.FinanseDomowe2.Okna
         {
             if (kontrolka == zakladkaHistoriaPrzelewow)
                 zakladkaHistoriaPrzelewow.EdytujHistoriePrzelewu += (s, e) => edytujPrzelew(e.Encja);
+            else if (kontrolka == zakladkaWierzytelnosci)
+                zakladkaWierzytelnosci.EdytujWierzytelnosc += (s, e) => edytujWierzytelnosc(e.Encja);
+            else if (kontrolka == zakladkaHistoriaSplatWierzytelnosci)
+                zakladkaHistoriaSplatWierzytelnosci.EdytujWierzytelnoscHistoriaSplaty += (s, e) => edytujZwrotWierzytelnosci(e.Encja);
             else if (kontrolka == zakladkaLokaty)
                 zakladkaLokaty.EdytujLokate += (s, e) => edytujLokate(e.Encja);
             else if (kontrolka == zakladkaHarmonogramyLokat)
@@ -109,6 +128,116 @@ namespace BeltaNix.FinanseDomowe2.Okna
             {
                 if (okno.ShowDialog(this) == DialogResult.OK)
                     prezenter.EdytujPrzelewPieniadzyMiedzyOszczednosciami(przelew, okno);
+            }
+        }
+
+        #endregion
+
+        #region Długi
+
+        private void dodajDlug()
+        {
+            using (var okno = new FormDodajEdytujDlug(TrybPracyOkna.Dodawanie, _bazaDanych, vDlugi, Oszczednosci, _zalogowanyUzytkownik))
+            {
+                if (okno.ShowDialog(this) == DialogResult.OK)
+                    prezenter.DodajDlug(okno, _zalogowanyUzytkownik.IdGrupaOsob);
+            }
+        }
+
+        /// <summary>
+        /// Okno edycji zależy od rodzaju długu.
+        /// </summary>
+        private void edytujDlug(vDlug dlug)
+        {
+            switch (dlug)
+            {
+                case vOszczednoscDlug zwykly:
+                    using (var okno = new FormDodajEdytujDlug(TrybPracyOkna.Edycja, _bazaDanych, vDlugi, Oszczednosci, _zalogowanyUzytkownik, zwykly))
+                    {
+                        if (okno.ShowDialog(this) == DialogResult.OK)
+                            prezenter.EdytujDlug(zwykly, okno);
+                    }
+                    break;
+            }
+        }
+
+        private void usunDlug(vDlug dlug)
+        {
+            if (dlug == null)
+                return;
+            using (var okno = new FormUsunDlug(prezenter.ZwrocDanePowiazaneZDlugiem(dlug), dlug))
+            {
+                if (okno.ShowDialog(this) == DialogResult.OK)
+                    prezenter.UsunDlug(okno);
+            }
+        }
+
+        #endregion
+
+        #region Wierzytelności
+
+        private void dodajWierzytelnosc()
+        {
+            using (var okno = new FormDodajEdytujWierzytelnosc(TrybPracyOkna.Dodawanie, _bazaDanych, Oszczednosci, _zalogowanyUzytkownik))
+            {
+                if (okno.ShowDialog(this) == DialogResult.OK)
+                    prezenter.DodajWierzytelnosc(okno);
+            }
+        }
+
+        private void edytujWierzytelnosc(vWierzytelnosc wierzytelnosc)
+        {
+            if (wierzytelnosc == null)
+                return;
+            using (var okno = new FormDodajEdytujWierzytelnosc(TrybPracyOkna.Edycja, _bazaDanych, Oszczednosci, _zalogowanyUzytkownik, wierzytelnosc))
+            {
+                if (okno.ShowDialog(this) == DialogResult.OK)
+                    prezenter.EdytujWierzytelnosc(wierzytelnosc, okno);
+            }
+        }
+
+        private void zwrotWierzytelnosci(vWierzytelnosc wierzytelnosc)
+        {
+            if (wierzytelnosc == null)
+                return;
+            using (var okno = new FormZwrotWierzytelnosci(_bazaDanych, Oszczednosci, _zalogowanyUzytkownik, wierzytelnosc))
+            {
+                if (okno.ShowDialog(this) == DialogResult.OK)
+                    prezenter.ZmienStatusWierzytelnosci(okno);
+            }
+        }
+
+        private void usunWierzytelnosc(vWierzytelnosc wierzytelnosc)
+        {
+            if (wierzytelnosc == null)
+                return;
+            using (var okno = new FormUsunWierzytelnosc(prezenter.ZwrocDanePowiazaneZWierzytelnoscia(wierzytelnosc), wierzytelnosc))
+            {
+                if (okno.ShowDialog(this) == DialogResult.OK)
+                    prezenter.UsunWierzytelnosc(okno);
+            }
+        }
+
+        private void edytujZwrotWierzytelnosci(vWierzytelnoscHistoriaSplaty splata)
+        {
+            var wierzytelnosc = splata == null ? null : Wierzytelnosci?.FirstOrDefault(w => w.IdWierzytelnosc == splata.IdWierzytelnosc);
+            if (wierzytelnosc == null)
+                return;
+            using (var okno = new FormZwrotWierzytelnosci(_bazaDanych, Oszczednosci, _zalogowanyUzytkownik, wierzytelnosc, splata))
+            {
+                if (okno.ShowDialog(this) == DialogResult.OK)
+                    prezenter.EdytujWierzytelnoscHistoriaSplaty(splata, okno);
+            }
+        }
+
+        private void usunZwrotWierzytelnosci(vWierzytelnoscHistoriaSplaty splata)
+        {
+            if (splata == null)
+                return;
+            using (var okno = new FormUsunZwrotWierzytelnosci(prezenter.ZwrocDanePowiazaneZWierzytelnoscaHistoriaSplaty(splata), splata))
+            {
+                if (okno.ShowDialog(this) == DialogResult.OK)
+                    prezenter.UsunZwrotWierzytelnosciWierzytelnosc(okno);
             }
         }
 
