@@ -38,6 +38,11 @@ namespace BeltaNix.FinanseDomowe2.Okna
             dodajPolecenie(wierzytelnosci, "Edytuj zwrot wierzytelności", ModulWProgramie.Wierzytelnosci, (s, e) => edytujZwrotWierzytelnosci(WybranaWierzytelnoscHistoriaSplat));
             dodajPolecenie(wierzytelnosci, "Usuń zwrot wierzytelności", ModulWProgramie.Wierzytelnosci, (s, e) => usunZwrotWierzytelnosci(WybranaWierzytelnoscHistoriaSplat));
 
+            var aktywa = dodajMenu("Aktywa");
+            dodajPolecenie(aktywa, "Dodaj aktywo", ModulWProgramie.Aktywa, (s, e) => dodajAktywo());
+            dodajPolecenie(aktywa, "Edytuj aktywo", ModulWProgramie.Aktywa, (s, e) => edytujAktywo(WybraneAktywo));
+            dodajPolecenie(aktywa, "Usuń aktywo", ModulWProgramie.Aktywa, (s, e) => usunAktywo(WybraneAktywo));
+
             var lokaty = dodajMenu("Lokaty");
             dodajPolecenie(lokaty, "Dodaj lokatę", ModulWProgramie.Lokaty, (s, e) => dodajLokate(null));
             dodajPolecenie(lokaty, "Edytuj lokatę", ModulWProgramie.Lokaty, (s, e) => edytujLokate(WybranaLokata));
@@ -59,6 +64,8 @@ namespace BeltaNix.FinanseDomowe2.Okna
                 zakladkaWierzytelnosci.EdytujWierzytelnosc += (s, e) => edytujWierzytelnosc(e.Encja);
             else if (kontrolka == zakladkaHistoriaSplatWierzytelnosci)
                 zakladkaHistoriaSplatWierzytelnosci.EdytujWierzytelnoscHistoriaSplaty += (s, e) => edytujZwrotWierzytelnosci(e.Encja);
+            else if (kontrolka == zakladkaAktywa)
+                zakladkaAktywa.EdytujAktywo += (s, e) => edytujAktywo(e.Encja);
             else if (kontrolka == zakladkaLokaty)
                 zakladkaLokaty.EdytujLokate += (s, e) => edytujLokate(e.Encja);
             else if (kontrolka == zakladkaHarmonogramyLokat)
@@ -238,6 +245,41 @@ namespace BeltaNix.FinanseDomowe2.Okna
             {
                 if (okno.ShowDialog(this) == DialogResult.OK)
                     prezenter.UsunZwrotWierzytelnosciWierzytelnosc(okno);
+            }
+        }
+
+        #endregion
+
+        #region Aktywa
+
+        private void dodajAktywo()
+        {
+            using (var okno = new FormDodajEdytujAktywo(TrybPracyOkna.Dodawanie, _bazaDanych, _zalogowanyUzytkownik))
+            {
+                if (okno.ShowDialog(this) == DialogResult.OK)
+                    prezenter.DodajAktywo(okno);
+            }
+        }
+
+        private void edytujAktywo(vAktywo aktywo)
+        {
+            if (aktywo == null)
+                return;
+            using (var okno = new FormDodajEdytujAktywo(TrybPracyOkna.Edycja, _bazaDanych, _zalogowanyUzytkownik, aktywo))
+            {
+                if (okno.ShowDialog(this) == DialogResult.OK)
+                    prezenter.EdytujAktywo(aktywo, okno);
+            }
+        }
+
+        private void usunAktywo(vAktywo aktywo)
+        {
+            if (aktywo == null)
+                return;
+            using (var okno = new FormUsunAktywo(prezenter.ZwrocDanePowiazaneZAktywem(aktywo), aktywo))
+            {
+                if (okno.ShowDialog(this) == DialogResult.OK)
+                    prezenter.UsunAktywo(okno);
             }
         }
 
