@@ -17,6 +17,8 @@ namespace BeltaNix.FinanseDomowe2.Okna
             var oszczednosci = menuStrip.Items.OfType<ToolStripMenuItem>().FirstOrDefault(m => m.Text == t("Oszczędności")) ?? dodajMenu("Oszczędności");
             oszczednosci.DropDownItems.Add(new ToolStripSeparator());
             dodajPolecenie(oszczednosci, "Dodaj konto bankowe", ModulWProgramie.EwidencjaOszczednosci, (s, e) => dodajKontoBankowe());
+            dodajPolecenie(oszczednosci, "Dodaj konto bankowe z kredytem odnawialnym", ModulWProgramie.EwidencjaOszczednosci, (s, e) => dodajKontoBankoweKredytOdnawialny());
+            dodajPolecenie(oszczednosci, "Dodaj walutę / kryptowalutę", ModulWProgramie.EwidencjaOszczednosci, (s, e) => dodajOszczednoscWalutaKryptowaluta());
             dodajPolecenie(oszczednosci, "Edytuj oszczędność", ModulWProgramie.EwidencjaOszczednosci, (s, e) => edytujOszczednosc(WybranaOszczednosc));
             dodajPolecenie(oszczednosci, "Usuń oszczędność", ModulWProgramie.EwidencjaOszczednosci, (s, e) => usunOszczednosc(WybranaOszczednosc));
             oszczednosci.DropDownItems.Add(new ToolStripSeparator());
@@ -25,6 +27,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
 
             var dlugi = dodajMenu("Długi");
             dodajPolecenie(dlugi, "Dodaj dług", ModulWProgramie.EwidencjaDlugow, (s, e) => dodajDlug());
+            dodajPolecenie(dlugi, "Dodaj kartę kredytową", ModulWProgramie.EwidencjaDlugow, (s, e) => dodajKarteKredytowa());
             dodajPolecenie(dlugi, "Edytuj dług", ModulWProgramie.EwidencjaDlugow, (s, e) => edytujDlug(WybranyDlug));
             dodajPolecenie(dlugi, "Spłać dług", ModulWProgramie.EwidencjaDlugow, (s, e) => przelejPieniadze(OszczednosAlboDlug.Oszczednosc));
             dodajPolecenie(dlugi, "Usuń dług", ModulWProgramie.EwidencjaDlugow, (s, e) => usunDlug(WybranyDlug));
@@ -83,6 +86,24 @@ namespace BeltaNix.FinanseDomowe2.Okna
             }
         }
 
+        private void dodajKontoBankoweKredytOdnawialny()
+        {
+            using (var okno = new FormDodajEdytujKontoBankoweKredytOdnawialny(TrybPracyOkna.Dodawanie, _bazaDanych, _zalogowanyUzytkownik))
+            {
+                if (okno.ShowDialog(this) == DialogResult.OK)
+                    prezenter.DodajOszczednoscKontoBankoweKredytOdnawialny(okno, _zalogowanyUzytkownik.IdGrupaOsob, _zalogowanyUzytkownik.IdOsoba);
+            }
+        }
+
+        private void dodajOszczednoscWalutaKryptowaluta()
+        {
+            using (var okno = new FormDodajEdytujOszczednoscWalutaKryptowaluta(TrybPracyOkna.Dodawanie, _bazaDanych, _zalogowanyUzytkownik))
+            {
+                if (okno.ShowDialog(this) == DialogResult.OK)
+                    prezenter.DodajOszczednoscWalutaKryptowaluta(okno, _zalogowanyUzytkownik.IdGrupaOsob);
+            }
+        }
+
         /// <summary>
         /// Okno edycji zależy od rodzaju oszczędności.
         /// </summary>
@@ -99,6 +120,23 @@ namespace BeltaNix.FinanseDomowe2.Okna
                         if (okno.ShowDialog(this) == DialogResult.OK)
                             prezenter.EdytujOszczednoscKontoBankowe(konto, okno, _zalogowanyUzytkownik.IdGrupaOsob, _zalogowanyUzytkownik.IdOsoba);
                     }
+                    break;
+                case vOszczednoscKontoBankoweKredytOdnawialny kontoZKredytem:
+                    using (var okno = new FormDodajEdytujKontoBankoweKredytOdnawialny(TrybPracyOkna.Edycja, _bazaDanych, _zalogowanyUzytkownik, kontoZKredytem))
+                    {
+                        if (okno.ShowDialog(this) == DialogResult.OK)
+                            prezenter.EdytujOszczednoscKontoBankoweKredytOdnawialny(kontoZKredytem, okno, _zalogowanyUzytkownik.IdGrupaOsob, _zalogowanyUzytkownik.IdOsoba);
+                    }
+                    break;
+                case vOszczednoscWalutaKryptowaluta waluta:
+                    using (var okno = new FormDodajEdytujOszczednoscWalutaKryptowaluta(TrybPracyOkna.Edycja, _bazaDanych, _zalogowanyUzytkownik, waluta))
+                    {
+                        if (okno.ShowDialog(this) == DialogResult.OK)
+                            prezenter.EdytujOszczednoscWalutaKryptowaluta(waluta, okno);
+                    }
+                    break;
+                case vDlug dlug:
+                    edytujDlug(dlug);
                     break;
             }
         }
@@ -151,6 +189,15 @@ namespace BeltaNix.FinanseDomowe2.Okna
             }
         }
 
+        private void dodajKarteKredytowa()
+        {
+            using (var okno = new FormDodajEdytujKarteKredytowa(TrybPracyOkna.Dodawanie, _bazaDanych, vDlugi, Oszczednosci, _zalogowanyUzytkownik))
+            {
+                if (okno.ShowDialog(this) == DialogResult.OK)
+                    prezenter.DodajDlugKartaKredytowa(okno, _zalogowanyUzytkownik.IdGrupaOsob);
+            }
+        }
+
         /// <summary>
         /// Okno edycji zależy od rodzaju długu.
         /// </summary>
@@ -158,6 +205,13 @@ namespace BeltaNix.FinanseDomowe2.Okna
         {
             switch (dlug)
             {
+                case vOszczednoscKartaKredytowa karta:
+                    using (var okno = new FormDodajEdytujKarteKredytowa(TrybPracyOkna.Edycja, _bazaDanych, vDlugi, Oszczednosci, _zalogowanyUzytkownik, karta))
+                    {
+                        if (okno.ShowDialog(this) == DialogResult.OK)
+                            prezenter.EdytujDlugKartaKredytowa(karta, okno);
+                    }
+                    break;
                 case vOszczednoscDlug zwykly:
                     using (var okno = new FormDodajEdytujDlug(TrybPracyOkna.Edycja, _bazaDanych, vDlugi, Oszczednosci, _zalogowanyUzytkownik, zwykly))
                     {

@@ -42,6 +42,12 @@ namespace BeltaNix.FinanseDomowe2.Okna
 
         protected override bool okAktywny() => prezenter != null && prezenter.PrzyciskOKAktywny();
 
+        protected void ustawTytul(string dodawanie, string edycja)
+        {
+            Text = trybPracy == TrybPracyOkna.Edycja ? t(edycja) : trybPracy == TrybPracyOkna.DodawanieSubkonta ? t("Dodaj subkonto") : t(dodawanie);
+            group_Zawartosc.Text = Text;
+        }
+
         protected override void zmianaPola(System.Windows.Forms.Control pole)
         {
             if (pole == checkEditUtworzZlecenieStale)
