@@ -24,6 +24,8 @@ namespace BeltaNix.FinanseDomowe2.Okna
             oszczednosci.DropDownItems.Add(new ToolStripSeparator());
             dodajPolecenie(oszczednosci, "Przelew pieniędzy", ModulWProgramie.PrzelewyMiedzyOszczednosciami, (s, e) => przelejPieniadze(OszczednosAlboDlug.Oszczednosc));
             dodajPolecenie(oszczednosci, "Edytuj przelew", ModulWProgramie.PrzelewyMiedzyOszczednosciami, (s, e) => edytujPrzelew(WybranaHistoriaPrzelewowOszczednosci));
+            dodajPolecenie(oszczednosci, "Usuń przelew", ModulWProgramie.PrzelewyMiedzyOszczednosciami, (s, e) => usunPrzelew(WybranaHistoriaPrzelewowOszczednosci));
+            dodajPolecenie(oszczednosci, "Usuń korektę stanu oszczędności", ModulWProgramie.EwidencjaOszczednosci, (s, e) => usunKorekteOszczednosci(WybranaKorektaOszczednosci));
 
             var dlugi = dodajMenu("Długi");
             dodajPolecenie(dlugi, "Dodaj dług", ModulWProgramie.EwidencjaDlugow, (s, e) => dodajDlug());
@@ -152,9 +154,31 @@ namespace BeltaNix.FinanseDomowe2.Okna
             }
         }
 
+        private void usunKorekteOszczednosci(vKorekta korekta)
+        {
+            if (korekta == null)
+                return;
+            using (var okno = new FormUsunKorekteOszczednosci(prezenter.ZwrocDanePowiazaneZKorektaOszczednosci(korekta), korekta))
+            {
+                if (okno.ShowDialog(this) == DialogResult.OK)
+                    prezenter.UsunKorekteOszczednosci(okno);
+            }
+        }
+
         #endregion
 
         #region Przelewy
+
+        private void usunPrzelew(vHistoriaPrzelewowOszczednosci przelew)
+        {
+            if (przelew == null)
+                return;
+            using (var okno = new FormUsunHistoriePrzelewowPieniedzy(prezenter.ZwrocDanePowiazaneZHistoriaPrzelewowOszczednosci(przelew), przelew))
+            {
+                if (okno.ShowDialog(this) == DialogResult.OK)
+                    prezenter.UsunHistoriePrzelewowOszczednosci(okno);
+            }
+        }
 
         private void przelejPieniadze(OszczednosAlboDlug zCzego)
         {
