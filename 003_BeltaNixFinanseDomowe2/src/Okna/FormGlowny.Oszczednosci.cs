@@ -24,6 +24,9 @@ namespace BeltaNix.FinanseDomowe2.Okna
             oszczednosci.DropDownItems.Add(new ToolStripSeparator());
             dodajPolecenie(oszczednosci, "Przelew pieniędzy", ModulWProgramie.PrzelewyMiedzyOszczednosciami, (s, e) => przelejPieniadze(OszczednosAlboDlug.Oszczednosc));
             dodajPolecenie(oszczednosci, "Edytuj przelew", ModulWProgramie.PrzelewyMiedzyOszczednosciami, (s, e) => edytujPrzelew(WybranaHistoriaPrzelewowOszczednosci));
+            dodajPolecenie(oszczednosci, "Dodaj zlecenie stałe przelewu", ModulWProgramie.ZleceniaStalePrzelewowMiedzyOszczednosciami, (s, e) => dodajZlecenieStalePrzelewu());
+            dodajPolecenie(oszczednosci, "Edytuj zlecenie stałe przelewu", ModulWProgramie.ZleceniaStalePrzelewowMiedzyOszczednosciami, (s, e) => edytujZlecenieStalePrzelewu(WybraneZlecenieStalePrzelewow));
+            dodajPolecenie(oszczednosci, "Wykonaj zlecenie stałe przelewu", ModulWProgramie.ZleceniaStalePrzelewowMiedzyOszczednosciami, (s, e) => wykonajZlecenieStalePrzelewu(WybraneZlecenieStalePrzelewow));
             dodajPolecenie(oszczednosci, "Usuń przelew", ModulWProgramie.PrzelewyMiedzyOszczednosciami, (s, e) => usunPrzelew(WybranaHistoriaPrzelewowOszczednosci));
             dodajPolecenie(oszczednosci, "Usuń korektę stanu oszczędności", ModulWProgramie.EwidencjaOszczednosci, (s, e) => usunKorekteOszczednosci(WybranaKorektaOszczednosci));
 
@@ -71,6 +74,8 @@ namespace BeltaNix.FinanseDomowe2.Okna
                 zakladkaHistoriaSplatWierzytelnosci.EdytujWierzytelnoscHistoriaSplaty += (s, e) => edytujZwrotWierzytelnosci(e.Encja);
             else if (kontrolka == zakladkaAktywa)
                 zakladkaAktywa.EdytujAktywo += (s, e) => edytujAktywo(e.Encja);
+            else if (kontrolka == zakladkaZleceniaStalePrzelewow)
+                zakladkaZleceniaStalePrzelewow.EdytujZlecenie += (s, e) => edytujZlecenieStalePrzelewu(e.Encja);
             else if (kontrolka == zakladkaLokaty)
                 zakladkaLokaty.EdytujLokate += (s, e) => edytujLokate(e.Encja);
             else if (kontrolka == zakladkaHarmonogramyLokat)
@@ -168,6 +173,41 @@ namespace BeltaNix.FinanseDomowe2.Okna
         #endregion
 
         #region Przelewy
+
+        private void dodajZlecenieStalePrzelewu()
+        {
+            using (var okno = new FormDodajEdytujZlecenieStalePrzelewu(TrybPracyOkna.Dodawanie, _bazaDanych, Oszczednosci, vDlugi, _zalogowanyUzytkownik, TypZleceniaStalego.PrzelewMiedzyOszczednosciami))
+            {
+                if (okno.ShowDialog(this) == DialogResult.OK)
+                    prezenter.DodajZlecenieStalePrzelewu(okno);
+            }
+        }
+
+        private void edytujZlecenieStalePrzelewu(vZlecenieStalePrzelewu zlecenie)
+        {
+            if (zlecenie == null)
+                return;
+            using (var okno = new FormDodajEdytujZlecenieStalePrzelewu(TrybPracyOkna.Edycja, _bazaDanych, Oszczednosci, vDlugi, _zalogowanyUzytkownik, zlecenie.TypZleceniaStalego, zlecenie))
+            {
+                if (okno.ShowDialog(this) == DialogResult.OK)
+                    prezenter.EdytujZlecenieStalePrzelewow(zlecenie, okno);
+            }
+        }
+
+        /// <summary>
+        /// Przelew, który robi zlecenie stałe: okno przelewu wypełnione z zlecenia.
+        /// </summary>
+        private void wykonajZlecenieStalePrzelewu(vZlecenieStalePrzelewu zlecenie)
+        {
+            if (zlecenie == null)
+                return;
+            var zCzego = zlecenie.TypZleceniaStalego == TypZleceniaStalego.PrzelewMiedzyDlugami ? OszczednosAlboDlug.Dlug : OszczednosAlboDlug.Oszczednosc;
+            using (var okno = new FormPrzelewPieniedzy(_bazaDanych, Oszczednosci, _zalogowanyUzytkownik, zCzego, HistoriaPrzelewowOszczednosci, zlecenie))
+            {
+                if (okno.ShowDialog(this) == DialogResult.OK)
+                    prezenter.WykonajZlecenieStalePrzelewu(okno, zlecenie);
+            }
+        }
 
         private void usunPrzelew(vHistoriaPrzelewowOszczednosci przelew)
         {
