@@ -33,6 +33,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
             var dlugi = dodajMenu("Długi");
             dodajPolecenie(dlugi, "Dodaj dług", ModulWProgramie.EwidencjaDlugow, (s, e) => dodajDlug());
             dodajPolecenie(dlugi, "Dodaj kartę kredytową", ModulWProgramie.EwidencjaDlugow, (s, e) => dodajKarteKredytowa());
+            dodajPolecenie(dlugi, "Dodaj kredyt", ModulWProgramie.EwidencjaDlugow, (s, e) => dodajKredyt());
             dodajPolecenie(dlugi, "Edytuj dług", ModulWProgramie.EwidencjaDlugow, (s, e) => edytujDlug(WybranyDlug));
             dodajPolecenie(dlugi, "Spłać dług", ModulWProgramie.EwidencjaDlugow, (s, e) => przelejPieniadze(OszczednosAlboDlug.Oszczednosc));
             dodajPolecenie(dlugi, "Usuń dług", ModulWProgramie.EwidencjaDlugow, (s, e) => usunDlug(WybranyDlug));
@@ -262,6 +263,15 @@ namespace BeltaNix.FinanseDomowe2.Okna
             }
         }
 
+        private void dodajKredyt()
+        {
+            using (var okno = new FormDodajEdytujKredyt(TrybPracyOkna.Dodawanie, _bazaDanych, vDlugi, Oszczednosci, _zalogowanyUzytkownik))
+            {
+                if (okno.ShowDialog(this) == DialogResult.OK)
+                    prezenter.DodajDlugKredyt(okno, _zalogowanyUzytkownik.IdGrupaOsob);
+            }
+        }
+
         /// <summary>
         /// Okno edycji zależy od rodzaju długu.
         /// </summary>
@@ -274,6 +284,13 @@ namespace BeltaNix.FinanseDomowe2.Okna
                     {
                         if (okno.ShowDialog(this) == DialogResult.OK)
                             prezenter.EdytujDlugKartaKredytowa(karta, okno);
+                    }
+                    break;
+                case vOszczednoscKredyt kredyt:
+                    using (var okno = new FormDodajEdytujKredyt(TrybPracyOkna.Edycja, _bazaDanych, vDlugi, Oszczednosci, _zalogowanyUzytkownik, kredyt))
+                    {
+                        if (okno.ShowDialog(this) == DialogResult.OK)
+                            prezenter.EdytujDlugKredyt(kredyt, okno);
                     }
                     break;
                 case vOszczednoscDlug zwykly:
