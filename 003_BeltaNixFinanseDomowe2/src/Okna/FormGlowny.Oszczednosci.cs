@@ -17,11 +17,40 @@ namespace BeltaNix.FinanseDomowe2.Okna
             var oszczednosci = menuStrip.Items.OfType<ToolStripMenuItem>().FirstOrDefault(m => m.Text == t("Oszczędności")) ?? dodajMenu("Oszczędności");
             oszczednosci.DropDownItems.Add(new ToolStripSeparator());
             dodajPolecenie(oszczednosci, "Dodaj konto bankowe", ModulWProgramie.EwidencjaOszczednosci, (s, e) => dodajKontoBankowe());
+            dodajPolecenie(oszczednosci, "Dodaj konto bankowe z kredytem odnawialnym", ModulWProgramie.EwidencjaOszczednosci, (s, e) => dodajKontoBankoweKredytOdnawialny());
+            dodajPolecenie(oszczednosci, "Dodaj walutę / kryptowalutę", ModulWProgramie.EwidencjaOszczednosci, (s, e) => dodajOszczednoscWalutaKryptowaluta());
             dodajPolecenie(oszczednosci, "Edytuj oszczędność", ModulWProgramie.EwidencjaOszczednosci, (s, e) => edytujOszczednosc(WybranaOszczednosc));
             dodajPolecenie(oszczednosci, "Usuń oszczędność", ModulWProgramie.EwidencjaOszczednosci, (s, e) => usunOszczednosc(WybranaOszczednosc));
             oszczednosci.DropDownItems.Add(new ToolStripSeparator());
             dodajPolecenie(oszczednosci, "Przelew pieniędzy", ModulWProgramie.PrzelewyMiedzyOszczednosciami, (s, e) => przelejPieniadze(OszczednosAlboDlug.Oszczednosc));
             dodajPolecenie(oszczednosci, "Edytuj przelew", ModulWProgramie.PrzelewyMiedzyOszczednosciami, (s, e) => edytujPrzelew(WybranaHistoriaPrzelewowOszczednosci));
+            dodajPolecenie(oszczednosci, "Dodaj zlecenie stałe przelewu", ModulWProgramie.ZleceniaStalePrzelewowMiedzyOszczednosciami, (s, e) => dodajZlecenieStalePrzelewu());
+            dodajPolecenie(oszczednosci, "Edytuj zlecenie stałe przelewu", ModulWProgramie.ZleceniaStalePrzelewowMiedzyOszczednosciami, (s, e) => edytujZlecenieStalePrzelewu(WybraneZlecenieStalePrzelewow));
+            dodajPolecenie(oszczednosci, "Wykonaj zlecenie stałe przelewu", ModulWProgramie.ZleceniaStalePrzelewowMiedzyOszczednosciami, (s, e) => wykonajZlecenieStalePrzelewu(WybraneZlecenieStalePrzelewow));
+            dodajPolecenie(oszczednosci, "Usuń przelew", ModulWProgramie.PrzelewyMiedzyOszczednosciami, (s, e) => usunPrzelew(WybranaHistoriaPrzelewowOszczednosci));
+            dodajPolecenie(oszczednosci, "Usuń korektę stanu oszczędności", ModulWProgramie.EwidencjaOszczednosci, (s, e) => usunKorekteOszczednosci(WybranaKorektaOszczednosci));
+
+            var dlugi = dodajMenu("Długi");
+            dodajPolecenie(dlugi, "Dodaj dług", ModulWProgramie.EwidencjaDlugow, (s, e) => dodajDlug());
+            dodajPolecenie(dlugi, "Dodaj kartę kredytową", ModulWProgramie.EwidencjaDlugow, (s, e) => dodajKarteKredytowa());
+            dodajPolecenie(dlugi, "Dodaj kredyt", ModulWProgramie.EwidencjaDlugow, (s, e) => dodajKredyt());
+            dodajPolecenie(dlugi, "Edytuj dług", ModulWProgramie.EwidencjaDlugow, (s, e) => edytujDlug(WybranyDlug));
+            dodajPolecenie(dlugi, "Spłać dług", ModulWProgramie.EwidencjaDlugow, (s, e) => przelejPieniadze(OszczednosAlboDlug.Oszczednosc));
+            dodajPolecenie(dlugi, "Usuń dług", ModulWProgramie.EwidencjaDlugow, (s, e) => usunDlug(WybranyDlug));
+
+            var wierzytelnosci = dodajMenu("Wierzytelności");
+            dodajPolecenie(wierzytelnosci, "Dodaj wierzytelność", ModulWProgramie.Wierzytelnosci, (s, e) => dodajWierzytelnosc());
+            dodajPolecenie(wierzytelnosci, "Edytuj wierzytelność", ModulWProgramie.Wierzytelnosci, (s, e) => edytujWierzytelnosc(WybranaWierzytelnosc));
+            dodajPolecenie(wierzytelnosci, "Zwrot wierzytelności", ModulWProgramie.Wierzytelnosci, (s, e) => zwrotWierzytelnosci(WybranaWierzytelnosc));
+            dodajPolecenie(wierzytelnosci, "Usuń wierzytelność", ModulWProgramie.Wierzytelnosci, (s, e) => usunWierzytelnosc(WybranaWierzytelnosc));
+            wierzytelnosci.DropDownItems.Add(new ToolStripSeparator());
+            dodajPolecenie(wierzytelnosci, "Edytuj zwrot wierzytelności", ModulWProgramie.Wierzytelnosci, (s, e) => edytujZwrotWierzytelnosci(WybranaWierzytelnoscHistoriaSplat));
+            dodajPolecenie(wierzytelnosci, "Usuń zwrot wierzytelności", ModulWProgramie.Wierzytelnosci, (s, e) => usunZwrotWierzytelnosci(WybranaWierzytelnoscHistoriaSplat));
+
+            var aktywa = dodajMenu("Aktywa");
+            dodajPolecenie(aktywa, "Dodaj aktywo", ModulWProgramie.Aktywa, (s, e) => dodajAktywo());
+            dodajPolecenie(aktywa, "Edytuj aktywo", ModulWProgramie.Aktywa, (s, e) => edytujAktywo(WybraneAktywo));
+            dodajPolecenie(aktywa, "Usuń aktywo", ModulWProgramie.Aktywa, (s, e) => usunAktywo(WybraneAktywo));
 
             var lokaty = dodajMenu("Lokaty");
             dodajPolecenie(lokaty, "Dodaj lokatę", ModulWProgramie.Lokaty, (s, e) => dodajLokate(null));
@@ -40,6 +69,14 @@ namespace BeltaNix.FinanseDomowe2.Okna
         {
             if (kontrolka == zakladkaHistoriaPrzelewow)
                 zakladkaHistoriaPrzelewow.EdytujHistoriePrzelewu += (s, e) => edytujPrzelew(e.Encja);
+            else if (kontrolka == zakladkaWierzytelnosci)
+                zakladkaWierzytelnosci.EdytujWierzytelnosc += (s, e) => edytujWierzytelnosc(e.Encja);
+            else if (kontrolka == zakladkaHistoriaSplatWierzytelnosci)
+                zakladkaHistoriaSplatWierzytelnosci.EdytujWierzytelnoscHistoriaSplaty += (s, e) => edytujZwrotWierzytelnosci(e.Encja);
+            else if (kontrolka == zakladkaAktywa)
+                zakladkaAktywa.EdytujAktywo += (s, e) => edytujAktywo(e.Encja);
+            else if (kontrolka == zakladkaZleceniaStalePrzelewow)
+                zakladkaZleceniaStalePrzelewow.EdytujZlecenie += (s, e) => edytujZlecenieStalePrzelewu(e.Encja);
             else if (kontrolka == zakladkaLokaty)
                 zakladkaLokaty.EdytujLokate += (s, e) => edytujLokate(e.Encja);
             else if (kontrolka == zakladkaHarmonogramyLokat)
@@ -54,6 +91,24 @@ namespace BeltaNix.FinanseDomowe2.Okna
             {
                 if (okno.ShowDialog(this) == DialogResult.OK)
                     prezenter.DodajOszczednoscKontoBankowe(okno, _zalogowanyUzytkownik.IdGrupaOsob, _zalogowanyUzytkownik.IdOsoba);
+            }
+        }
+
+        private void dodajKontoBankoweKredytOdnawialny()
+        {
+            using (var okno = new FormDodajEdytujKontoBankoweKredytOdnawialny(TrybPracyOkna.Dodawanie, _bazaDanych, _zalogowanyUzytkownik))
+            {
+                if (okno.ShowDialog(this) == DialogResult.OK)
+                    prezenter.DodajOszczednoscKontoBankoweKredytOdnawialny(okno, _zalogowanyUzytkownik.IdGrupaOsob, _zalogowanyUzytkownik.IdOsoba);
+            }
+        }
+
+        private void dodajOszczednoscWalutaKryptowaluta()
+        {
+            using (var okno = new FormDodajEdytujOszczednoscWalutaKryptowaluta(TrybPracyOkna.Dodawanie, _bazaDanych, _zalogowanyUzytkownik))
+            {
+                if (okno.ShowDialog(this) == DialogResult.OK)
+                    prezenter.DodajOszczednoscWalutaKryptowaluta(okno, _zalogowanyUzytkownik.IdGrupaOsob);
             }
         }
 
@@ -74,6 +129,23 @@ namespace BeltaNix.FinanseDomowe2.Okna
                             prezenter.EdytujOszczednoscKontoBankowe(konto, okno, _zalogowanyUzytkownik.IdGrupaOsob, _zalogowanyUzytkownik.IdOsoba);
                     }
                     break;
+                case vOszczednoscKontoBankoweKredytOdnawialny kontoZKredytem:
+                    using (var okno = new FormDodajEdytujKontoBankoweKredytOdnawialny(TrybPracyOkna.Edycja, _bazaDanych, _zalogowanyUzytkownik, kontoZKredytem))
+                    {
+                        if (okno.ShowDialog(this) == DialogResult.OK)
+                            prezenter.EdytujOszczednoscKontoBankoweKredytOdnawialny(kontoZKredytem, okno, _zalogowanyUzytkownik.IdGrupaOsob, _zalogowanyUzytkownik.IdOsoba);
+                    }
+                    break;
+                case vOszczednoscWalutaKryptowaluta waluta:
+                    using (var okno = new FormDodajEdytujOszczednoscWalutaKryptowaluta(TrybPracyOkna.Edycja, _bazaDanych, _zalogowanyUzytkownik, waluta))
+                    {
+                        if (okno.ShowDialog(this) == DialogResult.OK)
+                            prezenter.EdytujOszczednoscWalutaKryptowaluta(waluta, okno);
+                    }
+                    break;
+                case vDlug dlug:
+                    edytujDlug(dlug);
+                    break;
             }
         }
 
@@ -88,9 +160,66 @@ namespace BeltaNix.FinanseDomowe2.Okna
             }
         }
 
+        private void usunKorekteOszczednosci(vKorekta korekta)
+        {
+            if (korekta == null)
+                return;
+            using (var okno = new FormUsunKorekteOszczednosci(prezenter.ZwrocDanePowiazaneZKorektaOszczednosci(korekta), korekta))
+            {
+                if (okno.ShowDialog(this) == DialogResult.OK)
+                    prezenter.UsunKorekteOszczednosci(okno);
+            }
+        }
+
         #endregion
 
         #region Przelewy
+
+        private void dodajZlecenieStalePrzelewu()
+        {
+            using (var okno = new FormDodajEdytujZlecenieStalePrzelewu(TrybPracyOkna.Dodawanie, _bazaDanych, Oszczednosci, vDlugi, _zalogowanyUzytkownik, TypZleceniaStalego.PrzelewMiedzyOszczednosciami))
+            {
+                if (okno.ShowDialog(this) == DialogResult.OK)
+                    prezenter.DodajZlecenieStalePrzelewu(okno);
+            }
+        }
+
+        private void edytujZlecenieStalePrzelewu(vZlecenieStalePrzelewu zlecenie)
+        {
+            if (zlecenie == null)
+                return;
+            using (var okno = new FormDodajEdytujZlecenieStalePrzelewu(TrybPracyOkna.Edycja, _bazaDanych, Oszczednosci, vDlugi, _zalogowanyUzytkownik, zlecenie.TypZleceniaStalego, zlecenie))
+            {
+                if (okno.ShowDialog(this) == DialogResult.OK)
+                    prezenter.EdytujZlecenieStalePrzelewow(zlecenie, okno);
+            }
+        }
+
+        /// <summary>
+        /// Przelew, który robi zlecenie stałe: okno przelewu wypełnione z zlecenia.
+        /// </summary>
+        private void wykonajZlecenieStalePrzelewu(vZlecenieStalePrzelewu zlecenie)
+        {
+            if (zlecenie == null)
+                return;
+            var zCzego = zlecenie.TypZleceniaStalego == TypZleceniaStalego.PrzelewMiedzyDlugami ? OszczednosAlboDlug.Dlug : OszczednosAlboDlug.Oszczednosc;
+            using (var okno = new FormPrzelewPieniedzy(_bazaDanych, Oszczednosci, _zalogowanyUzytkownik, zCzego, HistoriaPrzelewowOszczednosci, zlecenie))
+            {
+                if (okno.ShowDialog(this) == DialogResult.OK)
+                    prezenter.WykonajZlecenieStalePrzelewu(okno, zlecenie);
+            }
+        }
+
+        private void usunPrzelew(vHistoriaPrzelewowOszczednosci przelew)
+        {
+            if (przelew == null)
+                return;
+            using (var okno = new FormUsunHistoriePrzelewowPieniedzy(prezenter.ZwrocDanePowiazaneZHistoriaPrzelewowOszczednosci(przelew), przelew))
+            {
+                if (okno.ShowDialog(this) == DialogResult.OK)
+                    prezenter.UsunHistoriePrzelewowOszczednosci(okno);
+            }
+        }
 
         private void przelejPieniadze(OszczednosAlboDlug zCzego)
         {
@@ -109,6 +238,183 @@ namespace BeltaNix.FinanseDomowe2.Okna
             {
                 if (okno.ShowDialog(this) == DialogResult.OK)
                     prezenter.EdytujPrzelewPieniadzyMiedzyOszczednosciami(przelew, okno);
+            }
+        }
+
+        #endregion
+
+        #region Długi
+
+        private void dodajDlug()
+        {
+            using (var okno = new FormDodajEdytujDlug(TrybPracyOkna.Dodawanie, _bazaDanych, vDlugi, Oszczednosci, _zalogowanyUzytkownik))
+            {
+                if (okno.ShowDialog(this) == DialogResult.OK)
+                    prezenter.DodajDlug(okno, _zalogowanyUzytkownik.IdGrupaOsob);
+            }
+        }
+
+        private void dodajKarteKredytowa()
+        {
+            using (var okno = new FormDodajEdytujKarteKredytowa(TrybPracyOkna.Dodawanie, _bazaDanych, vDlugi, Oszczednosci, _zalogowanyUzytkownik))
+            {
+                if (okno.ShowDialog(this) == DialogResult.OK)
+                    prezenter.DodajDlugKartaKredytowa(okno, _zalogowanyUzytkownik.IdGrupaOsob);
+            }
+        }
+
+        private void dodajKredyt()
+        {
+            using (var okno = new FormDodajEdytujKredyt(TrybPracyOkna.Dodawanie, _bazaDanych, vDlugi, Oszczednosci, _zalogowanyUzytkownik))
+            {
+                if (okno.ShowDialog(this) == DialogResult.OK)
+                    prezenter.DodajDlugKredyt(okno, _zalogowanyUzytkownik.IdGrupaOsob);
+            }
+        }
+
+        /// <summary>
+        /// Okno edycji zależy od rodzaju długu.
+        /// </summary>
+        private void edytujDlug(vDlug dlug)
+        {
+            switch (dlug)
+            {
+                case vOszczednoscKartaKredytowa karta:
+                    using (var okno = new FormDodajEdytujKarteKredytowa(TrybPracyOkna.Edycja, _bazaDanych, vDlugi, Oszczednosci, _zalogowanyUzytkownik, karta))
+                    {
+                        if (okno.ShowDialog(this) == DialogResult.OK)
+                            prezenter.EdytujDlugKartaKredytowa(karta, okno);
+                    }
+                    break;
+                case vOszczednoscKredyt kredyt:
+                    using (var okno = new FormDodajEdytujKredyt(TrybPracyOkna.Edycja, _bazaDanych, vDlugi, Oszczednosci, _zalogowanyUzytkownik, kredyt))
+                    {
+                        if (okno.ShowDialog(this) == DialogResult.OK)
+                            prezenter.EdytujDlugKredyt(kredyt, okno);
+                    }
+                    break;
+                case vOszczednoscDlug zwykly:
+                    using (var okno = new FormDodajEdytujDlug(TrybPracyOkna.Edycja, _bazaDanych, vDlugi, Oszczednosci, _zalogowanyUzytkownik, zwykly))
+                    {
+                        if (okno.ShowDialog(this) == DialogResult.OK)
+                            prezenter.EdytujDlug(zwykly, okno);
+                    }
+                    break;
+            }
+        }
+
+        private void usunDlug(vDlug dlug)
+        {
+            if (dlug == null)
+                return;
+            using (var okno = new FormUsunDlug(prezenter.ZwrocDanePowiazaneZDlugiem(dlug), dlug))
+            {
+                if (okno.ShowDialog(this) == DialogResult.OK)
+                    prezenter.UsunDlug(okno);
+            }
+        }
+
+        #endregion
+
+        #region Wierzytelności
+
+        private void dodajWierzytelnosc()
+        {
+            using (var okno = new FormDodajEdytujWierzytelnosc(TrybPracyOkna.Dodawanie, _bazaDanych, Oszczednosci, _zalogowanyUzytkownik))
+            {
+                if (okno.ShowDialog(this) == DialogResult.OK)
+                    prezenter.DodajWierzytelnosc(okno);
+            }
+        }
+
+        private void edytujWierzytelnosc(vWierzytelnosc wierzytelnosc)
+        {
+            if (wierzytelnosc == null)
+                return;
+            using (var okno = new FormDodajEdytujWierzytelnosc(TrybPracyOkna.Edycja, _bazaDanych, Oszczednosci, _zalogowanyUzytkownik, wierzytelnosc))
+            {
+                if (okno.ShowDialog(this) == DialogResult.OK)
+                    prezenter.EdytujWierzytelnosc(wierzytelnosc, okno);
+            }
+        }
+
+        private void zwrotWierzytelnosci(vWierzytelnosc wierzytelnosc)
+        {
+            if (wierzytelnosc == null)
+                return;
+            using (var okno = new FormZwrotWierzytelnosci(_bazaDanych, Oszczednosci, _zalogowanyUzytkownik, wierzytelnosc))
+            {
+                if (okno.ShowDialog(this) == DialogResult.OK)
+                    prezenter.ZmienStatusWierzytelnosci(okno);
+            }
+        }
+
+        private void usunWierzytelnosc(vWierzytelnosc wierzytelnosc)
+        {
+            if (wierzytelnosc == null)
+                return;
+            using (var okno = new FormUsunWierzytelnosc(prezenter.ZwrocDanePowiazaneZWierzytelnoscia(wierzytelnosc), wierzytelnosc))
+            {
+                if (okno.ShowDialog(this) == DialogResult.OK)
+                    prezenter.UsunWierzytelnosc(okno);
+            }
+        }
+
+        private void edytujZwrotWierzytelnosci(vWierzytelnoscHistoriaSplaty splata)
+        {
+            var wierzytelnosc = splata == null ? null : Wierzytelnosci?.FirstOrDefault(w => w.IdWierzytelnosc == splata.IdWierzytelnosc);
+            if (wierzytelnosc == null)
+                return;
+            using (var okno = new FormZwrotWierzytelnosci(_bazaDanych, Oszczednosci, _zalogowanyUzytkownik, wierzytelnosc, splata))
+            {
+                if (okno.ShowDialog(this) == DialogResult.OK)
+                    prezenter.EdytujWierzytelnoscHistoriaSplaty(splata, okno);
+            }
+        }
+
+        private void usunZwrotWierzytelnosci(vWierzytelnoscHistoriaSplaty splata)
+        {
+            if (splata == null)
+                return;
+            using (var okno = new FormUsunZwrotWierzytelnosci(prezenter.ZwrocDanePowiazaneZWierzytelnoscaHistoriaSplaty(splata), splata))
+            {
+                if (okno.ShowDialog(this) == DialogResult.OK)
+                    prezenter.UsunZwrotWierzytelnosciWierzytelnosc(okno);
+            }
+        }
+
+        #endregion
+
+        #region Aktywa
+
+        private void dodajAktywo()
+        {
+            using (var okno = new FormDodajEdytujAktywo(TrybPracyOkna.Dodawanie, _bazaDanych, _zalogowanyUzytkownik))
+            {
+                if (okno.ShowDialog(this) == DialogResult.OK)
+                    prezenter.DodajAktywo(okno);
+            }
+        }
+
+        private void edytujAktywo(vAktywo aktywo)
+        {
+            if (aktywo == null)
+                return;
+            using (var okno = new FormDodajEdytujAktywo(TrybPracyOkna.Edycja, _bazaDanych, _zalogowanyUzytkownik, aktywo))
+            {
+                if (okno.ShowDialog(this) == DialogResult.OK)
+                    prezenter.EdytujAktywo(aktywo, okno);
+            }
+        }
+
+        private void usunAktywo(vAktywo aktywo)
+        {
+            if (aktywo == null)
+                return;
+            using (var okno = new FormUsunAktywo(prezenter.ZwrocDanePowiazaneZAktywem(aktywo), aktywo))
+            {
+                if (okno.ShowDialog(this) == DialogResult.OK)
+                    prezenter.UsunAktywo(okno);
             }
         }
 
