@@ -6,6 +6,7 @@ using DralaVel.FinanseDomowe2;
 using DralaVel.FinanseDomowe2.BLL.OkresyRozliczeniowe;
 using DralaVel.FinanseDomowe2.DAL.Encje;
 using DralaVel.FinanseDomowe2.DAL.Encje.KlasyBazowe;
+using BeltaNix.FinanseDomowe2.Kontrolki.Narzedzia;
 using BeltaNix.FinanseDomowe2.Kontrolki.Przychody;
 using BeltaNix.FinanseDomowe2.Kontrolki.Wydatki;
 
@@ -44,6 +45,10 @@ namespace BeltaNix.FinanseDomowe2.Okna
             dodajPolecenie(wydatki, "Usuń wpis z historii zleceń stałych", null, (s, e) => usunHistorieZlecenStalych(WybranaHistoriaZlecenStalych));
             wydatki.DropDownItems.Add(new ToolStripSeparator());
             dodajPolecenie(wydatki, "Dodaj planowany wydatek", ModulWProgramie.Planer, (s, e) => dodajPlanowanyWydatek());
+            wydatki.DropDownItems.Add(new ToolStripSeparator());
+            dodajPolecenie(wydatki, "Dodaj paragon", ModulWProgramie.MenedzerParagonow, (s, e) => dodajParagon());
+            dodajPolecenie(wydatki, "Edytuj paragon", ModulWProgramie.MenedzerParagonow, (s, e) => edytujParagon(WybranyParagon));
+            dodajPolecenie(wydatki, "Usuń paragon", ModulWProgramie.MenedzerParagonow, (s, e) => usunParagon(WybranyParagon));
 
             var przychody = menu("Przychody");
             dodajPolecenie(przychody, "Ustaw saldo przychodu", ModulWProgramie.EwidencjaPrzychodow, (s, e) => ustawSaldoPrzychodu(WybranyPrzychod));
@@ -139,6 +144,10 @@ namespace BeltaNix.FinanseDomowe2.Okna
                             zs.UsunKwotySzacowanychPrzychodowWRoku(s, e);
                     }
                 };
+            }
+            else if (kontrolka is ZakladkaMenedzerParagonow zp)
+            {
+                zp.EdytujParagon += (s, e) => edytujParagon(e.Encja);
             }
             else if (kontrolka is ZakladkaMiejscaWydatkow zmw)
             {
@@ -473,6 +482,41 @@ namespace BeltaNix.FinanseDomowe2.Okna
             {
                 if (okno.ShowDialog(this) == DialogResult.OK)
                     prezenter.UsunOkresRozliczeniowy(okno);
+            }
+        }
+
+        #endregion
+
+        #region Paragony
+
+        private void dodajParagon()
+        {
+            using (var okno = new FormDodajEdytujParagon(TrybPracyOkna.Dodawanie, _bazaDanych, _zalogowanyUzytkownik))
+            {
+                if (okno.ShowDialog(this) == DialogResult.OK)
+                    prezenter.DodajParagon(okno);
+            }
+        }
+
+        private void edytujParagon(vParagon paragon)
+        {
+            if (paragon == null)
+                return;
+            using (var okno = new FormDodajEdytujParagon(TrybPracyOkna.Edycja, _bazaDanych, _zalogowanyUzytkownik, paragon))
+            {
+                if (okno.ShowDialog(this) == DialogResult.OK)
+                    prezenter.EdytujParagon(paragon, okno);
+            }
+        }
+
+        private void usunParagon(vParagon paragon)
+        {
+            if (paragon == null)
+                return;
+            using (var okno = new FormUsunParagon(prezenter.ZwrocDanePowiazaneZParagonem(paragon), paragon))
+            {
+                if (okno.ShowDialog(this) == DialogResult.OK)
+                    prezenter.UsunParagon(okno);
             }
         }
 
