@@ -81,6 +81,10 @@ namespace BeltaNix.FinanseDomowe2
 		public string SciezkaDoFolderuKopiiBazyDanych { get; set; }
 		public string SciezkaDoFolderuZalacznikow { get; set; }
 
+		/// <summary>
+		/// Tryb projektowania szablonów raportów: arkusze pokazują siatkę i nagłówki i można je edytować.
+		/// </summary>
+		public bool TrybProjektowania { get; set; }
 		public Jezyk JezykProgramu { get; set; }
 		public bool JezykUzytkownikaIstniejeNaLiscie { get; set; }
 		public Point PolozenieOknaGlownego { get; set; }
