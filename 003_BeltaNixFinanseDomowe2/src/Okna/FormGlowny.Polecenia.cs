@@ -49,6 +49,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
             dodajPolecenie(narzedzia, "Kursy walut", ModulWProgramie.KursyWalut, (s, e) => pokazKursyWalut());
             dodajPolecenie(narzedzia, "Moje analizy", ModulWProgramie.DowolneAnalizy, (s, e) => pokazMojeAnalizy());
 
+            utworzPoleceniaInne();
             ustawWidocznoscPolecen();
         }
 

@@ -317,6 +317,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
                 var kontrolka = opis.Utworz();
                 kontrolka.Dock = DockStyle.Fill;
                 strona.Controls.Add(kontrolka);
+                podlaczZakladkiInne(kontrolka);
             }
 
             foreach (var zakladka in strona.Controls.OfType<IZakladka>())

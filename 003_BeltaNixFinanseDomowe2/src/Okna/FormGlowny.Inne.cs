@@ -1,0 +1,268 @@
+using System.Linq;
+using System.Windows.Forms;
+using DralaVel.FinanseDomowe2;
+using DralaVel.FinanseDomowe2.DAL.Encje;
+using BeltaNix.FinanseDomowe2.Kontrolki.Nieruchomosci;
+using BeltaNix.FinanseDomowe2.Kontrolki.Osoby;
+
+namespace BeltaNix.FinanseDomowe2.Okna
+{
+    /// <summary>
+    /// Polecenia okna głównego dla osób, pojazdów, nieruchomości, notatek, dokumentów i historii operacji: każde
+    /// otwiera swoje okno z Okna/ dla wiersza wybranego na zakładce i oddaje jego wynik prezenterowi.
+    /// </summary>
+    public partial class FormGlowny
+    {
+        private void utworzPoleceniaInne()
+        {
+            var osoby = menuGlowne("Osoby");
+            dodajPolecenie(osoby, "Dodaj osobę", ModulWProgramie.Osoby, (s, e) => dodajOsobe());
+            dodajPolecenie(osoby, "Edytuj osobę", ModulWProgramie.Osoby, (s, e) => edytujOsobe(WybranaOsoba));
+            dodajPolecenie(osoby, "Notatki osoby", ModulWProgramie.Osoby, (s, e) => edytujNotatkiOsoby(WybranaOsoba));
+            dodajPolecenie(osoby, "Usuń dokument", ModulWProgramie.OsobaDokumenty, (s, e) => usunDokument(zakladkaOsobaDokumenty?.WybranyDokument));
+
+            var pojazdy = menuGlowne("Pojazdy");
+            dodajPolecenie(pojazdy, "Usuń tankowanie", ModulWProgramie.Pojazdy, (s, e) => usunPojazdTankowanie(WybranyPojazdTankowanie));
+            dodajPolecenie(pojazdy, "Usuń serwis", ModulWProgramie.Pojazdy, (s, e) => usunPojazdSerwis(WybranyPojazdSerwis));
+            dodajPolecenie(pojazdy, "Usuń przegląd", ModulWProgramie.Pojazdy, (s, e) => usunPojazdPrzeglad(WybranyPojazdPrzeglad));
+            dodajPolecenie(pojazdy, "Usuń ubezpieczenie pojazdu", ModulWProgramie.Pojazdy, (s, e) => usunPojazdUbezpieczenie(WybranyPojazdUbezpieczenie));
+            dodajPolecenie(pojazdy, "Usuń pojazd", ModulWProgramie.Pojazdy, (s, e) => usunPojazd(WybranyPojazd));
+
+            var nieruchomosci = menuGlowne("Nieruchomości");
+            dodajPolecenie(nieruchomosci, "Dodaj nieruchomość", ModulWProgramie.Nieruchomosci, (s, e) => dodajNieruchomosc());
+            dodajPolecenie(nieruchomosci, "Edytuj nieruchomość", ModulWProgramie.Nieruchomosci, (s, e) => edytujNieruchomosc(WybranaNieruchomosc));
+            dodajPolecenie(nieruchomosci, "Dodaj inwentarz", ModulWProgramie.Nieruchomosci, (s, e) => dodajNieruchomoscInwentarz(WybranaNieruchomosc));
+            dodajPolecenie(nieruchomosci, "Edytuj inwentarz", ModulWProgramie.Nieruchomosci, (s, e) => edytujNieruchomoscInwentarz(WybranyNieruchomoscInwentarz));
+            dodajPolecenie(nieruchomosci, "Usuń inwentarz", ModulWProgramie.Nieruchomosci, (s, e) => usunNieruchomoscInwentarz(WybranyNieruchomoscInwentarz));
+            dodajPolecenie(nieruchomosci, "Usuń odczyt licznika", ModulWProgramie.Nieruchomosci, (s, e) => usunNieruchomoscOdczytLicznika(WybranyNieruchomoscOdczytLicznika));
+            dodajPolecenie(nieruchomosci, "Usuń remont, naprawę, serwis", ModulWProgramie.Nieruchomosci, (s, e) => usunNieruchomoscRemont(WybranyNieruchomoscRemont));
+            dodajPolecenie(nieruchomosci, "Usuń ubezpieczenie nieruchomości", ModulWProgramie.Nieruchomosci, (s, e) => usunNieruchomoscUbezpieczenie(WybranyNieruchomoscUbezpieczenie));
+
+            var notatki = menuGlowne("Notatki");
+            dodajPolecenie(notatki, "Dodaj notatkę", ModulWProgramie.Notatki, (s, e) => dodajNotatke());
+            dodajPolecenie(notatki, "Edytuj notatkę", ModulWProgramie.Notatki, (s, e) => edytujNotatke(WybranaNotatka));
+            dodajPolecenie(notatki, "Usuń notatkę", ModulWProgramie.Notatki, (s, e) => usunNotatke(WybranaNotatka));
+
+            var narzedzia = menuGlowne("Narzędzia");
+            dodajPolecenie(narzedzia, "Wyczyść historię operacji", ModulWProgramie.HistoriaOperacji, (s, e) => wyczyscHistorieOperacji());
+        }
+
+        /// <summary>
+        /// Edycja z zakładek (dwuklik, menu podręczne) otwiera te same okna co polecenia menu.
+        /// </summary>
+        private void podlaczZakladkiInne(Control kontrolka)
+        {
+            if (kontrolka is ZakladkaOsoby osoby)
+                osoby.EdytujOsobe += (s, e) => edytujOsobe(e.Encja);
+            else if (kontrolka is ZakladkaNieruchomosci nieruchomosci)
+            {
+                nieruchomosci.EdytujNieruchomosc += (s, e) => edytujNieruchomosc(e.Encja);
+                nieruchomosci.EdytujNieruchomoscInwentarz += (s, e) => edytujNieruchomoscInwentarz(e.Encja);
+            }
+        }
+
+        /// <summary>
+        /// Menu o tym tytule, gdy już jest na pasku (np. "Osoby" z FormGlowny.Polecenia.cs), inaczej nowe.
+        /// </summary>
+        private ToolStripMenuItem menuGlowne(string tytul)
+        {
+            return menuStrip.Items.OfType<ToolStripMenuItem>().FirstOrDefault(m => m.Text == t(tytul)) ?? dodajMenu(tytul);
+        }
+
+        private void pokaz<TOkno>(TOkno okno, System.Action<TOkno> poOK) where TOkno : Form
+        {
+            using (okno)
+            {
+                if (okno.ShowDialog(this) == DialogResult.OK)
+                    poOK(okno);
+            }
+        }
+
+        #region Osoby
+
+        private void dodajOsobe()
+        {
+            pokaz(new FormDodajEdytujOsobe(TrybPracyOkna.Dodawanie, _bazaDanych, _zalogowanyUzytkownik, null, WybranaGrupaOsob),
+                okno => prezenter.DodajOsobe(okno));
+        }
+
+        private void edytujOsobe(Osoba osoba)
+        {
+            if (osoba == null)
+                return;
+            pokaz(new FormDodajEdytujOsobe(TrybPracyOkna.Edycja, _bazaDanych, _zalogowanyUzytkownik, osoba),
+                okno => prezenter.EdytujOsobe(osoba, okno));
+        }
+
+        private void edytujNotatkiOsoby(Osoba osoba)
+        {
+            if (osoba == null)
+                return;
+            pokaz(new FormDodajEdytujNotatke(TrybPracyOkna.Edycja, _bazaDanych, _zalogowanyUzytkownik, osoba),
+                okno => prezenter.ZapiszNotatki(osoba, okno));
+        }
+
+        private void usunDokument(vDokument dokument)
+        {
+            if (dokument == null)
+                return;
+            pokaz(new FormUsunDokument(prezenter.ZwrocDanePowiazaneZDokumentem(dokument), dokument),
+                okno => prezenter.UsunDokument(okno));
+        }
+
+        #endregion
+
+        #region Pojazdy
+
+        private void usunPojazd(vPojazd pojazd)
+        {
+            if (pojazd == null)
+                return;
+            pokaz(new FormUsunPojazd(prezenter.ZwrocDanePowiazaneZPojazdem(pojazd), pojazd), okno => prezenter.UsunPojazd(okno));
+        }
+
+        private void usunPojazdTankowanie(vPojazdTankowanie tankowanie)
+        {
+            if (tankowanie == null)
+                return;
+            pokaz(new FormUsunPojazdTankowanie(prezenter.ZwrocDanePowiazaneZTankowaniemPojazdu(tankowanie), tankowanie),
+                okno => prezenter.UsunPojazdTankowanie(okno));
+        }
+
+        private void usunPojazdSerwis(vPojazdSerwis serwis)
+        {
+            if (serwis == null)
+                return;
+            pokaz(new FormUsunPojazdSerwis(prezenter.ZwrocDanePowiazaneZSerwisemPojazdu(serwis), serwis),
+                okno => prezenter.UsunPojazdSerwis(okno));
+        }
+
+        private void usunPojazdPrzeglad(vPojazdPrzeglad przeglad)
+        {
+            if (przeglad == null)
+                return;
+            pokaz(new FormUsunPojazdPrzeglad(prezenter.ZwrocDanePowiazaneZPrzeglademPojazdu(przeglad), przeglad),
+                okno => prezenter.UsunPojazdPrzeglad(okno));
+        }
+
+        private void usunPojazdUbezpieczenie(vPojazdUbezpieczenie ubezpieczenie)
+        {
+            if (ubezpieczenie == null)
+                return;
+            pokaz(new FormUsunPojazdUbezpieczenie(prezenter.ZwrocDanePowiazaneZUbezpieczeniemPojazdu(ubezpieczenie), ubezpieczenie),
+                okno => prezenter.UsunPojazdUbezpieczenie(okno));
+        }
+
+        #endregion
+
+        #region Nieruchomości
+
+        private void dodajNieruchomosc()
+        {
+            pokaz(new FormDodajEdytujNieruchomosc(TrybPracyOkna.Dodawanie, _bazaDanych, _zalogowanyUzytkownik),
+                okno => prezenter.DodajNieruchomosc(okno));
+        }
+
+        private void edytujNieruchomosc(vNieruchomosc nieruchomosc)
+        {
+            if (nieruchomosc == null)
+                return;
+            pokaz(new FormDodajEdytujNieruchomosc(TrybPracyOkna.Edycja, _bazaDanych, _zalogowanyUzytkownik, nieruchomosc),
+                okno => prezenter.EdytujNieruchomosc(nieruchomosc, okno));
+        }
+
+        private void dodajNieruchomoscInwentarz(vNieruchomosc nieruchomosc)
+        {
+            if (nieruchomosc == null)
+                return;
+            pokaz(new FormDodajEdytujNieruchomoscInwentarz(TrybPracyOkna.Dodawanie, _bazaDanych, _zalogowanyUzytkownik, nieruchomosc, vWydatki),
+                okno => prezenter.DodajNieruchomoscInwentarz(okno));
+        }
+
+        private void edytujNieruchomoscInwentarz(vNieruchomoscInwentarz inwentarz)
+        {
+            if (inwentarz == null)
+                return;
+            var nieruchomosc = Nieruchomosci?.FirstOrDefault(n => n.IdNieruchomosc == inwentarz.IdNieruchomosc);
+            pokaz(new FormDodajEdytujNieruchomoscInwentarz(TrybPracyOkna.Edycja, _bazaDanych, _zalogowanyUzytkownik, nieruchomosc, vWydatki, inwentarz),
+                okno => prezenter.EdytujNieruchomoscInwentarz(inwentarz, okno));
+        }
+
+        private void usunNieruchomoscInwentarz(vNieruchomoscInwentarz inwentarz)
+        {
+            if (inwentarz == null)
+                return;
+            pokaz(new FormUsunNieruchomoscInwentarz(prezenter.ZwrocDanePowiazaneZInwentarzemNieruchomosci(inwentarz), inwentarz),
+                okno => prezenter.UsunNieruchomoscInwentarz(okno));
+        }
+
+        private void usunNieruchomoscOdczytLicznika(vNieruchomoscOdczytLicznika odczyt)
+        {
+            if (odczyt == null)
+                return;
+            pokaz(new FormUsunNieruchomoscOdczytLicznika(prezenter.ZwrocDanePowiazaneZOdczytemLicznikaNieruchomosci(odczyt), odczyt),
+                okno => prezenter.UsunNieruchomoscOdczytLicznika(okno));
+        }
+
+        private void usunNieruchomoscRemont(vNieruchomoscRemont remont)
+        {
+            if (remont == null)
+                return;
+            pokaz(new FormUsunNieruchomoscRemont(prezenter.ZwrocDanePowiazaneZRemontemNieruchomosci(remont), remont),
+                okno => prezenter.UsunNieruchomoscRemont(okno));
+        }
+
+        private void usunNieruchomoscUbezpieczenie(vNieruchomoscUbezpieczenie ubezpieczenie)
+        {
+            if (ubezpieczenie == null)
+                return;
+            pokaz(new FormUsunNieruchomoscUbezpieczenie(prezenter.ZwrocDanePowiazaneZUbezpieczeniemNieruchomosci(ubezpieczenie), ubezpieczenie),
+                okno => prezenter.UsunNieruchomoscUbezpieczenie(okno));
+        }
+
+        #endregion
+
+        #region Notatki
+
+        private void dodajNotatke()
+        {
+            pokaz(new FormDodajEdytujNotatke(TrybPracyOkna.Dodawanie, _bazaDanych, _zalogowanyUzytkownik),
+                okno => prezenter.DodajNotatke(okno));
+        }
+
+        private void edytujNotatke(vNotatka notatka)
+        {
+            if (notatka == null)
+                return;
+            pokaz(new FormDodajEdytujNotatke(TrybPracyOkna.Edycja, _bazaDanych, _zalogowanyUzytkownik, notatka),
+                okno => prezenter.EdytujNotatke(notatka, okno));
+        }
+
+        private void usunNotatke(vNotatka notatka)
+        {
+            if (notatka == null)
+                return;
+            pokaz(new FormUsunNotatke(prezenter.ZwrocDanePowiazaneZNotatka(notatka), notatka), okno => prezenter.UsunNotatke(okno));
+        }
+
+        #endregion
+
+        #region Historia operacji
+
+        /// <summary>
+        /// Czyści wpisy wybrane na zakładce historii operacji, a gdy żaden nie jest wybrany, całą historię.
+        /// </summary>
+        private void wyczyscHistorieOperacji()
+        {
+            var wpisy = ZwrocHistorieOperacjiWybrane();
+            if (wpisy.Count == 0 && HistoriaOperacji != null)
+                wpisy = HistoriaOperacji.ToList();
+            if (wpisy.Count == 0)
+                return;
+            pokaz(new FormWyczyscHistorieOperacji(prezenter.ZwrocDanePowiazaneZHistoriaOperacji(wpisy, this), wpisy),
+                okno => prezenter.WyczyscHistorieOperacji(okno));
+        }
+
+        #endregion
+    }
+}
