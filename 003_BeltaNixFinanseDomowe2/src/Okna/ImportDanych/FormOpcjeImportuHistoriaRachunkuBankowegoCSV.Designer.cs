@@ -1,0 +1,85 @@
+namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
+{
+    partial class FormOpcjeImportuHistoriaRachunkuBankowegoCSV
+    {
+        private void InitializeComponent()
+        {
+            this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
+            this.labelControlKodowanie = new DevExpress.XtraEditors.LabelControl();
+            this.comboBoxEditKodowanie = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.labelControlSeparator = new DevExpress.XtraEditors.LabelControl();
+            this.comboBoxEditSeparator = new DevExpress.XtraEditors.ComboBoxEdit();
+            ((System.ComponentModel.ISupportInitialize)(this.group_Zawartosc)).BeginInit();
+            this.group_Zawartosc.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.pan_DolnePrzyciski)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.errorProvider)).BeginInit();
+            this.tableLayoutPanel1.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // group_Zawartosc
+            // 
+            this.group_Zawartosc.Controls.Add(this.tableLayoutPanel1);
+            this.group_Zawartosc.Padding = new System.Windows.Forms.Padding(10);
+            this.group_Zawartosc.Size = new System.Drawing.Size(420, 120);
+            // 
+            // pan_DolnePrzyciski
+            // 
+            this.pan_DolnePrzyciski.Location = new System.Drawing.Point(0, 120);
+            this.pan_DolnePrzyciski.Size = new System.Drawing.Size(420, 58);
+            // 
+            // tableLayoutPanel1
+            // 
+            this.tableLayoutPanel1.ColumnCount = 2;
+            this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 130F));
+            this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.tableLayoutPanel1.Controls.Add(this.labelControlKodowanie, 0, 0);
+            this.tableLayoutPanel1.Controls.Add(this.comboBoxEditKodowanie, 1, 0);
+            this.tableLayoutPanel1.Controls.Add(this.labelControlSeparator, 0, 1);
+            this.tableLayoutPanel1.Controls.Add(this.comboBoxEditSeparator, 1, 1);
+            this.tableLayoutPanel1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tableLayoutPanel1.Name = "tableLayoutPanel1";
+            this.tableLayoutPanel1.RowCount = 3;
+            this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 30F));
+            this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 30F));
+            this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            // 
+            // labels and lists
+            // 
+            this.labelControlKodowanie.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            this.labelControlKodowanie.Name = "labelControlKodowanie";
+            this.comboBoxEditKodowanie.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.comboBoxEditKodowanie.Name = "comboBoxEditKodowanie";
+            this.comboBoxEditKodowanie.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
+            this.labelControlSeparator.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            this.labelControlSeparator.Name = "labelControlSeparator";
+            this.comboBoxEditSeparator.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.comboBoxEditSeparator.Name = "comboBoxEditSeparator";
+            this.comboBoxEditSeparator.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
+            // 
+            // FormOpcjeImportuHistoriaRachunkuBankowegoCSV
+            // 
+            this.ClientSize = new System.Drawing.Size(420, 178);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
+            this.MaximizeBox = false;
+            this.MinimizeBox = false;
+            this.Name = "FormOpcjeImportuHistoriaRachunkuBankowegoCSV";
+            this.ShowIcon = false;
+            this.ShowInTaskbar = false;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.Text = "Ustawienia importu pliku CSV";
+            ((System.ComponentModel.ISupportInitialize)(this.group_Zawartosc)).EndInit();
+            this.group_Zawartosc.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.pan_DolnePrzyciski)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.errorProvider)).EndInit();
+            this.tableLayoutPanel1.ResumeLayout(false);
+            this.tableLayoutPanel1.PerformLayout();
+            this.ResumeLayout(false);
+        }
+
+        private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
+        private DevExpress.XtraEditors.LabelControl labelControlKodowanie;
+        private DevExpress.XtraEditors.ComboBoxEdit comboBoxEditKodowanie;
+        private DevExpress.XtraEditors.LabelControl labelControlSeparator;
+        private DevExpress.XtraEditors.ComboBoxEdit comboBoxEditSeparator;
+    }
+}
