@@ -45,6 +45,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
 
             var narzedzia = menuGlowne("Narzędzia");
             dodajPolecenie(narzedzia, "Wyczyść historię operacji", ModulWProgramie.HistoriaOperacji, (s, e) => wyczyscHistorieOperacji());
+            dodajPolecenie(narzedzia, "Graf wydatków i przychodów", ModulWProgramie.GrafWydatkowPrzychodow, (s, e) => pokazGrafWydatkowPrzychodow());
         }
 
         /// <summary>
@@ -261,6 +262,17 @@ namespace BeltaNix.FinanseDomowe2.Okna
                 return;
             pokaz(new FormWyczyscHistorieOperacji(prezenter.ZwrocDanePowiazaneZHistoriaOperacji(wpisy, this), wpisy),
                 okno => prezenter.WyczyscHistorieOperacji(okno));
+        }
+
+        #endregion
+
+        #region Narzędzia
+
+        private void pokazGrafWydatkowPrzychodow()
+        {
+            var dane = new DralaVel.FinanseDomowe2.BLL.Gource.DaneDoGource(WydatkiWidoczne, PrzychodyWidoczne, ZwrocWydatkiWszystkie(), ZwrocPrzychodyWszystkie());
+            using (var okno = new FormKonfiguracjaGource(_bazaDanych, _zalogowanyUzytkownik, dane))
+                okno.ShowDialog(this);
         }
 
         #endregion
