@@ -1,0 +1,93 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using DralaVel.BazaDanych;
+using DralaVel.BazaDanych._KlasaBazowa;
+using DralaVel.FinanseDomowe2;
+using DralaVel.FinanseDomowe2.BLL;
+using DralaVel.FinanseDomowe2.BLL.Moduly;
+using DralaVel.FinanseDomowe2.BLL.OkresyRozliczeniowe;
+using DralaVel.FinanseDomowe2.DAL.BazaDanych;
+using DralaVel.FinanseDomowe2.DAL.Encje;
+using DralaVel.FinanseDomowe2.Interfejsy;
+using DralaVel.FinanseDomowe2.MVP.Presenters;
+using DralaVel.FinanseDomowe2.MVP.Views;
+
+namespace FinanseDomowe2.Tests.Okna.Inne
+{
+    /// <summary>
+    /// Plik danych w folderze tymczasowym z grupą osób i zalogowaną osobą (wszystkie moduły włączone) oraz
+    /// prezenter okna głównego nad nim; okna testów oddają mu swój wynik tak jak robi to okno główne.
+    /// Dane dopisane przez Przygotuj są w listach okna głównego, bo prezenter powstaje po nich.
+    /// </summary>
+    public abstract class PlikDanychZOknemGlownym : IDisposable
+    {
+        protected readonly string Plik = Path.Combine(Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName, "FinanseDomowe2.db");
+        protected readonly BazaDanychSQLite Baza;
+        protected readonly GrupaOsob Grupa;
+        protected readonly Uzytkownik Uzytkownik;
+        protected IOknoGlowneView WidokGlowny { get; private set; }
+        protected OknoGlownePrezenter PrezenterGlowny { get; private set; }
+
+        protected PlikDanychZOknemGlownym()
+        {
+            Baza = new BazaDanychSQLite(Plik);
+            var teraz = DateTime.UtcNow;
+            Grupa = new GrupaOsob { NazwaGrupy = "Dom", GUID = Encja.GetNewGuid(), DataModyfikacji = teraz, RodzajModyfikacji = RodzajModyfikacji.Dodano,
+                OkresyRozliczeniowe = MenadzerOkresow.UstawieniaOkresuNaString(OkresUzytkownikaEnum.Miesieczny, DateTime.Today, 0, 30) };
+            Baza.ZapiszGrupyOsob(new[] { Grupa });
+            var osoba = new Osoba { Imie = "Anna", Nazwisko = "Nowak", NazwaWyswietlana = "Anna Nowak", Haslo = "-", MaUprawnieniaUzytkownika = true,
+                DataDodania = teraz, GUID = Encja.GetNewGuid(), DataModyfikacji = teraz };
+            Baza.InsertOsobaDoGrupyOsob(osoba, Grupa.IdGrupaOsob);
+            Uzytkownik = new Uzytkownik { UstawieniaProgramu = Baza.PobierzvOsobyUstawienia("IdOsoba=" + osoba.IdOsoba).Single(), GrupaOsob = Grupa };
+            Uzytkownik.Waluta = Baza.PobierzWaluty().Single(w => w.IdWaluta == Uzytkownik.UstawieniaProgramu.IdWaluta);
+            foreach (ModulWProgramie modul in Enum.GetValues(typeof(ModulWProgramie)))
+                Uzytkownik.UstawieniaProgramu.KonfiguracjaModulow[(int)modul] = true;
+        }
+
+        /// <summary>
+        /// Okno główne (jego prezenter wczytuje listy z pliku) po dopisaniu danych testu.
+        /// </summary>
+        protected void OtworzOknoGlowne()
+        {
+            WidokGlowny = WidokTestowy.Utworz<IOknoGlowneView>(new Dictionary<string, object>
+                {
+                    { nameof(IOknoGlowneView.ZalogowanyUzytkownik), Uzytkownik },
+                    { nameof(IOknoGlowneView.Moduly), new BindingList<Modul>() },
+                },
+                typeof(IDaneDoDodawaniaEdycjiWydatku));
+            PrezenterGlowny = new OknoGlownePrezenter(WidokGlowny, Baza, Uzytkownik, new SynchronizationContext(), new Tlumaczenia(null));
+        }
+
+        /// <summary>
+        /// Świeży odczyt pliku danych, niezależny od list okna głównego.
+        /// </summary>
+        protected T ZPliku<T>(Func<BazaDanychSQLite, T> odczyt)
+        {
+            using (var nowa = new BazaDanychSQLite(Plik))
+                return odczyt(nowa);
+        }
+
+        protected static DateTime Teraz => DateTime.UtcNow;
+
+        /// <summary>
+        /// Sprawdzenie, które okno robi po kliknięciu OK (null: dane przyjęte, inaczej komunikat błędu).
+        /// </summary>
+        protected static string SprawdzenieOkna(BeltaNix.FinanseDomowe2.Okna.BazoweOknoOK okno)
+        {
+            var sprawdzenie = (Func<string>)typeof(BeltaNix.FinanseDomowe2.Okna.BazoweOknoOK)
+                .GetProperty("SprawdzenieHandler", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                .GetValue(okno);
+            return sprawdzenie?.Invoke();
+        }
+
+        public void Dispose()
+        {
+            PrezenterGlowny?.Dispose();
+            Baza.Dispose();
+        }
+    }
+}
