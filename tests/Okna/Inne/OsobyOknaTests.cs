@@ -8,6 +8,7 @@ namespace FinanseDomowe2.Tests.Okna.Inne
     /// <summary>
     /// Osoby dodawane i edytowane przez FormDodajEdytujOsobe i prezenter okna głównego.
     /// </summary>
+    [Collection(nameof(PlikDanychZOknemGlownym))]
     public class OsobyOknaTests : PlikDanychZOknemGlownym
     {
         public OsobyOknaTests()

@@ -28,7 +28,8 @@ namespace FinanseDomowe2.Tests.Okna.Inne
         protected readonly string Plik = Path.Combine(Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName, "FinanseDomowe2.db");
         protected readonly BazaDanychSQLite Baza;
         protected readonly GrupaOsob Grupa;
-        protected readonly Uzytkownik Uzytkownik;
+        private readonly Osoba osoba;
+        protected Uzytkownik Uzytkownik { get; private set; }
         protected IOknoGlowneView WidokGlowny { get; private set; }
         protected OknoGlownePrezenter PrezenterGlowny { get; private set; }
 
@@ -39,9 +40,17 @@ namespace FinanseDomowe2.Tests.Okna.Inne
             Grupa = new GrupaOsob { NazwaGrupy = "Dom", GUID = Encja.GetNewGuid(), DataModyfikacji = teraz, RodzajModyfikacji = RodzajModyfikacji.Dodano,
                 OkresyRozliczeniowe = MenadzerOkresow.UstawieniaOkresuNaString(OkresUzytkownikaEnum.Miesieczny, DateTime.Today, 0, 30) };
             Baza.ZapiszGrupyOsob(new[] { Grupa });
-            var osoba = new Osoba { Imie = "Anna", Nazwisko = "Nowak", NazwaWyswietlana = "Anna Nowak", Haslo = "-", MaUprawnieniaUzytkownika = true,
+            osoba = new Osoba { Imie = "Anna", Nazwisko = "Nowak", NazwaWyswietlana = "Anna Nowak", Haslo = "-", MaUprawnieniaUzytkownika = true,
                 DataDodania = teraz, GUID = Encja.GetNewGuid(), DataModyfikacji = teraz };
             Baza.InsertOsobaDoGrupyOsob(osoba, Grupa.IdGrupaOsob);
+            zaloguj();
+        }
+
+        /// <summary>
+        /// Zalogowany użytkownik jak po oknie logowania: ustawienia osoby i jej waluta z pliku, wszystkie moduły włączone.
+        /// </summary>
+        private void zaloguj()
+        {
             Uzytkownik = new Uzytkownik { UstawieniaProgramu = Baza.PobierzvOsobyUstawienia("IdOsoba=" + osoba.IdOsoba).Single(), GrupaOsob = Grupa };
             Uzytkownik.Waluta = Baza.PobierzWaluty().Single(w => w.IdWaluta == Uzytkownik.UstawieniaProgramu.IdWaluta);
             foreach (ModulWProgramie modul in Enum.GetValues(typeof(ModulWProgramie)))
@@ -49,10 +58,16 @@ namespace FinanseDomowe2.Tests.Okna.Inne
         }
 
         /// <summary>
-        /// Okno główne (jego prezenter wczytuje listy z pliku) po dopisaniu danych testu.
+        /// Okno główne (jego prezenter wczytuje listy z pliku) po dopisaniu danych testu; otwarte drugi raz jest
+        /// jak program uruchomiony na nowo.
         /// </summary>
         protected void OtworzOknoGlowne()
         {
+            if (PrezenterGlowny != null)
+            {
+                PrezenterGlowny.Dispose();
+                zaloguj();
+            }
             WidokGlowny = WidokTestowy.Utworz<IOknoGlowneView>(new Dictionary<string, object>
                 {
                     { nameof(IOknoGlowneView.ZalogowanyUzytkownik), Uzytkownik },

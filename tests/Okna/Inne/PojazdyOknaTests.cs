@@ -13,6 +13,7 @@ namespace FinanseDomowe2.Tests.Okna.Inne
     /// Tankowania, serwisy, przeglądy, ubezpieczenia i same pojazdy usuwane przez okna usuwania i prezenter
     /// okna głównego.
     /// </summary>
+    [Collection(nameof(PlikDanychZOknemGlownym))]
     public class PojazdyOknaTests : PlikDanychZOknemGlownym
     {
         public PojazdyOknaTests()
