@@ -91,12 +91,25 @@ namespace FinanseDomowe2.Tests.Okna.Inne
         /// <summary>
         /// Sprawdzenie, które okno robi po kliknięciu OK (null: dane przyjęte, inaczej komunikat błędu).
         /// </summary>
-        protected static string SprawdzenieOkna(BeltaNix.FinanseDomowe2.Okna.BazoweOknoOK okno)
+        protected internal static string SprawdzenieOkna(BeltaNix.FinanseDomowe2.Okna.BazoweOknoOK okno)
         {
             var sprawdzenie = (Func<string>)typeof(BeltaNix.FinanseDomowe2.Okna.BazoweOknoOK)
                 .GetProperty("SprawdzenieHandler", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
                 .GetValue(okno);
             return sprawdzenie?.Invoke();
+        }
+
+        /// <summary>
+        /// Kliknięcie OK bez pokazywania okna: sprawdzenie, a gdy przejdzie, zapis okna (OKHandler).
+        /// </summary>
+        protected internal static string ZatwierdzOkno(BeltaNix.FinanseDomowe2.Okna.BazoweOknoOK okno)
+        {
+            var blad = SprawdzenieOkna(okno);
+            if (blad == null)
+                ((Action)typeof(BeltaNix.FinanseDomowe2.Okna.BazoweOknoOK)
+                    .GetProperty("OKHandler", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .GetValue(okno))?.Invoke();
+            return blad;
         }
 
         public void Dispose()
