@@ -51,6 +51,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
 
             utworzPoleceniaWydatki();
             utworzPoleceniaOszczednosci();
+            utworzPoleceniaInne();
             ustawWidocznoscPolecen();
         }
 

@@ -319,6 +319,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
                 kontrolka.Dock = DockStyle.Fill;
                 strona.Controls.Add(kontrolka);
                 podlaczZakladkiOszczednosci(kontrolka);
+                podlaczZakladkiInne(kontrolka);
             }
 
             foreach (var zakladka in strona.Controls.OfType<IZakladka>())
