@@ -166,7 +166,8 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                         widok.WybranaOszczednosc.RodzajModyfikacji = RodzajModyfikacji.Usunieto;
                     }
                     // Removing the entity from the bound list updates the UI right away.
-                    // Persisting the change is left to a later save.
+                    // The mark is saved first: once out of the list the save no longer sees it.
+                    ZapiszDane();
                     Widok.Oszczednosci.Remove(widok.WybranaOszczednosc);
                     UsunEncjeZKolekcjiPowiadomien(widok.WybranaOszczednosc);
                 }

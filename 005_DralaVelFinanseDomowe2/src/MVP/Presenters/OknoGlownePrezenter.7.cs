@@ -319,6 +319,8 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
 
                     // The debt is removed from the savings collection through its vOszczednosc
                     // form, which is the type that collection holds.
+                    // The mark is saved first: once out of the list the save no longer sees it.
+                    ZapiszDane();
                     Widok.Oszczednosci.Remove((vOszczednosc)widok.WybranyDlug);
 
                     // The attachment manager is disposed even when attachments are kept.

@@ -1,0 +1,258 @@
+using System;
+using System.Linq;
+using BeltaNix.FinanseDomowe2.Okna;
+using DralaVel.BazaDanych;
+using DralaVel.BazaDanych._KlasaBazowa;
+using DralaVel.FinanseDomowe2;
+using DralaVel.FinanseDomowe2.DAL.Encje;
+using FinanseDomowe2.Tests.Okna.Inne;
+using Xunit;
+
+namespace FinanseDomowe2.Tests.Okna.Oszczednosci
+{
+    /// <summary>
+    /// Okna oszczędności, długów, lokat, wierzytelności i aktywów (issue 15) z ich prezenterami i prezenterem
+    /// okna głównego, nad plikiem danych z portfelem (1000) w folderze tymczasowym.
+    /// </summary>
+    [Collection(nameof(PlikDanychZOknemGlownym))]
+    public class OknaOszczednosciTests : PlikDanychZOknemGlownym
+    {
+        public OknaOszczednosciTests()
+        {
+            Baza.ZapiszOszczednosci(new[] { new Oszczednosc { Nazwa = "Portfel", IdGrupaOsob = Grupa.IdGrupaOsob, IdWaluta = Uzytkownik.Waluta.IdWaluta, DataDodania = DateTime.Now,
+                KolumnaFloat1 = 1000m, TypZasobuFinansowego = TypZasobuFinansowego.Gotowka, RodzajPlatnosci = OszczednosAlboDlug.Oszczednosc, MozliwoscZaplaty = true, Domyslna = true, Aktywna = true,
+                GUID = Encja.GetNewGuid(), DataModyfikacji = Teraz, RodzajModyfikacji = RodzajModyfikacji.Dodano } });
+            var praca = new GrupaKategoriaPrzychodow { NazwaGrupy = "Praca", IdGrupaOsob = Grupa.IdGrupaOsob, Widocznosc = true, GUID = Encja.GetNewGuid(), DataModyfikacji = Teraz, RodzajModyfikacji = RodzajModyfikacji.Dodano };
+            Baza.ZapiszGrupyKategoriiPrzychodow(new[] { praca });
+            Baza.ZapiszKategoriePrzychodow(new[] { new KategoriaPrzychodow { NazwaKategorii = "Odsetki", IdGrupaKategoriaPrzychodow = praca.IdGrupaKategoriaPrzychodow, IdGrupaOsob = Grupa.IdGrupaOsob,
+                Widocznosc = true, GUID = Encja.GetNewGuid(), DataModyfikacji = Teraz, RodzajModyfikacji = RodzajModyfikacji.Dodano } });
+            OtworzOknoGlowne();
+        }
+
+        private vOszczednosc oszczednosc(string nazwa) => WidokGlowny.Oszczednosci.Single(o => o.Nazwa == nazwa);
+
+        /// <summary>
+        /// Saldo, które okno główne pokazuje (liczone przez jego prezenter).
+        /// </summary>
+        private decimal saldo(string nazwa) => WidokGlowny.Oszczednosci.Concat(WidokGlowny.vDlugi).First(o => o.Nazwa == nazwa).KwotaAktualna;
+
+        private void dodajKontoBankowe(string nazwa, decimal kwota)
+        {
+            using (var okno = new FormDodajEdytujKontoBankowe(TrybPracyOkna.Dodawanie, Baza, Uzytkownik))
+            {
+                okno.Nazwa = nazwa;
+                okno.KwotaPoczatkowa = kwota;
+                Assert.Null(ZatwierdzOkno(okno));
+                PrezenterGlowny.DodajOszczednoscKontoBankowe(okno, Uzytkownik.IdGrupaOsob, Uzytkownik.IdOsoba);
+            }
+        }
+
+        private void przelej(string z, string na, decimal kwota)
+        {
+            using (var okno = new FormPrzelewPieniedzy(Baza, WidokGlowny.Oszczednosci, Uzytkownik, OszczednosAlboDlug.Oszczednosc, oszczednosc(z), WidokGlowny.HistoriaPrzelewowOszczednosci))
+            {
+                okno.OszczednoscNa = okno.DostepneOszczednosciNa.Single(o => o.Nazwa == na);
+                okno.Kwota = kwota;
+                Assert.Null(ZatwierdzOkno(okno));
+                PrezenterGlowny.PrzelejPieniadzeMiedzyOszczednosciami(okno);
+            }
+        }
+
+        [Fact]
+        public void KontaKazdegoRodzajuDodanePrzezOkna()
+        {
+            dodajKontoBankowe("Konto", 500m);
+            using (var okno = new FormDodajEdytujKontoBankoweKredytOdnawialny(TrybPracyOkna.Dodawanie, Baza, Uzytkownik))
+            {
+                okno.Nazwa = "Konto z debetem";
+                Assert.NotNull(SprawdzenieOkna(okno)); // debet zero
+                okno.MaksymalnaWartoscDebetu = 2000m;
+                Assert.Null(ZatwierdzOkno(okno));
+                PrezenterGlowny.DodajOszczednoscKontoBankoweKredytOdnawialny(okno, Uzytkownik.IdGrupaOsob, Uzytkownik.IdOsoba);
+            }
+            using (var okno = new FormDodajEdytujOszczednoscWalutaKryptowaluta(TrybPracyOkna.Dodawanie, Baza, Uzytkownik))
+            {
+                okno.Nazwa = "Bitcoin";
+                okno.KwotaPoczatkowa = 0.5m;
+                okno.KursWymiany = 100000m;
+                Assert.Null(ZatwierdzOkno(okno));
+                PrezenterGlowny.DodajOszczednoscWalutaKryptowaluta(okno, Uzytkownik.IdGrupaOsob);
+            }
+            using (var okno = new FormDodajEdytujKarteKredytowa(TrybPracyOkna.Dodawanie, Baza, WidokGlowny.vDlugi, WidokGlowny.Oszczednosci, Uzytkownik))
+            {
+                okno.Nazwa = "Karta";
+                okno.LimitKredytowy = 3000m;
+                okno.PozostaloDoWykorzystania = 2500m;
+                Assert.Null(ZatwierdzOkno(okno));
+                PrezenterGlowny.DodajDlugKartaKredytowa(okno, Uzytkownik.IdGrupaOsob);
+            }
+            using (var okno = new FormDodajEdytujKredyt(TrybPracyOkna.Dodawanie, Baza, WidokGlowny.vDlugi, WidokGlowny.Oszczednosci, Uzytkownik))
+            {
+                okno.Nazwa = "Hipoteka";
+                okno.KwotaCalegoDlugu = 200000m;
+                okno.OprocentowanieWSkaliRoku = 6m;
+                okno.OkresKredytu = 24;
+                Assert.Null(ZatwierdzOkno(okno));
+                PrezenterGlowny.DodajDlugKredyt(okno, Uzytkownik.IdGrupaOsob);
+            }
+
+            var oszczednosci = ZPliku(b => b.PobierzvOszczednosci()).Where(o => o.RodzajPlatnosci == OszczednosAlboDlug.Oszczednosc).ToList();
+            Assert.Equal(new[] { "Bitcoin", "Konto", "Konto z debetem", "Portfel" }, oszczednosci.Select(o => o.Nazwa).OrderBy(n => n));
+            Assert.IsType<vOszczednoscKontoBankoweKredytOdnawialny>(oszczednosci.Single(o => o.Nazwa == "Konto z debetem"));
+            Assert.IsType<vOszczednoscWalutaKryptowaluta>(oszczednosci.Single(o => o.Nazwa == "Bitcoin"));
+            Assert.Equal(500m, saldo("Konto"));
+            var dlugi = ZPliku(b => b.PobierzvDlugi());
+            Assert.IsType<vOszczednoscKartaKredytowa>(dlugi.Single(d => d.Nazwa == "Karta"));
+            Assert.IsType<vOszczednoscKredyt>(dlugi.Single(d => d.Nazwa == "Hipoteka"));
+            Assert.Equal(new[] { "Hipoteka", "Karta" }, WidokGlowny.vDlugi.Select(d => d.Nazwa).OrderBy(n => n));
+        }
+
+        [Fact]
+        public void OknoKontaBezNazwyJestOdrzucane()
+        {
+            using (var okno = new FormDodajEdytujKontoBankowe(TrybPracyOkna.Dodawanie, Baza, Uzytkownik))
+            {
+                okno.KwotaPoczatkowa = 100m;
+                Assert.False(okno.PrzyciskOKAktywny);
+                Assert.NotNull(ZatwierdzOkno(okno));
+                okno.Nazwa = "Konto";
+                Assert.True(okno.PrzyciskOKAktywny);
+            }
+        }
+
+        [Fact]
+        public void PrzelewMiedzyOszczednosciamiZmieniaObaSaldaIJestUsuwany()
+        {
+            dodajKontoBankowe("Konto", 500m);
+            przelej("Portfel", "Konto", 300m);
+            przelej("Konto", "Portfel", 50m);
+
+            Assert.Equal(750m, saldo("Portfel"));
+            Assert.Equal(750m, saldo("Konto"));
+            Assert.Equal(2, WidokGlowny.HistoriaPrzelewowOszczednosci.Count);
+
+            var przelew = WidokGlowny.HistoriaPrzelewowOszczednosci.Single(p => p.KwotaPrzelewu == 50m);
+            using (var okno = new FormUsunHistoriePrzelewowPieniedzy(PrezenterGlowny.ZwrocDanePowiazaneZHistoriaPrzelewowOszczednosci(przelew), przelew))
+                PrezenterGlowny.UsunHistoriePrzelewowOszczednosci(okno);
+            Assert.Equal(700m, saldo("Portfel"));
+            Assert.Equal(800m, saldo("Konto"));
+        }
+
+        [Fact]
+        public void LokataZHarmonogramemOtwartaIZakonczona()
+        {
+            using (var okno = new FormDodajEdytujHarmonogramLokaty(TrybPracyOkna.Dodawanie, Baza, Uzytkownik))
+            {
+                okno.Nazwa = "Lokata roczna";
+                okno.Bank = "Bank";
+                okno.OprocentowanieWSkaliRoku = 5m;
+                okno.OkresDepozytu = 12;
+                Assert.Null(ZatwierdzOkno(okno));
+                PrezenterGlowny.DodajHarmonogramLokaty(okno);
+            }
+            var harmonogram = Assert.Single(WidokGlowny.HarmonogramyLokat.Where(h => h.Nazwa == "Lokata roczna"));
+            using (var okno = new FormDodajEdytujLokate(TrybPracyOkna.Dodawanie, Baza, WidokGlowny.Oszczednosci, Uzytkownik))
+            {
+                okno.Nazwa = "Na wakacje";
+                okno.Kwota = 400m;
+                okno.Oszczednosc = okno.DostepneOszczednosci.Single(o => o.Nazwa == "Portfel");
+                okno.HarmonogramLokaty = okno.DostepneHarmonogramyLokat.Single(h => h.IdHarmonogramLokaty == harmonogram.IdHarmonogramLokaty);
+                okno.AktualizujAutomatycznieOszczednosc = true;
+                Assert.Null(ZatwierdzOkno(okno));
+                PrezenterGlowny.DodajLokate(okno);
+            }
+            var lokata = Assert.Single(WidokGlowny.Lokaty);
+            Assert.Equal(12, lokata.OkresLokaty);
+            Assert.Equal(harmonogram.IdHarmonogramLokaty, lokata.IdHarmonogramLokaty);
+            Assert.Equal(600m, saldo("Portfel"));
+
+            using (var okno = new FormZakonczLokate(Baza, WidokGlowny.Oszczednosci, Uzytkownik, lokata))
+            {
+                okno.Kwota = 20m;
+                Assert.NotNull(SprawdzenieOkna(okno)); // bez kategorii przychodu
+                okno.KategoriaPrzychodow = okno.DrzewoKategoriiPrzychodow.Single(k => k.NazwaKategorii == "Odsetki");
+                Assert.Null(ZatwierdzOkno(okno));
+                PrezenterGlowny.ZakonczLokate(okno);
+            }
+            Assert.False(ZPliku(b => b.PobierzLokaty()).Single().Aktywna);
+            Assert.Equal(1020m, saldo("Portfel"));
+        }
+
+        [Fact]
+        public void DlugSplaconyCzesciowoIUsuniety()
+        {
+            using (var okno = new FormDodajEdytujDlug(TrybPracyOkna.Dodawanie, Baza, WidokGlowny.vDlugi, WidokGlowny.Oszczednosci, Uzytkownik))
+            {
+                okno.Nazwa = "Pożyczka od brata";
+                okno.KwotaCalegoDlugu = 600m;
+                Assert.Equal(600m, okno.KwotaDoSplacenia);
+                Assert.Null(ZatwierdzOkno(okno));
+                PrezenterGlowny.DodajDlug(okno, Uzytkownik.IdGrupaOsob);
+            }
+            przelej("Portfel", "Pożyczka od brata", 200m);
+            Assert.Equal(800m, saldo("Portfel"));
+            Assert.Equal(400m, saldo("Pożyczka od brata")); // do spłaty
+
+            var dlug = WidokGlowny.vDlugi.Single();
+            using (var okno = new FormUsunDlug(PrezenterGlowny.ZwrocDanePowiazaneZDlugiem(dlug), dlug))
+                PrezenterGlowny.UsunDlug(okno);
+            Assert.Empty(ZPliku(b => b.PobierzvDlugi()));
+        }
+
+        [Fact]
+        public void WierzytelnoscZwroconaCzesciowoIUsunieta()
+        {
+            foreach (var komu in new[] { "Jan", "Ewa" })
+                using (var okno = new FormDodajEdytujWierzytelnosc(TrybPracyOkna.Dodawanie, Baza, WidokGlowny.Oszczednosci, Uzytkownik))
+                {
+                    okno.KomuPozyczono = komu;
+                    okno.KwotaPozyczona = 300m;
+                    okno.Oszczednosc = okno.DostepneOszczednosci.Single(o => o.Nazwa == "Portfel");
+                    okno.AktualizujAutomatycznieOszczednosc = true;
+                    Assert.Null(ZatwierdzOkno(okno));
+                    PrezenterGlowny.DodajWierzytelnosc(okno);
+                }
+            Assert.Equal(400m, saldo("Portfel"));
+
+            var jan = WidokGlowny.Wierzytelnosci.Single(w => w.KomuPozyczono == "Jan");
+            using (var okno = new FormZwrotWierzytelnosci(Baza, WidokGlowny.Oszczednosci, Uzytkownik, jan))
+            {
+                okno.KwotaZwrocona = 100m;
+                okno.Oszczednosc = okno.DostepneOszczednosci.Single(o => o.Nazwa == "Portfel");
+                Assert.Null(ZatwierdzOkno(okno));
+                PrezenterGlowny.ZmienStatusWierzytelnosci(okno);
+            }
+            Assert.Equal(500m, saldo("Portfel"));
+            Assert.Single(WidokGlowny.WierzytelnosciHistoriaSplat);
+
+            jan = WidokGlowny.Wierzytelnosci.Single(w => w.KomuPozyczono == "Jan");
+            using (var okno = new FormUsunWierzytelnosc(PrezenterGlowny.ZwrocDanePowiazaneZWierzytelnoscia(jan), jan))
+            {
+                Assert.True(okno.SaDanePowiazaneZWierzytelnoscia);
+                PrezenterGlowny.UsunWierzytelnosc(okno);
+            }
+            Assert.Equal("Ewa", Assert.Single(ZPliku(b => b.PobierzvWierzytelnosci())).KomuPozyczono);
+            Assert.Empty(ZPliku(b => b.PobierzvWierzytelnosciHistoriaSplat()));
+        }
+
+        [Fact]
+        public void AktywoDodaneIUsuniete()
+        {
+            foreach (var nazwa in new[] { "Obraz", "Zegarek" })
+                using (var okno = new FormDodajEdytujAktywo(TrybPracyOkna.Dodawanie, Baza, Uzytkownik))
+                {
+                    okno.Nazwa = nazwa;
+                    Assert.NotNull(SprawdzenieOkna(okno)); // wartość zero
+                    okno.Kwota = 1500m;
+                    Assert.Null(ZatwierdzOkno(okno));
+                    PrezenterGlowny.DodajAktywo(okno);
+                }
+            var obraz = WidokGlowny.Aktywa.Single(a => a.Nazwa == "Obraz");
+            using (var okno = new FormUsunAktywo(PrezenterGlowny.ZwrocDanePowiazaneZAktywem(obraz), obraz))
+                PrezenterGlowny.UsunAktywo(okno);
+
+            Assert.Equal("Zegarek", Assert.Single(ZPliku(b => b.PobierzvAktywa())).Nazwa);
+            Assert.Equal("Zegarek", Assert.Single(WidokGlowny.Aktywa).Nazwa);
+        }
+    }
+}
