@@ -161,6 +161,16 @@ namespace FinanseDomowe2.Tests.Okna.Oszczednosci
                 Assert.Null(ZatwierdzOkno(okno));
                 PrezenterGlowny.DodajLokate(okno);
             }
+            using (var okno = new FormDodajEdytujLokate(TrybPracyOkna.Dodawanie, Baza, WidokGlowny.Oszczednosci, Uzytkownik, WidokGlowny.Lokaty.Single()))
+            {
+                okno.Nazwa = "Druga";
+                Assert.Null(ZatwierdzOkno(okno));
+                PrezenterGlowny.DodajLokate(okno);
+            }
+            var druga = WidokGlowny.Lokaty.Single(l => l.Nazwa == "Druga");
+            Assert.Equal(200m, saldo("Portfel"));
+            using (var okno = new FormUsunLokate(PrezenterGlowny.ZwrocDanePowiazaneZLokata(druga), druga))
+                PrezenterGlowny.UsunLokate(okno);
             var lokata = Assert.Single(WidokGlowny.Lokaty);
             Assert.Equal(12, lokata.OkresLokaty);
             Assert.Equal(harmonogram.IdHarmonogramLokaty, lokata.IdHarmonogramLokaty);
@@ -174,6 +184,7 @@ namespace FinanseDomowe2.Tests.Okna.Oszczednosci
                 Assert.Null(ZatwierdzOkno(okno));
                 PrezenterGlowny.ZakonczLokate(okno);
             }
+            PrezenterGlowny.ZapiszDane();
             Assert.False(ZPliku(b => b.PobierzLokaty()).Single().Aktywna);
             Assert.Equal(1020m, saldo("Portfel"));
         }
@@ -223,7 +234,18 @@ namespace FinanseDomowe2.Tests.Okna.Oszczednosci
                 PrezenterGlowny.ZmienStatusWierzytelnosci(okno);
             }
             Assert.Equal(500m, saldo("Portfel"));
-            Assert.Single(WidokGlowny.WierzytelnosciHistoriaSplat);
+            var ewa = WidokGlowny.Wierzytelnosci.Single(w => w.KomuPozyczono == "Ewa");
+            using (var okno = new FormZwrotWierzytelnosci(Baza, WidokGlowny.Oszczednosci, Uzytkownik, ewa))
+            {
+                okno.KwotaZwrocona = 50m;
+                okno.Oszczednosc = okno.DostepneOszczednosci.Single(o => o.Nazwa == "Portfel");
+                PrezenterGlowny.ZmienStatusWierzytelnosci(okno);
+            }
+            Assert.Equal(550m, saldo("Portfel"));
+            var zwrotEwy = WidokGlowny.WierzytelnosciHistoriaSplat.Single(z => z.IdWierzytelnosc == ewa.IdWierzytelnosc);
+            using (var okno = new FormUsunZwrotWierzytelnosci(PrezenterGlowny.ZwrocDanePowiazaneZWierzytelnoscaHistoriaSplaty(zwrotEwy), zwrotEwy))
+                PrezenterGlowny.UsunZwrotWierzytelnosciWierzytelnosc(okno);
+            Assert.Equal(500m, saldo("Portfel"));
 
             jan = WidokGlowny.Wierzytelnosci.Single(w => w.KomuPozyczono == "Jan");
             using (var okno = new FormUsunWierzytelnosc(PrezenterGlowny.ZwrocDanePowiazaneZWierzytelnoscia(jan), jan))
@@ -233,6 +255,33 @@ namespace FinanseDomowe2.Tests.Okna.Oszczednosci
             }
             Assert.Equal("Ewa", Assert.Single(ZPliku(b => b.PobierzvWierzytelnosci())).KomuPozyczono);
             Assert.Empty(ZPliku(b => b.PobierzvWierzytelnosciHistoriaSplat()));
+            Assert.Equal(700m, saldo("Portfel"));
+        }
+
+        [Fact]
+        public void ZlecenieStalePrzelewuDodaneIWykonane()
+        {
+            dodajKontoBankowe("Konto", 0m);
+            using (var okno = new FormDodajEdytujZlecenieStalePrzelewu(TrybPracyOkna.Dodawanie, Baza, WidokGlowny.Oszczednosci, WidokGlowny.vDlugi, Uzytkownik, TypZleceniaStalego.PrzelewMiedzyOszczednosciami))
+            {
+                okno.Nazwa = "Oszczędzanie";
+                okno.Oszczednosc = okno.DostepneOszczednosci.Single(o => o.Nazwa == "Portfel");
+                okno.OszczednoscNa = okno.DostepneOszczednosciNa.Single(o => o.Nazwa == "Konto");
+                Assert.NotNull(SprawdzenieOkna(okno)); // kwota zero
+                okno.Kwota = 250m;
+                Assert.Null(ZatwierdzOkno(okno));
+                PrezenterGlowny.DodajZlecenieStalePrzelewu(okno);
+            }
+            var zlecenie = Assert.Single(WidokGlowny.ZleceniaStalePrzelewow);
+            using (var okno = new FormPrzelewPieniedzy(Baza, WidokGlowny.Oszczednosci, Uzytkownik, OszczednosAlboDlug.Oszczednosc, WidokGlowny.HistoriaPrzelewowOszczednosci, zlecenie))
+            {
+                Assert.Equal(250m, okno.Kwota);
+                Assert.Null(ZatwierdzOkno(okno));
+                PrezenterGlowny.WykonajZlecenieStalePrzelewu(okno, zlecenie);
+            }
+
+            Assert.Equal(750m, saldo("Portfel"));
+            Assert.Equal(250m, saldo("Konto"));
         }
 
         [Fact]
