@@ -1,10 +1,12 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using BeltaNix.FinanseDomowe2.Okna;
 using DralaVel.BazaDanych;
 using DralaVel.BazaDanych._KlasaBazowa;
 using DralaVel.FinanseDomowe2;
 using DralaVel.FinanseDomowe2.DAL.Encje;
+using DralaVel.FinanseDomowe2.MVP.Views;
 using FinanseDomowe2.Tests.Okna.Inne;
 using Xunit;
 
@@ -136,6 +138,36 @@ namespace FinanseDomowe2.Tests.Okna.Oszczednosci
                 PrezenterGlowny.UsunHistoriePrzelewowOszczednosci(okno);
             Assert.Equal(700m, saldo("Portfel"));
             Assert.Equal(800m, saldo("Konto"));
+
+            var przelew300 = WidokGlowny.HistoriaPrzelewowOszczednosci.Single();
+            using (var okno = new FormPrzelewPieniedzy(Baza, WidokGlowny.Oszczednosci, Uzytkownik, OszczednosAlboDlug.Oszczednosc, null, WidokGlowny.HistoriaPrzelewowOszczednosci, przelew300))
+            {
+                Assert.Equal("Konto", okno.OszczednoscNa.Nazwa);
+                okno.Kwota = 100m;
+                Assert.Null(ZatwierdzOkno(okno));
+                PrezenterGlowny.EdytujPrzelewPieniadzyMiedzyOszczednosciami(przelew300, okno);
+            }
+            Assert.Equal(900m, saldo("Portfel"));
+            Assert.Equal(600m, saldo("Konto"));
+        }
+
+        [Fact]
+        public void KorektaStanuOszczednosciDodanaIUsunieta()
+        {
+            // korekta dodana przez widok zastępczy: okno korekty (nie z tego issue) mierzy tekst czcionką, której tu brak
+            var portfel = oszczednosc("Portfel");
+            PrezenterGlowny.DodajKorekteOszczednosci(WidokTestowy.Utworz<IOknoDodajEdytujKorekteView>(new Dictionary<string, object>
+                {
+                    { nameof(IOknoDodajEdytujKorekteView.Oszczednosc), portfel }, { nameof(IOknoDodajEdytujKorekteView.Waluta), Uzytkownik.Waluta },
+                    { nameof(IOknoDodajEdytujKorekteView.IdOsoba), Uzytkownik.IdOsoba }, { nameof(IOknoDodajEdytujKorekteView.WielkoscKorekty), 200m },
+                }));
+            Assert.Equal(1200m, saldo("Portfel"));
+
+            var korekta = Assert.Single(WidokGlowny.KorektyOszczednosci);
+            using (var okno = new FormUsunKorekteOszczednosci(PrezenterGlowny.ZwrocDanePowiazaneZKorektaOszczednosci(korekta), korekta))
+                PrezenterGlowny.UsunKorekteOszczednosci(okno);
+            Assert.Equal(1000m, saldo("Portfel"));
+            Assert.Empty(ZPliku(b => b.PobierzvKorektyOszczednosci()));
         }
 
         [Fact]
