@@ -78,6 +78,11 @@ namespace BeltaNix.FinanseDomowe2
 		public bool TworzKopieBazyPrzyStarcie { get; set; }
 		public bool TworzKopieBazyPrzyZamykaniu { get; set; }
 		public bool PytajZaKazdymRazemPrzedZrobieniemKopii { get; set; }
+		/// <summary>
+		/// Design mode of the spreadsheet report templates (gridlines, headings, editing); set only in
+		/// the registry, the program never changes it.
+		/// </summary>
+		public bool TrybProjektowania { get; set; }
 		public string SciezkaDoFolderuKopiiBazyDanych { get; set; }
 		public string SciezkaDoFolderuZalacznikow { get; set; }
 
@@ -178,6 +183,7 @@ namespace BeltaNix.FinanseDomowe2
 			TworzKopieBazyPrzyStarcie = DralaVel.Wspolne.ObslugaRejestru.Rejestr.OdczytajBool(SciezkaWRejestrze, "TworzKopieBazyPrzyStarcie", false);
 			TworzKopieBazyPrzyZamykaniu = DralaVel.Wspolne.ObslugaRejestru.Rejestr.OdczytajBool(SciezkaWRejestrze, "TworzKopieBazyPrzyZamykaniu", false);
 			PytajZaKazdymRazemPrzedZrobieniemKopii = DralaVel.Wspolne.ObslugaRejestru.Rejestr.OdczytajBool(SciezkaWRejestrze, "PytajZaKazdymRazemPrzedZrobieniemKopii", false);
+			TrybProjektowania = DralaVel.Wspolne.ObslugaRejestru.Rejestr.OdczytajBool(SciezkaWRejestrze, "TrybProjektowania", false);
 			SciezkaDoFolderuKopiiBazyDanych = DralaVel.Wspolne.ObslugaRejestru.Rejestr.OdczytajString(SciezkaWRejestrze, "SciezkaDoFolderuKopiiBazyDanych", null);
 			SciezkaDoFolderuZalacznikow = DralaVel.Wspolne.ObslugaRejestru.Rejestr.OdczytajString(SciezkaWRejestrze, "SciezkaDoFolderuZalacznikow", null);
 			// The icons folder defaults to "Icons" next to the executable.

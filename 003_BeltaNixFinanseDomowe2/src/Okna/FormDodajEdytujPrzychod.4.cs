@@ -194,7 +194,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
 
                 if (okno.ShowDialog(owner: this) == DialogResult.OK)
                 {
-                    GrupaKategoriaPrzychodow nowaGrupa = prezenter.DodajDoBazyGrupeKategoriiPrzychodow(okno: okno, idGrupaOsob: _zalogowanyUzytkownik.IdGrupaOsob);
+                    GrupaKategoriaPrzychodow nowaGrupa = prezenter.DodajDoBazyGrupeKategoriiPrzychodow(widok: okno, idGrupaOsob: _zalogowanyUzytkownik.IdGrupaOsob);
 
                     //Ponowne pobranie danych z bazy...
                     KategoriaPrzychodow nowaKategoria = model.PobierzKategoriePrzychodow(String.Format("IdGrupaKategoriaPrzychodow={0}", nowaGrupa.IdGrupaKategoriaPrzychodow)).FirstOrDefault();
@@ -235,7 +235,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
 
                 if (okno.ShowDialog(owner: this) == DialogResult.OK)
                 {
-                    var nowaPodKategoria = prezenter.DodajDoBazyKategoriePrzychodow(okno: okno, idGrupaOsob: _zalogowanyUzytkownik.IdGrupaOsob);
+                    var nowaPodKategoria = prezenter.DodajDoBazyKategoriePrzychodow(widok: okno, idGrupaOsob: _zalogowanyUzytkownik.IdGrupaOsob);
 
                     //Wsadzenie danych w tabelę
                     KategoriePrzychodow.Add(nowaPodKategoria);

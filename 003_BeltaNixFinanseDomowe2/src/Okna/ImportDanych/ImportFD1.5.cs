@@ -143,7 +143,7 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
                 }
 
                 // Osoba SFD
-                var sfdOsoba = listaOsob.FirstOrDefault(x => x.Id == NadawaneIdDlaOsob.Sfd);
+                var sfdOsoba = listaOsob.FirstOrDefault(JestOsobaImportu);
                 if (import.ZleceniaStaleWydatkow != null)
                 {
                     foreach (ZlecenieStaleWydatekImport staly in import.ZleceniaStaleWydatkow)
