@@ -30,9 +30,17 @@ using Xunit;
 namespace FinanseDomowe2.Tests.Okna
 {
     /// <summary>
+    /// Testy zmieniające ustawienia całego procesu (adres serwera NBP, menedżer modułów programu, odpowiedź
+    /// okien komunikatów): biegną same, po pozostałych.
+    /// </summary>
+    [CollectionDefinition(nameof(UstawieniaProcesu), DisableParallelization = true)]
+    public class UstawieniaProcesu { }
+
+    /// <summary>
     /// Okna programu otwierane nad plikiem danych w folderze tymczasowym i łączone z prezenterem okna głównego
     /// tak, jak robi to okno główne: dodanie przychodu, usunięcie przychodu, kursy walut z lokalnego serwera.
     /// </summary>
+    [Collection(nameof(UstawieniaProcesu))]
     public class OknaPrzychodowIKursowWalutTests : IDisposable
     {
         private readonly string plik = Path.Combine(Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName, "FinanseDomowe2.db");
