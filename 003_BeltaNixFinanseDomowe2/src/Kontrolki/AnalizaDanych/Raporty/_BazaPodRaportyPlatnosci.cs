@@ -29,6 +29,23 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych.Raporty
             generujRaport();
         }
 
+        /// <summary>
+        /// Parametry raportu z danych okna głównego (jego kolekcji do analizy).
+        /// </summary>
+        protected override _BazoweParametryAnalizyNaSzablonieXLS ustawParametryAnalizy()
+        {
+            return (TParametryRaportu)typeof(TParametryRaportu).GetConstructor(new[] { typeof(DralaVel.FinanseDomowe2.BLL.Interfejsy.IKolekcjeDoAnalizy) }).Invoke(new object[] { _dane });
+        }
+
+        /// <summary>
+        /// Arkusz dla każdej waluty widocznych płatności, wypełniany danymi w tej walucie.
+        /// </summary>
+        protected override void wstawDaneDoSzablonu(_BazoweParametryAnalizyNaSzablonieXLS parametry)
+        {
+            var dane = (TParametryRaportu)parametry;
+            wstawDaneDlaWalut(dane.WalutyWidocznychPlatnosci, (arkusz, waluta) => wstawDaneDoArkusza(arkusz, (TParametryRaportu)dane.ZwrocDaneDlaWaluty(waluta)));
+        }
+
         #endregion Głowne funkcje klasy
 
     }

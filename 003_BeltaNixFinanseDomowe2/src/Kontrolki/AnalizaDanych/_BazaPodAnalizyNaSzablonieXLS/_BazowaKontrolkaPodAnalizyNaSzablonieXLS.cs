@@ -1,9 +1,11 @@
 using DevExpress.Spreadsheet;
 using DevExpress.XtraSpreadsheet;
 using DralaVel.FinanseDomowe2.BLL.Analiza.AnalizyOparteNaSzablonieXLS;
+using DralaVel.FinanseDomowe2.DAL.Encje;
 using DralaVel.Wspolne;
 using DralaVel.Wspolne.OperacjeNaPlikach;
 using System;
+using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
 
@@ -81,6 +83,28 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych._BazaPodAnalizyNaSzabl
 
         protected virtual void wstawDaneDoSzablonu(_BazoweParametryAnalizyNaSzablonieXLS parametry)
         {
+        }
+
+        /// <summary>
+        /// Jeden arkusz na walutę: pierwszy arkusz szablonu dla pierwszej waluty, jego kopie (nazwane skrótem waluty) dla kolejnych.
+        /// </summary>
+        protected void wstawDaneDlaWalut(IList<Waluta> waluty, Action<Worksheet, Waluta> wstawDane)
+        {
+            var szablon = this.workbook.Worksheets[0];
+            var uzyte = szablon.GetUsedRange();
+            var arkusze = new List<Worksheet> { szablon };
+            for (int i = 1; i < waluty.Count; i++)
+            {
+                var arkusz = this.workbook.Worksheets.Add(waluty[i].Skrot);
+                if (uzyte != null)
+                    arkusz.Range[uzyte.GetReferenceA1()].CopyFrom(uzyte);
+                arkusze.Add(arkusz);
+            }
+            for (int i = 0; i < waluty.Count; i++)
+            {
+                arkusze[i].Name = waluty[i].Skrot;
+                wstawDane(arkusze[i], waluty[i]);
+            }
         }
 
         private void wykonajPoWygenerowaniuRaportu()
