@@ -10,7 +10,7 @@ namespace FinanseDomowe2.Tests
 {
     /// <summary>
     /// Widok dla testów, jeden obiekt dla interfejsu widoku i interfejsów podanych obok: właściwość zwraca to,
-    /// co jej przypisano (albo co podano w słowniku), IdX bez wartości to IdX przypisanego X (jak w oknie
+    /// co jej przypisano (albo co podano w słowniku; metoda bez argumentów to, co podano pod jej nazwą), IdX bez wartości to IdX przypisanego X (jak w oknie
     /// z listą wyboru), reszta zwraca wartość domyślną; moduły są włączone.
     /// </summary>
     public class WidokTestowy : RealProxy, IRemotingTypeInfo
@@ -43,6 +43,8 @@ namespace FinanseDomowe2.Tests
                 wynik = wartosc;
             else if (metoda.Name.StartsWith("get_Id") && wartosci.TryGetValue(nazwa.Substring(2), out object wybrany) && wybrany != null)
                 wynik = wybrany.GetType().GetProperty(nazwa)?.GetValue(wybrany);
+            else if (metoda.GetParameters().Length == 0 && wartosci.TryGetValue(metoda.Name, out object zMetody))
+                wynik = zMetody;
             else if (metoda.Name == "ModulJestZalaczony")
                 wynik = true;
             if (wynik == null && metoda.ReturnType.IsValueType && metoda.ReturnType != typeof(void))
