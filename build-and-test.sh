@@ -1,12 +1,13 @@
 #!/usr/bin/env bash
-# Builds every part, the stand-ins and the tests, then runs the tests under Mono inside Xvfb.
+# Builds every part, the stand-ins and the tests, then runs the tests under Mono inside Xvfb, one at a
+# time: libgdiplus (text layout through pango) is not safe when windows of several tests draw at once.
 set -euo pipefail
 cd "$(dirname "$0")"
 dotnet build FinanseDomowe2.slnx -nologo -v q
 runner="$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //')/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe"
 log=$(mktemp)
 set +e
-MONO_IOMAP=all xvfb-run -a mono "$runner" tests/bin/Debug/FinanseDomowe2.Tests.dll -noappdomain 2>&1 | tee "$log"
+MONO_IOMAP=all xvfb-run -a mono "$runner" tests/bin/Debug/FinanseDomowe2.Tests.dll -noappdomain -parallel none 2>&1 | tee "$log"
 status=${PIPESTATUS[0]}
 set -e
 # xunit's summary as the plain closing line: "N passed, N failed"
