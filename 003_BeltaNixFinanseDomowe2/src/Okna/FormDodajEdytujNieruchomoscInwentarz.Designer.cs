@@ -35,7 +35,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
             // 
             this.group_Zawartosc.CaptionImageOptions.Image = global::BeltaNix.FinanseDomowe2.Properties.Resources.home_32x32;
             this.group_Zawartosc.Controls.Add(this.xtraTabControl);
-            this.group_Zawartosc.Padding = new System.Windows.Forms.Padding(6);
+            this.group_Zawartosc.Padding = new System.Windows.Forms.Padding(6, 28, 6, 6);
             this.group_Zawartosc.Size = new System.Drawing.Size(540, 440);
             // 
             // pan_DolnePrzyciski

@@ -21,7 +21,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
             // group_Zawartosc
             // 
             this.group_Zawartosc.Controls.Add(this.tableLayoutPanel1);
-            this.group_Zawartosc.Padding = new System.Windows.Forms.Padding(10);
+            this.group_Zawartosc.Padding = new System.Windows.Forms.Padding(10, 28, 10, 10);
             this.group_Zawartosc.Size = new System.Drawing.Size(420, 150);
             // 
             // pan_DolnePrzyciski

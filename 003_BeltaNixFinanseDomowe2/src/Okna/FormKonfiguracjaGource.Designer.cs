@@ -25,7 +25,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
             // 
             // group_Zawartosc
             // 
-            this.group_Zawartosc.Padding = new System.Windows.Forms.Padding(6);
+            this.group_Zawartosc.Padding = new System.Windows.Forms.Padding(6, 28, 6, 6);
             this.group_Zawartosc.Size = new System.Drawing.Size(440, 330);
             // 
             // pan_DolnePrzyciski

@@ -20,7 +20,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
             // 
             this.group_Zawartosc.CaptionImageOptions.Image = global::BeltaNix.FinanseDomowe2.Properties.Resources.kopiuj_ustawienia_analiz_16x16;
             this.group_Zawartosc.Controls.Add(this.tableLayoutPanel1);
-            this.group_Zawartosc.Padding = new System.Windows.Forms.Padding(10);
+            this.group_Zawartosc.Padding = new System.Windows.Forms.Padding(10, 28, 10, 10);
             this.group_Zawartosc.Size = new System.Drawing.Size(420, 120);
             // 
             // pan_DolnePrzyciski

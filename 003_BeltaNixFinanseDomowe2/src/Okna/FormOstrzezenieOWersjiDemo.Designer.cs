@@ -18,7 +18,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
             // group_Zawartosc
             // 
             this.group_Zawartosc.Controls.Add(this.tableLayoutPanel1);
-            this.group_Zawartosc.Padding = new System.Windows.Forms.Padding(10);
+            this.group_Zawartosc.Padding = new System.Windows.Forms.Padding(10, 28, 10, 10);
             this.group_Zawartosc.Size = new System.Drawing.Size(440, 150);
             // 
             // pan_DolnePrzyciski
@@ -48,7 +48,6 @@ namespace BeltaNix.FinanseDomowe2.Okna
             // 
             // labelControlInformacja
             // 
-            this.labelControlInformacja.AllowHtmlString = true;
             this.labelControlInformacja.Dock = System.Windows.Forms.DockStyle.Fill;
             this.labelControlInformacja.Name = "labelControlInformacja";
             // 

@@ -15,7 +15,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
 
             Text = t("Ograniczenie wersji programu");
             group_Zawartosc.Text = t("Ograniczenie wersji programu");
-            labelControlInformacja.Text = string.Format("{0} <b>{1}</b>.\n\n{2}",
+            labelControlInformacja.Text = string.Format("{0}: {1}.\n\n{2}",
                 t("Ta funkcja jest ograniczona w wersji programu"),
                 t(wersjaProgramu.GetEnumDescription()),
                 t("Pełna funkcjonalność jest dostępna w wyższej wersji programu."));

@@ -19,7 +19,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
             // 
             this.group_Zawartosc.CaptionImageOptions.Image = global::BeltaNix.FinanseDomowe2.Properties.Resources.home_32x32;
             this.group_Zawartosc.Controls.Add(this.tableLayoutPanel1);
-            this.group_Zawartosc.Padding = new System.Windows.Forms.Padding(10);
+            this.group_Zawartosc.Padding = new System.Windows.Forms.Padding(10, 28, 10, 10);
             this.group_Zawartosc.Size = new System.Drawing.Size(380, 100);
             // 
             // pan_DolnePrzyciski

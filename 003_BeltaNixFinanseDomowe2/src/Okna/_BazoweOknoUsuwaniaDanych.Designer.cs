@@ -24,7 +24,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
             // 
             this.group_Zawartosc.CaptionImageOptions.Image = global::BeltaNix.FinanseDomowe2.Properties.Resources.delete_32x32;
             this.group_Zawartosc.Controls.Add(this.tableLayoutPanel1);
-            this.group_Zawartosc.Padding = new System.Windows.Forms.Padding(10);
+            this.group_Zawartosc.Padding = new System.Windows.Forms.Padding(10, 28, 10, 10);
             this.group_Zawartosc.Size = new System.Drawing.Size(480, 190);
             this.group_Zawartosc.Text = "Potwierdź usunięcie";
             // 
@@ -72,7 +72,6 @@ namespace BeltaNix.FinanseDomowe2.Okna
             // 
             // labelControlDanePowiazane
             // 
-            this.labelControlDanePowiazane.AllowHtmlString = true;
             this.labelControlDanePowiazane.AutoSize = true;
             this.labelControlDanePowiazane.Name = "labelControlDanePowiazane";
             this.labelControlDanePowiazane.TabIndex = 2;

@@ -21,7 +21,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
             btn_OK.Text = t("Usuń");
             btn_Cancel.Text = t("Anuluj");
             checkEditUsunZalaczniki.Text = t("Usuń pliki załączników do kosza");
-            labelControlDanePowiazane.Text = string.Format("<b>{0}</b>", t("Poniższe dane powiązane są z usuwanym wpisem i zostaną usunięte razem z nim"));
+            labelControlDanePowiazane.Text = t("Poniższe dane powiązane są z usuwanym wpisem i zostaną usunięte razem z nim");
             labelControlDanePowiazane.Visible = false;
             xtraTabControl.Visible = false;
             checkEditUsunZalaczniki.Visible = false;
