@@ -3,7 +3,11 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using DralaVel.FinanseDomowe2;
+using DralaVel.FinanseDomowe2.BLL.OkresyRozliczeniowe;
 using DralaVel.FinanseDomowe2.DAL.Encje;
+using DralaVel.FinanseDomowe2.DAL.Encje.KlasyBazowe;
+using BeltaNix.FinanseDomowe2.Kontrolki.Narzedzia;
+using BeltaNix.FinanseDomowe2.Kontrolki.Przychody;
 using BeltaNix.FinanseDomowe2.Kontrolki.Wydatki;
 
 namespace BeltaNix.FinanseDomowe2.Okna
@@ -28,9 +32,42 @@ namespace BeltaNix.FinanseDomowe2.Okna
             dodajPolecenie(wydatki, "Dodaj wydatek z wieloma kategoriami", ModulWProgramie.EwidencjaWydatkow, (s, e) => dodajWydatekZWielomaKategoriami());
             dodajPolecenie(wydatki, "Podziel wydatek", ModulWProgramie.EwidencjaWydatkow, (s, e) => podzielWydatek(WybranyWydatek));
             dodajPolecenie(wydatki, "Ustaw saldo wydatku", ModulWProgramie.EwidencjaWydatkow, (s, e) => ustawSaldoWydatku(WybranyWydatek));
+            wydatki.DropDownItems.Add(new ToolStripSeparator());
+            dodajPolecenie(wydatki, "Dodaj miejsce wydatku", ModulWProgramie.MiejscaWydatkow, (s, e) => dodajMiejsceWydatku());
+            dodajPolecenie(wydatki, "Edytuj miejsce wydatku", ModulWProgramie.MiejscaWydatkow, (s, e) => edytujMiejsceWydatku(WybraneMiejsceWydatku));
+            dodajPolecenie(wydatki, "Usuń miejsce wydatku", ModulWProgramie.MiejscaWydatkow, (s, e) => usunMiejsceWydatku(WybraneMiejsceWydatku));
+
+            wydatki.DropDownItems.Add(new ToolStripSeparator());
+            dodajPolecenie(wydatki, "Dodaj zlecenie stałe wydatków", ModulWProgramie.ZleceniaStaleWydatkow, (s, e) => dodajZlecenieStaleWydatkow(null));
+            dodajPolecenie(wydatki, "Zlecenie stałe z wydatku", ModulWProgramie.ZleceniaStaleWydatkow, (s, e) => dodajZlecenieStaleWydatkow(WybranyWydatek));
+            dodajPolecenie(wydatki, "Edytuj zlecenie stałe wydatków", ModulWProgramie.ZleceniaStaleWydatkow, (s, e) => edytujZlecenieStaleWydatkow(WybraneZlecenieStaleWydatkow));
+            dodajPolecenie(wydatki, "Usuń zlecenie stałe wydatków", ModulWProgramie.ZleceniaStaleWydatkow, (s, e) => usunZlecenieStaleWydatkow(WybraneZlecenieStaleWydatkow));
+            dodajPolecenie(wydatki, "Usuń wpis z historii zleceń stałych", null, (s, e) => usunHistorieZlecenStalych(WybranaHistoriaZlecenStalych));
+            wydatki.DropDownItems.Add(new ToolStripSeparator());
+            dodajPolecenie(wydatki, "Dodaj planowany wydatek", ModulWProgramie.Planer, (s, e) => dodajPlanowanyWydatek());
+            wydatki.DropDownItems.Add(new ToolStripSeparator());
+            dodajPolecenie(wydatki, "Dodaj paragon", ModulWProgramie.MenedzerParagonow, (s, e) => dodajParagon());
+            dodajPolecenie(wydatki, "Edytuj paragon", ModulWProgramie.MenedzerParagonow, (s, e) => edytujParagon(WybranyParagon));
+            dodajPolecenie(wydatki, "Usuń paragon", ModulWProgramie.MenedzerParagonow, (s, e) => usunParagon(WybranyParagon));
 
             var przychody = menu("Przychody");
             dodajPolecenie(przychody, "Ustaw saldo przychodu", ModulWProgramie.EwidencjaPrzychodow, (s, e) => ustawSaldoPrzychodu(WybranyPrzychod));
+            przychody.DropDownItems.Add(new ToolStripSeparator());
+            dodajPolecenie(przychody, "Dodaj miejsce przychodu", ModulWProgramie.MiejscaPrzychodow, (s, e) => dodajMiejscePrzychodu());
+            dodajPolecenie(przychody, "Edytuj miejsce przychodu", ModulWProgramie.MiejscaPrzychodow, (s, e) => edytujMiejscePrzychodu(WybraneMiejscePrzychodu));
+            dodajPolecenie(przychody, "Usuń miejsce przychodu", ModulWProgramie.MiejscaPrzychodow, (s, e) => usunMiejscePrzychodu(WybraneMiejscePrzychodu));
+            przychody.DropDownItems.Add(new ToolStripSeparator());
+            dodajPolecenie(przychody, "Dodaj zlecenie stałe przychodów", ModulWProgramie.ZleceniaStalePrzychodow, (s, e) => dodajZlecenieStalePrzychodow(null));
+            dodajPolecenie(przychody, "Zlecenie stałe z przychodu", ModulWProgramie.ZleceniaStalePrzychodow, (s, e) => dodajZlecenieStalePrzychodow(WybranyPrzychod));
+            dodajPolecenie(przychody, "Edytuj zlecenie stałe przychodów", ModulWProgramie.ZleceniaStalePrzychodow, (s, e) => edytujZlecenieStalePrzychodow(WybraneZlecenieStalePrzychodow));
+            przychody.DropDownItems.Add(new ToolStripSeparator());
+            dodajPolecenie(przychody, "Dodaj planowany przychód", ModulWProgramie.Planer, (s, e) => dodajPlanowanyPrzychod());
+
+            var planowanie = menu("Planowanie");
+            dodajPolecenie(planowanie, "Edytuj planowaną płatność", ModulWProgramie.Planer, (s, e) => edytujPlanowanaPlatnosc(WybranaPlanowanaPlatnosc));
+            dodajPolecenie(planowanie, "Klonuj planowaną płatność", ModulWProgramie.Planer, (s, e) => klonujPlanowanaPlatnosc(WybranaPlanowanaPlatnosc));
+            dodajPolecenie(planowanie, "Usuń planowane płatności", ModulWProgramie.Planer, (s, e) => usunPlanowanePlatnosci());
+            dodajPolecenie(planowanie, "Usuń okres rozliczeniowy", null, (s, e) => usunOkresRozliczeniowy(wybranyWiersz<AbstractOkres>(gridOkresy)));
         }
 
         /// <summary>
@@ -70,6 +107,56 @@ namespace BeltaNix.FinanseDomowe2.Okna
                         edytujWydatek(e.Encja);
                 };
             }
+            else if (kontrolka is ZakladkaZleceniaStaleWydatkow zzw)
+            {
+                zzw.EdytujZlecenie += (s, e) => edytujZlecenieStaleWydatkow(e.Encja);
+            }
+            else if (kontrolka is ZakladkaZleceniaStalePrzychodow zzp)
+            {
+                zzp.EdytujZlecenie += (s, e) => edytujZlecenieStalePrzychodow(e.Encja);
+            }
+            else if (kontrolka is ZakladkaOgraniczeniaWydatkow zo)
+            {
+                zo.OnUsunOgraniczeniaWRoku += (s, e) =>
+                {
+                    using (var okno = new FormUsunOgraniczeniaWRoku(e.DanePowiazaneZOgraniczeniem, e.OgraniczeniaWRoku, e.Rok))
+                    {
+                        if (okno.ShowDialog(this) == DialogResult.OK)
+                            zo.UsunOgraniczenieWRoku(s, e);
+                    }
+                };
+                zo.OnUsunOgraniczenieDlaKategorii += (s, e) =>
+                {
+                    using (var okno = new FormUsunOgraniczenieDlaKategorii(e.DanePowiazaneZOgraniczeniem, e.KategoriaWydatkow, e.Rok))
+                    {
+                        if (okno.ShowDialog(this) == DialogResult.OK)
+                            zo.UsunOgraniczenieDlaKategorii(s, e);
+                    }
+                };
+            }
+            else if (kontrolka is ZakladkaSzacowaniePrzychodow zs)
+            {
+                zs.OnUsunSzacowanePrzychodyWRoku += (s, e) =>
+                {
+                    using (var okno = new FormUsunSzacowanePrzychodyWRoku(e.DanePowiazaneZSzacowanymPrzychodem, e.SzacowanePrzychodyWRoku, e.Rok))
+                    {
+                        if (okno.ShowDialog(this) == DialogResult.OK)
+                            zs.UsunKwotySzacowanychPrzychodowWRoku(s, e);
+                    }
+                };
+            }
+            else if (kontrolka is ZakladkaMenedzerParagonow zp)
+            {
+                zp.EdytujParagon += (s, e) => edytujParagon(e.Encja);
+            }
+            else if (kontrolka is ZakladkaMiejscaWydatkow zmw)
+            {
+                zmw.EdytujMiejsceWydatku += (s, e) => edytujMiejsceWydatku(e.Encja);
+            }
+            else if (kontrolka is ZakladkaMiejscaPrzychodow zmp)
+            {
+                zmp.EdytujMiejscePrzychodu += (s, e) => edytujMiejscePrzychodu(e.Encja);
+            }
         }
 
         #region Wydatki
@@ -90,9 +177,53 @@ namespace BeltaNix.FinanseDomowe2.Okna
 
             using (var okno = new FormDodajEdytujWydatek(TrybPracyOkna.Edycja, _bazaDanych, this, wydatek))
             {
-                if (okno.ShowDialog(this) == DialogResult.OK)
+                if (okno.ShowDialog(this) == DialogResult.OK && potwierdzZmianeKwotyIOszczednosci(wydatek, okno))
                     prezenter.EdytujWydatek(wydatek, okno);
             }
+        }
+
+        /// <summary>
+        /// Zmiana kwoty, oszczędności albo obu przy edycji wydatku wymaga potwierdzenia; oszczędność wybrana
+        /// w oknie potwierdzenia wraca do okna wydatku.
+        /// </summary>
+        private bool potwierdzZmianeKwotyIOszczednosci(vWydatek wydatek, FormDodajEdytujWydatek okno)
+        {
+            bool zmianaKwoty = wydatek.Kwota != okno.Kwota;
+            bool zmianaOszczednosci = wydatek.IdOszczednosc != okno.IdOszczednosc && okno.Oszczednosc != null;
+            var walutaPrzed = Waluty.FirstOrDefault(w => w.IdWaluta == wydatek.IdWaluta) ?? okno.Waluta;
+            var oszczednoscPrzed = Oszczednosci.FirstOrDefault(o => o.IdOszczednosc == wydatek.IdOszczednosc);
+            if (oszczednoscPrzed == null || walutaPrzed == null)
+                return true;
+
+            if (zmianaKwoty && zmianaOszczednosci)
+            {
+                using (var potwierdzenie = new FormPotwierdzZmianeKwotyIOszczednosciPlatnosci(wydatek.Kwota, okno.Kwota, walutaPrzed, okno.Waluta,
+                    okno.DostepneOszczednosci, oszczednoscPrzed, okno.Oszczednosc))
+                {
+                    if (potwierdzenie.ShowDialog(this) != DialogResult.OK)
+                        return false;
+                    okno.Oszczednosc = potwierdzenie.OszczednoscPoZmianie;
+                }
+            }
+            else if (zmianaOszczednosci)
+            {
+                using (var potwierdzenie = new FormPotwierdzZmianeOszczednosciPlatnosci(okno.DostepneOszczednosci, oszczednoscPrzed, okno.Oszczednosc,
+                    walutaPrzed, okno.Waluta, okno.Kwota))
+                {
+                    if (potwierdzenie.ShowDialog(this) != DialogResult.OK)
+                        return false;
+                    okno.Oszczednosc = potwierdzenie.OszczednoscPoZmianie;
+                }
+            }
+            else if (zmianaKwoty && okno.Oszczednosc != null)
+            {
+                using (var potwierdzenie = new FormPotwierdzZmianeKwotyPlatnosci(wydatek.Kwota, okno.Kwota, walutaPrzed, okno.Waluta, okno.Oszczednosc))
+                {
+                    if (potwierdzenie.ShowDialog(this) != DialogResult.OK)
+                        return false;
+                }
+            }
+            return true;
         }
 
         private void dodajWydatekZWielomaKategoriami()
@@ -176,6 +307,282 @@ namespace BeltaNix.FinanseDomowe2.Okna
                     if (okno.ShowDialog(this) == DialogResult.OK)
                         prezenter.UsunWieleWydatkow(okno);
                 }
+            }
+        }
+
+        #endregion
+
+        #region Zlecenia stałe
+
+        private void dodajZlecenieStaleWydatkow(vWydatek naPodstawieWydatku)
+        {
+            using (var okno = naPodstawieWydatku == null
+                ? new FormDodajEdytujZlecenieStaleWydatkow(TrybPracyOkna.Dodawanie, _bazaDanych, this)
+                : new FormDodajEdytujZlecenieStaleWydatkow(TrybPracyOkna.Dodawanie, _bazaDanych, this, naPodstawieWydatku))
+            {
+                if (okno.ShowDialog(this) == DialogResult.OK)
+                    prezenter.DodajZlecenieStaleWydatkow(okno);
+            }
+        }
+
+        private void edytujZlecenieStaleWydatkow(vZlecenieStaleWydatek zlecenie)
+        {
+            if (zlecenie == null)
+                return;
+            using (var okno = new FormDodajEdytujZlecenieStaleWydatkow(TrybPracyOkna.Edycja, _bazaDanych, this, zlecenie))
+            {
+                if (okno.ShowDialog(this) == DialogResult.OK)
+                    prezenter.EdytujZlecenieStaleWydatkow(zlecenie, okno);
+            }
+        }
+
+        private void usunZlecenieStaleWydatkow(vZlecenieStaleWydatek zlecenie)
+        {
+            if (zlecenie == null)
+                return;
+            using (var okno = new FormUsunZlecenieStaleWydatkow(prezenter.ZwrocDanePowiazaneZeZleceniemStalymWydatkow(zlecenie), zlecenie))
+            {
+                if (okno.ShowDialog(this) == DialogResult.OK)
+                    prezenter.UsunZlecenieStaleWydatkow(okno);
+            }
+        }
+
+        private void dodajZlecenieStalePrzychodow(vPrzychod naPodstawiePrzychodu)
+        {
+            using (var okno = naPodstawiePrzychodu == null
+                ? new FormDodajEdytujZlecenieStalePrzychodow(TrybPracyOkna.Dodawanie, _bazaDanych, this)
+                : new FormDodajEdytujZlecenieStalePrzychodow(TrybPracyOkna.Dodawanie, _bazaDanych, this, naPodstawiePrzychodu))
+            {
+                if (okno.ShowDialog(this) == DialogResult.OK)
+                    prezenter.DodajZlecenieStalePrzychodow(okno);
+            }
+        }
+
+        private void edytujZlecenieStalePrzychodow(vZlecenieStalePrzychod zlecenie)
+        {
+            if (zlecenie == null)
+                return;
+            using (var okno = new FormDodajEdytujZlecenieStalePrzychodow(TrybPracyOkna.Edycja, _bazaDanych, this, zlecenie))
+            {
+                if (okno.ShowDialog(this) == DialogResult.OK)
+                    prezenter.EdytujZlecenieStalePrzychodow(zlecenie, okno);
+            }
+        }
+
+        private void usunHistorieZlecenStalych(vHistoriaZlecenStalych historia)
+        {
+            if (historia == null)
+                return;
+            using (var okno = new FormUsunHistorieZlecenStalych(prezenter.ZwrocDanePowiazaneZHistoriaZlecenStalych(historia), historia))
+            {
+                if (okno.ShowDialog(this) == DialogResult.OK)
+                    prezenter.UsunWpisZHistoriiZlecenStalych(okno);
+            }
+        }
+
+        #endregion
+
+        #region Planowane płatności
+
+        private void dodajPlanowanyWydatek()
+        {
+            using (var okno = new FormDodajEdytujPlanowanyWydatek(TrybPracyOkna.Dodawanie, _bazaDanych, this))
+            {
+                if (okno.ShowDialog(this) == DialogResult.OK)
+                    prezenter.DodajPlanowanyWydatek(okno);
+            }
+        }
+
+        private void dodajPlanowanyPrzychod()
+        {
+            using (var okno = new FormDodajEdytujPlanowanyPrzychod(TrybPracyOkna.Dodawanie, _bazaDanych, this))
+            {
+                if (okno.ShowDialog(this) == DialogResult.OK)
+                    prezenter.DodajPlanowanyPrzychod(okno);
+            }
+        }
+
+        private void edytujPlanowanaPlatnosc(BazowavPlanowanaPlatnosc platnosc)
+        {
+            if (platnosc is vPlanowanyWydatek planowanyWydatek)
+            {
+                using (var okno = new FormDodajEdytujPlanowanyWydatek(TrybPracyOkna.Edycja, _bazaDanych, this, planowanyWydatek))
+                {
+                    if (okno.ShowDialog(this) == DialogResult.OK)
+                        prezenter.EdytujPlanowanyWydatek(planowanyWydatek, okno);
+                }
+            }
+            else if (platnosc is vPlanowanyPrzychod planowanyPrzychod)
+            {
+                using (var okno = new FormDodajEdytujPlanowanyPrzychod(TrybPracyOkna.Edycja, _bazaDanych, this, planowanyPrzychod))
+                {
+                    if (okno.ShowDialog(this) == DialogResult.OK)
+                        prezenter.EdytujPlanowanyPrzychod(planowanyPrzychod, okno);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Jedna wybrana płatność: okno planowanego wydatku albo przychodu; kilka: okno planowanych płatności.
+        /// </summary>
+        private void usunPlanowanePlatnosci()
+        {
+            var wybrane = wybraneWiersze<BazowavPlanowanaPlatnosc>(gridPlanowanePlatnosci) ?? new List<BazowavPlanowanaPlatnosc>();
+            if (wybrane.Count == 0 && WybranaPlanowanaPlatnosc != null)
+                wybrane.Add(WybranaPlanowanaPlatnosc);
+            if (wybrane.Count == 0)
+                return;
+
+            if (wybrane.Count == 1 && wybrane[0] is vPlanowanyWydatek planowanyWydatek)
+            {
+                using (var okno = new FormUsunPlanowanyWydatek(planowanyWydatek, prezenter.ZwrocDanePowiazaneZPlanowanymWydatkiem(planowanyWydatek)))
+                {
+                    if (okno.ShowDialog(this) == DialogResult.OK)
+                        prezenter.UsunPlanowanyWydatek(okno);
+                }
+            }
+            else if (wybrane.Count == 1 && wybrane[0] is vPlanowanyPrzychod planowanyPrzychod)
+            {
+                using (var okno = new FormUsunPlanowanyPrzychod(planowanyPrzychod, prezenter.ZwrocDanePowiazaneZPlanowanymPrzychodem(planowanyPrzychod)))
+                {
+                    if (okno.ShowDialog(this) == DialogResult.OK)
+                        prezenter.UsunPlanowanyPrzychod(okno);
+                }
+            }
+            else
+            {
+                using (var okno = new FormUsunPlanowanePlatnosci(wybrane, prezenter.ZwrocDanePowiazaneZPlanowanymiPlatnosciami(wybrane)))
+                {
+                    if (okno.ShowDialog(this) == DialogResult.OK)
+                        prezenter.UsunPlanowanePlatnosci(okno);
+                }
+            }
+        }
+
+        private void klonujPlanowanaPlatnosc(BazowavPlanowanaPlatnosc platnosc)
+        {
+            if (platnosc == null)
+                return;
+            using (var okno = new FormKlonujPlanowanaPlatnosc(platnosc))
+            {
+                if (okno.ShowDialog(this) != DialogResult.OK)
+                    return;
+                if (platnosc is vPlanowanyWydatek)
+                    prezenter.DodajPlanowanyWydatek(okno, okno.Wykonany);
+                else if (platnosc is vPlanowanyPrzychod)
+                    prezenter.DodajPlanowanyPrzychod(okno, okno.Wykonany);
+            }
+        }
+
+        private void usunOkresRozliczeniowy(AbstractOkres okres)
+        {
+            if (okres == null)
+                return;
+            using (var okno = new FormUsunOkresRozliczeniowy(prezenter.ZwrocDanePowiazaneZOkresemRozliczeniowym(okres), okres))
+            {
+                if (okno.ShowDialog(this) == DialogResult.OK)
+                    prezenter.UsunOkresRozliczeniowy(okno);
+            }
+        }
+
+        #endregion
+
+        #region Paragony
+
+        private void dodajParagon()
+        {
+            using (var okno = new FormDodajEdytujParagon(TrybPracyOkna.Dodawanie, _bazaDanych, _zalogowanyUzytkownik))
+            {
+                if (okno.ShowDialog(this) == DialogResult.OK)
+                    prezenter.DodajParagon(okno);
+            }
+        }
+
+        private void edytujParagon(vParagon paragon)
+        {
+            if (paragon == null)
+                return;
+            using (var okno = new FormDodajEdytujParagon(TrybPracyOkna.Edycja, _bazaDanych, _zalogowanyUzytkownik, paragon))
+            {
+                if (okno.ShowDialog(this) == DialogResult.OK)
+                    prezenter.EdytujParagon(paragon, okno);
+            }
+        }
+
+        private void usunParagon(vParagon paragon)
+        {
+            if (paragon == null)
+                return;
+            using (var okno = new FormUsunParagon(prezenter.ZwrocDanePowiazaneZParagonem(paragon), paragon))
+            {
+                if (okno.ShowDialog(this) == DialogResult.OK)
+                    prezenter.UsunParagon(okno);
+            }
+        }
+
+        #endregion
+
+        #region Miejsca
+
+        private void dodajMiejsceWydatku()
+        {
+            using (var okno = new FormDodajEdytujMiejsceWydatku(TrybPracyOkna.Dodawanie, _bazaDanych, _zalogowanyUzytkownik))
+            {
+                if (okno.ShowDialog(this) == DialogResult.OK)
+                    prezenter.DodajMiejsceWydatku(okno, _zalogowanyUzytkownik.IdGrupaOsob);
+            }
+        }
+
+        private void edytujMiejsceWydatku(MiejsceWydatku miejsce)
+        {
+            if (miejsce == null)
+                return;
+            using (var okno = new FormDodajEdytujMiejsceWydatku(TrybPracyOkna.Edycja, _bazaDanych, _zalogowanyUzytkownik, miejsce))
+            {
+                if (okno.ShowDialog(this) == DialogResult.OK)
+                    prezenter.EdytujMiejsceWydatku(miejsce, okno);
+            }
+        }
+
+        private void usunMiejsceWydatku(MiejsceWydatku miejsce)
+        {
+            if (miejsce == null)
+                return;
+            using (var okno = new FormUsunMiejsceWydatku(prezenter.ZwrocDanePowiazaneZMiejscemWydatku(miejsce), MiejscaWydatkow, miejsce))
+            {
+                if (okno.ShowDialog(this) == DialogResult.OK)
+                    prezenter.UsunMiejsceWydatkow(okno);
+            }
+        }
+
+        private void dodajMiejscePrzychodu()
+        {
+            using (var okno = new FormDodajEdytujMiejscePrzychodu(TrybPracyOkna.Dodawanie, _bazaDanych, _zalogowanyUzytkownik))
+            {
+                if (okno.ShowDialog(this) == DialogResult.OK)
+                    prezenter.DodajMiejscePrzychodu(okno, _zalogowanyUzytkownik.IdGrupaOsob);
+            }
+        }
+
+        private void edytujMiejscePrzychodu(MiejscePrzychodu miejsce)
+        {
+            if (miejsce == null)
+                return;
+            using (var okno = new FormDodajEdytujMiejscePrzychodu(TrybPracyOkna.Edycja, _bazaDanych, _zalogowanyUzytkownik, miejsce))
+            {
+                if (okno.ShowDialog(this) == DialogResult.OK)
+                    prezenter.EdytujMiejscePrzychodu(miejsce, okno);
+            }
+        }
+
+        private void usunMiejscePrzychodu(MiejscePrzychodu miejsce)
+        {
+            if (miejsce == null)
+                return;
+            using (var okno = new FormUsunMiejscePrzychodu(prezenter.ZwrocDanePowiazaneZMiejscemPrzychodu(miejsce), MiejscaPrzychodow, miejsce))
+            {
+                if (okno.ShowDialog(this) == DialogResult.OK)
+                    prezenter.UsunMiejscePrzychodow(okno);
             }
         }
 
