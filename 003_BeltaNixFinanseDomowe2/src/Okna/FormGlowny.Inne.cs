@@ -19,6 +19,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
             dodajPolecenie(osoby, "Dodaj osobę", ModulWProgramie.Osoby, (s, e) => dodajOsobe());
             dodajPolecenie(osoby, "Edytuj osobę", ModulWProgramie.Osoby, (s, e) => edytujOsobe(WybranaOsoba));
             dodajPolecenie(osoby, "Notatki osoby", ModulWProgramie.Osoby, (s, e) => edytujNotatkiOsoby(WybranaOsoba));
+            dodajPolecenie(osoby, "Dodaj użytkownika w nowej grupie osób", ModulWProgramie.GrupyOsob, (s, e) => dodajUzytkownikaWNowejGrupie());
             dodajPolecenie(osoby, "Usuń dokument", ModulWProgramie.OsobaDokumenty, (s, e) => usunDokument(zakladkaOsobaDokumenty?.WybranyDokument));
 
             var pojazdy = menuGlowne("Pojazdy");
@@ -101,6 +102,25 @@ namespace BeltaNix.FinanseDomowe2.Okna
                 return;
             pokaz(new FormDodajEdytujNotatke(TrybPracyOkna.Edycja, _bazaDanych, _zalogowanyUzytkownik, osoba),
                 okno => prezenter.ZapiszNotatki(osoba, okno));
+        }
+
+        /// <summary>
+        /// Nowa grupa osób z pierwszym użytkownikiem, jak przy logowaniu (FormDodajGrupeOsob, FormDodajOsobe zapisują
+        /// je same); grupa dochodzi do listy grup okna, osoba z innej grupy nie jest na liście osób.
+        /// </summary>
+        private void dodajUzytkownikaWNowejGrupie()
+        {
+            GrupaOsob grupa;
+            using (var okno = new FormDodajGrupeOsob(_bazaDanych))
+            {
+                if (okno.ShowDialog(this) != DialogResult.OK || okno.DodanaGrupaOsob == null)
+                    return;
+                grupa = okno.DodanaGrupaOsob;
+            }
+            if (GrupyOsob != null && !GrupyOsob.Any(g => g.IdGrupaOsob == grupa.IdGrupaOsob))
+                GrupyOsob.Add(grupa);
+            using (var okno = new FormDodajOsobe(_bazaDanych, grupa))
+                okno.ShowDialog(this);
         }
 
         private void usunDokument(vDokument dokument)
