@@ -44,6 +44,9 @@ namespace BeltaNix.FinanseDomowe2.Okna
             dodajPolecenie(notatki, "Edytuj notatkę", ModulWProgramie.Notatki, (s, e) => edytujNotatke(WybranaNotatka));
             dodajPolecenie(notatki, "Usuń notatkę", ModulWProgramie.Notatki, (s, e) => usunNotatke(WybranaNotatka));
 
+            var terminarz = menuGlowne("Terminarz");
+            dodajPolecenie(terminarz, "Eksport wydarzeń do kalendarza Google", ModulWProgramie.Terminarz, (s, e) => eksportujWydarzeniaDoKalendarzaGoogle());
+
             var narzedzia = menuGlowne("Narzędzia");
             dodajPolecenie(narzedzia, "Wyczyść historię operacji", ModulWProgramie.HistoriaOperacji, (s, e) => wyczyscHistorieOperacji());
             dodajPolecenie(narzedzia, "Graf wydatków i przychodów", ModulWProgramie.GrafWydatkowPrzychodow, (s, e) => pokazGrafWydatkowPrzychodow());
@@ -282,6 +285,35 @@ namespace BeltaNix.FinanseDomowe2.Okna
                 return;
             pokaz(new FormWyczyscHistorieOperacji(prezenter.ZwrocDanePowiazaneZHistoriaOperacji(wpisy, this), wpisy),
                 okno => prezenter.WyczyscHistorieOperacji(okno));
+        }
+
+        #endregion
+
+        #region Terminarz
+
+        /// <summary>
+        /// Wydarzenia terminarza do wyboru w oknie eksportu; po OK zakładka terminarza wysyła wybrane przez
+        /// synchronizator okna, pokazując postęp (FormProgressEksportuZTerminarza).
+        /// </summary>
+        private void eksportujWydarzeniaDoKalendarzaGoogle()
+        {
+            if (zakladkaTerminarz == null)
+            {
+                var strona = stronyZakladek.FirstOrDefault(s => s.Modul == ModulWProgramie.Terminarz);
+                if (strona == null)
+                    return;
+                xtraTabControl.SelectedTabPage = strona.Strona;
+                zaladujStrone(strona.Strona);
+            }
+            if (zakladkaTerminarz == null)
+                return;
+
+            var wydarzenia = zakladkaTerminarz.ZwrocWydarzeniaDoEksportu(RodzajSynchronizatoraTerminarza.GoogleCalendar);
+            using (var okno = new FormEksportDoKalendarzaGoogle(wydarzenia))
+            {
+                if (okno.ShowDialog(this) == DialogResult.OK)
+                    zakladkaTerminarz.EksportujWydarzenia(okno);
+            }
         }
 
         #endregion
