@@ -1,6 +1,8 @@
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using DralaVel.FinanseDomowe2;
+using DralaVel.FinanseDomowe2.BLL.Zalaczniki;
 using DralaVel.FinanseDomowe2.DAL.Encje;
 using BeltaNix.FinanseDomowe2.Kontrolki.Nieruchomosci;
 using BeltaNix.FinanseDomowe2.Kontrolki.Osoby;
@@ -23,6 +25,11 @@ namespace BeltaNix.FinanseDomowe2.Okna
             dodajPolecenie(osoby, "Usuń dokument", ModulWProgramie.OsobaDokumenty, (s, e) => usunDokument(zakladkaOsobaDokumenty?.WybranyDokument));
 
             var pojazdy = menuGlowne("Pojazdy");
+            dodajPolecenie(pojazdy, "Dodaj samochód", ModulWProgramie.Pojazdy, (s, e) => dodajSamochod());
+            dodajPolecenie(pojazdy, "Dodaj tankowanie", ModulWProgramie.Pojazdy, (s, e) => dodajPojazdTankowanie(WybranyPojazd));
+            dodajPolecenie(pojazdy, "Dodaj serwis", ModulWProgramie.Pojazdy, (s, e) => dodajPojazdSerwis(WybranyPojazd));
+            dodajPolecenie(pojazdy, "Dodaj przegląd", ModulWProgramie.Pojazdy, (s, e) => dodajPojazdPrzeglad(WybranyPojazd));
+            dodajPolecenie(pojazdy, "Dodaj ubezpieczenie pojazdu", ModulWProgramie.Pojazdy, (s, e) => dodajPojazdUbezpieczenie(WybranyPojazd));
             dodajPolecenie(pojazdy, "Usuń tankowanie", ModulWProgramie.Pojazdy, (s, e) => usunPojazdTankowanie(WybranyPojazdTankowanie));
             dodajPolecenie(pojazdy, "Usuń serwis", ModulWProgramie.Pojazdy, (s, e) => usunPojazdSerwis(WybranyPojazdSerwis));
             dodajPolecenie(pojazdy, "Usuń przegląd", ModulWProgramie.Pojazdy, (s, e) => usunPojazdPrzeglad(WybranyPojazdPrzeglad));
@@ -34,10 +41,15 @@ namespace BeltaNix.FinanseDomowe2.Okna
             dodajPolecenie(nieruchomosci, "Edytuj nieruchomość", ModulWProgramie.Nieruchomosci, (s, e) => edytujNieruchomosc(WybranaNieruchomosc));
             dodajPolecenie(nieruchomosci, "Dodaj inwentarz", ModulWProgramie.Nieruchomosci, (s, e) => dodajNieruchomoscInwentarz(WybranaNieruchomosc));
             dodajPolecenie(nieruchomosci, "Edytuj inwentarz", ModulWProgramie.Nieruchomosci, (s, e) => edytujNieruchomoscInwentarz(WybranyNieruchomoscInwentarz));
+            dodajPolecenie(nieruchomosci, "Dodaj odczyt licznika wody", ModulWProgramie.Nieruchomosci, (s, e) => dodajOdczytLicznikaWody(WybranaNieruchomosc));
+            dodajPolecenie(nieruchomosci, "Dodaj odczyt licznika prądu", ModulWProgramie.Nieruchomosci, (s, e) => dodajOdczytLicznikaPradu(WybranaNieruchomosc));
+            dodajPolecenie(nieruchomosci, "Dodaj remont, naprawę, serwis", ModulWProgramie.Nieruchomosci, (s, e) => dodajNieruchomoscRemont(WybranaNieruchomosc));
+            dodajPolecenie(nieruchomosci, "Dodaj ubezpieczenie nieruchomości", ModulWProgramie.Nieruchomosci, (s, e) => dodajNieruchomoscUbezpieczenie(WybranaNieruchomosc));
             dodajPolecenie(nieruchomosci, "Usuń inwentarz", ModulWProgramie.Nieruchomosci, (s, e) => usunNieruchomoscInwentarz(WybranyNieruchomoscInwentarz));
             dodajPolecenie(nieruchomosci, "Usuń odczyt licznika", ModulWProgramie.Nieruchomosci, (s, e) => usunNieruchomoscOdczytLicznika(WybranyNieruchomoscOdczytLicznika));
             dodajPolecenie(nieruchomosci, "Usuń remont, naprawę, serwis", ModulWProgramie.Nieruchomosci, (s, e) => usunNieruchomoscRemont(WybranyNieruchomoscRemont));
             dodajPolecenie(nieruchomosci, "Usuń ubezpieczenie nieruchomości", ModulWProgramie.Nieruchomosci, (s, e) => usunNieruchomoscUbezpieczenie(WybranyNieruchomoscUbezpieczenie));
+            dodajPolecenie(nieruchomosci, "Usuń nieruchomość", ModulWProgramie.Nieruchomosci, (s, e) => usunNieruchomosc(WybranaNieruchomosc));
 
             var notatki = menuGlowne("Notatki");
             dodajPolecenie(notatki, "Dodaj notatkę", ModulWProgramie.Notatki, (s, e) => dodajNotatke());
@@ -138,6 +150,55 @@ namespace BeltaNix.FinanseDomowe2.Okna
 
         #region Pojazdy
 
+        /// <summary>
+        /// Podpisy kolumn dodatkowych z tabel zakładki (okna podpisują nimi swoje pola); pusty, gdy zakładki nie ma.
+        /// </summary>
+        private static Dictionary<string, string> kolumny(Dictionary<string, string> zZakladki) => zZakladki ?? new Dictionary<string, string>();
+
+        private IList<vWydatek> wszystkieWydatki => (IList<vWydatek>)vWydatki ?? new List<vWydatek>();
+
+        private void dodajSamochod()
+        {
+            using (var zalaczniki = new ZarzadzanieZalacznikami(this))
+                pokaz(new FormDodajEdytujSamochod(TrybPracyOkna.Dodawanie, _bazaDanych, _zalogowanyUzytkownik, zalaczniki,
+                    kolumny(zakladkaKosztyUtrzymaniaPojazdow?.KolumnyGridaPojazdy)), okno => prezenter.DodajSamochod(okno));
+        }
+
+        private void dodajPojazdTankowanie(vPojazd pojazd)
+        {
+            if (pojazd == null)
+                return;
+            pokaz(new FormDodajEdytujPojazdTankowanie(TrybPracyOkna.Dodawanie, _bazaDanych, _zalogowanyUzytkownik, pojazd, wszystkieWydatki,
+                kolumny(zakladkaKosztyUtrzymaniaPojazdow?.KolumnyGridaTankowania)), okno => prezenter.DodajPojazdTankowanie(okno));
+        }
+
+        private void dodajPojazdSerwis(vPojazd pojazd)
+        {
+            if (pojazd == null)
+                return;
+            using (var zalaczniki = new ZarzadzanieZalacznikami(this))
+                pokaz(new FormDodajEdytujPojazdSerwis(TrybPracyOkna.Dodawanie, _bazaDanych, _zalogowanyUzytkownik, pojazd, wszystkieWydatki, zalaczniki),
+                    okno => prezenter.DodajPojazdSerwis(okno));
+        }
+
+        private void dodajPojazdPrzeglad(vPojazd pojazd)
+        {
+            if (pojazd == null)
+                return;
+            using (var zalaczniki = new ZarzadzanieZalacznikami(this))
+                pokaz(new FormDodajEdytujPojazdPrzeglad(TrybPracyOkna.Dodawanie, _bazaDanych, _zalogowanyUzytkownik, pojazd, wszystkieWydatki, zalaczniki),
+                    okno => prezenter.DodajPojazdPrzeglad(okno));
+        }
+
+        private void dodajPojazdUbezpieczenie(vPojazd pojazd)
+        {
+            if (pojazd == null)
+                return;
+            using (var zalaczniki = new ZarzadzanieZalacznikami(this))
+                pokaz(new FormDodajEdytujPojazdUbezpieczenie(TrybPracyOkna.Dodawanie, _bazaDanych, _zalogowanyUzytkownik, pojazd, wszystkieWydatki, zalaczniki),
+                    okno => prezenter.DodajPojazdUbezpieczenie(okno));
+        }
+
         private void usunPojazd(vPojazd pojazd)
         {
             if (pojazd == null)
@@ -199,7 +260,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
         {
             if (nieruchomosc == null)
                 return;
-            pokaz(new FormDodajEdytujNieruchomoscInwentarz(TrybPracyOkna.Dodawanie, _bazaDanych, _zalogowanyUzytkownik, nieruchomosc, vWydatki),
+            pokaz(new FormDodajEdytujNieruchomoscInwentarz(TrybPracyOkna.Dodawanie, _bazaDanych, _zalogowanyUzytkownik, nieruchomosc, wszystkieWydatki),
                 okno => prezenter.DodajNieruchomoscInwentarz(okno));
         }
 
@@ -208,8 +269,49 @@ namespace BeltaNix.FinanseDomowe2.Okna
             if (inwentarz == null)
                 return;
             var nieruchomosc = Nieruchomosci?.FirstOrDefault(n => n.IdNieruchomosc == inwentarz.IdNieruchomosc);
-            pokaz(new FormDodajEdytujNieruchomoscInwentarz(TrybPracyOkna.Edycja, _bazaDanych, _zalogowanyUzytkownik, nieruchomosc, vWydatki, inwentarz),
+            pokaz(new FormDodajEdytujNieruchomoscInwentarz(TrybPracyOkna.Edycja, _bazaDanych, _zalogowanyUzytkownik, nieruchomosc, wszystkieWydatki, inwentarz),
                 okno => prezenter.EdytujNieruchomoscInwentarz(inwentarz, okno));
+        }
+
+        private void dodajOdczytLicznikaWody(vNieruchomosc nieruchomosc)
+        {
+            if (nieruchomosc == null)
+                return;
+            pokaz(new FormDodajEdytujNieruchomoscOdczytLicznikaWody(TrybPracyOkna.Dodawanie, _bazaDanych, _zalogowanyUzytkownik, nieruchomosc,
+                kolumny(zakladkaNieruchomosci?.KolumnyGridaOdczytyLicznikow), wszystkieWydatki), okno => prezenter.DodajNieruchomoscOdczytLicznika(okno));
+        }
+
+        private void dodajOdczytLicznikaPradu(vNieruchomosc nieruchomosc)
+        {
+            if (nieruchomosc == null)
+                return;
+            pokaz(new FormDodajEdytujNieruchomoscOdczytLicznikaPradu(TrybPracyOkna.Dodawanie, _bazaDanych, _zalogowanyUzytkownik, nieruchomosc,
+                kolumny(zakladkaNieruchomosci?.KolumnyGridaOdczytyLicznikow), wszystkieWydatki), okno => prezenter.DodajNieruchomoscOdczytLicznika(okno));
+        }
+
+        private void dodajNieruchomoscRemont(vNieruchomosc nieruchomosc)
+        {
+            if (nieruchomosc == null)
+                return;
+            using (var zalaczniki = new ZarzadzanieZalacznikami(this))
+                pokaz(new FormDodajEdytujNieruchomoscRemont(TrybPracyOkna.Dodawanie, _bazaDanych, _zalogowanyUzytkownik, nieruchomosc, wszystkieWydatki, zalaczniki),
+                    okno => prezenter.DodajNieruchomoscRemont(okno));
+        }
+
+        private void dodajNieruchomoscUbezpieczenie(vNieruchomosc nieruchomosc)
+        {
+            if (nieruchomosc == null)
+                return;
+            using (var zalaczniki = new ZarzadzanieZalacznikami(this))
+                pokaz(new FormDodajEdytujNieruchomoscUbezpieczenie(TrybPracyOkna.Dodawanie, _bazaDanych, _zalogowanyUzytkownik, nieruchomosc, wszystkieWydatki, zalaczniki),
+                    okno => prezenter.DodajNieruchomoscUbezpieczenie(okno));
+        }
+
+        private void usunNieruchomosc(vNieruchomosc nieruchomosc)
+        {
+            if (nieruchomosc == null)
+                return;
+            pokaz(new FormUsunNieruchomosc(prezenter.ZwrocDanePowiazaneZNieruchomoscia(nieruchomosc), nieruchomosc), okno => prezenter.UsunNieruchomosc(okno));
         }
 
         private void usunNieruchomoscInwentarz(vNieruchomoscInwentarz inwentarz)
