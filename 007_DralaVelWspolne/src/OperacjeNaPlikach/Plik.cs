@@ -172,9 +172,13 @@ namespace DralaVel.Wspolne.OperacjeNaPlikach
 
 		/// <summary>
 		/// Czy plik można otworzyć do odczytu i zapisu (nie jest zablokowany przez inny program)?
+		/// Pliku, którego jeszcze nie ma, nic nie blokuje.
 		/// </summary>
 		public static bool JestDostepDo(string sciezka)
 		{
+			if (!string.IsNullOrEmpty(sciezka) && !File.Exists(sciezka))
+				return true;
+
 			try
 			{
 				using (new FileStream(sciezka, FileMode.Open, FileAccess.ReadWrite, FileShare.None))
