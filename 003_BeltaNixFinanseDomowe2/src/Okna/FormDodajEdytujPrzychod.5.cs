@@ -28,7 +28,8 @@ namespace BeltaNix.FinanseDomowe2.Okna
 		{
 			get
 			{
-				return prezenter.PrzyciskOKAktywny();
+				// The presenter binds the view from its own constructor, before prezenter is set.
+				return prezenter?.PrzyciskOKAktywny() ?? false;
 			}
 			set
 			{
