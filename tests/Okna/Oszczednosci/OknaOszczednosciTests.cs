@@ -21,6 +21,7 @@ namespace FinanseDomowe2.Tests.Okna.Oszczednosci
     {
         public OknaOszczednosciTests()
         {
+            // portfel z kwotą początkową 1000 (KolumnaFloat1) i kategoria przychodu na zysk z lokaty
             Baza.ZapiszOszczednosci(new[] { new Oszczednosc { Nazwa = "Portfel", IdGrupaOsob = Grupa.IdGrupaOsob, IdWaluta = Uzytkownik.Waluta.IdWaluta, DataDodania = DateTime.Now,
                 KolumnaFloat1 = 1000m, TypZasobuFinansowego = TypZasobuFinansowego.Gotowka, RodzajPlatnosci = OszczednosAlboDlug.Oszczednosc, MozliwoscZaplaty = true, Domyslna = true, Aktywna = true,
                 GUID = Encja.GetNewGuid(), DataModyfikacji = Teraz, RodzajModyfikacji = RodzajModyfikacji.Dodano } });
