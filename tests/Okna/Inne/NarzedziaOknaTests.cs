@@ -89,11 +89,22 @@ namespace FinanseDomowe2.Tests.Okna.Inne
                 Synchronizator = synchronizator,
                 WydarzeniaDoEksportu = new[] { new Wydarzenie { Subject = "Przegląd" }, new Wydarzenie { Subject = "Ubezpieczenie" } },
             };
-            using (var okno = new FormProgressEksportuZTerminarza(widok))
+            // as in the program, the window's background work reports to the window's own thread
+            // (xunit's context would run those reports elsewhere)
+            var kontekst = System.Threading.SynchronizationContext.Current;
+            System.Threading.SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+            try
             {
-                // okno wysyła wydarzenia w tle po pokazaniu i samo się zamyka
-                Assert.Equal(DialogResult.OK, okno.ShowDialog());
-                Assert.Equal(2, okno.Wyeksportowane);
+                using (var okno = new FormProgressEksportuZTerminarza(widok))
+                {
+                    // okno wysyła wydarzenia w tle po pokazaniu i samo się zamyka
+                    Assert.Equal(DialogResult.OK, okno.ShowDialog());
+                    Assert.Equal(2, okno.Wyeksportowane);
+                }
+            }
+            finally
+            {
+                System.Threading.SynchronizationContext.SetSynchronizationContext(kontekst);
             }
             Assert.Equal(new[] { "Przegląd", "Ubezpieczenie" }, synchronizator.Wyslane.Select(w => w.Subject));
         }
