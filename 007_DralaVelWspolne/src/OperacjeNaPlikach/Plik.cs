@@ -172,9 +172,12 @@ namespace DralaVel.Wspolne.OperacjeNaPlikach
 
 		/// <summary>
 		/// Czy plik można otworzyć do odczytu i zapisu (nie jest zablokowany przez inny program)?
+		/// Pliku jeszcze nie ma: czy można go utworzyć w jego folderze?
 		/// </summary>
 		public static bool JestDostepDo(string sciezka)
 		{
+			if (!SprawdzCzyIstnieje(sciezka))
+				return OperacjeNaFolderach.Folder.MoznaUtworzycPlikW(Path.GetDirectoryName(sciezka));
 			try
 			{
 				using (new FileStream(sciezka, FileMode.Open, FileAccess.ReadWrite, FileShare.None))
