@@ -98,6 +98,7 @@ namespace DevExpress.XtraEditors.Controls
     {
         public event EventHandler CollectionChanged;
         public EditorButton this[ButtonPredefines kind] { get { return this.FirstOrDefault(b => b.Kind == kind); } }
+        public new EditorButton this[int index] { get { return base[index]; } set { base[index] = value; } }
         public void AddRange(EditorButton[] buttons) { foreach (var b in buttons) Add(b); }
         public int VisibleCount { get { return this.Count(b => b.Visible); } }
         public void Assign(EditorButtonCollection source) { Clear(); if (source != null) foreach (var b in source) Add(b); }
