@@ -681,8 +681,14 @@ namespace DevExpress.XtraGrid.Views.Base
             raiseSelectionChanged(CollectionChangeAction.Refresh, GridControl.InvalidRowHandle);
         }
 
+        // Between BeginSelection and EndSelection no SelectionChanged is raised; one follows if the selection differs.
+        private int _selectionLock; private HashSet<int> _selectedBeforeLock;
+        internal void LockSelection() { if (_selectionLock++ == 0) _selectedBeforeLock = new HashSet<int>(_selected); }
+        internal void UnlockSelection() { if (_selectionLock > 0 && --_selectionLock == 0 && !_selectedBeforeLock.SetEquals(_selected)) raiseSelectionChanged(CollectionChangeAction.Refresh, GridControl.InvalidRowHandle); }
+
         private void raiseSelectionChanged(CollectionChangeAction action, int rowHandle)
         {
+            if (_selectionLock > 0) return;
             SelectionChanged?.Invoke(this, new DevExpress.Data.SelectionChangedEventArgs(action, rowHandle));
         }
 

@@ -79,9 +79,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         public DrawFocusRectStyle FocusRectStyle { get { return OptionsView.FocusRectStyle; } set { OptionsView.FocusRectStyle = value; } }
         public System.Windows.Forms.Padding UserCellPadding { get; set; }
         public bool IsEditorFocused { get { return GridControl?.ActiveEditor?.ContainsFocus ?? false; } }
-        private int _selectionLock;
-        public void BeginSelection() { _selectionLock++; }
-        public void EndSelection() { if (_selectionLock > 0) _selectionLock--; }
+        public void BeginSelection() { LockSelection(); }
+        public void EndSelection() { UnlockSelection(); }
         public int CalcColumnBestWidth(GridColumn column) { return column?.GetBestWidth() ?? 0; }
         /// <summary>Whether the master row has no detail rows (the stand-in shows no details).</summary>
         public bool IsMasterRowEmpty(int rowHandle) { return true; }
