@@ -364,5 +364,7 @@ namespace DevExpress.XtraWizard
 
         public void BeginInit() { }
         public void EndInit() { UpdateButtons(); }
+        // Sized while its layout was suspended (as a designer does): the pages and buttons are laid out when it is created.
+        protected override void OnCreateControl() { base.OnCreateControl(); PerformLayout(); }
     }
 }
