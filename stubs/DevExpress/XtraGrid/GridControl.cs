@@ -363,6 +363,7 @@ namespace DevExpress.XtraGrid
             {
                 if (_dataSource is IBindingList list) list.ListChanged -= onListChanged;
                 if (_dataSource is BindingSource source) source.ListChanged -= onListChanged;
+                _syncing = true; Table.ClearSelection(); // Mono's grid fails when disposing rows still selected
             }
             base.Dispose(disposing);
         }

@@ -359,7 +359,8 @@ namespace DevExpress.XtraWizard
             if (_selected != null && !_selected.Validate(Direction.Forward)) return;
             var e = new CancelEventArgs();
             FinishClick?.Invoke(this, e);
-            if (!e.Cancel) FindForm()?.Close();
+            var form = FindForm();
+            if (!e.Cancel && form != null) { form.DialogResult = DialogResult.OK; form.Close(); }
         }
 
         public void BeginInit() { }
