@@ -118,6 +118,8 @@ namespace BeltaNix.FinanseDomowe2.Okna
             base.OnLoad(e);
             wysrodkujOkno();
             statusLabel.Text = string.Format("{0}: {1}", t("Plik z danymi"), Program.Ustawienia.SciezkaDoBazyDanych);
+            // Main zostawia otwarte okno wczytywania aż do pokazania okna głównego.
+            DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm(false);
         }
 
         #region Zamykanie okna
