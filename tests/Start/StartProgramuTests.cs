@@ -1,0 +1,169 @@
+using System;
+using System.Collections;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using BeltaNix.FinanseDomowe2;
+using BeltaNix.FinanseDomowe2.Okna;
+using DevExpress.XtraEditors;
+using DevExpress.XtraWizard;
+using Xunit;
+
+namespace FinanseDomowe2.Tests.Start
+{
+    /// <summary>
+    /// Program.Main przechodzi cały start: okna dialogowe wypełnia i zatwierdza test (Application.Idle), przez ich własne kontrolki.
+    /// </summary>
+    [Collection("Program")]
+    public class StartProgramuTests
+    {
+        private static T pole<T>(object obiekt, string nazwa) where T : class
+        {
+            for (var typ = obiekt.GetType(); typ != null; typ = typ.BaseType)
+            {
+                var f = typ.GetField(nazwa, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+                if (f != null) return f.GetValue(obiekt) as T;
+            }
+            return null;
+        }
+
+        private static void ok(Form okno) { pole<SimpleButton>(okno, "btn_OK").PerformClick(); }
+
+        private static void uruchomMain(string[] args)
+        {
+            typeof(Program).GetMethod("Main", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, new object[] { args });
+        }
+
+        [Fact]
+        public void NowyPlikZDanymi_KreatorStartowy_OknoGlowne_PonownieTenSamPlik()
+        {
+            var folder = Path.Combine(Path.GetTempPath(), "fd2start-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            Program.Ustawienia.JezykUzytkownikaIstniejeNaLiscie = false;
+            Program.Ustawienia.SciezkaDoBazyDanych = Path.Combine(folder, "brak", "FinanseDomowe2.db");
+            Program.Ustawienia.TworzKopieBazyPrzyZamykaniu = false;
+            Program.Wyloguj = false;
+
+            var widziane = new System.Collections.Generic.List<string>();
+            int oszczednosci = -1, zakladki = -1;
+            EventHandler bezczynnosc = (s, e) =>
+            {
+                var okno = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible);
+                if (okno == null || okno.Tag as string == "obsluzone") return;
+                var nazwa = okno.GetType().Name;
+                if (!widziane.Contains(nazwa)) widziane.Add(nazwa);
+                switch (okno)
+                {
+                    case FormWyborJezyka j:
+                        okno.Tag = "obsluzone"; ok(okno); break;
+                    case FormWyborSciezkiDoBazyDanych w:
+                        okno.Tag = "obsluzone";
+                        pole<ButtonEdit>(w, "buttonEditFolder").EditValue = folder;
+                        pole<TextEdit>(w, "textEditNazwaPliku").EditValue = "Dane.db";
+                        ok(okno); break;
+                    case FormDodajGrupeOsob g:
+                        okno.Tag = "obsluzone";
+                        pole<TextEdit>(g, "textEditNazwa").EditValue = "Rodzina";
+                        ok(okno); break;
+                    case FormDodajOsobe o:
+                        okno.Tag = "obsluzone";
+                        pole<TextEdit>(o, "textEditImie").EditValue = "Jan";
+                        pole<TextEdit>(o, "textEditNazwisko").EditValue = "Kowalski";
+                        pole<TextEdit>(o, "textEditHaslo1").EditValue = "abc";
+                        pole<TextEdit>(o, "textEditHaslo2").EditValue = "abc";
+                        pole<CheckEdit>(o, "checkEditPamietajHaslo").Checked = true;
+                        ok(okno); break;
+                    case FormLogowanie l:
+                        var grupy = pole<LookUpEdit>(l, "lookUpEditGrupy").Properties.DataSource as IList;
+                        var osoby = pole<LookUpEdit>(l, "lookUpEditOsoby").Properties.DataSource as IList;
+                        if (grupy == null || grupy.Count == 0) pole<SimpleButton>(l, "simpleButtonDodajGrupe").PerformClick();
+                        else if (osoby == null || osoby.Count == 0) pole<SimpleButton>(l, "simpleButtonDodajOsobe").PerformClick();
+                        else
+                        {
+                            okno.Tag = "obsluzone";
+                            pole<CheckEdit>(l, "checkEditLicencja").Checked = true;
+                            pole<TextEdit>(l, "textEditHaslo").EditValue = "abc";
+                            ok(okno);
+                        }
+                        break;
+                    case FormKreatorStartowy k:
+                        okno.Tag = "obsluzone";
+                        var kreator = k.Controls.OfType<WizardControl>().Single();
+                        while (kreator.SelectedPage != kreator.Pages.Last()) kreator.PerformNext();
+                        kreator.Controls.OfType<Panel>().Single().Controls.OfType<Button>().Single(b => b.Text == "Finish").PerformClick();
+                        break;
+                    case FormGlowny g:
+                        okno.Tag = "obsluzone";
+                        oszczednosci = g.Oszczednosci?.Count ?? -1;
+                        zakladki = pole<DevExpress.XtraTab.XtraTabControl>(g, "xtraTabControl").TabPages.Count;
+                        okno.Close(); break;
+                }
+            };
+
+            string komunikat = null;
+            XtraMessageBox.Answer = (tekst, tytul, przyciski) => { komunikat = tekst; return DialogResult.OK; };
+            Application.Idle += bezczynnosc;
+            try
+            {
+                uruchomMain(new string[0]);
+                var sciezka = Path.Combine(folder, "Dane.db");
+                Assert.Null(komunikat);
+                Assert.Equal(new[] { "FormWyborJezyka", "FormWyborSciezkiDoBazyDanych", "FormLogowanie", "FormDodajGrupeOsob", "FormDodajOsobe", "FormKreatorStartowy", "FormGlowny" }, widziane);
+                Assert.True(File.Exists(sciezka));
+                Assert.Equal(sciezka, Program.Ustawienia.SciezkaDoBazyDanych);
+                Assert.Equal(2, oszczednosci); // gotówka i konto bankowe z kreatora
+                Assert.True(zakladki > 1);
+
+                // Drugi start czyta rejestr od nowa: ten sam plik i wybrany język; jedna osoba z zapamiętanym
+                // hasłem - bez wyboru języka i pliku, logowania i kreatora.
+                var zRejestru = new UstawieniaProgramu(Application.ProductName);
+                Assert.Equal(sciezka, zRejestru.SciezkaDoBazyDanych);
+                Program.Ustawienia.JezykUzytkownikaIstniejeNaLiscie = zRejestru.JezykUzytkownikaIstniejeNaLiscie;
+                widziane.Clear();
+                Program.Wyloguj = true;
+                uruchomMain(new string[0]);
+                Assert.Null(komunikat);
+                Assert.Equal(new[] { "FormGlowny" }, widziane);
+                Assert.Equal(2, oszczednosci);
+            }
+            finally
+            {
+                Application.Idle -= bezczynnosc;
+                XtraMessageBox.Answer = null;
+            }
+        }
+
+        [Fact]
+        public void PlikTylkoDoOdczytu_Odrzucony()
+        {
+            var folder = Path.Combine(Path.GetTempPath(), "fd2start-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            var sciezka = Path.Combine(folder, "Dane.db");
+            File.WriteAllBytes(sciezka, new byte[0]);
+            File.SetAttributes(sciezka, FileAttributes.ReadOnly);
+            Program.Ustawienia.JezykUzytkownikaIstniejeNaLiscie = true;
+            Program.Ustawienia.SciezkaDoBazyDanych = sciezka;
+            Program.Ustawienia.TworzKopieBazyPrzyStarcie = false;
+            // Jak przy wylogowaniu: bez sprawdzania drugiej kopii programu (ten proces testów już ją "uruchomił").
+            Program.Wyloguj = true;
+
+            string komunikat = null;
+            XtraMessageBox.Answer = (tekst, tytul, przyciski) => { komunikat = tekst; return DialogResult.OK; };
+            try
+            {
+                uruchomMain(new string[0]);
+            }
+            finally
+            {
+                XtraMessageBox.Answer = null;
+                File.SetAttributes(sciezka, FileAttributes.Normal);
+            }
+
+            Assert.NotNull(komunikat);
+            Assert.Contains(sciezka, komunikat);
+            Assert.StartsWith(Program.Przetlumacz("Dostęp do pliku z danymi jest zablokowany"), komunikat);
+            Assert.Empty(Application.OpenForms.OfType<FormGlowny>());
+        }
+    }
+}
