@@ -15,7 +15,7 @@ namespace FinanseDomowe2.Tests.Start
     /// <summary>
     /// Program.Main przechodzi cały start: okna dialogowe wypełnia i zatwierdza test (Application.Idle), przez ich własne kontrolki.
     /// </summary>
-    [Collection("Program")]
+    [Collection("PlikDanychZOknemGlownym")] // ze stanem Program dzielonym z testami okien: nie równolegle
     public class StartProgramuTests
     {
         private static T pole<T>(object obiekt, string nazwa) where T : class
@@ -45,11 +45,12 @@ namespace FinanseDomowe2.Tests.Start
             Program.Ustawienia.TworzKopieBazyPrzyZamykaniu = false;
             Program.Wyloguj = false;
 
+            var otwartePrzedStartem = Application.OpenForms.Cast<Form>().ToList(); // zostawione przez inne testy
             var widziane = new System.Collections.Generic.List<string>();
             int oszczednosci = -1, zakladki = -1;
             EventHandler bezczynnosc = (s, e) =>
             {
-                var okno = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible);
+                var okno = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && !f.InvokeRequired && !otwartePrzedStartem.Contains(f));
                 if (okno == null || okno.Tag as string == "obsluzone") return;
                 var nazwa = okno.GetType().Name;
                 if (!widziane.Contains(nazwa)) widziane.Add(nazwa);
