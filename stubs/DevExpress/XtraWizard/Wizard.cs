@@ -359,10 +359,13 @@ namespace DevExpress.XtraWizard
             if (_selected != null && !_selected.Validate(Direction.Forward)) return;
             var e = new CancelEventArgs();
             FinishClick?.Invoke(this, e);
-            if (!e.Cancel) FindForm()?.Close();
+            var form = FindForm();
+            if (!e.Cancel && form != null) { form.DialogResult = DialogResult.OK; form.Close(); }
         }
 
         public void BeginInit() { }
         public void EndInit() { UpdateButtons(); }
+        // Sized while its layout was suspended (as a designer does): the pages and buttons are laid out when it is created.
+        protected override void OnCreateControl() { base.OnCreateControl(); PerformLayout(); }
     }
 }
