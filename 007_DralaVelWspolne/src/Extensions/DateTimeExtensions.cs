@@ -70,7 +70,7 @@ namespace DralaVel.Wspolne.Extensions
         /// </summary>
         public static string KwartalNr(this DateTime data)
         {
-            return "Q" + ((data.Month - 1) / 3 + 1);
+            return "Q" + data.Kwartal();
         }
 
         /// <summary>
