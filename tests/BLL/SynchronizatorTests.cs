@@ -21,8 +21,8 @@ using Xunit;
 namespace FinanseDomowe2.Tests.BLL
 {
     /// <summary>
-    /// Dwa urządzenia z kopią jednego pliku danych wymieniają dane przez folder wymiany: wydatek dodany
-    /// na pierwszym trafia do pliku drugiego; dane zaszyfrowane innym hasłem są odrzucane.
+    /// Dwa urządzenia z kopią jednego pliku danych wymieniają dane przez folder wymiany: wydatek, konto
+    /// i samochód z tankowaniem dodane na pierwszym trafiają do pliku drugiego; dane zaszyfrowane innym hasłem są odrzucane.
     /// </summary>
     public class SynchronizatorTests : IDisposable
     {
@@ -108,6 +108,21 @@ namespace FinanseDomowe2.Tests.BLL
 
         private void wyslijWydatekZA()
         {
+            // na A po skopiowaniu pliku: konto bankowe oraz samochód z tankowaniem
+            using (var zapis = new BazaDanychSQLite(Path.Combine(folder, "A.db")))
+            {
+                var teraz = DateTime.UtcNow;
+                var grupa = zapis.PobierzGrupyOsob().Single();
+                var osoba = zapis.PobierzOsoby().Single();
+                zapis.InsertOszczednosc(new Oszczednosc { Nazwa = "Konto", IdGrupaOsob = grupa.IdGrupaOsob, IdWaluta = zapis.PobierzWaluty().First().IdWaluta, DataDodania = DateTime.Now,
+                    TypZasobuFinansowego = TypZasobuFinansowego.KontoBankowe, RodzajPlatnosci = OszczednosAlboDlug.Oszczednosc, MozliwoscZaplaty = true, Aktywna = true,
+                    GUID = Encja.GetNewGuid(), DataModyfikacji = teraz, RodzajModyfikacji = RodzajModyfikacji.Dodano });
+                var pojazd = new vPojazdSamochodOsobowy { Nazwa = "Fiat", IdOsoba = osoba.IdOsoba, IdWaluta = zapis.PobierzWaluty().First().IdWaluta, DataDodania = DateTime.Now,
+                    GUID = Encja.GetNewGuid(), DataModyfikacji = teraz, RodzajModyfikacji = RodzajModyfikacji.Dodano };
+                zapis.InsertPojazd(pojazd);
+                zapis.InsertPojazdTankowanie(new PojazdTankowanie { IdPojazd = pojazd.IdPojazd, IdOsoba = osoba.IdOsoba, Tankowanie1 = 40m, CenaPaliwa1 = 6.5m, Przebieg = 1000m,
+                    DataDodania = DateTime.Now, GUID = Encja.GetNewGuid(), DataModyfikacji = teraz, RodzajModyfikacji = RodzajModyfikacji.Dodano });
+            }
             var (baza, widokA, prezenterA) = otworz("A.db");
             var okno = WidokTestowy.Utworz<IOknoDodajWydatekView>();
             using (new OknoDodajWydatekPrezenter(okno, baza, (IDaneDoDodawaniaEdycjiWydatku)widokA, (vWydatek)null))
@@ -184,10 +199,16 @@ namespace FinanseDomowe2.Tests.BLL
             Assert.Equal("Pieczywo", wPliku.NazwaKategorii);
             Assert.Equal("Portfel", wPliku.NazwaOszczednosci);
             Assert.Equal(wPliku.GUID, Assert.Single(widokB.vWydatki).GUID);
+            // oszczędność i pojazd scalone przed tym, co na nie wskazuje
+            Assert.IsType<vOszczednoscKontoBankowe>(widokB.Oszczednosci.Single(o => o.Nazwa == "Konto"));
+            Assert.Equal("Fiat", Assert.Single(widokB.PojazdyTankowania).NazwaPojazdu);
+            using (var odczyt = new BazaDanychSQLite(Path.Combine(folder, "B.db")))
+                Assert.Equal("Fiat", Assert.Single(odczyt.PobierzTankowaniaPojazdow()).NazwaPojazdu);
 
             // drugi odbiór tych samych danych niczego nie dubluje
             b.PobierzDane(null).Wait();
             Assert.Single(wydatkiWPliku("B.db"));
+            Assert.Single(widokB.Pojazdy);
         }
 
         [Fact]
