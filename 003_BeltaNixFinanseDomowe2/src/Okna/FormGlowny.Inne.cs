@@ -62,6 +62,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
             var narzedzia = menuGlowne("Narzędzia");
             dodajPolecenie(narzedzia, "Wyczyść historię operacji", ModulWProgramie.HistoriaOperacji, (s, e) => wyczyscHistorieOperacji());
             dodajPolecenie(narzedzia, "Graf wydatków i przychodów", ModulWProgramie.GrafWydatkowPrzychodow, (s, e) => pokazGrafWydatkowPrzychodow());
+            dodajPolecenie(narzedzia, "Synchronizacja", null, (s, e) => pokazSynchronizacje());
         }
 
         /// <summary>
