@@ -172,13 +172,14 @@ namespace DralaVel.FinanseDomowe2.BLL.Synchronizacja
         }
 
         /// <summary>
-        /// Stały dla danego komputera i użytkownika systemu identyfikator tego urządzenia.
+        /// Stały dla danego komputera i profilu użytkownika (jego folderu danych aplikacji, gdzie są też
+        /// ustawienia z hasłem i sparowanymi urządzeniami) identyfikator tego urządzenia.
         /// </summary>
         private static string utworzIdentyfikatorUrzadzenia()
         {
             using (var sha = SHA256.Create())
             {
-                var skrot = sha.ComputeHash(Encoding.UTF8.GetBytes($"{Environment.MachineName}\\{Environment.UserName}"));
+                var skrot = sha.ComputeHash(Encoding.UTF8.GetBytes($"{Environment.MachineName}\\{Environment.UserName}\\{Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData)}"));
                 var hex = BitConverter.ToString(skrot, 0, 10).Replace("-", "");
                 return string.Join("-", Enumerable.Range(0, 5).Select(i => hex.Substring(i * 4, 4)));
             }
