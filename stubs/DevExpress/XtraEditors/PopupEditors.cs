@@ -330,12 +330,13 @@ namespace DevExpress.XtraEditors
     public class CheckedComboBoxEdit : PopupBaseEdit
     {
         private readonly CheckedListBox _list;
+        private bool _writingList; // the list's checks follow EditValue: no read-back meanwhile
 
         public CheckedComboBoxEdit() : this(new RepositoryItemCheckedComboBoxEdit()) { }
         protected internal CheckedComboBoxEdit(RepositoryItemCheckedComboBoxEdit properties) : base(properties, true)
         {
             _list = new CheckedListBox { CheckOnClick = true, Visible = false, IntegralHeight = false, Height = 120 };
-            _list.ItemCheck += (s, e) => BeginInvokeIfCreated(SyncFromList);
+            _list.ItemCheck += (s, e) => { if (!_writingList) BeginInvokeIfCreated(SyncFromList); };
             properties.Items.CollectionChanged += (s, e) => RefillList();
             TextBox.ReadOnly = true;
             RefillList();
@@ -378,6 +379,7 @@ namespace DevExpress.XtraEditors
         {
             if (_list == null) return; // the base constructor writes the value before the list exists
             var parts = new HashSet<string>((Convert.ToString(value, CultureInfo.CurrentCulture) ?? string.Empty).Split(Properties.SeparatorChar).Select(p => p.Trim()).Where(p => p.Length > 0));
+            _writingList = true;
             for (int i = 0; i < _list.Items.Count; i++)
             {
                 var item = (CheckedListBoxItem)_list.Items[i];
@@ -385,6 +387,7 @@ namespace DevExpress.XtraEditors
                 item.CheckState = check ? CheckState.Checked : CheckState.Unchecked;
                 _list.SetItemChecked(i, check);
             }
+            _writingList = false;
             if (TextBox != null) TextBox.Text = string.Join(Properties.SeparatorChar + " ", _list.Items.Cast<CheckedListBoxItem>().Where(i => i.Checked).Select(i => i.ToString()));
         }
 
