@@ -5,6 +5,7 @@ using System.IO;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
+using BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych;
 using BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych.Raporty;
 using DevExpress.XtraSpreadsheet;
 using DralaVel.BazaDanych;
@@ -113,6 +114,24 @@ namespace FinanseDomowe2.Tests.Kontrolki
             Assert.Equal(new[] { 237.5d, 237.5d, 12.5d, 12.5d },
                 new[] { "M11", "M12", "M13", "M14" }.Select(k => arkusz.Cells[k].Value.NumericValue));
             Assert.Equal("=M13/H7", arkusz.Cells["R13"].Formula);
+        }
+
+        [Fact]
+        public void ZakladkaRealizacjiBudzetuGenerujeRaportDlaBiezacegoOkresu()
+        {
+            // jak strona okna głównego: zakładka z danymi okna, pokazana, potem ustawia swoje kontrolki
+            wartosciWidoku[nameof(IOknoGlowneView.ManagerOkresow)] = prezenter.ManagerOkresow;
+            wartosciWidoku[nameof(IKolekcjeDoAnalizy.ZwrocWydatkiWszystkie)] = widok.vWydatki.ToList();
+            wartosciWidoku[nameof(IKolekcjeDoAnalizy.ZwrocPrzychodyWszystkie)] = widok.vPrzychody.ToList();
+            var zakladka = new ZakladkaAnalizaRealizacjaBudzetu { Dane = widok, Dock = DockStyle.Fill };
+            forma.Controls.Add(zakladka);
+            forma.Show();
+            Application.DoEvents();
+            zakladka.UstawKontrolkiNaZakladce();
+
+            var arkusz = ((SpreadsheetControl)zakladka.KontrolkaDoWydruku).Document.Worksheets.First();
+            // bez ograniczeń wydatków raport podaje okres i wskazówkę, gdzie je ustawić
+            Assert.Contains(widok.ManagerOkresow.ZwrocNazweAktualnegoOkresu(), arkusz.Cells["A2"].Value.TextValue);
         }
     }
 }

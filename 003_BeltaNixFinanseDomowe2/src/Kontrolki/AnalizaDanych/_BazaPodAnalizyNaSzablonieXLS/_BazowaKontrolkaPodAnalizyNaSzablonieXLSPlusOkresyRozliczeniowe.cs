@@ -107,6 +107,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych._BazaPodAnalizyNaSzabl
             panelControlOpcje.Name = "panelControlOpcje";
             panelControlOpcje.Size = new Size(200, 53);
             panelControl.Controls.Add(panelControlOpcje);
+            panelControl.Visible = true;
 
             ((System.ComponentModel.ISupportInitialize)panelControlOpcje).EndInit();
             panelControlOpcje.ResumeLayout(false);
