@@ -30,8 +30,10 @@ namespace DralaVel.FinanseDomowe2.BLL.OgraniczeniaWydatkow
             _widok = widok;
             _synchContext = synchContext;
             Uzytkownik = widok?.ZalogowanyUzytkownik;
+            // Waluty płatności i oszczędności grupy: każdy okres dostaje kwotę w każdej z nich.
+            var uzywaneWaluty = widok?.ZwrocWalutyUzywaneWPlatnosciach();
             if (widok?.Waluty != null)
-                Waluty = widok.Waluty.ToList();
+                Waluty = widok.Waluty.Where(w => uzywaneWaluty?.Contains(w.IdWaluta) ?? true).ToList();
         }
 
         public OgraniczeniaWydatkow(DAL.BazaDanych.BazaDanych bazaDanych, GrupaOsob grupaOsob)
