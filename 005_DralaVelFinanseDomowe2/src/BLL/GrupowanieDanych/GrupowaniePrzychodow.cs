@@ -36,6 +36,7 @@ namespace DralaVel.FinanseDomowe2.BLL.GrupowanieDanych {
         readonly Uzytkownik _zalogowanyUzytkownik;
         readonly MenadzerOkresow _managerOkresow;
         object idPoKtorymOstatnioDzielono;
+        KeyValuePair<DateTime, DateTime>? przedzialPoKtorymOstatnioDzielono;
 
         /// <summary>
         /// The lists are taken by reference from the view, so filling them here updates the bound
@@ -150,12 +151,14 @@ namespace DralaVel.FinanseDomowe2.BLL.GrupowanieDanych {
                 // metoda odpowiedzialna za odświeżanie danych w pozostałych klasatch
                 OdswiezDostepneGrupy(_zalogowanyUzytkownik.UstawieniaProgramu.GrupowaniePrzychodow);
 
-                // A null id means the last selection was a date range, or that nothing has been
-                // chosen yet. In that case there is no group to re-filter by, and
-                // OdswiezDostepneGrupy has already cleared the displayed incomes.
+                // A null id means the last selection was a date range (re-applied here), or that
+                // nothing has been chosen yet; OdswiezDostepneGrupy has already cleared the
+                // displayed incomes.
                 if (idPoKtorymOstatnioDzielono != null) {
                     OdswiezWidocznePrzychody(idPoKtorymOstatnioDzielono);
                 }
+                else if (przedzialPoKtorymOstatnioDzielono != null)
+                    OdswiezWidocznePrzychody(przedzialPoKtorymOstatnioDzielono.Value);
             }
         }
 
@@ -367,6 +370,7 @@ namespace DralaVel.FinanseDomowe2.BLL.GrupowanieDanych {
         /// </summary>
         internal void OdswiezWidocznePrzychody(object id) {
             idPoKtorymOstatnioDzielono = id;
+            przedzialPoKtorymOstatnioDzielono = null;
             PrzychodyWyswietlane.RaiseListChangedEvents = false;
             try {
                 PrzychodyWyswietlane.Clear();
@@ -390,6 +394,7 @@ namespace DralaVel.FinanseDomowe2.BLL.GrupowanieDanych {
             // gdy będą przepisywane dane to należy oczyścić poprzednio wyświetlane dane
             // w szczególności aby uniknąć sytuacji, gdzie wartości zaznaczeń (checkboxów) w danych będą nie zgodne z wyświetlanymi
             idPoKtorymOstatnioDzielono = null;
+            przedzialPoKtorymOstatnioDzielono = przedzialDat;
             PrzychodyWyswietlane.RaiseListChangedEvents = false;
             try {
                 PrzychodyWyswietlane.Clear();

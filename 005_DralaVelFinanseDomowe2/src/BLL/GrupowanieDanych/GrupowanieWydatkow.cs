@@ -24,6 +24,7 @@ namespace DralaVel.FinanseDomowe2.BLL.GrupowanieDanych
         private readonly MenadzerOkresow _managerOkresow;
 
         private Object idPoKtorymOstatnioDzielono;
+        private KeyValuePair<DateTime, DateTime>? przedzialPoKtorymOstatnioDzielono;
 
         public BindingList<vWydatek> WydatkiWyswietlane { get; private set; }
         public BindingList<GrupaDanych> UzywaneOkresyRozliczeniowe { get; private set; }
@@ -147,11 +148,13 @@ namespace DralaVel.FinanseDomowe2.BLL.GrupowanieDanych
             {
                 OdswiezDostepneGrupy(_zalogowanyUzytkownik.UstawieniaProgramu.GrupowanieWydatkow);
                 // The last chosen group is re-applied so the expense list follows the new data.
-                // After a date range selection the id is null, so that view is not rebuilt here.
+                // After a date range selection the id is null and that range is re-applied.
                 if(idPoKtorymOstatnioDzielono != null)
                 {
                     OdswiezWidoczneWydatki(idPoKtorymOstatnioDzielono);
                 }
+                else if (przedzialPoKtorymOstatnioDzielono != null)
+                    OdswiezWidoczneWydatki(przedzialPoKtorymOstatnioDzielono.Value);
             }
         }
 
@@ -398,6 +401,7 @@ namespace DralaVel.FinanseDomowe2.BLL.GrupowanieDanych
         internal void OdswiezWidoczneWydatki(Object id)
         {
             idPoKtorymOstatnioDzielono = id;
+            przedzialPoKtorymOstatnioDzielono = null;
             this.WydatkiWyswietlane.RaiseListChangedEvents = false;
             try
             {
@@ -420,6 +424,7 @@ namespace DralaVel.FinanseDomowe2.BLL.GrupowanieDanych
         internal void OdswiezWidoczneWydatki(KeyValuePair<DateTime, DateTime> przedzialDat)
         {
             idPoKtorymOstatnioDzielono = null;
+            przedzialPoKtorymOstatnioDzielono = przedzialDat;
             this.WydatkiWyswietlane.RaiseListChangedEvents = false;
             try
             {
