@@ -29,6 +29,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
             btn_OK.Text = t("Zatwierdź");
             prezenter = new OknoPotwierdzZmianeKwotyIOszczednosciPlatnosciPrezenter(this, kwotaPrzedZmiana, kwotaPoZmianie, walutaPrzedZmiana,
                 walutaPoZmianie, dostepneOszczednosci, oszczednoscPrzedZmiana, oszczednoscPoZmianie);
+            UstawBindowania(); // prezenter wiąże widok, zanim to pole go trzyma: różnica dopiero teraz
         }
 
         public decimal KwotaPrzedZmiana { get; set; }

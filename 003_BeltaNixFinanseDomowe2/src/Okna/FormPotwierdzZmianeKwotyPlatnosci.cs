@@ -28,6 +28,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
             labelOszczednosc.Text = $"{t("Oszczędność")}:";
             btn_OK.Text = t("Zatwierdź");
             prezenter = new OknoPotwierdzZmianeKwotyPlatnosciPrezenter(this, kwotaPrzedZmiana, kwotaPoZmianie, walutaPrzedZmiana, walutaPoZmianie, oszczednosc);
+            UstawBindowania(); // prezenter wiąże widok, zanim to pole go trzyma: różnica dopiero teraz
         }
 
         public decimal KwotaPrzedZmiana { get; set; }
