@@ -132,6 +132,15 @@ namespace BeltaNix.FinanseDomowe2.Okna
 
         public string IdGrupaWydatkow { get; set; }
 
+        /// <summary>
+        /// Prezenter wypełnia pozycje bez zdarzeń listy i wiąże widok na końcu: tabela pozycji czyta je wtedy od nowa.
+        /// </summary>
+        public new void UstawBindowania(DralaVel.FinanseDomowe2.MVP.Models.IModel model = null)
+        {
+            base.UstawBindowania(model);
+            WydatkiDoDodania?.ResetBindings();
+        }
+
         #endregion
     }
 }
