@@ -91,7 +91,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
 
         public decimal? Kwota
         {
-            get { return calcEditKwota.EditValue == null ? (decimal?)null : calcEditKwota.Value; }
+            get { return calcEditKwota.EditValue == null || string.IsNullOrWhiteSpace(calcEditKwota.Text) ? (decimal?)null : calcEditKwota.Value; }
             set { calcEditKwota.EditValue = value; }
         }
 
