@@ -22,7 +22,7 @@ namespace DevExpress.XtraCharts
     {
         SeriesViewBase view;
         public SeriesViewBase View { get { return view ?? (view = new SideBySideBarSeriesView()); } set { view = value; } }
-        public SeriesLabelBase Label { get; set; }
+        public SeriesLabelBase Label { get; set; } = new SeriesLabelBase();
         public ScaleType ArgumentScaleType { get; set; } = ScaleType.Auto;
         public ScaleType ValueScaleType { get; set; } = ScaleType.Numerical;
         public string ArgumentDataMember { get; set; }
