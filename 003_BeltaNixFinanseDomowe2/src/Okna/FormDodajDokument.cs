@@ -427,7 +427,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
     {
       // Read from the presenter, not from the button. The setter notifies only on an actual
       // change, so the binding does not loop.
-      get => prezenter.PrzyciskOKAktywny();
+      get => prezenter?.PrzyciskOKAktywny() ?? false;
 
       set
       {

@@ -186,9 +186,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
         {
             get
             {
-                // Reads from the presenter, so this getter fails once ZwolnijZasoby has cleared
-                // it.
-                return prezenter.PrzyciskOKAktywny();
+                return prezenter?.PrzyciskOKAktywny() ?? false;
             }
             set
             {

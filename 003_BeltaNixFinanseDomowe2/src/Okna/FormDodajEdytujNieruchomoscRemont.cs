@@ -532,7 +532,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
             get
             {
                 // Komunikat.
-                return prezenter.PrzyciskOKAktywny();
+                return prezenter?.PrzyciskOKAktywny() ?? false;
             }
 
             // The notice is raised only on a real change, so the binding on btn_OK does not keep

@@ -182,7 +182,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
         {
             get
             {
-                return prezenter.PrzyciskOKAktywny();
+                return prezenter?.PrzyciskOKAktywny() ?? false;
             }
             set
             {

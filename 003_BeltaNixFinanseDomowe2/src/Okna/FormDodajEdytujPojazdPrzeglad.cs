@@ -389,7 +389,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
             {
                 // The presenter decides whether OK is enabled. The setter raises the event only on
                 // a real change, so the binding does not loop.
-                return prezenter.PrzyciskOKAktywny();
+                return prezenter?.PrzyciskOKAktywny() ?? false;
             }
             set
             {

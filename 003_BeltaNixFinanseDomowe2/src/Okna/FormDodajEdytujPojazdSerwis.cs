@@ -292,7 +292,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
         {
             get
             {
-                return prezenter.PrzyciskOKAktywny();
+                return prezenter?.PrzyciskOKAktywny() ?? false;
             }
             set
             {

@@ -517,8 +517,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
     /// </summary>
     public bool PrzyciskOKAktywny
     {
-      // Requires prezenter to be assigned; reading this earlier fails.
-      get { return prezenter.PrzyciskOKAktywny(); }
+      get { return prezenter?.PrzyciskOKAktywny() ?? false; }
       set
       {
         // Raises the change only when Enabled actually differs, so the binding on btn_OK does not
