@@ -72,6 +72,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
         private void textEditNazwa_EditValueChanged(object sender, EventArgs e)
         {
             SprawdzPoprawnoscDanychWKontrolkach();
+            PrzyciskOKAktywny = prezenter?.PrzyciskOKAktywny() ?? false;
         }
         #endregion
 

@@ -62,5 +62,28 @@ namespace FinanseDomowe2.Tests.Okna.Inne
                 Assert.Null(SprawdzenieOkna(okno));
             }
         }
+
+        [Fact]
+        public void GrupaOsobJestDodanaDopieroZNazwaIZmieniona()
+        {
+            using (var okno = new FormDodajEdytujGrupeOsob(TrybPracyOkna.Dodawanie, Baza, Uzytkownik))
+            {
+                var ok = (DevExpress.XtraEditors.SimpleButton)typeof(BeltaNix.FinanseDomowe2.Okna.BazoweOknoOK)
+                    .GetField("btn_OK", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(okno);
+                Assert.False(ok.Enabled);
+                okno.NazwaGrupy = "Działka";
+                Assert.True(ok.Enabled);
+                PrezenterGlowny.DodajGrupeOsob(okno);
+            }
+            var dzialka = ZPliku(b => b.PobierzGrupyOsob(null)).Single(g => g.NazwaGrupy == "Działka");
+            using (var okno = new FormDodajEdytujGrupeOsob(TrybPracyOkna.Edycja, Baza, Uzytkownik, dzialka))
+            {
+                okno.NazwaGrupy = "Dom";
+                Assert.Contains("Istnieje już grupa osób", SprawdzenieOkna(okno));
+                okno.NazwaGrupy = "Ogród";
+                PrezenterGlowny.EdytujGrupeOsob(dzialka, okno);
+            }
+            Assert.Equal(new[] { "Dom", "Ogród" }, ZPliku(b => b.PobierzGrupyOsob(null)).Select(g => g.NazwaGrupy).OrderBy(n => n));
+        }
     }
 }
