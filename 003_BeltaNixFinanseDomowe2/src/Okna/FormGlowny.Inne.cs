@@ -1,11 +1,13 @@
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
+using DevExpress.XtraBars;
 using DralaVel.FinanseDomowe2;
 using DralaVel.FinanseDomowe2.BLL.Zalaczniki;
 using DralaVel.FinanseDomowe2.DAL.Encje;
 using BeltaNix.FinanseDomowe2.Kontrolki.Nieruchomosci;
 using BeltaNix.FinanseDomowe2.Kontrolki.Osoby;
+using BeltaNix.FinanseDomowe2.Kontrolki.Pojazdy;
 
 namespace BeltaNix.FinanseDomowe2.Okna
 {
@@ -75,7 +77,60 @@ namespace BeltaNix.FinanseDomowe2.Okna
             {
                 nieruchomosci.EdytujNieruchomosc += (s, e) => edytujNieruchomosc(e.Encja);
                 nieruchomosci.EdytujNieruchomoscInwentarz += (s, e) => edytujNieruchomoscInwentarz(e.Encja);
+                podlaczPrzyciskiNieruchomosci(nieruchomosci);
             }
+            else if (kontrolka is ZakladkaKosztyUtrzymaniaPojazdow pojazdy)
+                podlaczPrzyciskiPojazdow(pojazdy);
+        }
+
+        /// <summary>
+        /// Zakładki nieruchomości i pojazdów dostają od okna przyciski wstążki (przełączniki sekcji, dodaj, edytuj,
+        /// usuń), które czytają i klikają z klawiszy i menu podręcznego. Okno ma menu zamiast wstążki: przyciski nie
+        /// są pokazywane, ich kliknięcie robi to co polecenie menu; sekcje otwiera się na stronach zakładki.
+        /// </summary>
+        private static BarButtonItem przycisk(System.Action akcja = null, object tag = null)
+        {
+            var przycisk = new BarButtonItem { Tag = tag };
+            if (akcja != null)
+                przycisk.ItemClick += (s, e) => akcja();
+            return przycisk;
+        }
+
+        private static BarSubItem przyciskZPozycjami(params BarItem[] pozycje)
+        {
+            var przycisk = new BarSubItem();
+            przycisk.AddItems(pozycje);
+            return przycisk;
+        }
+
+        private void podlaczPrzyciskiNieruchomosci(ZakladkaNieruchomosci z)
+        {
+            z.UstawPrzyciskiNieruchomosc(przycisk(dodajNieruchomosc), przycisk(() => edytujNieruchomosc(WybranaNieruchomosc)),
+                przycisk(() => usunNieruchomosc(WybranaNieruchomosc)));
+            z.UstawPrzyciskiInwentaryzacji(przycisk(), przycisk(() => dodajNieruchomoscInwentarz(WybranaNieruchomosc)),
+                przycisk(() => edytujNieruchomoscInwentarz(WybranyNieruchomoscInwentarz)), przycisk(() => usunNieruchomoscInwentarz(WybranyNieruchomoscInwentarz)));
+            z.UstawPrzyciskiLicznikow(przycisk(), przyciskZPozycjami(przycisk(() => dodajOdczytLicznikaWody(WybranaNieruchomosc), TypLicznika.Woda),
+                przycisk(() => dodajOdczytLicznikaPradu(WybranaNieruchomosc), TypLicznika.Prad)),
+                przycisk(), przycisk(() => usunNieruchomoscOdczytLicznika(WybranyNieruchomoscOdczytLicznika)), przycisk());
+            z.UstawPrzyciskiUbezpieczenin(przycisk(), przycisk(() => dodajNieruchomoscUbezpieczenie(WybranaNieruchomosc)), przycisk(),
+                przycisk(() => usunNieruchomoscUbezpieczenie(WybranyNieruchomoscUbezpieczenie)));
+            z.UstawPrzyciskiRemontow(przycisk(), przycisk(() => dodajNieruchomoscRemont(WybranaNieruchomosc)), przycisk(),
+                przycisk(() => usunNieruchomoscRemont(WybranyNieruchomoscRemont)));
+            z.UstawPrzyciskiPlatnosci(przycisk(), przycisk(), przycisk());
+        }
+
+        private void podlaczPrzyciskiPojazdow(ZakladkaKosztyUtrzymaniaPojazdow z)
+        {
+            z.UstawPrzyciskiPojazd(przyciskZPozycjami(przycisk(dodajSamochod)), przycisk(), przycisk(() => usunPojazd(WybranyPojazd)));
+            z.UstawPrzyciskiPojazdTankowanie(przycisk(), przycisk(() => dodajPojazdTankowanie(WybranyPojazd)), przycisk(),
+                przycisk(() => usunPojazdTankowanie(WybranyPojazdTankowanie)));
+            z.UstawPrzyciskiPojazdSerwis(przycisk(), przycisk(() => dodajPojazdSerwis(WybranyPojazd)), przycisk(),
+                przycisk(() => usunPojazdSerwis(WybranyPojazdSerwis)));
+            z.UstawPrzyciskiPojazdUbezpieczenie(przycisk(), przycisk(() => dodajPojazdUbezpieczenie(WybranyPojazd)), przycisk(),
+                przycisk(() => usunPojazdUbezpieczenie(WybranyPojazdUbezpieczenie)));
+            z.UstawPrzyciskiPojazdPrzeglad(przycisk(), przycisk(() => dodajPojazdPrzeglad(WybranyPojazd)), przycisk(),
+                przycisk(() => usunPojazdPrzeglad(WybranyPojazdPrzeglad)));
+            z.UstawPrzyciskiPojazdPlatnosc(przycisk(), przycisk(), przycisk());
         }
 
         /// <summary>
