@@ -72,6 +72,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
         private void textEditNazwa_EditValueChanged(object sender, EventArgs e)
         {
             SprawdzPoprawnoscDanychWKontrolkach();
+            PrzyciskOKAktywny = prezenter?.PrzyciskOKAktywny() ?? false;
         }
         #endregion
 
@@ -186,9 +187,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
         {
             get
             {
-                // Reads from the presenter, so this getter fails once ZwolnijZasoby has cleared
-                // it.
-                return prezenter.PrzyciskOKAktywny();
+                return prezenter?.PrzyciskOKAktywny() ?? false;
             }
             set
             {
