@@ -320,6 +320,18 @@ namespace BeltaNix.FinanseDomowe2.Okna
                 strona.Controls.Add(kontrolka);
                 podlaczZakladkiOszczednosci(kontrolka);
                 podlaczZakladkiInne(kontrolka);
+
+                // Część zakładek (np. kategorie) tworzy swoje kontrolki dopiero w OnLoad (po zdarzeniu Load): ustawiane
+                // są, gdy OnLoad się skończy.
+                if (kontrolka is UserControl wczytywana && !wczytywana.Created)
+                {
+                    wczytywana.Load += (s, e) => wczytywana.BeginInvoke((Action)(() =>
+                    {
+                        if (!wczytywana.IsDisposed)
+                            zaladujStrone(strona);
+                    }));
+                    return;
+                }
             }
 
             foreach (var zakladka in strona.Controls.OfType<IZakladka>())
