@@ -3,6 +3,7 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.LookAndFeel;
 using DevExpress.Utils;
@@ -54,6 +55,16 @@ namespace DevExpress.XtraEditors
         {
             if (disposing) LookAndFeel.Dispose();
             base.Dispose(disposing);
+        }
+
+        /// <summary>Raises a property-changed event (EditValueChanged, CheckedChanged...) as .NET sees it for data
+        /// bindings: Mono's Binding stays subscribed after it is removed from DataBindings and would write the new
+        /// value into its old data source, so bindings no longer in DataBindings are skipped.</summary>
+        protected void RaiseChanged(EventHandler handler)
+        {
+            if (handler == null) return;
+            foreach (EventHandler h in handler.GetInvocationList())
+                if (!(h.Target is Binding b) || DataBindings.Cast<Binding>().Contains(b)) h(this, EventArgs.Empty);
         }
     }
 
@@ -154,7 +165,7 @@ namespace DevExpress.XtraEditors
         protected void OnEditValueChanged()
         {
             IsModified = true;
-            EditValueChanged?.Invoke(this, EventArgs.Empty);
+            RaiseChanged(EditValueChanged);
             PropertiesCore.RaiseEditValueChanged(this, EventArgs.Empty);
             Modified?.Invoke(this, EventArgs.Empty);
         }

@@ -63,8 +63,8 @@ namespace DevExpress.XtraEditors
 
         internal void RaiseCheckedChanged()
         {
-            CheckedChanged?.Invoke(this, EventArgs.Empty);
-            CheckStateChanged?.Invoke(this, EventArgs.Empty);
+            RaiseChanged(CheckedChanged);
+            RaiseChanged(CheckStateChanged);
             Properties.RaiseCheckedChanged(this, EventArgs.Empty);
         }
 
