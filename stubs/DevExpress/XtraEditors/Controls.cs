@@ -171,10 +171,11 @@ namespace DevExpress.XtraEditors
 
         public event HyperlinkClickEventHandler HyperlinkClick;
 
+        /// <summary>The text shown (WinForms paints and sizes the label by Text): with AllowHtmlString, without its tags.</summary>
         [Browsable(true)]
         public override string Text
         {
-            get { return _rawText ?? string.Empty; }
+            get { return base.Text ?? string.Empty; }
             set { _rawText = value; base.Text = Shown(value); }
         }
 
@@ -184,7 +185,13 @@ namespace DevExpress.XtraEditors
         private string Shown(string text)
         {
             if (text == null || !_allowHtml) return text;
-            return Regex.Replace(text, "<[^>]+>", string.Empty);
+            return StripHtml(text);
+        }
+
+        /// <summary>HTML-formatted text as plain text: &lt;br&gt; becomes a line break, the other tags are taken out.</summary>
+        internal static string StripHtml(string text)
+        {
+            return Regex.Replace(Regex.Replace(text, "<br\\s*/?>", "\n", RegexOptions.IgnoreCase), "<[^>]+>", string.Empty);
         }
 
         /// <summary>A click on a label holding an &lt;href&gt; link raises HyperlinkClick with that link.</summary>
@@ -267,12 +274,12 @@ namespace DevExpress.XtraEditors
         public PaintStyles PaintStyle { get; set; }
 
         [Browsable(true)]
-        public override string Text { get { return _rawText ?? string.Empty; } set { _rawText = value; base.Text = Shown(value); } }
+        public override string Text { get { return base.Text ?? string.Empty; } set { _rawText = value; base.Text = Shown(value); } }
 
         private string Shown(string text)
         {
             if (text == null || _allowHtml != DefaultBoolean.True) return text;
-            return Regex.Replace(text, "<[^>]+>", string.Empty);
+            return LabelControl.StripHtml(text);
         }
 
         protected override void OnCreateControl()

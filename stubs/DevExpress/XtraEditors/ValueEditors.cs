@@ -56,10 +56,16 @@ namespace DevExpress.XtraEditors
         }
 
         /// <summary>The check-box events follow every change of the value.</summary>
-        protected override void OnPropertiesChanged() { _check.Text = Properties.Caption; _check.ThreeState = Properties.AllowGrayed; base.OnPropertiesChanged(); }
+        protected override void OnPropertiesChanged() { _check.Text = CaptionShown; _check.ThreeState = Properties.AllowGrayed; base.OnPropertiesChanged(); }
         protected override void ApplyReadOnly() { _check.AutoCheck = !Properties.ReadOnly; }
 
-        public override string Text { get { return Properties.Caption; } set { Properties.Caption = value; _check.Text = value; } }
+        public override string Text { get { return Properties.Caption; } set { Properties.Caption = value; _check.Text = CaptionShown; } }
+
+        /// <summary>The caption the check box shows: with AllowHtmlDraw, without its tags.</summary>
+        private string CaptionShown
+        {
+            get { return Properties.AllowHtmlDraw == DefaultBoolean.True && Properties.Caption != null ? LabelControl.StripHtml(Properties.Caption) : Properties.Caption; }
+        }
 
         internal void RaiseCheckedChanged()
         {
