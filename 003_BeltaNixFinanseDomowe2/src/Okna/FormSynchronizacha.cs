@@ -320,10 +320,27 @@ namespace BeltaNix.FinanseDomowe2.Okna
         /// </summary>
         private void Synchronizator_PropertyChanged(object sender, PropertyChangedEventArgs e)
         {
+            // Mono's bindings follow only <Property>Changed events, not INotifyPropertyChanged, so
+            // the controls bound to the Synchronizator read the changed property again here.
+            foreach (var kontrolka in wszystkieKontrolki(this))
+                foreach (Binding powiazanie in kontrolka.DataBindings)
+                    if (powiazanie.DataSource == synchronizator && (string.IsNullOrEmpty(e.PropertyName) || powiazanie.BindingMemberInfo.BindingMember == e.PropertyName))
+                        powiazanie.ReadValue();
+
             // The Next button's enabled state is recalculated from the Synchronizator's current
             // state each time, not toggled. Repeated or duplicate notifications therefore leave it
             // in the same correct state.
             odswiezAktywnoscPrzyciskuNEXT();
+        }
+
+        private static System.Collections.Generic.IEnumerable<Control> wszystkieKontrolki(Control rodzic)
+        {
+            foreach (Control kontrolka in rodzic.Controls)
+            {
+                yield return kontrolka;
+                foreach (var dziecko in wszystkieKontrolki(kontrolka))
+                    yield return dziecko;
+            }
         }
     }
 }
