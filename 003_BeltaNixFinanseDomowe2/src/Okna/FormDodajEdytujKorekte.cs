@@ -498,7 +498,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
 		{
 			get
 			{
-				return this.prezenter.PrzyciskOKAktywny();
+				return this.prezenter?.PrzyciskOKAktywny() ?? false;
 			}
 			set
 			{

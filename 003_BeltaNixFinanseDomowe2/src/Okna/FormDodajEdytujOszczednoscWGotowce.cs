@@ -195,7 +195,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
         {
             // The presenter decides whether OK is enabled. The setter raises the notification only
             // on a real change, because btn_OK.Enabled is bound back to this property.
-            get { return prezenter.PrzyciskOKAktywny(); }
+            get { return prezenter?.PrzyciskOKAktywny() ?? false; }
             set
             {
                 if (this.btn_OK.Enabled != value)
