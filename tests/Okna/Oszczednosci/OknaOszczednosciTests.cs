@@ -155,13 +155,13 @@ namespace FinanseDomowe2.Tests.Okna.Oszczednosci
         [Fact]
         public void KorektaStanuOszczednosciDodanaIUsunieta()
         {
-            // korekta dodana przez widok zastępczy: okno korekty (nie z tego issue) mierzy tekst czcionką, której tu brak
             var portfel = oszczednosc("Portfel");
-            PrezenterGlowny.DodajKorekteOszczednosci(WidokTestowy.Utworz<IOknoDodajEdytujKorekteView>(new Dictionary<string, object>
-                {
-                    { nameof(IOknoDodajEdytujKorekteView.Oszczednosc), portfel }, { nameof(IOknoDodajEdytujKorekteView.Waluta), Uzytkownik.Waluta },
-                    { nameof(IOknoDodajEdytujKorekteView.IdOsoba), Uzytkownik.IdOsoba }, { nameof(IOknoDodajEdytujKorekteView.WielkoscKorekty), 200m },
-                }));
+            using (var okno = new FormDodajEdytujKorekte(TrybPracyOkna.Dodawanie, Baza, Uzytkownik, portfel, WidokGlowny.Oszczednosci))
+            {
+                okno.Kwota = 1200m;
+                Assert.Null(ZatwierdzOkno(okno));
+                PrezenterGlowny.DodajKorekteOszczednosci(okno);
+            }
             Assert.Equal(1200m, saldo("Portfel"));
 
             var korekta = Assert.Single(WidokGlowny.KorektyOszczednosci);
