@@ -139,6 +139,7 @@ namespace FinanseDomowe2.Tests.Okna.Oszczednosci
                 PrezenterGlowny.UsunHistoriePrzelewowOszczednosci(okno);
             Assert.Equal(700m, saldo("Portfel"));
             Assert.Equal(800m, saldo("Konto"));
+            Assert.Single(ZPliku(b => b.PobierzvHistoriaPrzelewowOszczednosci()));
 
             var przelew300 = WidokGlowny.HistoriaPrzelewowOszczednosci.Single();
             using (var okno = new FormPrzelewPieniedzy(Baza, WidokGlowny.Oszczednosci, Uzytkownik, OszczednosAlboDlug.Oszczednosc, null, WidokGlowny.HistoriaPrzelewowOszczednosci, przelew300))

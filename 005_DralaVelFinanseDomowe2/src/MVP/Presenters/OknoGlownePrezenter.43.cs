@@ -123,6 +123,8 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                 if (widok.HistoriaPrzelewowOszczednosci.RodzajModyfikacji != RodzajModyfikacji.Dodano)
                     widok.HistoriaPrzelewowOszczednosci.RodzajModyfikacji = RodzajModyfikacji.Usunieto;
 
+                // The mark is saved first: once out of the list the save no longer sees it.
+                ZapiszDane();
                 Widok.HistoriaPrzelewowOszczednosci.Remove(widok.HistoriaPrzelewowOszczednosci);
 
                 using (ZarzadzanieZalacznikami zarzadzanieZalacznikami = new ZarzadzanieZalacznikami(Widok))
