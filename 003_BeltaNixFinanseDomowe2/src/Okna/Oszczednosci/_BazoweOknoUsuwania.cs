@@ -23,7 +23,6 @@ namespace BeltaNix.FinanseDomowe2.Okna
             labelPytanie = dodajPole(null, new LabelControl { Name = "labelPytanie", AutoSize = true, Font = new Font(Font, FontStyle.Bold) });
             memoEditOpis = dodajPole(null, new MemoEdit { Name = "memoEditOpis", Height = 120 });
             memoEditOpis.Properties.ReadOnly = true;
-            tablicaPol.RowStyles[tablicaPol.GetRow(memoEditOpis)] = new RowStyle(SizeType.Absolute, 128F);
             checkEditUsunZalaczniki = dodajPole(null, nowePoleWyboru("checkEditUsunZalaczniki", "Usuń również załączniki"));
             checkEditUsunZalaczniki.Visible = false;
             btn_OK.Text = t("Usuń");
