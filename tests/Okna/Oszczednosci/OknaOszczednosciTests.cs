@@ -179,12 +179,13 @@ namespace FinanseDomowe2.Tests.Okna.Oszczednosci
             {
                 okno.Nazwa = "Lokata roczna";
                 okno.Bank = "Bank";
-                okno.OprocentowanieWSkaliRoku = 5m;
+                ((DevExpress.XtraEditors.CalcEdit)okno.Controls.Find("calcEditOprocentowanie", true).Single()).EditValue = 5m; // pole w procentach
                 okno.OkresDepozytu = 12;
                 Assert.Null(ZatwierdzOkno(okno));
                 PrezenterGlowny.DodajHarmonogramLokaty(okno);
             }
             var harmonogram = Assert.Single(WidokGlowny.HarmonogramyLokat.Where(h => h.Nazwa == "Lokata roczna"));
+            Assert.Equal(0.05m, harmonogram.OprocentowanieWSkaliRoku);
             using (var okno = new FormDodajEdytujLokate(TrybPracyOkna.Dodawanie, Baza, WidokGlowny.Oszczednosci, Uzytkownik))
             {
                 okno.Nazwa = "Na wakacje";

@@ -80,8 +80,9 @@ namespace BeltaNix.FinanseDomowe2.Okna
         }
         public decimal OprocentowanieWSkaliRoku
         {
-            get { return calcEditOprocentowanie.Value; }
-            set { calcEditOprocentowanie.EditValue = value; onChange("OprocentowanieWSkaliRoku"); }
+            // the field shows percent, the schedule keeps a fraction (5 % is 0.05)
+            get { return calcEditOprocentowanie.Value / 100m; }
+            set { calcEditOprocentowanie.EditValue = value * 100m; onChange("OprocentowanieWSkaliRoku"); }
         }
         public bool OprocentowanieStaleWCalymOkresieLokaty
         {
