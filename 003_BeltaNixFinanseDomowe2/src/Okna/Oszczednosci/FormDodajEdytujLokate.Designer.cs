@@ -23,7 +23,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
             this.calcEditKwota = dodajPole("Kwota", nowePoleKwoty("calcEditKwota"));
             this.lookUpEditWaluta = dodajPole("Waluta", nowaLista("lookUpEditWaluta", "Skrot"));
             this.lookUpEditWaluta.Enabled = false;
-            this.lookUpEditHarmonogram = dodajPole("Harmonogram lokaty", nowaLista("lookUpEditHarmonogram", "NazwaWyswietlana"));
+            this.lookUpEditHarmonogram = dodajPole("Harmonogram lokaty", nowaLista("lookUpEditHarmonogram", "BankNazwa"));
             this.spinEditOkres = dodajPole("Okres lokaty", nowePoleLiczby("spinEditOkres"));
             this.lookUpEditJednostka = dodajPole("Jednostka okresu", nowaListaWartosci("lookUpEditJednostka"));
             this.dateEditDataRozpoczecia = dodajPole("Data rozpoczęcia", nowePoleDaty("dateEditDataRozpoczecia"));
