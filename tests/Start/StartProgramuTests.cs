@@ -47,7 +47,8 @@ namespace FinanseDomowe2.Tests.Start
 
             var otwartePrzedStartem = Application.OpenForms.Cast<Form>().ToList(); // zostawione przez inne testy
             var widziane = new System.Collections.Generic.List<string>();
-            int oszczednosci = -1, zakladki = -1;
+            int oszczednosci = -1, zakladki = -1, krok = 0, czekanie = 0, kategorieWydatkow = -1, kategoriePrzychodow = -1;
+            string naglowek = null;
             EventHandler bezczynnosc = (s, e) =>
             {
                 var okno = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && !f.InvokeRequired && !otwartePrzedStartem.Contains(f));
@@ -95,16 +96,53 @@ namespace FinanseDomowe2.Tests.Start
                         kreator.Controls.OfType<Panel>().Single().Controls.OfType<Button>().Single(b => b.Text == "Finish").PerformClick();
                         break;
                     case FormGlowny g:
+                        // Zakładki kategorii (drzewo budowane po wczytaniu kontrolki) pokazane po kolei, wydatków dwa razy;
+                        // gdy drzewo się nie wypełni, po kilku sekundach dalej.
+                        var strony = pole<DevExpress.XtraTab.XtraTabControl>(g, "xtraTabControl");
+                        Func<string, int> wezly = z => pole<BeltaNix.FinanseDomowe2.Kontrolki.Kategorie.ZakladkaKategorieWydatkow>(g, z)?.TreeList?.Nodes.Count
+                            ?? pole<BeltaNix.FinanseDomowe2.Kontrolki.Kategorie.ZakladkaKategoriePrzychodow>(g, z)?.TreeList?.Nodes.Count ?? 0;
+                        Action<string> pokaz = tytul => { ((TabControl)strony).SelectedTab = strony.TabPages.Single(p => p.Text == tytul); krok++; czekanie = 0; }; // jak kliknięcie
+                        if (krok == 0)
+                        {
+                            oszczednosci = g.Oszczednosci?.Count ?? -1;
+                            zakladki = strony.TabPages.Count;
+                            naglowek = pole<LabelControl>(pole<Control>(g, "zakladkaWydatki"), "naglowekLabelControl")?.Text;
+                            pokaz("Kategorie wydatków");
+                        }
+                        else if (krok == 1 && (wezly("zakladkaKategorieWydatkow") > 0 || ++czekanie > 30))
+                        {
+                            kategorieWydatkow = wezly("zakladkaKategorieWydatkow");
+                            pokaz("Kategorie przychodów");
+                        }
+                        else if (krok == 2 && (wezly("zakladkaKategoriePrzychodow") > 0 || ++czekanie > 30))
+                        {
+                            kategoriePrzychodow = wezly("zakladkaKategoriePrzychodow");
+                            pokaz("Kategorie wydatków");
+                        }
+                        else if (krok == 3 && ++czekanie > 2)
+                        {
+                            krok++;
+                            czekanie = 0;
+                            okno.Close();
+                        }
+                        else if (krok == 4 && ++czekanie > 30) // zamknięcie odrzucone (np. przez walidację edytora)
+                        {
+                            okno.Tag = "obsluzone";
+                            widziane.Add("FormGlowny nie zamyka się");
+                            okno.Dispose();
+                        }
+                        break;
+                    default: // okno, którego start nie ma (np. dziennik błędów): zamknięte, test widzi je w kolejności okien
                         okno.Tag = "obsluzone";
-                        oszczednosci = g.Oszczednosci?.Count ?? -1;
-                        zakladki = pole<DevExpress.XtraTab.XtraTabControl>(g, "xtraTabControl").TabPages.Count;
                         okno.Close(); break;
                 }
             };
+            var zegar = new Timer { Interval = 100 }; // Application.Idle także wtedy, gdy okno tylko czeka
 
             string komunikat = null;
             XtraMessageBox.Answer = (tekst, tytul, przyciski) => { komunikat = tekst; return DialogResult.OK; };
             Application.Idle += bezczynnosc;
+            zegar.Start();
             try
             {
                 uruchomMain(new string[0]);
@@ -115,13 +153,17 @@ namespace FinanseDomowe2.Tests.Start
                 Assert.Equal(sciezka, Program.Ustawienia.SciezkaDoBazyDanych);
                 Assert.Equal(2, oszczednosci); // gotówka i konto bankowe z kreatora
                 Assert.True(zakladki > 1);
+                Assert.Equal("Wydatki", naglowek); // nagłówek zakładki bez znaczników HTML
+                Assert.True(kategorieWydatkow > 0 && kategoriePrzychodow > 0, $"drzewa kategorii przy pierwszym pokazaniu: {kategorieWydatkow}, {kategoriePrzychodow}");
 
                 // Drugi start czyta rejestr od nowa: ten sam plik i wybrany język; jedna osoba z zapamiętanym
                 // hasłem - bez wyboru języka i pliku, logowania i kreatora.
-                var zRejestru = new UstawieniaProgramu(Application.ProductName);
+                var zRejestru = new UstawieniaProgramu(Program.Ustawienia.SciezkaWRejestrze.Split('\\').Last()); // klucz programu, nie procesu testów
                 Assert.Equal(sciezka, zRejestru.SciezkaDoBazyDanych);
                 Program.Ustawienia.JezykUzytkownikaIstniejeNaLiscie = zRejestru.JezykUzytkownikaIstniejeNaLiscie;
                 widziane.Clear();
+                krok = 0;
+                oszczednosci = -1;
                 Program.Wyloguj = true;
                 uruchomMain(new string[0]);
                 Assert.Null(komunikat);
@@ -131,6 +173,7 @@ namespace FinanseDomowe2.Tests.Start
             finally
             {
                 Application.Idle -= bezczynnosc;
+                zegar.Dispose();
                 XtraMessageBox.Answer = null;
             }
         }
