@@ -19,6 +19,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych._BazaPodAnalizyNaSzabl
     public partial class _BazowaKontrolkaPodAnalizyNaSzablonieXLSPlusOkresRozliczeniowy : _BazowaKontrolkaPodAnalizyNaSzablonieXLS
     {
         protected PanelControl panelControlOpcje;
+        private PanelControl panelControlOkresy;
         private LabelControl labelControlOkres;
         private ComboBoxEdit comboBoxEditOkres;
         private readonly Dictionary<string, OkresRozliczeniowy> okresyWedlugNazwy = new Dictionary<string, OkresRozliczeniowy>();
@@ -98,6 +99,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych._BazaPodAnalizyNaSzabl
         private void InitializeComponent()
         {
             panelControlOpcje = new PanelControl();
+            panelControlOkresy = new PanelControl();
             labelControlOkres = new LabelControl();
             comboBoxEditOkres = new ComboBoxEdit();
             ((System.ComponentModel.ISupportInitialize)panelControlOpcje).BeginInit();
@@ -111,8 +113,13 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych._BazaPodAnalizyNaSzabl
             comboBoxEditOkres.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
             comboBoxEditOkres.EditValueChanged += comboBoxEditOkres_EditValueChanged;
 
-            panelControlOpcje.Controls.Add(comboBoxEditOkres);
-            panelControlOpcje.Controls.Add(labelControlOkres);
+            // Lista okresów we własnym panelu obok panelu opcji: opcje klas dziedziczących (pola wyboru) go nie zasłaniają.
+            panelControlOkresy.Controls.Add(comboBoxEditOkres);
+            panelControlOkresy.Controls.Add(labelControlOkres);
+            panelControlOkresy.Dock = DockStyle.Right;
+            panelControlOkresy.Name = "panelControlOkresy";
+            panelControlOkresy.Size = new Size(200, 53);
+            panelControl.Controls.Add(panelControlOkresy);
             panelControlOpcje.Dock = DockStyle.Right;
             panelControlOpcje.Name = "panelControlOpcje";
             panelControlOpcje.Size = new Size(200, 53);

@@ -20,6 +20,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych._BazaPodAnalizyNaSzabl
     public partial class _BazowaKontrolkaPodAnalizyNaSzablonieXLSPlusOkresyRozliczeniowe : _BazowaKontrolkaPodAnalizyNaSzablonieXLS
     {
         protected PanelControl panelControlOpcje;
+        private PanelControl panelControlOkresy;
         private LabelControl labelControlOkres;
         private CheckedComboBoxEdit checkedComboBoxEditOkresy;
         private readonly Dictionary<string, OkresRozliczeniowy> okresyWedlugNazwy = new Dictionary<string, OkresRozliczeniowy>();
@@ -89,6 +90,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych._BazaPodAnalizyNaSzabl
         private void InitializeComponent()
         {
             panelControlOpcje = new PanelControl();
+            panelControlOkresy = new PanelControl();
             labelControlOkres = new LabelControl();
             checkedComboBoxEditOkresy = new CheckedComboBoxEdit();
             ((System.ComponentModel.ISupportInitialize)panelControlOpcje).BeginInit();
@@ -101,8 +103,13 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych._BazaPodAnalizyNaSzabl
             checkedComboBoxEditOkresy.Name = "checkedComboBoxEditOkresy";
             checkedComboBoxEditOkresy.EditValueChanged += checkedComboBoxEditOkresy_EditValueChanged;
 
-            panelControlOpcje.Controls.Add(checkedComboBoxEditOkresy);
-            panelControlOpcje.Controls.Add(labelControlOkres);
+            // Lista okresów we własnym panelu obok panelu opcji: opcje klas dziedziczących (pola wyboru) go nie zasłaniają.
+            panelControlOkresy.Controls.Add(checkedComboBoxEditOkresy);
+            panelControlOkresy.Controls.Add(labelControlOkres);
+            panelControlOkresy.Dock = DockStyle.Right;
+            panelControlOkresy.Name = "panelControlOkresy";
+            panelControlOkresy.Size = new Size(200, 53);
+            panelControl.Controls.Add(panelControlOkresy);
             panelControlOpcje.Dock = DockStyle.Right;
             panelControlOpcje.Name = "panelControlOpcje";
             panelControlOpcje.Size = new Size(200, 53);
