@@ -8,6 +8,7 @@ using System.Windows.Forms;
 using BeltaNix.FinanseDomowe2.Kontrolki;
 using BeltaNix.FinanseDomowe2.Kontrolki.Inne;
 using BeltaNix.FinanseDomowe2.Kontrolki.Kategorie;
+using BeltaNix.FinanseDomowe2.Kontrolki.Narzedzia;
 using BeltaNix.FinanseDomowe2.Kontrolki.Wydatki;
 using DevExpress.XtraTreeList.Nodes;
 using DralaVel.BazaDanych;
@@ -210,6 +211,22 @@ namespace FinanseDomowe2.Tests.Kontrolki
             Assert.True(kalkulator.Oblicz());
             Assert.InRange(kalkulator.OdsetkiBrutto, 600.01m, 620m);
             Assert.Equal(13, kalkulator.ChartControl.Series[0].Points.Count);
+        }
+
+        [Fact]
+        public void KalkulatorKredytowyLiczyRatyZOprocentowaniaWProcentach()
+        {
+            var kalkulator = new KalkulatorKredytowy { DostepneWaluty = widok.Waluty, WybranaWaluta = uzytkownik.Waluta };
+            pokaz(kalkulator);
+
+            // 10000 na 6% w skali roku, 12 rat równych: odsetki pierwszej raty to 0,5% kwoty
+            kalkulator.KwotaKredytu = 10000m;
+            kalkulator.OprocentowanieWSkaliRoku = 6m;
+            kalkulator.OkresKredytu = 12;
+            Assert.True(kalkulator.Oblicz());
+            var pierwsza = kalkulator.Kalkulator.Raty.First();
+            Assert.Equal(50m, Math.Round(pierwsza.Odsetki, 2));
+            Assert.Equal(860.66m, Math.Round(pierwsza.Rata, 2));
         }
     }
 }

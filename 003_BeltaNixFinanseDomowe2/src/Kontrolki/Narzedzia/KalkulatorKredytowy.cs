@@ -92,6 +92,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Narzedzia
 
         /// <summary>
         /// Liczy harmonogram z wartości pól i pokazuje podsumowanie. Kwota i okres muszą być większe od zera.
+        /// Oprocentowanie podane w procentach trafia do obliczeń jako ułamek (6% to 0,06).
         /// </summary>
         public bool Oblicz()
         {
@@ -100,7 +101,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Narzedzia
                 labelControlPodsumowanie.Text = t("Podaj kwotę kredytu i okres kredytowania.");
                 return false;
             }
-            kalkulator.Oblicz(KwotaKredytu, OprocentowanieWSkaliRoku, OkresKredytu, JednostkaOkresu, RodzajRat, WybranaWaluta, Prowizja, RodzajProwizji);
+            kalkulator.Oblicz(KwotaKredytu, OprocentowanieWSkaliRoku / 100m, OkresKredytu, JednostkaOkresu, RodzajRat, WybranaWaluta, Prowizja, RodzajProwizji);
             labelControlPodsumowanie.Text = string.Format("{0}: {1}   {2}: {3}   {4}: {5}   {6}: {7}   {8}: {9}",
                 t("Kwota kredytu"), kalkulator.KwotaKredytuWyswietlana,
                 t("Do wypłaty"), kalkulator.KwotaDoWyplatyWyswietlana,
