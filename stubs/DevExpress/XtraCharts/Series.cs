@@ -22,7 +22,9 @@ namespace DevExpress.XtraCharts
     {
         SeriesViewBase view;
         public SeriesViewBase View { get { return view ?? (view = new SideBySideBarSeriesView()); } set { view = value; } }
-        public SeriesLabelBase Label { get; set; }
+        SeriesLabelBase label;
+        /// <summary>Never null, as in DevExpress: made to suit the view when first read.</summary>
+        public SeriesLabelBase Label { get { return label ?? (label = View is PieSeriesView ? new PieSeriesLabel() : View is BarSeriesView ? new SideBySideBarSeriesLabel() : (SeriesLabelBase)new PointSeriesLabel()); } set { label = value; } }
         public ScaleType ArgumentScaleType { get; set; } = ScaleType.Auto;
         public ScaleType ValueScaleType { get; set; } = ScaleType.Numerical;
         public string ArgumentDataMember { get; set; }
@@ -272,7 +274,7 @@ namespace DevExpress.XtraCharts
         public string TextPattern { get; set; }
         public DefaultBoolean Visible2 { get; set; }
         public bool Visible { get; set; } = true;
-        public Font Font { get; set; }
+        public Font Font { get; set; } = new Font("Tahoma", 8f);
         public Color TextColor { get; set; }
         public Color BackColor { get; set; }
         public TextOrientation TextOrientation { get; set; }
