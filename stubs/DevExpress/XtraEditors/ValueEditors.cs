@@ -313,6 +313,10 @@ namespace DevExpress.XtraEditors
             get { return EditValue as TrackBarRange ?? new TrackBarRange(Properties.Minimum, Properties.Minimum); }
             set { EditValue = value; }
         }
+
+        // The inner bar has one thumb: it shows and moves the range's upper end.
+        protected override object ReadValueFromInnerCore() { return new TrackBarRange(Value.Minimum, (int)base.ReadValueFromInnerCore()); }
+        protected override void WriteValueToInner(object value) { base.WriteValueToInner((value as TrackBarRange)?.Maximum ?? value); }
     }
 
     public class TokenEditToken
