@@ -345,9 +345,23 @@ namespace DevExpress.XtraBars.Navigation
         public void EndInit() { }
     }
 
+    /// <summary>A page host with a button per page on its left (the pane's page headers): a click shows that page.</summary>
     public class NavigationPane : NavigationPageHost
     {
         private NavigationPaneState _state = NavigationPaneState.Default;
+        private readonly FlowLayoutPanel _buttons = new FlowLayoutPanel { Dock = DockStyle.Left, FlowDirection = FlowDirection.TopDown, AutoSize = true, WrapContents = false };
+        public NavigationPane() { Controls.Add(_buttons); }
+        protected override void OnHandleCreated(EventArgs e)
+        {
+            base.OnHandleCreated(e);
+            _buttons.Controls.Clear();
+            foreach (var page in Pages.ToList())
+            {
+                var b = new Button { Text = page.ToString(), AutoSize = true };
+                b.Click += (s, a) => SelectedPage = page;
+                _buttons.Controls.Add(b);
+            }
+        }
         public NavigationPageProperties PageProperties { get; } = new NavigationPageProperties();
         public Size RegularSize { get; set; }
         public NavigationPaneState State
