@@ -142,7 +142,12 @@ namespace BeltaNix.FinanseDomowe2.Okna
             });
             dodajStrone("Miejsca wydatków", ModulWProgramie.MiejscaWydatkow, () => zakladkaMiejscaWydatkow = new ZakladkaMiejscaWydatkow { DataSource = MiejscaWydatkow });
             dodajStrone("Zlecenia stałe wydatków", ModulWProgramie.ZleceniaStaleWydatkow, () => zakladkaZleceniaStaleWydatkow = new ZakladkaZleceniaStaleWydatkow { DataSource = ZleceniaStaleWydatkow });
-            dodajStrone("Nadchodzące wydatki", ModulWProgramie.NadchodzaceWydatki, () => zakladkaNadchodzaceWydatki = new ZakladkaNadchodzaceWydatki { Dane = this });
+            dodajStrone("Nadchodzące wydatki", ModulWProgramie.NadchodzaceWydatki, () =>
+            {
+                zakladkaNadchodzaceWydatki = new ZakladkaNadchodzaceWydatki { Dane = this };
+                zakladkaNadchodzaceWydatki.UstawUstawieniaKontrolki(ustawienia?.UstawieniaKontrolkiNadchodzaceWydatki, ustawienia);
+                return zakladkaNadchodzaceWydatki;
+            });
             dodajStrone("Ograniczenia wydatków", ModulWProgramie.OgraniczeniaWydatkow, () => zakladkaOgraniczeniaWydatkow = new ZakladkaOgraniczeniaWydatkow { OgraniczeniaWydatkow = OgraniczeniaWydatkow });
 
             // Przychody
@@ -168,7 +173,12 @@ namespace BeltaNix.FinanseDomowe2.Okna
             });
             dodajStrone("Miejsca przychodów", ModulWProgramie.MiejscaPrzychodow, () => zakladkaMiejscaPrzychodow = new ZakladkaMiejscaPrzychodow { DataSource = MiejscaPrzychodow });
             dodajStrone("Zlecenia stałe przychodów", ModulWProgramie.ZleceniaStalePrzychodow, () => zakladkaZleceniaStalePrzychodow = new ZakladkaZleceniaStalePrzychodow { DataSource = ZleceniaStalePrzychodow });
-            dodajStrone("Nadchodzące przychody", ModulWProgramie.NadchodzacePrzychody, () => zakladkaNadchodzacePrzychody = new ZakladkaNadchodzacePrzychody { Dane = this });
+            dodajStrone("Nadchodzące przychody", ModulWProgramie.NadchodzacePrzychody, () =>
+            {
+                zakladkaNadchodzacePrzychody = new ZakladkaNadchodzacePrzychody { Dane = this };
+                zakladkaNadchodzacePrzychody.UstawUstawieniaKontrolki(ustawienia?.UstawieniaKontrolkiNadchodzacePrzychody, ustawienia);
+                return zakladkaNadchodzacePrzychody;
+            });
             dodajStrone("Szacowanie przychodów", ModulWProgramie.SzacowaniePrzychodow, () => zakladkaSzacowaniePrzychodow = new ZakladkaSzacowaniePrzychodow { SzacowanePrzychody = SzacowanePrzychody });
 
             // Oszczędności, długi, lokaty, wierzytelności, aktywa
@@ -210,6 +220,8 @@ namespace BeltaNix.FinanseDomowe2.Okna
                 };
                 zakladkaTerminarz.ZatrzymajPowiadomienia += (s, e) => ZatrzymajPowiadomienia();
                 zakladkaTerminarz.WznowPowiadomienia += (s, e) => WznowPowiadomienia();
+                // Terminarz pokazuje okno oczekiwania w OnLoad; zamyka je okno główne, gdy kontrolki są gotowe.
+                zakladkaTerminarz.ControlLoaded += (s, e) => DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm(false, 0, this);
                 return zakladkaTerminarz;
             });
             dodajStrone("Nieruchomości", ModulWProgramie.Nieruchomosci, () =>
