@@ -62,6 +62,8 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Nieruchomosci
 			xtraTabPageUbezpieczenia.Size = new Size(562, 503);
 			xtraTabPageUbezpieczenia.Text = "Ubezpieczenia";
 			xtraTabPageRemonty.Controls.Add(remontyGridControl);
+			remontyGridControl.Dock = DockStyle.Fill;
+			gridControlInwentaryzacja.Dock = DockStyle.Fill;
 			xtraTabPageRemonty.Name = "xtraTabPageRemonty";
 			xtraTabPageRemonty.Size = new Size(562, 503);
 			xtraTabPageRemonty.Text = "Remonty";
