@@ -229,7 +229,12 @@ namespace BeltaNix.FinanseDomowe2.Okna.Nieruchomosci
             policzOdczytCalkowity();
         }
 
-        protected virtual void FormDodajEdytujNieruchomoscOdczytLicznika_PropertyChanged(object sender, PropertyChangedEventArgs e) { }
+        protected virtual void FormDodajEdytujNieruchomoscOdczytLicznika_PropertyChanged(object sender, PropertyChangedEventArgs e)
+        {
+            // A changed field (reading, date, zones) makes the presenter decide OK again.
+            if (e.PropertyName != nameof(PrzyciskOKAktywny))
+                PrzyciskOKAktywny = prezenter?.PrzyciskOKAktywny() ?? false;
+        }
 
         #region Bindowanie danych
         /// <summary>
