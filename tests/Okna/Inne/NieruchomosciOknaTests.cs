@@ -128,6 +128,24 @@ namespace FinanseDomowe2.Tests.Okna.Inne
             Assert.Empty(ZPliku(b => b.PobierzvNieruchomoscUbezpieczenia()));
         }
 
+        [Fact]
+        public void OdczytWodyWpisanyWOknieWlaczaOKIJestZapisany()
+        {
+            var dom = dodajNieruchomosc("Dom");
+            using (var okno = new FormDodajEdytujNieruchomoscOdczytLicznikaWody(TrybPracyOkna.Dodawanie, Baza, Uzytkownik, dom,
+                new System.Collections.Generic.Dictionary<string, string>(), WidokGlowny.vWydatki))
+            {
+                okno.Show();
+                var ok = (DevExpress.XtraEditors.SimpleButton)typeof(BazoweOknoOK).GetField("btn_OK", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(okno);
+                var odczyt = (DevExpress.XtraEditors.CalcEdit)okno.GetType().GetField("calcEditOdczyt", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(okno);
+                Assert.False(ok.Enabled);
+                odczyt.EditValue = 125m;
+                Assert.True(ok.Enabled);
+                PrezenterGlowny.DodajNieruchomoscOdczytLicznika(okno);
+            }
+            Assert.Equal(125m, Assert.Single(ZPliku(b => b.PobierzvNieruchomoscOdczytyLicznikow())).Odczyt);
+        }
+
         private T nowy<T>(vNieruchomosc nieruchomosc, T wpis) where T : Encja
         {
             wpis.GetType().GetProperty("IdNieruchomosc").SetValue(wpis, nieruchomosc.IdNieruchomosc);
