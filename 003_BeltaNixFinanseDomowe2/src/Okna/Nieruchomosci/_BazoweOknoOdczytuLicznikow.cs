@@ -229,12 +229,7 @@ namespace BeltaNix.FinanseDomowe2.Okna.Nieruchomosci
             policzOdczytCalkowity();
         }
 
-        protected virtual void FormDodajEdytujNieruchomoscOdczytLicznika_PropertyChanged(object sender, PropertyChangedEventArgs e)
-        {
-            // A changed field (reading, date, zones) makes the presenter decide OK again.
-            if (e.PropertyName != nameof(PrzyciskOKAktywny))
-                PrzyciskOKAktywny = prezenter?.PrzyciskOKAktywny() ?? false;
-        }
+        protected virtual void FormDodajEdytujNieruchomoscOdczytLicznika_PropertyChanged(object sender, PropertyChangedEventArgs e) { }
 
         #region Bindowanie danych
         /// <summary>
