@@ -275,13 +275,7 @@ namespace DevExpress.XtraEditors
     public class CalcEdit : PopupBaseEdit
     {
         public CalcEdit() : this(new RepositoryItemCalcEdit()) { }
-        protected internal CalcEdit(RepositoryItemCalcEdit properties) : base(properties, true)
-        {
-            Properties.Mask.MaskType = MaskType.Numeric; EditValue = 0m;
-            EditValueChanged += (s, e) => ValueChanged?.Invoke(this, e);
-        }
-        /// <summary>Raised with EditValueChanged: a binding to Value (DataSourceUpdateMode.OnPropertyChanged) writes on each change.</summary>
-        public event EventHandler ValueChanged;
+        protected internal CalcEdit(RepositoryItemCalcEdit properties) : base(properties, true) { Properties.Mask.MaskType = MaskType.Numeric; EditValue = 0m; }
         public new RepositoryItemCalcEdit Properties { get { return (RepositoryItemCalcEdit)PropertiesCore; } }
         public decimal Value
         {
