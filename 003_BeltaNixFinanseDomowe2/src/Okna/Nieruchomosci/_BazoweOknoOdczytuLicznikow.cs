@@ -231,6 +231,15 @@ namespace BeltaNix.FinanseDomowe2.Okna.Nieruchomosci
 
         protected virtual void FormDodajEdytujNieruchomoscOdczytLicznika_PropertyChanged(object sender, PropertyChangedEventArgs e) { }
 
+        /// <summary>
+        /// The windows check their editors here on every change of the reading; OK follows the presenter.
+        /// </summary>
+        protected override void SprawdzPoprawnoscDanychWKontrolkach()
+        {
+            base.SprawdzPoprawnoscDanychWKontrolkach();
+            PrzyciskOKAktywny = prezenter?.PrzyciskOKAktywny() ?? false;
+        }
+
         #region Bindowanie danych
         /// <summary>
         /// Zdarzenie OnChange
