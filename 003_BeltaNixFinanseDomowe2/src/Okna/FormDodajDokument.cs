@@ -413,6 +413,8 @@ namespace BeltaNix.FinanseDomowe2.Okna
 
     private void FormDodajEdytujDokument_PropertyChanged(object sender, PropertyChangedEventArgs e)
     {
+      if (e.PropertyName != nameof(PrzyciskOKAktywny))
+        PrzyciskOKAktywny = prezenter?.PrzyciskOKAktywny() ?? false;
     }
 
     #endregion

@@ -374,7 +374,11 @@ namespace BeltaNix.FinanseDomowe2.Okna
         // OBSŁUGA ZDARZEŃ
 
         // Procedura wywoływana po zmianie właściwości klasy.
-        private void FormDodajEdytujRemontNieruchomosci_PropertyChanged(object sender, PropertyChangedEventArgs e) { }
+        private void FormDodajEdytujRemontNieruchomosci_PropertyChanged(object sender, PropertyChangedEventArgs e)
+        {
+            if (e.PropertyName != nameof(PrzyciskOKAktywny))
+                PrzyciskOKAktywny = prezenter?.PrzyciskOKAktywny() ?? false;
+        }
 
         // IMPLEMENTACJA INTERFEJSU INotifyPropertyChanged
 

@@ -636,6 +636,8 @@ namespace BeltaNix.FinanseDomowe2.Okna
         /// </summary>
         private void FormDodajEdytujNieruchomoscUbezpieczenie_PropertyChanged(object sender, System.ComponentModel.PropertyChangedEventArgs e)
         {
+            if (e.PropertyName != nameof(PrzyciskOKAktywny))
+                PrzyciskOKAktywny = prezenter?.PrzyciskOKAktywny() ?? false;
         }
         #endregion
 

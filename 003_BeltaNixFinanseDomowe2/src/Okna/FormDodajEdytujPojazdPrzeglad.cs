@@ -357,6 +357,8 @@ namespace BeltaNix.FinanseDomowe2.Okna
 
         private void FormDodajEdytujPojazdPrzeglad_PropertyChanged(object sender, System.ComponentModel.PropertyChangedEventArgs e)
         {
+            if (e.PropertyName != nameof(PrzyciskOKAktywny))
+                PrzyciskOKAktywny = prezenter?.PrzyciskOKAktywny() ?? false;
         }
 
         public event PropertyChangedEventHandler PropertyChanged;

@@ -625,7 +625,8 @@ namespace BeltaNix.FinanseDomowe2.Okna
 
         private void FormDodajEdytujSerwisSamochodu_PropertyChanged(object sender, PropertyChangedEventArgs e)
         {
-
+            if (e.PropertyName != nameof(PrzyciskOKAktywny))
+                PrzyciskOKAktywny = prezenter?.PrzyciskOKAktywny() ?? false;
         }
 
         public event PropertyChangedEventHandler PropertyChanged;

@@ -478,6 +478,8 @@ namespace BeltaNix.FinanseDomowe2.Okna
     /// </summary>
     private void FormDodajEdytujPojazdUbezpieczenie_PropertyChanged(object sender, PropertyChangedEventArgs e)
     {
+      if (e.PropertyName != nameof(PrzyciskOKAktywny))
+        PrzyciskOKAktywny = prezenter?.PrzyciskOKAktywny() ?? false;
     }
 
     private void onChange(string propertyName)
