@@ -63,6 +63,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Nieruchomosci
 			xtraTabPageUbezpieczenia.Text = "Ubezpieczenia";
 			xtraTabPageRemonty.Controls.Add(remontyGridControl);
 			remontyGridControl.Dock = DockStyle.Fill;
+			remontyGridControl.MainView = gridViewRemonty;
 			gridControlInwentaryzacja.Dock = DockStyle.Fill;
 			xtraTabPageRemonty.Name = "xtraTabPageRemonty";
 			xtraTabPageRemonty.Size = new Size(562, 503);
