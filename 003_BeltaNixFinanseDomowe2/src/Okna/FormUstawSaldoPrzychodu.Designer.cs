@@ -111,7 +111,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
             this.calcEditKwota.Dock = System.Windows.Forms.DockStyle.Fill;
             this.calcEditKwota.Name = "calcEditKwota";
             this.calcEditKwota.TabIndex = 4;
-            this.calcEditKwota.EditValueChanged += new System.EventHandler(this.kontrolkaZmieniona);
+            this.calcEditKwota.TextChanged += new System.EventHandler(this.kontrolkaZmieniona);
             // 
             // checkEditPokazWszystkieOperacje
             // 
