@@ -224,6 +224,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                 Widok.WydatkiDoDodania.Add(new vWydatek
                 {
                     IdKategoriaWydatkow = _wybranyWydatekDoPodzielenia.IdKategoriaWydatkow,
+                    NazwaKategorii = _wybranyWydatekDoPodzielenia.NazwaKategorii,
                     Kwota = _wybranyWydatekDoPodzielenia.Kwota,
                     Komentarz = _wybranyWydatekDoPodzielenia.Komentarz,
                     RodzajModyfikacji = DralaVel.BazaDanych.RodzajModyfikacji.Dodano
