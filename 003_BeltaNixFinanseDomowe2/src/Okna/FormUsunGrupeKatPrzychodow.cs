@@ -347,7 +347,7 @@ namespace BeltaNix.FinanseDomowe2.Okna {
         }
 
         private void FormUsunGrupeKatPrzychodow_PropertyChanged(object sender, PropertyChangedEventArgs e) {
-            this.PrzyciskOKAktywny = this.prezenter.PrzyciskOKAktywny();
+            this.PrzyciskOKAktywny = this.prezenter?.PrzyciskOKAktywny() ?? false;
         }
         #endregion
 
@@ -379,7 +379,7 @@ namespace BeltaNix.FinanseDomowe2.Okna {
         /// The getter always asks the presenter, so the value is never cached here.
         /// </summary>
         public bool PrzyciskOKAktywny {
-            get => prezenter.PrzyciskOKAktywny();
+            get => prezenter?.PrzyciskOKAktywny() ?? false;
             set {
                 // The equality check ends the loop: the handler sets this property, which raises
                 // PropertyChanged, which calls the handler again.

@@ -427,7 +427,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
 
         private void FormUsunKategorieWydatkow_PropertyChanged(object sender, PropertyChangedEventArgs e)
         {
-            PrzyciskOKAktywny = prezenter.PrzyciskOKAktywny();
+            PrzyciskOKAktywny = prezenter?.PrzyciskOKAktywny() ?? false;
         }
 
         public GrupaKategoriaWydatkow WybranaGrupa { get; set; }
@@ -571,7 +571,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
         /// </summary>
         public bool PrzyciskOKAktywny
         {
-            get { return prezenter.PrzyciskOKAktywny(); }
+            get { return prezenter?.PrzyciskOKAktywny() ?? false; }
             set
             {
                 // The equality check ends a loop: onChange re-enters the handler, which calls this

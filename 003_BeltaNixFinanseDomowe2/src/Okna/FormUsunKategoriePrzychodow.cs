@@ -280,7 +280,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
         void FormUsunKategoriePrzychodow_PropertyChanged(object sender, PropertyChangedEventArgs e)
         {
             //Ustawia aktywność przycisku OK
-            PrzyciskOKAktywny = prezenter.PrzyciskOKAktywny();
+            PrzyciskOKAktywny = prezenter?.PrzyciskOKAktywny() ?? false;
         }
         #endregion
 
@@ -412,7 +412,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
         /// </summary>
         public bool PrzyciskOKAktywny
         {
-            get { return prezenter.PrzyciskOKAktywny(); }
+            get { return prezenter?.PrzyciskOKAktywny() ?? false; }
             set
             {
                 // The equality guard stops recursion: onChange raises PropertyChanged, whose

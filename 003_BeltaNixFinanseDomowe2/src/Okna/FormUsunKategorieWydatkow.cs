@@ -270,7 +270,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
         private void FormUsunKategorieWydatkow_PropertyChanged(object sender, PropertyChangedEventArgs e)
         {
             
-            this.PrzyciskOKAktywny = prezenter.PrzyciskOKAktywny();
+            this.PrzyciskOKAktywny = prezenter?.PrzyciskOKAktywny() ?? false;
         }
         #endregion
 
@@ -406,7 +406,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
         #region IOknoUsunKategorieWydatkowView
         public bool PrzyciskOKAktywny
         {
-            get { return prezenter.PrzyciskOKAktywny(); }
+            get { return prezenter?.PrzyciskOKAktywny() ?? false; }
             set
             {
                 // Without this guard, PropertyChanged would set this property again from its own

@@ -305,7 +305,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
     /// </summary>
     private void FormUsunMiejsceWydatku_PropertyChanged(object sender, PropertyChangedEventArgs e)
     {
-      this.PrzyciskOKAktywny = prezenter.PrzyciskOKAktywny();
+      this.PrzyciskOKAktywny = prezenter?.PrzyciskOKAktywny() ?? false;
     }
     #endregion
 
@@ -332,7 +332,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
       {
         // Reads the presenter's rule, not btn_OK.Enabled, so it reflects the current choice even
         // before the button is updated.
-        return prezenter.PrzyciskOKAktywny();
+        return prezenter?.PrzyciskOKAktywny() ?? false;
       }
       set
       {

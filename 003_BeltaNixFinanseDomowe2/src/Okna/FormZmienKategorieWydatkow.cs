@@ -204,8 +204,8 @@ namespace BeltaNix.FinanseDomowe2.Okna
         /// </summary>
         public bool PrzyciskOKAktywny
         {
-            // Relies on prezenter, which is null after ZwolnijZasoby.
-            get { return prezenter.PrzyciskOKAktywny(); }
+            // Relies on prezenter: false while there is none (before it is made, after ZwolnijZasoby).
+            get { return prezenter?.PrzyciskOKAktywny() ?? false; }
             // Notifies only on a real change, so the Enabled binding does not loop back into this
             // setter.
             set { if (this.btn_OK.Enabled != value) { this.btn_OK.Enabled = value; onChange("PrzyciskOKAktywny"); } }
