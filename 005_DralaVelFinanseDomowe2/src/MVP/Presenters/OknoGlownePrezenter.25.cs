@@ -297,7 +297,11 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                     // A place still marked Dodano keeps that mark. Only places with any other
                     // state are switched to Usunieto.
                     if (widok.MiejsceWydatkuDoUsuniecia.RodzajModyfikacji != RodzajModyfikacji.Dodano)
+                    {
                         widok.MiejsceWydatkuDoUsuniecia.RodzajModyfikacji = RodzajModyfikacji.Usunieto;
+                        // The mark is saved first: once out of the list the save no longer sees it.
+                        ZapiszDane();
+                    }
 
                     // The place is removed from the view list only after its modification kind has
                     // been set.

@@ -208,6 +208,8 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                     if (widok.MiejscePrzychoduDoUsuniecia.RodzajModyfikacji != RodzajModyfikacji.Dodano)
                     {
                         widok.MiejscePrzychoduDoUsuniecia.RodzajModyfikacji = RodzajModyfikacji.Usunieto;
+                        // The mark is saved first: once out of the list the save no longer sees it.
+                        ZapiszDane();
                     }
                     Widok.MiejscaPrzychodow.Remove(widok.MiejscePrzychoduDoUsuniecia);
                 }
