@@ -4,6 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 using DralaVel.FinanseDomowe2;
 using DralaVel.FinanseDomowe2.BLL.OkresyRozliczeniowe;
+using DralaVel.FinanseDomowe2.BLL.Zalaczniki;
 using DralaVel.FinanseDomowe2.DAL.Encje;
 using DralaVel.FinanseDomowe2.DAL.Encje.KlasyBazowe;
 using BeltaNix.FinanseDomowe2.Kontrolki.Narzedzia;
@@ -42,6 +43,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
             dodajPolecenie(wydatki, "Zlecenie stałe z wydatku", ModulWProgramie.ZleceniaStaleWydatkow, (s, e) => dodajZlecenieStaleWydatkow(WybranyWydatek));
             dodajPolecenie(wydatki, "Edytuj zlecenie stałe wydatków", ModulWProgramie.ZleceniaStaleWydatkow, (s, e) => edytujZlecenieStaleWydatkow(WybraneZlecenieStaleWydatkow));
             dodajPolecenie(wydatki, "Usuń zlecenie stałe wydatków", ModulWProgramie.ZleceniaStaleWydatkow, (s, e) => usunZlecenieStaleWydatkow(WybraneZlecenieStaleWydatkow));
+            dodajPolecenie(wydatki, "Wykonaj zlecenie stałe wydatków", ModulWProgramie.ZleceniaStaleWydatkow, (s, e) => wykonajZlecenieStaleWydatkow(WybraneZlecenieStaleWydatkow));
             dodajPolecenie(wydatki, "Usuń wpis z historii zleceń stałych", null, (s, e) => usunHistorieZlecenStalych(WybranaHistoriaZlecenStalych));
             wydatki.DropDownItems.Add(new ToolStripSeparator());
             dodajPolecenie(wydatki, "Dodaj planowany wydatek", ModulWProgramie.Planer, (s, e) => dodajPlanowanyWydatek());
@@ -60,12 +62,14 @@ namespace BeltaNix.FinanseDomowe2.Okna
             dodajPolecenie(przychody, "Dodaj zlecenie stałe przychodów", ModulWProgramie.ZleceniaStalePrzychodow, (s, e) => dodajZlecenieStalePrzychodow(null));
             dodajPolecenie(przychody, "Zlecenie stałe z przychodu", ModulWProgramie.ZleceniaStalePrzychodow, (s, e) => dodajZlecenieStalePrzychodow(WybranyPrzychod));
             dodajPolecenie(przychody, "Edytuj zlecenie stałe przychodów", ModulWProgramie.ZleceniaStalePrzychodow, (s, e) => edytujZlecenieStalePrzychodow(WybraneZlecenieStalePrzychodow));
+            dodajPolecenie(przychody, "Wykonaj zlecenie stałe przychodów", ModulWProgramie.ZleceniaStalePrzychodow, (s, e) => wykonajZlecenieStalePrzychodow(WybraneZlecenieStalePrzychodow));
             przychody.DropDownItems.Add(new ToolStripSeparator());
             dodajPolecenie(przychody, "Dodaj planowany przychód", ModulWProgramie.Planer, (s, e) => dodajPlanowanyPrzychod());
 
             var planowanie = menu("Planowanie");
             dodajPolecenie(planowanie, "Edytuj planowaną płatność", ModulWProgramie.Planer, (s, e) => edytujPlanowanaPlatnosc(WybranaPlanowanaPlatnosc));
             dodajPolecenie(planowanie, "Klonuj planowaną płatność", ModulWProgramie.Planer, (s, e) => klonujPlanowanaPlatnosc(WybranaPlanowanaPlatnosc));
+            dodajPolecenie(planowanie, "Wykonaj planowaną płatność", ModulWProgramie.Planer, (s, e) => wykonajPlanowanaPlatnosc(WybranaPlanowanaPlatnosc));
             dodajPolecenie(planowanie, "Usuń planowane płatności", ModulWProgramie.Planer, (s, e) => usunPlanowanePlatnosci());
             dodajPolecenie(planowanie, "Usuń okres rozliczeniowy", null, (s, e) => usunOkresRozliczeniowy(wybranyWiersz<AbstractOkres>(gridOkresy)));
         }
@@ -369,6 +373,31 @@ namespace BeltaNix.FinanseDomowe2.Okna
             }
         }
 
+        /// <summary>
+        /// Wydatek, który robi zlecenie stałe: okno wydatku wypełnione ze zlecenia; prezenter zapisuje go w historii zleceń.
+        /// </summary>
+        private void wykonajZlecenieStaleWydatkow(vZlecenieStaleWydatek zlecenie)
+        {
+            if (zlecenie == null)
+                return;
+            using (var okno = new FormDodajEdytujWydatek(TrybPracyOkna.WykonajZlecenieStale, _bazaDanych, this, zlecenie))
+            {
+                if (okno.ShowDialog(this) == DialogResult.OK)
+                    prezenter.WykonajZlecenieStaleWydatkow(okno, zlecenie, null);
+            }
+        }
+
+        private void wykonajZlecenieStalePrzychodow(vZlecenieStalePrzychod zlecenie)
+        {
+            if (zlecenie == null)
+                return;
+            using (var okno = new FormDodajEdytujPrzychod(TrybPracyOkna.WykonajZlecenieStale, _bazaDanych, this, zlecenie))
+            {
+                if (okno.ShowDialog(this) == DialogResult.OK)
+                    prezenter.WykonajZlecenieStalePrzychod(okno, zlecenie);
+            }
+        }
+
         private void usunHistorieZlecenStalych(vHistoriaZlecenStalych historia)
         {
             if (historia == null)
@@ -455,6 +484,30 @@ namespace BeltaNix.FinanseDomowe2.Okna
                 {
                     if (okno.ShowDialog(this) == DialogResult.OK)
                         prezenter.UsunPlanowanePlatnosci(okno);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Wykonanie planowanej płatności: okno wydatku albo przychodu wypełnione z planu.
+        /// </summary>
+        private void wykonajPlanowanaPlatnosc(BazowavPlanowanaPlatnosc platnosc)
+        {
+            if (platnosc is vPlanowanyWydatek planowanyWydatek)
+            {
+                using (var okno = new FormDodajEdytujWydatek(TrybPracyOkna.Dodawanie, _bazaDanych, this, planowanyWydatek))
+                {
+                    if (okno.ShowDialog(this) == DialogResult.OK)
+                        prezenter.WykonajPlanowanyWydatek(okno, planowanyWydatek);
+                }
+            }
+            else if (platnosc is vPlanowanyPrzychod planowanyPrzychod)
+            {
+                using (var zarzadzanieZalacznikami = new ZarzadzanieZalacznikami(this))
+                using (var okno = new FormDodajEdytujPrzychod(TrybPracyOkna.Dodawanie, _bazaDanych, this, zarzadzanieZalacznikami, planowanyPrzychod))
+                {
+                    if (okno.ShowDialog(this) == DialogResult.OK)
+                        prezenter.WykonajPlanowanyPrzychod(okno, planowanyPrzychod);
                 }
             }
         }
