@@ -413,6 +413,8 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                 if (historiaZlecenStalych.RodzajModyfikacji != BazaDanych.RodzajModyfikacji.Dodano)
                 {
                     historiaZlecenStalych.RodzajModyfikacji = BazaDanych.RodzajModyfikacji.Usunieto;
+                    // The mark is saved first: once out of the list the save no longer sees it.
+                    ZapiszDane();
                 }
 
                 Widok.HistoriaZlecenStalych.Remove(historiaZlecenStalych);
