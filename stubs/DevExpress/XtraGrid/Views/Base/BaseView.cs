@@ -203,11 +203,19 @@ namespace DevExpress.XtraGrid.Views.Base
             _dirty = true;
         }
 
+        /// <summary>Columns of the list's item type (its typed indexer), as .NET and DevExpress take them; Mono takes the
+        /// first row's type, whose own properties rows of a sibling type lack.</summary>
+        private static PropertyDescriptorCollection wlasciwosciWierszy(object list)
+        {
+            var indekser = list is ITypedList ? null : list.GetType().GetProperty("Item", new[] { typeof(int) });
+            return indekser != null && indekser.PropertyType != typeof(object) ? TypeDescriptor.GetProperties(indekser.PropertyType) : ListBindingHelper.GetListItemProperties(list);
+        }
+
         internal override void OnDataSourceChanged()
         {
             if (GridControl == null || (GridControl.MainView != this)) return;
             _list = GridControl.GetDataList();
-            _properties = _list != null ? ListBindingHelper.GetListItemProperties(_list) : null;
+            _properties = _list != null ? wlasciwosciWierszy(_list) : null;
             if (Columns.Count == 0 && _properties != null && InitCount == 0) PopulateColumns();
             _selected.Clear();
             _focusedSource = -1;
@@ -220,7 +228,7 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             _dirty = true;
             _summariesDirty = true;
-            if (_list == null && GridControl != null && GridControl.MainView == this) { _list = GridControl.GetDataList(); _properties = _list != null ? ListBindingHelper.GetListItemProperties(_list) : null; }
+            if (_list == null && GridControl != null && GridControl.MainView == this) { _list = GridControl.GetDataList(); _properties = _list != null ? wlasciwosciWierszy(_list) : null; }
             if (!IsLockUpdate && _sortLock == 0 && InitCount == 0) applyChanges();
         }
 
@@ -344,7 +352,7 @@ namespace DevExpress.XtraGrid.Views.Base
         protected override void OnInitialized()
         {
             normalizeVisibleIndexes();
-            if (GridControl != null && GridControl.MainView == this && _list == null) { _list = GridControl.GetDataList(); _properties = _list != null ? ListBindingHelper.GetListItemProperties(_list) : null; }
+            if (GridControl != null && GridControl.MainView == this && _list == null) { _list = GridControl.GetDataList(); _properties = _list != null ? wlasciwosciWierszy(_list) : null; }
             _dirty = true;
             applyChanges();
         }
