@@ -56,15 +56,21 @@ namespace DevExpress.XtraEditors
         }
 
         /// <summary>The check-box events follow every change of the value.</summary>
-        protected override void OnPropertiesChanged() { _check.Text = Properties.Caption; _check.ThreeState = Properties.AllowGrayed; base.OnPropertiesChanged(); }
+        protected override void OnPropertiesChanged() { _check.Text = CaptionShown; _check.ThreeState = Properties.AllowGrayed; base.OnPropertiesChanged(); }
         protected override void ApplyReadOnly() { _check.AutoCheck = !Properties.ReadOnly; }
 
-        public override string Text { get { return Properties.Caption; } set { Properties.Caption = value; _check.Text = value; } }
+        public override string Text { get { return Properties.Caption; } set { Properties.Caption = value; _check.Text = CaptionShown; } }
+
+        /// <summary>The caption the check box shows: with AllowHtmlDraw, without its tags.</summary>
+        private string CaptionShown
+        {
+            get { return Properties.AllowHtmlDraw == DefaultBoolean.True && Properties.Caption != null ? LabelControl.StripHtml(Properties.Caption) : Properties.Caption; }
+        }
 
         internal void RaiseCheckedChanged()
         {
-            CheckedChanged?.Invoke(this, EventArgs.Empty);
-            CheckStateChanged?.Invoke(this, EventArgs.Empty);
+            RaiseChanged(CheckedChanged);
+            RaiseChanged(CheckStateChanged);
             Properties.RaiseCheckedChanged(this, EventArgs.Empty);
         }
 
@@ -313,6 +319,10 @@ namespace DevExpress.XtraEditors
             get { return EditValue as TrackBarRange ?? new TrackBarRange(Properties.Minimum, Properties.Minimum); }
             set { EditValue = value; }
         }
+
+        // The inner bar has one thumb: it shows and moves the range's upper end.
+        protected override object ReadValueFromInnerCore() { return new TrackBarRange(Value.Minimum, (int)base.ReadValueFromInnerCore()); }
+        protected override void WriteValueToInner(object value) { base.WriteValueToInner((value as TrackBarRange)?.Maximum ?? value); }
     }
 
     public class TokenEditToken

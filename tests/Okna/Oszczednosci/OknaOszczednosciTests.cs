@@ -139,6 +139,7 @@ namespace FinanseDomowe2.Tests.Okna.Oszczednosci
                 PrezenterGlowny.UsunHistoriePrzelewowOszczednosci(okno);
             Assert.Equal(700m, saldo("Portfel"));
             Assert.Equal(800m, saldo("Konto"));
+            Assert.Single(ZPliku(b => b.PobierzvHistoriaPrzelewowOszczednosci()));
 
             var przelew300 = WidokGlowny.HistoriaPrzelewowOszczednosci.Single();
             using (var okno = new FormPrzelewPieniedzy(Baza, WidokGlowny.Oszczednosci, Uzytkownik, OszczednosAlboDlug.Oszczednosc, null, WidokGlowny.HistoriaPrzelewowOszczednosci, przelew300))
@@ -155,13 +156,13 @@ namespace FinanseDomowe2.Tests.Okna.Oszczednosci
         [Fact]
         public void KorektaStanuOszczednosciDodanaIUsunieta()
         {
-            // korekta dodana przez widok zastępczy: okno korekty (nie z tego issue) mierzy tekst czcionką, której tu brak
             var portfel = oszczednosc("Portfel");
-            PrezenterGlowny.DodajKorekteOszczednosci(WidokTestowy.Utworz<IOknoDodajEdytujKorekteView>(new Dictionary<string, object>
-                {
-                    { nameof(IOknoDodajEdytujKorekteView.Oszczednosc), portfel }, { nameof(IOknoDodajEdytujKorekteView.Waluta), Uzytkownik.Waluta },
-                    { nameof(IOknoDodajEdytujKorekteView.IdOsoba), Uzytkownik.IdOsoba }, { nameof(IOknoDodajEdytujKorekteView.WielkoscKorekty), 200m },
-                }));
+            using (var okno = new FormDodajEdytujKorekte(TrybPracyOkna.Dodawanie, Baza, Uzytkownik, portfel, WidokGlowny.Oszczednosci))
+            {
+                okno.Kwota = 1200m;
+                Assert.Null(ZatwierdzOkno(okno));
+                PrezenterGlowny.DodajKorekteOszczednosci(okno);
+            }
             Assert.Equal(1200m, saldo("Portfel"));
 
             var korekta = Assert.Single(WidokGlowny.KorektyOszczednosci);
@@ -178,12 +179,13 @@ namespace FinanseDomowe2.Tests.Okna.Oszczednosci
             {
                 okno.Nazwa = "Lokata roczna";
                 okno.Bank = "Bank";
-                okno.OprocentowanieWSkaliRoku = 5m;
+                ((DevExpress.XtraEditors.CalcEdit)okno.Controls.Find("calcEditOprocentowanie", true).Single()).EditValue = 5m; // pole w procentach
                 okno.OkresDepozytu = 12;
                 Assert.Null(ZatwierdzOkno(okno));
                 PrezenterGlowny.DodajHarmonogramLokaty(okno);
             }
             var harmonogram = Assert.Single(WidokGlowny.HarmonogramyLokat.Where(h => h.Nazwa == "Lokata roczna"));
+            Assert.Equal(0.05m, harmonogram.OprocentowanieWSkaliRoku);
             using (var okno = new FormDodajEdytujLokate(TrybPracyOkna.Dodawanie, Baza, WidokGlowny.Oszczednosci, Uzytkownik))
             {
                 okno.Nazwa = "Na wakacje";

@@ -203,12 +203,12 @@ namespace DevExpress.XtraGrid.Views.Base
             _dirty = true;
         }
 
-        /// <summary>Columns of the list's item type (its typed indexer), as .NET and DevExpress take them; Mono takes the
-        /// first row's type, whose own properties rows of a sibling type lack.</summary>
-        private static PropertyDescriptorCollection wlasciwosciWierszy(object list)
+        /// <summary>The rows' fields: of a typed list's item type, as .NET gives them (Mono's ListBindingHelper takes
+        /// the first row's type, whose extra fields the other rows lack).</summary>
+        static PropertyDescriptorCollection wlasciwosciWierszy(object list)
         {
-            var indekser = list is ITypedList ? null : list.GetType().GetProperty("Item", new[] { typeof(int) });
-            return indekser != null && indekser.PropertyType != typeof(object) ? TypeDescriptor.GetProperties(indekser.PropertyType) : ListBindingHelper.GetListItemProperties(list);
+            var indeks = list is ITypedList ? null : list.GetType().GetProperty("Item", new[] { typeof(int) });
+            return indeks != null && indeks.PropertyType != typeof(object) ? TypeDescriptor.GetProperties(indeks.PropertyType) : ListBindingHelper.GetListItemProperties(list);
         }
 
         internal override void OnDataSourceChanged()
