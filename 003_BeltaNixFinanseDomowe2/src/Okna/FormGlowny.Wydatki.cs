@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
+using DevExpress.XtraEditors;
 using DralaVel.FinanseDomowe2;
 using DralaVel.FinanseDomowe2.BLL.OkresyRozliczeniowe;
 using DralaVel.FinanseDomowe2.BLL.Zalaczniki;
@@ -531,6 +532,12 @@ namespace BeltaNix.FinanseDomowe2.Okna
         {
             if (okres == null)
                 return;
+            // Grupa osób bez okresu rozliczeniowego nie da się już otworzyć: jedynego okresu się nie usuwa.
+            if (Okresy == null || Okresy.Count < 2)
+            {
+                XtraMessageBox.Show(this, t("Nie można usunąć jedynego okresu rozliczeniowego"), t("Uwaga"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
             using (var okno = new FormUsunOkresRozliczeniowy(prezenter.ZwrocDanePowiazaneZOkresemRozliczeniowym(okres), okres))
             {
                 if (okno.ShowDialog(this) == DialogResult.OK)
