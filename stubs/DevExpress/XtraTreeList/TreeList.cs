@@ -46,6 +46,12 @@ namespace DevExpress.XtraTreeList
             widok.NodeMouseDoubleClick += (s, e) => OnDoubleClick(e);
             widok.NodeMouseClick += (s, e) => { if (e.Node?.Tag is TreeListNode n) NodeClicked?.Invoke(n, e); };
             widok.KeyDown += (s, e) => OnKeyDown(e);
+            // The right button goes to the node under it (as in DevExpress) and then to the tree's menu (OnMouseUp).
+            widok.MouseUp += (s, e) =>
+            {
+                if (e.Button == MouseButtons.Right && widok.GetNodeAt(e.Location) is TreeNode tn) widok.SelectedNode = tn;
+                OnMouseUp(new MouseEventArgs(e.Button, e.Clicks, e.X + widok.Left, e.Y + widok.Top, e.Delta));
+            };
         }
 
         /// <summary>A node clicked with the mouse (a TreeListLookUpEdit takes the row of a left click).</summary>
@@ -610,6 +616,7 @@ namespace DevExpress.XtraTreeList
             var hi = CalcHitInfo(e.Location);
             var a = new PopupMenuShowingEventArgs(new DevExpress.Utils.Menu.DXPopupMenu(), hi, e.Location);
             PopupMenuShowing(this, a);
+            if (a.Allow && a.Menu.Items.Count > 0) DevExpress.Utils.Menu.MenuManagerHelper.ShowMenu(a.Menu, null, null, this, e.Location);
         }
 
         #endregion
