@@ -267,5 +267,59 @@ namespace FinanseDomowe2.Tests.Okna.Wydatki
             Assert.Equal("Lodówka", paragon.Nazwa);
             Assert.Equal(DateTime.Today.AddYears(2), paragon.KoniecGwarancji);
         }
+        [Fact]
+        public void WydatekDodanyWWyswietlanymOkresieJestNaLiscieWyswietlanych()
+        {
+            prezenterGlowny.AktualizujWyswietlaneWydatki(new KeyValuePair<DateTime, DateTime>(DateTime.Today.AddDays(-1), DateTime.Today.AddDays(1)));
+            var dodany = dodajWydatek("Pieczywo", 4m);
+
+            Assert.Contains(widokGlowny.WydatkiWyswietlane, w => w.IdWydatek == dodany.IdWydatek);
+        }
+
+        [Fact]
+        public void PodzialWydatkuZaczynaSiePozycjaZJegoKategoria()
+        {
+            var wydatek = dodajWydatek("Mleko", 9m);
+            using (var okno = new FormDodajWydatekZWielomaKategoriami(TrybPracyOkna.DzielenieWydatku, baza, dane, wydatek))
+                Assert.Equal("Mleko", Assert.Single(okno.WydatkiDoDodania).NazwaKategorii);
+        }
+
+        [Fact]
+        public void UsunieteMiejsceWydatkuZnikaZPliku()
+        {
+            using (var okno = new FormDodajEdytujMiejsceWydatku(TrybPracyOkna.Dodawanie, baza, uzytkownik))
+            {
+                okno.NazwaMiejsca = "Piekarnia";
+                prezenterGlowny.DodajMiejsceWydatku(okno, uzytkownik.IdGrupaOsob);
+            }
+            prezenterGlowny.ZapiszDane();
+            var miejsce = Assert.Single(widokGlowny.MiejscaWydatkow);
+            using (var okno = new FormUsunMiejsceWydatku(prezenterGlowny.ZwrocDanePowiazaneZMiejscemWydatku(miejsce), widokGlowny.MiejscaWydatkow, miejsce))
+                prezenterGlowny.UsunMiejsceWydatkow(okno);
+
+            using (var odczyt = new BazaDanychSQLite(plik))
+                Assert.Empty(odczyt.PobierzMiejscaWydatkow());
+        }
+
+        [Fact]
+        public void UsunietyWpisHistoriiZlecenStalychZnikaZPliku()
+        {
+            using (var okno = new FormDodajEdytujZlecenieStaleWydatkow(TrybPracyOkna.Dodawanie, baza, dane))
+            {
+                okno.Nazwa = "Czynsz";
+                okno.Kwota = 900m;
+                prezenterGlowny.DodajZlecenieStaleWydatkow(okno);
+            }
+            var zlecenie = Assert.Single(widokGlowny.ZleceniaStaleWydatkow);
+            using (var okno = new FormDodajEdytujWydatek(TrybPracyOkna.WykonajZlecenieStale, baza, dane, zlecenie))
+                prezenterGlowny.WykonajZlecenieStaleWydatkow(okno, zlecenie, null);
+            var historia = Assert.Single(widokGlowny.HistoriaZlecenStalych);
+            using (var okno = new FormUsunHistorieZlecenStalych(prezenterGlowny.ZwrocDanePowiazaneZHistoriaZlecenStalych(historia), historia))
+                prezenterGlowny.UsunWpisZHistoriiZlecenStalych(okno);
+
+            using (var odczyt = new BazaDanychSQLite(plik))
+                Assert.Empty(odczyt.PobierzvHistorieZlecenStalych());
+            Assert.Single(wydatkiWPliku()); // wydatek zlecenia zostaje
+        }
     }
 }
