@@ -68,13 +68,14 @@ namespace FinanseDomowe2.Tests.Start
                         okno.Tag = "obsluzone";
                         pole<TextEdit>(g, "textEditNazwa").EditValue = "Rodzina";
                         ok(okno); break;
-                    case FormDodajOsobe o:
-                        okno.Tag = "obsluzone";
+                    case FormDodajOsobe o: // OK dopiero, gdy okno je włączy (przy obciążonej maszynie po kilku zdarzeniach)
                         pole<TextEdit>(o, "textEditImie").EditValue = "Jan";
                         pole<TextEdit>(o, "textEditNazwisko").EditValue = "Kowalski";
                         pole<TextEdit>(o, "textEditHaslo1").EditValue = "abc";
                         pole<TextEdit>(o, "textEditHaslo2").EditValue = "abc";
                         pole<CheckEdit>(o, "checkEditPamietajHaslo").Checked = true;
+                        if (!pole<SimpleButton>(o, "btn_OK").Enabled) break;
+                        okno.Tag = "obsluzone";
                         ok(okno); break;
                     case FormLogowanie l:
                         var grupy = pole<LookUpEdit>(l, "lookUpEditGrupy").Properties.DataSource as IList;
