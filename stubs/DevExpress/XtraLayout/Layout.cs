@@ -81,8 +81,15 @@ namespace DevExpress.XtraLayout
         public Size MaxSize { get; set; }
         public SizeConstraintsType SizeConstraintsType { get; set; }
         public LayoutControlGroup Parent { get; internal set; }
-        public LayoutControl Owner { get { return Parent?.Owner ?? _owner; } internal set { _owner = value; } }
+        public LayoutControl Owner { get { return Holder?.Owner ?? _owner; } internal set { _owner = value; } }
         private LayoutControl _owner;
+        internal TabbedControlGroup TabOwner { get; set; }
+        /// <summary>The group or tabbed group holding this item: its Location is measured from the holder's client area.</summary>
+        internal BaseLayoutItem Holder { get { return (BaseLayoutItem)Parent ?? TabOwner; } }
+        internal Point PlaceInControl { get { var o = Holder?.ClientOrigin ?? Point.Empty; return new Point(o.X + Location.X, o.Y + Location.Y); } }
+        internal virtual Point ClientOrigin { get { return PlaceInControl; } }
+        internal bool Shown { get { return Visible && (Holder == null || Holder.ShowsChild(this)); } }
+        internal virtual bool ShowsChild(BaseLayoutItem child) { return Shown; }
 
         public LayoutVisibility Visibility
         {
@@ -116,10 +123,11 @@ namespace DevExpress.XtraLayout
         {
             if (_control == null || Size.IsEmpty) return;
             var captionWidth = TextVisible && !string.IsNullOrEmpty(Text) ? TextSize.Width + 5 : 0;
-            var r = new Rectangle(Location.X + Padding.Left + captionWidth, Location.Y + Padding.Top,
+            var r = new Rectangle(PlaceInControl.X + Padding.Left + captionWidth, PlaceInControl.Y + Padding.Top,
                 Math.Max(0, Size.Width - Padding.Width - captionWidth), Math.Max(0, Size.Height - Padding.Height));
             _control.Bounds = r;
-            _control.Visible = Visible;
+            _control.Visible = Shown;
+            Owner?.Invalidate();
         }
     }
 
@@ -173,6 +181,16 @@ namespace DevExpress.XtraLayout
             return group;
         }
 
+        /// <summary>Children start inside the group's indent (a tab page has none; a bordered group leaves room for its caption).</summary>
+        internal override Point ClientOrigin
+        {
+            get
+            {
+                var indent = TabOwner != null || (!GroupBordersVisible && EnableIndentsWithoutBorders == DefaultBoolean.False) ? 0 : 10;
+                return new Point(PlaceInControl.X + indent, PlaceInControl.Y + indent + (GroupBordersVisible && TabOwner == null ? 20 : 0));
+            }
+        }
+
         protected internal override void OnChanged()
         {
             foreach (var i in Items) i.OnChanged();
@@ -190,7 +208,7 @@ namespace DevExpress.XtraLayout
             set
             {
                 _selected = value;
-                for (int i = 0; i < TabPages.Count; i++) TabPages[i].Visibility = i == value ? LayoutVisibility.Always : LayoutVisibility.Never;
+                OnChanged();
                 SelectedPageChanged?.Invoke(this, EventArgs.Empty);
             }
         }
@@ -201,10 +219,34 @@ namespace DevExpress.XtraLayout
         }
         public event EventHandler SelectedPageChanged;
 
+        /// <summary>Height of the row of page headers above the pages.</summary>
+        internal const int WysokoscNaglowkow = 30;
+        internal override Point ClientOrigin { get { return new Point(PlaceInControl.X + Padding.Left, PlaceInControl.Y + Padding.Top + WysokoscNaglowkow); } }
+        internal override bool ShowsChild(BaseLayoutItem child) { return Shown && child == SelectedTabPage; }
+
+        /// <summary>The header of each visible page, in the control's coordinates.</summary>
+        internal IEnumerable<KeyValuePair<LayoutControlGroup, Rectangle>> Naglowki(Font font)
+        {
+            var x = PlaceInControl.X + Padding.Left;
+            foreach (var p in TabPages.Where(p => p.Visible))
+            {
+                var w = TextRenderer.MeasureText(p.Text ?? string.Empty, font).Width + 16;
+                yield return new KeyValuePair<LayoutControlGroup, Rectangle>(p, new Rectangle(x, PlaceInControl.Y + Padding.Top, w, WysokoscNaglowkow - 4));
+                x += w;
+            }
+        }
+
+        protected internal override void OnChanged()
+        {
+            foreach (var p in TabPages) p.OnChanged();
+            Owner?.Invalidate();
+        }
+
         public class TabPagesCollection : List<LayoutControlGroup>
         {
             private readonly TabbedControlGroup _owner;
             internal TabPagesCollection(TabbedControlGroup owner) { _owner = owner; }
+            public new void Add(LayoutControlGroup page) { page.TabOwner = _owner; base.Add(page); }
             /// <summary>Adds the pages (the groups among the items).</summary>
             public void AddRange(IEnumerable<BaseLayoutItem> pages) { foreach (var p in pages.OfType<LayoutControlGroup>()) Add(p); }
         }
@@ -272,6 +314,33 @@ namespace DevExpress.XtraLayout
             else if (item is TabbedControlGroup t) children = t.TabPages;
             if (children == null) yield break;
             foreach (var c in children) foreach (var x in Walk(c)) yield return x;
+        }
+
+        /// <summary>Draws the captions of the shown items and the page headers of tabbed groups.</summary>
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            foreach (var i in Items.Where(i => i.Shown))
+            {
+                if (i is TabbedControlGroup t)
+                    foreach (var n in t.Naglowki(Font))
+                    {
+                        ControlPaint.DrawBorder(e.Graphics, n.Value, n.Key == t.SelectedTabPage ? SystemColors.ControlDark : SystemColors.ControlLight, ButtonBorderStyle.Solid);
+                        TextRenderer.DrawText(e.Graphics, n.Key.Text, n.Key == t.SelectedTabPage ? new Font(Font, FontStyle.Bold) : Font, n.Value, ForeColor);
+                    }
+                else if ((i is LayoutControlItem || i is SimpleLabelItem) && i.TextVisible && !string.IsNullOrEmpty(i.Text))
+                    TextRenderer.DrawText(e.Graphics, i.Text, Font, new Rectangle(i.PlaceInControl.X + i.Padding.Left, i.PlaceInControl.Y + i.Padding.Top,
+                        Math.Max(i.TextSize.Width, i is SimpleLabelItem ? i.Width : 0), i.Height - i.Padding.Height), ForeColor, TextFormatFlags.VerticalCenter | TextFormatFlags.Left);
+            }
+        }
+
+        /// <summary>A click on a page header shows that page.</summary>
+        protected override void OnMouseClick(MouseEventArgs e)
+        {
+            base.OnMouseClick(e);
+            foreach (var t in Items.OfType<TabbedControlGroup>().Where(t => t.Shown).ToList())
+                foreach (var n in t.Naglowki(Font).ToList())
+                    if (n.Value.Contains(e.Location)) t.SelectedTabPage = n.Key;
         }
 
         public void ShowCustomizationForm() { ShowCustomization?.Invoke(this, EventArgs.Empty); }
