@@ -106,15 +106,19 @@ namespace DevExpress.XtraEditors
         {
             base.OnPaint(e);
             if (!_showCaption) return;
-            var bounds = new Rectangle(0, 0, Width, 20);
+            // the caption is as high as its picture (drawn 16 high) with the picture's padding above and below, at least 20
+            var bounds = new Rectangle(0, 0, Width, Math.Max(20, 16 + CaptionImageOptions.Padding.Vertical));
             var args = new GroupCaptionCustomDrawEventArgs(new Utils.Drawing.GraphicsCache(e.Graphics), bounds, AppearanceCaption, Text);
             CustomDrawCaption?.Invoke(this, args);
+            var wysokosc = Math.Max(20, 16 + CaptionImageOptions.Padding.Vertical);
+            if (Padding.Top < wysokosc + 2) Padding = new Padding(Padding.Left, wysokosc + 2, Padding.Right, Padding.Bottom);
+            bounds.Height = wysokosc;
             if (args.Handled) return;
             using (var b = new SolidBrush(SystemColors.ControlLight)) e.Graphics.FillRectangle(b, bounds);
             var img = CaptionImageOptions.Image;
             int x = 4;
-            if (img != null) { e.Graphics.DrawImage(img, new Rectangle(x, 2, 16, 16)); x += 20; }
-            TextRenderer.DrawText(e.Graphics, Text, AppearanceCaption.FontIsSet ? AppearanceCaption.Font : Font, new Rectangle(x, 0, Width - x, 20), ForeColor, TextFormatFlags.VerticalCenter | TextFormatFlags.Left);
+            if (img != null) { e.Graphics.DrawImage(img, new Rectangle(x, (bounds.Height - 16) / 2, 16, 16)); x += 20; }
+            TextRenderer.DrawText(e.Graphics, Text, AppearanceCaption.FontIsSet ? AppearanceCaption.Font : Font, new Rectangle(x, 0, Width - x, bounds.Height), ForeColor, TextFormatFlags.VerticalCenter | TextFormatFlags.Left);
         }
     }
 
