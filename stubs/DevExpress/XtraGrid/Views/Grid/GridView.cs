@@ -165,6 +165,8 @@ namespace DevExpress.XtraGrid.Views.Grid
                 footer.Init(column);
                 menu = footer;
             }
+            else if (type == GridMenuType.Row)
+                menu = new GridViewMenu(this); // empty: handlers add the row's items
             var hit = new GridHitInfo(this, point) { Column = column, RowHandle = rowHandle };
             hit.HitTest = type == GridMenuType.Column ? GridHitTest.Column : type == GridMenuType.Row ? GridHitTest.RowCell : GridHitTest.Footer;
             var e = new PopupMenuShowingEventArgs(type, menu, hit, point, true);
