@@ -1,6 +1,8 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
+using DevExpress.Utils.Menu;
+using DevExpress.XtraGrid.Views.Grid;
 using DralaVel.FinanseDomowe2;
 using DralaVel.FinanseDomowe2.DAL.Encje;
 
@@ -81,6 +83,43 @@ namespace BeltaNix.FinanseDomowe2.Okna
                 zakladkaLokaty.EdytujLokate += (s, e) => edytujLokate(e.Encja);
             else if (kontrolka == zakladkaHarmonogramyLokat)
                 zakladkaHarmonogramyLokat.EdytujHarmonogramLokaty += (s, e) => edytujHarmonogramLokaty(e.Encja);
+            podlaczMenuKontekstoweOszczednosci(kontrolka);
+        }
+
+        /// <summary>
+        /// Menu kontekstowe wiersza na zakładkach: te same polecenia, co menu okna głównego.
+        /// </summary>
+        private void podlaczMenuKontekstoweOszczednosci(Control kontrolka)
+        {
+            if (kontrolka == gridOszczednosci)
+                ((GridView)gridOszczednosci.MainView).PopupMenuShowing += (s, e) => dodajMenuKontekstowe(e, "Oszczędności", "Edytuj oszczędność", "Korekta stanu oszczędności", "Przelew pieniędzy", "Usuń oszczędność");
+            else if (kontrolka == gridDlugi)
+                ((GridView)gridDlugi.MainView).PopupMenuShowing += (s, e) => dodajMenuKontekstowe(e, "Długi", "Edytuj dług", "Spłać dług", "Usuń dług");
+            else if (kontrolka == zakladkaHistoriaPrzelewow)
+                zakladkaHistoriaPrzelewow.GridView_OnPopupMenuShowing += (s, e) => dodajMenuKontekstowe(e, "Oszczędności", "Edytuj przelew", "Usuń przelew");
+            else if (kontrolka == zakladkaKorekty)
+                zakladkaKorekty.GridView_OnPopupMenuShowing += (s, e) => dodajMenuKontekstowe(e, "Oszczędności", "Usuń korektę stanu oszczędności");
+            else if (kontrolka == zakladkaZleceniaStalePrzelewow)
+                zakladkaZleceniaStalePrzelewow.GridView_OnPopupMenuShowing += (s, e) => dodajMenuKontekstowe(e, "Oszczędności", "Edytuj zlecenie stałe przelewu", "Wykonaj zlecenie stałe przelewu");
+            else if (kontrolka == zakladkaLokaty)
+                zakladkaLokaty.GridView_OnPopupMenuShowing += (s, e) => dodajMenuKontekstowe(e, "Lokaty", "Edytuj lokatę", "Zakończ lokatę", "Usuń lokatę");
+            else if (kontrolka == zakladkaHarmonogramyLokat)
+                zakladkaHarmonogramyLokat.GridView_OnPopupMenuShowing += (s, e) => dodajMenuKontekstowe(e, "Lokaty", "Edytuj harmonogram lokaty");
+            else if (kontrolka == zakladkaAktywa)
+                zakladkaAktywa.GridView_OnPopupMenuShowing += (s, e) => dodajMenuKontekstowe(e, "Aktywa", "Edytuj aktywo", "Usuń aktywo");
+            else if (kontrolka == zakladkaWierzytelnosci)
+                zakladkaWierzytelnosci.GridView_OnPopupMenuShowing += (s, e) => dodajMenuKontekstowe(e, "Wierzytelności", "Edytuj wierzytelność", "Zwrot wierzytelności", "Usuń wierzytelność");
+            else if (kontrolka == zakladkaHistoriaSplatWierzytelnosci)
+                zakladkaHistoriaSplatWierzytelnosci.GridView_OnPopupMenuShowing += (s, e) => dodajMenuKontekstowe(e, "Wierzytelności", "Edytuj zwrot wierzytelności", "Usuń zwrot wierzytelności");
+        }
+
+        private void dodajMenuKontekstowe(PopupMenuShowingEventArgs e, string menu, params string[] polecenia)
+        {
+            if (e.MenuType != GridMenuType.Row || e.Menu == null)
+                return;
+            var pozycje = menuStrip.Items.OfType<ToolStripMenuItem>().FirstOrDefault(m => m.Text == t(menu))?.DropDownItems.OfType<ToolStripMenuItem>().ToList();
+            foreach (var polecenie in polecenia.Select(p => pozycje?.FirstOrDefault(m => m.Text == t(p) && m.Available && m.Enabled)).Where(m => m != null))
+                e.Menu.Items.Add(new DXMenuItem(polecenie.Text, (s, a) => polecenie.PerformClick()));
         }
 
         #region Oszczędności
