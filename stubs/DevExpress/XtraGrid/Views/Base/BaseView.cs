@@ -980,6 +980,7 @@ namespace DevExpress.XtraGrid.Views.Base
                         for (int h = 0; h < _shown.Count; h++)
                         {
                             int s = _shown[h];
+                            if (s >= _list.Count) continue; // a row removed while the list raised no events
                             e.RowHandle = h;
                             e.SummaryProcess = CustomSummaryProcess.Calculate;
                             e.FieldValue = value(s);
