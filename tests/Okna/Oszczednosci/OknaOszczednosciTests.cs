@@ -322,6 +322,11 @@ namespace FinanseDomowe2.Tests.Okna.Oszczednosci
         [Fact]
         public void AktywoDodaneIUsuniete()
         {
+            var zakladka = new BeltaNix.FinanseDomowe2.Kontrolki.Oszczednosci.ZakladkaAktywa { DataSource = WidokGlowny.AktywaWyswietlane };
+            var forma = new System.Windows.Forms.Form();
+            forma.Controls.Add(zakladka);
+            forma.Show();
+            System.Windows.Forms.Application.DoEvents();
             foreach (var nazwa in new[] { "Obraz", "Zegarek" })
                 using (var okno = new FormDodajEdytujAktywo(TrybPracyOkna.Dodawanie, Baza, Uzytkownik))
                 {
@@ -337,6 +342,8 @@ namespace FinanseDomowe2.Tests.Okna.Oszczednosci
 
             Assert.Equal("Zegarek", Assert.Single(ZPliku(b => b.PobierzvAktywa())).Nazwa);
             Assert.Equal("Zegarek", Assert.Single(WidokGlowny.Aktywa).Nazwa);
+            Assert.Equal(1, zakladka.GridView.RowCount); // zakładka Aktywa pokazuje zmianę od razu
+            forma.Dispose();
         }
     }
 }

@@ -329,8 +329,8 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
         {
             Widok.AktywaWyswietlane.RaiseListChangedEvents = false;
             Widok.AktywaWyswietlane.Clear();
-            Widok.AktywaWyswietlane.AddRange(Widok.Aktywa, true);
             Widok.AktywaWyswietlane.RaiseListChangedEvents = true;
+            Widok.AktywaWyswietlane.AddRange(Widok.Aktywa, true);
             onChange(sender, "Aktywa", e);
         }
         #endregion
