@@ -24,10 +24,14 @@ namespace BeltaNix.FinanseDomowe2.Okna
             dodajPolecenie(osoby, "Edytuj osobę", ModulWProgramie.Osoby, (s, e) => edytujOsobe(WybranaOsoba));
             dodajPolecenie(osoby, "Notatki osoby", ModulWProgramie.Osoby, (s, e) => edytujNotatkiOsoby(WybranaOsoba));
             dodajPolecenie(osoby, "Dodaj użytkownika w nowej grupie osób", ModulWProgramie.GrupyOsob, (s, e) => dodajUzytkownikaWNowejGrupie());
+            dodajPolecenie(osoby, "Dodaj dokument", ModulWProgramie.OsobaDokumenty, (s, e) => dodajDokument(osobaDokumentow));
+            dodajPolecenie(osoby, "Edytuj dokument", ModulWProgramie.OsobaDokumenty, (s, e) => edytujDokument(zakladkaOsobaDokumenty?.WybranyDokument));
             dodajPolecenie(osoby, "Usuń dokument", ModulWProgramie.OsobaDokumenty, (s, e) => usunDokument(zakladkaOsobaDokumenty?.WybranyDokument));
 
             var pojazdy = menuGlowne("Pojazdy");
             dodajPolecenie(pojazdy, "Dodaj samochód", ModulWProgramie.Pojazdy, (s, e) => dodajSamochod());
+            dodajPolecenie(pojazdy, "Dodaj motocykl", ModulWProgramie.Pojazdy, (s, e) => dodajMotocykl());
+            dodajPolecenie(pojazdy, "Dodaj rower", ModulWProgramie.Pojazdy, (s, e) => dodajRower());
             dodajPolecenie(pojazdy, "Dodaj tankowanie", ModulWProgramie.Pojazdy, (s, e) => dodajPojazdTankowanie(WybranyPojazd));
             dodajPolecenie(pojazdy, "Dodaj serwis", ModulWProgramie.Pojazdy, (s, e) => dodajPojazdSerwis(WybranyPojazd));
             dodajPolecenie(pojazdy, "Dodaj przegląd", ModulWProgramie.Pojazdy, (s, e) => dodajPojazdPrzeglad(WybranyPojazd));
@@ -73,7 +77,15 @@ namespace BeltaNix.FinanseDomowe2.Okna
         private void podlaczZakladkiInne(Control kontrolka)
         {
             if (kontrolka is ZakladkaOsoby osoby)
+            {
                 osoby.EdytujOsobe += (s, e) => edytujOsobe(e.Encja);
+                osoby.GridViewOsoby_OnFocusedRowChanged += (s, e) => odswiezDokumentyOsoby();
+            }
+            else if (kontrolka is ZakladkaOsobaDokumenty dokumenty)
+            {
+                dokumenty.EdytujDokument += (s, e) => edytujDokument(e.Encja);
+                odswiezDokumentyOsoby();
+            }
             else if (kontrolka is ZakladkaNieruchomosci nieruchomosci)
             {
                 nieruchomosci.EdytujNieruchomosc += (s, e) => edytujNieruchomosc(e.Encja);
@@ -122,7 +134,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
 
         private void podlaczPrzyciskiPojazdow(ZakladkaKosztyUtrzymaniaPojazdow z)
         {
-            z.UstawPrzyciskiPojazd(przyciskZPozycjami(przycisk(dodajSamochod)), przycisk(), przycisk(() => usunPojazd(WybranyPojazd)));
+            z.UstawPrzyciskiPojazd(przyciskZPozycjami(przycisk(dodajSamochod), przycisk(dodajMotocykl), przycisk(dodajRower)), przycisk(), przycisk(() => usunPojazd(WybranyPojazd)));
             z.UstawPrzyciskiPojazdTankowanie(przycisk(), przycisk(() => dodajPojazdTankowanie(WybranyPojazd)), przycisk(),
                 przycisk(() => usunPojazdTankowanie(WybranyPojazdTankowanie)));
             z.UstawPrzyciskiPojazdSerwis(przycisk(), przycisk(() => dodajPojazdSerwis(WybranyPojazd)), przycisk(),
@@ -194,12 +206,40 @@ namespace BeltaNix.FinanseDomowe2.Okna
                 okno.ShowDialog(this);
         }
 
+        /// <summary>
+        /// Zakładka dokumentów pokazuje dokumenty osoby wybranej na zakładce osób, a bez niej zalogowanej osoby.
+        /// </summary>
+        private Osoba osobaDokumentow => WybranaOsoba ?? Osoby?.FirstOrDefault(o => o.IdOsoba == _zalogowanyUzytkownik.IdOsoba);
+
+        private void odswiezDokumentyOsoby() => zakladkaOsobaDokumenty?.OdswiezDaneDlaOsoby(osobaDokumentow);
+
+        private void dodajDokument(Osoba osoba)
+        {
+            if (osoba == null)
+                return;
+            using (var zalaczniki = new ZarzadzanieZalacznikami(this))
+                pokaz(new FormDodajDokument(TrybPracyOkna.Dodawanie, _bazaDanych, _zalogowanyUzytkownik, zalaczniki, osoba),
+                    okno => prezenter.DodajDokument(okno, _zalogowanyUzytkownik.IdGrupaOsob));
+            odswiezDokumentyOsoby();
+        }
+
+        private void edytujDokument(Dokument dokument)
+        {
+            if (dokument == null)
+                return;
+            using (var zalaczniki = new ZarzadzanieZalacznikami(this))
+                pokaz(new FormDodajDokument(TrybPracyOkna.Edycja, _bazaDanych, _zalogowanyUzytkownik, zalaczniki, osobaDokumentow, dokument),
+                    okno => prezenter.EdytujDokument(dokument, okno));
+            odswiezDokumentyOsoby();
+        }
+
         private void usunDokument(vDokument dokument)
         {
             if (dokument == null)
                 return;
             pokaz(new FormUsunDokument(prezenter.ZwrocDanePowiazaneZDokumentem(dokument), dokument),
                 okno => prezenter.UsunDokument(okno));
+            odswiezDokumentyOsoby();
         }
 
         #endregion
@@ -218,6 +258,20 @@ namespace BeltaNix.FinanseDomowe2.Okna
             using (var zalaczniki = new ZarzadzanieZalacznikami(this))
                 pokaz(new FormDodajEdytujSamochod(TrybPracyOkna.Dodawanie, _bazaDanych, _zalogowanyUzytkownik, zalaczniki,
                     kolumny(zakladkaKosztyUtrzymaniaPojazdow?.KolumnyGridaPojazdy)), okno => prezenter.DodajSamochod(okno));
+        }
+
+        private void dodajMotocykl()
+        {
+            using (var zalaczniki = new ZarzadzanieZalacznikami(this))
+                pokaz(new FormDodajEdytujMotocykl(TrybPracyOkna.Dodawanie, _bazaDanych, _zalogowanyUzytkownik, zalaczniki,
+                    kolumny(zakladkaKosztyUtrzymaniaPojazdow?.KolumnyGridaPojazdy)), okno => prezenter.DodajMotocykl(okno));
+        }
+
+        private void dodajRower()
+        {
+            using (var zalaczniki = new ZarzadzanieZalacznikami(this))
+                pokaz(new FormDodajEdytujRower(TrybPracyOkna.Dodawanie, _bazaDanych, _zalogowanyUzytkownik, zalaczniki,
+                    kolumny(zakladkaKosztyUtrzymaniaPojazdow?.KolumnyGridaPojazdy)), okno => prezenter.DodajRower(okno));
         }
 
         private void dodajPojazdTankowanie(vPojazd pojazd)
