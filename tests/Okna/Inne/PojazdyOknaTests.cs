@@ -100,5 +100,21 @@ namespace FinanseDomowe2.Tests.Okna.Inne
             Assert.Empty(ZPliku(b => b.PobierzSerwisyPojazdow()));
             Assert.Empty(ZPliku(b => b.PobierzUbezpieczeniaPojazdow()));
         }
+
+        [Fact]
+        public void SamochodZNazwaWpisanaWOknieJestDodany()
+        {
+            using (var okno = new FormDodajEdytujSamochod(DralaVel.FinanseDomowe2.TrybPracyOkna.Dodawanie, Baza, Uzytkownik, new DralaVel.FinanseDomowe2.BLL.Zalaczniki.ZarzadzanieZalacznikami(WidokGlowny), new System.Collections.Generic.Dictionary<string, string>()))
+            {
+                okno.Show();
+                var ok = (DevExpress.XtraEditors.SimpleButton)typeof(BazoweOknoOK).GetField("btn_OK", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(okno);
+                var nazwa = (DevExpress.XtraEditors.TextEdit)okno.GetType().GetField("nazwaTextEdit", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(okno);
+                Assert.False(ok.Enabled);
+                nazwa.EditValue = "Skoda";
+                Assert.True(ok.Enabled);
+                PrezenterGlowny.DodajSamochod(okno);
+            }
+            Assert.Contains("Skoda", ZPliku(b => b.PobierzPojazdy()).Select(p => p.Nazwa));
+        }
     }
 }

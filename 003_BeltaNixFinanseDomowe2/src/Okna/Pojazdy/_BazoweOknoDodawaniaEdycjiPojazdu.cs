@@ -30,6 +30,7 @@ namespace BeltaNix.FinanseDomowe2.Okna.Pojazdy
 		public _BazoweOknoDodawaniaEdycjiPojazdu()
 		{
 			InitializeComponent();
+			PropertyChanged += FormDodajEdytujPojazd_PropertyChanged;
 		}
 		
 		public _BazoweOknoDodawaniaEdycjiPojazdu(DralaVel.FinanseDomowe2.TrybPracyOkna trybPracy,
@@ -109,7 +110,11 @@ namespace BeltaNix.FinanseDomowe2.Okna.Pojazdy
 			set { if (btn_OK.Enabled != value) { btn_OK.Enabled = value; onChange("PrzyciskOKAktywny"); } }
 		}
 
-		protected virtual void FormDodajEdytujPojazd_PropertyChanged(object sender, PropertyChangedEventArgs e) { }
+		protected virtual void FormDodajEdytujPojazd_PropertyChanged(object sender, PropertyChangedEventArgs e)
+		{
+			if (e.PropertyName != nameof(PrzyciskOKAktywny))
+				PrzyciskOKAktywny = prezenter?.PrzyciskOKAktywny() ?? false;
+		}
 
 		[Browsable(false)]
 		public bool WykluczZAnaliz { get; set; }
