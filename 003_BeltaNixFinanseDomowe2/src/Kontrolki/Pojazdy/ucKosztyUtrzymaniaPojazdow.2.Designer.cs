@@ -212,6 +212,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Pojazdy
             ((System.ComponentModel.ISupportInitialize)(this.chartControlKosztyNaOkresRozliczeniowy)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.nadchodzaceSerwisyGridControl)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.nadchodzaceSerwisyGridView)).BeginInit();
+            this.nadchodzaceSerwisyGridControl.MainView = this.nadchodzaceSerwisyGridView;
             ((System.ComponentModel.ISupportInitialize)(this.repositoryItemMemoEdit4)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.repositoryItemButtonEditWykonaj)).BeginInit();
             this.tableLayoutPanelPrzyciski.SuspendLayout();
