@@ -213,6 +213,8 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Pojazdy
             ((System.ComponentModel.ISupportInitialize)(this.nadchodzaceSerwisyGridControl)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.nadchodzaceSerwisyGridView)).BeginInit();
             this.nadchodzaceSerwisyGridControl.MainView = this.nadchodzaceSerwisyGridView;
+            this.chartControlSpalanie.Titles.Add(new DevExpress.XtraCharts.ChartTitle());
+            this.chartControlKosztyNaOkresRozliczeniowy.Titles.Add(new DevExpress.XtraCharts.ChartTitle());
             ((System.ComponentModel.ISupportInitialize)(this.repositoryItemMemoEdit4)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.repositoryItemButtonEditWykonaj)).BeginInit();
             this.tableLayoutPanelPrzyciski.SuspendLayout();
