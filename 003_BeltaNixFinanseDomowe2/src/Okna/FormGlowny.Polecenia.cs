@@ -52,6 +52,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
             utworzPoleceniaWydatki();
             utworzPoleceniaOszczednosci();
             utworzPoleceniaInne();
+            utworzPoleceniaNarzedzia();
             ustawWidocznoscPolecen();
         }
 
