@@ -1,0 +1,49 @@
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using DralaVel.FinanseDomowe2;
+
+namespace BeltaNix.FinanseDomowe2.Okna
+{
+    /// <summary>
+    /// Zbiorcza edycja wydatków i przychodów w arkuszu (FormEdycjaWydatkowSpreadSheet, FormEdycjaPrzychodowSpreadSheet):
+    /// arkusz dostaje wiersze wybrane na zakładce (gdy żaden nie jest wybrany, wyświetlane) i jej kolumny, a po zapisie
+    /// sam zapisuje dane i podmienia wiersze w vWydatki / vPrzychody.
+    /// </summary>
+    public partial class FormGlowny
+    {
+        private void utworzPoleceniaNarzedzia()
+        {
+            dodajPolecenie(menuGlowne("Wydatki"), "Edytuj wydatki w arkuszu", ModulWProgramie.ZbiorczaEdycjaWydatkow, (s, e) => edytujWydatkiWArkuszu());
+            dodajPolecenie(menuGlowne("Przychody"), "Edytuj przychody w arkuszu", ModulWProgramie.ZbiorczaEdycjaPrzychodow, (s, e) => edytujPrzychodyWArkuszu());
+        }
+
+        private void edytujWydatkiWArkuszu()
+        {
+            var wydatki = ZwrocWydatkiWybrane();
+            if (wydatki.Count == 0)
+                wydatki = ZwrocWydatkiWyswietlane();
+            if (zakladkaWydatki == null || wydatki.Count == 0)
+                return;
+            pokazArkusz(new FormEdycjaWydatkowSpreadSheet(wydatki, zakladkaWydatki.KontrolkaZGridem.WlasciwoscKolumnaGrida, this, _bazaDanych));
+        }
+
+        private void edytujPrzychodyWArkuszu()
+        {
+            var przychody = ZwrocPrzychodyWybrane();
+            if (przychody.Count == 0)
+                przychody = ZwrocPrzychodyWyswietlane();
+            if (zakladkaPrzychody == null || przychody.Count == 0)
+                return;
+            pokazArkusz(new FormEdycjaPrzychodowSpreadSheet(przychody, zakladkaPrzychody.KontrolkaZGridem.WlasciwoscKolumnaGrida, this, _bazaDanych));
+        }
+
+        /// <summary>
+        /// Po zapisie listy wyświetlane na zakładkach są budowane od nowa z vWydatki / vPrzychody.
+        /// </summary>
+        private void pokazArkusz(Form okno)
+        {
+            pokaz(okno, o => ustawWyswietlanyOkres(wyswietlanyOkres));
+        }
+    }
+}
