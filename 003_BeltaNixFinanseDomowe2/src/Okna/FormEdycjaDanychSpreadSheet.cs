@@ -32,6 +32,11 @@ namespace BeltaNix.FinanseDomowe2.Okna
 		protected SpreadsheetControl spreadsheetControl;
 
 		/// <summary>
+		/// Wstążka okna nie jest pokazywana: przycisk zapisu stoi pod arkuszem i robi to, co zapiszBarButtonItem.
+		/// </summary>
+		private SimpleButton zapiszButton;
+
+		/// <summary>
 		/// Adresy komórek wyróżnionych przy ostatnim zapisie jako błędne.
 		/// </summary>
 		protected string[] wczesniejszeKomorkiZBlednymiDanymi = new string[0];
@@ -61,6 +66,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
 		protected virtual void ustawKontrolki()
 		{
 			zapiszBarButtonItem.Caption = etykietaPrzyciskuZapisz;
+			zapiszButton.Text = etykietaPrzyciskuZapisz;
 			homeRibbonPage1.Text = t("Narzędzia główne");
 			zapiszRibbonPageGroup.Text = t("Zapis");
 		}
@@ -193,6 +199,8 @@ namespace BeltaNix.FinanseDomowe2.Okna
 			this.spreadsheetCommandBarButtonItem2 = new BarButtonItem();
 			this.spreadsheetCommandBarButtonItem3 = new BarButtonItem();
 			this.spreadsheetControl = new SpreadsheetControl();
+			this.zapiszButton = new SimpleButton { Dock = DockStyle.Bottom, Height = 30, Name = "zapiszButton" };
+			this.zapiszButton.Click += (s, e) => zapiszBarButtonItem_ItemClick(s, null);
 			this.SuspendLayout();
 			// 
 			// ribbon
@@ -217,6 +225,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
 			// 
 			this.ClientSize = new Size(800, 600);
 			this.Controls.Add(this.spreadsheetControl);
+			this.Controls.Add(this.zapiszButton);
 			this.Controls.Add(this.ribbon);
 			this.Name = "FormEdycjaDanychSpreadSheet";
 			this.ResumeLayout(false);
