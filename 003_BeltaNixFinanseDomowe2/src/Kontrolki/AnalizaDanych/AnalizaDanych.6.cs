@@ -481,8 +481,8 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
                         lista.Add(element);
                     }
 
-                    // Only expenses, income, savings and debts open a details window; the list is
-                    // still built for both history types, but nothing is shown for them.
+                    // Expenses, income, savings, debts and transfer history open a details window;
+                    // the list is still built for operation history, but nothing is shown for it.
                     switch (_wybranyTypAnalizy)
                     {
                         case TypAnalizy.Wydatek:
@@ -510,6 +510,14 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
                             break;
                         case TypAnalizy.Dlug:
                             using (var o = new FormPokazDlugi(lista as IList<vDlug>))
+                            {
+                                o.ShowDialog(this);
+                            }
+
+                            break;
+                        case TypAnalizy.HistoriaPrzelewow:
+                            using (var o = new FormPokazHistoriePrzelewow(t("Historia przelewów"), t("Przelewy z wybranej komórki"),
+                                lista as IList<vHistoriaPrzelewowOszczednosci>, new DevExpress.XtraGrid.Views.Grid.GridView()))
                             {
                                 o.ShowDialog(this);
                             }
