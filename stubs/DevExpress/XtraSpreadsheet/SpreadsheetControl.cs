@@ -96,7 +96,10 @@ namespace DevExpress.XtraSpreadsheet
             {
                 var text = Convert.ToString(grid[e.ColumnIndex, e.RowIndex].Value);
                 var cell = ActiveWorksheet.Cells[e.RowIndex, e.ColumnIndex];
-                if (text.StartsWith("=")) cell.Formula = text; else cell.Value = parse(text);
+                // The grid is rebuilt after the grid ends its edit (Enter moves the current cell next).
+                updateLock++;
+                try { if (text.StartsWith("=")) cell.Formula = text; else cell.Value = parse(text); } finally { updateLock--; }
+                BeginInvoke((Action)(() => { if (updateLock == 0) RefreshGrid(); }));
                 CellValueChanged?.Invoke(this, EventArgs.Empty);
             };
             grid.SelectionChanged += (s, e) =>
