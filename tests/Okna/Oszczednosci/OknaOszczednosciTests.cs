@@ -264,11 +264,14 @@ namespace FinanseDomowe2.Tests.Okna.Oszczednosci
             using (var okno = new FormZwrotWierzytelnosci(Baza, WidokGlowny.Oszczednosci, Uzytkownik, jan))
             {
                 okno.KwotaZwrocona = 100m;
+                okno.OddanaWCalosci = false;
                 okno.Oszczednosc = okno.DostepneOszczednosci.Single(o => o.Nazwa == "Portfel");
                 Assert.Null(ZatwierdzOkno(okno));
                 PrezenterGlowny.ZmienStatusWierzytelnosci(okno);
             }
             Assert.Equal(500m, saldo("Portfel"));
+            var janZPliku = ZPliku(b => b.PobierzvWierzytelnosci()).Single(w => w.KomuPozyczono == "Jan");
+            Assert.Equal(StatusWierzytelnosci.CzesciowoOddana, janZPliku.Status);
             var ewa = WidokGlowny.Wierzytelnosci.Single(w => w.KomuPozyczono == "Ewa");
             using (var okno = new FormZwrotWierzytelnosci(Baza, WidokGlowny.Oszczednosci, Uzytkownik, ewa))
             {

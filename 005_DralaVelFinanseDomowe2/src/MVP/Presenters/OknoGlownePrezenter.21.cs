@@ -394,9 +394,8 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
 
                     widok.WybranaWierzytelnosc.BeginUpdate();
 
-                    // A full repayment sets Oddana, and anything less sets CzesciowoOddana. This
-                    // path does not write the loan row itself. The database change here is the
-                    // repayment history entry added below.
+                    // A full repayment sets Oddana, and anything less sets CzesciowoOddana. The
+                    // loan row is written after the repayment history entry added below.
                     widok.WybranaWierzytelnosc.Status = widok.OddanaWCalosci
                         ? StatusWierzytelnosci.Oddana
                         : StatusWierzytelnosci.CzesciowoOddana;
@@ -415,6 +414,8 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                 var historiaSplat = WierzytelnoscHistoriaSplaty.UtworzInstancje(widok);
 
                 dodajWpisDoHistoriiSplatWierzytelnosci(historiaSplat);
+
+                dodajEdytujWierzytelnosc(widok.WybranaWierzytelnosc);
 
                 obliczAktualneKwotyOszczednosci();
 
