@@ -8,6 +8,7 @@ using DralaVel.FinanseDomowe2.BLL.OkresyRozliczeniowe;
 using DralaVel.FinanseDomowe2.BLL.Zalaczniki;
 using DralaVel.FinanseDomowe2.DAL.Encje;
 using DralaVel.FinanseDomowe2.DAL.Encje.KlasyBazowe;
+using BeltaNix.FinanseDomowe2.Kontrolki.Kategorie;
 using BeltaNix.FinanseDomowe2.Kontrolki.Narzedzia;
 using BeltaNix.FinanseDomowe2.Kontrolki.Przychody;
 using BeltaNix.FinanseDomowe2.Kontrolki.Wydatki;
@@ -161,6 +162,15 @@ namespace BeltaNix.FinanseDomowe2.Okna
             else if (kontrolka is ZakladkaMiejscaPrzychodow zmp)
             {
                 zmp.EdytujMiejscePrzychodu += (s, e) => edytujMiejscePrzychodu(e.Encja);
+            }
+            else if (kontrolka is ZakladkaKategorieWydatkow zkw)
+            {
+                // Drzewo kategorii pokazuje od razu zmiany list kategorii i grup (dodanie, usunięcie).
+                prezenter.PropertyChanged += (s, e) => { if (!zkw.IsDisposed && (e.PropertyName == "KategorieWydatkow" || e.PropertyName == "GrupyKategoriiWydatkow")) zkw.OdswiezDrzewoKategorii(e as MyPropertyChangedEventArgs); };
+            }
+            else if (kontrolka is ZakladkaKategoriePrzychodow zkp)
+            {
+                prezenter.PropertyChanged += (s, e) => { if (!zkp.IsDisposed && (e.PropertyName == "KategoriePrzychodow" || e.PropertyName == "GrupyKategoriiPrzychodow")) zkp.OdswiezDrzewoKategorii(e as MyPropertyChangedEventArgs); };
             }
         }
 
