@@ -164,6 +164,8 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                             // In this mode and in the delete mode the category is removed from the
                             // list, while hiding keeps it in the list with its visibility turned
                             // off.
+                            // The mark is saved first: once out of the list the save no longer sees it.
+                            if (widok.WybranaKategoria.RodzajModyfikacji == RodzajModyfikacji.Usunieto) ZapiszDane();
                             Widok.KategorieWydatkow.Remove(widok.WybranaKategoria);
                             break;
                         case TrybUsuwaniaKategorii.Usun:
@@ -179,6 +181,8 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                                 RodzajModyfikacji.Dodano)
                                 widok.WybranaKategoria.RodzajModyfikacji =
                                     RodzajModyfikacji.Usunieto;
+                            // The mark is saved first: once out of the list the save no longer sees it.
+                            if (widok.WybranaKategoria.RodzajModyfikacji == RodzajModyfikacji.Usunieto) ZapiszDane();
                             Widok.KategorieWydatkow.Remove(widok.WybranaKategoria);
                             break;
                         default:
@@ -196,6 +200,8 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                         RodzajModyfikacji.Dodano)
                         widok.WybranaKategoria.RodzajModyfikacji =
                             RodzajModyfikacji.Usunieto;
+                    // The mark is saved first: once out of the list the save no longer sees it.
+                    if (widok.WybranaKategoria.RodzajModyfikacji == RodzajModyfikacji.Usunieto) ZapiszDane();
                     Widok.KategorieWydatkow.Remove(widok.WybranaKategoria);
                 }
             }

@@ -107,6 +107,8 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                                 widok.WybranaGrupa.RodzajModyfikacji = RodzajModyfikacji.Usunieto;
                             // Removal from the bound list happens after the state change, so the
                             // group is already marked when it leaves the list.
+                            // The mark is saved first: once out of the list the save no longer sees it.
+                            if (widok.WybranaGrupa.RodzajModyfikacji == RodzajModyfikacji.Usunieto) ZapiszDane();
                             Widok.GrupyKategoriiWydatkow.Remove(widok.WybranaGrupa);
                             break;
 
@@ -122,6 +124,8 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                             usunKolekcjeKategoriiWydatkow(widok.KategorieWWybranejGrupie);
                             if (widok.WybranaGrupa.RodzajModyfikacji != RodzajModyfikacji.Dodano)
                                 widok.WybranaGrupa.RodzajModyfikacji = RodzajModyfikacji.Usunieto;
+                            // The mark is saved first: once out of the list the save no longer sees it.
+                            if (widok.WybranaGrupa.RodzajModyfikacji == RodzajModyfikacji.Usunieto) ZapiszDane();
                             Widok.GrupyKategoriiWydatkow.Remove(widok.WybranaGrupa);
                             break;
 
@@ -134,6 +138,8 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                 {
                     if (widok.WybranaGrupa.RodzajModyfikacji != RodzajModyfikacji.Dodano)
                         widok.WybranaGrupa.RodzajModyfikacji = RodzajModyfikacji.Usunieto;
+                    // The mark is saved first: once out of the list the save no longer sees it.
+                    if (widok.WybranaGrupa.RodzajModyfikacji == RodzajModyfikacji.Usunieto) ZapiszDane();
                     Widok.GrupyKategoriiWydatkow.Remove(widok.WybranaGrupa);
                 }
             }
@@ -395,6 +401,8 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                                 ustawKategoriePrzychodowEncjomPowiazanym(widok);
                                 if (widok.WybranaKategoria.RodzajModyfikacji != RodzajModyfikacji.Dodano)
                                     widok.WybranaKategoria.RodzajModyfikacji = RodzajModyfikacji.Usunieto;
+                                // The mark is saved first: once out of the list the save no longer sees it.
+                                if (widok.WybranaKategoria.RodzajModyfikacji == RodzajModyfikacji.Usunieto) ZapiszDane();
                                 Widok.KategoriePrzychodow.Remove(widok.WybranaKategoria);
                                 break;
 
@@ -407,6 +415,8 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                                 usunKolekcjeZlecenStalychPrzychodow(widok.ZleceniaStalePrzychodowPowiazaneZKategoria);
                                 if (widok.WybranaKategoria.RodzajModyfikacji != RodzajModyfikacji.Dodano)
                                     widok.WybranaKategoria.RodzajModyfikacji = RodzajModyfikacji.Usunieto;
+                                // The mark is saved first: once out of the list the save no longer sees it.
+                                if (widok.WybranaKategoria.RodzajModyfikacji == RodzajModyfikacji.Usunieto) ZapiszDane();
                                 Widok.KategoriePrzychodow.Remove(widok.WybranaKategoria);
                                 break;
 
@@ -418,6 +428,8 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                     {
                         if (widok.WybranaKategoria.RodzajModyfikacji != RodzajModyfikacji.Dodano)
                             widok.WybranaKategoria.RodzajModyfikacji = RodzajModyfikacji.Usunieto;
+                        // The mark is saved first: once out of the list the save no longer sees it.
+                        if (widok.WybranaKategoria.RodzajModyfikacji == RodzajModyfikacji.Usunieto) ZapiszDane();
                         Widok.KategoriePrzychodow.Remove(widok.WybranaKategoria);
                     }
                 }

@@ -92,8 +92,10 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
 
 							// A draft (Szkic) group keeps its state rather than becoming Usuwany.
 							// It is only taken out of the list.
-							if (widok.WybranaGrupa.RodzajModyfikacji != RodzajModyfikacji.BezZmian)
+							if (widok.WybranaGrupa.RodzajModyfikacji != RodzajModyfikacji.Dodano)
 								widok.WybranaGrupa.RodzajModyfikacji = RodzajModyfikacji.Usunieto;
+							// The mark is saved first: once out of the list the save no longer sees it.
+							if (widok.WybranaGrupa.RodzajModyfikacji == RodzajModyfikacji.Usunieto) ZapiszDane();
 							this.Widok.GrupyKategoriiPrzychodow.Remove(widok.WybranaGrupa);
 							break;
 
@@ -106,8 +108,10 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
 							usunKolekcjeZlecenStalychPrzychodow(widok.ZleceniaStalePrzychodowPowiazaneZGrupa);
 							usunKolekcjeKategoriiPrzychodow(widok.KategorieWWybranejGrupie);
 
-							if (widok.WybranaGrupa.RodzajModyfikacji != RodzajModyfikacji.BezZmian)
+							if (widok.WybranaGrupa.RodzajModyfikacji != RodzajModyfikacji.Dodano)
 								widok.WybranaGrupa.RodzajModyfikacji = RodzajModyfikacji.Usunieto;
+							// The mark is saved first: once out of the list the save no longer sees it.
+							if (widok.WybranaGrupa.RodzajModyfikacji == RodzajModyfikacji.Usunieto) ZapiszDane();
 							this.Widok.GrupyKategoriiPrzychodow.Remove(widok.WybranaGrupa);
 							break;
 
@@ -121,8 +125,10 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
 				{
 					// With no related data the group is only flagged and removed from the list,
 					// and its categories are left untouched.
-					if (widok.WybranaGrupa.RodzajModyfikacji != RodzajModyfikacji.BezZmian)
+					if (widok.WybranaGrupa.RodzajModyfikacji != RodzajModyfikacji.Dodano)
 						widok.WybranaGrupa.RodzajModyfikacji = RodzajModyfikacji.Usunieto;
+					// The mark is saved first: once out of the list the save no longer sees it.
+					if (widok.WybranaGrupa.RodzajModyfikacji == RodzajModyfikacji.Usunieto) ZapiszDane();
 					this.Widok.GrupyKategoriiPrzychodow.Remove(widok.WybranaGrupa);
 				}
 			}
@@ -236,7 +242,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
 						{
 							// A draft category becomes BezZmian, so ZapiszDane writes nothing for
 							// it. Any other category is marked Usuwany, so the save deletes it.
-							if (kategoriaPrzychodowDoUsuniecia.RodzajModyfikacji != RodzajModyfikacji.BezZmian)
+							if (kategoriaPrzychodowDoUsuniecia.RodzajModyfikacji != RodzajModyfikacji.Dodano)
 								kategoriaPrzychodowDoUsuniecia.RodzajModyfikacji = RodzajModyfikacji.Usunieto;
 							else
 								kategoriaPrzychodowDoUsuniecia.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
@@ -281,7 +287,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
 						var grupaDoUsuniecia = this.Widok.GrupyKategoriiPrzychodow.FirstOrDefault(w => w.IdGrupaKategoriaPrzychodow == grupa.IdGrupaKategoriaPrzychodow);
 						if (grupaDoUsuniecia != null)
 						{
-							if (grupaDoUsuniecia.RodzajModyfikacji != RodzajModyfikacji.BezZmian)
+							if (grupaDoUsuniecia.RodzajModyfikacji != RodzajModyfikacji.Dodano)
 								grupaDoUsuniecia.RodzajModyfikacji = RodzajModyfikacji.Usunieto;
 							else
 								grupaDoUsuniecia.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
