@@ -302,6 +302,21 @@ namespace FinanseDomowe2.Tests.Okna.Wydatki
         }
 
         [Fact]
+        public void UsunietaKategoriaWydatkowZnikaZPliku()
+        {
+            var mleko = widokGlowny.KategorieWydatkow.Single(k => k.NazwaKategorii == "Mleko");
+            using (var okno = new FormUsunKategorieWydatkow(widokGlowny.GrupyKategoriiWydatkow, widokGlowny.KategorieWydatkow, uzytkownik,
+                prezenterGlowny.ZwrocDanePowiazaneZKategoriaWydatkow(mleko), mleko))
+            {
+                Assert.True(okno.PrzyciskOKAktywny);
+                prezenterGlowny.UsunKategorieWydatkow(okno);
+            }
+
+            using (var odczyt = new BazaDanychSQLite(plik))
+                Assert.Equal(new[] { "Pieczywo" }, odczyt.PobierzKategorieWydatkow().Where(k => k.Usuniety != true).Select(k => k.NazwaKategorii));
+        }
+
+        [Fact]
         public void UsunietyWpisHistoriiZlecenStalychZnikaZPliku()
         {
             using (var okno = new FormDodajEdytujZlecenieStaleWydatkow(TrybPracyOkna.Dodawanie, baza, dane))
