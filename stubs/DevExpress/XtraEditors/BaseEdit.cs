@@ -142,7 +142,8 @@ namespace DevExpress.XtraEditors
         public object EditValue
         {
             get { return _editValue; }
-            set { SetEditValue(value, true); }
+            // A binding under Mono formats a null source as DBNull: a date editor holds it as null (no date), as the code reads it.
+            set { SetEditValue(value == DBNull.Value && this is DateEdit ? null : value, true); }
         }
 
         /// <summary>Stores a new value; raises EditValueChanged when it differs from the old one.</summary>
