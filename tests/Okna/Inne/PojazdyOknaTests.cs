@@ -116,5 +116,20 @@ namespace FinanseDomowe2.Tests.Okna.Inne
             }
             Assert.Contains("Skoda", ZPliku(b => b.PobierzPojazdy()).Select(p => p.Nazwa));
         }
+
+        [Fact]
+        public void UbezpieczenieZPowiadomieniemBezDatyKoncaJestOdrzucone()
+        {
+            var pojazd = WidokGlowny.Pojazdy.Single(p => p.Nazwa == "Osobowy");
+            using (var okno = new FormDodajEdytujPojazdUbezpieczenie(DralaVel.FinanseDomowe2.TrybPracyOkna.Dodawanie, Baza, Uzytkownik, pojazd, new System.Collections.Generic.List<vWydatek>(), new DralaVel.FinanseDomowe2.BLL.Zalaczniki.ZarzadzanieZalacznikami(WidokGlowny)))
+            {
+                okno.Show();
+                okno.Ubezpieczyciel = "PZU";
+                okno.InformujGdyKoniec = true;
+                Assert.False(okno.PrzyciskOKAktywny);
+                okno.DataDo = DateTime.Today.AddYears(1);
+                Assert.True(okno.PrzyciskOKAktywny);
+            }
+        }
     }
 }
