@@ -463,7 +463,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public int GetNextVisibleRow(int visibleIndex) { return visibleIndex + 1 < RowCount ? visibleIndex + 1 : -1; }
         public int GetPrevVisibleRow(int visibleIndex) { return visibleIndex - 1 >= 0 && RowCount > 0 ? visibleIndex - 1 : -1; }
 
-        public override object GetRow(int rowHandle) { return IsValidRowHandle(rowHandle) ? _list[_shown[rowHandle]] : null; }
+        public override object GetRow(int rowHandle) { return IsValidRowHandle(rowHandle) && _shown[rowHandle] < _list.Count ? _list[_shown[rowHandle]] : null; }
         public DataRow GetDataRow(int rowHandle) { return (GetRow(rowHandle) as DataRowView)?.Row; }
         public object GetFocusedRow() { return GetRow(FocusedRowHandle); }
         public DataRow GetFocusedDataRow() { return GetDataRow(FocusedRowHandle); }
