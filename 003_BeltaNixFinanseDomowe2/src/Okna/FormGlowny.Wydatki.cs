@@ -64,6 +64,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
             dodajPolecenie(przychody, "Dodaj zlecenie stałe przychodów", ModulWProgramie.ZleceniaStalePrzychodow, (s, e) => dodajZlecenieStalePrzychodow(null));
             dodajPolecenie(przychody, "Zlecenie stałe z przychodu", ModulWProgramie.ZleceniaStalePrzychodow, (s, e) => dodajZlecenieStalePrzychodow(WybranyPrzychod));
             dodajPolecenie(przychody, "Edytuj zlecenie stałe przychodów", ModulWProgramie.ZleceniaStalePrzychodow, (s, e) => edytujZlecenieStalePrzychodow(WybraneZlecenieStalePrzychodow));
+            dodajPolecenie(przychody, "Usuń zlecenie stałe przychodów", ModulWProgramie.ZleceniaStalePrzychodow, (s, e) => usunZlecenieStalePrzychodow(WybraneZlecenieStalePrzychodow));
             dodajPolecenie(przychody, "Wykonaj zlecenie stałe przychodów", ModulWProgramie.ZleceniaStalePrzychodow, (s, e) => wykonajZlecenieStalePrzychodow(WybraneZlecenieStalePrzychodow));
             przychody.DropDownItems.Add(new ToolStripSeparator());
             dodajPolecenie(przychody, "Dodaj planowany przychód", ModulWProgramie.Planer, (s, e) => dodajPlanowanyPrzychod());
@@ -359,6 +360,17 @@ namespace BeltaNix.FinanseDomowe2.Okna
             {
                 if (okno.ShowDialog(this) == DialogResult.OK)
                     prezenter.UsunZlecenieStaleWydatkow(okno);
+            }
+        }
+
+        private void usunZlecenieStalePrzychodow(vZlecenieStalePrzychod zlecenie)
+        {
+            if (zlecenie == null)
+                return;
+            using (var okno = new FormUsunZlecenieStalePrzychodow(prezenter.ZwrocDanePowiazaneZeZleceniemStalymPrzychodow(zlecenie), zlecenie))
+            {
+                if (okno.ShowDialog(this) == DialogResult.OK)
+                    prezenter.UsunZlecenieStalePrzychodow(okno);
             }
         }
 

@@ -77,10 +77,11 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                 }
 
                 // An order that was only added and never saved keeps its Dodanie state; any other
-                // order is marked for deletion so the delete can be carried out at save time.
+                // order is marked for deletion and saved now: once out of the list the save no longer sees it.
                 if (widok.ZlecenieStalePrzychodowDoUsuniecia.RodzajModyfikacji != RodzajModyfikacji.Dodano)
                 {
                     widok.ZlecenieStalePrzychodowDoUsuniecia.RodzajModyfikacji = RodzajModyfikacji.Usunieto;
+                    ZapiszDane();
                 }
 
                 // The order is removed from the main-window list after its state is set, so the

@@ -71,6 +71,8 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                 if (widok.ZlecenieStaleWydatkowDoUsuniecia.RodzajModyfikacji != RodzajModyfikacji.Dodano)
                 {
                     widok.ZlecenieStaleWydatkowDoUsuniecia.RodzajModyfikacji = RodzajModyfikacji.Usunieto;
+                    // The mark is saved first: once out of the list the save no longer sees it.
+                    ZapiszDane();
                 }
 
                 Widok.ZleceniaStaleWydatkow.Remove(widok.ZlecenieStaleWydatkowDoUsuniecia);
