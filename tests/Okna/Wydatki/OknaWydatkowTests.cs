@@ -198,7 +198,7 @@ namespace FinanseDomowe2.Tests.Okna.Wydatki
         }
 
         [Fact]
-        public void ZlecenieStaleIPlanowanyWydatekZOkienDodaneIPlanUsuniety()
+        public void ZlecenieStaleIPlanowanyWydatekZOkienDodaneIUsuniete()
         {
             using (var okno = new FormDodajEdytujZlecenieStaleWydatkow(TrybPracyOkna.Dodawanie, baza, dane))
             {
@@ -224,6 +224,12 @@ namespace FinanseDomowe2.Tests.Okna.Wydatki
                 prezenterGlowny.UsunPlanowanyWydatek(okno);
 
             Assert.Equal(new[] { "Wakacje" }, widokGlowny.vPlanowaneWydatki.Select(p => p.Nazwa));
+
+            var czynsz = widokGlowny.ZleceniaStaleWydatkow.Single();
+            using (var okno = new FormUsunZlecenieStaleWydatkow(prezenterGlowny.ZwrocDanePowiazaneZeZleceniemStalymWydatkow(czynsz), czynsz))
+                prezenterGlowny.UsunZlecenieStaleWydatkow(okno);
+            using (var odczyt = new BazaDanychSQLite(plik))
+                Assert.Empty(odczyt.PobierzvZleceniaStaleWydatkow());
         }
 
         [Fact]
