@@ -314,6 +314,8 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Pojazdy
             this.serwisyGridControl.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
             this.gridViewSerwisy,
             this.gridViewSerwisyZalaczniki});
+            this.przegladyGridControl.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.przegladyGridControl.MainView = this.gridViewPrzeglady;
             // 
             // gridViewSerwisy
             // 
