@@ -256,12 +256,14 @@ namespace DevExpress.XtraGrid.Views.Base
         }
         public void PopulateColumns(object dataSource) { PopulateColumns(); }
 
+        private int _shownFor = -1;
         private void ensure()
         {
-            if (!_dirty) return;
-            _dirty = false;
-            _shown.Clear();
             int count = _list?.Count ?? 0;
+            if (!_dirty && count == _shownFor) return; // a list that raises no events may shrink or grow
+            _dirty = false;
+            _shownFor = count;
+            _shown.Clear();
             for (int i = 0; i < count; i++) if (passesFilter(i)) _shown.Add(i);
             var sorted = SortedColumnsList();
             if (sorted.Count > 0)
@@ -463,7 +465,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public int GetNextVisibleRow(int visibleIndex) { return visibleIndex + 1 < RowCount ? visibleIndex + 1 : -1; }
         public int GetPrevVisibleRow(int visibleIndex) { return visibleIndex - 1 >= 0 && RowCount > 0 ? visibleIndex - 1 : -1; }
 
-        public override object GetRow(int rowHandle) { return IsValidRowHandle(rowHandle) && _shown[rowHandle] < _list.Count ? _list[_shown[rowHandle]] : null; }
+        public override object GetRow(int rowHandle) { return IsValidRowHandle(rowHandle) ? _list[_shown[rowHandle]] : null; }
         public DataRow GetDataRow(int rowHandle) { return (GetRow(rowHandle) as DataRowView)?.Row; }
         public object GetFocusedRow() { return GetRow(FocusedRowHandle); }
         public DataRow GetFocusedDataRow() { return GetDataRow(FocusedRowHandle); }
@@ -980,7 +982,6 @@ namespace DevExpress.XtraGrid.Views.Base
                         for (int h = 0; h < _shown.Count; h++)
                         {
                             int s = _shown[h];
-                            if (s >= _list.Count) continue; // a row removed while the list raised no events
                             e.RowHandle = h;
                             e.SummaryProcess = CustomSummaryProcess.Calculate;
                             e.FieldValue = value(s);
