@@ -45,6 +45,7 @@ namespace FinanseDomowe2.Tests.Start
             Program.Ustawienia.TworzKopieBazyPrzyZamykaniu = false;
             Program.Wyloguj = false;
 
+            string komunikat = null;
             var otwartePrzedStartem = Application.OpenForms.Cast<Form>().ToList(); // zostawione przez inne testy
             var widziane = new System.Collections.Generic.List<string>();
             int oszczednosci = -1, zakladki = -1, krok = 0, czekanie = 0, kategorieWydatkow = -1, kategoriePrzychodow = -1;
@@ -53,6 +54,7 @@ namespace FinanseDomowe2.Tests.Start
             {
                 var okno = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && !f.InvokeRequired && !otwartePrzedStartem.Contains(f));
                 if (okno == null || okno.Tag as string == "obsluzone") return;
+                if (komunikat != null) { okno.Tag = "obsluzone"; okno.Dispose(); return; } // start odrzucony: okna zamknięte, test pokaże komunikat
                 var nazwa = okno.GetType().Name;
                 if (!widziane.Contains(nazwa)) widziane.Add(nazwa);
                 switch (okno)
@@ -68,15 +70,14 @@ namespace FinanseDomowe2.Tests.Start
                         okno.Tag = "obsluzone";
                         pole<TextEdit>(g, "textEditNazwa").EditValue = "Rodzina";
                         ok(okno); break;
-                    case FormDodajOsobe o: // OK dopiero, gdy okno je włączy (przy obciążonej maszynie po kilku zdarzeniach)
+                    case FormDodajOsobe o: // OK przy każdej bezczynności, aż okno zniknie (przy obciążonej maszynie pierwsze naciśnięcie bywa za wczesne)
                         pole<TextEdit>(o, "textEditImie").EditValue = "Jan";
                         pole<TextEdit>(o, "textEditNazwisko").EditValue = "Kowalski";
                         pole<TextEdit>(o, "textEditHaslo1").EditValue = "abc";
                         pole<TextEdit>(o, "textEditHaslo2").EditValue = "abc";
                         pole<CheckEdit>(o, "checkEditPamietajHaslo").Checked = true;
-                        if (!pole<SimpleButton>(o, "btn_OK").Enabled) break;
-                        okno.Tag = "obsluzone";
-                        ok(okno); break;
+                        if (pole<SimpleButton>(o, "btn_OK").Enabled) ok(okno);
+                        break;
                     case FormLogowanie l:
                         var grupy = pole<LookUpEdit>(l, "lookUpEditGrupy").Properties.DataSource as IList;
                         var osoby = pole<LookUpEdit>(l, "lookUpEditOsoby").Properties.DataSource as IList;
@@ -140,7 +141,6 @@ namespace FinanseDomowe2.Tests.Start
             };
             var zegar = new Timer { Interval = 100 }; // Application.Idle także wtedy, gdy okno tylko czeka
 
-            string komunikat = null;
             XtraMessageBox.Answer = (tekst, tytul, przyciski) => { komunikat = tekst; return DialogResult.OK; };
             Application.Idle += bezczynnosc;
             zegar.Start();
