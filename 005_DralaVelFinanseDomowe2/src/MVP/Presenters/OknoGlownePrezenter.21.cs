@@ -445,6 +445,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                 finally
                 {
                     wierzytelnoscHistoriaSplatyDoEdycji.EndUpdate();
+                    dodajWpisDoHistoriiSplatWierzytelnosci(wierzytelnoscHistoriaSplatyDoEdycji);
                 }
 
 
@@ -464,6 +465,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                     finally
                     {
                         widok.WybranaWierzytelnosc.EndUpdate();
+                        dodajEdytujWierzytelnosc(widok.WybranaWierzytelnosc);
                     }
 
                 }
@@ -480,6 +482,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                     finally
                     {
                         widok.WybranaWierzytelnosc.EndUpdate();
+                        dodajEdytujWierzytelnosc(widok.WybranaWierzytelnosc);
                     }
                 }
 
