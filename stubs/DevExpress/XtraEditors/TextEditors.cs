@@ -25,7 +25,8 @@ namespace DevExpress.XtraEditors
         {
             if (!createTextBox) return;
             _box = new TextBox { BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle };
-            _box.TextChanged += (s, e) => { OnInnerTextChanged(); ReadValueFromInner(); };
+            // A typed text that EditValueChanging refuses is put back with the caret where it was before the keystroke.
+            _box.TextChanged += (s, e) => { var wpisany = _box.Text; var kursor = _box.SelectionStart; OnInnerTextChanged(); ReadValueFromInner(); if (_box.Text != wpisany) _box.SelectionStart = Math.Max(0, kursor - (wpisany.Length - _box.Text.Length)); };
             SetInnerControl(_box);
         }
 
