@@ -91,6 +91,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Nieruchomosci
 			base.Controls.Add(splitContainerControl);
 			base.Name = "ucZarzadzanieNieruchomosciami";
 			base.Size = new Size(937, 523);
+			gridViewInwentaryzacja.PopupMenuShowing += new PopupMenuShowingEventHandler(gridViewInwentaryzacja_PopupMenuShowing);
 			BackColorChanged += new EventHandler(ucZarzadzanieNieruchomosciami_BackColorChanged);
 			errorProvider.EndInit();
 			gridViewRemontyZalaczniki.EndInit();
