@@ -69,6 +69,8 @@ namespace DevExpress.XtraGrid.Views.Base
                     string name = value(item, "Name"), field = value(item, "FieldName");
                     var column = (!string.IsNullOrEmpty(name) ? view.Columns.ColumnByName(name) : null) ?? view.Columns.ColumnByFieldName(field);
                     if (column == null) continue;
+                    var caption = value(item, "Caption");
+                    if (caption != null) column.Caption = caption;
                     int width, visibleIndex, sortIndex, groupIndex;
                     if (int.TryParse(value(item, "Width"), NumberStyles.Integer, CultureInfo.InvariantCulture, out width)) column.Width = width;
                     int.TryParse(value(item, "VisibleIndex"), NumberStyles.Integer, CultureInfo.InvariantCulture, out visibleIndex);
