@@ -227,7 +227,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
             zakladkaPrzychody?.UstawieniaGrida ?? _zalogowanyUzytkownik.UstawieniaProgramu?.UstawieniaTabeliPrzychody;
 
         /// <summary>
-        /// Zapisuje układ tabel wydatków i przychodów w ustawieniach użytkownika (zapisywanych do bazy przez ZapiszDane).
+        /// Zapisuje układ tabel wydatków i przychodów oraz zakładki nieruchomości w ustawieniach użytkownika (zapisywanych do bazy przez ZapiszDane).
         /// </summary>
         private void zapiszUstawieniaGridow()
         {
@@ -238,6 +238,8 @@ namespace BeltaNix.FinanseDomowe2.Okna
                 ustawienia.UstawieniaTabeliWydatki = zakladkaWydatki.UstawieniaGrida;
             if (zakladkaPrzychody?.UstawieniaGrida != null)
                 ustawienia.UstawieniaTabeliPrzychody = zakladkaPrzychody.UstawieniaGrida;
+            if (zakladkaNieruchomosci?.UstawieniaKontrolki != null)
+                ustawienia.UstawieniaKontrolkiNieruchomosci = zakladkaNieruchomosci.UstawieniaKontrolki;
         }
         #endregion
 

@@ -236,6 +236,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
                     Remonty = NieruchomosciRemonty,
                     Platnosci = NieruchomosciPlatnosci,
                 };
+                zakladkaNieruchomosci.UstawUstawieniaKontrolki(_zalogowanyUzytkownik.UstawieniaProgramu?.UstawieniaKontrolkiNieruchomosci);
                 zakladkaNieruchomosci.ZatrzymajPowiadomienia += (s, e) => ZatrzymajPowiadomienia();
                 zakladkaNieruchomosci.WznowPowiadomienia += (s, e) => WznowPowiadomienia();
                 return zakladkaNieruchomosci;
