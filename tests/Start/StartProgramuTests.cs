@@ -70,13 +70,13 @@ namespace FinanseDomowe2.Tests.Start
                         okno.Tag = "obsluzone";
                         pole<TextEdit>(g, "textEditNazwa").EditValue = "Rodzina";
                         ok(okno); break;
-                    case FormDodajOsobe o: // OK przy każdej bezczynności, aż okno zniknie (przy obciążonej maszynie pierwsze naciśnięcie bywa za wczesne)
+                    case FormDodajOsobe o: // OK przy każdej bezczynności, aż osoba zostanie zapisana (przy obciążonej maszynie pierwsze naciśnięcie bywa za wczesne)
                         pole<TextEdit>(o, "textEditImie").EditValue = "Jan";
                         pole<TextEdit>(o, "textEditNazwisko").EditValue = "Kowalski";
                         pole<TextEdit>(o, "textEditHaslo1").EditValue = "abc";
                         pole<TextEdit>(o, "textEditHaslo2").EditValue = "abc";
                         pole<CheckEdit>(o, "checkEditPamietajHaslo").Checked = true;
-                        if (pole<SimpleButton>(o, "btn_OK").Enabled) ok(okno);
+                        if (o.DodanaOsoba == null && pole<SimpleButton>(o, "btn_OK").Enabled) ok(okno);
                         break;
                     case FormLogowanie l:
                         var grupy = pole<LookUpEdit>(l, "lookUpEditGrupy").Properties.DataSource as IList;
