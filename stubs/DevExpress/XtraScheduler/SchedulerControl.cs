@@ -209,6 +209,14 @@ namespace DevExpress.XtraScheduler
             return true;
         }
 
+        /// <summary>A new appointment on the shown day, 30 minutes from the next full hour; stored once its form returns OK.</summary>
+        void newAppointment()
+        {
+            var poczatek = start.Date.AddHours(DateTime.Now.Hour + 1);
+            var a = new Appointment(AppointmentType.Normal, poczatek, poczatek.AddMinutes(30));
+            if (ShowEditAppointmentForm(a) == DialogResult.OK && storage != null) storage.Appointments.Add(a);
+        }
+
         void showMenu(Point pt)
         {
             var menu = new SchedulerPopupMenu(SchedulerMenuItemId.DefaultMenu);
@@ -219,6 +227,7 @@ namespace DevExpress.XtraScheduler
                 menu.Items.Add(new SchedulerMenuItem("Open", SchedulerMenuItemId.OpenAppointment, (s, e) => ShowEditAppointmentForm(a)));
                 menu.Items.Add(new SchedulerMenuItem("Delete", SchedulerMenuItemId.DeleteAppointment, (s, e) => DeleteSelectedAppointments()));
             }
+            menu.Items.Add(new SchedulerMenuItem("New Appointment", SchedulerMenuItemId.NewAppointment, (s, e) => newAppointment()));
             var labels = new SchedulerPopupMenu(SchedulerMenuItemId.LabelSubMenu) { Caption = "Label As" };
             if (storage != null && a != null)
                 foreach (var l in storage.Appointments.Labels)
