@@ -64,6 +64,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
 
             var terminarz = menuGlowne("Terminarz");
             dodajPolecenie(terminarz, "Eksport wydarzeń do kalendarza Google", ModulWProgramie.Terminarz, (s, e) => eksportujWydarzeniaDoKalendarzaGoogle());
+            dodajPolecenie(terminarz, "Import wydarzeń z kalendarza Google", ModulWProgramie.Terminarz, (s, e) => importujWydarzeniaZKalendarzaGoogle());
 
             var narzedzia = menuGlowne("Narzędzia");
             dodajPolecenie(narzedzia, "Wyczyść historię operacji", ModulWProgramie.HistoriaOperacji, (s, e) => wyczyscHistorieOperacji());
@@ -509,15 +510,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
         /// </summary>
         private void eksportujWydarzeniaDoKalendarzaGoogle()
         {
-            if (zakladkaTerminarz == null)
-            {
-                var strona = stronyZakladek.FirstOrDefault(s => s.Modul == ModulWProgramie.Terminarz);
-                if (strona == null)
-                    return;
-                xtraTabControl.SelectedTabPage = strona.Strona;
-                zaladujStrone(strona.Strona);
-            }
-            if (zakladkaTerminarz == null)
+            if (!zaladujZakladkeTerminarz())
                 return;
 
             var wydarzenia = zakladkaTerminarz.ZwrocWydarzeniaDoEksportu(RodzajSynchronizatoraTerminarza.GoogleCalendar);
@@ -526,6 +519,34 @@ namespace BeltaNix.FinanseDomowe2.Okna
                 if (okno.ShowDialog(this) == DialogResult.OK)
                     zakladkaTerminarz.EksportujWydarzenia(okno);
             }
+        }
+
+        /// <summary>
+        /// Wydarzenia kalendarza Google, których nie ma w terminarzu, do wyboru w oknie importu; po OK zakładka
+        /// terminarza dodaje wybrane (GoogleCalendarImporter), a zapisuje je jak każde nowe wydarzenie.
+        /// </summary>
+        private void importujWydarzeniaZKalendarzaGoogle()
+        {
+            if (!zaladujZakladkeTerminarz())
+                return;
+            using (var okno = new FormImportZKalendarzaGoogle(zakladkaTerminarz.Wydarzenia))
+            {
+                if (okno.ShowDialog(this) == DialogResult.OK)
+                    zakladkaTerminarz.ImportujWydarzenia(RodzajSynchronizatoraTerminarza.GoogleCalendar, okno.WydarzeniaDoImportu);
+            }
+        }
+
+        private bool zaladujZakladkeTerminarz()
+        {
+            if (zakladkaTerminarz == null)
+            {
+                var strona = stronyZakladek.FirstOrDefault(s => s.Modul == ModulWProgramie.Terminarz);
+                if (strona == null)
+                    return false;
+                xtraTabControl.SelectedTabPage = strona.Strona;
+                zaladujStrone(strona.Strona);
+            }
+            return zakladkaTerminarz != null;
         }
 
         #endregion
