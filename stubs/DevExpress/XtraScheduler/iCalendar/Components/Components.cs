@@ -75,7 +75,7 @@ namespace DevExpress.XtraScheduler.iCalendar.Components
             return string.Join(";", parts);
         }
 
-        public void WriteToStream(iCalendarWriter writer) => writer.WriteProperty("RRULE", ToString());
+        public void WriteToStream(iCalendarWriter writer) => writer.Write(ToString());
     }
 
     /// <summary>EXDATE: dates of occurrences left out of a series.</summary>

@@ -1,4 +1,4 @@
-// Stand-in for DevExpress XtraScheduler.iCalendar.Native: writes iCalendar content lines.
+// Stand-in for DevExpress XtraScheduler.iCalendar.Native: writes iCalendar values.
 using System.IO;
 
 namespace DevExpress.XtraScheduler.iCalendar.Native
@@ -13,19 +13,7 @@ namespace DevExpress.XtraScheduler.iCalendar.Native
         readonly TextWriter writer;
         public iCalendarWriter(TextWriter writer) { this.writer = writer; }
 
-        /// <summary>Writes "NAME:VALUE" folded at 75 characters, as RFC 5545 asks.</summary>
-        public void WriteProperty(string name, string value)
-        {
-            var line = name + ":" + value;
-            int pos = 0;
-            while (line.Length - pos > 75)
-            {
-                writer.Write(line.Substring(pos, 75));
-                writer.Write("\r\n ");
-                pos += 75;
-            }
-            writer.Write(line.Substring(pos));
-            writer.Write("\r\n");
-        }
+        /// <summary>Writes a property value as it is (the value of an RRULE: "FREQ=WEEKLY;COUNT=4").</summary>
+        public void Write(string value) => writer.Write(value);
     }
 }
