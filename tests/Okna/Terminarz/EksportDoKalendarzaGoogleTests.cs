@@ -1,0 +1,79 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using BeltaNix.FinanseDomowe2.Kontrolki.Terminarz;
+using BeltaNix.FinanseDomowe2.Kontrolki.Terminarz.Eksportery;
+using BeltaNix.FinanseDomowe2.Okna;
+using DralaVel.FinanseDomowe2;
+using DralaVel.FinanseDomowe2.BLL.SynchronizacjaTerminarza.KalendarzGoogle;
+using DralaVel.FinanseDomowe2.DAL.Encje;
+using DralaVel.FinanseDomowe2.Wyliczenia.Scheduler;
+using Google.Apis.Calendar.v3;
+using Xunit;
+
+namespace FinanseDomowe2.Tests.Okna.Terminarz
+{
+    /// <summary>
+    /// Eksport wydarzeń terminarza do kalendarza Google tak, jak robi go okno główne: okno eksportu łączy się
+    /// z kalendarzem, wybrane wydarzenia wysyła okno postępu.
+    /// </summary>
+    public class EksportDoKalendarzaGoogleTests
+    {
+        private static readonly vWydarzenie[] wydarzenia =
+        {
+            new vWydarzenie { IdWydarzenie = 1, Subject = "Dentysta", StartTime = new DateTime(2026, 12, 15, 9, 0, 0), EndTime = new DateTime(2026, 12, 15, 9, 30, 0) },
+            new vWydarzenie { IdWydarzenie = 2, Subject = "Basen", StartTime = new DateTime(2026, 12, 14, 18, 0, 0), EndTime = new DateTime(2026, 12, 14, 19, 0, 0), Typ = (int)TypWydarzenia.Pattern,
+                RecurrenceInfo = "<RecurrenceInfo AllDay=\"false\" DayNumber=\"1\" OccurrenceCount=\"4\" Periodicity=\"1\" Range=\"1\" Start=\"12/14/2026 18:00:00\" WeekDays=\"2\" WeekOfMonth=\"0\" Type=\"1\" Version=\"1\" />" },
+        };
+
+        private static FormEksportDoKalendarzaGoogle polaczoneOkno()
+        {
+            var okno = new FormEksportDoKalendarzaGoogle(EksporterZTerminarzaFactory.ZwrocObiektEksportera(RodzajSynchronizatoraTerminarza.GoogleCalendar).ZwrocWydarzeniaDoEksportu(wydarzenia, null));
+            ((SynchronizatorTerminarzaZGoogleCalendar)okno.Synchronizator).PolaczIUstawDanePrzedEksportem();
+            return okno;
+        }
+
+        [Fact]
+        public void WybraneWydarzeniaSaWKalendarzuAWyslaneNieSaWybieranePonownie()
+        {
+            LokalnyMagazynKalendarzy.SciezkaDomyslna = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName(), "KalendarzGoogle.json");
+            var kontekst = System.Threading.SynchronizationContext.Current;
+            System.Threading.SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+            try
+            {
+                using (var okno = polaczoneOkno())
+                {
+                    var synchronizator = (SynchronizatorTerminarzaZGoogleCalendar)okno.Synchronizator;
+                    // oba wybrane, ale bez kalendarza: eksport odmówiony
+                    Assert.True(synchronizator.Wydarzenia.All(w => w.ImportujEksportuj));
+                    Assert.False(okno.PrzyciskOKAktywny);
+                    foreach (var w in synchronizator.Wydarzenia)
+                        w.KalendarzId = synchronizator.Kalendarze.Single().Id;
+                    Assert.True(okno.PrzyciskOKAktywny);
+                    using (var postep = new FormProgressEksportuZTerminarza(okno))
+                    {
+                        Assert.Equal(DialogResult.OK, postep.ShowDialog());
+                        Assert.Equal(2, postep.Wyeksportowane);
+                    }
+                }
+
+                var wKalendarzu = new LokalnyMagazynKalendarzy(LokalnyMagazynKalendarzy.SciezkaDomyslna).Odczytaj().ZnajdzKalendarz("primary").Wydarzenia;
+                Assert.Equal(new[] { "Basen", "Dentysta" }, wKalendarzu.Select(e => e.Summary));
+                Assert.Equal(new[] { "RRULE:FREQ=WEEKLY;COUNT=4;BYDAY=MO" }, wKalendarzu[0].Recurrence);
+
+                // drugi eksport: wysłane już wydarzenia są w kalendarzu, nic nie jest wybrane
+                using (var okno = polaczoneOkno())
+                {
+                    Assert.DoesNotContain(((SynchronizatorTerminarzaZGoogleCalendar)okno.Synchronizator).Wydarzenia, w => w.ImportujEksportuj);
+                    Assert.False(okno.PrzyciskOKAktywny);
+                }
+            }
+            finally
+            {
+                System.Threading.SynchronizationContext.SetSynchronizationContext(kontekst);
+                LokalnyMagazynKalendarzy.SciezkaDomyslna = null;
+            }
+        }
+    }
+}
