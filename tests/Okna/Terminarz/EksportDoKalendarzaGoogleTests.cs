@@ -1,22 +1,27 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using BeltaNix.FinanseDomowe2.Kontrolki.Terminarz;
 using BeltaNix.FinanseDomowe2.Kontrolki.Terminarz.Eksportery;
+using BeltaNix.FinanseDomowe2.Kontrolki.Terminarz.Importery;
+using DevExpress.XtraScheduler;
 using BeltaNix.FinanseDomowe2.Okna;
 using DralaVel.FinanseDomowe2;
 using DralaVel.FinanseDomowe2.BLL.SynchronizacjaTerminarza.KalendarzGoogle;
 using DralaVel.FinanseDomowe2.DAL.Encje;
 using DralaVel.FinanseDomowe2.Wyliczenia.Scheduler;
 using Google.Apis.Calendar.v3;
+using Google.Apis.Calendar.v3.Data;
 using Xunit;
 
 namespace FinanseDomowe2.Tests.Okna.Terminarz
 {
     /// <summary>
-    /// Eksport wydarzeń terminarza do kalendarza Google tak, jak robi go okno główne: okno eksportu łączy się
-    /// z kalendarzem, wybrane wydarzenia wysyła okno postępu.
+    /// Eksport wydarzeń terminarza do kalendarza Google i import z niego tak, jak robi je okno główne: okno
+    /// eksportu łączy się z kalendarzem, wybrane wydarzenia wysyła okno postępu; okno importu daje wybrane
+    /// zakładce terminarza.
     /// </summary>
     public class EksportDoKalendarzaGoogleTests
     {
@@ -72,6 +77,47 @@ namespace FinanseDomowe2.Tests.Okna.Terminarz
             finally
             {
                 System.Threading.SynchronizationContext.SetSynchronizationContext(kontekst);
+                LokalnyMagazynKalendarzy.SciezkaDomyslna = null;
+            }
+        }
+
+        [Fact]
+        public void ImportDodajeDoTerminarzaWydarzeniaKtorychWNimNieMa()
+        {
+            LokalnyMagazynKalendarzy.SciezkaDomyslna = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName(), "KalendarzGoogle.json");
+            try
+            {
+                var magazyn = new LokalnyMagazynKalendarzy(LokalnyMagazynKalendarzy.SciezkaDomyslna);
+                var stan = magazyn.Odczytaj();
+                stan.Kalendarze[0].Wydarzenia.AddRange(new[]
+                {
+                    new Event { Id = "a", Summary = "Dentysta", Start = new EventDateTime { DateTime = wydarzenia[0].StartTime }, End = new EventDateTime { DateTime = wydarzenia[0].EndTime } },
+                    new Event { Id = "b", Summary = "Wigilia", Start = new EventDateTime { Date = "2026-12-24" }, End = new EventDateTime { Date = "2026-12-25" } },
+                    new Event { Id = "c", Summary = "Joga", Start = new EventDateTime { DateTime = new DateTime(2026, 12, 16, 18, 0, 0) }, End = new EventDateTime { DateTime = new DateTime(2026, 12, 16, 19, 0, 0) },
+                        Recurrence = new[] { "RRULE:FREQ=WEEKLY;COUNT=3;BYDAY=WE" } },
+                });
+                magazyn.Zapisz(stan);
+
+                var terminarz = new SchedulerStorage();
+                using (var okno = new FormImportZKalendarzaGoogle(wydarzenia))
+                {
+                    // "Połącz i odczytaj wydarzenia"
+                    typeof(FormImportZKalendarzaGoogle).GetMethod("simpleButtonPolacz_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(okno, new object[] { null, EventArgs.Empty });
+                    Assert.True(okno.PrzyciskOKAktywny);
+                    using (var importer = ImporterDoTerminarzaFactory.ZwrocObiektImportera(RodzajSynchronizatoraTerminarza.GoogleCalendar, terminarz))
+                        importer.Importuj(okno.WydarzeniaDoImportu);
+                }
+
+                // Dentysta już jest w terminarzu
+                var dodane = terminarz.Appointments.Items.OrderBy(a => a.Start).ToList();
+                Assert.Equal(new[] { "Joga", "Wigilia" }, dodane.Select(a => a.Subject));
+                Assert.Equal(AppointmentType.Pattern, dodane[0].Type);
+                Assert.Equal(3, dodane[0].RecurrenceInfo.OccurrenceCount);
+                Assert.True(dodane[1].AllDay);
+                Assert.Equal(new DateTime(2026, 12, 24), dodane[1].Start);
+            }
+            finally
+            {
                 LokalnyMagazynKalendarzy.SciezkaDomyslna = null;
             }
         }
