@@ -9,19 +9,9 @@ using Google.Apis.Http;
 
 namespace Google.Apis.Auth.OAuth2
 {
-    /// <summary>Poświadczenie zalogowanego użytkownika: jego klucz i zakresy, o które prosił.</summary>
+    /// <summary>Poświadczenie zalogowanego użytkownika.</summary>
     public class UserCredential : IConfigurableHttpClientInitializer
     {
-        public UserCredential(string userId, IEnumerable<string> scopes)
-        {
-            UserId = userId;
-            Scopes = scopes.ToList();
-        }
-
-        public string UserId { get; private set; }
-
-        public IList<string> Scopes { get; private set; }
-
         /// <summary>Lokalny magazyn kalendarzy nie sprawdza żądań, więc klient HTTP nie dostaje nic.</summary>
         public void Initialize(ConfigurableHttpClient httpClient) { }
     }
@@ -39,7 +29,7 @@ namespace Google.Apis.Auth.OAuth2
             if (scopes == null || !scopes.Any())
                 throw new ArgumentException("Brak zakresów uprawnień.", nameof(scopes));
             taskCancellationToken.ThrowIfCancellationRequested();
-            return Task.FromResult(new UserCredential(user, scopes));
+            return Task.FromResult(new UserCredential());
         }
     }
 }
