@@ -55,6 +55,16 @@ namespace BeltaNix.FinanseDomowe2.Okna
             prezenter.WyswietlGraf();
         }
 
+        /// <summary>
+        /// "Wyświetl" leaves the window open, so the bar and the state (download, missing module) stay in sight.
+        /// </summary>
+        protected override void BazoweOknoOK_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            base.BazoweOknoOK_FormClosing(sender, e);
+            e.Cancel |= kliknietoOK;
+            kliknietoOK = false;
+        }
+
         protected override void ZwolnijZasoby()
         {
             if (prezenter != null)
