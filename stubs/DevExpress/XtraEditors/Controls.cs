@@ -476,18 +476,17 @@ namespace DevExpress.XtraEditors
             try { if (p == Panel1) _split.Panel1MinSize = value; else _split.Panel2MinSize = value; } catch (InvalidOperationException) { }
         }
 
-        /// <summary>Writes the splitter position, the collapsed state and which panels are shown.</summary>
+        /// <summary>Writes the splitter position, the collapsed state and which panels are shown, as XML text (callers keep it as a string).</summary>
         public void SaveLayoutToStream(Stream stream)
         {
-            var w = new BinaryWriter(stream);
-            w.Write(SplitterPosition); w.Write(Collapsed); w.Write((int)PanelVisibility);
-            w.Flush();
+            new System.Xml.Linq.XElement("SplitContainer", new System.Xml.Linq.XAttribute("SplitterPosition", SplitterPosition),
+                new System.Xml.Linq.XAttribute("Collapsed", Collapsed), new System.Xml.Linq.XAttribute("PanelVisibility", (int)PanelVisibility)).Save(stream);
         }
 
         public void RestoreLayoutFromStream(Stream stream)
         {
-            var r = new BinaryReader(stream);
-            var position = r.ReadInt32(); var collapsed = r.ReadBoolean(); var visibility = (SplitPanelVisibility)r.ReadInt32();
+            var e = System.Xml.Linq.XElement.Load(stream);
+            var position = (int)e.Attribute("SplitterPosition"); var collapsed = (bool)e.Attribute("Collapsed"); var visibility = (SplitPanelVisibility)(int)e.Attribute("PanelVisibility");
             SplitterPosition = position; Collapsed = collapsed; PanelVisibility = visibility;
         }
 
