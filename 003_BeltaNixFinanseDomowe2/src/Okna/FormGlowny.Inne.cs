@@ -68,6 +68,9 @@ namespace BeltaNix.FinanseDomowe2.Okna
             var narzedzia = menuGlowne("Narzędzia");
             dodajPolecenie(narzedzia, "Wyczyść historię operacji", ModulWProgramie.HistoriaOperacji, (s, e) => wyczyscHistorieOperacji());
             dodajPolecenie(narzedzia, "Graf wydatków i przychodów", ModulWProgramie.GrafWydatkowPrzychodow, (s, e) => pokazGrafWydatkowPrzychodow());
+            var dowolnaAnaliza = dodajPolecenie(narzedzia, "Dowolna analiza", ModulWProgramie.DowolneAnalizy, null);
+            dowolnaAnaliza.DropDownItems.Add("-");
+            dowolnaAnaliza.DropDownOpening += (s, e) => podajPoleceniaDowolnejAnalizy(dowolnaAnaliza);
             dodajPolecenie(narzedzia, "Synchronizacja", null, (s, e) => pokazSynchronizacje());
         }
 
@@ -537,6 +540,22 @@ namespace BeltaNix.FinanseDomowe2.Okna
             var dane = new DralaVel.FinanseDomowe2.BLL.Gource.DaneDoGource(WydatkiWidoczne, PrzychodyWidoczne, ZwrocWydatkiWszystkie(), ZwrocPrzychodyWszystkie());
             using (var okno = new FormKonfiguracjaGource(_bazaDanych, _zalogowanyUzytkownik, dane))
                 okno.ShowDialog(this);
+        }
+
+        /// <summary>
+        /// Menu dowolnej analizy zakładki analizy szczegółowej (analizy dowolne, moje analizy, zapisz analizę), którego
+        /// nic nie pokazywało: polecenie otwiera zakładkę i podaje polecenia tego menu.
+        /// </summary>
+        private void podajPoleceniaDowolnejAnalizy(ToolStripMenuItem menu)
+        {
+            var strona = stronyZakladek.FirstOrDefault(s => s.Modul == ModulWProgramie.AnalizaSzczegolowa);
+            if (strona == null)
+                return;
+            xtraTabControl.SelectedTabPage = strona.Strona;
+            zaladujStrone(strona.Strona);
+            menu.DropDownItems.Clear();
+            foreach (var link in zakladkaAnalizaPivot.PopupMenuDowolneAnalizy.ItemLinks)
+                menu.DropDownItems.Add(new ToolStripMenuItem(link.Item.Caption, null, (s, e) => link.Item.PerformClick()) { Enabled = link.Item.Enabled });
         }
 
         #endregion
