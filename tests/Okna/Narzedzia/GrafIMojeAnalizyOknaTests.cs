@@ -1,6 +1,13 @@
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using BeltaNix.FinanseDomowe2.Okna;
+using DevExpress.XtraEditors;
+using DralaVel.BazaDanych;
+using DralaVel.BazaDanych._KlasaBazowa;
 using DralaVel.FinanseDomowe2.BLL.Gource;
+using DralaVel.FinanseDomowe2.DAL.Encje;
 using FinanseDomowe2.Tests.Okna.Inne;
 using Xunit;
 
@@ -31,6 +38,38 @@ namespace FinanseDomowe2.Tests.Okna.Narzedzia
                 Assert.True(otwartePoWyswietl);
             }
         }
+
+        [Fact]
+        public void UstawienieAnalizySkopiowaneDoDrugiejOsobyAOryginalUsuniety()
+        {
+            Baza.InsertOsobaDoGrupyOsob(new Osoba { Imie = "Ewa", Nazwisko = "Nowak", NazwaWyswietlana = "Ewa Nowak", Haslo = "-",
+                DataDodania = Teraz, GUID = Encja.GetNewGuid(), DataModyfikacji = Teraz }, Grupa.IdGrupaOsob);
+            Baza.InsertMojaDowolnaAnaliza(new MojaDowolnaAnaliza { IdOsoba = Uzytkownik.IdOsoba, NazwaAnalizy = "Wydatki wg kategorii", Kategoria = "Wydatki",
+                NazwaKlasy = "Wydatki", DaneZserializowane = "<dane/>", DataDodania = Teraz, DataModyfikacji = Teraz, GUID = Encja.GetNewGuid() });
+            OtworzOknoGlowne();
+            var analiza = WidokGlowny.UstawieniaDowolnychAnaliz.Single();
+            int idEwy;
+            using (var mojeAnalizy = new FormMojeAnalizy(Baza, WidokGlowny))
+            using (var okno = new FormKopiujUstawienieAnaliz(Baza, Uzytkownik, analiza))
+            {
+                // bez wybranej osoby kopia jest odmawiana
+                Assert.NotNull(SprawdzenieOkna(okno));
+                var osoba = (LookUpEdit)okno.Controls.Find("lookUpEditOsoba", true)[0];
+                osoba.EditValue = ((IEnumerable<Osoba>)osoba.Properties.DataSource).Single(o => o.Imie == "Ewa");
+                Assert.Null(SprawdzenieOkna(okno));
+                idEwy = okno.Osoba.IdOsoba;
+                Metoda("kopiujUstawieniaAnaliz").Invoke(mojeAnalizy, new object[] { okno });
+                Metoda("usunUstawienie").Invoke(mojeAnalizy, new object[] { analiza });
+            }
+            PrezenterGlowny.ZapiszDane();
+
+            var wPliku = ZPliku(b => b.PobierzMojeDowolneAnalizy()).Single();
+            Assert.Equal(idEwy, wPliku.IdOsoba);
+            Assert.Equal("Wydatki wg kategorii", wPliku.NazwaAnalizy);
+            Assert.Equal("<dane/>", wPliku.DaneZserializowane);
+        }
+
+        private static MethodInfo Metoda(string nazwa) => typeof(FormMojeAnalizy).GetMethod(nazwa, BindingFlags.Instance | BindingFlags.NonPublic);
 
         private static Button Przycisk(Form okno, string nazwa) => (Button)okno.Controls.Find(nazwa, true)[0];
     }
