@@ -1,4 +1,6 @@
+using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -7,6 +9,9 @@ using DevExpress.XtraEditors;
 using DralaVel.BazaDanych;
 using DralaVel.BazaDanych._KlasaBazowa;
 using DralaVel.FinanseDomowe2.BLL.Gource;
+using DralaVel.FinanseDomowe2.BLL.Interfejsy;
+using DralaVel.FinanseDomowe2.MVP.Presenters;
+using DralaVel.FinanseDomowe2.MVP.Views;
 using DralaVel.FinanseDomowe2.DAL.Encje;
 using FinanseDomowe2.Tests.Okna.Inne;
 using Xunit;
@@ -37,6 +42,37 @@ namespace FinanseDomowe2.Tests.Okna.Narzedzia
                 zegar.Dispose();
                 Assert.True(otwartePoWyswietl);
             }
+        }
+
+        [Fact]
+        public void GrafZapisujeWydatkiWFormacieGource()
+        {
+            // moduł wizualizacji jest już w katalogu programu, więc nic nie jest pobierane
+            var katalog = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName(), "wizualizacja")).FullName;
+            foreach (var plik in new[] { "gource.exe", "start.bat", "Dane.txt" })
+                File.WriteAllText(Path.Combine(katalog, plik), "");
+            var data = new DateTime(2026, 12, 13);
+            var wydatki = new[]
+            {
+                new vWydatek { Kwota = 320, DataDodania = data.AddDays(1), OsobaNazwaWyswietlana = "Jan", KategoriaWydatkowNazwaGrupy = "Jedzenie", NazwaKategorii = "Owoce", WalutaSkrot = "PLN" },
+                new vWydatek { Kwota = 45, DataDodania = data, OsobaNazwaWyswietlana = "Ewa", KategoriaWydatkowNazwaGrupy = "Jedzenie", NazwaKategorii = "Pieczywo", WalutaSkrot = "PLN" },
+            };
+            var widok = WidokTestowy.Utworz<IOknoKonfiguracjaGourceView>(new Dictionary<string, object>
+                { { nameof(IOknoKonfiguracjaGourceView.SciezkaProgramu), Path.Combine(Path.GetDirectoryName(katalog), "FinanseDomowe2.exe") } });
+            using (var prezenter = new OknoKonfiguracjaGourcePrezenter(widok, Baza, Uzytkownik, new DaneDoGource(null, null, wydatki, null), WidokTestowy.Utworz<IPasekPostepu>()))
+            {
+                widok.Konfiguracja.GrupujWalute = true;
+                widok.Konfiguracja.SecondsPerDay = 25;
+                // start.bat uruchamia program poza Windows przez xdg-open, którego tu może nie być
+                Record.Exception(() => prezenter.WyswietlGraf());
+            }
+            // linia na operację, według daty: czas|osoba|M|waluta/grupa/kategoria/kwota|kolor kwoty
+            Assert.Equal(new[]
+            {
+                $"1797120000|Ewa|M|PLN/Jedzenie/Pieczywo/{wydatki[1].KwotaWyswietlana}|00FCFF",
+                $"1797206400|Jan|M|PLN/Jedzenie/Owoce/{wydatki[0].KwotaWyswietlana}|FFFC00",
+            }, File.ReadAllLines(Path.Combine(katalog, "Dane.txt")));
+            Assert.Contains("gource -title \"www.budzetdomowy.example\" -s 0.25 -logo logo.jpg -a 0.1", File.ReadAllText(Path.Combine(katalog, "start.bat")));
         }
 
         [Fact]
