@@ -50,6 +50,7 @@ namespace FinanseDomowe2.Tests.Start
             var widziane = new System.Collections.Generic.List<string>();
             int oszczednosci = -1, zakladki = -1, krok = 0, czekanie = 0, kategorieWydatkow = -1, kategoriePrzychodow = -1;
             string naglowek = null;
+            Form dodawanie = null;
             EventHandler bezczynnosc = (s, e) =>
             {
                 var okno = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && !f.InvokeRequired && !otwartePrzedStartem.Contains(f));
@@ -67,10 +68,12 @@ namespace FinanseDomowe2.Tests.Start
                         pole<TextEdit>(w, "textEditNazwaPliku").EditValue = "Dane.db";
                         ok(okno); break;
                     case FormDodajGrupeOsob g:
+                        dodawanie = okno;
                         okno.Tag = "obsluzone";
                         pole<TextEdit>(g, "textEditNazwa").EditValue = "Rodzina";
                         ok(okno); break;
                     case FormDodajOsobe o: // OK przy każdej bezczynności, aż osoba zostanie zapisana (przy obciążonej maszynie pierwsze naciśnięcie bywa za wczesne)
+                        dodawanie = okno;
                         pole<TextEdit>(o, "textEditImie").EditValue = "Jan";
                         pole<TextEdit>(o, "textEditNazwisko").EditValue = "Kowalski";
                         pole<TextEdit>(o, "textEditHaslo1").EditValue = "abc";
@@ -79,6 +82,7 @@ namespace FinanseDomowe2.Tests.Start
                         if (o.DodanaOsoba == null && pole<SimpleButton>(o, "btn_OK").Enabled) ok(okno);
                         break;
                     case FormLogowanie l:
+                        if (dodawanie != null && !dodawanie.IsDisposed) break; // listy odświeżone dopiero po zamknięciu okna dodawania
                         var grupy = pole<LookUpEdit>(l, "lookUpEditGrupy").Properties.DataSource as IList;
                         var osoby = pole<LookUpEdit>(l, "lookUpEditOsoby").Properties.DataSource as IList;
                         if (grupy == null || grupy.Count == 0) pole<SimpleButton>(l, "simpleButtonDodajGrupe").PerformClick();
