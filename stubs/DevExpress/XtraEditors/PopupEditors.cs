@@ -80,9 +80,10 @@ namespace DevExpress.XtraEditors
             }
         }
 
+        /// <summary>The arrow and the button at ActionButtonIndex (a calculator's glyph) open the drop-down.</summary>
         protected override void OnButtonClick(EditorButton button)
         {
-            if (button.Kind == ButtonPredefines.Combo || button.Kind == ButtonPredefines.DropDown) { if (_popupOpen) ClosePopup(); else ShowPopup(); }
+            if (button.Kind == ButtonPredefines.Combo || button.Kind == ButtonPredefines.DropDown || button.Index == Properties.ActionButtonIndex) { if (_popupOpen) ClosePopup(); else ShowPopup(); }
         }
     }
 

@@ -169,7 +169,9 @@ namespace DevExpress.XtraEditors
             {
                 // Without a text box the inner control (combo box, date picker) has its own drop-down arrow.
                 if (!b.Visible || (TextBox == null && b.Kind == ButtonPredefines.Combo)) continue;
-                var btn = new Button { Text = b.Image == null ? b.DisplayText : string.Empty, Image = b.Image, Enabled = b.Enabled, Width = b.Width > 0 ? b.Width : 20, Dock = DockStyle.Right, Margin = Padding.Empty, FlatStyle = FlatStyle.Flat, TabStop = false, Tag = b };
+                // A button with a caption shows it beside its picture and takes the width it needs.
+                bool captioned = !string.IsNullOrEmpty(b.Caption);
+                var btn = new Button { Text = b.Image == null || captioned ? b.DisplayText : string.Empty, Image = b.Image, TextImageRelation = TextImageRelation.ImageBeforeText, AutoSize = captioned && b.Width <= 0, Enabled = b.Enabled, Width = b.Width > 0 ? b.Width : 20, Dock = DockStyle.Right, Margin = Padding.Empty, FlatStyle = FlatStyle.Flat, TabStop = false, Tag = b };
                 btn.FlatAppearance.BorderSize = 0;
                 var eb = b;
                 btn.Click += (s, e) => PerformClick(eb);

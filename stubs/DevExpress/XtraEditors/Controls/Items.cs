@@ -100,7 +100,9 @@ namespace DevExpress.XtraEditors.Controls
         public EditorButton this[ButtonPredefines kind] { get { return this.FirstOrDefault(b => b.Kind == kind); } }
         // Declared here too, so Buttons[0] means the first button, not the kind with value 0.
         public new EditorButton this[int index] { get { return base[index]; } set { base[index] = value; } }
-        public void AddRange(EditorButton[] buttons) { foreach (var b in buttons) Add(b); }
+        /// <summary>Set while the owner is being initialised: the next AddRange replaces the buttons, so e.Button.Index counts the listed buttons.</summary>
+        internal bool ReplaceOnAddRange { get; set; }
+        public void AddRange(EditorButton[] buttons) { if (ReplaceOnAddRange) { ReplaceOnAddRange = false; Clear(); } foreach (var b in buttons) Add(b); }
         public int VisibleCount { get { return this.Count(b => b.Visible); } }
         public void Assign(EditorButtonCollection source) { Clear(); if (source != null) foreach (var b in source) Add(b); }
         protected override void InsertItem(int index, EditorButton item) { item.Collection = this; base.InsertItem(index, item); CollectionChanged?.Invoke(this, EventArgs.Empty); }

@@ -74,8 +74,8 @@ namespace DevExpress.XtraEditors.Repository
         /// <summary>Raised when a setting the editor shows changes.</summary>
         public event EventHandler PropertiesChanged;
 
-        public void BeginInit() { }
-        public void EndInit() { OnPropertiesChanged(); }
+        public virtual void BeginInit() { }
+        public virtual void EndInit() { OnPropertiesChanged(); }
         public void BeginUpdate() { _updateLock++; }
         public void EndUpdate() { if (_updateLock > 0 && --_updateLock == 0) OnPropertiesChanged(); }
         public void CancelUpdate() { if (_updateLock > 0) _updateLock--; }

@@ -59,6 +59,10 @@ namespace DevExpress.XtraEditors.Repository
         internal void RaiseButtonClick(object sender, ButtonPressedEventArgs e) { ButtonClick?.Invoke(sender, e); }
         internal void RaiseButtonPressed(object sender, ButtonPressedEventArgs e) { ButtonPressed?.Invoke(sender, e); }
 
+        /// <summary>The designer lists every button, the default one too: its AddRange between BeginInit and EndInit replaces the default buttons.</summary>
+        public override void BeginInit() { base.BeginInit(); Buttons.ReplaceOnAddRange = true; }
+        public override void EndInit() { Buttons.ReplaceOnAddRange = false; base.EndInit(); }
+
         protected internal override BaseEdit CreateEditorCore() { return new ButtonEdit(this); }
     }
 
