@@ -320,9 +320,10 @@ namespace BeltaNix.FinanseDomowe2.Okna
             lookUpEditOsoba.DataBindings.Add(nameof(lookUpEditOsoba.EditValue), this, nameof(Osoba), true, DataSourceUpdateMode.OnPropertyChanged).DataSourceNullValue =
                     DostepneOsobyWGrupie.FirstOrDefault(f => f.IdOsoba == _zalogowanyUzytkownik.IdOsoba);
             dateEditData.DataBindings.Add(nameof(dateEditData.DateTime), this, nameof(DataDodania), true, DataSourceUpdateMode.OnPropertyChanged).DataSourceNullValue = DateTime.Now;
-            // The OK button and its drop-down share one enabled state.
-            btn_OK.DataBindings.Add(nameof(btn_OK.Enabled), this, nameof(PrzyciskOKAktywny), true, DataSourceUpdateMode.OnPropertyChanged);
-            OKDropDownButton.DataBindings.Add(nameof(OKDropDownButton.Enabled), this, nameof(PrzyciskOKAktywny), true, DataSourceUpdateMode.OnPropertyChanged);
+            // The OK button and its drop-down share one enabled state. They only show it: a dialog shown over this
+            // window (a new place) disables the window meanwhile, which must not be written back as PrzyciskOKAktywny.
+            btn_OK.DataBindings.Add(nameof(btn_OK.Enabled), this, nameof(PrzyciskOKAktywny), true, DataSourceUpdateMode.Never);
+            OKDropDownButton.DataBindings.Add(nameof(OKDropDownButton.Enabled), this, nameof(PrzyciskOKAktywny), true, DataSourceUpdateMode.Never);
         }
 
         public event PropertyChangedEventHandler PropertyChanged;
