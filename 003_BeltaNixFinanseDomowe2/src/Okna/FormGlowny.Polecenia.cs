@@ -49,6 +49,11 @@ namespace BeltaNix.FinanseDomowe2.Okna
             dodajPolecenie(narzedzia, "Kursy walut", ModulWProgramie.KursyWalut, (s, e) => pokazKursyWalut());
             dodajPolecenie(narzedzia, "Moje analizy", ModulWProgramie.DowolneAnalizy, (s, e) => pokazMojeAnalizy());
 
+            // Moduł Import danych: kontrolki importu w oknie FormImportDanych.
+            dodajPolecenie(narzedzia, "Import historii rachunku bankowego", ModulWProgramie.ImportDanych, (s, e) => pokaz(new ImportDanych.FormImportDanych(new ImportDanych.ImportHistoriaRachunkuBankowego(_bazaDanych, this), t("Import historii rachunku bankowego")), o => { }));
+            dodajPolecenie(narzedzia, "Import danych z pliku", ModulWProgramie.ImportDanych, (s, e) => pokaz(new ImportDanych.FormImportDanych(new ImportDanych.ImportPlik(_bazaDanych, this), t("Import danych z pliku")), o => { }));
+            dodajPolecenie(narzedzia, "Import danych z FD1", ModulWProgramie.ImportDanych, (s, e) => pokaz(new ImportDanych.FormImportDanych(new ImportDanych.ImportFD1(_bazaDanych, this), t("Import danych z FD1")), o => { }));
+
             utworzPoleceniaWydatki();
             utworzPoleceniaOszczednosci();
             utworzPoleceniaInne();
