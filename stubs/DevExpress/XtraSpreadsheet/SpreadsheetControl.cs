@@ -76,6 +76,7 @@ namespace DevExpress.XtraSpreadsheet
         readonly SpreadsheetControlOptions options = new SpreadsheetControlOptions();
         int updateLock;
         bool filling;
+        bool klawisz;
 
         public SpreadsheetControl()
         {
@@ -104,10 +105,15 @@ namespace DevExpress.XtraSpreadsheet
             };
             grid.SelectionChanged += (s, e) =>
             {
+                // Only the user's mouse or keys choose cells: the grid also moves its current cell to A1 by itself
+                // (shown for the first time, its page hidden), which must not replace the sheet's selection.
                 if (filling || grid.SelectedCells.Count == 0) return;
+                if (Control.MouseButtons == MouseButtons.None && !klawisz) { if (IsHandleCreated) BeginInvoke((Action)showSelection); return; }
                 var sel = grid.SelectedCells.Cast<DataGridViewCell>().ToList();
                 ActiveWorksheet.Selection = ActiveWorksheet.Range.FromLTRB(sel.Min(c => c.ColumnIndex), sel.Min(c => c.RowIndex), sel.Max(c => c.ColumnIndex), sel.Max(c => c.RowIndex));
             };
+            grid.PreviewKeyDown += (s, e) => klawisz = true;
+            grid.KeyUp += (s, e) => klawisz = false;
             grid.KeyDown += (s, e) => OnKeyDown(e);
             grid.MouseDown += (s, e) => OnMouseDown(e);
             Controls.Add(grid);
