@@ -91,6 +91,8 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
                     _arkusz.EndUpdate();
                 }
             }
+            // Jak po pierwszym wczytaniu: zaznaczone są wszystkie dane (nowo wczytany arkusz zaznacza tylko A1).
+            _arkusz.SetSelectedRanges(new[] { _arkusz.ActiveWorksheet.GetDataRange() });
         }
     }
 }
