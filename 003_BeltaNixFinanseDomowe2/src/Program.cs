@@ -766,7 +766,10 @@ namespace BeltaNix.FinanseDomowe2
                 // to restart the login sequence.
                 Wyloguj = true;
 
-                form.Close();
+                // Closed once the calling handler has returned: called from a modal window (the import
+                // wizards), Mono's modal loop took the quit of a main window closed inside it and
+                // Application.Run never returned (no window left, the process still running).
+                form.BeginInvoke(new Action(form.Close));
             }
         }
     }
