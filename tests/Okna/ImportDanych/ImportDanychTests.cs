@@ -1,0 +1,66 @@
+using System;
+using System.IO;
+using System.Reflection;
+using System.Text;
+using System.Windows.Forms;
+using BeltaNix.FinanseDomowe2.Okna.ImportDanych;
+using DevExpress.XtraEditors;
+using DevExpress.XtraSpreadsheet;
+using DevExpress.XtraWizard;
+using DralaVel.FinanseDomowe2.BLL.ImportDanych.ObslugiwaneImporty.ImportZPlikow;
+using FinanseDomowe2.Tests.Okna.Inne;
+using Xunit;
+
+namespace FinanseDomowe2.Tests.Okna.ImportDanych
+{
+    /// <summary>
+    /// Import historii rachunku bankowego z pliku CSV banku spoza listy (import uniwersalny), w oknie FormImportDanych.
+    /// </summary>
+    [Collection(nameof(PlikDanychZOknemGlownym))]
+    public class ImportDanychTests : PlikDanychZOknemGlownym
+    {
+        private static string plikCSV()
+        {
+            var plik = Path.Combine(Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName, "wyciag.csv");
+            File.WriteAllText(plik, "Data;Opis;Kwota\n2026-12-01;Zakupy;-120,50\n2026-12-05;Wynagrodzenie;3500,00\n", Encoding.UTF8);
+            return plik;
+        }
+
+        private static T pole<T>(object o, string nazwa) =>
+            (T)o.GetType().GetField(nazwa, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(o);
+
+        [Fact]
+        public void PlikWczytanyDoKreatoraMaZaznaczoneWszystkieDaneIPozwalaIscDalej()
+        {
+            OtworzOknoGlowne();
+            // lista banków (z logo) powstaje już w konstruktorze kontrolki
+            var import = new ImportHistoriaRachunkuBankowego(Baza, WidokGlowny);
+            using (var okno = new FormImportDanych(import, "Import"))
+            {
+                okno.Show();
+                pole<ButtonEdit>(import, "sciezkaDoPlikuZDanymiButtonEdit").EditValue = plikCSV();
+                pole<CheckEdit>(import, "checkEditImportUniwersalny").Checked = true;
+                typeof(ImportHistoriaRachunkuBankowego).GetMethod("dalejSimpleButton_Click", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(import, new object[] { null, EventArgs.Empty });
+                Application.DoEvents();
+
+                // arkusz pokazany po raz pierwszy nie gubi zaznaczenia całego pliku, więc można przejść do kolumn
+                Assert.Equal("A1:C3", pole<SpreadsheetControl>(import, "spreadsheetControl").Selection.GetReferenceA1());
+                Assert.True(pole<WizardPage>(import, "daneUWizardPage").AllowNext);
+                okno.Close();
+            }
+        }
+
+        [Fact]
+        public void PoZmianieSeparatoraArkuszMaZaznaczoneWszystkieDane()
+        {
+            using (var arkusz = new SpreadsheetControl())
+            using (var okno = new FormOpcjeImportuHistoriaRachunkuBankowegoCSV(new OpcjeImportuZPliku(null) { ConnString = plikCSV() }, arkusz))
+            {
+                pole<ComboBoxEdit>(okno, "comboBoxEditSeparator").SelectedIndex = 1;
+                Assert.Null(ZatwierdzOkno(okno));
+                Assert.Equal("A1:C3", arkusz.Selection.GetReferenceA1());
+            }
+        }
+    }
+}
