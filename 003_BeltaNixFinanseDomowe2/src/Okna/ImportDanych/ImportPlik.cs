@@ -355,6 +355,8 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
             // Runs after the controls are created and the data sources are set; calling it earlier
             // would touch controls that do not yet exist.
             this.ustawKontrolkiPrzetlumaczInterfejs();
+            // Each page shown gets its own Next state: the column pages start with no column chosen.
+            this.wizardControl.SelectedPageChanged += (s, e) => this.odswiezAktywnoscPrzyciskuNEXT();
         }
 
         /// <summary>
