@@ -161,8 +161,11 @@ namespace DevExpress.XtraWizard
         public WizardControl()
         {
             Dock = DockStyle.Fill;
+            // The buttons keep to the right edge, as the wizard draws them, so a control the page set puts at the
+            // bottom left (an error note) does not cover them.
             int x = 4;
-            foreach (var b in new[] { PrevButton, NextButton, FinishButton, CancelButtonControl, _helpButton }) { b.SetBounds(x, 8, 80, 24); x += 86; _buttons.Controls.Add(b); }
+            _buttons.Width = 5 * 86 + 4;
+            foreach (var b in new[] { _helpButton, PrevButton, NextButton, FinishButton, CancelButtonControl }) { b.SetBounds(x, 8, 80, 24); b.Anchor = AnchorStyles.Top | AnchorStyles.Right; x += 86; _buttons.Controls.Add(b); }
             base.Controls.Add(_buttons);
             PrevButton.Click += (s, e) => PerformBack();
             NextButton.Click += (s, e) => PerformNext();
