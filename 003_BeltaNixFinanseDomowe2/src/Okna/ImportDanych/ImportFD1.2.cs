@@ -37,6 +37,8 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
             {
                 sciezkaDoPlikuZDanymiButtonEdit.EditValue = plikDanych;
             }
+            // As in ImportPlik: with no file yet Next is off and the error note hidden from the start.
+            odswiezAktywnoscPrzyciskuNEXT();
         }
 
         /// <summary>
