@@ -1,9 +1,16 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Reflection;
+using System.Runtime.Remoting;
 using System.Text;
 using System.Windows.Forms;
+using BeltaNix.FinanseDomowe2;
 using BeltaNix.FinanseDomowe2.Okna.ImportDanych;
+using DralaVel.FinanseDomowe2;
+using DralaVel.FinanseDomowe2.BLL.Moduly;
+using DralaVel.FinanseDomowe2.Interfejsy;
+using DralaVel.FinanseDomowe2.MVP.Views;
 using DevExpress.XtraEditors;
 using DevExpress.XtraSpreadsheet;
 using DevExpress.XtraWizard;
@@ -47,6 +54,50 @@ namespace FinanseDomowe2.Tests.Okna.ImportDanych
                 // arkusz pokazany po raz pierwszy nie gubi zaznaczenia całego pliku, więc można przejść do kolumn
                 Assert.Equal("A1:C3", pole<SpreadsheetControl>(import, "spreadsheetControl").Selection.GetReferenceA1());
                 Assert.True(pole<WizardPage>(import, "daneUWizardPage").AllowNext);
+                okno.Close();
+            }
+        }
+
+        [Fact]
+        public void ImportZPlikuNiePozwalaIscDalejBezWybranychKolumn()
+        {
+            // listy okna głównego (z prezentera) i podpisy kolumn wydatków i przychodów (tu domyślne), jak w FormGlowny
+            OtworzOknoGlowne();
+            var wartosci = (Dictionary<string, object>)typeof(WidokTestowy).GetField("wartosci", BindingFlags.Instance | BindingFlags.NonPublic)
+                .GetValue(RemotingServices.GetRealProxy(WidokGlowny));
+            wartosci["KolumnyGridaWydatki"] = wartosci["KolumnyGridaPrzychody"] = new Dictionary<string, string>();
+            var widok = WidokTestowy.Utworz<IOknoGlowneView>(wartosci, typeof(IDaneDoDodawaniaEdycjiWydatku), typeof(IDaneDoDodawaniaEdycjiPrzychodu));
+            // program po zalogowaniu ustawia menedżera modułów
+            Program.Ustawienia.ManagerModulow = new ManagerModulow(WersjaProgramu.Profesjonalna, Uzytkownik);
+            var import = new ImportPlik(Baza, widok);
+            using (var okno = new FormImportDanych(import, "Import"))
+            {
+                okno.Show();
+                pole<ButtonEdit>(import, "sciezkaDoPlikuZDanymiButtonEdit").EditValue = plikCSV();
+                pole<RadioGroup>(import, "radioGroupImportowaneDane").EditValue = DaneImportowaneZPliku.Wydatki;
+                var kreator = pole<WizardControl>(import, "wizardControl");
+                kreator.PerformNext();
+                kreator.PerformNext();
+                Application.DoEvents();
+
+                // strona kolumn wydatków: bez kwoty, kategorii i daty nie ma przejścia dalej
+                Assert.Same(pole<WizardPage>(import, "ustawieniaKolumnWydatkiWizardPage"), kreator.SelectedPage);
+                Assert.False(kreator.SelectedPage.AllowNext);
+                okno.Close();
+            }
+        }
+
+        [Fact]
+        public void ImportFD1BezPlikuNiePozwalaIscDalej()
+        {
+            OtworzOknoGlowne();
+            var import = new ImportFD1(Baza, WidokGlowny);
+            using (var okno = new FormImportDanych(import, "Import"))
+            {
+                okno.Show();
+                Application.DoEvents();
+                Assert.False(pole<WizardControl>(import, "wizardControl").SelectedPage.AllowNext);
+                Assert.False(pole<PanelControl>(import, "panelControlBledy").Visible);
                 okno.Close();
             }
         }
