@@ -21,7 +21,8 @@ using Xunit;
 namespace FinanseDomowe2.Tests.Okna.ImportDanych
 {
     /// <summary>
-    /// Import historii rachunku bankowego z pliku CSV banku spoza listy (import uniwersalny), w oknie FormImportDanych.
+    /// Kreatory importu w oknie FormImportDanych (menu Narzędzia): historia rachunku bankowego z pliku CSV banku spoza
+    /// listy (import uniwersalny), import wydatków z pliku i import z FD1.
     /// </summary>
     [Collection(nameof(PlikDanychZOknemGlownym))]
     public class ImportDanychTests : PlikDanychZOknemGlownym
