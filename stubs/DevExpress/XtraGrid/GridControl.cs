@@ -140,8 +140,11 @@ namespace DevExpress.XtraGrid
                     value.OnDataSourceChanged();
                 }
                 RefreshTable();
+                DefaultViewChanged?.Invoke(this, EventArgs.Empty);
             }
         }
+
+        public event EventHandler DefaultViewChanged;
 
         public BaseView DefaultView { get { return _mainView; } }
         public BaseView FocusedView { get { return _mainView; } set { } }
