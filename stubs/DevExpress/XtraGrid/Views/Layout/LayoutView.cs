@@ -70,6 +70,13 @@ namespace DevExpress.XtraGrid.Views.Layout
         protected override GridColumnCollection CreateColumnCollection() { return new LayoutViewColumnCollection(this); }
         internal protected override GridColumn CreateColumn() { return new LayoutViewColumn(); }
 
+        /// <summary>The columns made visible, else those whose field the card template holds (the designer writes no Visible for card fields).</summary>
+        internal override List<GridColumn> GetShownColumns()
+        {
+            var shown = base.GetShownColumns();
+            return shown.Count > 0 ? shown : Columns.OfType<LayoutViewColumn>().Where(c => TemplateCard != null && TemplateCard.Items.Contains(c.LayoutViewField)).Cast<GridColumn>().ToList();
+        }
+
         public LayoutViewHitInfo CalcHitInfo(Point pt)
         {
             var hit = new LayoutViewHitInfo { View = this, HitPoint = pt };
