@@ -5,6 +5,83 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Nieruchomosci
         private void InitializeComponentPart2()
         {
             DevExpress.XtraGrid.GridLevelNode gridLevelNode4 = new DevExpress.XtraGrid.GridLevelNode();
+            DevExpress.XtraGrid.GridLevelNode gridLevelNode1 = new DevExpress.XtraGrid.GridLevelNode();
+            gridLevelNode1.LevelTemplate = this.gridViewInwentaryzacjaZalaczniki;
+            gridLevelNode1.RelationName = "ZalacznikiDoGrida";
+            this.gridControlInwentaryzacja.LevelTree.Nodes.AddRange(new DevExpress.XtraGrid.GridLevelNode[] {
+            gridLevelNode1});
+            this.gridControlInwentaryzacja.MainView = this.layoutViewInwentaryzacja;
+            this.gridControlInwentaryzacja.ShowOnlyPredefinedDetails = true;
+            this.gridControlInwentaryzacja.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.layoutViewInwentaryzacja,
+            this.gridViewInwentaryzacja,
+            this.gridViewInwentaryzacjaZalaczniki});
+            this.gridControlInwentaryzacja.DefaultViewChanged += new System.EventHandler(this.gridControlInwentaryzacja_DefaultViewChanged);
+            this.gridViewInwentaryzacja.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            this.gridColumnInwNazwa,
+            this.gridColumnInwGrupa,
+            this.gridColumnInwKwota,
+            this.gridColumnInwDataZakupu,
+            this.gridColumnInwKoniecGwarancji,
+            this.gridColumnInwKomentarz,
+            this.gridColumnInwUtworzyl,
+            this.gridColumnInwDataUtworzenia,
+            this.gridColumnInwTekst1,
+            this.gridColumnInwTekst2,
+            this.gridColumnInwTekst3,
+            this.gridColumnInwTekst4,
+            this.gridColumnInwTekst5,
+            this.gridColumnInwLiczba1,
+            this.gridColumnInwLiczba2,
+            this.gridColumnInwLiczba3,
+            this.gridColumnInwLiczba4,
+            this.gridColumnInwLiczba5,
+            this.gridColumnInwNieruchomosc});
+            this.gridViewInwentaryzacja.GridControl = this.gridControlInwentaryzacja;
+            this.gridViewInwentaryzacja.OptionsBehavior.Editable = false;
+            this.gridViewInwentaryzacja.OptionsView.ShowFooter = true;
+            this.gridViewInwentaryzacja.CustomDrawCell += new DevExpress.XtraGrid.Views.Base.RowCellCustomDrawEventHandler(this.gridViewZDetalami_CustomDrawCell);
+            this.gridViewInwentaryzacja.CustomDrawFooterCell += new DevExpress.XtraGrid.Views.Grid.FooterCellCustomDrawEventHandler(this.gridViewInwentaryzacja_CustomDrawFooterCell);
+            this.gridViewInwentaryzacja.CustomSummaryCalculate += new DevExpress.Data.CustomSummaryEventHandler(this.gridViewInwentaryzacja_CustomSummaryCalculate);
+            this.gridViewInwentaryzacja.ShowCustomizationForm += new System.EventHandler(this.columnView_ShowCustomizationForm);
+            this.gridViewInwentaryzacja.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.gridViewInwentaryzacja_FocusedRowChanged);
+            this.gridViewInwentaryzacja.CustomColumnSort += new DevExpress.XtraGrid.Views.Base.CustomColumnSortEventHandler(this.gridViewInwentaryzacja_CustomColumnSort);
+            this.gridViewInwentaryzacja.BeforeLoadLayout += new DevExpress.Utils.LayoutAllowEventHandler(this.columnView_BeforeLoadLayout);
+            this.gridViewInwentaryzacja.KeyDown += new System.Windows.Forms.KeyEventHandler(this.layoutViewInwentaryzacja_KeyDown);
+            this.gridViewInwentaryzacja.DoubleClick += new System.EventHandler(this.gridViewInwentaryzacja_DoubleClick);
+            this.gridViewInwentaryzacja.RowCountChanged += new System.EventHandler(this.gridViewInwentaryzacja_RowCountChanged);
+            this.gridColumnInwNazwa.FieldName = "Nazwa";
+            this.gridColumnInwNazwa.VisibleIndex = 0;
+            this.gridColumnInwGrupa.FieldName = "NazwaGrupy";
+            this.gridColumnInwGrupa.VisibleIndex = 1;
+            this.gridColumnInwKwota.FieldName = "KwotaWyswietlana";
+            this.gridColumnInwKwota.SortMode = DevExpress.XtraGrid.ColumnSortMode.Custom;
+            this.gridColumnInwKwota.VisibleIndex = 2;
+            this.gridColumnInwDataZakupu.FieldName = "DataZakupu";
+            this.gridColumnInwDataZakupu.VisibleIndex = 3;
+            this.gridColumnInwKoniecGwarancji.FieldName = "KoniecGwarancji";
+            this.gridColumnInwKoniecGwarancji.VisibleIndex = 4;
+            this.gridColumnInwKomentarz.ColumnEdit = this.repositoryItemMemoEdit2;
+            this.gridColumnInwKomentarz.FieldName = "Komentarz";
+            this.gridColumnInwKomentarz.VisibleIndex = 5;
+            this.gridColumnInwUtworzyl.FieldName = "OsobaNazwaWyswietlana";
+            this.gridColumnInwUtworzyl.VisibleIndex = 6;
+            this.gridColumnInwDataUtworzenia.FieldName = "DataDodania";
+            this.gridColumnInwDataUtworzenia.VisibleIndex = 7;
+            this.gridColumnInwTekst1.FieldName = "KolumnaString1";
+            this.gridColumnInwTekst2.FieldName = "KolumnaString2";
+            this.gridColumnInwTekst3.FieldName = "KolumnaString3";
+            this.gridColumnInwTekst4.FieldName = "KolumnaString4";
+            this.gridColumnInwTekst5.FieldName = "KolumnaString5";
+            this.gridViewInwentaryzacjaZalaczniki.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            this.gridColumnNieruchomoscInwentarzZalaczniki});
+            this.gridViewInwentaryzacjaZalaczniki.GridControl = this.gridControlInwentaryzacja;
+            this.gridViewInwentaryzacjaZalaczniki.RowStyle += new DevExpress.XtraGrid.Views.Grid.RowStyleEventHandler(this.gridView_WierszZZalacznikiem_RowStyle);
+            this.gridColumnNieruchomoscInwentarzZalaczniki.ColumnEdit = this.repositoryItemButtonEditInwentarzZalacznik;
+            this.gridColumnNieruchomoscInwentarzZalaczniki.FieldName = "Zalacznik";
+            this.gridColumnNieruchomoscInwentarzZalaczniki.VisibleIndex = 0;
+            this.repositoryItemButtonEditInwentarzZalacznik.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.repositoryItemButtonEditInwentarzZalacznik_ButtonClick);
+            this.repositoryItemButtonEditInwentarzZalacznik.CustomDisplayText += new DevExpress.XtraEditors.Controls.CustomDisplayTextEventHandler(this.repositoryItemButtonEditZalacznik_CustomDisplayText);
             this.gridColumnInwLiczba1.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
             this.gridColumnInwLiczba1.Caption = "Liczba1";
             this.gridColumnInwLiczba1.FieldName = "KolumnaFloat1";
