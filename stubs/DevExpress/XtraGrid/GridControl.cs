@@ -64,11 +64,11 @@ namespace DevExpress.XtraGrid
             Table.CellFormatting += onCellFormatting;
             Table.CellPainting += onCellPainting;
             Table.ColumnWidthChanged += (s, e) => { if (!_syncing && e.Column.Tag is GridColumn c) c.SetWidthFromDisplay(e.Column.Width); };
-            Table.KeyDown += (s, e) => { OnKeyDown(e); onTableKeyDownEdit(e); };
+            Table.KeyDown += (s, e) => { _mainView?.RaiseKeyDown(e); OnKeyDown(e); onTableKeyDownEdit(e); };
             Table.Scroll += (s, e) => { if (!_syncing) CloseEditor(true); };
             Table.ColumnWidthChanged += (s, e) => { if (!_syncing) CloseEditor(true); };
-            Table.MouseDown += (s, e) => OnMouseDown(e);
-            Table.MouseUp += (s, e) => OnMouseUp(e);
+            Table.MouseDown += (s, e) => { _mainView?.RaiseMouseDown(e); OnMouseDown(e); };
+            Table.MouseUp += (s, e) => { _mainView?.RaiseMouseUp(e); OnMouseUp(e); };
             Controls.Add(Table);
             _footer = new Panel { Dock = DockStyle.Bottom, Height = Font.Height + 8, Visible = false };
             _footer.Paint += onFooterPaint;
