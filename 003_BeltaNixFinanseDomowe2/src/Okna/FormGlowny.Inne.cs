@@ -90,6 +90,8 @@ namespace BeltaNix.FinanseDomowe2.Okna
             {
                 nieruchomosci.EdytujNieruchomosc += (s, e) => edytujNieruchomosc(e.Encja);
                 nieruchomosci.EdytujNieruchomoscInwentarz += (s, e) => edytujNieruchomoscInwentarz(e.Encja);
+                nieruchomosci.EdytujNieruchomoscRemont += (s, e) => edytujNieruchomoscRemont(e.Encja);
+                nieruchomosci.EdytujNieruchomoscUbezpieczenie += (s, e) => edytujNieruchomoscUbezpieczenie(e.Encja);
                 podlaczPrzyciskiNieruchomosci(nieruchomosci);
             }
             else if (kontrolka is ZakladkaKosztyUtrzymaniaPojazdow pojazdy)
@@ -125,9 +127,9 @@ namespace BeltaNix.FinanseDomowe2.Okna
             z.UstawPrzyciskiLicznikow(przycisk(), przyciskZPozycjami(przycisk(() => dodajOdczytLicznikaWody(WybranaNieruchomosc), TypLicznika.Woda),
                 przycisk(() => dodajOdczytLicznikaPradu(WybranaNieruchomosc), TypLicznika.Prad)),
                 przycisk(), przycisk(() => usunNieruchomoscOdczytLicznika(WybranyNieruchomoscOdczytLicznika)), przycisk());
-            z.UstawPrzyciskiUbezpieczenin(przycisk(), przycisk(() => dodajNieruchomoscUbezpieczenie(WybranaNieruchomosc)), przycisk(),
+            z.UstawPrzyciskiUbezpieczenin(przycisk(), przycisk(() => dodajNieruchomoscUbezpieczenie(WybranaNieruchomosc)), przycisk(() => edytujNieruchomoscUbezpieczenie(WybranyNieruchomoscUbezpieczenie)),
                 przycisk(() => usunNieruchomoscUbezpieczenie(WybranyNieruchomoscUbezpieczenie)));
-            z.UstawPrzyciskiRemontow(przycisk(), przycisk(() => dodajNieruchomoscRemont(WybranaNieruchomosc)), przycisk(),
+            z.UstawPrzyciskiRemontow(przycisk(), przycisk(() => dodajNieruchomoscRemont(WybranaNieruchomosc)), przycisk(() => edytujNieruchomoscRemont(WybranyNieruchomoscRemont)),
                 przycisk(() => usunNieruchomoscRemont(WybranyNieruchomoscRemont)));
             z.UstawPrzyciskiPlatnosci(przycisk(), przycisk(), przycisk());
         }
@@ -406,6 +408,26 @@ namespace BeltaNix.FinanseDomowe2.Okna
             using (var zalaczniki = new ZarzadzanieZalacznikami(this))
                 pokaz(new FormDodajEdytujNieruchomoscRemont(TrybPracyOkna.Dodawanie, _bazaDanych, _zalogowanyUzytkownik, nieruchomosc, wszystkieWydatki, zalaczniki),
                     okno => prezenter.DodajNieruchomoscRemont(okno));
+        }
+
+        private void edytujNieruchomoscRemont(vNieruchomoscRemont remont)
+        {
+            if (remont == null)
+                return;
+            var nieruchomosc = Nieruchomosci?.FirstOrDefault(n => n.IdNieruchomosc == remont.IdNieruchomosc);
+            using (var zalaczniki = new ZarzadzanieZalacznikami(this))
+                pokaz(new FormDodajEdytujNieruchomoscRemont(TrybPracyOkna.Edycja, _bazaDanych, _zalogowanyUzytkownik, nieruchomosc, wszystkieWydatki, zalaczniki, remont),
+                    okno => prezenter.EdytujNieruchomoscRemont(remont, okno));
+        }
+
+        private void edytujNieruchomoscUbezpieczenie(vNieruchomoscUbezpieczenie ubezpieczenie)
+        {
+            if (ubezpieczenie == null)
+                return;
+            var nieruchomosc = Nieruchomosci?.FirstOrDefault(n => n.IdNieruchomosc == ubezpieczenie.IdNieruchomosc);
+            using (var zalaczniki = new ZarzadzanieZalacznikami(this))
+                pokaz(new FormDodajEdytujNieruchomoscUbezpieczenie(TrybPracyOkna.Edycja, _bazaDanych, _zalogowanyUzytkownik, nieruchomosc, wszystkieWydatki, zalaczniki, ubezpieczenie),
+                    okno => prezenter.EdytujNieruchomoscUbezpieczenie(ubezpieczenie, okno));
         }
 
         private void dodajNieruchomoscUbezpieczenie(vNieruchomosc nieruchomosc)
