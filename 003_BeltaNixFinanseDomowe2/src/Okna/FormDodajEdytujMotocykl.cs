@@ -864,7 +864,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
             set
             {
                 //Ustawienie źródła danych dla listy rodzajów paliw
-                rodzajPaliwaLookUpEdit.Properties.DataSource = value == null ? null : new BindingSource(value.ToDictionary(k => k.Key, v => t(v.Value)), null);
+                rodzajPaliwaLookUpEdit.Properties.DataSource = value == null ? null : new BindingSource(value.ToDictionary(k => k.Key, v => t(v.Value)).ToList(), null);
 
                 //Kiedy wybrałeś typ silnika, wtedy automatycznie zostaje ustawiony jedyny dostępny rodzaj paliwa
                 if (rodzajPaliwaLookUpEdit.Properties.DataSource is BindingSource bindingSource && bindingSource.Count == 1 && bindingSource[0] is KeyValuePair<RodzajPaliwa, string> rodzajPaliwaKeyValue)

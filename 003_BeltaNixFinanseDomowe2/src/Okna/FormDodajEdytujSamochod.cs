@@ -781,7 +781,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
             set
             {
                 BindingSource source = value == null ? null :
-                    new BindingSource(value?.ToDictionary(k => k.Key, v => t(v.Value)), null);
+                    new BindingSource(value?.ToDictionary(k => k.Key, v => t(v.Value)).ToList(), null);
 
                 rodzajPaliwaLookUpEdit.Properties.DataSource = source;
 
