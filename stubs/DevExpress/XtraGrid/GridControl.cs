@@ -265,6 +265,7 @@ namespace DevExpress.XtraGrid
         {
             var view = ShownView;
             if (view == null || e.RowIndex < 0 || e.ColumnIndex < 0 || !(Table.Columns[e.ColumnIndex].Tag is GridColumn column)) return;
+            if (paintCellButtons(view, column, e)) return;
             if (!(EditItemFor(view, column) is RepositoryItemCheckEdit check)) return;
             bool selected = (e.State & DataGridViewElementStates.Selected) != 0;
             using (var back = new SolidBrush(selected ? e.CellStyle.SelectionBackColor : e.CellStyle.BackColor)) e.Graphics.FillRectangle(back, e.CellBounds);
@@ -310,6 +311,7 @@ namespace DevExpress.XtraGrid
             {
                 if (e.Button == MouseButtons.Right) view.FocusedRowHandle = e.RowIndex;
                 view.RaiseRowCellClick(e.RowIndex, column, e.Button, e.Clicks, e.Location);
+                if (e.Button == MouseButtons.Left && e.ColumnIndex >= 0) pressCellButton(e.RowIndex, e.ColumnIndex, column, e.Location);
                 if (e.Button == MouseButtons.Right && view is GridView grid)
                     grid.ShowPopupMenu(GridMenuType.Row, column, e.RowIndex, Table.PointToClient(Cursor.Position));
             }

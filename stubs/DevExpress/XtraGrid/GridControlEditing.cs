@@ -2,8 +2,11 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
@@ -209,6 +212,62 @@ namespace DevExpress.XtraGrid
                 }
                 return base.ProcessDialogKey(keyData);
             }
+        }
+
+        /// <summary>The button editor whose buttons a column's cells always show (ShowButtonMode.ShowAlways), else null.</summary>
+        private RepositoryItemButtonEdit cellButtonsItem(ColumnView view, GridColumn column)
+        {
+            return column != null && column.ShowButtonMode == ShowButtonModeEnum.ShowAlways && EditItemFor(view, column) is RepositoryItemButtonEdit item
+                && !(item is RepositoryItemPopupBase) ? item : null;
+        }
+
+        /// <summary>Each visible button's place in a cell of this size: side by side from the right edge (with the text box
+        /// hidden they share the whole cell).</summary>
+        private static List<KeyValuePair<EditorButton, Rectangle>> cellButtons(RepositoryItemButtonEdit item, Size cell)
+        {
+            var buttons = item.Buttons.Cast<EditorButton>().Where(b => b.Visible).Reverse().ToList();
+            var places = new List<KeyValuePair<EditorButton, Rectangle>>();
+            int right = cell.Width;
+            foreach (var b in buttons)
+            {
+                int width = item.TextEditStyle == TextEditStyles.HideTextEditor ? right / (buttons.Count - places.Count) : b.Width > 0 ? b.Width : 20;
+                places.Add(new KeyValuePair<EditorButton, Rectangle>(b, new Rectangle(right - width, 0, width, cell.Height)));
+                right -= width;
+            }
+            return places;
+        }
+
+        /// <summary>Paints the buttons of a button column's cell (true when it did).</summary>
+        private bool paintCellButtons(ColumnView view, GridColumn column, DataGridViewCellPaintingEventArgs e)
+        {
+            var item = cellButtonsItem(view, column);
+            if (item == null) return false;
+            e.Paint(e.ClipBounds, DataGridViewPaintParts.Background | DataGridViewPaintParts.Border | DataGridViewPaintParts.ContentForeground);
+            foreach (var place in cellButtons(item, e.CellBounds.Size))
+            {
+                var rect = new Rectangle(e.CellBounds.X + place.Value.X + 1, e.CellBounds.Y + 1, place.Value.Width - 2, place.Value.Height - 3);
+                if (rect.Width <= 0 || rect.Height <= 0) continue;
+                ControlPaint.DrawButton(e.Graphics, rect, place.Key.Enabled ? ButtonState.Normal : ButtonState.Inactive);
+                TextRenderer.DrawText(e.Graphics, place.Key.DisplayText, Font, rect, ForeColor, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter);
+            }
+            e.Handled = true;
+            return true;
+        }
+
+        /// <summary>A left click on a button of a button column's cell (the row already focused) presses it through the column's
+        /// editor, which raises the editor's and its repository item's ButtonClick; a read-only column still lets buttons be pressed,
+        /// only AllowEdit or ShowingEditor stop it.</summary>
+        private void pressCellButton(int row, int columnIndex, GridColumn column, Point inCell)
+        {
+            var view = ShownView;
+            var item = cellButtonsItem(view, column);
+            if (item == null || !view.Editable || !column.OptionsColumn.AllowEdit || !view.IsValidRowHandle(row)) return;
+            var button = cellButtons(item, Table.GetCellDisplayRectangle(columnIndex, row, false).Size).FirstOrDefault(p => p.Value.Contains(inCell)).Key;
+            if (button == null || !view.RaiseShowingEditor()) return;
+            CloseEditor(true);
+            var editor = (ButtonEdit)editorFor(item);
+            editor.LoadEditValue(view.GetRowCellValue(row, column));
+            editor.PerformClick(button);
         }
 
         /// <summary>F2 or Enter on an editable cell opens its editor (space toggles a check cell).</summary>
