@@ -53,6 +53,8 @@ namespace BeltaNix.FinanseDomowe2.Okna
             dodajPolecenie(narzedzia, "Import historii rachunku bankowego", ModulWProgramie.ImportDanych, (s, e) => pokaz(new ImportDanych.FormImportDanych(new ImportDanych.ImportHistoriaRachunkuBankowego(_bazaDanych, this), t("Import historii rachunku bankowego")), o => { }));
             dodajPolecenie(narzedzia, "Import danych z pliku", ModulWProgramie.ImportDanych, (s, e) => pokaz(new ImportDanych.FormImportDanych(new ImportDanych.ImportPlik(_bazaDanych, this), t("Import danych z pliku")), o => { }));
             dodajPolecenie(narzedzia, "Import danych z FD1", ModulWProgramie.ImportDanych, (s, e) => pokaz(new ImportDanych.FormImportDanych(new ImportDanych.ImportFD1(_bazaDanych, this), t("Import danych z FD1")), o => { }));
+            // Cofnięcie importu wybranego na zakładce Historia importów (kreator kończy się wskazaniem tej zakładki).
+            dodajPolecenie(narzedzia, "Usuń zaimportowane dane", ModulWProgramie.ImportDanych, (s, e) => { if (WybranaHistoriaImportow != null) pokaz(new FormUsunZaimportowaneDane(prezenter.ZwrocDanePowiazaneZHistoriaImportu(WybranaHistoriaImportow), WybranaHistoriaImportow), okno => prezenter.UsunHistoriaImportow(okno)); });
 
             utworzPoleceniaWydatki();
             utworzPoleceniaOszczednosci();
