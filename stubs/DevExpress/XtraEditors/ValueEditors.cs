@@ -56,10 +56,13 @@ namespace DevExpress.XtraEditors
         }
 
         /// <summary>The check-box events follow every change of the value.</summary>
-        protected override void OnPropertiesChanged() { _check.Text = CaptionShown; _check.ThreeState = Properties.AllowGrayed; base.OnPropertiesChanged(); }
+        protected override void OnPropertiesChanged() { _check.Text = CaptionShown; _check.ThreeState = Properties.AllowGrayed; fitWidth(); base.OnPropertiesChanged(); }
         protected override void ApplyReadOnly() { _check.AutoCheck = !Properties.ReadOnly; }
 
-        public override string Text { get { return Properties.Caption; } set { Properties.Caption = value; _check.Text = CaptionShown; } }
+        public override string Text { get { return Properties.Caption; } set { Properties.Caption = value; _check.Text = CaptionShown; fitWidth(); } }
+
+        /// <summary>With AutoWidth the editor takes the width its caption needs (a longer caption set in code is not cut).</summary>
+        private void fitWidth() { if (Properties.AutoWidth) Width = _check.PreferredSize.Width + Width - ClientSize.Width + Padding.Horizontal; }
 
         /// <summary>The caption the check box shows: with AllowHtmlDraw, without its tags.</summary>
         private string CaptionShown
