@@ -165,7 +165,10 @@ namespace DevExpress.XtraWizard
             // bottom left (an error note) does not cover them.
             int x = 4;
             _buttons.Width = 5 * 86 + 4;
-            foreach (var b in new[] { _helpButton, PrevButton, NextButton, FinishButton, CancelButtonControl }) { b.SetBounds(x, 8, 80, 24); b.Anchor = AnchorStyles.Top | AnchorStyles.Right; x += 86; _buttons.Controls.Add(b); }
+            foreach (var b in new[] { _helpButton, PrevButton, NextButton, FinishButton, CancelButtonControl }) { b.SetBounds(x, 8, 80, 24); x += 86; _buttons.Controls.Add(b); }
+            // Placed on each resize, not anchored: Mono's layout leaves hidden controls where they were (Finish, hidden
+            // until the last page, stayed at the left under the page or behind Back).
+            _buttons.Resize += (s, e) => { int left = _buttons.ClientSize.Width - 5 * 86; foreach (Control b in _buttons.Controls) { b.Left = left; left += 86; } };
             base.Controls.Add(_buttons);
             PrevButton.Click += (s, e) => PerformBack();
             NextButton.Click += (s, e) => PerformNext();
