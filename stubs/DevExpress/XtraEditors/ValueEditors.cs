@@ -62,7 +62,7 @@ namespace DevExpress.XtraEditors
         public override string Text { get { return Properties.Caption; } set { Properties.Caption = value; _check.Text = CaptionShown; fitWidth(); } }
 
         /// <summary>With AutoWidth the editor takes the width its caption needs (a longer caption set in code is not cut).</summary>
-        private void fitWidth() { if (Properties.AutoWidth) Width = _check.PreferredSize.Width + Width - ClientSize.Width + Padding.Horizontal; }
+        private void fitWidth() { if (Properties.AutoWidth) Width = TextRenderer.MeasureText(_check.Text, _check.Font).Width + 24 + Width - ClientSize.Width + Padding.Horizontal; }
 
         /// <summary>The caption the check box shows: with AllowHtmlDraw, without its tags.</summary>
         private string CaptionShown
