@@ -4,6 +4,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using BeltaNix.FinanseDomowe2.Kontrolki.Zestawienia;
+using BeltaNix.FinanseDomowe2.Okna;
 using BeltaNix.FinanseDomowe2.Okna.ImportDanych;
 using DevExpress.XtraGrid;
 using DralaVel.BazaDanych._KlasaBazowa;
@@ -21,8 +22,10 @@ namespace FinanseDomowe2.Tests.Okna.ImportDanych
     [Collection(nameof(PlikDanychZOknemGlownym))]
     public class HistoriaImportowTests : PlikDanychZOknemGlownym
     {
-        [Fact]
-        public void PrzyciskWKomorceOtwieraPodgladWydatkowImportu()
+        /// <summary>
+        /// Import z wydatkiem 45,50 oraz wydatek 23,10 spoza importu; okno główne otwarte po nich.
+        /// </summary>
+        private void przygotujImport()
         {
             var teraz = Teraz;
             var pln = Baza.PobierzWaluty().First(w => w.Skrot == "PLN");
@@ -37,7 +40,12 @@ namespace FinanseDomowe2.Tests.Okna.ImportDanych
                 Baza.InsertWydatek(new Wydatek { IdKategoriaWydatkow = kategoria.IdKategoriaWydatkow, IdOszczednosc = konto.IdOszczednosc, IdOsoba = Uzytkownik.IdOsoba, IdWaluta = pln.IdWaluta,
                     Kwota = kwota, DataDodania = teraz, GUID = Encja.GetNewGuid(), DataModyfikacji = teraz, IdHistoriaImportu = kwota == 45.5m ? import.IdHistoriaImportu : (int?)null });
             OtworzOknoGlowne();
+        }
 
+        [Fact]
+        public void PrzyciskWKomorceOtwieraPodgladWydatkowImportu()
+        {
+            przygotujImport();
             var podgladu = new List<decimal>();
             using (var forma = new Form())
             using (var zamykanie = new Timer { Interval = 100 })
@@ -66,6 +74,22 @@ namespace FinanseDomowe2.Tests.Okna.ImportDanych
                 forma.Close();
             }
             Assert.Equal(new[] { 45.5m }, podgladu);
+        }
+
+        [Fact]
+        public void UsuniecieZaimportowanychDanychZostawiaWpisHistoriiGdyNieZaznaczono()
+        {
+            przygotujImport();
+            var import = WidokGlowny.HistoriaImportow.Single();
+            using (var okno = new FormUsunZaimportowaneDane(PrezenterGlowny.ZwrocDanePowiazaneZHistoriaImportu(import), import))
+            {
+                // zaznaczone od razu jest usunięcie wydatków; wpis historii zostaje
+                Assert.True(okno.UsunWydatki);
+                okno.UsunWpisZHistoriiImportow = false;
+                PrezenterGlowny.UsunHistoriaImportow(okno);
+            }
+            Assert.Equal(new[] { 23.1m }, ZPliku(b => b.PobierzvWydatki("IdGrupaOsob=" + Grupa.IdGrupaOsob).Select(w => w.Kwota).ToList()));
+            Assert.Equal(new[] { import.IdHistoriaImportu }, ZPliku(b => b.PobierzHistorieImportow("IdGrupaOsob=" + Grupa.IdGrupaOsob).Select(h => h.IdHistoriaImportu).ToList()));
         }
     }
 }
