@@ -17,7 +17,8 @@ using Xunit;
 namespace FinanseDomowe2.Tests.Okna.ImportDanych
 {
     /// <summary>
-    /// Zakładka Historia importów: przycisk w komórce „Zaimportowane dane” otwiera podgląd danych tego importu.
+    /// Zakładka Historia importów: przycisk w komórce „Zaimportowane dane” otwiera podgląd danych tego importu;
+    /// okno usuwania zaimportowanych danych (Narzędzia → Usuń zaimportowane dane) usuwa je z pliku danych.
     /// </summary>
     [Collection(nameof(PlikDanychZOknemGlownym))]
     public class HistoriaImportowTests : PlikDanychZOknemGlownym
