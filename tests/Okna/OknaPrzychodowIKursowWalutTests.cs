@@ -5,12 +5,15 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.Reflection;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms;
 using BeltaNix.FinanseDomowe2;
 using BeltaNix.FinanseDomowe2.Okna;
 using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraLayout;
 using DralaVel.BazaDanych;
 using DralaVel.BazaDanych._KlasaBazowa;
 using DralaVel.FinanseDomowe2;
@@ -143,6 +146,58 @@ namespace FinanseDomowe2.Tests.Okna
             }
 
             Assert.Equal(new[] { drugi.IdPrzychod }, przychodyWPliku().Select(p => p.IdPrzychod));
+        }
+
+        private static T pole<T>(object okno, string nazwa) =>
+            (T)okno.GetType().GetField(nazwa, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(okno);
+
+        private static IEnumerable<Control> wszystkie(Control c) => c.Controls.Cast<Control>().SelectMany(d => new[] { d }.Concat(wszystkie(d)));
+
+        /// <summary>
+        /// Nowe miejsce przychodu dodane przyciskiem pola "Miejsce przychodu" w oknie przychodu (tak jak kliknięciem myszy).
+        /// </summary>
+        [Fact]
+        public void PrzyciskPolaMiejscaDodajeMiejsceKtoreJestWybraneIZapisaneZPrzychodem()
+        {
+            // moduł miejsc przychodów włączony, tak jak w programie po pierwszym starcie
+            Program.Ustawienia.ManagerModulow.Moduly.Single(m => m.ModulWProgramie == ModulWProgramie.MiejscaPrzychodow).Wlaczony = true;
+            using (var okno = new FormDodajEdytujPrzychod(TrybPracyOkna.Dodawanie, baza, (IDaneDoDodawaniaEdycjiPrzychodu)widokGlowny, (ZarzadzanieZalacznikami)null))
+            {
+                // okno nowego miejsca dostaje nazwę i Dodaj, gdy się pokaże
+                var zegar = new System.Windows.Forms.Timer { Interval = 100 };
+                zegar.Tick += (s, e) =>
+                {
+                    var miejsce = Application.OpenForms.OfType<FormDodajEdytujMiejscePrzychodu>().FirstOrDefault(f => f.Visible);
+                    if (miejsce == null)
+                        return;
+                    zegar.Stop();
+                    pole<TextEdit>(miejsce, "textEditNazwaMiejsca").EditValue = "Firma ABC";
+                    miejsce.AcceptButton.PerformClick();
+                };
+                var wynik = pokaz(okno, () =>
+                {
+                    okno.KategoriaPrzychodow = okno.DrzewoKategoriiPrzychodow.Single(k => k.NazwaKategorii == "Pensja");
+                    okno.Kwota = 1500m;
+                    // zakładka "Informacje dodatkowe" i przycisk ▲ pola miejsca (przycisk WinForms w edytorze, jak kliknięty myszą)
+                    pole<TabbedControlGroup>(okno, "tabbedControlGroup").SelectedTabPage = pole<LayoutControlGroup>(okno, "infoDodatkoweLayoutControlGroup");
+                    var edytor = pole<GridLookUpEdit>(okno, "gridLookUpEditMiejscaPrzychodu");
+                    zegar.Start();
+                    wszystkie(edytor).OfType<Button>().Single(b => (b.Tag as EditorButton)?.Kind == ButtonPredefines.Up).PerformClick();
+                    // OK jest aktywne także po zamknięciu okna miejsca nad oknem przychodu
+                    okno.AcceptButton.PerformClick();
+                });
+                zegar.Dispose();
+
+                Assert.Equal(DialogResult.OK, wynik);
+                Assert.Equal("Firma ABC", okno.MiejscePrzychodu?.Nazwa);
+                var przychod = prezenterGlowny.DodajPrzychod(okno, TypPrzychodu.Normalny);
+                using (var odczyt = new BazaDanychSQLite(plik))
+                {
+                    var miejsce = Assert.Single(odczyt.PobierzMiejscaPrzychodow());
+                    Assert.Equal("Firma ABC", miejsce.Nazwa);
+                    Assert.Equal(miejsce.IdMiejscePrzychodu, odczyt.PobierzvPrzychody().Single(p => p.IdPrzychod == przychod.IdPrzychod).IdMiejscePrzychodu);
+                }
+            }
         }
 
         [Fact]
