@@ -97,6 +97,12 @@ namespace BeltaNix.FinanseDomowe2.Okna
                 nieruchomosci.EdytujNieruchomoscRemont += (s, e) => edytujNieruchomoscRemont(e.Encja);
                 nieruchomosci.EdytujNieruchomoscUbezpieczenie += (s, e) => edytujNieruchomoscUbezpieczenie(e.Encja);
                 podlaczPrzyciskiNieruchomosci(nieruchomosci);
+                // Menu podręczne: zakładka wstawia przyciski do menu listy i inwentarza, okno je pokazuje; w siatkach polecenia menu okna.
+                nieruchomosci.ViewNieruchomosci_OnPopupMenuShowing += (s, e) => (e.Menu as PopupMenu)?.ShowPopup(e.Position);
+                nieruchomosci.ViewNieruchomoscInwentarz_OnPopupMenuShowing += (s, e) => (e.Menu as PopupMenu)?.ShowPopup(e.Position);
+                nieruchomosci.ViewNieruchomoscOdczytLicznika_OnPopupMenuShowing += (s, e) => dodajMenuKontekstowe(e, "Nieruchomości", "Dodaj odczyt licznika wody", "Dodaj odczyt licznika prądu", "Usuń odczyt licznika");
+                nieruchomosci.ViewNieruchomoscUbezpieczenie_OnPopupMenuShowing += (s, e) => dodajMenuKontekstowe(e, "Nieruchomości", "Dodaj ubezpieczenie nieruchomości", "Usuń ubezpieczenie nieruchomości");
+                nieruchomosci.ViewNieruchomoscRemont_OnPopupMenuShowing += (s, e) => dodajMenuKontekstowe(e, "Nieruchomości", "Dodaj remont, naprawę, serwis", "Usuń remont, naprawę, serwis");
             }
             else if (kontrolka is ZakladkaKosztyUtrzymaniaPojazdow pojazdy)
                 podlaczPrzyciskiPojazdow(pojazdy);
@@ -107,9 +113,9 @@ namespace BeltaNix.FinanseDomowe2.Okna
         /// usuń), które czytają i klikają z klawiszy i menu podręcznego. Okno ma menu zamiast wstążki: przyciski nie
         /// są pokazywane, ich kliknięcie robi to co polecenie menu; sekcje otwiera się na stronach zakładki.
         /// </summary>
-        private static BarButtonItem przycisk(System.Action akcja = null, object tag = null)
+        private static BarButtonItem przycisk(System.Action akcja = null, object tag = null, string tekst = null)
         {
-            var przycisk = new BarButtonItem { Tag = tag };
+            var przycisk = new BarButtonItem { Tag = tag, Caption = tekst };
             if (akcja != null)
                 przycisk.ItemClick += (s, e) => akcja();
             return przycisk;
@@ -124,17 +130,17 @@ namespace BeltaNix.FinanseDomowe2.Okna
 
         private void podlaczPrzyciskiNieruchomosci(ZakladkaNieruchomosci z)
         {
-            z.UstawPrzyciskiNieruchomosc(przycisk(dodajNieruchomosc), przycisk(() => edytujNieruchomosc(WybranaNieruchomosc)),
-                przycisk(() => usunNieruchomosc(WybranaNieruchomosc)));
-            z.UstawPrzyciskiInwentaryzacji(przycisk(), przycisk(() => dodajNieruchomoscInwentarz(WybranaNieruchomosc)),
-                przycisk(() => edytujNieruchomoscInwentarz(WybranyNieruchomoscInwentarz)), przycisk(() => usunNieruchomoscInwentarz(WybranyNieruchomoscInwentarz)));
-            z.UstawPrzyciskiLicznikow(przycisk(), przyciskZPozycjami(przycisk(() => dodajOdczytLicznikaWody(WybranaNieruchomosc), TypLicznika.Woda),
-                przycisk(() => dodajOdczytLicznikaPradu(WybranaNieruchomosc), TypLicznika.Prad)),
-                przycisk(), przycisk(() => usunNieruchomoscOdczytLicznika(WybranyNieruchomoscOdczytLicznika)), przycisk());
-            z.UstawPrzyciskiUbezpieczenin(przycisk(), przycisk(() => dodajNieruchomoscUbezpieczenie(WybranaNieruchomosc)), przycisk(() => edytujNieruchomoscUbezpieczenie(WybranyNieruchomoscUbezpieczenie)),
-                przycisk(() => usunNieruchomoscUbezpieczenie(WybranyNieruchomoscUbezpieczenie)));
-            z.UstawPrzyciskiRemontow(przycisk(), przycisk(() => dodajNieruchomoscRemont(WybranaNieruchomosc)), przycisk(() => edytujNieruchomoscRemont(WybranyNieruchomoscRemont)),
-                przycisk(() => usunNieruchomoscRemont(WybranyNieruchomoscRemont)));
+            z.UstawPrzyciskiNieruchomosc(przycisk(dodajNieruchomosc, tekst: t("Dodaj nieruchomość")), przycisk(() => edytujNieruchomosc(WybranaNieruchomosc), tekst: t("Edytuj nieruchomość")),
+                przycisk(() => usunNieruchomosc(WybranaNieruchomosc), tekst: t("Usuń nieruchomość")));
+            z.UstawPrzyciskiInwentaryzacji(przycisk(), przycisk(() => dodajNieruchomoscInwentarz(WybranaNieruchomosc), tekst: t("Dodaj inwentarz")),
+                przycisk(() => edytujNieruchomoscInwentarz(WybranyNieruchomoscInwentarz), tekst: t("Edytuj inwentarz")), przycisk(() => usunNieruchomoscInwentarz(WybranyNieruchomoscInwentarz), tekst: t("Usuń inwentarz")));
+            z.UstawPrzyciskiLicznikow(przycisk(), przyciskZPozycjami(przycisk(() => dodajOdczytLicznikaWody(WybranaNieruchomosc), TypLicznika.Woda, t("Dodaj odczyt licznika wody")),
+                przycisk(() => dodajOdczytLicznikaPradu(WybranaNieruchomosc), TypLicznika.Prad, t("Dodaj odczyt licznika prądu"))),
+                przycisk(), przycisk(() => usunNieruchomoscOdczytLicznika(WybranyNieruchomoscOdczytLicznika), tekst: t("Usuń odczyt licznika")), przycisk());
+            z.UstawPrzyciskiUbezpieczenin(przycisk(), przycisk(() => dodajNieruchomoscUbezpieczenie(WybranaNieruchomosc), tekst: t("Dodaj ubezpieczenie nieruchomości")), przycisk(() => edytujNieruchomoscUbezpieczenie(WybranyNieruchomoscUbezpieczenie)),
+                przycisk(() => usunNieruchomoscUbezpieczenie(WybranyNieruchomoscUbezpieczenie), tekst: t("Usuń ubezpieczenie nieruchomości")));
+            z.UstawPrzyciskiRemontow(przycisk(), przycisk(() => dodajNieruchomoscRemont(WybranaNieruchomosc), tekst: t("Dodaj remont, naprawę, serwis")), przycisk(() => edytujNieruchomoscRemont(WybranyNieruchomoscRemont)),
+                przycisk(() => usunNieruchomoscRemont(WybranyNieruchomoscRemont), tekst: t("Usuń remont, naprawę, serwis")));
             z.UstawPrzyciskiPlatnosci(przycisk(), przycisk(), przycisk());
         }
 
