@@ -99,7 +99,14 @@ namespace BeltaNix.FinanseDomowe2.Okna
                 podlaczPrzyciskiNieruchomosci(nieruchomosci);
                 // Menu podręczne: zakładka wstawia przyciski do menu listy i inwentarza, okno je pokazuje; w siatkach polecenia menu okna.
                 nieruchomosci.ViewNieruchomosci_OnPopupMenuShowing += (s, e) => (e.Menu as PopupMenu)?.ShowPopup(e.Position);
-                nieruchomosci.ViewNieruchomoscInwentarz_OnPopupMenuShowing += (s, e) => (e.Menu as PopupMenu)?.ShowPopup(e.Position);
+                // Przyciski inwentarza zakładka chowa, gdy przełącznik sekcji na wstążce nie jest wciśnięty; okno nie ma
+                // wstążki, sekcja to strona zakładki: w menu są widoczne (Enabled ustawia zakładka).
+                nieruchomosci.ViewNieruchomoscInwentarz_OnPopupMenuShowing += (s, e) =>
+                {
+                    foreach (var link in e.Menu.ItemLinks)
+                        link.Item.Visibility = BarItemVisibility.Always;
+                    (e.Menu as PopupMenu)?.ShowPopup(e.Position);
+                };
                 nieruchomosci.ViewNieruchomoscOdczytLicznika_OnPopupMenuShowing += (s, e) => dodajMenuKontekstowe(e, "Nieruchomości", "Dodaj odczyt licznika wody", "Dodaj odczyt licznika prądu", "Usuń odczyt licznika");
                 nieruchomosci.ViewNieruchomoscUbezpieczenie_OnPopupMenuShowing += (s, e) => dodajMenuKontekstowe(e, "Nieruchomości", "Dodaj ubezpieczenie nieruchomości", "Usuń ubezpieczenie nieruchomości");
                 nieruchomosci.ViewNieruchomoscRemont_OnPopupMenuShowing += (s, e) => dodajMenuKontekstowe(e, "Nieruchomości", "Dodaj remont, naprawę, serwis", "Usuń remont, naprawę, serwis");
