@@ -164,9 +164,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                             // In this mode and in the delete mode the category is removed from the
                             // list, while hiding keeps it in the list with its visibility turned
                             // off.
-                            // The mark is saved first: once out of the list the save no longer sees it.
-                            if (widok.WybranaKategoria.RodzajModyfikacji == RodzajModyfikacji.Usunieto) ZapiszDane();
-                            Widok.KategorieWydatkow.Remove(widok.WybranaKategoria);
+                            usunZListy(Widok.KategorieWydatkow, widok.WybranaKategoria);
                             break;
                         case TrybUsuwaniaKategorii.Usun:
                             //jeżeli usuwanie kategorii nie ustawi kategorii w innych encjach
@@ -181,9 +179,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                                 RodzajModyfikacji.Dodano)
                                 widok.WybranaKategoria.RodzajModyfikacji =
                                     RodzajModyfikacji.Usunieto;
-                            // The mark is saved first: once out of the list the save no longer sees it.
-                            if (widok.WybranaKategoria.RodzajModyfikacji == RodzajModyfikacji.Usunieto) ZapiszDane();
-                            Widok.KategorieWydatkow.Remove(widok.WybranaKategoria);
+                            usunZListy(Widok.KategorieWydatkow, widok.WybranaKategoria);
                             break;
                         default:
                             // A mode value without a case here throws, and the finally block still
@@ -200,9 +196,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                         RodzajModyfikacji.Dodano)
                         widok.WybranaKategoria.RodzajModyfikacji =
                             RodzajModyfikacji.Usunieto;
-                    // The mark is saved first: once out of the list the save no longer sees it.
-                    if (widok.WybranaKategoria.RodzajModyfikacji == RodzajModyfikacji.Usunieto) ZapiszDane();
-                    Widok.KategorieWydatkow.Remove(widok.WybranaKategoria);
+                    usunZListy(Widok.KategorieWydatkow, widok.WybranaKategoria);
                 }
             }
             finally
@@ -316,5 +310,15 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
         }
 
         #endregion
+
+        /// <summary>
+        /// Takes a record out of a main-window list. One marked for deletion is saved first: once out of the list
+        /// the save no longer sees it.
+        /// </summary>
+        private void usunZListy<T>(IList<T> lista, T encja) where T : DralaVel.BazaDanych._KlasaBazowa.Encja
+        {
+            if (encja.RodzajModyfikacji == RodzajModyfikacji.Usunieto) ZapiszDane();
+            lista.Remove(encja);
+        }
     }
 }

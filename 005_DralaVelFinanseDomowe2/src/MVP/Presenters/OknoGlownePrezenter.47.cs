@@ -107,9 +107,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                                 widok.WybranaGrupa.RodzajModyfikacji = RodzajModyfikacji.Usunieto;
                             // Removal from the bound list happens after the state change, so the
                             // group is already marked when it leaves the list.
-                            // The mark is saved first: once out of the list the save no longer sees it.
-                            if (widok.WybranaGrupa.RodzajModyfikacji == RodzajModyfikacji.Usunieto) ZapiszDane();
-                            Widok.GrupyKategoriiWydatkow.Remove(widok.WybranaGrupa);
+                            usunZListy(Widok.GrupyKategoriiWydatkow, widok.WybranaGrupa);
                             break;
 
                         case TrybUsuwaniaKategorii.Usun:
@@ -124,9 +122,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                             usunKolekcjeKategoriiWydatkow(widok.KategorieWWybranejGrupie);
                             if (widok.WybranaGrupa.RodzajModyfikacji != RodzajModyfikacji.Dodano)
                                 widok.WybranaGrupa.RodzajModyfikacji = RodzajModyfikacji.Usunieto;
-                            // The mark is saved first: once out of the list the save no longer sees it.
-                            if (widok.WybranaGrupa.RodzajModyfikacji == RodzajModyfikacji.Usunieto) ZapiszDane();
-                            Widok.GrupyKategoriiWydatkow.Remove(widok.WybranaGrupa);
+                            usunZListy(Widok.GrupyKategoriiWydatkow, widok.WybranaGrupa);
                             break;
 
                         default:
@@ -138,9 +134,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                 {
                     if (widok.WybranaGrupa.RodzajModyfikacji != RodzajModyfikacji.Dodano)
                         widok.WybranaGrupa.RodzajModyfikacji = RodzajModyfikacji.Usunieto;
-                    // The mark is saved first: once out of the list the save no longer sees it.
-                    if (widok.WybranaGrupa.RodzajModyfikacji == RodzajModyfikacji.Usunieto) ZapiszDane();
-                    Widok.GrupyKategoriiWydatkow.Remove(widok.WybranaGrupa);
+                    usunZListy(Widok.GrupyKategoriiWydatkow, widok.WybranaGrupa);
                 }
             }
             finally
@@ -401,9 +395,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                                 ustawKategoriePrzychodowEncjomPowiazanym(widok);
                                 if (widok.WybranaKategoria.RodzajModyfikacji != RodzajModyfikacji.Dodano)
                                     widok.WybranaKategoria.RodzajModyfikacji = RodzajModyfikacji.Usunieto;
-                                // The mark is saved first: once out of the list the save no longer sees it.
-                                if (widok.WybranaKategoria.RodzajModyfikacji == RodzajModyfikacji.Usunieto) ZapiszDane();
-                                Widok.KategoriePrzychodow.Remove(widok.WybranaKategoria);
+                                usunZListy(Widok.KategoriePrzychodow, widok.WybranaKategoria);
                                 break;
 
                             case TrybUsuwaniaKategorii.Usun:
@@ -415,9 +407,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                                 usunKolekcjeZlecenStalychPrzychodow(widok.ZleceniaStalePrzychodowPowiazaneZKategoria);
                                 if (widok.WybranaKategoria.RodzajModyfikacji != RodzajModyfikacji.Dodano)
                                     widok.WybranaKategoria.RodzajModyfikacji = RodzajModyfikacji.Usunieto;
-                                // The mark is saved first: once out of the list the save no longer sees it.
-                                if (widok.WybranaKategoria.RodzajModyfikacji == RodzajModyfikacji.Usunieto) ZapiszDane();
-                                Widok.KategoriePrzychodow.Remove(widok.WybranaKategoria);
+                                usunZListy(Widok.KategoriePrzychodow, widok.WybranaKategoria);
                                 break;
 
                             default:
@@ -428,9 +418,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                     {
                         if (widok.WybranaKategoria.RodzajModyfikacji != RodzajModyfikacji.Dodano)
                             widok.WybranaKategoria.RodzajModyfikacji = RodzajModyfikacji.Usunieto;
-                        // The mark is saved first: once out of the list the save no longer sees it.
-                        if (widok.WybranaKategoria.RodzajModyfikacji == RodzajModyfikacji.Usunieto) ZapiszDane();
-                        Widok.KategoriePrzychodow.Remove(widok.WybranaKategoria);
+                        usunZListy(Widok.KategoriePrzychodow, widok.WybranaKategoria);
                     }
                 }
             }

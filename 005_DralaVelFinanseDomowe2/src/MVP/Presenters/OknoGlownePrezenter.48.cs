@@ -94,9 +94,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
 							// It is only taken out of the list.
 							if (widok.WybranaGrupa.RodzajModyfikacji != RodzajModyfikacji.Dodano)
 								widok.WybranaGrupa.RodzajModyfikacji = RodzajModyfikacji.Usunieto;
-							// The mark is saved first: once out of the list the save no longer sees it.
-							if (widok.WybranaGrupa.RodzajModyfikacji == RodzajModyfikacji.Usunieto) ZapiszDane();
-							this.Widok.GrupyKategoriiPrzychodow.Remove(widok.WybranaGrupa);
+							usunZListy(this.Widok.GrupyKategoriiPrzychodow, widok.WybranaGrupa);
 							break;
 
 						case TrybUsuwaniaKategorii.Usun:
@@ -110,9 +108,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
 
 							if (widok.WybranaGrupa.RodzajModyfikacji != RodzajModyfikacji.Dodano)
 								widok.WybranaGrupa.RodzajModyfikacji = RodzajModyfikacji.Usunieto;
-							// The mark is saved first: once out of the list the save no longer sees it.
-							if (widok.WybranaGrupa.RodzajModyfikacji == RodzajModyfikacji.Usunieto) ZapiszDane();
-							this.Widok.GrupyKategoriiPrzychodow.Remove(widok.WybranaGrupa);
+							usunZListy(this.Widok.GrupyKategoriiPrzychodow, widok.WybranaGrupa);
 							break;
 
 						default:
@@ -127,9 +123,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
 					// and its categories are left untouched.
 					if (widok.WybranaGrupa.RodzajModyfikacji != RodzajModyfikacji.Dodano)
 						widok.WybranaGrupa.RodzajModyfikacji = RodzajModyfikacji.Usunieto;
-					// The mark is saved first: once out of the list the save no longer sees it.
-					if (widok.WybranaGrupa.RodzajModyfikacji == RodzajModyfikacji.Usunieto) ZapiszDane();
-					this.Widok.GrupyKategoriiPrzychodow.Remove(widok.WybranaGrupa);
+					usunZListy(this.Widok.GrupyKategoriiPrzychodow, widok.WybranaGrupa);
 				}
 			}
 			finally
