@@ -8,6 +8,7 @@ using DralaVel.FinanseDomowe2.DAL.Encje;
 using BeltaNix.FinanseDomowe2.Kontrolki.Nieruchomosci;
 using BeltaNix.FinanseDomowe2.Kontrolki.Osoby;
 using BeltaNix.FinanseDomowe2.Kontrolki.Pojazdy;
+using BeltaNix.FinanseDomowe2.Kontrolki.Zestawienia;
 
 namespace BeltaNix.FinanseDomowe2.Okna
 {
@@ -113,6 +114,8 @@ namespace BeltaNix.FinanseDomowe2.Okna
             }
             else if (kontrolka is ZakladkaKosztyUtrzymaniaPojazdow pojazdy)
                 podlaczPrzyciskiPojazdow(pojazdy);
+            else if (kontrolka is ZakladkaZalaczniki zalaczniki)
+                podlaczZakladkeZalaczniki(zalaczniki);
         }
 
         /// <summary>
@@ -577,14 +580,19 @@ namespace BeltaNix.FinanseDomowe2.Okna
         private bool zaladujZakladkeTerminarz()
         {
             if (zakladkaTerminarz == null)
-            {
-                var strona = stronyZakladek.FirstOrDefault(s => s.Modul == ModulWProgramie.Terminarz);
-                if (strona == null)
-                    return false;
-                xtraTabControl.SelectedTabPage = strona.Strona;
-                zaladujStrone(strona.Strona);
-            }
+                pokazStrone(ModulWProgramie.Terminarz);
             return zakladkaTerminarz != null;
+        }
+
+        /// <summary>Pokazuje i wczytuje stronę zakładki modułu (false, gdy jej nie ma).</summary>
+        private bool pokazStrone(ModulWProgramie modul)
+        {
+            var strona = stronyZakladek.FirstOrDefault(s => s.Modul == modul);
+            if (strona == null)
+                return false;
+            xtraTabControl.SelectedTabPage = strona.Strona;
+            zaladujStrone(strona.Strona);
+            return true;
         }
 
         #endregion
@@ -604,11 +612,8 @@ namespace BeltaNix.FinanseDomowe2.Okna
         /// </summary>
         private void podajPoleceniaDowolnejAnalizy(ToolStripMenuItem menu)
         {
-            var strona = stronyZakladek.FirstOrDefault(s => s.Modul == ModulWProgramie.AnalizaSzczegolowa);
-            if (strona == null)
+            if (!pokazStrone(ModulWProgramie.AnalizaSzczegolowa))
                 return;
-            xtraTabControl.SelectedTabPage = strona.Strona;
-            zaladujStrone(strona.Strona);
             menu.DropDownItems.Clear();
             foreach (var link in zakladkaAnalizaPivot.PopupMenuDowolneAnalizy.ItemLinks)
                 menu.DropDownItems.Add(new ToolStripMenuItem(link.Item.Caption, null, (s, e) => link.Item.PerformClick()) { Enabled = link.Item.Enabled });

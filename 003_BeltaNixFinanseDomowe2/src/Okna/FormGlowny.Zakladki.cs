@@ -259,7 +259,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
             });
             dodajStrone("Notatki", ModulWProgramie.Notatki, () => gridNotatki = utworzTabele(Notatki));
             dodajStrone("Menedżer paragonów", ModulWProgramie.MenedzerParagonow, () => zakladkaMenedzerParagonow = new ZakladkaMenedzerParagonow { DataSource = Paragony, ParagonyPlatnosci = ParagonyPlatnosci, vWydatki = vWydatki });
-            dodajStrone("Załączniki", ModulWProgramie.Zalaczniki, () => zakladkaZalaczniki = podlaczZakladkeZalaczniki(new ZakladkaZalaczniki { Dane = this }));
+            dodajStrone("Załączniki", ModulWProgramie.Zalaczniki, () => zakladkaZalaczniki = new ZakladkaZalaczniki { Dane = this });
 
             // Zestawienia
             dodajStrone("Historia operacji", ModulWProgramie.HistoriaOperacji, () => zakladkaHistoriaOperacji = new ZakladkaHistoriaOperacji { DataSource = HistoriaOperacji });

@@ -12,7 +12,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
     /// </summary>
     public partial class FormGlowny
     {
-        private ZakladkaZalaczniki podlaczZakladkeZalaczniki(ZakladkaZalaczniki zakladka)
+        private void podlaczZakladkeZalaczniki(ZakladkaZalaczniki zakladka)
         {
             zakladka.GridView_OnPopupMenuShowing += (s, e) =>
             {
@@ -20,7 +20,6 @@ namespace BeltaNix.FinanseDomowe2.Okna
                     && zakladka.GridView.GetFocusedRow() is EncjaZZalacznikiem encja)
                     e.Menu.Items.Add(new DXMenuItem(t("Zmień nazwę"), (o, a) => zmienNazweZalacznika(encja)));
             };
-            return zakladka;
         }
 
         private void zmienNazweZalacznika(EncjaZZalacznikiem encja)
