@@ -107,12 +107,11 @@ namespace DevExpress.XtraEditors
             base.OnPaint(e);
             if (!_showCaption) return;
             // the caption is as high as its picture (drawn 16 high) with the picture's padding above and below, at least 20
-            var bounds = new Rectangle(0, 0, Width, Math.Max(20, 16 + CaptionImageOptions.Padding.Vertical));
+            var wysokosc = Math.Max(20, 16 + CaptionImageOptions.Padding.Vertical);
+            var bounds = new Rectangle(0, 0, Width, wysokosc);
             var args = new GroupCaptionCustomDrawEventArgs(new Utils.Drawing.GraphicsCache(e.Graphics), bounds, AppearanceCaption, Text);
             CustomDrawCaption?.Invoke(this, args);
-            var wysokosc = Math.Max(20, 16 + CaptionImageOptions.Padding.Vertical);
             if (Padding.Top < wysokosc + 2) Padding = new Padding(Padding.Left, wysokosc + 2, Padding.Right, Padding.Bottom);
-            bounds.Height = wysokosc;
             if (args.Handled) return;
             using (var b = new SolidBrush(SystemColors.ControlLight)) e.Graphics.FillRectangle(b, bounds);
             var img = CaptionImageOptions.Image;
