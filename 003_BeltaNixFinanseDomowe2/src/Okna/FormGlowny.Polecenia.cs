@@ -60,6 +60,9 @@ namespace BeltaNix.FinanseDomowe2.Okna
             utworzPoleceniaOszczednosci();
             utworzPoleceniaInne();
             utworzPoleceniaNarzedzia();
+            utworzPoleceniaZlecenia();
+            utworzPoleceniaZalaczniki();
+            utworzPoleceniaAktualizacje();
             ustawWidocznoscPolecen();
         }
 

@@ -296,6 +296,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
                 return kalkulatorZuzyciaEnergii;
             });
 
+            dodajStronePromocje();
             podlaczZakladkiWydatki();
             ustawWidocznoscZakladek();
             budowanieZakladek = false;
@@ -333,6 +334,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
                 strona.Controls.Add(kontrolka);
                 podlaczZakladkiOszczednosci(kontrolka);
                 podlaczZakladkiInne(kontrolka);
+                podlaczZakladkiZlecenia(kontrolka);
 
                 // Część zakładek (np. kategorie) tworzy swoje kontrolki dopiero w OnLoad (po zdarzeniu Load): ustawiane
                 // są, gdy OnLoad się skończy.

@@ -12,6 +12,10 @@ namespace BeltaNix.FinanseDomowe2.Okna
     /// </summary>
     public partial class FormGlowny
     {
+        private void utworzPoleceniaZalaczniki()
+        {
+        }
+
         private void podlaczZakladkeZalaczniki(ZakladkaZalaczniki zakladka)
         {
             zakladka.GridView_OnPopupMenuShowing += (s, e) =>

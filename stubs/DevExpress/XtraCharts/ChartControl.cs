@@ -20,6 +20,8 @@ namespace DevExpress.XtraCharts
         public ChartControl()
         {
             Series = new SeriesCollection(this);
+            // The built-in palette, as the chart's default PaletteName names it.
+            PaletteRepository.Add("Default", new Palette("Default", PaletteScaleMode.Repetitive, kolory.Select(k => new PaletteEntry(k)).ToArray()));
         }
 
         public SeriesCollection Series { get; }
@@ -30,7 +32,7 @@ namespace DevExpress.XtraCharts
         public LegendCollection Legends { get; } = new LegendCollection();
         public string SeriesDataMember { get; set; }
         public PaletteScaleMode PaletteScaleMode { get; set; }
-        public string PaletteName { get; set; }
+        public string PaletteName { get; set; } = "Default";
         public int PaletteBaseColorNumber { get; set; }
         public PaletteRepository PaletteRepository { get; } = new PaletteRepository();
         public CrosshairOptions CrosshairOptions { get; } = new CrosshairOptions();

@@ -15,7 +15,7 @@ namespace DevExpress.XtraCharts
         public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel(null);
 
         /// <summary>The built-in palette and those of PaletteRepository.</summary>
-        public string[] GetPaletteNames() { return new[] { "Default" }.Concat(PaletteRepository.Keys).ToArray(); }
+        public string[] GetPaletteNames() { return PaletteRepository.Keys.ToArray(); }
 
         /// <summary>The first <paramref name="count"/> colours of the chart's palette, repeated when it is shorter.</summary>
         public PaletteEntry[] GetPaletteEntries(int count)
