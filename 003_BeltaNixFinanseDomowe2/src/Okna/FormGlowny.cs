@@ -88,7 +88,8 @@ namespace BeltaNix.FinanseDomowe2.Okna
             panelOkresu.Controls.Add(btnNastepnyOkres);
             panelOkresu.Controls.Add(btnPoprzedniOkres);
 
-            menuStrip = new MenuStrip { Dock = DockStyle.Top, Name = "menuStrip" };
+            // Menu zawija się w kolejne wiersze, gdy nie mieści się w szerokości okna.
+            menuStrip = new MenuStrip { Dock = DockStyle.Top, Name = "menuStrip", LayoutStyle = ToolStripLayoutStyle.Flow };
 
             statusLabel = new ToolStripStatusLabel { Spring = true, TextAlign = ContentAlignment.MiddleLeft };
             statusStrip = new StatusStrip();

@@ -1,0 +1,96 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using BeltaNix.FinanseDomowe2.Okna;
+using DralaVel.BazaDanych;
+using DralaVel.BazaDanych._KlasaBazowa;
+using DralaVel.FinanseDomowe2;
+using DralaVel.FinanseDomowe2.DAL.Encje;
+using FinanseDomowe2.Tests.Okna.Inne;
+using Xunit;
+
+namespace FinanseDomowe2.Tests.Okna.Oszczednosci
+{
+    /// <summary>
+    /// Operacje oszczędności, długów, wierzytelności i lokat dołączone do okna głównego (issue 24): okna, które otwiera
+    /// okno główne, oddają wynik prezenterowi okna głównego nad plikiem danych z portfelem (1000) i kontem (2000).
+    /// </summary>
+    [Collection(nameof(PlikDanychZOknemGlownym))]
+    public class PolaczoneOperacjeOszczednosciTests : PlikDanychZOknemGlownym
+    {
+        public PolaczoneOperacjeOszczednosciTests()
+        {
+            Baza.ZapiszOszczednosci(new[] { nowa("Portfel", 1000m, TypZasobuFinansowego.Gotowka, true), nowa("Konto", 2000m, TypZasobuFinansowego.KontoBankowe, false) });
+            OtworzOknoGlowne();
+        }
+
+        private Oszczednosc nowa(string nazwa, decimal kwota, TypZasobuFinansowego typ, bool domyslna) => new Oszczednosc
+        {
+            Nazwa = nazwa, IdGrupaOsob = Grupa.IdGrupaOsob, IdWaluta = Uzytkownik.Waluta.IdWaluta, DataDodania = DateTime.Now.AddDays(-10), KolumnaFloat1 = kwota,
+            TypZasobuFinansowego = typ, RodzajPlatnosci = OszczednosAlboDlug.Oszczednosc, MozliwoscZaplaty = true, Domyslna = domyslna, Aktywna = true,
+            GUID = Encja.GetNewGuid(), DataModyfikacji = Teraz, RodzajModyfikacji = RodzajModyfikacji.Dodano
+        };
+
+        private vOszczednosc oszczednosc(string nazwa) => WidokGlowny.Oszczednosci.Single(o => o.Nazwa == nazwa);
+
+        private vOszczednosc zPliku(string nazwa) => ZPliku(b => b.PobierzvOszczednosci()).Single(o => o.Nazwa == nazwa);
+
+        private void przelej(string z, string na, decimal kwota)
+        {
+            using (var okno = new FormPrzelewPieniedzy(Baza, WidokGlowny.Oszczednosci, Uzytkownik, OszczednosAlboDlug.Oszczednosc, oszczednosc(z), WidokGlowny.HistoriaPrzelewowOszczednosci))
+            {
+                okno.OszczednoscNa = okno.DostepneOszczednosciNa.Single(o => o.Nazwa == na);
+                okno.Kwota = kwota;
+                Assert.Null(ZatwierdzOkno(okno));
+                PrezenterGlowny.PrzelejPieniadzeMiedzyOszczednosciami(okno);
+            }
+        }
+
+        private void dodajLokate(string nazwa, decimal kwota)
+        {
+            using (var okno = new FormDodajEdytujLokate(TrybPracyOkna.Dodawanie, Baza, WidokGlowny.Oszczednosci, Uzytkownik))
+            {
+                okno.Nazwa = nazwa;
+                okno.Kwota = kwota;
+                okno.Oszczednosc = okno.DostepneOszczednosci.Single(o => o.Nazwa == "Portfel");
+                Assert.Null(ZatwierdzOkno(okno));
+                PrezenterGlowny.DodajLokate(okno);
+            }
+        }
+
+        private void dodajHarmonogram(string nazwa, string bank)
+        {
+            using (var okno = new FormDodajEdytujHarmonogramLokaty(TrybPracyOkna.Dodawanie, Baza, Uzytkownik))
+            {
+                okno.Nazwa = nazwa;
+                okno.Bank = bank;
+                ((DevExpress.XtraEditors.CalcEdit)okno.Controls.Find("calcEditOprocentowanie", true).Single()).EditValue = 5m;
+                Assert.Null(ZatwierdzOkno(okno));
+                PrezenterGlowny.DodajHarmonogramLokaty(okno);
+            }
+        }
+
+        [Fact]
+        public void MenuOknaGlownegoMiesciSieWDomyslnymRozmiarze()
+        {
+            var ustawienia = BeltaNix.FinanseDomowe2.Program.Ustawienia;
+            var moduly = ustawienia.ManagerModulow;
+            ustawienia.ManagerModulow = new BeltaNix.FinanseDomowe2.ManagerModulow(BeltaNix.FinanseDomowe2.Program.WersjaProgramu, Uzytkownik);
+            try
+            {
+                using (var okno = new FormGlowny(Baza, Uzytkownik) { Size = new System.Drawing.Size(600, 400) })
+                {
+                    okno.Show();
+                    Application.DoEvents();
+                    var menu = okno.MainMenuStrip;
+                    Assert.All(menu.Items.OfType<ToolStripMenuItem>(), m => Assert.True(m.Placement == ToolStripItemPlacement.Main && m.Bounds.Right <= menu.DisplayRectangle.Right, m.Text));
+                }
+            }
+            finally
+            {
+                ustawienia.ManagerModulow = moduly;
+            }
+        }
+    }
+}
