@@ -272,8 +272,10 @@ namespace BeltaNix.FinanseDomowe2.Okna
         private void FormDodajEdytujOszczednosc_PropertyChanged(object sender, PropertyChangedEventArgs e)
         {
             // Any bound property change repaints the amount so CustomDisplayText reflects the
-            // current currency.
+            // current currency, and asks the presenter again whether OK may be clicked.
             this.calcEditKwota.Refresh();
+            if (e.PropertyName != nameof(PrzyciskOKAktywny))
+                PrzyciskOKAktywny = prezenter?.PrzyciskOKAktywny() ?? false;
         }
         private void dateEditMozliwoscZaplatyZablokowanaDo_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {

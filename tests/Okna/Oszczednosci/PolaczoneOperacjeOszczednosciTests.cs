@@ -92,5 +92,18 @@ namespace FinanseDomowe2.Tests.Okna.Oszczednosci
                 ustawienia.ManagerModulow = moduly;
             }
         }
+
+        [Fact]
+        public void DodajGotowkeWlaczaDodajPoPodaniuNazwy()
+        {
+            using (var okno = new FormDodajEdytujOszczednoscWGotowce(TrybPracyOkna.Dodawanie, Baza, Uzytkownik))
+            {
+                var dodaj = okno.Controls.Find("btn_OK", true).Single();
+                Assert.False(dodaj.Enabled);
+                okno.Nazwa = "Skarbonka";
+                okno.KwotaPoczatkowa = 300m;
+                Assert.True(dodaj.Enabled);
+            }
+        }
     }
 }
