@@ -105,5 +105,31 @@ namespace FinanseDomowe2.Tests.Okna.Oszczednosci
                 Assert.True(dodaj.Enabled);
             }
         }
+
+        [Fact]
+        public void UsuniecieJedynejSplatyPrzywracaStatusDoOddania()
+        {
+            using (var okno = new FormDodajEdytujWierzytelnosc(TrybPracyOkna.Dodawanie, Baza, WidokGlowny.Oszczednosci, Uzytkownik))
+            {
+                okno.KomuPozyczono = "Adam";
+                okno.KwotaPozyczona = 200m;
+                okno.Oszczednosc = okno.DostepneOszczednosci.First();
+                Assert.Null(ZatwierdzOkno(okno));
+                PrezenterGlowny.DodajWierzytelnosc(okno);
+            }
+            using (var okno = new FormZwrotWierzytelnosci(Baza, WidokGlowny.Oszczednosci, Uzytkownik, WidokGlowny.Wierzytelnosci.Single()))
+            {
+                okno.KwotaZwrocona = 80m;
+                okno.OddanaWCalosci = false;
+                okno.Oszczednosc = okno.DostepneOszczednosci.First();
+                Assert.Null(ZatwierdzOkno(okno));
+                PrezenterGlowny.ZmienStatusWierzytelnosci(okno);
+            }
+            var splata = WidokGlowny.WierzytelnosciHistoriaSplat.Single();
+            using (var okno = new FormUsunZwrotWierzytelnosci(PrezenterGlowny.ZwrocDanePowiazaneZWierzytelnoscaHistoriaSplaty(splata), splata))
+                PrezenterGlowny.UsunZwrotWierzytelnosciWierzytelnosc(okno);
+            Assert.Equal(StatusWierzytelnosci.DoOddania, ZPliku(b => b.PobierzvWierzytelnosci()).Single().Status);
+            Assert.Equal(StatusWierzytelnosci.DoOddania, WidokGlowny.Wierzytelnosci.Single().Status);
+        }
     }
 }

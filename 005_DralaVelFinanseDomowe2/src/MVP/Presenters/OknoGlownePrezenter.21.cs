@@ -629,6 +629,15 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                         }
                     }
 
+                    // A receivable left with no repayment is back to be returned, as adding a
+                    // repayment sets its status.
+                    foreach (var wierzytelnosc in Widok.Wierzytelnosci.Where(w => w.Status != StatusWierzytelnosci.DoOddania
+                        && historieSplatDoUsunieciaDoUsuniecia.Any(h => h.IdWierzytelnosc == w.IdWierzytelnosc)
+                        && !Widok.WierzytelnosciHistoriaSplat.Any(h => h.IdWierzytelnosc == w.IdWierzytelnosc)).ToList())
+                    {
+                        ZmienStatusWierzytelnosci(wierzytelnosc, StatusWierzytelnosci.DoOddania);
+                    }
+
                 }
                 finally
                 {
