@@ -36,6 +36,9 @@ namespace BeltaNix.FinanseDomowe2.Okna
 
 		private TrybPracyOkna _trybPracy;
 
+		/// <summary>Korekta w edycji: jej wielkość jest już w kwocie aktualnej oszczędności.</summary>
+		private readonly DralaVel.FinanseDomowe2.DAL.Encje.vKorekta korektaDoEdycji;
+
 		private System.ComponentModel.IContainer components;
 
 		private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
@@ -124,6 +127,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
 		{
 			this.InitializeComponent();
 			this._trybPracy = trybPracy;
+			this.korektaDoEdycji = wybranaKorektaDoEdycji;
 			if (korygowanyZasobFinansowy == null)
 			{
 				throw new NullReferenceException("KorygowanyZasobFinansowy");
@@ -521,8 +525,10 @@ namespace BeltaNix.FinanseDomowe2.Okna
 				}
 				// Savings give the new amount minus the current one. Debts negate it, so a lower
 				// remaining debt counts as positive. Example: debt 1000, new 800 gives (800 -
-				// 1000) * -1 = 200.
-				return (this.Kwota - this.Oszczednosc.KwotaAktualna) * ((this.Oszczednosc.RodzajPlatnosci == OszczednosAlboDlug.Oszczednosc) ? 1m : (-1m));
+				// 1000) * -1 = 200. An edited correction is already in the current amount, so its
+				// old size is added back: balance 1200 with a correction of 200, new 900 gives -100.
+				return (this.Kwota - this.Oszczednosc.KwotaAktualna) * ((this.Oszczednosc.RodzajPlatnosci == OszczednosAlboDlug.Oszczednosc) ? 1m : (-1m))
+					+ (this.korektaDoEdycji?.WielkoscKorekty ?? 0m);
 			}
 		}
 

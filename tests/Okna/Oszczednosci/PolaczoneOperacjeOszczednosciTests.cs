@@ -131,5 +131,25 @@ namespace FinanseDomowe2.Tests.Okna.Oszczednosci
             Assert.Equal(StatusWierzytelnosci.DoOddania, ZPliku(b => b.PobierzvWierzytelnosci()).Single().Status);
             Assert.Equal(StatusWierzytelnosci.DoOddania, WidokGlowny.Wierzytelnosci.Single().Status);
         }
+
+        [Fact]
+        public void EdycjaKorektyZmieniaSaldo()
+        {
+            using (var okno = new FormDodajEdytujKorekte(TrybPracyOkna.Dodawanie, Baza, Uzytkownik, oszczednosc("Portfel"), WidokGlowny.Oszczednosci))
+            {
+                okno.Kwota = 1200m;
+                Assert.Null(ZatwierdzOkno(okno));
+                PrezenterGlowny.DodajKorekteOszczednosci(okno);
+            }
+            var korekta = WidokGlowny.KorektyOszczednosci.Single();
+            using (var okno = new FormDodajEdytujKorekte(TrybPracyOkna.Edycja, Baza, Uzytkownik, oszczednosc("Portfel"), WidokGlowny.Oszczednosci, korekta))
+            {
+                okno.Kwota = 900m;
+                Assert.Null(ZatwierdzOkno(okno));
+                PrezenterGlowny.EdytujKorekteOszczednosci(korekta, okno);
+            }
+            Assert.Equal(-100m, ZPliku(b => b.PobierzvKorektyOszczednosci()).Single().WielkoscKorekty);
+            Assert.Equal(900m, oszczednosc("Portfel").KwotaAktualna);
+        }
     }
 }
