@@ -151,5 +151,28 @@ namespace FinanseDomowe2.Tests.Okna.Oszczednosci
             Assert.Equal(-100m, ZPliku(b => b.PobierzvKorektyOszczednosci()).Single().WielkoscKorekty);
             Assert.Equal(900m, oszczednosc("Portfel").KwotaAktualna);
         }
+
+        [Fact]
+        public void HarmonogramUsunietyAPotemHarmonogramyBanku()
+        {
+            dodajHarmonogram("Roczna", "PKO");
+            dodajHarmonogram("Półroczna", "PKO");
+            dodajHarmonogram("Konto", "ING");
+            var ing = WidokGlowny.HarmonogramyLokat.Single(h => h.Bank == "ING");
+            using (var okno = new FormUsunHarmonogramLokaty(PrezenterGlowny.ZwrocDanePowiazaneZHarmonogramemLokaty(ing), ing))
+            {
+                Assert.Null(ZatwierdzOkno(okno));
+                PrezenterGlowny.UsunHarmonogramLokaty(okno);
+            }
+            Assert.Equal(new[] { "PKO", "PKO" }, ZPliku(b => b.PobierzHarmonogramyLokat()).Select(h => h.Bank));
+
+            var dane = PrezenterGlowny.ZwrocDanePowiazaneZHarmonogramamiLokatDlaBanku("PKO");
+            using (var okno = new FormUsunHarmonogramyLokat(dane, dane.Harmonogramy.ToList()))
+            {
+                Assert.Null(ZatwierdzOkno(okno));
+                PrezenterGlowny.UsunHarmonogramyLokat(okno);
+            }
+            Assert.Empty(ZPliku(b => b.PobierzHarmonogramyLokat()));
+        }
     }
 }

@@ -26,12 +26,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                     usunKolekcjeLokat(widok.LokatyZHarmonogramemLokaty, zalogujUsuniecieWieluLokat: true);
                 }
 
-                if (widok.HarmonogramLokatyDoUsuniecia.RodzajModyfikacji != RodzajModyfikacji.Dodano)
-                {
-                    widok.HarmonogramLokatyDoUsuniecia.RodzajModyfikacji = RodzajModyfikacji.Usunieto;
-                }
-
-                Widok.HarmonogramyLokat.Remove(widok.HarmonogramLokatyDoUsuniecia);
+                usunKolekcjeHarmonogramowLokat(new List<HarmonogramLokaty> { widok.HarmonogramLokatyDoUsuniecia });
             }
         }
         public DanePowiazaneZHarmonogramamiLokat ZwrocDanePowiazaneZHarmonogramamiLokatDlaBanku(string nazwaBanku)
