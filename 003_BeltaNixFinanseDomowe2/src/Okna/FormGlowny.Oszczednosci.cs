@@ -31,6 +31,17 @@ namespace BeltaNix.FinanseDomowe2.Okna
             dodajPolecenie(oszczednosci, "Wykonaj zlecenie stałe przelewu", ModulWProgramie.ZleceniaStalePrzelewowMiedzyOszczednosciami, (s, e) => wykonajZlecenieStalePrzelewu(WybraneZlecenieStalePrzelewow));
             dodajPolecenie(oszczednosci, "Usuń przelew", ModulWProgramie.PrzelewyMiedzyOszczednosciami, (s, e) => usunPrzelew(WybranaHistoriaPrzelewowOszczednosci));
             dodajPolecenie(oszczednosci, "Usuń korektę stanu oszczędności", ModulWProgramie.EwidencjaOszczednosci, (s, e) => usunKorekteOszczednosci(WybranaKorektaOszczednosci));
+            dodajPolecenie(oszczednosci, "Edytuj korektę stanu oszczędności", ModulWProgramie.EwidencjaOszczednosci, (s, e) => edytujKorekteOszczednosci(WybranaKorektaOszczednosci));
+            oszczednosci.DropDownItems.Add(new ToolStripSeparator());
+            dodajPolecenie(oszczednosci, "Dodaj subkonto", ModulWProgramie.EwidencjaOszczednosci, (s, e) => dodajSubkonto(WybranaOszczednosc));
+            var naSubkonto = dodajPolecenie(oszczednosci, "Zamień na subkonto", ModulWProgramie.EwidencjaOszczednosci, null);
+            naSubkonto.DropDownItems.Add("-");
+            naSubkonto.DropDownOpening += (s, e) => podajOszczednosciNadrzedne(naSubkonto, WybranaOszczednosc);
+            dodajPolecenie(oszczednosci, "Zamień subkonto na oszczędność", ModulWProgramie.EwidencjaOszczednosci, (s, e) => prezenter.KonwertujOszczednoscNaNieSubkonto(WybranaOszczednosc));
+            dodajPolecenie(oszczednosci, "Zamień na gotówkę", ModulWProgramie.EwidencjaOszczednosci, (s, e) => konwertujOszczednosc(WybranaOszczednosc, TypZasobuFinansowego.Gotowka));
+            dodajPolecenie(oszczednosci, "Zamień na konto bankowe", ModulWProgramie.EwidencjaOszczednosci, (s, e) => konwertujOszczednosc(WybranaOszczednosc, TypZasobuFinansowego.KontoBankowe));
+            dodajPolecenie(oszczednosci, "Ustaw jako domyślną oszczędność", ModulWProgramie.EwidencjaOszczednosci, (s, e) => { if (WybranaOszczednosc != null) prezenter.UstawDomyslnaOszczednosc(WybranaOszczednosc); });
+            dodajPolecenie(oszczednosci, "Stany oszczędności w czasie", ModulWProgramie.EwidencjaOszczednosci, (s, e) => pokazStanyOszczednosci(WybranaOszczednosc));
 
             var dlugi = dodajMenu("Długi");
             dodajPolecenie(dlugi, "Dodaj dług", ModulWProgramie.EwidencjaDlugow, (s, e) => dodajDlug());
@@ -39,6 +50,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
             dodajPolecenie(dlugi, "Edytuj dług", ModulWProgramie.EwidencjaDlugow, (s, e) => edytujDlug(WybranyDlug));
             dodajPolecenie(dlugi, "Spłać dług", ModulWProgramie.EwidencjaDlugow, (s, e) => przelejPieniadze(OszczednosAlboDlug.Oszczednosc));
             dodajPolecenie(dlugi, "Usuń dług", ModulWProgramie.EwidencjaDlugow, (s, e) => usunDlug(WybranyDlug));
+            dodajPolecenie(dlugi, "Stany długu w czasie", ModulWProgramie.EwidencjaDlugow, (s, e) => pokazStanyDlugu(WybranyDlug));
 
             var wierzytelnosci = dodajMenu("Wierzytelności");
             dodajPolecenie(wierzytelnosci, "Dodaj wierzytelność", ModulWProgramie.Wierzytelnosci, (s, e) => dodajWierzytelnosc());
@@ -59,9 +71,14 @@ namespace BeltaNix.FinanseDomowe2.Okna
             dodajPolecenie(lokaty, "Edytuj lokatę", ModulWProgramie.Lokaty, (s, e) => edytujLokate(WybranaLokata));
             dodajPolecenie(lokaty, "Zakończ lokatę", ModulWProgramie.Lokaty, (s, e) => zakonczLokate(WybranaLokata));
             dodajPolecenie(lokaty, "Usuń lokatę", ModulWProgramie.Lokaty, (s, e) => usunLokate(WybranaLokata));
+            dodajPolecenie(lokaty, "Aktywuj lokatę", ModulWProgramie.Lokaty, (s, e) => { if (WybranaLokata != null && !WybranaLokata.Aktywna) prezenter.AktywujLokate(WybranaLokata); });
+            dodajPolecenie(lokaty, "Usuń lokaty", ModulWProgramie.Lokaty, (s, e) => usunLokaty());
             lokaty.DropDownItems.Add(new ToolStripSeparator());
             dodajPolecenie(lokaty, "Dodaj harmonogram lokaty", ModulWProgramie.Lokaty, (s, e) => dodajHarmonogramLokaty());
             dodajPolecenie(lokaty, "Edytuj harmonogram lokaty", ModulWProgramie.Lokaty, (s, e) => edytujHarmonogramLokaty(WybranyHarmonogramLokaty));
+            dodajPolecenie(lokaty, "Usuń harmonogram lokaty", ModulWProgramie.Lokaty, (s, e) => usunHarmonogramLokaty(WybranyHarmonogramLokaty));
+            dodajPolecenie(lokaty, "Usuń harmonogramy lokat banku", ModulWProgramie.Lokaty, (s, e) => usunHarmonogramyLokat(WybranyHarmonogramLokaty?.Bank));
+            dodajPolecenie(lokaty, "Usuń harmonogramy lokat", ModulWProgramie.Lokaty, (s, e) => usunHarmonogramyLokat(null));
         }
 
         /// <summary>
@@ -92,19 +109,20 @@ namespace BeltaNix.FinanseDomowe2.Okna
         private void podlaczMenuKontekstoweOszczednosci(Control kontrolka)
         {
             if (kontrolka == gridOszczednosci)
-                ((GridView)gridOszczednosci.MainView).PopupMenuShowing += (s, e) => dodajMenuKontekstowe(e, "Oszczędności", "Edytuj oszczędność", "Korekta stanu oszczędności", "Przelew pieniędzy", "Usuń oszczędność");
+                ((GridView)gridOszczednosci.MainView).PopupMenuShowing += (s, e) => dodajMenuKontekstowe(e, "Oszczędności", "Edytuj oszczędność", "Korekta stanu oszczędności", "Przelew pieniędzy", "Usuń oszczędność",
+                    "Dodaj subkonto", "Zamień subkonto na oszczędność", "Ustaw jako domyślną oszczędność", "Stany oszczędności w czasie");
             else if (kontrolka == gridDlugi)
-                ((GridView)gridDlugi.MainView).PopupMenuShowing += (s, e) => dodajMenuKontekstowe(e, "Długi", "Edytuj dług", "Spłać dług", "Usuń dług");
+                ((GridView)gridDlugi.MainView).PopupMenuShowing += (s, e) => dodajMenuKontekstowe(e, "Długi", "Edytuj dług", "Spłać dług", "Usuń dług", "Stany długu w czasie");
             else if (kontrolka == zakladkaHistoriaPrzelewow)
                 zakladkaHistoriaPrzelewow.GridView_OnPopupMenuShowing += (s, e) => dodajMenuKontekstowe(e, "Oszczędności", "Edytuj przelew", "Usuń przelew");
             else if (kontrolka == zakladkaKorekty)
-                zakladkaKorekty.GridView_OnPopupMenuShowing += (s, e) => dodajMenuKontekstowe(e, "Oszczędności", "Usuń korektę stanu oszczędności");
+                zakladkaKorekty.GridView_OnPopupMenuShowing += (s, e) => dodajMenuKontekstowe(e, "Oszczędności", "Edytuj korektę stanu oszczędności", "Usuń korektę stanu oszczędności");
             else if (kontrolka == zakladkaZleceniaStalePrzelewow)
                 zakladkaZleceniaStalePrzelewow.GridView_OnPopupMenuShowing += (s, e) => dodajMenuKontekstowe(e, "Oszczędności", "Edytuj zlecenie stałe przelewu", "Wykonaj zlecenie stałe przelewu");
             else if (kontrolka == zakladkaLokaty)
-                zakladkaLokaty.GridView_OnPopupMenuShowing += (s, e) => dodajMenuKontekstowe(e, "Lokaty", "Edytuj lokatę", "Zakończ lokatę", "Usuń lokatę");
+                zakladkaLokaty.GridView_OnPopupMenuShowing += (s, e) => dodajMenuKontekstowe(e, "Lokaty", "Edytuj lokatę", "Zakończ lokatę", "Aktywuj lokatę", "Usuń lokatę", "Usuń lokaty");
             else if (kontrolka == zakladkaHarmonogramyLokat)
-                zakladkaHarmonogramyLokat.GridView_OnPopupMenuShowing += (s, e) => dodajMenuKontekstowe(e, "Lokaty", "Edytuj harmonogram lokaty");
+                zakladkaHarmonogramyLokat.GridView_OnPopupMenuShowing += (s, e) => dodajMenuKontekstowe(e, "Lokaty", "Edytuj harmonogram lokaty", "Usuń harmonogram lokaty", "Usuń harmonogramy lokat banku", "Usuń harmonogramy lokat");
             else if (kontrolka == zakladkaAktywa)
                 zakladkaAktywa.GridView_OnPopupMenuShowing += (s, e) => dodajMenuKontekstowe(e, "Aktywa", "Edytuj aktywo", "Usuń aktywo");
             else if (kontrolka == zakladkaWierzytelnosci)
@@ -208,6 +226,80 @@ namespace BeltaNix.FinanseDomowe2.Okna
                 if (okno.ShowDialog(this) == DialogResult.OK)
                     prezenter.UsunKorekteOszczednosci(okno);
             }
+        }
+
+        private void edytujKorekteOszczednosci(vKorekta korekta)
+        {
+            var oszczednosc = korekta == null ? null : Oszczednosci?.FirstOrDefault(o => o.IdOszczednosc == korekta.IdOszczednosc);
+            if (oszczednosc == null)
+                return;
+            using (var okno = new FormDodajEdytujKorekte(TrybPracyOkna.Edycja, _bazaDanych, _zalogowanyUzytkownik, oszczednosc, Oszczednosci, korekta))
+            {
+                if (okno.ShowDialog(this) == DialogResult.OK)
+                    prezenter.EdytujKorekteOszczednosci(korekta, okno);
+            }
+        }
+
+        /// <summary>
+        /// Subkonto dodawane jest w oknie rodzaju oszczędności nadrzędnej; grupę i walutę bierze od niej prezenter.
+        /// </summary>
+        private void dodajSubkonto(vOszczednosc nadrzedna)
+        {
+            switch (nadrzedna)
+            {
+                case vOszczednoscGotowka _:
+                    using (var okno = new FormDodajEdytujOszczednoscWGotowce(TrybPracyOkna.DodawanieSubkonta, _bazaDanych, _zalogowanyUzytkownik) { OszczednoscNadrzedna = nadrzedna })
+                    {
+                        if (okno.ShowDialog(this) == DialogResult.OK)
+                            prezenter.DodajSubkontoDlaGotowki(okno);
+                    }
+                    break;
+                case vOszczednoscKontoBankowe _:
+                    using (var okno = new FormDodajEdytujKontoBankowe(TrybPracyOkna.DodawanieSubkonta, _bazaDanych, _zalogowanyUzytkownik) { OszczednoscNadrzedna = nadrzedna })
+                    {
+                        if (okno.ShowDialog(this) == DialogResult.OK)
+                            prezenter.DodajSubkontoDlaKontaBankowego(okno, _zalogowanyUzytkownik.IdOsoba);
+                    }
+                    break;
+                case vOszczednoscKontoBankoweKredytOdnawialny _:
+                    using (var okno = new FormDodajEdytujKontoBankoweKredytOdnawialny(TrybPracyOkna.DodawanieSubkonta, _bazaDanych, _zalogowanyUzytkownik) { OszczednoscNadrzedna = nadrzedna })
+                    {
+                        if (okno.ShowDialog(this) == DialogResult.OK)
+                            prezenter.DodajSubkontoDlaKontaBankowegoZKredytemOdnawialnym(okno, _zalogowanyUzytkownik.IdOsoba);
+                    }
+                    break;
+            }
+        }
+
+        /// <summary>
+        /// Podmenu "Zamień na subkonto": oszczędności w tej samej walucie, które nie są subkontami, jako nadrzędne.
+        /// </summary>
+        private void podajOszczednosciNadrzedne(ToolStripMenuItem menu, vOszczednosc oszczednosc)
+        {
+            menu.DropDownItems.Clear();
+            if (oszczednosc == null)
+                return;
+            foreach (var nadrzedna in Oszczednosci.Where(o => o != oszczednosc && o.IdOszczednoscNadrzedna == null && o.IdWaluta == oszczednosc.IdWaluta).ToList())
+                menu.DropDownItems.Add(nadrzedna.Nazwa, null, (s, e) => prezenter.KonwertujOszczednoscNaSubkonto(oszczednosc, nadrzedna));
+        }
+
+        /// <summary>
+        /// Gotówka staje się kontem bankowym, a konto bankowe (także z kredytem odnawialnym) gotówką; innych zamian prezenter nie zna.
+        /// </summary>
+        private void konwertujOszczednosc(vOszczednosc oszczednosc, TypZasobuFinansowego nowyTyp)
+        {
+            bool zGotowki = oszczednosc is vOszczednoscGotowka;
+            if ((nowyTyp == TypZasobuFinansowego.KontoBankowe && zGotowki)
+                || (nowyTyp == TypZasobuFinansowego.Gotowka && (oszczednosc is vOszczednoscKontoBankowe || oszczednosc is vOszczednoscKontoBankoweKredytOdnawialny)))
+                prezenter.KonwertujOszczednoscNaInnyTyp(oszczednosc, nowyTyp);
+        }
+
+        private void pokazStanyOszczednosci(vOszczednosc oszczednosc)
+        {
+            if (oszczednosc == null)
+                return;
+            using (var okno = new FormStanyJednejOszczednosci(_bazaDanych, _zalogowanyUzytkownik, oszczednosc, prezenter.PobierzStanyOszczednosci(oszczednosc)))
+                okno.ShowDialog(this);
         }
 
         #endregion
@@ -351,6 +443,14 @@ namespace BeltaNix.FinanseDomowe2.Okna
                 if (okno.ShowDialog(this) == DialogResult.OK)
                     prezenter.UsunDlug(okno);
             }
+        }
+
+        private void pokazStanyDlugu(vDlug dlug)
+        {
+            if (dlug == null)
+                return;
+            using (var okno = new FormStanyJednegoDlugu(_bazaDanych, _zalogowanyUzytkownik, dlug, prezenter.PobierzStanyDlugu(dlug)))
+                okno.ShowDialog(this);
         }
 
         #endregion
@@ -515,6 +615,20 @@ namespace BeltaNix.FinanseDomowe2.Okna
             }
         }
 
+        /// <summary>
+        /// Usuwa naraz wszystkie lokaty z zakładki lokat.
+        /// </summary>
+        private void usunLokaty()
+        {
+            if (Lokaty == null || Lokaty.Count == 0)
+                return;
+            using (var okno = new FormUsunLokaty(prezenter.ZwrocDanePowiazaneZeWszystkimiLokatami(), Lokaty.ToList()))
+            {
+                if (okno.ShowDialog(this) == DialogResult.OK)
+                    prezenter.UsunLokaty(okno);
+            }
+        }
+
         private void dodajHarmonogramLokaty()
         {
             using (var okno = new FormDodajEdytujHarmonogramLokaty(TrybPracyOkna.Dodawanie, _bazaDanych, _zalogowanyUzytkownik))
@@ -532,6 +646,32 @@ namespace BeltaNix.FinanseDomowe2.Okna
             {
                 if (okno.ShowDialog(this) == DialogResult.OK)
                     prezenter.EdytujHarmonogramLokaty(harmonogram, okno);
+            }
+        }
+
+        private void usunHarmonogramLokaty(HarmonogramLokaty harmonogram)
+        {
+            if (harmonogram == null)
+                return;
+            using (var okno = new FormUsunHarmonogramLokaty(prezenter.ZwrocDanePowiazaneZHarmonogramemLokaty(harmonogram), harmonogram))
+            {
+                if (okno.ShowDialog(this) == DialogResult.OK)
+                    prezenter.UsunHarmonogramLokaty(okno);
+            }
+        }
+
+        /// <summary>
+        /// Usuwa harmonogramy lokat podanego banku, a bez banku wszystkie.
+        /// </summary>
+        private void usunHarmonogramyLokat(string bank)
+        {
+            var dane = bank == null ? prezenter.ZwrocDanePowiazaneZeWszystkimiHarmonogramamiLokat() : prezenter.ZwrocDanePowiazaneZHarmonogramamiLokatDlaBanku(bank);
+            if (!dane.Harmonogramy.Any())
+                return;
+            using (var okno = new FormUsunHarmonogramyLokat(dane, dane.Harmonogramy.ToList()))
+            {
+                if (okno.ShowDialog(this) == DialogResult.OK)
+                    prezenter.UsunHarmonogramyLokat(okno);
             }
         }
 

@@ -107,6 +107,50 @@ namespace FinanseDomowe2.Tests.Okna.Oszczednosci
         }
 
         [Fact]
+        public void SubkontaGotowkiIKontaDodanePrzezOknaSubkont()
+        {
+            using (var okno = new FormDodajEdytujOszczednoscWGotowce(TrybPracyOkna.DodawanieSubkonta, Baza, Uzytkownik) { OszczednoscNadrzedna = oszczednosc("Portfel") })
+            {
+                okno.Nazwa = "Na wakacje";
+                okno.KwotaPoczatkowa = 100m;
+                Assert.Null(ZatwierdzOkno(okno));
+                PrezenterGlowny.DodajSubkontoDlaGotowki(okno);
+            }
+            using (var okno = new FormDodajEdytujKontoBankowe(TrybPracyOkna.DodawanieSubkonta, Baza, Uzytkownik) { OszczednoscNadrzedna = oszczednosc("Konto") })
+            {
+                okno.Nazwa = "Oszczędnościowe";
+                okno.KwotaPoczatkowa = 700m;
+                Assert.Null(ZatwierdzOkno(okno));
+                PrezenterGlowny.DodajSubkontoDlaKontaBankowego(okno, Uzytkownik.IdOsoba);
+            }
+            Assert.Equal(zPliku("Portfel").IdOszczednosc, zPliku("Na wakacje").IdOszczednoscNadrzedna);
+            Assert.Equal(zPliku("Konto").IdOszczednosc, zPliku("Oszczędnościowe").IdOszczednoscNadrzedna);
+        }
+
+        [Fact]
+        public void OszczednoscZamienionaNaSubkontoIZPowrotemOrazNaKontoBankowe()
+        {
+            PrezenterGlowny.KonwertujOszczednoscNaSubkonto(oszczednosc("Portfel"), oszczednosc("Konto"));
+            PrezenterGlowny.ZapiszDane();
+            Assert.Equal(zPliku("Konto").IdOszczednosc, zPliku("Portfel").IdOszczednoscNadrzedna);
+
+            PrezenterGlowny.KonwertujOszczednoscNaNieSubkonto(oszczednosc("Portfel"));
+            PrezenterGlowny.KonwertujOszczednoscNaInnyTyp(oszczednosc("Portfel"), TypZasobuFinansowego.KontoBankowe);
+            PrezenterGlowny.ZapiszDane();
+            Assert.Null(zPliku("Portfel").IdOszczednoscNadrzedna);
+            Assert.Equal(TypZasobuFinansowego.KontoBankowe, zPliku("Portfel").TypZasobuFinansowego);
+        }
+
+        [Fact]
+        public void DomyslnaOszczednoscPodanaPierwszaWNowymWydatku()
+        {
+            PrezenterGlowny.UstawDomyslnaOszczednosc(oszczednosc("Konto"));
+            Assert.Equal(new[] { "Konto" }, ZPliku(b => b.PobierzvOszczednosci()).Where(o => o.Domyslna).Select(o => o.Nazwa));
+            using (var okno = new FormDodajEdytujWydatek(TrybPracyOkna.Dodawanie, Baza, (DralaVel.FinanseDomowe2.Interfejsy.IDaneDoDodawaniaEdycjiWydatku)WidokGlowny))
+                Assert.Equal("Konto", okno.Oszczednosc?.Nazwa);
+        }
+
+        [Fact]
         public void UsuniecieJedynejSplatyPrzywracaStatusDoOddania()
         {
             using (var okno = new FormDodajEdytujWierzytelnosc(TrybPracyOkna.Dodawanie, Baza, WidokGlowny.Oszczednosci, Uzytkownik))
@@ -150,6 +194,48 @@ namespace FinanseDomowe2.Tests.Okna.Oszczednosci
             }
             Assert.Equal(-100m, ZPliku(b => b.PobierzvKorektyOszczednosci()).Single().WielkoscKorekty);
             Assert.Equal(900m, oszczednosc("Portfel").KwotaAktualna);
+        }
+
+        [Fact]
+        public void StanyOszczednosciIDluguPoDwochOperacjach()
+        {
+            using (var okno = new FormDodajEdytujDlug(TrybPracyOkna.Dodawanie, Baza, WidokGlowny.vDlugi, WidokGlowny.Oszczednosci, Uzytkownik))
+            {
+                okno.Nazwa = "Pożyczka";
+                okno.KwotaCalegoDlugu = 1000m;
+                Assert.Null(ZatwierdzOkno(okno));
+                PrezenterGlowny.DodajDlug(okno, Uzytkownik.IdGrupaOsob);
+            }
+            przelej("Portfel", "Pożyczka", 100m);
+            przelej("Portfel", "Pożyczka", 250m);
+
+            var portfel = oszczednosc("Portfel");
+            using (var okno = new FormStanyJednejOszczednosci(Baza, Uzytkownik, portfel, PrezenterGlowny.PobierzStanyOszczednosci(portfel)))
+                Assert.Equal(new[] { 1000m, 900m, 650m }, okno.StanyOszczednosci.OrderBy(s => s.DataDodania).Select(s => s.SaldoPoOperacji));
+            var dlug = WidokGlowny.vDlugi.Single();
+            using (var okno = new FormStanyJednegoDlugu(Baza, Uzytkownik, dlug, PrezenterGlowny.PobierzStanyDlugu(dlug)))
+                Assert.Equal(new[] { 1000m, 900m, 650m }, okno.StanyDlugu.OrderBy(s => s.DataDodania).Select(s => s.SaldoPoOperacji));
+        }
+
+        [Fact]
+        public void LokataAktywowanaIDwieUsunieteNaraz()
+        {
+            dodajLokate("A", 100m);
+            dodajLokate("B", 150m);
+            var a = WidokGlowny.Lokaty.Single(l => l.Nazwa == "A");
+            a.Aktywna = false;
+            PrezenterGlowny.ZapiszDane();
+            PrezenterGlowny.AktywujLokate(a);
+            PrezenterGlowny.ZapiszDane();
+            Assert.All(ZPliku(b => b.PobierzLokaty()), l => Assert.True(l.Aktywna));
+
+            using (var okno = new FormUsunLokaty(PrezenterGlowny.ZwrocDanePowiazaneZeWszystkimiLokatami(), WidokGlowny.Lokaty.ToList()))
+            {
+                Assert.Null(ZatwierdzOkno(okno));
+                PrezenterGlowny.UsunLokaty(okno);
+            }
+            Assert.Empty(ZPliku(b => b.PobierzLokaty()));
+            Assert.Empty(WidokGlowny.Lokaty);
         }
 
         [Fact]
