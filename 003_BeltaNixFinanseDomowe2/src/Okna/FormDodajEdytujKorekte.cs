@@ -121,6 +121,10 @@ namespace BeltaNix.FinanseDomowe2.Okna
 			// Repaints the amount so CustomDisplayText runs again with the currency that may have
 			// changed.
 			this.calcEditKwota.Refresh();
+			// OK asks the presenter again after each change (its Enabled binding hears only the
+			// setter of PrzyciskOKAktywny).
+			if (e.PropertyName != nameof(PrzyciskOKAktywny))
+				this.PrzyciskOKAktywny = this.prezenter?.PrzyciskOKAktywny() ?? false;
 		}
 
 		public FormDodajEdytujKorekte(TrybPracyOkna trybPracy, BazaDanych db, Uzytkownik zalogowanyUzytkownik, vOZ korygowanyZasobFinansowy, IList<vOZ> wszystkieOszczednosci, DralaVel.FinanseDomowe2.DAL.Encje.vKorekta wybranaKorektaDoEdycji = null)
