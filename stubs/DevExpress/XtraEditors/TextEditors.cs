@@ -278,7 +278,9 @@ namespace DevExpress.XtraEditors
     public class CalcEdit : PopupBaseEdit
     {
         public CalcEdit() : this(new RepositoryItemCalcEdit()) { }
-        protected internal CalcEdit(RepositoryItemCalcEdit properties) : base(properties, true) { Properties.Mask.MaskType = MaskType.Numeric; EditValue = 0m; }
+        protected internal CalcEdit(RepositoryItemCalcEdit properties) : base(properties, true) { Properties.Mask.MaskType = MaskType.Numeric; EditValue = 0m; EditValueChanged += (s, e) => ValueChanged?.Invoke(this, e); }
+        /// <summary>Raised with EditValueChanged: a data binding on Value hears typed amounts through it.</summary>
+        public event EventHandler ValueChanged;
         public new RepositoryItemCalcEdit Properties { get { return (RepositoryItemCalcEdit)PropertiesCore; } }
         public decimal Value
         {
