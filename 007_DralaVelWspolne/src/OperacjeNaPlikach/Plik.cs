@@ -270,7 +270,27 @@ namespace DralaVel.Wspolne.OperacjeNaPlikach
 
 		public static void UruchomZUprawnieniamiAdmina(string sciezka, string argumenty)
 		{
+			// Poza Windows program .NET uruchamia mono (z uprawnieniami bieżącego użytkownika).
+			if (Environment.OSVersion.Platform != PlatformID.Win32NT && jestProgramemNET(sciezka))
+			{
+				Process.Start(new ProcessStartInfo("mono", "\"" + sciezka + "\" \"" + argumenty + "\"") { UseShellExecute = false });
+				return;
+			}
+
 			Process.Start(new ProcessStartInfo(sciezka, "\"" + argumenty + "\"") { Verb = "runas", UseShellExecute = true });
+		}
+
+		private static bool jestProgramemNET(string sciezka)
+		{
+			try
+			{
+				System.Reflection.AssemblyName.GetAssemblyName(sciezka);
+				return true;
+			}
+			catch
+			{
+				return false;
+			}
 		}
 
 		/// <summary>
