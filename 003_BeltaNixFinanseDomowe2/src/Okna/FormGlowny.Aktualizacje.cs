@@ -1,3 +1,8 @@
+using System.Threading;
+using System.Windows.Forms;
+using BeltaNix.FinanseDomowe2.Kontrolki.Narzedzia;
+using DralaVel.Wspolne.Aktualizacje;
+
 namespace BeltaNix.FinanseDomowe2.Okna
 {
     /// <summary>
@@ -5,12 +10,30 @@ namespace BeltaNix.FinanseDomowe2.Okna
     /// </summary>
     public partial class FormGlowny
     {
+        private Aktualizacje aktualizacje;
+
+        /// <summary>
+        /// Po pokazaniu okna (po zalogowaniu) sprawdza, czy jest nowa wersja programu; jeśli jest, pokazuje okno aktualizacji.
+        /// </summary>
         private void utworzPoleceniaAktualizacje()
         {
+            Shown += (s, e) =>
+            {
+                aktualizacje = new Aktualizacje(Application.ExecutablePath, SynchronizationContext.Current);
+                aktualizacje.OnSprawdzanieCzyDostepnaJestNowaWersjaZakonczone += (o, a) =>
+                {
+                    if (aktualizacje.DostepnaJestNowaWersja)
+                        using (var okno = new FormDostepnaJestNowaWersja(aktualizacje.SprawdzanyProgram))
+                            okno.ShowDialog(this);
+                };
+                aktualizacje.SprawdzCzyDostepnaJestNowaWersja();
+            };
+            FormClosed += (s, e) => aktualizacje?.Dispose();
         }
 
         private void dodajStronePromocje()
         {
+            dodajStrone("Promocje", null, () => new ZakladkaPromocje());
         }
     }
 }

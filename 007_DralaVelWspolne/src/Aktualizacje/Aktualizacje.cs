@@ -1,6 +1,7 @@
 using Ionic.Zip;
 using DralaVel.Wspolne.OperacjeNaPlikach;
 using System;
+using System.Configuration;
 using System.Diagnostics;
 using System.IO;
 using System.Net;
@@ -19,6 +20,17 @@ namespace DralaVel.Wspolne.Aktualizacje
         #region // === STAŁE I ZMIENNE LOKALNE ===
 
         private const string SCIEZKA_DO_KANALU_RSS = "https://www.updates.example/moje_programy_rss.xml";
+
+        private static string _adresKanaluRSS;
+
+        /// <summary>
+        /// Adres kanału RSS z wersjami programów (adres serwera lub plik lokalny); domyślnie z appSettings "AdresKanaluAktualizacji".
+        /// </summary>
+        public static string AdresKanaluRSS
+        {
+            get => _adresKanaluRSS ?? ConfigurationManager.AppSettings["AdresKanaluAktualizacji"] ?? SCIEZKA_DO_KANALU_RSS;
+            set => _adresKanaluRSS = value;
+        }
 
         private readonly SynchronizationContext _synchContext;
         private readonly string _sciezkaDoSprawdzanegoProgramu;
@@ -68,7 +80,7 @@ namespace DralaVel.Wspolne.Aktualizacje
                 {
                     System.Net.ServicePointManager.SecurityProtocol = System.Net.SecurityProtocolType.Tls12;
 
-                    using (XmlReader xmlReader = XmlReader.Create(SCIEZKA_DO_KANALU_RSS))
+                    using (XmlReader xmlReader = XmlReader.Create(AdresKanaluRSS))
                     {
                         SyndicationFeed feeds = SyndicationFeed.Load(xmlReader);
                         xmlReader.Close();

@@ -18,6 +18,8 @@ namespace DralaVel.Wspolne.Aktualizacje
         public string Wersja => $"{Major}.{Minor}.{Build}.{Revision}";    
         public WersjaProgramu(string wersja)
         {
+            // Wersja produktu z kompilacji ma po '+' znacznik źródeł (np. 2.0.0.0+83eb57b): liczy się część przed nim.
+            wersja = wersja?.Split('+')[0];
             _wersja = wersja;
             if (!string.IsNullOrEmpty(wersja) && wersja.Split('.').Length > 3)
                 this.version = new Version(wersja);

@@ -1,6 +1,7 @@
 using DralaVel.FinanseDomowe2.BLL.Interfejsy;
 using DralaVel.FinanseDomowe2.MVP.Views;
 using DralaVel.Wspolne.Aktualizacje;
+using System.Configuration;
 
 namespace DralaVel.FinanseDomowe2.MVP.Presenters
 {
@@ -8,6 +9,17 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
     {
         private readonly IPasekPostepu _pasekPostepu;
         private readonly MojProgram _informacjeOAktualizowanymProgramie;
+
+        private static string _adresArchiwum;
+
+        /// <summary>
+        /// Adres archiwum z nową wersją programu; domyślnie z appSettings "AdresArchiwumAktualizacji".
+        /// </summary>
+        public static string AdresArchiwum
+        {
+            get => _adresArchiwum ?? ConfigurationManager.AppSettings["AdresArchiwumAktualizacji"] ?? @"https://www.program-download.example/files/fd2.zip";
+            set => _adresArchiwum = value;
+        }
 
         /// <summary>
         /// pasekPostepu and the program information may be null; Inicjalizuj handles a missing
@@ -31,8 +43,8 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                 this.Widok.DostepnaWersjaProgramu = _informacjeOAktualizowanymProgramie.DostepnaWersja.Wersja;
                 this.Widok.URLDoPlikuZIPDoSciagniecia = _informacjeOAktualizowanymProgramie.URLDoArchiwum;
                 // This second assignment replaces the address set on the line above, so the view
-                // always gets this fixed address.
-                this.Widok.URLDoPlikuZIPDoSciagniecia = @"https://www.program-download.example/files/fd2.zip";
+                // always gets the address of the setting.
+                this.Widok.URLDoPlikuZIPDoSciagniecia = AdresArchiwum;
             }
             else
             {
