@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Configuration;
 using System.Net;
 using System.Security.Permissions;
 using System.ServiceModel.Syndication;
@@ -16,6 +17,15 @@ namespace DralaVel.FinanseDomowe2.BLL.Promocje
 		#region Public Fields
 		/// <summary>Znak używany do rozdzielania nazw poszczególnych kategorii produktu w informacjach o promocjach pozyskanych ze strony WWW.</summary>
 		public const char SEPARATOR_KATEGORII = '›';
+
+		private static String _adresKanaluPromocji;
+
+		/// <summary>Adres kanału RSS z promocjami (adres serwera lub plik lokalny); domyślnie z appSettings "AdresKanaluPromocji".</summary>
+		public static String AdresKanaluPromocji
+		{
+			get => _adresKanaluPromocji ?? ConfigurationManager.AppSettings["AdresKanaluPromocji"] ?? "https://www.promo-feed.example/promocje.xml";
+			set => _adresKanaluPromocji = value;
+		}
 		#endregion Public Fields
 
 		#region Public Methods
@@ -32,7 +42,7 @@ namespace DralaVel.FinanseDomowe2.BLL.Promocje
 				{
 					ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
 
-					using (var XMLWithPromotions = XmlReader.Create("https://www.promo-feed.example/promocje.xml"))
+					using (var XMLWithPromotions = XmlReader.Create(AdresKanaluPromocji))
 					{
 						var syndicationFeed = SyndicationFeed.Load(XMLWithPromotions);
 						XMLWithPromotions.Close();
