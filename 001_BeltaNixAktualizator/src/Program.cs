@@ -45,8 +45,9 @@ namespace BeltaNix.Aktualizator
         }
 
         /// <summary>
-        /// Czeka na koniec procesów programu; pod Mono program jest procesem mono, więc czeka na proces, który
-        /// uruchomił aktualizator (jego numer podaje /proc/self/stat).
+        /// Czeka na koniec procesów programu; pod Mono program jest procesem mono, więc czeka, póki proces, który
+        /// uruchomił aktualizator (jego numer podaje /proc/self/stat), ma program w wierszu poleceń (po zamknięciu
+        /// programu rodzicem jest inny proces).
         /// </summary>
         private static void czekajNaZamkniecieProgramu(string sciezkaDoProgramu)
         {
@@ -55,9 +56,21 @@ namespace BeltaNix.Aktualizator
 
             if (File.Exists("/proc/self/stat"))
             {
-                string rodzic = File.ReadAllText("/proc/self/stat").Split(')')[1].Split(' ')[2];
-                while (Directory.Exists("/proc/" + rodzic))
+                string rodzic = "/proc/" + File.ReadAllText("/proc/self/stat").Split(')')[1].Split(' ')[2] + "/cmdline";
+                while (wierszPolecen(rodzic).Contains(Path.GetFileName(sciezkaDoProgramu)))
                     Thread.Sleep(200);
+            }
+        }
+
+        private static string wierszPolecen(string sciezka)
+        {
+            try
+            {
+                return File.ReadAllText(sciezka);
+            }
+            catch (IOException)
+            {
+                return string.Empty;
             }
         }
     }
