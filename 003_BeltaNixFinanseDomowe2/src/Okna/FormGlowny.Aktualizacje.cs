@@ -22,9 +22,10 @@ namespace BeltaNix.FinanseDomowe2.Okna
                 aktualizacje = new Aktualizacje(Application.ExecutablePath, SynchronizationContext.Current);
                 aktualizacje.OnSprawdzanieCzyDostepnaJestNowaWersjaZakonczone += (o, a) =>
                 {
+                    // Okno niemodalne: zamyka program (Application.Exit), a pod Mono wyjście wywołane w pętli okna modalnego
+                    // nie kończy Application.Run.
                     if (aktualizacje.DostepnaJestNowaWersja)
-                        using (var okno = new FormDostepnaJestNowaWersja(aktualizacje.SprawdzanyProgram))
-                            okno.ShowDialog(this);
+                        new FormDostepnaJestNowaWersja(aktualizacje.SprawdzanyProgram).Show(this);
                 };
                 aktualizacje.SprawdzCzyDostepnaJestNowaWersja();
             };
