@@ -85,8 +85,9 @@ namespace BeltaNix.FinanseDomowe2.Okna
                 else
                 {
                     // The update error is wrapped with the download URL so the log or crash report
-                    // shows which address failed.
-                    throw new System.Exception($"{t("Błąd podczas aktualizacji programu z adresu")}:\n{URLDoPlikuZIPDoSciagniecia}", e.Error);
+                    // shows which address failed. It is handed to the program's handler: this event comes
+                    // through the synchronization context, where Mono drops an exception thrown.
+                    Application.OnThreadException(new System.Exception($"{t("Błąd podczas aktualizacji programu z adresu")}:\n{URLDoPlikuZIPDoSciagniecia}", e.Error));
                 }
             }
             else
