@@ -25,6 +25,8 @@ namespace BeltaNix.FinanseDomowe2.Okna
             : base()
         {
             InitializeComponent();
+            // Okno główne pokazuje je niemodalnie: przycisk z DialogResult zamyka tylko okno modalne.
+            btn_Cancel.Click += (s, e) => Close();
             _informacjeOAktualizowanymProgramie = informacjeOAktualizowanymProgramie;
             ustawKontrolki();
             // The presenter is created before the updater, so anything it sets through the view

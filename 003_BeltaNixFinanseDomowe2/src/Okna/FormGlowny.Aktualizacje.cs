@@ -23,7 +23,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
                 aktualizacje.OnSprawdzanieCzyDostepnaJestNowaWersjaZakonczone += (o, a) =>
                 {
                     // Okno niemodalne: zamyka program (Application.Exit), a pod Mono wyjście wywołane w pętli okna modalnego
-                    // nie kończy Application.Run.
+                    // nie kończy Application.Run (także gdy po zamknięciu okna wywołać je ponownie).
                     if (aktualizacje.DostepnaJestNowaWersja)
                         new FormDostepnaJestNowaWersja(aktualizacje.SprawdzanyProgram).Show(this);
                 };
