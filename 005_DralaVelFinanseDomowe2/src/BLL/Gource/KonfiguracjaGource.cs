@@ -1,6 +1,7 @@
 using DralaVel.Wspolne;
 using System;
 using System.ComponentModel;
+using System.Configuration;
 using System.IO;
 using System.Xml.Serialization;
 
@@ -12,11 +13,14 @@ namespace DralaVel.FinanseDomowe2.BLL.Gource
         [XmlIgnore]
         public readonly string NazwaPlikuBat = "start.bat";
 
+        /// <summary>
+        /// Adresy archiwum modułu wizualizacji; z appSettings "AdresModuluGource1" i "AdresModuluGource2".
+        /// </summary>
         [XmlIgnore]
-        public readonly string Url1 = "http://mirror.example/pakiety/wizualizacja.zip";
+        public readonly string Url1 = ConfigurationManager.AppSettings["AdresModuluGource1"] ?? "http://mirror.example/pakiety/wizualizacja.zip";
 
         [XmlIgnore]
-        public readonly string Url2 = "https://www.budzetdomowy.example/files/wizualizacja.zip";
+        public readonly string Url2 = ConfigurationManager.AppSettings["AdresModuluGource2"] ?? "https://www.budzetdomowy.example/files/wizualizacja.zip";
 
         private bool _ZrodlemSaPrzychody;
 

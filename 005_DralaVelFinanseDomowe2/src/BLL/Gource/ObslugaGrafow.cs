@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.IO;
 using System.Net;
 using DralaVel.FinanseDomowe2.BLL.Interfejsy;
@@ -81,7 +82,12 @@ namespace DralaVel.FinanseDomowe2.BLL.Gource
             File.WriteAllLines(System.IO.Path.Combine(Konfiguracja.SciezkaDanych, Konfiguracja.NazwaPlikuDanych), Dane);
 
             //Uruchomienie pliku baczowego
-            Wspolne.Wspolne.UruchomPlikWDomyslnymProgramie(System.IO.Path.Combine(Konfiguracja.SciezkaDanych, Konfiguracja.NazwaPlikuBat));
+            if (Environment.OSVersion.Platform == PlatformID.Win32NT)
+                Wspolne.Wspolne.UruchomPlikWDomyslnymProgramie(System.IO.Path.Combine(Konfiguracja.SciezkaDanych, Konfiguracja.NazwaPlikuBat));
+            else
+                // Poza Windows plik wykonuje sh w folderze modułu; polecenie gource to, jak dla cmd.exe, gource.exe z tego folderu.
+                Process.Start(new ProcessStartInfo("sh", $"-c 'gource() {{ sh ./gource.exe \"$@\"; }}; . ./{Konfiguracja.NazwaPlikuBat}'")
+                    { WorkingDirectory = Konfiguracja.SciezkaDanych, UseShellExecute = false });
         }
 
         private void PobierzGourceZInternetu()
