@@ -6,6 +6,8 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraTab;
 using DralaVel.FinanseDomowe2;
+using DralaVel.FinanseDomowe2.DAL.Encje.KlasyBazowe;
+using DralaVel.FinanseDomowe2.Wyliczenia.Scheduler;
 using BeltaNix.FinanseDomowe2.Kontrolki;
 using BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych;
 using BeltaNix.FinanseDomowe2.Kontrolki.Inne;
@@ -71,6 +73,8 @@ namespace BeltaNix.FinanseDomowe2.Okna
         private ZakladkaTrendOszczedzania zakladkaTrendOszczedzania;
         private ZakladkaAktywa zakladkaAktywa;
         private ZakladkaWierzytelnosci zakladkaWierzytelnosci;
+        private ZakladkaOszczednoscDokumenty zakladkaDokumentyOszczednosci;
+        private ZakladkaOszczednoscDokumenty zakladkaDokumentyDlugow;
         private ZakladkaHistoriaSplatWierzytelnosci zakladkaHistoriaSplatWierzytelnosci;
 
         private ZakladkaOsoby zakladkaOsoby;
@@ -184,6 +188,8 @@ namespace BeltaNix.FinanseDomowe2.Okna
             // Oszczędności, długi, lokaty, wierzytelności, aktywa
             dodajStrone("Oszczędności", ModulWProgramie.EwidencjaOszczednosci, () => gridOszczednosci = utworzTabele(Oszczednosci));
             dodajStrone("Długi", ModulWProgramie.EwidencjaDlugow, () => gridDlugi = utworzTabele(vDlugi));
+            dodajStrone("Dokumenty oszczędności", ModulWProgramie.OszczednoscDokumenty, () => zakladkaDokumentyOszczednosci = new ZakladkaOszczednoscDokumenty { Dane = this, DokumentyDla = OszczednosAlboDlug.Oszczednosc });
+            dodajStrone("Dokumenty długów", ModulWProgramie.DlugiDokumenty, () => zakladkaDokumentyDlugow = new ZakladkaOszczednoscDokumenty { Dane = this, DokumentyDla = OszczednosAlboDlug.Dlug });
             dodajStrone("Zlecenia stałe przelewów", ModulWProgramie.ZleceniaStalePrzelewowMiedzyOszczednosciami, () => zakladkaZleceniaStalePrzelewow = new ZakladkaZleceniaStalePrzelewow { DataSource = ZleceniaStalePrzelewow });
             dodajStrone("Historia przelewów", ModulWProgramie.PrzelewyMiedzyOszczednosciami, () => zakladkaHistoriaPrzelewow = new ZakladkaHistoriaPrzelewow { Waluty = Waluty, DataSource = HistoriaPrzelewowOszczednosci });
             dodajStrone("Korekty", ModulWProgramie.EwidencjaOszczednosci, () => zakladkaKorekty = new ZakladkaKorekty { DataSource = KorektyOszczednosci });
@@ -335,6 +341,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
                 podlaczZakladkiOszczednosci(kontrolka);
                 podlaczZakladkiInne(kontrolka);
                 podlaczZakladkiZlecenia(kontrolka);
+                podlaczZdarzeniaZakladki(strona, kontrolka);
 
                 // Część zakładek (np. kategorie) tworzy swoje kontrolki dopiero w OnLoad (po zdarzeniu Load): ustawiane
                 // są, gdy OnLoad się skończy.
@@ -386,5 +393,86 @@ namespace BeltaNix.FinanseDomowe2.Okna
             grid.DataSource = lista;
             return grid;
         }
+
+        #region Zdarzenia zakładek
+
+        /// <summary>
+        /// Klawisze tabel nie wołają poleceń, gdy w komórce jest otwarty edytor (od GridView_OnShownEditor do
+        /// GridView_OnHiddenEditor).
+        /// </summary>
+        private bool edytorWTabeli;
+
+        /// <summary>
+        /// Polecenia menu okna (menu, edycja, usuwanie), które klawisze Ctrl+E i Delete wołają w tabeli zakładki.
+        /// </summary>
+        private static readonly Dictionary<Type, string[]> poleceniaKlawiszyZakladek = new Dictionary<Type, string[]>
+        {
+            { typeof(ZakladkaWydatki), new[] { "Wydatki", "Edytuj wydatek", "Usuń wydatki" } },
+            { typeof(ZakladkaPrzychody), new[] { "Przychody", "Edytuj przychód", "Usuń przychody" } },
+            { typeof(ZakladkaZleceniaStaleWydatkow), new[] { "Wydatki", "Edytuj zlecenie stałe wydatków", "Usuń zlecenie stałe wydatków" } },
+            { typeof(ZakladkaZleceniaStalePrzychodow), new[] { "Przychody", "Edytuj zlecenie stałe przychodów", "Usuń zlecenie stałe przychodów" } },
+            { typeof(ZakladkaZleceniaStalePrzelewow), new[] { "Oszczędności", "Edytuj zlecenie stałe przelewu", null } },
+            { typeof(ZakladkaLokaty), new[] { "Lokaty", "Edytuj lokatę", "Usuń lokatę" } },
+            { typeof(ZakladkaHarmonogramyLokat), new[] { "Lokaty", "Edytuj harmonogram lokaty", null } },
+            { typeof(ZakladkaAktywa), new[] { "Aktywa", "Edytuj aktywo", "Usuń aktywo" } },
+            { typeof(ZakladkaWierzytelnosci), new[] { "Wierzytelności", "Edytuj wierzytelność", "Usuń wierzytelność" } },
+            { typeof(ZakladkaMenedzerParagonow), new[] { "Wydatki", "Edytuj paragon", "Usuń paragon" } },
+            { typeof(ZakladkaHistoriaOperacji), new[] { "Narzędzia", null, "Usuń wpis historii operacji" } },
+        };
+
+        /// <summary>
+        /// Zdarzenia, które zakładki zostawiają oknu: zmiana wiersza, liczby wierszy i strony terminarza odświeża
+        /// dostępność poleceń (i dokumenty oszczędności, długu); Ctrl+E i Delete w tabeli wołają edycję i usuwanie
+        /// wiersza; zamknięcie zakładki chowa jej stronę; przejście do analiz pokazuje stronę analizy; Edytuj
+        /// terminarza otwiera okno edycji planowanej płatności. Każda zakładka deklaruje te zdarzenia u siebie, z
+        /// różnymi typami argumentów, więc podpinane są po nazwie.
+        /// </summary>
+        private void podlaczZdarzeniaZakladki(XtraTabPage strona, Control kontrolka)
+        {
+            EventHandler odswiez = (s, e) => { ustawWidocznoscPolecen(); odswiezDokumentyOszczednosciIDlugow(); };
+            podlaczZdarzenie(kontrolka, "GridView_OnFocusedRowChanged", odswiez);
+            podlaczZdarzenie(kontrolka, "GridView_OnRowCountChanged", odswiez);
+            podlaczZdarzenie(kontrolka, "XtraTabControl_SelectedPageChanged", odswiez);
+            podlaczZdarzenie(kontrolka, "GridView_OnShownEditor", (s, e) => edytorWTabeli = true);
+            podlaczZdarzenie(kontrolka, "GridView_OnHiddenEditor", (s, e) => edytorWTabeli = false);
+            podlaczZdarzenie(kontrolka, "GridView_OnKeyDown", (s, e) => klawiszWTabeli(kontrolka, (KeyEventArgs)e));
+            podlaczZdarzenie(kontrolka, "ZamknijZakladke", (s, e) => strona.PageVisible = false);
+            podlaczZdarzenie(kontrolka, "PrzejdzNaAnalizy_ZakladkaPivotGrid", (s, e) => xtraTabControl.SelectedTabPage = strona);
+
+            if (kontrolka is ZakladkaTerminarz terminarz)
+                terminarz.Edytuj += (s, e) => edytujPlanowanaPlatnosc(e.RodzajWydarzenia == RodzajWydarzenia.PlanowanyWydatek
+                    ? vPlanowaneWydatki?.FirstOrDefault(p => p.IdPlanowanyWydatek == e.IdWydarzenie)
+                    : (BazowavPlanowanaPlatnosc)vPlanowanePrzychody?.FirstOrDefault(p => e.RodzajWydarzenia == RodzajWydarzenia.PlanowanyPrzychod && p.IdPlanowanyPrzychod == e.IdWydarzenie));
+            else if (kontrolka is ZakladkaOszczednoscDokumenty dokumenty)
+                podlaczZakladkeDokumentow(dokumenty);
+            else if (kontrolka is ZakladkaHistoriaOperacji historia)
+                podlaczZakladkeHistoriiOperacji(historia);
+            else if (kontrolka == gridOszczednosci || kontrolka == gridDlugi)
+                ((GridView)((GridControl)kontrolka).MainView).FocusedRowChanged += (s, e) => odswiez(s, e);
+        }
+
+        private static void podlaczZdarzenie(Control kontrolka, string nazwa, EventHandler akcja)
+        {
+            var zdarzenie = kontrolka.GetType().GetEvents().FirstOrDefault(z => z.Name == nazwa);
+            if (zdarzenie == null)
+                return;
+            var argumenty = zdarzenie.EventHandlerType.GetMethod("Invoke").GetParameters().Select(p => System.Linq.Expressions.Expression.Parameter(p.ParameterType)).ToArray();
+            var wywolanie = System.Linq.Expressions.Expression.Invoke(System.Linq.Expressions.Expression.Constant(akcja), argumenty);
+            zdarzenie.AddEventHandler(kontrolka, System.Linq.Expressions.Expression.Lambda(zdarzenie.EventHandlerType, wywolanie, argumenty).Compile());
+        }
+
+        private void klawiszWTabeli(Control kontrolka, KeyEventArgs e)
+        {
+            if (edytorWTabeli || !poleceniaKlawiszyZakladek.TryGetValue(kontrolka.GetType(), out var polecenia))
+                return;
+            var tytul = e.KeyData == (Keys.Control | Keys.E) ? polecenia[1] : e.KeyData == Keys.Delete ? polecenia[2] : null;
+            var polecenie = tytul == null ? null : menuGlowne(polecenia[0]).DropDownItems.OfType<ToolStripMenuItem>().FirstOrDefault(m => m.Text == t(tytul) && m.Available && m.Enabled);
+            if (polecenie == null)
+                return;
+            e.Handled = true;
+            polecenie.PerformClick();
+        }
+
+        #endregion
     }
 }

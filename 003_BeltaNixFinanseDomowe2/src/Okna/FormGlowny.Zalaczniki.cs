@@ -1,19 +1,42 @@
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Utils.Menu;
 using DevExpress.XtraGrid.Views.Grid;
+using BeltaNix.FinanseDomowe2.Kontrolki.Oszczednosci;
 using BeltaNix.FinanseDomowe2.Kontrolki.Zestawienia;
+using DralaVel.BazaDanych._KlasaBazowa;
+using DralaVel.FinanseDomowe2;
 using DralaVel.FinanseDomowe2.BLL.Zalaczniki;
+using DralaVel.FinanseDomowe2.DAL.Encje;
 
 namespace BeltaNix.FinanseDomowe2.Okna
 {
     /// <summary>
     /// Zakładka załączników: menu podręczne wiersza (i przycisku załącznika) ma polecenie zmiany nazwy pliku
     /// załącznika; nowa nazwa trafia do plików i danych wszystkich wpisów, które ten plik mają.
+    /// Folder załączników (ustawienie programu) wybierany poleceniem menu Program; katalogowanie przenosi pliki
+    /// załączników do podfolderów roku i okresu tego folderu. Dokumenty oszczędności i długów: polecenia menu
+    /// Oszczędności i Długi dla oszczędności (długu) wybranej na jej zakładce.
     /// </summary>
-    public partial class FormGlowny
+    public partial class FormGlowny : IKatalogowanieZalacznikow
     {
         private void utworzPoleceniaZalaczniki()
         {
+            var program = menuGlowne("Program");
+            dodajPolecenie(program, "Folder załączników", null, (s, e) => wybierzFolderZalacznikow());
+            dodajPolecenie(program, "Kataloguj załączniki", null, (s, e) => katalogujZalaczniki());
+
+            var oszczednosci = menuGlowne("Oszczędności");
+            dodajPolecenie(oszczednosci, "Dodaj dokument oszczędności", ModulWProgramie.OszczednoscDokumenty, (s, e) => dodajDokumentDla(oszczednoscDokumentow));
+            dodajPolecenie(oszczednosci, "Edytuj dokument oszczędności", ModulWProgramie.OszczednoscDokumenty, (s, e) => edytujDokumentDla(oszczednoscDokumentow, zakladkaDokumentyOszczednosci?.WybranyDokument));
+            dodajPolecenie(oszczednosci, "Usuń dokument oszczędności", ModulWProgramie.OszczednoscDokumenty, (s, e) => usunDokumentDla(zakladkaDokumentyOszczednosci?.WybranyDokument));
+            var dlugi = menuGlowne("Długi");
+            dodajPolecenie(dlugi, "Dodaj dokument długu", ModulWProgramie.DlugiDokumenty, (s, e) => dodajDokumentDla(dlugDokumentow));
+            dodajPolecenie(dlugi, "Edytuj dokument długu", ModulWProgramie.DlugiDokumenty, (s, e) => edytujDokumentDla(dlugDokumentow, zakladkaDokumentyDlugow?.WybranyDokument));
+            dodajPolecenie(dlugi, "Usuń dokument długu", ModulWProgramie.DlugiDokumenty, (s, e) => usunDokumentDla(zakladkaDokumentyDlugow?.WybranyDokument));
+
+            utworzPoleceniaHistoriiOperacji();
+            utworzPoleceniaPowiadomien();
         }
 
         private void podlaczZakladkeZalaczniki(ZakladkaZalaczniki zakladka)
@@ -37,5 +60,116 @@ namespace BeltaNix.FinanseDomowe2.Okna
                 prezenter.ZapiszDane();
             }
         }
+
+        #region Folder załączników
+
+        private void wybierzFolderZalacznikow()
+        {
+            using (var dialog = new FolderBrowserDialog { SelectedPath = Program.Ustawienia.SciezkaDoFolderuZalacznikow ?? string.Empty })
+            {
+                if (dialog.ShowDialog(this) == DialogResult.OK)
+                    ustawFolderZalacznikow(dialog.SelectedPath);
+            }
+        }
+
+        /// <summary>
+        /// Nowy folder załączników trafia do ustawień programu; wpisy, których pliki leżą już w nowym folderze
+        /// (np. przeniesionym w całości), prezenter podpina pod pliki z tego folderu.
+        /// </summary>
+        private void ustawFolderZalacznikow(string folder)
+        {
+            Program.Ustawienia.SciezkaDoFolderuZalacznikow = folder;
+            Program.Ustawienia.ZapiszDoRejestru();
+            prezenter.UstawNowaSciezkeZalacznikom(folder);
+        }
+
+        private void katalogujZalaczniki()
+        {
+            if (walidujFolderZalacznikow())
+            {
+                prezenter.KatalogujZalaczniki(this);
+                prezenter.ZapiszDane();
+                statusLabel.Text = t("Katalogowanie załączników zakończone");
+            }
+        }
+
+        private bool walidujFolderZalacznikow()
+        {
+            if (DralaVel.Wspolne.OperacjeNaFolderach.Folder.Istnieje(FolderZZalacznikami))
+                return true;
+            DevExpress.XtraEditors.XtraMessageBox.Show(t("Wskaż folder, do którego kopiowane będą załączniki"), t("Uwaga"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            return false;
+        }
+
+        public string FolderZZalacznikami => Program.Ustawienia.SciezkaDoFolderuZalacznikow;
+
+        private int katalogowaneZalaczniki, wszystkieKatalogowaneZalaczniki;
+
+        public void UstawProgress(int max)
+        {
+            katalogowaneZalaczniki = 0;
+            wszystkieKatalogowaneZalaczniki = max;
+        }
+
+        public void ZwiekszProgress(string plik)
+        {
+            statusLabel.Text = string.Format("{0}: {1}/{2}", t("Katalogowanie załączników"), ++katalogowaneZalaczniki, wszystkieKatalogowaneZalaczniki);
+            statusStrip.Refresh();
+        }
+
+        #endregion
+
+        #region Dokumenty oszczędności i długów
+
+        /// <summary>
+        /// Zakładki dokumentów pokazują dokumenty oszczędności (długu) wybranej na jej zakładce, a bez niej pierwszej.
+        /// </summary>
+        private vOszczednosc oszczednoscDokumentow => WybranaOszczednosc ?? Oszczednosci?.FirstOrDefault();
+        private vDlug dlugDokumentow => WybranyDlug ?? vDlugi?.FirstOrDefault();
+
+        private void odswiezDokumentyOszczednosciIDlugow()
+        {
+            zakladkaDokumentyOszczednosci?.OdswiezDaneDlaOszczednosci(oszczednoscDokumentow);
+            zakladkaDokumentyDlugow?.OdswiezDaneDlaDlugu(dlugDokumentow);
+        }
+
+        private void podlaczZakladkeDokumentow(ZakladkaOszczednoscDokumenty zakladka)
+        {
+            var menu = zakladka == zakladkaDokumentyDlugow ? "Długi" : "Oszczędności";
+            var rodzaj = zakladka == zakladkaDokumentyDlugow ? "długu" : "oszczędności";
+            zakladka.EdytujDokument += (s, e) => edytujDokumentDla(zakladka == zakladkaDokumentyDlugow ? (Encja)dlugDokumentow : oszczednoscDokumentow, e.Encja);
+            zakladka.GridView_OnPopupMenuShowing += (s, e) => dodajMenuKontekstowe(e, menu, "Edytuj dokument " + rodzaj, "Usuń dokument " + rodzaj);
+            odswiezDokumentyOszczednosciIDlugow();
+        }
+
+        private void dodajDokumentDla(Encja encja)
+        {
+            if (encja == null)
+                return;
+            using (var zalaczniki = new ZarzadzanieZalacznikami(this))
+                pokaz(new FormDodajDokument(TrybPracyOkna.Dodawanie, _bazaDanych, _zalogowanyUzytkownik, zalaczniki, encja),
+                    okno => prezenter.DodajDokument(okno, _zalogowanyUzytkownik.IdGrupaOsob));
+            odswiezDokumentyOszczednosciIDlugow();
+        }
+
+        private void edytujDokumentDla(Encja encja, Dokument dokument)
+        {
+            if (encja == null || dokument == null)
+                return;
+            using (var zalaczniki = new ZarzadzanieZalacznikami(this))
+                pokaz(new FormDodajDokument(TrybPracyOkna.Edycja, _bazaDanych, _zalogowanyUzytkownik, zalaczniki, encja, dokument),
+                    okno => prezenter.EdytujDokument(dokument, okno));
+            odswiezDokumentyOszczednosciIDlugow();
+        }
+
+        private void usunDokumentDla(vDokument dokument)
+        {
+            if (dokument == null)
+                return;
+            pokaz(new FormUsunDokument(prezenter.ZwrocDanePowiazaneZDokumentem(dokument), dokument), okno => prezenter.UsunDokument(okno));
+            odswiezDokumentyOszczednosciIDlugow();
+        }
+
+        #endregion
     }
 }

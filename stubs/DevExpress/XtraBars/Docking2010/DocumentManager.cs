@@ -99,6 +99,9 @@ namespace DevExpress.XtraBars.Docking2010.Views
             menuStrip.Opening += (s, e) =>
             {
                 e.Cancel = true;
+                // The view's menu belongs to the panel and the documents' frames; a right click inside a document's
+                // control (e.g. a grid row) reaches the panel only because that control has no menu of its own.
+                if (Documents.Any(d => d.Control != null && d.Control.Visible && d.Control.RectangleToScreen(d.Control.ClientRectangle).Contains(Cursor.Position))) return;
                 var menu = new DXPopupMenu();
                 var args = new PopupMenuShowingEventArgs(menu);
                 PopupMenuShowing?.Invoke(this, args);

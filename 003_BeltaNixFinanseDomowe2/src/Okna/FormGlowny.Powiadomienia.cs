@@ -1,0 +1,54 @@
+using System.Linq;
+using DralaVel.FinanseDomowe2.BLL.Powiadomienia;
+using DralaVel.FinanseDomowe2.Interfejsy;
+
+namespace BeltaNix.FinanseDomowe2.Okna
+{
+    /// <summary>
+    /// Powiadomienia: powiadomienie pokazane z listy nadchodzących powiadomień Pulpitu (pasek stanu) można odrzucić
+    /// (znika z listy i z powiadomień do zakomunikowania prezentera), wszystkie odrzucić albo odświeżyć od razu.
+    /// </summary>
+    public partial class FormGlowny
+    {
+        /// <summary>
+        /// Powiadomienie, którego treść jest na pasku stanu.
+        /// </summary>
+        private EncjaDoZakomunikowania pokazanePowiadomienie;
+
+        private void utworzPoleceniaPowiadomien()
+        {
+            var powiadomienia = menuGlowne("Powiadomienia");
+            dodajPolecenie(powiadomienia, "Odśwież powiadomienia", null, (s, e) => prezenter.OdswiezPowiadomienia(true));
+            dodajPolecenie(powiadomienia, "Odrzuć pokazane powiadomienie", null, (s, e) => odrzucPowiadomienie());
+            dodajPolecenie(powiadomienia, "Odrzuć wszystkie powiadomienia", null, (s, e) => odrzucWszystkiePowiadomienia());
+        }
+
+        /// <summary>
+        /// Pulpit pokazuje powiadomienie przez IDaneDlaRaportowNaPulpit: okno zapamiętuje je, by można je było odrzucić.
+        /// </summary>
+        void IDaneDlaRaportowNaPulpit.PokazPowiadomienie(EncjaDoZakomunikowania encjaDoZakomunikowania, bool wymusZamkniecieOknaPowiadomien)
+        {
+            PokazPowiadomienie(encjaDoZakomunikowania, wymusZamkniecieOknaPowiadomien);
+            if (encjaDoZakomunikowania != null && wstrzymanePowiadomienia == 0)
+                pokazanePowiadomienie = encjaDoZakomunikowania;
+        }
+
+        private void odrzucPowiadomienie()
+        {
+            if (pokazanePowiadomienie == null)
+                return;
+            prezenter.UsunEncjeZKolekcjiPowiadomien(pokazanePowiadomienie.Encja);
+            Powiadomienia?.Remove(pokazanePowiadomienie);
+            pokazanePowiadomienie = null;
+            statusLabel.Text = string.Empty;
+        }
+
+        private void odrzucWszystkiePowiadomienia()
+        {
+            prezenter.WyczyscDaneDoZakomunikowania();
+            Powiadomienia?.Clear();
+            pokazanePowiadomienie = null;
+            statusLabel.Text = string.Empty;
+        }
+    }
+}
