@@ -6,7 +6,8 @@ namespace BeltaNix.FinanseDomowe2.Okna
 {
     /// <summary>
     /// Powiadomienia: powiadomienie pokazane z listy nadchodzących powiadomień Pulpitu (pasek stanu) można odrzucić
-    /// (znika z listy i z powiadomień do zakomunikowania prezentera), wszystkie odrzucić albo odświeżyć od razu.
+    /// (znika z listy i z powiadomień do zakomunikowania prezentera), wszystkie odrzucić albo odświeżyć od razu
+    /// (polecenia menu Program).
     /// </summary>
     public partial class FormGlowny
     {
@@ -17,7 +18,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
 
         private void utworzPoleceniaPowiadomien()
         {
-            var powiadomienia = menuGlowne("Powiadomienia");
+            var powiadomienia = menuGlowne("Program");
             dodajPolecenie(powiadomienia, "Odśwież powiadomienia", null, (s, e) => prezenter.OdswiezPowiadomienia(true));
             dodajPolecenie(powiadomienia, "Odrzuć pokazane powiadomienie", null, (s, e) => odrzucPowiadomienie());
             dodajPolecenie(powiadomienia, "Odrzuć wszystkie powiadomienia", null, (s, e) => odrzucWszystkiePowiadomienia());
