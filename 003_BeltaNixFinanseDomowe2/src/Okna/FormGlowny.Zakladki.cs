@@ -436,7 +436,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
             podlaczZdarzenie(kontrolka, "GridView_OnShownEditor", (s, e) => edytorWTabeli = true);
             podlaczZdarzenie(kontrolka, "GridView_OnHiddenEditor", (s, e) => edytorWTabeli = false);
             podlaczZdarzenie(kontrolka, "GridView_OnKeyDown", (s, e) => klawiszWTabeli(kontrolka, (KeyEventArgs)e));
-            podlaczZdarzenie(kontrolka, "ZamknijZakladke", (s, e) => strona.PageVisible = false);
+            podlaczZdarzenie(kontrolka, "ZamknijZakladke", (s, e) => BeginInvoke((Action)(() => zamknijStrone(strona))));
             podlaczZdarzenie(kontrolka, "PrzejdzNaAnalizy_ZakladkaPivotGrid", (s, e) => xtraTabControl.SelectedTabPage = strona);
 
             if (kontrolka is ZakladkaTerminarz terminarz)
@@ -449,6 +449,18 @@ namespace BeltaNix.FinanseDomowe2.Okna
                 podlaczZakladkeHistoriiOperacji(historia);
             else if (kontrolka == gridOszczednosci || kontrolka == gridDlugi)
                 ((GridView)((GridControl)kontrolka).MainView).FocusedRowChanged += (s, e) => odswiez(s, e);
+        }
+
+        /// <summary>
+        /// Chowa stronę zamkniętej zakładki; wybrana jest wtedy pierwsza widoczna strona (wybrana strona nie może
+        /// zniknąć spod kursora kontrolki zakładek).
+        /// </summary>
+        private void zamknijStrone(XtraTabPage strona)
+        {
+            var pierwsza = stronyZakladek.FirstOrDefault(s => s.Strona != strona && s.Strona.PageVisible);
+            if (pierwsza != null)
+                xtraTabControl.SelectedTabPage = pierwsza.Strona;
+            strona.PageVisible = false;
         }
 
         private static void podlaczZdarzenie(Control kontrolka, string nazwa, EventHandler akcja)
