@@ -173,5 +173,41 @@ namespace FinanseDomowe2.Tests.Okna.OknoGlowne
                 Assert.Equal("Mleko", Assert.Single(ZPliku(b => b.PobierzHistorieOperacji())).Nazwa);
             }
         }
+
+        [Fact]
+        public void PowiadomieniePokazaneZPulpituJestOdrzucane()
+        {
+            using (var okno = otworz())
+            {
+                var czynsz = new DralaVel.FinanseDomowe2.BLL.Powiadomienia.EncjaDoZakomunikowania(
+                    new vPlanowanyWydatek { Nazwa = "Czynsz", Kwota = 650m, PlanowanaDataWykonania = DateTime.Today }, t => t);
+                okno.Powiadomienia.Add(czynsz);
+                // tak pokazuje je polecenie "Pokaż powiadomienie" listy nadchodzących powiadomień Pulpitu
+                ((DralaVel.FinanseDomowe2.Interfejsy.IDaneDlaRaportowNaPulpit)okno).PokazPowiadomienie(czynsz, true);
+                var pasek = pole<ToolStripStatusLabel>(okno, "statusLabel");
+                Assert.Contains("Czynsz", pasek.Text);
+
+                polecenie(okno, "Program", "Odrzuć pokazane powiadomienie").PerformClick();
+                Assert.DoesNotContain(czynsz, okno.Powiadomienia);
+                Assert.Equal(string.Empty, pasek.Text);
+            }
+        }
+
+        [Fact]
+        public void ZamknietaZakladkaChowaSwojaStrone()
+        {
+            using (var okno = otworz())
+            {
+                pokazStrone(okno, "Dokumenty oszczędności");
+                var zakladka = pole<BeltaNix.FinanseDomowe2.Kontrolki.Oszczednosci.ZakladkaOszczednoscDokumenty>(okno, "zakladkaDokumentyOszczednosci");
+                typeof(BeltaNix.FinanseDomowe2.Kontrolki.BazowaKontrolkaNaZakladke).GetMethod("zamknijZakladkeSimpleButton_Click", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(zakladka, new object[] { zakladka, EventArgs.Empty });
+                for (int i = 0; i < 5; i++) Application.DoEvents();
+
+                var strona = (XtraTabPage)zakladka.Parent;
+                Assert.False(strona.PageVisible);
+                Assert.NotSame(strona, pole<XtraTabControl>(okno, "xtraTabControl").SelectedTabPage);
+            }
+        }
     }
 }
