@@ -22,9 +22,19 @@ namespace FinanseDomowe2.Tests.Okna.OknoGlowne
     /// usuwanie wpisu historii operacji, dokumenty oszczędności i długów oraz zdarzenia zakładek.
     /// </summary>
     [Collection(nameof(PlikDanychZOknemGlownym))]
-    public class OknoGlowneZalacznikiHistoriaPowiadomieniaTests : PlikDanychZOknemGlownym
+    public class OknoGlowneZalacznikiHistoriaPowiadomieniaTests : PlikDanychZOknemGlownym, IDisposable
     {
         private readonly string folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName;
+        private readonly ManagerModulow managerModulowPrzedTestem = Program.Ustawienia.ManagerModulow;
+        private readonly string folderZalacznikowPrzedTestem = Program.Ustawienia.SciezkaDoFolderuZalacznikow;
+
+        /// <summary>Ustawienia programu (wspólne dla testów) wracają do stanu sprzed testu.</summary>
+        public new void Dispose()
+        {
+            Program.Ustawienia.ManagerModulow = managerModulowPrzedTestem;
+            Program.Ustawienia.SciezkaDoFolderuZalacznikow = folderZalacznikowPrzedTestem;
+            base.Dispose();
+        }
 
         private FormGlowny otworz()
         {
