@@ -1,0 +1,136 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using BeltaNix.FinanseDomowe2.Okna;
+using DralaVel.BazaDanych;
+using DralaVel.BazaDanych._KlasaBazowa;
+using DralaVel.FinanseDomowe2;
+using DralaVel.FinanseDomowe2.BLL;
+using DralaVel.FinanseDomowe2.BLL.Moduly;
+using DralaVel.FinanseDomowe2.BLL.OkresyRozliczeniowe;
+using DralaVel.FinanseDomowe2.BLL.Zalaczniki;
+using DralaVel.FinanseDomowe2.DAL.BazaDanych;
+using DralaVel.FinanseDomowe2.DAL.Encje;
+using DralaVel.FinanseDomowe2.Interfejsy;
+using DralaVel.FinanseDomowe2.MVP.Presenters;
+using DralaVel.FinanseDomowe2.MVP.Views;
+using Xunit;
+
+namespace FinanseDomowe2.Tests.Okna.Zlecenia
+{
+    /// <summary>
+    /// Zlecenia stałe i planowane płatności (issue 23): okna, które okno główne otwiera z menu zleceń, z prezenterem
+    /// okna głównego nad plikiem danych w folderze tymczasowym.
+    /// </summary>
+    public class ZleceniaStaleOknaTests : IDisposable
+    {
+        private readonly string plik = Path.Combine(Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName, "FinanseDomowe2.db");
+        private readonly BazaDanychSQLite baza;
+        private readonly Uzytkownik uzytkownik;
+        private readonly IOknoGlowneView widokGlowny;
+        private readonly OknoGlownePrezenter prezenter;
+
+        public ZleceniaStaleOknaTests()
+        {
+            baza = new BazaDanychSQLite(plik);
+            // grupa osób, osoba z włączonymi modułami, kategoria wydatków Czynsz, kategoria przychodów Pensja, Portfel i Konto
+            var teraz = DateTime.UtcNow;
+            var grupa = new GrupaOsob { NazwaGrupy = "Dom", GUID = Encja.GetNewGuid(), DataModyfikacji = teraz, RodzajModyfikacji = RodzajModyfikacji.Dodano,
+                OkresyRozliczeniowe = MenadzerOkresow.UstawieniaOkresuNaString(OkresUzytkownikaEnum.Miesieczny, DateTime.Today, 0, 30) };
+            baza.ZapiszGrupyOsob(new[] { grupa });
+            var osoba = new Osoba { Imie = "Anna", Nazwisko = "Nowak", NazwaWyswietlana = "Anna Nowak", Haslo = "-", DataDodania = teraz, GUID = Encja.GetNewGuid(), DataModyfikacji = teraz };
+            baza.InsertOsobaDoGrupyOsob(osoba, grupa.IdGrupaOsob);
+            uzytkownik = new Uzytkownik { UstawieniaProgramu = baza.PobierzvOsobyUstawienia("IdOsoba=" + osoba.IdOsoba).Single(), GrupaOsob = grupa };
+            uzytkownik.Waluta = baza.PobierzWaluty().Single(w => w.IdWaluta == uzytkownik.UstawieniaProgramu.IdWaluta);
+            foreach (ModulWProgramie modul in Enum.GetValues(typeof(ModulWProgramie)))
+                uzytkownik.UstawieniaProgramu.KonfiguracjaModulow[(int)modul] = true;
+            var dom = new GrupaKategoriaWydatkow { NazwaGrupy = "Dom", IdGrupaOsob = grupa.IdGrupaOsob, Widocznosc = true, MoznaDodacPlatnosc = true, GUID = Encja.GetNewGuid(), DataModyfikacji = teraz, RodzajModyfikacji = RodzajModyfikacji.Dodano };
+            baza.ZapiszGrupyKategoriiWydatkow(new[] { dom });
+            baza.ZapiszKategorieWydatkow(new[] { new KategoriaWydatkow { NazwaKategorii = "Czynsz", IdGrupaKategoriaWydatkow = dom.IdGrupaKategoriaWydatkow, IdGrupaOsob = grupa.IdGrupaOsob,
+                Widocznosc = true, MoznaDodacPlatnosc = true, GUID = Encja.GetNewGuid(), DataModyfikacji = teraz, RodzajModyfikacji = RodzajModyfikacji.Dodano } });
+            var praca = new GrupaKategoriaPrzychodow { NazwaGrupy = "Praca", IdGrupaOsob = grupa.IdGrupaOsob, Widocznosc = true, MoznaDodacPlatnosc = true, GUID = Encja.GetNewGuid(), DataModyfikacji = teraz, RodzajModyfikacji = RodzajModyfikacji.Dodano };
+            baza.ZapiszGrupyKategoriiPrzychodow(new[] { praca });
+            baza.ZapiszKategoriePrzychodow(new[] { new KategoriaPrzychodow { NazwaKategorii = "Pensja", IdGrupaKategoriaPrzychodow = praca.IdGrupaKategoriaPrzychodow, IdGrupaOsob = grupa.IdGrupaOsob,
+                Widocznosc = true, MoznaDodacPlatnosc = true, GUID = Encja.GetNewGuid(), DataModyfikacji = teraz, RodzajModyfikacji = RodzajModyfikacji.Dodano } });
+            baza.ZapiszOszczednosci(new[] { "Portfel", "Konto" }.Select(n => new Oszczednosc { Nazwa = n, IdGrupaOsob = grupa.IdGrupaOsob, IdWaluta = uzytkownik.Waluta.IdWaluta, DataDodania = DateTime.Now,
+                TypZasobuFinansowego = TypZasobuFinansowego.Gotowka, RodzajPlatnosci = OszczednosAlboDlug.Oszczednosc, MozliwoscZaplaty = true, Domyslna = n == "Portfel", Aktywna = true,
+                GUID = Encja.GetNewGuid(), DataModyfikacji = teraz, RodzajModyfikacji = RodzajModyfikacji.Dodano }).ToArray());
+
+            widokGlowny = WidokTestowy.Utworz<IOknoGlowneView>(new Dictionary<string, object>
+                {
+                    { nameof(IOknoGlowneView.ZalogowanyUzytkownik), uzytkownik },
+                    { nameof(IOknoGlowneView.Moduly), new BindingList<Modul>() },
+                    { nameof(IDaneDoDodawaniaEdycjiPrzychodu.KolumnyGridaPrzychody), new Dictionary<string, string>() },
+                },
+                typeof(IDaneDoDodawaniaEdycjiWydatku), typeof(IDaneDoDodawaniaEdycjiPrzychodu));
+            prezenter = new OknoGlownePrezenter(widokGlowny, baza, uzytkownik, new SynchronizationContext(), new Tlumaczenia(null));
+        }
+
+        public void Dispose()
+        {
+            prezenter.Dispose();
+            baza.Dispose();
+        }
+
+        private T zPliku<T>(Func<BazaDanychSQLite, T> odczyt)
+        {
+            using (var nowa = new BazaDanychSQLite(plik))
+                return odczyt(nowa);
+        }
+
+        private vZlecenieStaleWydatek dodajZlecenieWydatkow(string nazwa, decimal kwota)
+        {
+            using (var okno = new FormDodajEdytujZlecenieStaleWydatkow(TrybPracyOkna.Dodawanie, baza, (IDaneDoDodawaniaEdycjiWydatku)widokGlowny))
+            {
+                okno.Nazwa = nazwa;
+                okno.Kwota = kwota;
+                okno.Czestotliwosc = Czestotliwosc.CoMiesiac;
+                prezenter.DodajZlecenieStaleWydatkow(okno);
+            }
+            return widokGlowny.ZleceniaStaleWydatkow.Single(z => z.Nazwa == nazwa);
+        }
+
+        [Fact]
+        public void PominiecieZleceniaPrzesuwaNastepnaDateBezWydatkuIPrzychodu()
+        {
+            var czynsz = dodajZlecenieWydatkow("Czynsz", 1200m);
+            using (var okno = new FormDodajEdytujZlecenieStalePrzychodow(TrybPracyOkna.Dodawanie, baza, (IDaneDoDodawaniaEdycjiPrzychodu)widokGlowny))
+            {
+                okno.Nazwa = "Pensja";
+                okno.Kwota = 5000m;
+                okno.Czestotliwosc = Czestotliwosc.CoMiesiac;
+                prezenter.DodajZlecenieStalePrzychodow(okno);
+            }
+            var pensja = widokGlowny.ZleceniaStalePrzychodow.Single();
+            var nastepnyCzynsz = czynsz.DataWykonaniaNastepnegoZleceniaTegoTypu.Value;
+            var nastepnaPensja = pensja.DataWykonaniaNastepnegoZleceniaTegoTypu.Value;
+
+            prezenter.PominZlecenieStaleWydatkow(czynsz, uzytkownik);
+            prezenter.PominZlecenieStalePrzychod(pensja, uzytkownik);
+
+            Assert.Equal(nastepnyCzynsz.AddMonths(1).Date, czynsz.DataWykonaniaNastepnegoZleceniaTegoTypu.Value.Date);
+            Assert.Equal(nastepnaPensja.AddMonths(1).Date, pensja.DataWykonaniaNastepnegoZleceniaTegoTypu.Value.Date);
+            var historia = zPliku(b => b.PobierzvHistorieZlecenStalych());
+            Assert.Equal(2, historia.Count);
+            Assert.All(historia, h => Assert.Null(h.Kwota));
+            Assert.Empty(zPliku(b => b.PobierzvWydatki()));
+            Assert.Empty(zPliku(b => b.PobierzvPrzychody()));
+        }
+
+        [Fact]
+        public void WszystkieZleceniaWydatkowWylaczoneIZalaczone()
+        {
+            dodajZlecenieWydatkow("Czynsz", 1200m);
+            dodajZlecenieWydatkow("Internet", 60m);
+
+            prezenter.WylaczWszystkieZleceniaStaleWydatkow();
+            Assert.All(zPliku(b => b.PobierzvZleceniaStaleWydatkow()), z => Assert.False(z.Aktywne));
+
+            prezenter.ZalaczWszystkieZleceniaStaleWydatkow();
+            Assert.Equal(2, zPliku(b => b.PobierzvZleceniaStaleWydatkow()).Count(z => z.Aktywne));
+        }
+    }
+}
