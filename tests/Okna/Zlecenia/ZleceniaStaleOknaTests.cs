@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using BeltaNix.FinanseDomowe2.Okna;
 using DralaVel.BazaDanych;
@@ -81,9 +82,11 @@ namespace FinanseDomowe2.Tests.Okna.Zlecenia
                 return odczyt(nowa);
         }
 
+        private IDaneDoDodawaniaEdycjiWydatku dane => (IDaneDoDodawaniaEdycjiWydatku)widokGlowny;
+
         private vZlecenieStaleWydatek dodajZlecenieWydatkow(string nazwa, decimal kwota)
         {
-            using (var okno = new FormDodajEdytujZlecenieStaleWydatkow(TrybPracyOkna.Dodawanie, baza, (IDaneDoDodawaniaEdycjiWydatku)widokGlowny))
+            using (var okno = new FormDodajEdytujZlecenieStaleWydatkow(TrybPracyOkna.Dodawanie, baza, dane))
             {
                 okno.Nazwa = nazwa;
                 okno.Kwota = kwota;
@@ -131,6 +134,90 @@ namespace FinanseDomowe2.Tests.Okna.Zlecenia
 
             prezenter.ZalaczWszystkieZleceniaStaleWydatkow();
             Assert.Equal(2, zPliku(b => b.PobierzvZleceniaStaleWydatkow()).Count(z => z.Aktywne));
+        }
+
+        [Fact]
+        public void WydatekZamienionyNaZlecenieStaleIZPowrotem()
+        {
+            var czynsz = dodajZlecenieWydatkow("Czynsz", 1200m);
+            vWydatek wydatek;
+            using (var okno = new FormDodajEdytujWydatek(TrybPracyOkna.Dodawanie, baza, dane))
+            {
+                okno.KategoriaWydatkow = okno.DrzewoKategoriiWydatkow.Single(k => k.NazwaKategorii == "Czynsz");
+                okno.Kwota = 1150m;
+                wydatek = prezenter.DodajWydatek(okno, TypWydatku.Normalny);
+            }
+            using (var wybor = new FormWyborZlecenia(TypZleceniaStalego.Wydatek, widokGlowny))
+            using (var okno = new FormDodajEdytujWydatek(TrybPracyOkna.Edycja, baza, dane, wydatek))
+            {
+                ((DevExpress.XtraEditors.BaseEdit)typeof(FormWyborZlecenia).GetField("gridLookUpEdit", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(wybor)).EditValue = czynsz;
+                prezenter.KonwertujWydatekNaZlecenieStale(okno, (vZlecenieStaleWydatek)wybor.Zlecenie, wydatek);
+            }
+            // zmienione wydatki okno główne zapisuje poleceniem "Zapisz dane" i przy zamknięciu
+            prezenter.ZapiszDane();
+            var historia = Assert.Single(zPliku(b => b.PobierzvHistorieZlecenStalych()));
+            Assert.Equal(1150m, historia.Kwota);
+            var wPliku = Assert.Single(zPliku(b => b.PobierzvWydatki()));
+            Assert.Equal(TypWydatku.ZlecenieStale, wPliku.TypWydatku);
+            Assert.Equal(historia.IdHistoriaZlecenStalych, wPliku.IdEncjaPowiazana);
+
+            prezenter.KonwertujZlecenieStaleNaWydatek(wydatek);
+            prezenter.ZapiszDane();
+            Assert.Empty(zPliku(b => b.PobierzvHistorieZlecenStalych()));
+            wPliku = Assert.Single(zPliku(b => b.PobierzvWydatki()));
+            Assert.Equal(TypWydatku.Normalny, wPliku.TypWydatku);
+            Assert.Null(wPliku.IdEncjaPowiazana);
+        }
+
+        [Fact]
+        public void DwieNadplatyZleceniaRozliczoneJegoWykonaniem()
+        {
+            var czynsz = dodajZlecenieWydatkow("Czynsz", 1200m);
+            foreach (var kwota in new[] { 100m, 50m })
+                using (var okno = new FormDodajEdytujZlecenieStaleNadplata(TrybPracyOkna.Dodawanie, uzytkownik, uzytkownik.Waluta))
+                using (var oknoZlecenia = new FormDodajEdytujZlecenieStaleWydatkow(TrybPracyOkna.Edycja, baza, dane, czynsz))
+                {
+                    okno.Kwota = kwota;
+                    oknoZlecenia.Nadplaty.Add(vZlecenieStaleNadplata.UtworzInstancje(okno));
+                    prezenter.EdytujZlecenieStaleWydatkow(czynsz, oknoZlecenia);
+                }
+            Assert.Equal(new[] { 50m, 100m }, zPliku(b => b.PobierzNadplatyZlecenStalychWydatkowDlaGrupyOsob()).Select(n => n.Kwota).OrderBy(k => k));
+
+            using (var wybor = new FormWyborNadplat(czynsz))
+            {
+                foreach (var nadplata in wybor.Nadplaty)
+                    nadplata.KwotaUzyta = nadplata.KwotaPozostalaDoRozliczenia;
+                using (var okno = new FormDodajEdytujWydatek(TrybPracyOkna.WykonajZlecenieStale, baza, dane, czynsz, wybor))
+                {
+                    Assert.Equal(1050m, okno.Kwota);
+                    prezenter.OznaczNadplatyJakoRozliczone(wybor.Nadplaty);
+                    prezenter.WykonajZlecenieStaleWydatkow(okno, czynsz, wybor);
+                }
+            }
+            Assert.All(zPliku(b => b.PobierzNadplatyZlecenStalychWydatkowDlaGrupyOsob()), n => Assert.True(n.Rozliczona));
+            Assert.Equal(1050m, Assert.Single(zPliku(b => b.PobierzvWydatki())).Kwota);
+        }
+
+        [Fact]
+        public void ZlecenieStalePrzelewuUsunieteZHistoria()
+        {
+            using (var okno = new FormDodajEdytujZlecenieStalePrzelewu(TrybPracyOkna.Dodawanie, baza, widokGlowny.Oszczednosci, widokGlowny.vDlugi, uzytkownik, TypZleceniaStalego.PrzelewMiedzyOszczednosciami))
+            {
+                okno.Nazwa = "Oszczędzanie";
+                okno.Oszczednosc = okno.DostepneOszczednosci.Single(o => o.Nazwa == "Portfel");
+                okno.OszczednoscNa = okno.DostepneOszczednosciNa.Single(o => o.Nazwa == "Konto");
+                okno.Kwota = 250m;
+                prezenter.DodajZlecenieStalePrzelewu(okno);
+            }
+            var zlecenie = widokGlowny.ZleceniaStalePrzelewow.Single();
+            using (var okno = new FormPrzelewPieniedzy(baza, widokGlowny.Oszczednosci, uzytkownik, OszczednosAlboDlug.Oszczednosc, widokGlowny.HistoriaPrzelewowOszczednosci, zlecenie))
+                prezenter.WykonajZlecenieStalePrzelewu(okno, zlecenie);
+            Assert.Single(zPliku(b => b.PobierzvHistoriaPrzelewowOszczednosci()));
+
+            using (var okno = new FormUsunZlecenieStalePrzelewow(prezenter.ZwrocDanePowiazaneZeZleceniemStalymPrzelewow(zlecenie), zlecenie))
+                prezenter.UsunZlecenieStalePrzelewow(okno);
+            Assert.Empty(zPliku(b => b.PobierzvZleceniaStalePrzelewow()));
+            Assert.Empty(zPliku(b => b.PobierzvHistoriaPrzelewowOszczednosci()));
         }
     }
 }

@@ -123,10 +123,12 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                     this.usunKolekcjePrzelewowMiedzyOszczednosciami(widok.HistoriaPrzelewowPowiazanychZeZleceniemPrzelewu, widok.UsunZalaczniki);
                 }
 
-                // A never-saved order keeps its Dodanie state; others are marked for deletion.
+                // A never-saved order keeps its Dodanie state; others are marked for deletion and
+                // saved now: once out of the list the save no longer sees it.
                 if (widok.ZlecenieStalePrzelewuDoUsuniecia.RodzajModyfikacji != RodzajModyfikacji.Dodano)
                 {
                     widok.ZlecenieStalePrzelewuDoUsuniecia.RodzajModyfikacji = RodzajModyfikacji.Usunieto;
+                    ZapiszDane();
                 }
 
                 this.Widok.ZleceniaStalePrzelewow.Remove(widok.ZlecenieStalePrzelewuDoUsuniecia);
