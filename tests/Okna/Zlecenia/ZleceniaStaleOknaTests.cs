@@ -5,6 +5,10 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
+using System.Windows.Forms;
+using BeltaNix.FinanseDomowe2.Kontrolki.Terminarz;
+using DevExpress.XtraScheduler;
+using BeltaNix.FinanseDomowe2;
 using BeltaNix.FinanseDomowe2.Okna;
 using DralaVel.BazaDanych;
 using DralaVel.BazaDanych._KlasaBazowa;
@@ -26,6 +30,7 @@ namespace FinanseDomowe2.Tests.Okna.Zlecenia
     /// Zlecenia stałe i planowane płatności (issue 23): okna, które okno główne otwiera z menu zleceń, z prezenterem
     /// okna głównego nad plikiem danych w folderze tymczasowym.
     /// </summary>
+    [Collection(nameof(UstawieniaProcesu))]
     public class ZleceniaStaleOknaTests : IDisposable
     {
         private readonly string plik = Path.Combine(Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName, "FinanseDomowe2.db");
@@ -218,6 +223,43 @@ namespace FinanseDomowe2.Tests.Okna.Zlecenia
                 prezenter.UsunZlecenieStalePrzelewow(okno);
             Assert.Empty(zPliku(b => b.PobierzvZleceniaStalePrzelewow()));
             Assert.Empty(zPliku(b => b.PobierzvHistoriaPrzelewowOszczednosci()));
+        }
+
+        [Fact]
+        public void PlanowanyWydatekPrzesunietyWTerminarzuMaNowaDateWPliku()
+        {
+            foreach (var nazwa in new[] { "Prezent", "Wakacje" })
+                using (var okno = new FormDodajEdytujPlanowanyWydatek(TrybPracyOkna.Dodawanie, baza, dane))
+                {
+                    okno.Nazwa = nazwa;
+                    okno.Kwota = 100m;
+                    okno.PlanowanaDataWykonania = DateTime.Today.AddDays(3);
+                    prezenter.DodajPlanowanyWydatek(okno);
+                }
+            // program po zalogowaniu ustawia menedżera modułów
+            Program.Ustawienia.ManagerModulow = new ManagerModulow(WersjaProgramu.Profesjonalna, uzytkownik);
+            Program.Ustawienia.ManagerModulow.Moduly.Single(m => m.ModulWProgramie == ModulWProgramie.Planer).Wlaczony = true;
+            var zakladka = new ZakladkaTerminarz { ZalogowanyUzytkownik = uzytkownik, BazaDanych = baza, ManagerOkresow = widokGlowny.ManagerOkresow, Widok = widokGlowny,
+                Wydarzenia = widokGlowny.Wydarzenia, Cyklicznosc = widokGlowny.Cyklicznosc };
+            // jak okno główne: przesunięta planowana płatność dostaje nową datę i zostaje zapisana
+            zakladka.EdytujPlanowanaPlatnosc += (s, e) =>
+            {
+                prezenter.EdytujPlanowanaPlatnosc_TylkoData(widokGlowny.vPlanowaneWydatki.Single(p => p.IdPlanowanaPlatnosc == e.IdWydarzenie), e.Data);
+                prezenter.ZapiszDane();
+            };
+            using (var forma = new Form())
+            {
+                forma.Controls.Add(zakladka);
+                forma.Show();
+                zakladka.UstawKontrolkiNaZakladce();
+                Application.DoEvents();
+                var scheduler = (SchedulerControl)typeof(ZakladkaTerminarz).GetField("schedulerControl", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(zakladka);
+                var spotkanie = scheduler.Storage.Appointments.Items.Single(a => a.Subject.StartsWith("Prezent"));
+                scheduler.MoveAppointment(spotkanie, DateTime.Today.AddDays(10));
+            }
+            var wPliku = zPliku(b => b.PobierzvPlanowaneWydatki());
+            Assert.Equal(DateTime.Today.AddDays(10), wPliku.Single(p => p.Nazwa == "Prezent").PlanowanaDataWykonania.Date);
+            Assert.Equal(DateTime.Today.AddDays(3), wPliku.Single(p => p.Nazwa == "Wakacje").PlanowanaDataWykonania.Date);
         }
     }
 }
