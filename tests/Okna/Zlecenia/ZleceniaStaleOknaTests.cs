@@ -261,5 +261,26 @@ namespace FinanseDomowe2.Tests.Okna.Zlecenia
             Assert.Equal(DateTime.Today.AddDays(10), wPliku.Single(p => p.Nazwa == "Prezent").PlanowanaDataWykonania.Date);
             Assert.Equal(DateTime.Today.AddDays(3), wPliku.Single(p => p.Nazwa == "Wakacje").PlanowanaDataWykonania.Date);
         }
+
+        [Fact]
+        public void UsunieteZlecenieOplatyKontaZnikaZKontaWPliku()
+        {
+            // konto bankowe z opłatą za prowadzenie: jego zlecenie stałe wydatków powstaje z nim i jest z nim powiązane
+            using (var okno = new FormDodajEdytujKontoBankowe(TrybPracyOkna.Dodawanie, baza, uzytkownik))
+            {
+                okno.Nazwa = "Bank";
+                okno.UtworzZlecenieStale = true;
+                okno.OplataZaProwadzenieKonta = 9m;
+                okno.KategoriaWydatkow = okno.DrzewoKategoriiWydatkow.Single(k => k.NazwaKategorii == "Czynsz");
+                prezenter.DodajOszczednoscKontoBankowe(okno, uzytkownik.IdGrupaOsob, uzytkownik.IdOsoba);
+            }
+            var oplata = widokGlowny.ZleceniaStaleWydatkow.Single();
+            Assert.Equal(oplata.IdZlecenieStale, zPliku(b => b.PobierzvOszczednosci()).Single(o => o.Nazwa == "Bank").IdZlecenieStaleWydatkow1);
+
+            using (var okno = new FormUsunZlecenieStaleWydatkow(prezenter.ZwrocDanePowiazaneZeZleceniemStalymWydatkow(oplata), oplata))
+                prezenter.UsunZlecenieStaleWydatkow(okno);
+            Assert.Empty(zPliku(b => b.PobierzvZleceniaStaleWydatkow()));
+            Assert.Null(zPliku(b => b.PobierzvOszczednosci()).Single(o => o.Nazwa == "Bank").IdZlecenieStaleWydatkow1);
+        }
     }
 }
