@@ -282,5 +282,23 @@ namespace FinanseDomowe2.Tests.Okna.Zlecenia
             Assert.Empty(zPliku(b => b.PobierzvZleceniaStaleWydatkow()));
             Assert.Null(zPliku(b => b.PobierzvOszczednosci()).Single(o => o.Nazwa == "Bank").IdZlecenieStaleWydatkow1);
         }
+
+        [Fact]
+        public void WyswietlanyWydatekZleceniaIPlanuDajeZlecenieIPlan()
+        {
+            var czynsz = dodajZlecenieWydatkow("Czynsz", 1200m);
+            using (var okno = new FormDodajEdytujPlanowanyWydatek(TrybPracyOkna.Dodawanie, baza, dane))
+            {
+                okno.Nazwa = "Prezent";
+                okno.Kwota = 100m;
+                okno.PlanowanaDataWykonania = DateTime.Today;
+                prezenter.DodajPlanowanyWydatek(okno);
+            }
+            // wiersze zakładki wydatków w okresie, który okno główne pokazuje: nadchodzące zlecenie i plan
+            prezenter.AktualizujWyswietlaneWydatki(new KeyValuePair<DateTime, DateTime>(DateTime.Today.AddDays(-1), DateTime.Today.AddMonths(1)));
+            var wiersze = widokGlowny.WydatkiWyswietlane;
+            Assert.Same(czynsz, prezenter.ZwrocZlecenieStaleWydatekPowiazaneZWyswietlanymvWydatkiem(wiersze.Single(w => w.ZlecenieStale)));
+            Assert.Equal("Prezent", prezenter.ZwrocPlanowanyWydatekPowiazanyZWyswietlanymvWydatkiem(wiersze.Single(w => w.PlanowanaPlatnosc)).Nazwa);
+        }
     }
 }
