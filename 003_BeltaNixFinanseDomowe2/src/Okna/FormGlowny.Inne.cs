@@ -1,4 +1,4 @@
-using System.Collections.Generic;
+﻿using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
@@ -24,6 +24,8 @@ namespace BeltaNix.FinanseDomowe2.Okna
             dodajPolecenie(osoby, "Dodaj osobę", ModulWProgramie.Osoby, (s, e) => dodajOsobe());
             dodajPolecenie(osoby, "Edytuj osobę", ModulWProgramie.Osoby, (s, e) => edytujOsobe(WybranaOsoba));
             dodajPolecenie(osoby, "Notatki osoby", ModulWProgramie.Osoby, (s, e) => edytujNotatkiOsoby(WybranaOsoba));
+            dodajPolecenie(osoby, "Usuń osobę", ModulWProgramie.Osoby, (s, e) => usunOsobe(WybranaOsoba));
+            dodajPolecenie(osoby, "Usuń grupę osób", ModulWProgramie.GrupyOsob, (s, e) => usunGrupeOsob(WybranaGrupaOsob));
             dodajPolecenie(osoby, "Dodaj użytkownika w nowej grupie osób", ModulWProgramie.GrupyOsob, (s, e) => dodajUzytkownikaWNowejGrupie());
             dodajPolecenie(osoby, "Dodaj dokument", ModulWProgramie.OsobaDokumenty, (s, e) => dodajDokument(osobaDokumentow));
             dodajPolecenie(osoby, "Edytuj dokument", ModulWProgramie.OsobaDokumenty, (s, e) => edytujDokument(zakladkaOsobaDokumenty?.WybranyDokument));
@@ -37,6 +39,11 @@ namespace BeltaNix.FinanseDomowe2.Okna
             dodajPolecenie(pojazdy, "Dodaj serwis", ModulWProgramie.Pojazdy, (s, e) => dodajPojazdSerwis(WybranyPojazd));
             dodajPolecenie(pojazdy, "Dodaj przegląd", ModulWProgramie.Pojazdy, (s, e) => dodajPojazdPrzeglad(WybranyPojazd));
             dodajPolecenie(pojazdy, "Dodaj ubezpieczenie pojazdu", ModulWProgramie.Pojazdy, (s, e) => dodajPojazdUbezpieczenie(WybranyPojazd));
+            dodajPolecenie(pojazdy, "Edytuj pojazd", ModulWProgramie.Pojazdy, (s, e) => edytujPojazd(WybranyPojazd));
+            dodajPolecenie(pojazdy, "Edytuj tankowanie", ModulWProgramie.Pojazdy, (s, e) => edytujPojazdTankowanie(WybranyPojazdTankowanie));
+            dodajPolecenie(pojazdy, "Edytuj serwis", ModulWProgramie.Pojazdy, (s, e) => edytujPojazdSerwis(WybranyPojazdSerwis));
+            dodajPolecenie(pojazdy, "Edytuj przegląd", ModulWProgramie.Pojazdy, (s, e) => edytujPojazdPrzeglad(WybranyPojazdPrzeglad));
+            dodajPolecenie(pojazdy, "Edytuj ubezpieczenie pojazdu", ModulWProgramie.Pojazdy, (s, e) => edytujPojazdUbezpieczenie(WybranyPojazdUbezpieczenie));
             dodajPolecenie(pojazdy, "Usuń tankowanie", ModulWProgramie.Pojazdy, (s, e) => usunPojazdTankowanie(WybranyPojazdTankowanie));
             dodajPolecenie(pojazdy, "Usuń serwis", ModulWProgramie.Pojazdy, (s, e) => usunPojazdSerwis(WybranyPojazdSerwis));
             dodajPolecenie(pojazdy, "Usuń przegląd", ModulWProgramie.Pojazdy, (s, e) => usunPojazdPrzeglad(WybranyPojazdPrzeglad));
@@ -50,6 +57,9 @@ namespace BeltaNix.FinanseDomowe2.Okna
             dodajPolecenie(nieruchomosci, "Edytuj inwentarz", ModulWProgramie.Nieruchomosci, (s, e) => edytujNieruchomoscInwentarz(WybranyNieruchomoscInwentarz));
             dodajPolecenie(nieruchomosci, "Dodaj odczyt licznika wody", ModulWProgramie.Nieruchomosci, (s, e) => dodajOdczytLicznikaWody(WybranaNieruchomosc));
             dodajPolecenie(nieruchomosci, "Dodaj odczyt licznika prądu", ModulWProgramie.Nieruchomosci, (s, e) => dodajOdczytLicznikaPradu(WybranaNieruchomosc));
+            dodajPolecenie(nieruchomosci, "Dodaj odczyt licznika gazu", ModulWProgramie.Nieruchomosci, (s, e) => dodajOdczytLicznikaGazu(WybranaNieruchomosc));
+            dodajPolecenie(nieruchomosci, "Dodaj odczyt licznika ciepła", ModulWProgramie.Nieruchomosci, (s, e) => dodajOdczytLicznikaCiepla(WybranaNieruchomosc));
+            dodajPolecenie(nieruchomosci, "Edytuj odczyt licznika", ModulWProgramie.Nieruchomosci, (s, e) => edytujNieruchomoscOdczytLicznika(WybranyNieruchomoscOdczytLicznika));
             dodajPolecenie(nieruchomosci, "Dodaj remont, naprawę, serwis", ModulWProgramie.Nieruchomosci, (s, e) => dodajNieruchomoscRemont(WybranaNieruchomosc));
             dodajPolecenie(nieruchomosci, "Dodaj ubezpieczenie nieruchomości", ModulWProgramie.Nieruchomosci, (s, e) => dodajNieruchomoscUbezpieczenie(WybranaNieruchomosc));
             dodajPolecenie(nieruchomosci, "Usuń inwentarz", ModulWProgramie.Nieruchomosci, (s, e) => usunNieruchomoscInwentarz(WybranyNieruchomoscInwentarz));
@@ -97,6 +107,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
                 nieruchomosci.EdytujNieruchomoscInwentarz += (s, e) => edytujNieruchomoscInwentarz(e.Encja);
                 nieruchomosci.EdytujNieruchomoscRemont += (s, e) => edytujNieruchomoscRemont(e.Encja);
                 nieruchomosci.EdytujNieruchomoscUbezpieczenie += (s, e) => edytujNieruchomoscUbezpieczenie(e.Encja);
+                nieruchomosci.EdytujNieruchomoscOdczytLicznika += (s, e) => edytujNieruchomoscOdczytLicznika(e.Encja);
                 podlaczPrzyciskiNieruchomosci(nieruchomosci);
                 // Menu podręczne: zakładka wstawia przyciski do menu listy i inwentarza, okno je pokazuje; w siatkach polecenia menu okna.
                 nieruchomosci.ViewNieruchomosci_OnPopupMenuShowing += (s, e) => (e.Menu as PopupMenu)?.ShowPopup(e.Position);
@@ -108,12 +119,33 @@ namespace BeltaNix.FinanseDomowe2.Okna
                         link.Item.Visibility = BarItemVisibility.Always;
                     (e.Menu as PopupMenu)?.ShowPopup(e.Position);
                 };
-                nieruchomosci.ViewNieruchomoscOdczytLicznika_OnPopupMenuShowing += (s, e) => dodajMenuKontekstowe(e, "Nieruchomości", "Dodaj odczyt licznika wody", "Dodaj odczyt licznika prądu", "Usuń odczyt licznika");
+                nieruchomosci.ViewNieruchomoscOdczytLicznika_OnPopupMenuShowing += (s, e) => dodajMenuKontekstowe(e, "Nieruchomości", "Dodaj odczyt licznika wody", "Dodaj odczyt licznika prądu",
+                    "Dodaj odczyt licznika gazu", "Dodaj odczyt licznika ciepła", "Edytuj odczyt licznika", "Usuń odczyt licznika");
                 nieruchomosci.ViewNieruchomoscUbezpieczenie_OnPopupMenuShowing += (s, e) => dodajMenuKontekstowe(e, "Nieruchomości", "Dodaj ubezpieczenie nieruchomości", "Usuń ubezpieczenie nieruchomości");
                 nieruchomosci.ViewNieruchomoscRemont_OnPopupMenuShowing += (s, e) => dodajMenuKontekstowe(e, "Nieruchomości", "Dodaj remont, naprawę, serwis", "Usuń remont, naprawę, serwis");
             }
             else if (kontrolka is ZakladkaKosztyUtrzymaniaPojazdow pojazdy)
+            {
+                pojazdy.EdytujPojazd += (s, e) => edytujPojazd(e.Encja);
+                pojazdy.EdytujPojazdTankowanie += (s, e) => edytujPojazdTankowanie(e.Encja);
+                pojazdy.EdytujPojazdSerwis += (s, e) => edytujPojazdSerwis(e.Encja);
+                pojazdy.EdytujPojazdPrzeglad += (s, e) => edytujPojazdPrzeglad(e.Encja);
+                pojazdy.EdytujPojazdUbezpieczenie += (s, e) => edytujPojazdUbezpieczenie(e.Encja);
+                // Wykonanie nadchodzącego serwisu otwiera ten serwis (przypomnienie, przebieg, data) do edycji.
+                pojazdy.WykonajNadchodzacyPojazdSerwis += (s, e) => edytujPojazdSerwis(e.Encja);
                 podlaczPrzyciskiPojazdow(pojazdy);
+                // Menu podręczne jak na zakładce nieruchomości: listę pojazdów wypełnia zakładka, w siatkach polecenia menu okna.
+                pojazdy.ViewPojazdy_OnPopupMenuShowing += (s, e) => (e.Menu as PopupMenu)?.ShowPopup(e.Position);
+                pojazdy.ViewPojazdTankowania_OnPopupMenuShowing += (s, e) => dodajMenuKontekstowe(e, "Pojazdy", "Dodaj tankowanie", "Edytuj tankowanie", "Usuń tankowanie");
+                pojazdy.ViewPojazdSerwisy_OnPopupMenuShowing += (s, e) => dodajMenuKontekstowe(e, "Pojazdy", "Dodaj serwis", "Edytuj serwis", "Usuń serwis");
+                pojazdy.ViewPojazdPrzeglady_OnPopupMenuShowing += (s, e) => dodajMenuKontekstowe(e, "Pojazdy", "Dodaj przegląd", "Edytuj przegląd", "Usuń przegląd");
+                pojazdy.ViewPojazdUbezpieczenia_OnPopupMenuShowing += (s, e) => dodajMenuKontekstowe(e, "Pojazdy", "Dodaj ubezpieczenie pojazdu", "Edytuj ubezpieczenie pojazdu", "Usuń ubezpieczenie pojazdu");
+                pojazdy.ViewPojazdPlatnosci_OnPopupMenuShowing += (s, e) =>
+                {
+                    dodajMenuKontekstowe(e, "Wydatki", "Dodaj wydatek");
+                    dodajMenuKontekstowe(e, "Przychody", "Dodaj przychód");
+                };
+            }
             else if (kontrolka is ZakladkaZalaczniki zalaczniki)
                 podlaczZakladkeZalaczniki(zalaczniki);
         }
@@ -145,8 +177,11 @@ namespace BeltaNix.FinanseDomowe2.Okna
             z.UstawPrzyciskiInwentaryzacji(przycisk(), przycisk(() => dodajNieruchomoscInwentarz(WybranaNieruchomosc), tekst: t("Dodaj inwentarz")),
                 przycisk(() => edytujNieruchomoscInwentarz(WybranyNieruchomoscInwentarz), tekst: t("Edytuj inwentarz")), przycisk(() => usunNieruchomoscInwentarz(WybranyNieruchomoscInwentarz), tekst: t("Usuń inwentarz")));
             z.UstawPrzyciskiLicznikow(przycisk(), przyciskZPozycjami(przycisk(() => dodajOdczytLicznikaWody(WybranaNieruchomosc), TypLicznika.Woda, t("Dodaj odczyt licznika wody")),
-                przycisk(() => dodajOdczytLicznikaPradu(WybranaNieruchomosc), TypLicznika.Prad, t("Dodaj odczyt licznika prądu"))),
-                przycisk(), przycisk(() => usunNieruchomoscOdczytLicznika(WybranyNieruchomoscOdczytLicznika), tekst: t("Usuń odczyt licznika")), przycisk());
+                przycisk(() => dodajOdczytLicznikaPradu(WybranaNieruchomosc), TypLicznika.Prad, t("Dodaj odczyt licznika prądu")),
+                przycisk(() => dodajOdczytLicznikaGazu(WybranaNieruchomosc), TypLicznika.Gaz, t("Dodaj odczyt licznika gazu")),
+                przycisk(() => dodajOdczytLicznikaCiepla(WybranaNieruchomosc), TypLicznika.Cieplo, t("Dodaj odczyt licznika ciepła"))),
+                przycisk(() => edytujNieruchomoscOdczytLicznika(WybranyNieruchomoscOdczytLicznika), tekst: t("Edytuj odczyt licznika")),
+                przycisk(() => usunNieruchomoscOdczytLicznika(WybranyNieruchomoscOdczytLicznika), tekst: t("Usuń odczyt licznika")), przycisk());
             z.UstawPrzyciskiUbezpieczenin(przycisk(), przycisk(() => dodajNieruchomoscUbezpieczenie(WybranaNieruchomosc), tekst: t("Dodaj ubezpieczenie nieruchomości")), przycisk(() => edytujNieruchomoscUbezpieczenie(WybranyNieruchomoscUbezpieczenie)),
                 przycisk(() => usunNieruchomoscUbezpieczenie(WybranyNieruchomoscUbezpieczenie), tekst: t("Usuń ubezpieczenie nieruchomości")));
             z.UstawPrzyciskiRemontow(przycisk(), przycisk(() => dodajNieruchomoscRemont(WybranaNieruchomosc), tekst: t("Dodaj remont, naprawę, serwis")), przycisk(() => edytujNieruchomoscRemont(WybranyNieruchomoscRemont)),
@@ -156,14 +191,17 @@ namespace BeltaNix.FinanseDomowe2.Okna
 
         private void podlaczPrzyciskiPojazdow(ZakladkaKosztyUtrzymaniaPojazdow z)
         {
-            z.UstawPrzyciskiPojazd(przyciskZPozycjami(przycisk(dodajSamochod), przycisk(dodajMotocykl), przycisk(dodajRower)), przycisk(), przycisk(() => usunPojazd(WybranyPojazd)));
-            z.UstawPrzyciskiPojazdTankowanie(przycisk(), przycisk(() => dodajPojazdTankowanie(WybranyPojazd)), przycisk(),
+            // Dodaj, edytuj i usuń pojazd trafiają do menu podręcznego listy pojazdów: mają podpisy.
+            var dodaj = przyciskZPozycjami(przycisk(dodajSamochod, tekst: t("Dodaj samochód")), przycisk(dodajMotocykl, tekst: t("Dodaj motocykl")), przycisk(dodajRower, tekst: t("Dodaj rower")));
+            dodaj.Caption = t("Dodaj pojazd");
+            z.UstawPrzyciskiPojazd(dodaj, przycisk(() => edytujPojazd(WybranyPojazd), tekst: t("Edytuj pojazd")), przycisk(() => usunPojazd(WybranyPojazd), tekst: t("Usuń pojazd")));
+            z.UstawPrzyciskiPojazdTankowanie(przycisk(), przycisk(() => dodajPojazdTankowanie(WybranyPojazd)), przycisk(() => edytujPojazdTankowanie(WybranyPojazdTankowanie)),
                 przycisk(() => usunPojazdTankowanie(WybranyPojazdTankowanie)));
-            z.UstawPrzyciskiPojazdSerwis(przycisk(), przycisk(() => dodajPojazdSerwis(WybranyPojazd)), przycisk(),
+            z.UstawPrzyciskiPojazdSerwis(przycisk(), przycisk(() => dodajPojazdSerwis(WybranyPojazd)), przycisk(() => edytujPojazdSerwis(WybranyPojazdSerwis)),
                 przycisk(() => usunPojazdSerwis(WybranyPojazdSerwis)));
-            z.UstawPrzyciskiPojazdUbezpieczenie(przycisk(), przycisk(() => dodajPojazdUbezpieczenie(WybranyPojazd)), przycisk(),
+            z.UstawPrzyciskiPojazdUbezpieczenie(przycisk(), przycisk(() => dodajPojazdUbezpieczenie(WybranyPojazd)), przycisk(() => edytujPojazdUbezpieczenie(WybranyPojazdUbezpieczenie)),
                 przycisk(() => usunPojazdUbezpieczenie(WybranyPojazdUbezpieczenie)));
-            z.UstawPrzyciskiPojazdPrzeglad(przycisk(), przycisk(() => dodajPojazdPrzeglad(WybranyPojazd)), przycisk(),
+            z.UstawPrzyciskiPojazdPrzeglad(przycisk(), przycisk(() => dodajPojazdPrzeglad(WybranyPojazd)), przycisk(() => edytujPojazdPrzeglad(WybranyPojazdPrzeglad)),
                 przycisk(() => usunPojazdPrzeglad(WybranyPojazdPrzeglad)));
             z.UstawPrzyciskiPojazdPlatnosc(przycisk(), przycisk(), przycisk());
         }
@@ -207,6 +245,20 @@ namespace BeltaNix.FinanseDomowe2.Okna
                 return;
             pokaz(new FormDodajEdytujNotatke(TrybPracyOkna.Edycja, _bazaDanych, _zalogowanyUzytkownik, osoba),
                 okno => prezenter.ZapiszNotatki(osoba, okno));
+        }
+
+        private void usunOsobe(Osoba osoba)
+        {
+            if (osoba == null)
+                return;
+            pokaz(new FormUsunOsobe(_bazaDanych, prezenter.ZwrocDanePowiazaneZOsoba(osoba), osoba, wszystkieWydatki), okno => prezenter.UsunOsobe(okno));
+        }
+
+        private void usunGrupeOsob(GrupaOsob grupa)
+        {
+            if (grupa == null)
+                return;
+            pokaz(new FormUsunGrupeOsob(_bazaDanych, prezenter.ZwrocDanePowiazaneZGrupaOsob(grupa), grupa, wszystkieWydatki), okno => prezenter.UsunGrupeOsob(okno));
         }
 
         /// <summary>
@@ -294,6 +346,63 @@ namespace BeltaNix.FinanseDomowe2.Okna
             using (var zalaczniki = new ZarzadzanieZalacznikami(this))
                 pokaz(new FormDodajEdytujRower(TrybPracyOkna.Dodawanie, _bazaDanych, _zalogowanyUzytkownik, zalaczniki,
                     kolumny(zakladkaKosztyUtrzymaniaPojazdow?.KolumnyGridaPojazdy)), okno => prezenter.DodajRower(okno));
+        }
+
+        /// <summary>
+        /// Okno edycji według rodzaju pojazdu (samochód, motocykl, rower), jak przy dodawaniu.
+        /// </summary>
+        private void edytujPojazd(vPojazd pojazd)
+        {
+            var kolumnyPojazdow = kolumny(zakladkaKosztyUtrzymaniaPojazdow?.KolumnyGridaPojazdy);
+            using (var zalaczniki = new ZarzadzanieZalacznikami(this))
+            {
+                if (pojazd is vPojazdSamochodOsobowy samochod)
+                    pokaz(new FormDodajEdytujSamochod(TrybPracyOkna.Edycja, _bazaDanych, _zalogowanyUzytkownik, zalaczniki, kolumnyPojazdow, samochod),
+                        okno => prezenter.EdytujSamochodOsobowy(samochod, okno));
+                else if (pojazd is vPojazdMotocykl motocykl)
+                    pokaz(new FormDodajEdytujMotocykl(TrybPracyOkna.Edycja, _bazaDanych, _zalogowanyUzytkownik, zalaczniki, kolumnyPojazdow, motocykl),
+                        okno => prezenter.EdytujMotocykl(motocykl, okno));
+                else if (pojazd is vPojazdRower rower)
+                    pokaz(new FormDodajEdytujRower(TrybPracyOkna.Edycja, _bazaDanych, _zalogowanyUzytkownik, zalaczniki, kolumnyPojazdow, rower),
+                        okno => prezenter.EdytujRower(rower, okno));
+            }
+        }
+
+        private vPojazd pojazdWpisu(int idPojazd) => Pojazdy?.FirstOrDefault(p => p.IdPojazd == idPojazd);
+
+        private void edytujPojazdTankowanie(vPojazdTankowanie tankowanie)
+        {
+            if (tankowanie == null)
+                return;
+            pokaz(new FormDodajEdytujPojazdTankowanie(TrybPracyOkna.Edycja, _bazaDanych, _zalogowanyUzytkownik, pojazdWpisu(tankowanie.IdPojazd), wszystkieWydatki,
+                kolumny(zakladkaKosztyUtrzymaniaPojazdow?.KolumnyGridaTankowania), tankowanie), okno => prezenter.EdytujPojazdTankowanie(tankowanie, okno));
+        }
+
+        private void edytujPojazdSerwis(vPojazdSerwis serwis)
+        {
+            if (serwis == null)
+                return;
+            using (var zalaczniki = new ZarzadzanieZalacznikami(this))
+                pokaz(new FormDodajEdytujPojazdSerwis(TrybPracyOkna.Edycja, _bazaDanych, _zalogowanyUzytkownik, pojazdWpisu(serwis.IdPojazd), wszystkieWydatki, zalaczniki, serwis),
+                    okno => prezenter.EdytujPojazdSerwis(serwis, okno));
+        }
+
+        private void edytujPojazdPrzeglad(vPojazdPrzeglad przeglad)
+        {
+            if (przeglad == null)
+                return;
+            using (var zalaczniki = new ZarzadzanieZalacznikami(this))
+                pokaz(new FormDodajEdytujPojazdPrzeglad(TrybPracyOkna.Edycja, _bazaDanych, _zalogowanyUzytkownik, pojazdWpisu(przeglad.IdPojazd), wszystkieWydatki, zalaczniki, przeglad),
+                    okno => prezenter.EdytujPojazdPrzeglad(przeglad, okno));
+        }
+
+        private void edytujPojazdUbezpieczenie(vPojazdUbezpieczenie ubezpieczenie)
+        {
+            if (ubezpieczenie == null)
+                return;
+            using (var zalaczniki = new ZarzadzanieZalacznikami(this))
+                pokaz(new FormDodajEdytujPojazdUbezpieczenie(TrybPracyOkna.Edycja, _bazaDanych, _zalogowanyUzytkownik, pojazdWpisu(ubezpieczenie.IdPojazd), wszystkieWydatki, zalaczniki, ubezpieczenie),
+                    okno => prezenter.EdytujPojazdUbezpieczenie(ubezpieczenie, okno));
         }
 
         private void dodajPojazdTankowanie(vPojazd pojazd)
@@ -419,6 +528,43 @@ namespace BeltaNix.FinanseDomowe2.Okna
                 return;
             pokaz(new FormDodajEdytujNieruchomoscOdczytLicznikaPradu(TrybPracyOkna.Dodawanie, _bazaDanych, _zalogowanyUzytkownik, nieruchomosc,
                 kolumny(zakladkaNieruchomosci?.KolumnyGridaOdczytyLicznikow), wszystkieWydatki), okno => prezenter.DodajNieruchomoscOdczytLicznika(okno));
+        }
+
+        private void dodajOdczytLicznikaGazu(vNieruchomosc nieruchomosc)
+        {
+            if (nieruchomosc == null)
+                return;
+            pokaz(new FormDodajEdytujNieruchomoscOdczytLicznikaGazu(TrybPracyOkna.Dodawanie, _bazaDanych, _zalogowanyUzytkownik, nieruchomosc,
+                kolumny(zakladkaNieruchomosci?.KolumnyGridaOdczytyLicznikow), wszystkieWydatki), okno => prezenter.DodajNieruchomoscOdczytLicznika(okno));
+        }
+
+        private void dodajOdczytLicznikaCiepla(vNieruchomosc nieruchomosc)
+        {
+            if (nieruchomosc == null)
+                return;
+            pokaz(new FormDodajEdytujNieruchomoscOdczytLicznikaCiepla(TrybPracyOkna.Dodawanie, _bazaDanych, _zalogowanyUzytkownik, nieruchomosc,
+                kolumny(zakladkaNieruchomosci?.KolumnyGridaOdczytyLicznikow), wszystkieWydatki), okno => prezenter.DodajNieruchomoscOdczytLicznika(okno));
+        }
+
+        /// <summary>
+        /// Odczyt edytuje okno jego rodzaju licznika (woda, prąd, gaz, ciepło).
+        /// </summary>
+        private void edytujNieruchomoscOdczytLicznika(vNieruchomoscOdczytLicznika odczyt)
+        {
+            if (odczyt == null)
+                return;
+            var nieruchomosc = Nieruchomosci?.FirstOrDefault(n => n.IdNieruchomosc == odczyt.IdNieruchomosc);
+            var kolumnyOdczytow = kolumny(zakladkaNieruchomosci?.KolumnyGridaOdczytyLicznikow);
+            Form okno;
+            switch (odczyt.TypLicznika)
+            {
+                case TypLicznika.Woda: okno = new FormDodajEdytujNieruchomoscOdczytLicznikaWody(TrybPracyOkna.Edycja, _bazaDanych, _zalogowanyUzytkownik, nieruchomosc, kolumnyOdczytow, wszystkieWydatki, odczyt); break;
+                case TypLicznika.Prad: okno = new FormDodajEdytujNieruchomoscOdczytLicznikaPradu(TrybPracyOkna.Edycja, _bazaDanych, _zalogowanyUzytkownik, nieruchomosc, kolumnyOdczytow, wszystkieWydatki, odczyt); break;
+                case TypLicznika.Gaz: okno = new FormDodajEdytujNieruchomoscOdczytLicznikaGazu(TrybPracyOkna.Edycja, _bazaDanych, _zalogowanyUzytkownik, nieruchomosc, kolumnyOdczytow, wszystkieWydatki, odczyt); break;
+                case TypLicznika.Cieplo: okno = new FormDodajEdytujNieruchomoscOdczytLicznikaCiepla(TrybPracyOkna.Edycja, _bazaDanych, _zalogowanyUzytkownik, nieruchomosc, kolumnyOdczytow, wszystkieWydatki, odczyt); break;
+                default: return;
+            }
+            pokaz(okno, o => prezenter.EdytujNieruchomoscOdczytLicznika(odczyt, (DralaVel.FinanseDomowe2.MVP.Views.IOknoDodajEdytujNieruchomoscOdczytLicznikaView)o));
         }
 
         private void dodajNieruchomoscRemont(vNieruchomosc nieruchomosc)
