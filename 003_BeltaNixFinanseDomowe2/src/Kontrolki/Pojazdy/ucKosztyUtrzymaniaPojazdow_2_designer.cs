@@ -111,6 +111,65 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Pojazdy
             this.popupMenuPojazdy.Name = "popupMenuPojazdy";
             this.popupMenuPojazdy.CloseUp += new System.EventHandler(this.popupMenu_CloseUp);
             // 
+            // tableLayoutPanelPodsumowanie
+            // 
+            this.tableLayoutPanelPodsumowanie.AutoSize = true;
+            this.tableLayoutPanelPodsumowanie.ColumnCount = 1;
+            this.tableLayoutPanelPodsumowanie.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.tableLayoutPanelPodsumowanie.Controls.Add(this.tableLayoutPanelPodsumowaniePojazdu, 0, 0);
+            this.tableLayoutPanelPodsumowanie.Dock = System.Windows.Forms.DockStyle.Top;
+            this.tableLayoutPanelPodsumowanie.Name = "tableLayoutPanelPodsumowanie";
+            this.tableLayoutPanelPodsumowanie.RowCount = 1;
+            this.tableLayoutPanelPodsumowanie.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
+            this.tableLayoutPanelPodsumowanie.TabIndex = 0;
+            // 
+            // tableLayoutPanelPodsumowaniePojazdu
+            // 
+            this.tableLayoutPanelPodsumowaniePojazdu.AutoSize = true;
+            this.tableLayoutPanelPodsumowaniePojazdu.ColumnCount = 2;
+            this.tableLayoutPanelPodsumowaniePojazdu.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.AutoSize));
+            this.tableLayoutPanelPodsumowaniePojazdu.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.tableLayoutPanelPodsumowaniePojazdu.Controls.Add(this.labelControlInformacja, 0, 0);
+            this.tableLayoutPanelPodsumowaniePojazdu.SetColumnSpan(this.labelControlInformacja, 2);
+            this.tableLayoutPanelPodsumowaniePojazdu.Controls.Add(this.labelControlPrzebiegPojazduEtykieta, 0, 1);
+            this.tableLayoutPanelPodsumowaniePojazdu.Controls.Add(this.labelControlPrzebiegPojazdu, 1, 1);
+            this.tableLayoutPanelPodsumowaniePojazdu.Controls.Add(this.labelControlWartoscPojazduEtykieta, 0, 2);
+            this.tableLayoutPanelPodsumowaniePojazdu.Controls.Add(this.labelControlWartoscPojazdu, 1, 2);
+            this.tableLayoutPanelPodsumowaniePojazdu.Controls.Add(this.labelControlUbezpieczeniePojazdu, 0, 3);
+            this.tableLayoutPanelPodsumowaniePojazdu.SetColumnSpan(this.labelControlUbezpieczeniePojazdu, 2);
+            this.tableLayoutPanelPodsumowaniePojazdu.Controls.Add(this.labelControlPrzegladPojazdu, 0, 4);
+            this.tableLayoutPanelPodsumowaniePojazdu.SetColumnSpan(this.labelControlPrzegladPojazdu, 2);
+            this.tableLayoutPanelPodsumowaniePojazdu.Controls.Add(this.labelControlNadchodzaceSerwisyEtykieta, 0, 5);
+            this.tableLayoutPanelPodsumowaniePojazdu.SetColumnSpan(this.labelControlNadchodzaceSerwisyEtykieta, 2);
+            this.tableLayoutPanelPodsumowaniePojazdu.Controls.Add(this.nadchodzaceSerwisyGridControl, 0, 6);
+            this.tableLayoutPanelPodsumowaniePojazdu.SetColumnSpan(this.nadchodzaceSerwisyGridControl, 2);
+            this.tableLayoutPanelPodsumowaniePojazdu.Controls.Add(this.labelControlKosztyPojazdu, 0, 7);
+            this.tableLayoutPanelPodsumowaniePojazdu.SetColumnSpan(this.labelControlKosztyPojazdu, 2);
+            this.tableLayoutPanelPodsumowaniePojazdu.Controls.Add(this.chartControlKosztyNaOkresRozliczeniowy, 0, 8);
+            this.tableLayoutPanelPodsumowaniePojazdu.SetColumnSpan(this.chartControlKosztyNaOkresRozliczeniowy, 2);
+            this.tableLayoutPanelPodsumowaniePojazdu.Controls.Add(this.labelControlSpalaniePojazdu, 0, 9);
+            this.tableLayoutPanelPodsumowaniePojazdu.SetColumnSpan(this.labelControlSpalaniePojazdu, 2);
+            this.tableLayoutPanelPodsumowaniePojazdu.Controls.Add(this.chartControlSpalanie, 0, 10);
+            this.tableLayoutPanelPodsumowaniePojazdu.SetColumnSpan(this.chartControlSpalanie, 2);
+            this.tableLayoutPanelPodsumowaniePojazdu.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tableLayoutPanelPodsumowaniePojazdu.Name = "tableLayoutPanelPodsumowaniePojazdu";
+            this.tableLayoutPanelPodsumowaniePojazdu.RowCount = 11;
+            this.tableLayoutPanelPodsumowaniePojazdu.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
+            this.tableLayoutPanelPodsumowaniePojazdu.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
+            this.tableLayoutPanelPodsumowaniePojazdu.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
+            this.tableLayoutPanelPodsumowaniePojazdu.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
+            this.tableLayoutPanelPodsumowaniePojazdu.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
+            this.tableLayoutPanelPodsumowaniePojazdu.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
+            this.tableLayoutPanelPodsumowaniePojazdu.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
+            this.tableLayoutPanelPodsumowaniePojazdu.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
+            this.tableLayoutPanelPodsumowaniePojazdu.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 260F));
+            this.tableLayoutPanelPodsumowaniePojazdu.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
+            this.tableLayoutPanelPodsumowaniePojazdu.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 260F));
+            this.tableLayoutPanelPodsumowaniePojazdu.TabIndex = 0;
+            this.chartControlKosztyNaOkresRozliczeniowy.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.chartControlSpalanie.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.nadchodzaceSerwisyGridControl.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            // 
             // transitionManager
             // 
             transition5.BarWaitingIndicatorProperties.Caption = "";
