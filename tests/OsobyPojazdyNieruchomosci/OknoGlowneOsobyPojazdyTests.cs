@@ -1,0 +1,145 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using BeltaNix.FinanseDomowe2;
+using BeltaNix.FinanseDomowe2.Okna;
+using DevExpress.XtraEditors;
+using DralaVel.BazaDanych;
+using DralaVel.BazaDanych._KlasaBazowa;
+using DralaVel.FinanseDomowe2;
+using DralaVel.FinanseDomowe2.BLL.Moduly;
+using DralaVel.FinanseDomowe2.DAL.Encje;
+using DralaVel.FinanseDomowe2.DAL.Encje.KlasyBazowe;
+using DralaVel.FinanseDomowe2.MVP.Views;
+using FinanseDomowe2.Tests.Okna.Inne;
+using Xunit;
+
+namespace FinanseDomowe2.Tests.OsobyPojazdyNieruchomosci
+{
+    /// <summary>
+    /// Polecenia okna głównego (FormGlowny.Inne.cs) dla osób, pojazdów i nieruchomości: okno głównego programu na
+    /// pliku danych otwiera swoje okno, test je wypełnia i klika OK, a wynik prezentera jest w pliku.
+    /// </summary>
+    [Collection(nameof(PlikDanychZOknemGlownym))]
+    public class OknoGlowneOsobyPojazdyTests : PlikDanychZOknemGlownym, IDisposable
+    {
+        private FormGlowny okno;
+
+        private void otworzFormGlowny()
+        {
+            Program.Ustawienia.ManagerModulow = new ManagerModulow(WersjaProgramu.Profesjonalna, Uzytkownik);
+            okno = new FormGlowny(Baza, Uzytkownik);
+        }
+
+        /// <summary>
+        /// Polecenie okna głównego (jego metoda prywatna, jak z menu) otwiera okno typu T; test je wypełnia i klika OK.
+        /// </summary>
+        private void zOknem<T>(Action<T> wypelnij, string polecenie, object wpis) where T : Form
+        {
+            bool widziane = false;
+            var zegar = new Timer { Interval = 50 };
+            zegar.Tick += (s, e) =>
+            {
+                var dialog = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                if (dialog == null) return;
+                zegar.Stop();
+                widziane = true;
+                wypelnij(dialog);
+                var ok = (SimpleButton)typeof(BazoweOknoOK).GetField("btn_OK", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog);
+                if (ok.Enabled) ok.PerformClick(); else dialog.Close();
+            };
+            zegar.Start();
+            try { typeof(FormGlowny).GetMethod(polecenie, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(okno, new[] { wpis }); }
+            finally { zegar.Dispose(); }
+            Assert.True(widziane, typeof(T).Name);
+        }
+
+        private T zapisz<T>(T encja, Action<T> wstaw) where T : Encja
+        {
+            encja.GUID = Encja.GetNewGuid();
+            encja.DataModyfikacji = Teraz;
+            encja.RodzajModyfikacji = RodzajModyfikacji.Dodano;
+            foreach (var (nazwa, wartosc) in new (string, object)[] { ("IdOsoba", Uzytkownik.IdOsoba), ("DataDodania", DateTime.Now), ("IdWaluta", Uzytkownik.Waluta.IdWaluta) })
+                encja.GetType().GetProperty(nazwa)?.SetValue(encja, wartosc);
+            wstaw(encja);
+            return encja;
+        }
+
+        public new void Dispose()
+        {
+            okno?.Dispose();
+            base.Dispose();
+        }
+
+        [Fact]
+        public void OsobaIGrupaOsobUsunieteZMenuOsoby()
+        {
+            foreach (var imie in new[] { "Jan", "Ewa" })
+                Baza.InsertOsobaDoGrupyOsob(new Osoba { Imie = imie, Nazwisko = "Nowak", NazwaWyswietlana = imie + " Nowak", Haslo = "-", DataDodania = Teraz, GUID = Encja.GetNewGuid(), DataModyfikacji = Teraz }, Grupa.IdGrupaOsob);
+            Baza.ZapiszGrupyOsob(new[] { new GrupaOsob { NazwaGrupy = "Działka", GUID = Encja.GetNewGuid(), DataModyfikacji = Teraz, RodzajModyfikacji = RodzajModyfikacji.Dodano, OkresyRozliczeniowe = Grupa.OkresyRozliczeniowe } });
+            otworzFormGlowny();
+
+            zOknem<FormUsunOsobe>(o => { }, "usunOsobe", okno.Osoby.Single(o => o.Imie == "Jan"));
+            zOknem<FormUsunGrupeOsob>(o => { }, "usunGrupeOsob", okno.GrupyOsob.Single(g => g.NazwaGrupy == "Działka"));
+
+            Assert.Equal(new[] { "Anna", "Ewa" }, ZPliku(b => b.PobierzOsobyZGrupy(Grupa.IdGrupaOsob)).Select(o => o.Imie).OrderBy(i => i));
+            Assert.Equal(new[] { "Dom" }, ZPliku(b => b.PobierzGrupyOsob(null)).Select(g => g.NazwaGrupy));
+        }
+
+        [Fact]
+        public void SamochodRowerIWpisyPojazduZmienioneZZakladki()
+        {
+            var samochod = zapisz<Pojazd>(new vPojazdSamochodOsobowy { Nazwa = "Skoda", RodzajSilnika = RodzajSilnika.Benzynowy, RodzajPaliwa = RodzajPaliwa.Benzyna }, Baza.InsertPojazd);
+            zapisz<Pojazd>(new vPojazdRower { Nazwa = "Kross" }, Baza.InsertPojazd);
+            zapisz(new PojazdTankowanie { IdPojazd = samochod.IdPojazd, RodzajPaliwa = RodzajPaliwa.Benzyna, Tankowanie1 = 40m, CenaPaliwa1 = 6.5m, Przebieg = 100500m }, Baza.InsertPojazdTankowanie);
+            zapisz(new PojazdSerwis { IdPojazd = samochod.IdPojazd, OpisNaprawy = "Olej", NaprawaZakonczona = true }, Baza.InsertPojazdSerwis);
+            zapisz(new PojazdPrzeglad { IdPojazd = samochod.IdPojazd, OpisPrzegladu = "Roczny", MiejscePrzegladu = "Stacja", DataDo = DateTime.Today.AddYears(1) }, Baza.InsertPojazdPrzeglad);
+            zapisz(new PojazdUbezpieczenie { IdPojazd = samochod.IdPojazd, Ubezpieczyciel = "PZU", NumerPolisy = "P-1", DataOd = DateTime.Today, DataDo = DateTime.Today.AddYears(1) }, Baza.InsertPojazdUbezpieczenie);
+            otworzFormGlowny();
+
+            zOknem<FormDodajEdytujSamochod>(o => o.Nazwa = "Fabia", "edytujPojazd", okno.Pojazdy.Single(p => p.Nazwa == "Skoda"));
+            zOknem<FormDodajEdytujRower>(o => o.Nazwa = "Esker", "edytujPojazd", okno.Pojazdy.Single(p => p.Nazwa == "Kross"));
+            zOknem<FormDodajEdytujPojazdTankowanie>(o => o.Tankowanie1 = 42m, "edytujPojazdTankowanie", okno.PojazdyTankowania.Single());
+            zOknem<FormDodajEdytujPojazdSerwis>(o => o.OpisNaprawy = "Olej i filtry", "edytujPojazdSerwis", okno.PojazdySerwisy.Single());
+            zOknem<FormDodajEdytujPojazdPrzeglad>(o => o.OpisPrzegladu = "Okresowy", "edytujPojazdPrzeglad", okno.PojazdyPrzeglady.Single());
+            zOknem<FormDodajEdytujPojazdUbezpieczenie>(o => o.NumerPolisy = "P-2", "edytujPojazdUbezpieczenie", okno.PojazdyUbezpieczenia.Single());
+
+            Assert.Equal(new[] { "Esker", "Fabia" }, ZPliku(b => b.PobierzPojazdy()).Select(p => p.Nazwa).OrderBy(n => n));
+            Assert.Equal(42m, ZPliku(b => b.PobierzTankowaniaPojazdow()).Single().Tankowanie1);
+            Assert.Equal("Olej i filtry", ZPliku(b => b.PobierzSerwisyPojazdow()).Single().OpisNaprawy);
+            Assert.Equal("Okresowy", ZPliku(b => b.PobierzPrzegladyPojazdow()).Single().OpisPrzegladu);
+            Assert.Equal("P-2", ZPliku(b => b.PobierzUbezpieczeniaPojazdow()).Single().NumerPolisy);
+        }
+
+        private static T pole<T>(object obiekt, string nazwa) where T : class =>
+            obiekt.GetType().GetField(nazwa, BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(obiekt) as T;
+
+        [Fact]
+        public void StronaInformacjePojazduMaPodsumowanieIWykresy()
+        {
+            using (var koszty = new BeltaNix.FinanseDomowe2.Kontrolki.Pojazdy.ucKosztyUtrzymaniaPojazdow())
+            {
+                var strona = pole<Control>(koszty, "podsumowanieXtraTabPage");
+                foreach (var kontrolka in new[] { "labelControlSpalaniePojazdu", "labelControlKosztyPojazdu", "chartControlSpalanie", "chartControlKosztyNaOkresRozliczeniowy" })
+                    Assert.True(strona.Contains(pole<Control>(koszty, kontrolka)), kontrolka);
+            }
+        }
+
+        [Fact]
+        public void OdczytyGazuICieplaDodaneIOdczytZmieniony()
+        {
+            var dom = zapisz<Nieruchomosc>(new vNieruchomosc { Nazwa = "Dom", IdGrupaOsob = Grupa.IdGrupaOsob }, Baza.InsertNieruchomosc);
+            otworzFormGlowny();
+            var nieruchomosc = okno.Nieruchomosci.Single();
+
+            zOknem<FormDodajEdytujNieruchomoscOdczytLicznikaGazu>(o => o.Odczyt = 120m, "dodajOdczytLicznikaGazu", nieruchomosc);
+            zOknem<FormDodajEdytujNieruchomoscOdczytLicznikaCiepla>(o => o.Odczyt = 35m, "dodajOdczytLicznikaCiepla", nieruchomosc);
+            zOknem<FormDodajEdytujNieruchomoscOdczytLicznikaGazu>(o => o.Odczyt = 125m, "edytujNieruchomoscOdczytLicznika", okno.NieruchomosciOdczytyLicznikow.Single(o => o.TypLicznika == TypLicznika.Gaz));
+
+            var odczyty = ZPliku(b => b.PobierzvNieruchomoscOdczytyLicznikow());
+            Assert.Equal(125m, odczyty.Single(o => o.TypLicznika == TypLicznika.Gaz).Odczyt);
+            Assert.Equal(35m, odczyty.Single(o => o.TypLicznika == TypLicznika.Cieplo).Odczyt);
+        }
+    }
+}
