@@ -35,7 +35,10 @@ namespace FinanseDomowe2.Tests.OsobyPojazdyNieruchomosci
         /// <summary>
         /// Polecenie okna głównego (jego metoda prywatna, jak z menu) otwiera okno typu T; test je wypełnia i klika OK.
         /// </summary>
-        private void zOknem<T>(Action<T> wypelnij, string polecenie, object wpis) where T : Form
+        private Action wywolaj(string polecenie, object wpis) =>
+            () => typeof(FormGlowny).GetMethod(polecenie, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(okno, new[] { wpis });
+
+        private void zOknem<T>(Action<T> wypelnij, Action polecenie) where T : Form
         {
             bool widziane = false;
             var zegar = new Timer { Interval = 50 };
@@ -50,7 +53,7 @@ namespace FinanseDomowe2.Tests.OsobyPojazdyNieruchomosci
                 if (ok.Enabled) ok.PerformClick(); else dialog.Close();
             };
             zegar.Start();
-            try { typeof(FormGlowny).GetMethod(polecenie, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(okno, new[] { wpis }); }
+            try { polecenie(); }
             finally { zegar.Dispose(); }
             Assert.True(widziane, typeof(T).Name);
         }
@@ -80,8 +83,8 @@ namespace FinanseDomowe2.Tests.OsobyPojazdyNieruchomosci
             Baza.ZapiszGrupyOsob(new[] { new GrupaOsob { NazwaGrupy = "Działka", GUID = Encja.GetNewGuid(), DataModyfikacji = Teraz, RodzajModyfikacji = RodzajModyfikacji.Dodano, OkresyRozliczeniowe = Grupa.OkresyRozliczeniowe } });
             otworzFormGlowny();
 
-            zOknem<FormUsunOsobe>(o => { }, "usunOsobe", okno.Osoby.Single(o => o.Imie == "Jan"));
-            zOknem<FormUsunGrupeOsob>(o => { }, "usunGrupeOsob", okno.GrupyOsob.Single(g => g.NazwaGrupy == "Działka"));
+            zOknem<FormUsunOsobe>(o => { }, wywolaj("usunOsobe", okno.Osoby.Single(o => o.Imie == "Jan")));
+            zOknem<FormUsunGrupeOsob>(o => { }, wywolaj("usunGrupeOsob", okno.GrupyOsob.Single(g => g.NazwaGrupy == "Działka")));
 
             Assert.Equal(new[] { "Anna", "Ewa" }, ZPliku(b => b.PobierzOsobyZGrupy(Grupa.IdGrupaOsob)).Select(o => o.Imie).OrderBy(i => i));
             Assert.Equal(new[] { "Dom" }, ZPliku(b => b.PobierzGrupyOsob(null)).Select(g => g.NazwaGrupy));
@@ -98,12 +101,12 @@ namespace FinanseDomowe2.Tests.OsobyPojazdyNieruchomosci
             zapisz(new PojazdUbezpieczenie { IdPojazd = samochod.IdPojazd, Ubezpieczyciel = "PZU", NumerPolisy = "P-1", DataOd = DateTime.Today, DataDo = DateTime.Today.AddYears(1) }, Baza.InsertPojazdUbezpieczenie);
             otworzFormGlowny();
 
-            zOknem<FormDodajEdytujSamochod>(o => o.Nazwa = "Fabia", "edytujPojazd", okno.Pojazdy.Single(p => p.Nazwa == "Skoda"));
-            zOknem<FormDodajEdytujRower>(o => o.Nazwa = "Esker", "edytujPojazd", okno.Pojazdy.Single(p => p.Nazwa == "Kross"));
-            zOknem<FormDodajEdytujPojazdTankowanie>(o => o.Tankowanie1 = 42m, "edytujPojazdTankowanie", okno.PojazdyTankowania.Single());
-            zOknem<FormDodajEdytujPojazdSerwis>(o => o.OpisNaprawy = "Olej i filtry", "edytujPojazdSerwis", okno.PojazdySerwisy.Single());
-            zOknem<FormDodajEdytujPojazdPrzeglad>(o => o.OpisPrzegladu = "Okresowy", "edytujPojazdPrzeglad", okno.PojazdyPrzeglady.Single());
-            zOknem<FormDodajEdytujPojazdUbezpieczenie>(o => o.NumerPolisy = "P-2", "edytujPojazdUbezpieczenie", okno.PojazdyUbezpieczenia.Single());
+            zOknem<FormDodajEdytujSamochod>(o => o.Nazwa = "Fabia", wywolaj("edytujPojazd", okno.Pojazdy.Single(p => p.Nazwa == "Skoda")));
+            zOknem<FormDodajEdytujRower>(o => o.Nazwa = "Esker", wywolaj("edytujPojazd", okno.Pojazdy.Single(p => p.Nazwa == "Kross")));
+            zOknem<FormDodajEdytujPojazdTankowanie>(o => o.Tankowanie1 = 42m, wywolaj("edytujPojazdTankowanie", okno.PojazdyTankowania.Single()));
+            zOknem<FormDodajEdytujPojazdSerwis>(o => o.OpisNaprawy = "Olej i filtry", wywolaj("edytujPojazdSerwis", okno.PojazdySerwisy.Single()));
+            zOknem<FormDodajEdytujPojazdPrzeglad>(o => o.OpisPrzegladu = "Okresowy", wywolaj("edytujPojazdPrzeglad", okno.PojazdyPrzeglady.Single()));
+            zOknem<FormDodajEdytujPojazdUbezpieczenie>(o => o.NumerPolisy = "P-2", wywolaj("edytujPojazdUbezpieczenie", okno.PojazdyUbezpieczenia.Single()));
 
             Assert.Equal(new[] { "Esker", "Fabia" }, ZPliku(b => b.PobierzPojazdy()).Select(p => p.Nazwa).OrderBy(n => n));
             Assert.Equal(42m, ZPliku(b => b.PobierzTankowaniaPojazdow()).Single().Tankowanie1);
@@ -133,13 +136,19 @@ namespace FinanseDomowe2.Tests.OsobyPojazdyNieruchomosci
             otworzFormGlowny();
             var nieruchomosc = okno.Nieruchomosci.Single();
 
-            zOknem<FormDodajEdytujNieruchomoscOdczytLicznikaGazu>(o => o.Odczyt = 120m, "dodajOdczytLicznikaGazu", nieruchomosc);
-            zOknem<FormDodajEdytujNieruchomoscOdczytLicznikaCiepla>(o => o.Odczyt = 35m, "dodajOdczytLicznikaCiepla", nieruchomosc);
-            zOknem<FormDodajEdytujNieruchomoscOdczytLicznikaGazu>(o => o.Odczyt = 125m, "edytujNieruchomoscOdczytLicznika", okno.NieruchomosciOdczytyLicznikow.Single(o => o.TypLicznika == TypLicznika.Gaz));
+            zOknem<FormDodajEdytujNieruchomoscOdczytLicznikaGazu>(o => o.Odczyt = 120m, wywolaj("dodajOdczytLicznikaGazu", nieruchomosc));
+            zOknem<FormDodajEdytujNieruchomoscOdczytLicznikaCiepla>(o => o.Odczyt = 35m, wywolaj("dodajOdczytLicznikaCiepla", nieruchomosc));
+            zOknem<FormDodajEdytujNieruchomoscOdczytLicznikaGazu>(o => o.Odczyt = 125m, wywolaj("edytujNieruchomoscOdczytLicznika", okno.NieruchomosciOdczytyLicznikow.Single(o => o.TypLicznika == TypLicznika.Gaz)));
+
+            // bez otwartej zakładki polecenie menu pyta o nieruchomość (FormWybierzNieruchomosc)
+            var menu = pole<MenuStrip>(okno, "menuStrip").Items.OfType<ToolStripMenuItem>().Single(m => m.Text == "Nieruchomości");
+            zOknem<FormDodajEdytujNieruchomoscOdczytLicznikaCiepla>(o => o.Odczyt = 40m, () =>
+                zOknem<FormWybierzNieruchomosc>(o => pole<LookUpEdit>(o, "lookUpEdit").EditValue = nieruchomosc,
+                    menu.DropDownItems.OfType<ToolStripMenuItem>().Single(m => m.Text == "Dodaj odczyt licznika ciepła").PerformClick));
 
             var odczyty = ZPliku(b => b.PobierzvNieruchomoscOdczytyLicznikow());
             Assert.Equal(125m, odczyty.Single(o => o.TypLicznika == TypLicznika.Gaz).Odczyt);
-            Assert.Equal(35m, odczyty.Single(o => o.TypLicznika == TypLicznika.Cieplo).Odczyt);
+            Assert.Equal(new[] { 35m, 40m }, odczyty.Where(o => o.TypLicznika == TypLicznika.Cieplo).Select(o => o.Odczyt).OrderBy(o => o));
         }
     }
 }

@@ -53,15 +53,15 @@ namespace BeltaNix.FinanseDomowe2.Okna
             var nieruchomosci = menuGlowne("Nieruchomości");
             dodajPolecenie(nieruchomosci, "Dodaj nieruchomość", ModulWProgramie.Nieruchomosci, (s, e) => dodajNieruchomosc());
             dodajPolecenie(nieruchomosci, "Edytuj nieruchomość", ModulWProgramie.Nieruchomosci, (s, e) => edytujNieruchomosc(WybranaNieruchomosc));
-            dodajPolecenie(nieruchomosci, "Dodaj inwentarz", ModulWProgramie.Nieruchomosci, (s, e) => dodajNieruchomoscInwentarz(WybranaNieruchomosc));
+            dodajPolecenie(nieruchomosci, "Dodaj inwentarz", ModulWProgramie.Nieruchomosci, (s, e) => dodajNieruchomoscInwentarz(nieruchomoscDoPolecenia()));
             dodajPolecenie(nieruchomosci, "Edytuj inwentarz", ModulWProgramie.Nieruchomosci, (s, e) => edytujNieruchomoscInwentarz(WybranyNieruchomoscInwentarz));
-            dodajPolecenie(nieruchomosci, "Dodaj odczyt licznika wody", ModulWProgramie.Nieruchomosci, (s, e) => dodajOdczytLicznikaWody(WybranaNieruchomosc));
-            dodajPolecenie(nieruchomosci, "Dodaj odczyt licznika prądu", ModulWProgramie.Nieruchomosci, (s, e) => dodajOdczytLicznikaPradu(WybranaNieruchomosc));
-            dodajPolecenie(nieruchomosci, "Dodaj odczyt licznika gazu", ModulWProgramie.Nieruchomosci, (s, e) => dodajOdczytLicznikaGazu(WybranaNieruchomosc));
-            dodajPolecenie(nieruchomosci, "Dodaj odczyt licznika ciepła", ModulWProgramie.Nieruchomosci, (s, e) => dodajOdczytLicznikaCiepla(WybranaNieruchomosc));
+            dodajPolecenie(nieruchomosci, "Dodaj odczyt licznika wody", ModulWProgramie.Nieruchomosci, (s, e) => dodajOdczytLicznikaWody(nieruchomoscDoPolecenia()));
+            dodajPolecenie(nieruchomosci, "Dodaj odczyt licznika prądu", ModulWProgramie.Nieruchomosci, (s, e) => dodajOdczytLicznikaPradu(nieruchomoscDoPolecenia()));
+            dodajPolecenie(nieruchomosci, "Dodaj odczyt licznika gazu", ModulWProgramie.Nieruchomosci, (s, e) => dodajOdczytLicznikaGazu(nieruchomoscDoPolecenia()));
+            dodajPolecenie(nieruchomosci, "Dodaj odczyt licznika ciepła", ModulWProgramie.Nieruchomosci, (s, e) => dodajOdczytLicznikaCiepla(nieruchomoscDoPolecenia()));
             dodajPolecenie(nieruchomosci, "Edytuj odczyt licznika", ModulWProgramie.Nieruchomosci, (s, e) => edytujNieruchomoscOdczytLicznika(WybranyNieruchomoscOdczytLicznika));
-            dodajPolecenie(nieruchomosci, "Dodaj remont, naprawę, serwis", ModulWProgramie.Nieruchomosci, (s, e) => dodajNieruchomoscRemont(WybranaNieruchomosc));
-            dodajPolecenie(nieruchomosci, "Dodaj ubezpieczenie nieruchomości", ModulWProgramie.Nieruchomosci, (s, e) => dodajNieruchomoscUbezpieczenie(WybranaNieruchomosc));
+            dodajPolecenie(nieruchomosci, "Dodaj remont, naprawę, serwis", ModulWProgramie.Nieruchomosci, (s, e) => dodajNieruchomoscRemont(nieruchomoscDoPolecenia()));
+            dodajPolecenie(nieruchomosci, "Dodaj ubezpieczenie nieruchomości", ModulWProgramie.Nieruchomosci, (s, e) => dodajNieruchomoscUbezpieczenie(nieruchomoscDoPolecenia()));
             dodajPolecenie(nieruchomosci, "Usuń inwentarz", ModulWProgramie.Nieruchomosci, (s, e) => usunNieruchomoscInwentarz(WybranyNieruchomoscInwentarz));
             dodajPolecenie(nieruchomosci, "Usuń odczyt licznika", ModulWProgramie.Nieruchomosci, (s, e) => usunNieruchomoscOdczytLicznika(WybranyNieruchomoscOdczytLicznika));
             dodajPolecenie(nieruchomosci, "Usuń remont, naprawę, serwis", ModulWProgramie.Nieruchomosci, (s, e) => usunNieruchomoscRemont(WybranyNieruchomoscRemont));
@@ -482,6 +482,17 @@ namespace BeltaNix.FinanseDomowe2.Okna
         #endregion
 
         #region Nieruchomości
+
+        /// <summary>
+        /// Nieruchomość wybrana na zakładce, a bez niej (zakładka nie jest otwarta) wskazana w oknie wyboru nieruchomości.
+        /// </summary>
+        private vNieruchomosc nieruchomoscDoPolecenia()
+        {
+            if (WybranaNieruchomosc != null || Nieruchomosci == null || Nieruchomosci.Count == 0)
+                return WybranaNieruchomosc;
+            using (var okno = new FormWybierzNieruchomosc(Nieruchomosci, null))
+                return okno.ShowDialog(this) == DialogResult.OK ? okno.WybranaNieruchomosc : null;
+        }
 
         private void dodajNieruchomosc()
         {
