@@ -12,13 +12,14 @@ namespace FinanseDomowe2.Tests.OsobyPojazdyNieruchomosci
     /// </summary>
     public class SrednieZuzyciePaliwaTests
     {
-        private static vPojazdTankowanie tankowanie(decimal litry, decimal przebieg, int dzien) =>
-            new vPojazdTankowanie { RodzajPaliwa = RodzajPaliwa.Benzyna, Tankowanie1 = litry, Przebieg = przebieg, DataDodania = new DateTime(2026, 12, dzien) };
+        private static vPojazdTankowanie tankowanie(decimal litry, decimal przebieg) =>
+            new vPojazdTankowanie { RodzajPaliwa = RodzajPaliwa.Benzyna, Tankowanie1 = litry, Przebieg = przebieg, DataDodania = new DateTime(2026, 12, 14) };
 
         [Fact]
-        public void DwaTankowaniaDajaLitryNaStoKilometrow()
+        public void DwaTankowaniaTegoSamegoDniaDajaLitryNaStoKilometrow()
         {
-            var tankowania = new List<vPojazdTankowanie> { tankowanie(30m, 100900m, 2), tankowanie(40m, 100500m, 1) };
+            // okno tankowania zapisuje samą datę; lista po edycji ma późniejsze tankowanie na początku
+            var tankowania = new List<vPojazdTankowanie> { tankowanie(30m, 100900m), tankowanie(40m, 100500m) };
             using (var zuzycie = new SrednieZuzyciePaliwa(null, tankowania))
                 Assert.Equal(7.50m, zuzycie.PoliczDlaPaliwa(RodzajPaliwa.Benzyna));
         }

@@ -30,13 +30,14 @@ namespace DralaVel.FinanseDomowe2.BLL.Pojazdy
         /// <summary>
         /// Średnie zużycie na 100 jednostek przebiegu: paliwo zatankowane po pierwszym tankowaniu przez przebieg
         /// od pierwszego do ostatniego tankowania (40 l przy 100 500 km i 30 l przy 100 900 km daje 7,50).
-        /// Zero, gdy tankowań z ilością i przebiegiem jest mniej niż dwa albo przebieg nie rośnie.
+        /// Tankowania tego samego dnia (okno zapisuje samą datę) idą według przebiegu. Zero, gdy tankowań z ilością
+        /// i przebiegiem jest mniej niż dwa albo przebieg nie rośnie.
         /// </summary>
         public decimal PoliczDlaPaliwa(RodzajPaliwa rodzajPaliwa)
         {
             decimal r = decimal.Zero;
 
-            var obliczGetMe = wybierzTankowaniaPasujaceDoPaliwa(rodzajPaliwa, _tankowaniaDlaPojazdu).OrderBy(o => o.DataDodania).Select(s => new KeyValuePair<decimal?, decimal?>(s.IloscZatankowanegoPaliwa(rodzajPaliwa), s.Przebieg)).ToList();
+            var obliczGetMe = wybierzTankowaniaPasujaceDoPaliwa(rodzajPaliwa, _tankowaniaDlaPojazdu).OrderBy(o => o.DataDodania).ThenBy(o => o.Przebieg).Select(s => new KeyValuePair<decimal?, decimal?>(s.IloscZatankowanegoPaliwa(rodzajPaliwa), s.Przebieg)).ToList();
             obliczGetMe = obliczGetMe.Where(w => w.Key.HasValue && w.Value.HasValue).ToList();
             if (obliczGetMe.Count < 2)
                 return r;
