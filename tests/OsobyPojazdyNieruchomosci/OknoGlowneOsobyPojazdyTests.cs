@@ -130,6 +130,14 @@ namespace FinanseDomowe2.Tests.OsobyPojazdyNieruchomosci
         }
 
         [Fact]
+        public void TabelaPrzegladowMaKolumnyZProjektu()
+        {
+            using (var koszty = new BeltaNix.FinanseDomowe2.Kontrolki.Pojazdy.ucKosztyUtrzymaniaPojazdow())
+                Assert.Equal(new[] { "MiejscePrzegladu", "OpisPrzegladu", "DataDodania", "DataDo", "IloscDniDoKonca", "WydatekKwotaWyswietlana", "Przebieg", "Komentarz" },
+                    pole<DevExpress.XtraGrid.Views.Grid.GridView>(koszty, "gridViewPrzeglady").VisibleColumns.Select(k => k.FieldName));
+        }
+
+        [Fact]
         public void OdczytyGazuICieplaDodaneIOdczytZmieniony()
         {
             var dom = zapisz<Nieruchomosc>(new vNieruchomosc { Nazwa = "Dom", IdGrupaOsob = Grupa.IdGrupaOsob }, Baza.InsertNieruchomosc);

@@ -111,6 +111,72 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Pojazdy
             this.popupMenuPojazdy.Name = "popupMenuPojazdy";
             this.popupMenuPojazdy.CloseUp += new System.EventHandler(this.popupMenu_CloseUp);
             // 
+            // gridViewPrzeglady
+            // 
+            this.gridViewPrzeglady.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            this.gridColumnPojazdPrzegladMiejsce,
+            this.gridColumnPojazdPrzegladOpis,
+            this.gridColumnPojazdPrzegladDataBadania,
+            this.gridColumnPojazdPrzegladDataDo,
+            this.gridColumnPojazdPrzegladIloscDniDoKonca,
+            this.gridColumnPojazdPrzegladKwota,
+            this.gridColumnPojazdPrzegladPrzebieg,
+            this.gridColumnPojazdPrzegladKomentarz});
+            this.gridViewPrzeglady.GridControl = this.przegladyGridControl;
+            this.gridViewPrzeglady.Name = "gridViewPrzeglady";
+            this.gridViewPrzeglady.OptionsView.RowAutoHeight = true;
+            this.gridViewPrzeglady.OptionsView.ShowFooter = true;
+            this.gridViewPrzeglady.OptionsView.ShowGroupPanel = false;
+            this.gridViewPrzeglady.CustomDrawFooterCell += new DevExpress.XtraGrid.Views.Grid.FooterCellCustomDrawEventHandler(this.przegladyGridView_CustomDrawFooterCell);
+            this.gridViewPrzeglady.PopupMenuShowing += new DevExpress.XtraGrid.Views.Grid.PopupMenuShowingEventHandler(this.przegladyGridView_PopupMenuShowing);
+            this.gridViewPrzeglady.CustomSummaryCalculate += new DevExpress.Data.CustomSummaryEventHandler(this.przegladyGridView_CustomSummaryCalculate);
+            this.gridViewPrzeglady.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.przegladyGridView_FocusedRowChanged);
+            this.gridViewPrzeglady.CustomColumnSort += new DevExpress.XtraGrid.Views.Base.CustomColumnSortEventHandler(this.przegladyGridView_CustomColumnSort);
+            this.gridViewPrzeglady.KeyDown += new System.Windows.Forms.KeyEventHandler(this.przegladyGridView_KeyDown);
+            this.gridViewPrzeglady.DoubleClick += new System.EventHandler(this.przegladyGridView_DoubleClick);
+            this.gridViewPrzeglady.RowCountChanged += new System.EventHandler(this.przegladyGridView_RowCountChanged);
+            this.gridColumnPojazdPrzegladMiejsce.FieldName = "MiejscePrzegladu";
+            this.gridColumnPojazdPrzegladMiejsce.Name = "gridColumnPojazdPrzegladMiejsce";
+            this.gridColumnPojazdPrzegladMiejsce.OptionsColumn.AllowEdit = false;
+            this.gridColumnPojazdPrzegladMiejsce.Visible = true;
+            this.gridColumnPojazdPrzegladMiejsce.VisibleIndex = 0;
+            this.gridColumnPojazdPrzegladOpis.FieldName = "OpisPrzegladu";
+            this.gridColumnPojazdPrzegladOpis.Name = "gridColumnPojazdPrzegladOpis";
+            this.gridColumnPojazdPrzegladOpis.OptionsColumn.AllowEdit = false;
+            this.gridColumnPojazdPrzegladOpis.Visible = true;
+            this.gridColumnPojazdPrzegladOpis.VisibleIndex = 1;
+            this.gridColumnPojazdPrzegladDataBadania.FieldName = "DataDodania";
+            this.gridColumnPojazdPrzegladDataBadania.Name = "gridColumnPojazdPrzegladDataBadania";
+            this.gridColumnPojazdPrzegladDataBadania.OptionsColumn.AllowEdit = false;
+            this.gridColumnPojazdPrzegladDataBadania.Visible = true;
+            this.gridColumnPojazdPrzegladDataBadania.VisibleIndex = 2;
+            this.gridColumnPojazdPrzegladDataDo.FieldName = "DataDo";
+            this.gridColumnPojazdPrzegladDataDo.Name = "gridColumnPojazdPrzegladDataDo";
+            this.gridColumnPojazdPrzegladDataDo.OptionsColumn.AllowEdit = false;
+            this.gridColumnPojazdPrzegladDataDo.Visible = true;
+            this.gridColumnPojazdPrzegladDataDo.VisibleIndex = 3;
+            this.gridColumnPojazdPrzegladIloscDniDoKonca.FieldName = "IloscDniDoKonca";
+            this.gridColumnPojazdPrzegladIloscDniDoKonca.Name = "gridColumnPojazdPrzegladIloscDniDoKonca";
+            this.gridColumnPojazdPrzegladIloscDniDoKonca.OptionsColumn.AllowEdit = false;
+            this.gridColumnPojazdPrzegladIloscDniDoKonca.Visible = true;
+            this.gridColumnPojazdPrzegladIloscDniDoKonca.VisibleIndex = 4;
+            this.gridColumnPojazdPrzegladKwota.FieldName = "WydatekKwotaWyswietlana";
+            this.gridColumnPojazdPrzegladKwota.Name = "gridColumnPojazdPrzegladKwota";
+            this.gridColumnPojazdPrzegladKwota.OptionsColumn.AllowEdit = false;
+            this.gridColumnPojazdPrzegladKwota.SortMode = DevExpress.XtraGrid.ColumnSortMode.Custom;
+            this.gridColumnPojazdPrzegladKwota.Visible = true;
+            this.gridColumnPojazdPrzegladKwota.VisibleIndex = 5;
+            this.gridColumnPojazdPrzegladPrzebieg.FieldName = "Przebieg";
+            this.gridColumnPojazdPrzegladPrzebieg.Name = "gridColumnPojazdPrzegladPrzebieg";
+            this.gridColumnPojazdPrzegladPrzebieg.OptionsColumn.AllowEdit = false;
+            this.gridColumnPojazdPrzegladPrzebieg.Visible = true;
+            this.gridColumnPojazdPrzegladPrzebieg.VisibleIndex = 6;
+            this.gridColumnPojazdPrzegladKomentarz.FieldName = "Komentarz";
+            this.gridColumnPojazdPrzegladKomentarz.Name = "gridColumnPojazdPrzegladKomentarz";
+            this.gridColumnPojazdPrzegladKomentarz.OptionsColumn.AllowEdit = false;
+            this.gridColumnPojazdPrzegladKomentarz.Visible = true;
+            this.gridColumnPojazdPrzegladKomentarz.VisibleIndex = 7;
+            // 
             // tableLayoutPanelPodsumowanie
             // 
             this.tableLayoutPanelPodsumowanie.AutoSize = true;
