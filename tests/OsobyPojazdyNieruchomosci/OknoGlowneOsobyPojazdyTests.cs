@@ -138,6 +138,23 @@ namespace FinanseDomowe2.Tests.OsobyPojazdyNieruchomosci
         }
 
         [Fact]
+        public void WykonajWNadchodzacychSerwisachPodajeSerwis()
+        {
+            var serwis = new vPojazdSerwis { IdSerwis = 5, IdPojazd = 1, OpisNaprawy = "Olej", PrzebiegPrzypomnienia = 110000m };
+            using (var koszty = new BeltaNix.FinanseDomowe2.Kontrolki.Pojazdy.ucKosztyUtrzymaniaPojazdow { Serwisy = new System.ComponentModel.BindingList<vPojazdSerwis> { serwis } })
+            {
+                pole<System.ComponentModel.BindingList<vPojazdSerwisNadchodzacy>>(koszty, "nadchodzaceSerwisy").Add(new vPojazdSerwisNadchodzacy(serwis));
+                pole<DevExpress.XtraGrid.Views.Grid.GridView>(koszty, "nadchodzaceSerwisyGridView").FocusedRowHandle = 0;
+                vPojazdSerwis wykonany = null;
+                koszty.GridControlPojazdNadchodzaceSerwisy_OnExecuteClick += (s, e) => wykonany = e.Encja;
+                var wykonaj = pole<DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit>(koszty, "repositoryItemButtonEditWykonaj");
+                typeof(DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit).GetMethod("RaiseButtonClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(wykonaj, new object[] { wykonaj, new DevExpress.XtraEditors.Controls.ButtonPressedEventArgs(wykonaj.Buttons[0]) });
+                Assert.Same(serwis, wykonany);
+            }
+        }
+
+        [Fact]
         public void OdczytyGazuICieplaDodaneIOdczytZmieniony()
         {
             var dom = zapisz<Nieruchomosc>(new vNieruchomosc { Nazwa = "Dom", IdGrupaOsob = Grupa.IdGrupaOsob }, Baza.InsertNieruchomosc);

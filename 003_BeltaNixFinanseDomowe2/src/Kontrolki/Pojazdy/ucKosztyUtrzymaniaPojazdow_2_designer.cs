@@ -177,6 +177,63 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Pojazdy
             this.gridColumnPojazdPrzegladKomentarz.Visible = true;
             this.gridColumnPojazdPrzegladKomentarz.VisibleIndex = 7;
             // 
+            // nadchodzaceSerwisyGridView
+            // 
+            this.nadchodzaceSerwisyGridControl.RepositoryItems.Add(this.repositoryItemButtonEditWykonaj);
+            this.nadchodzaceSerwisyGridView.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            this.gridColumnNadchodzaceSerwisyOpis,
+            this.gridColumnNadchodzaceSerwisyMiejsceNaprawy,
+            this.gridColumnNadchodzaceSerwisyData,
+            this.gridColumnNadchodzaceSerwisyIloscDni,
+            this.gridColumnNadchodzaceSerwisyPrzebieg,
+            this.gridColumnNadchodzaceSerwisyIloscDystans,
+            this.gridColumn1});
+            this.nadchodzaceSerwisyGridView.GridControl = this.nadchodzaceSerwisyGridControl;
+            this.nadchodzaceSerwisyGridView.Name = "nadchodzaceSerwisyGridView";
+            this.nadchodzaceSerwisyGridView.OptionsView.ShowGroupPanel = false;
+            this.gridColumnNadchodzaceSerwisyOpis.FieldName = "OpisNaprawy";
+            this.gridColumnNadchodzaceSerwisyOpis.Name = "gridColumnNadchodzaceSerwisyOpis";
+            this.gridColumnNadchodzaceSerwisyOpis.OptionsColumn.AllowEdit = false;
+            this.gridColumnNadchodzaceSerwisyOpis.Visible = true;
+            this.gridColumnNadchodzaceSerwisyOpis.VisibleIndex = 0;
+            this.gridColumnNadchodzaceSerwisyMiejsceNaprawy.FieldName = "MiejsceNaprawy";
+            this.gridColumnNadchodzaceSerwisyMiejsceNaprawy.Name = "gridColumnNadchodzaceSerwisyMiejsceNaprawy";
+            this.gridColumnNadchodzaceSerwisyMiejsceNaprawy.OptionsColumn.AllowEdit = false;
+            this.gridColumnNadchodzaceSerwisyMiejsceNaprawy.Visible = true;
+            this.gridColumnNadchodzaceSerwisyMiejsceNaprawy.VisibleIndex = 1;
+            this.gridColumnNadchodzaceSerwisyData.FieldName = "DataPrzypomnienia";
+            this.gridColumnNadchodzaceSerwisyData.Name = "gridColumnNadchodzaceSerwisyData";
+            this.gridColumnNadchodzaceSerwisyData.OptionsColumn.AllowEdit = false;
+            this.gridColumnNadchodzaceSerwisyData.Visible = true;
+            this.gridColumnNadchodzaceSerwisyData.VisibleIndex = 2;
+            this.gridColumnNadchodzaceSerwisyIloscDni.FieldName = "IloscDniDoSerwisu";
+            this.gridColumnNadchodzaceSerwisyIloscDni.Name = "gridColumnNadchodzaceSerwisyIloscDni";
+            this.gridColumnNadchodzaceSerwisyIloscDni.OptionsColumn.AllowEdit = false;
+            this.gridColumnNadchodzaceSerwisyIloscDni.Visible = true;
+            this.gridColumnNadchodzaceSerwisyIloscDni.VisibleIndex = 3;
+            this.gridColumnNadchodzaceSerwisyPrzebieg.FieldName = "PrzebiegPrzypomnienia";
+            this.gridColumnNadchodzaceSerwisyPrzebieg.Name = "gridColumnNadchodzaceSerwisyPrzebieg";
+            this.gridColumnNadchodzaceSerwisyPrzebieg.OptionsColumn.AllowEdit = false;
+            this.gridColumnNadchodzaceSerwisyPrzebieg.Visible = true;
+            this.gridColumnNadchodzaceSerwisyPrzebieg.VisibleIndex = 4;
+            this.gridColumnNadchodzaceSerwisyIloscDystans.FieldName = "DystansDoSerwisu";
+            this.gridColumnNadchodzaceSerwisyIloscDystans.Name = "gridColumnNadchodzaceSerwisyIloscDystans";
+            this.gridColumnNadchodzaceSerwisyIloscDystans.OptionsColumn.AllowEdit = false;
+            this.gridColumnNadchodzaceSerwisyIloscDystans.Visible = true;
+            this.gridColumnNadchodzaceSerwisyIloscDystans.VisibleIndex = 5;
+            this.gridColumn1.FieldName = "IdSerwis";
+            this.gridColumn1.Name = "gridColumn1";
+            this.gridColumn1.Caption = " ";
+            this.gridColumn1.ColumnEdit = this.repositoryItemButtonEditWykonaj;
+            this.gridColumn1.Visible = true;
+            this.gridColumn1.VisibleIndex = 6;
+            // 
+            // repositoryItemButtonEditWykonaj
+            // 
+            this.repositoryItemButtonEditWykonaj.Name = "repositoryItemButtonEditWykonaj";
+            this.repositoryItemButtonEditWykonaj.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.HideTextEditor;
+            this.repositoryItemButtonEditWykonaj.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.repositoryItemButtonEditWykonaj_ButtonClick);
+            // 
             // tableLayoutPanelPodsumowanie
             // 
             this.tableLayoutPanelPodsumowanie.AutoSize = true;
