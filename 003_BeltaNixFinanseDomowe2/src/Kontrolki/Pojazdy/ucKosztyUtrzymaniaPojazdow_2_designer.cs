@@ -111,6 +111,188 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Pojazdy
             this.popupMenuPojazdy.Name = "popupMenuPojazdy";
             this.popupMenuPojazdy.CloseUp += new System.EventHandler(this.popupMenu_CloseUp);
             // 
+            // gridViewPrzeglady
+            // 
+            this.gridViewPrzeglady.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            this.gridColumnPojazdPrzegladMiejsce,
+            this.gridColumnPojazdPrzegladOpis,
+            this.gridColumnPojazdPrzegladDataBadania,
+            this.gridColumnPojazdPrzegladDataDo,
+            this.gridColumnPojazdPrzegladIloscDniDoKonca,
+            this.gridColumnPojazdPrzegladKwota,
+            this.gridColumnPojazdPrzegladPrzebieg,
+            this.gridColumnPojazdPrzegladKomentarz});
+            this.gridViewPrzeglady.GridControl = this.przegladyGridControl;
+            this.gridViewPrzeglady.Name = "gridViewPrzeglady";
+            this.gridViewPrzeglady.OptionsView.RowAutoHeight = true;
+            this.gridViewPrzeglady.OptionsView.ShowFooter = true;
+            this.gridViewPrzeglady.OptionsView.ShowGroupPanel = false;
+            this.gridViewPrzeglady.CustomDrawFooterCell += new DevExpress.XtraGrid.Views.Grid.FooterCellCustomDrawEventHandler(this.przegladyGridView_CustomDrawFooterCell);
+            this.gridViewPrzeglady.PopupMenuShowing += new DevExpress.XtraGrid.Views.Grid.PopupMenuShowingEventHandler(this.przegladyGridView_PopupMenuShowing);
+            this.gridViewPrzeglady.CustomSummaryCalculate += new DevExpress.Data.CustomSummaryEventHandler(this.przegladyGridView_CustomSummaryCalculate);
+            this.gridViewPrzeglady.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.przegladyGridView_FocusedRowChanged);
+            this.gridViewPrzeglady.CustomColumnSort += new DevExpress.XtraGrid.Views.Base.CustomColumnSortEventHandler(this.przegladyGridView_CustomColumnSort);
+            this.gridViewPrzeglady.KeyDown += new System.Windows.Forms.KeyEventHandler(this.przegladyGridView_KeyDown);
+            this.gridViewPrzeglady.DoubleClick += new System.EventHandler(this.przegladyGridView_DoubleClick);
+            this.gridViewPrzeglady.RowCountChanged += new System.EventHandler(this.przegladyGridView_RowCountChanged);
+            this.gridColumnPojazdPrzegladMiejsce.FieldName = "MiejscePrzegladu";
+            this.gridColumnPojazdPrzegladMiejsce.Name = "gridColumnPojazdPrzegladMiejsce";
+            this.gridColumnPojazdPrzegladMiejsce.OptionsColumn.AllowEdit = false;
+            this.gridColumnPojazdPrzegladMiejsce.Visible = true;
+            this.gridColumnPojazdPrzegladMiejsce.VisibleIndex = 0;
+            this.gridColumnPojazdPrzegladOpis.FieldName = "OpisPrzegladu";
+            this.gridColumnPojazdPrzegladOpis.Name = "gridColumnPojazdPrzegladOpis";
+            this.gridColumnPojazdPrzegladOpis.OptionsColumn.AllowEdit = false;
+            this.gridColumnPojazdPrzegladOpis.Visible = true;
+            this.gridColumnPojazdPrzegladOpis.VisibleIndex = 1;
+            this.gridColumnPojazdPrzegladDataBadania.FieldName = "DataDodania";
+            this.gridColumnPojazdPrzegladDataBadania.Name = "gridColumnPojazdPrzegladDataBadania";
+            this.gridColumnPojazdPrzegladDataBadania.OptionsColumn.AllowEdit = false;
+            this.gridColumnPojazdPrzegladDataBadania.Visible = true;
+            this.gridColumnPojazdPrzegladDataBadania.VisibleIndex = 2;
+            this.gridColumnPojazdPrzegladDataDo.FieldName = "DataDo";
+            this.gridColumnPojazdPrzegladDataDo.Name = "gridColumnPojazdPrzegladDataDo";
+            this.gridColumnPojazdPrzegladDataDo.OptionsColumn.AllowEdit = false;
+            this.gridColumnPojazdPrzegladDataDo.Visible = true;
+            this.gridColumnPojazdPrzegladDataDo.VisibleIndex = 3;
+            this.gridColumnPojazdPrzegladIloscDniDoKonca.FieldName = "IloscDniDoKonca";
+            this.gridColumnPojazdPrzegladIloscDniDoKonca.Name = "gridColumnPojazdPrzegladIloscDniDoKonca";
+            this.gridColumnPojazdPrzegladIloscDniDoKonca.OptionsColumn.AllowEdit = false;
+            this.gridColumnPojazdPrzegladIloscDniDoKonca.Visible = true;
+            this.gridColumnPojazdPrzegladIloscDniDoKonca.VisibleIndex = 4;
+            this.gridColumnPojazdPrzegladKwota.FieldName = "WydatekKwotaWyswietlana";
+            this.gridColumnPojazdPrzegladKwota.Name = "gridColumnPojazdPrzegladKwota";
+            this.gridColumnPojazdPrzegladKwota.OptionsColumn.AllowEdit = false;
+            this.gridColumnPojazdPrzegladKwota.SortMode = DevExpress.XtraGrid.ColumnSortMode.Custom;
+            this.gridColumnPojazdPrzegladKwota.Visible = true;
+            this.gridColumnPojazdPrzegladKwota.VisibleIndex = 5;
+            this.gridColumnPojazdPrzegladPrzebieg.FieldName = "Przebieg";
+            this.gridColumnPojazdPrzegladPrzebieg.Name = "gridColumnPojazdPrzegladPrzebieg";
+            this.gridColumnPojazdPrzegladPrzebieg.OptionsColumn.AllowEdit = false;
+            this.gridColumnPojazdPrzegladPrzebieg.Visible = true;
+            this.gridColumnPojazdPrzegladPrzebieg.VisibleIndex = 6;
+            this.gridColumnPojazdPrzegladKomentarz.FieldName = "Komentarz";
+            this.gridColumnPojazdPrzegladKomentarz.Name = "gridColumnPojazdPrzegladKomentarz";
+            this.gridColumnPojazdPrzegladKomentarz.OptionsColumn.AllowEdit = false;
+            this.gridColumnPojazdPrzegladKomentarz.Visible = true;
+            this.gridColumnPojazdPrzegladKomentarz.VisibleIndex = 7;
+            // 
+            // nadchodzaceSerwisyGridView
+            // 
+            this.nadchodzaceSerwisyGridControl.RepositoryItems.Add(this.repositoryItemButtonEditWykonaj);
+            this.nadchodzaceSerwisyGridView.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            this.gridColumnNadchodzaceSerwisyOpis,
+            this.gridColumnNadchodzaceSerwisyMiejsceNaprawy,
+            this.gridColumnNadchodzaceSerwisyData,
+            this.gridColumnNadchodzaceSerwisyIloscDni,
+            this.gridColumnNadchodzaceSerwisyPrzebieg,
+            this.gridColumnNadchodzaceSerwisyIloscDystans,
+            this.gridColumn1});
+            this.nadchodzaceSerwisyGridView.GridControl = this.nadchodzaceSerwisyGridControl;
+            this.nadchodzaceSerwisyGridView.Name = "nadchodzaceSerwisyGridView";
+            this.nadchodzaceSerwisyGridView.OptionsView.ShowGroupPanel = false;
+            this.gridColumnNadchodzaceSerwisyOpis.FieldName = "OpisNaprawy";
+            this.gridColumnNadchodzaceSerwisyOpis.Name = "gridColumnNadchodzaceSerwisyOpis";
+            this.gridColumnNadchodzaceSerwisyOpis.OptionsColumn.AllowEdit = false;
+            this.gridColumnNadchodzaceSerwisyOpis.Visible = true;
+            this.gridColumnNadchodzaceSerwisyOpis.VisibleIndex = 0;
+            this.gridColumnNadchodzaceSerwisyMiejsceNaprawy.FieldName = "MiejsceNaprawy";
+            this.gridColumnNadchodzaceSerwisyMiejsceNaprawy.Name = "gridColumnNadchodzaceSerwisyMiejsceNaprawy";
+            this.gridColumnNadchodzaceSerwisyMiejsceNaprawy.OptionsColumn.AllowEdit = false;
+            this.gridColumnNadchodzaceSerwisyMiejsceNaprawy.Visible = true;
+            this.gridColumnNadchodzaceSerwisyMiejsceNaprawy.VisibleIndex = 1;
+            this.gridColumnNadchodzaceSerwisyData.FieldName = "DataPrzypomnienia";
+            this.gridColumnNadchodzaceSerwisyData.Name = "gridColumnNadchodzaceSerwisyData";
+            this.gridColumnNadchodzaceSerwisyData.OptionsColumn.AllowEdit = false;
+            this.gridColumnNadchodzaceSerwisyData.Visible = true;
+            this.gridColumnNadchodzaceSerwisyData.VisibleIndex = 2;
+            this.gridColumnNadchodzaceSerwisyIloscDni.FieldName = "IloscDniDoSerwisu";
+            this.gridColumnNadchodzaceSerwisyIloscDni.Name = "gridColumnNadchodzaceSerwisyIloscDni";
+            this.gridColumnNadchodzaceSerwisyIloscDni.OptionsColumn.AllowEdit = false;
+            this.gridColumnNadchodzaceSerwisyIloscDni.Visible = true;
+            this.gridColumnNadchodzaceSerwisyIloscDni.VisibleIndex = 3;
+            this.gridColumnNadchodzaceSerwisyPrzebieg.FieldName = "PrzebiegPrzypomnienia";
+            this.gridColumnNadchodzaceSerwisyPrzebieg.Name = "gridColumnNadchodzaceSerwisyPrzebieg";
+            this.gridColumnNadchodzaceSerwisyPrzebieg.OptionsColumn.AllowEdit = false;
+            this.gridColumnNadchodzaceSerwisyPrzebieg.Visible = true;
+            this.gridColumnNadchodzaceSerwisyPrzebieg.VisibleIndex = 4;
+            this.gridColumnNadchodzaceSerwisyIloscDystans.FieldName = "DystansDoSerwisu";
+            this.gridColumnNadchodzaceSerwisyIloscDystans.Name = "gridColumnNadchodzaceSerwisyIloscDystans";
+            this.gridColumnNadchodzaceSerwisyIloscDystans.OptionsColumn.AllowEdit = false;
+            this.gridColumnNadchodzaceSerwisyIloscDystans.Visible = true;
+            this.gridColumnNadchodzaceSerwisyIloscDystans.VisibleIndex = 5;
+            this.gridColumn1.FieldName = "IdSerwis";
+            this.gridColumn1.Name = "gridColumn1";
+            this.gridColumn1.Caption = " ";
+            this.gridColumn1.ColumnEdit = this.repositoryItemButtonEditWykonaj;
+            this.gridColumn1.Visible = true;
+            this.gridColumn1.VisibleIndex = 6;
+            // 
+            // repositoryItemButtonEditWykonaj
+            // 
+            this.repositoryItemButtonEditWykonaj.Name = "repositoryItemButtonEditWykonaj";
+            this.repositoryItemButtonEditWykonaj.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.HideTextEditor;
+            this.repositoryItemButtonEditWykonaj.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.repositoryItemButtonEditWykonaj_ButtonClick);
+            // 
+            // tableLayoutPanelPodsumowanie
+            // 
+            this.tableLayoutPanelPodsumowanie.AutoSize = true;
+            this.tableLayoutPanelPodsumowanie.ColumnCount = 1;
+            this.tableLayoutPanelPodsumowanie.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.tableLayoutPanelPodsumowanie.Controls.Add(this.tableLayoutPanelPodsumowaniePojazdu, 0, 0);
+            this.tableLayoutPanelPodsumowanie.Dock = System.Windows.Forms.DockStyle.Top;
+            this.tableLayoutPanelPodsumowanie.Name = "tableLayoutPanelPodsumowanie";
+            this.tableLayoutPanelPodsumowanie.RowCount = 1;
+            this.tableLayoutPanelPodsumowanie.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
+            this.tableLayoutPanelPodsumowanie.TabIndex = 0;
+            // 
+            // tableLayoutPanelPodsumowaniePojazdu
+            // 
+            this.tableLayoutPanelPodsumowaniePojazdu.AutoSize = true;
+            this.tableLayoutPanelPodsumowaniePojazdu.ColumnCount = 2;
+            this.tableLayoutPanelPodsumowaniePojazdu.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.AutoSize));
+            this.tableLayoutPanelPodsumowaniePojazdu.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.tableLayoutPanelPodsumowaniePojazdu.Controls.Add(this.labelControlInformacja, 0, 0);
+            this.tableLayoutPanelPodsumowaniePojazdu.SetColumnSpan(this.labelControlInformacja, 2);
+            this.tableLayoutPanelPodsumowaniePojazdu.Controls.Add(this.labelControlPrzebiegPojazduEtykieta, 0, 1);
+            this.tableLayoutPanelPodsumowaniePojazdu.Controls.Add(this.labelControlPrzebiegPojazdu, 1, 1);
+            this.tableLayoutPanelPodsumowaniePojazdu.Controls.Add(this.labelControlWartoscPojazduEtykieta, 0, 2);
+            this.tableLayoutPanelPodsumowaniePojazdu.Controls.Add(this.labelControlWartoscPojazdu, 1, 2);
+            this.tableLayoutPanelPodsumowaniePojazdu.Controls.Add(this.labelControlUbezpieczeniePojazdu, 0, 3);
+            this.tableLayoutPanelPodsumowaniePojazdu.SetColumnSpan(this.labelControlUbezpieczeniePojazdu, 2);
+            this.tableLayoutPanelPodsumowaniePojazdu.Controls.Add(this.labelControlPrzegladPojazdu, 0, 4);
+            this.tableLayoutPanelPodsumowaniePojazdu.SetColumnSpan(this.labelControlPrzegladPojazdu, 2);
+            this.tableLayoutPanelPodsumowaniePojazdu.Controls.Add(this.labelControlNadchodzaceSerwisyEtykieta, 0, 5);
+            this.tableLayoutPanelPodsumowaniePojazdu.SetColumnSpan(this.labelControlNadchodzaceSerwisyEtykieta, 2);
+            this.tableLayoutPanelPodsumowaniePojazdu.Controls.Add(this.nadchodzaceSerwisyGridControl, 0, 6);
+            this.tableLayoutPanelPodsumowaniePojazdu.SetColumnSpan(this.nadchodzaceSerwisyGridControl, 2);
+            this.tableLayoutPanelPodsumowaniePojazdu.Controls.Add(this.labelControlKosztyPojazdu, 0, 7);
+            this.tableLayoutPanelPodsumowaniePojazdu.SetColumnSpan(this.labelControlKosztyPojazdu, 2);
+            this.tableLayoutPanelPodsumowaniePojazdu.Controls.Add(this.chartControlKosztyNaOkresRozliczeniowy, 0, 8);
+            this.tableLayoutPanelPodsumowaniePojazdu.SetColumnSpan(this.chartControlKosztyNaOkresRozliczeniowy, 2);
+            this.tableLayoutPanelPodsumowaniePojazdu.Controls.Add(this.labelControlSpalaniePojazdu, 0, 9);
+            this.tableLayoutPanelPodsumowaniePojazdu.SetColumnSpan(this.labelControlSpalaniePojazdu, 2);
+            this.tableLayoutPanelPodsumowaniePojazdu.Controls.Add(this.chartControlSpalanie, 0, 10);
+            this.tableLayoutPanelPodsumowaniePojazdu.SetColumnSpan(this.chartControlSpalanie, 2);
+            this.tableLayoutPanelPodsumowaniePojazdu.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tableLayoutPanelPodsumowaniePojazdu.Name = "tableLayoutPanelPodsumowaniePojazdu";
+            this.tableLayoutPanelPodsumowaniePojazdu.RowCount = 11;
+            this.tableLayoutPanelPodsumowaniePojazdu.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
+            this.tableLayoutPanelPodsumowaniePojazdu.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
+            this.tableLayoutPanelPodsumowaniePojazdu.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
+            this.tableLayoutPanelPodsumowaniePojazdu.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
+            this.tableLayoutPanelPodsumowaniePojazdu.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
+            this.tableLayoutPanelPodsumowaniePojazdu.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
+            this.tableLayoutPanelPodsumowaniePojazdu.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
+            this.tableLayoutPanelPodsumowaniePojazdu.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
+            this.tableLayoutPanelPodsumowaniePojazdu.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 260F));
+            this.tableLayoutPanelPodsumowaniePojazdu.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
+            this.tableLayoutPanelPodsumowaniePojazdu.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 260F));
+            this.tableLayoutPanelPodsumowaniePojazdu.TabIndex = 0;
+            this.chartControlKosztyNaOkresRozliczeniowy.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.chartControlSpalanie.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.nadchodzaceSerwisyGridControl.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            // 
             // transitionManager
             // 
             transition5.BarWaitingIndicatorProperties.Caption = "";
