@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
+using DevExpress.XtraPrinting;
 using DralaVel.FinanseDomowe2;
 using DralaVel.FinanseDomowe2.BLL.Zalaczniki;
 using DralaVel.FinanseDomowe2.DAL.Encje;
@@ -27,6 +28,9 @@ namespace BeltaNix.FinanseDomowe2.Okna
             var program = dodajMenu("Program");
             dodajPolecenie(program, "Zapisz dane", null, (s, e) => prezenter.ZapiszDane());
             dodajPolecenie(program, "Zrób kopię pliku z danymi", null, (s, e) => zrobKopieBazyDanych());
+            program.DropDownItems.Add(new ToolStripSeparator());
+            dodajPolecenie(program, "Podgląd wydruku", null, (s, e) => drukujZakladke("podglad"));
+            dodajPolecenie(program, "Drukuj", null, (s, e) => drukujZakladke("drukuj"));
             program.DropDownItems.Add(new ToolStripSeparator());
             dodajPolecenie(program, "Wyloguj", null, (s, e) => wyloguj());
             dodajPolecenie(program, "Zamknij", null, (s, e) => Close());
@@ -105,6 +109,27 @@ namespace BeltaNix.FinanseDomowe2.Okna
                 XtraMessageBox.Show(t("Kopia pliku z danymi została zrobiona."), t("Informacja"), MessageBoxButtons.OK, MessageBoxIcon.Information);
             else
                 XtraMessageBox.Show(t("Nie udało się zrobić kopii bazy danych."), t("Uwaga"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+        }
+
+        /// <summary>
+        /// Podgląd wydruku lub wydruk kontrolki wybranej zakładki (jej KontrolkaDoWydruku, a w zakładkach z gridem jej grid),
+        /// tak jak w FormWskazaniaLicznika.
+        /// </summary>
+        private void drukujZakladke(string rozszerzenie)
+        {
+            var kontrolka = xtraTabControl.SelectedTabPage?.Controls.OfType<Control>().FirstOrDefault();
+            var doWydruku = kontrolka?.GetType().GetProperty("KontrolkaDoWydruku")?.GetValue(kontrolka) as Control ?? (kontrolka as Kontrolki.IKontrolkaZGridem)?.GridControl ?? kontrolka;
+            if (doWydruku == null)
+                return;
+
+            using (PrintingSystem ps = new PrintingSystem())
+            using (PrintableComponentLink link = new PrintableComponentLink(ps) { Component = doWydruku })
+            {
+                if (rozszerzenie == "podglad")
+                    link.ShowRibbonPreviewDialog(LookAndFeel);
+                else
+                    link.PrintDlg();
+            }
         }
 
         #endregion
@@ -281,10 +306,13 @@ namespace BeltaNix.FinanseDomowe2.Okna
                 okno.ShowDialog(this);
         }
 
+        /// <summary>
+        /// Okno „Moje analizy” otwiera zakładka Analiza szczegółowa (jej przycisk w menu Dowolna analiza): wybrana analiza otwiera się na niej.
+        /// </summary>
         private void pokazMojeAnalizy()
         {
-            using (var okno = new FormMojeAnalizy(_bazaDanych, this))
-                okno.ShowDialog(this);
+            if (pokazStrone(ModulWProgramie.AnalizaSzczegolowa))
+                zakladkaAnalizaPivot.PopupMenuDowolneAnalizy.ItemLinks.FirstOrDefault(l => l.Item.Caption == t("Moje analizy"))?.Item.PerformClick();
         }
 
         #endregion
