@@ -84,11 +84,11 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
                 lookUpEditWaluty.Properties.Columns.Add(new LookUpColumnInfo("Nazwa", t("Nazwa")));
                 lookUpEditWaluty.Properties.Columns.Add(new LookUpColumnInfo("Symbol", t("Symbol")));
                 lookUpEditWaluty.Properties.DisplayMember = "Skrot";
-                lookUpEditWaluty.DataBindings.Add("EditValue", dobroczynnosc, "WybranaWaluta");
                 // Preselects the currency whose IdWaluta matches the main window's selected
-                // currency, or null if none matches. It is assigned after the binding above, so
-                // the lookup shows it through WybranaWaluta.
+                // currency, or null if none matches. It is assigned before the binding below, so
+                // the lookup takes it from WybranaWaluta and its EditValueChanged fills the report.
                 dobroczynnosc.WybranaWaluta = _dane.Waluty.FirstOrDefault(f => f.IdWaluta == _dane?.WybranaWaluta?.IdWaluta);
+                lookUpEditWaluty.DataBindings.Add("EditValue", dobroczynnosc, "WybranaWaluta");
 
                 GridControl.DataSource = dobroczynnosc.DaneDoRaportu;
                 GridView.OptionsFind.FindNullPrompt = t("Wprowadź tekst do wyszukania") + "...";
