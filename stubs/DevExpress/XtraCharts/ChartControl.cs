@@ -1,5 +1,5 @@
-// Stand-in for DevExpress XtraCharts: the chart control, a plain holder of its series, diagram,
-// titles and legend that draws nothing of its own beyond a plain list of its series.
+// Stand-in for DevExpress XtraCharts: the chart control, a holder of its series, diagram, titles and
+// legend that draws its titles and its series (bars or joined points with their values) with GDI+.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -134,20 +134,66 @@ namespace DevExpress.XtraCharts
             }
         }
 
+        /// <summary>
+        /// Draws the titles, then the series: the points of each series as bars (bar views) or joined points (other
+        /// views) over their arguments, each with its value, in the palette's colours; a legend names the series.
+        /// </summary>
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);
             RysujZdarzenia();
+            var g = e.Graphics;
             int y = 4;
             foreach (ChartTitle t in Titles)
             {
-                e.Graphics.DrawString(t.Text ?? string.Empty, Font, Brushes.Black, 4, y);
+                g.DrawString(t.Text ?? string.Empty, Font, Brushes.Black, 4, y);
                 y += Font.Height + 2;
             }
-            foreach (Series s in Series)
+            var serie = Series.Cast<Series>().Where(s => s.Visible && s.Points.Count > 0).ToList();
+            var kolory = GetPaletteEntries(serie.Count);
+            for (int i = 0; i < serie.Count; i++)
             {
-                e.Graphics.DrawString($"{s.Name}: {s.Points.Count}", Font, Brushes.Black, 4, y);
+                using (var pedzel = new SolidBrush(kolory[i].Color))
+                    g.FillRectangle(pedzel, 4, y + 3, 10, 10);
+                g.DrawString(serie[i].Name ?? string.Empty, Font, Brushes.Black, 18, y);
                 y += Font.Height + 2;
+            }
+            var argumenty = serie.SelectMany(s => s.Points.Cast<SeriesPoint>().Select(p => Convert.ToString(p.Argument))).Distinct().ToList();
+            var wartosci = serie.SelectMany(s => s.Points.Cast<SeriesPoint>().Select(p => p.Values.Length > 0 ? p.Values[0] : 0)).Where(v => !double.IsNaN(v)).ToList();
+            if (argumenty.Count == 0 || wartosci.Count == 0) return;
+
+            var obszar = new Rectangle(40, y + Font.Height + 4, Math.Max(1, Width - 60), Math.Max(1, Height - y - 3 * Font.Height - 12));
+            double max = Math.Max(0, wartosci.Max()), min = Math.Min(0, wartosci.Min()), zakres = max - min == 0 ? 1 : max - min;
+            Func<double, float> wysokosc = v => (float)(obszar.Bottom - (v - min) / zakres * obszar.Height);
+            float szerokosc = (float)obszar.Width / argumenty.Count;
+            g.DrawLine(Pens.Gray, obszar.Left, wysokosc(0), obszar.Right, wysokosc(0));
+            for (int a = 0; a < argumenty.Count; a++)
+                g.DrawString(argumenty[a], Font, Brushes.Black, new RectangleF(obszar.Left + a * szerokosc, obszar.Bottom + 4, szerokosc, Font.Height * 2));
+            for (int i = 0; i < serie.Count; i++)
+            {
+                bool slupki = serie[i].View is BarSeriesView;
+                PointF? poprzedni = null;
+                using (var pioro = new Pen(kolory[i].Color, 2))
+                using (var pedzel = new SolidBrush(kolory[i].Color))
+                    foreach (SeriesPoint p in serie[i].Points)
+                    {
+                        double v = p.Values.Length > 0 ? p.Values[0] : double.NaN;
+                        if (double.IsNaN(v)) continue;
+                        int a = argumenty.IndexOf(Convert.ToString(p.Argument));
+                        float x = obszar.Left + a * szerokosc + szerokosc * (i + 1) / (serie.Count + 1), yp = wysokosc(v);
+                        if (slupki)
+                        {
+                            float w = Math.Max(2, szerokosc / (serie.Count + 1) - 4);
+                            g.FillRectangle(pedzel, x - w / 2, Math.Min(yp, wysokosc(0)), w, Math.Abs(wysokosc(0) - yp));
+                        }
+                        else
+                        {
+                            if (poprzedni != null) g.DrawLine(pioro, poprzedni.Value, new PointF(x, yp));
+                            g.FillEllipse(pedzel, x - 3, yp - 3, 6, 6);
+                            poprzedni = new PointF(x, yp);
+                        }
+                        g.DrawString(v.ToString("N2"), Font, Brushes.Black, x - 20, yp - Font.Height - 2);
+                    }
             }
         }
     }

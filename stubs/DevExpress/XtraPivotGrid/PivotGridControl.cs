@@ -1,5 +1,6 @@
 // Stand-in for DevExpress XtraPivotGrid: the pivot grid, which sums the rows of its data source for
-// each row and column field value, raises the summary and cell events, and saves/restores its layout.
+// each row and column field value, draws the cells as a table, raises the summary and cell events
+// (a double click on a cell included), and saves/restores its layout.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -28,6 +29,7 @@ namespace DevExpress.XtraPivotGrid
         {
             Fields = new PivotGridFieldCollection(this);
             Cells = new PivotGridCells(this);
+            ResizeRedraw = true;
         }
 
         public PivotGridFieldCollection Fields { get; }
@@ -339,6 +341,81 @@ namespace DevExpress.XtraPivotGrid
             var e = new PivotFieldDisplayTextEventArgs(pole, wartosc, PivotGridValueType.Value);
             FieldValueDisplayText?.Invoke(this, e);
             return e.DisplayText;
+        }
+
+        #endregion
+
+        #region Rysowanie
+
+        /// <summary>Row headers take up to half the width, the columns share the rest.</summary>
+        int szerokoscNaglowka { get { return Math.Min(180, Width / 2); } }
+        int szerokoscKomorki { get { return Math.Max(50, (Width - szerokoscNaglowka - 1) / Math.Max(1, KolumnyTabeli().Count)); } }
+        int WysokoscWiersza { get { return Font.Height + 6; } }
+        static string Klucz(object[] wartosci) { return string.Join("\u0001", wartosci); }
+
+        /// <summary>The table's rows: one per row value (totals after their children, the grand total last).</summary>
+        List<object[]> WierszeTabeli() { return komorki.GroupBy(k => Klucz(k.RowValues)).Select(g => g.First().RowValues).ToList(); }
+
+        /// <summary>The table's columns: one per column value and data field.</summary>
+        List<PivotKomorka> KolumnyTabeli() { return komorki.GroupBy(k => Klucz(k.ColumnValues) + "\u0002" + k.DataField.Index).Select(g => g.First()).ToList(); }
+
+        PivotKomorka Komorka(object[] wiersz, PivotKomorka kolumna)
+        {
+            return komorki.FirstOrDefault(k => Klucz(k.RowValues) == Klucz(wiersz) && Klucz(k.ColumnValues) == Klucz(kolumna.ColumnValues) && k.DataField == kolumna.DataField);
+        }
+
+        string Naglowek(object[] wartosci, PivotArea obszar)
+        {
+            if (wartosci.Length == 0) return "Suma";
+            var pola = GetFieldsByArea(obszar);
+            return string.Join(" | ", wartosci.Select((w, i) => TekstWartosci(pola[i], w)));
+        }
+
+        /// <summary>Draws the cells as a table: column values (and data fields) across, row values down.</summary>
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            var wiersze = WierszeTabeli();
+            var kolumny = KolumnyTabeli();
+            int h = WysokoscWiersza, szerokoscNaglowka = this.szerokoscNaglowka, szerokoscKomorki = this.szerokoscKomorki;
+            bool wielePol = GetFieldsByArea(PivotArea.DataArea).Count > 1;
+            for (int c = 0; c < kolumny.Count; c++)
+                Rysuj(e.Graphics, Naglowek(kolumny[c].ColumnValues, PivotArea.ColumnArea) + (wielePol ? " | " + kolumny[c].DataField.Caption : ""),
+                    new Rectangle(szerokoscNaglowka + c * szerokoscKomorki, 0, szerokoscKomorki, h), true);
+            for (int r = 0; r < wiersze.Count; r++)
+            {
+                Rysuj(e.Graphics, Naglowek(wiersze[r], PivotArea.RowArea), new Rectangle(0, (r + 1) * h, szerokoscNaglowka, h), true);
+                for (int c = 0; c < kolumny.Count; c++)
+                {
+                    var k = Komorka(wiersze[r], kolumny[c]);
+                    var tekst = k == null ? string.Empty : k.Value is decimal || k.Value is double ? string.Format("{0:N2}", k.Value) : Convert.ToString(k.Value);
+                    Rysuj(e.Graphics, tekst, new Rectangle(szerokoscNaglowka + c * szerokoscKomorki, (r + 1) * h, szerokoscKomorki, h), false);
+                }
+            }
+        }
+
+        void Rysuj(Graphics g, string tekst, Rectangle r, bool naglowek)
+        {
+            if (naglowek) g.FillRectangle(SystemBrushes.Control, r);
+            g.DrawRectangle(SystemPens.ControlDark, r);
+            TextRenderer.DrawText(g, tekst, Font, r, ForeColor, (naglowek ? TextFormatFlags.Left : TextFormatFlags.Right) | TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis);
+        }
+
+        /// <summary>The cell drawn at a point of the control, or null.</summary>
+        internal PivotKomorka KomorkaW(Point p)
+        {
+            int r = p.Y / WysokoscWiersza - 1, c = p.X < szerokoscNaglowka ? -1 : (p.X - szerokoscNaglowka) / szerokoscKomorki;
+            var wiersze = WierszeTabeli();
+            var kolumny = KolumnyTabeli();
+            return r < 0 || c < 0 || r >= wiersze.Count || c >= kolumny.Count ? null : Komorka(wiersze[r], kolumny[c]);
+        }
+
+        /// <summary>A double click on a cell raises CellDoubleClick for it.</summary>
+        protected override void OnMouseDoubleClick(MouseEventArgs e)
+        {
+            base.OnMouseDoubleClick(e);
+            var k = KomorkaW(e.Location);
+            if (k != null) CellDoubleClick?.Invoke(this, new PivotCellEventArgs(k));
         }
 
         #endregion
