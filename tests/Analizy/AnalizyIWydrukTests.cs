@@ -9,7 +9,12 @@ using DevExpress.XtraTab;
 using DralaVel.BazaDanych;
 using DralaVel.BazaDanych._KlasaBazowa;
 using DralaVel.FinanseDomowe2;
+using DralaVel.FinanseDomowe2.BLL.Analiza;
 using DralaVel.FinanseDomowe2.BLL.Analiza.Dobroczynnosc;
+using DevExpress.XtraCharts;
+using DevExpress.XtraPivotGrid;
+using System.Collections.Generic;
+using DralaVel.Wspolne;
 using DralaVel.FinanseDomowe2.BLL.Moduly;
 using DralaVel.FinanseDomowe2.DAL.Encje;
 using DralaVel.FinanseDomowe2.MVP.Presenters;
@@ -22,12 +27,14 @@ namespace FinanseDomowe2.Tests.Analizy
 {
     /// <summary>
     /// Analizy, raporty i wydruk w oknie głównym (FormGlowny z własnym prezenterem) na pliku danych: dwie kategorie
-    /// wydatków (Paliwo liczone jako dobroczynność), portfel i cztery wydatki w dwóch miesiącach.
+    /// wydatków (Paliwo liczone jako dobroczynność), portfel i cztery wydatki w dwóch miesiącach (Pieczywo 100 i 50, Paliwo 30 i 70).
     /// </summary>
     [Collection(nameof(PlikDanychZOknemGlownym))]
     public class AnalizyIWydrukTests : PlikDanychZOknemGlownym, IDisposable
     {
-        private static readonly DateTime listopad = new DateTime(2026, 11, 10), grudzien = new DateTime(2026, 12, 5);
+        // początek poprzedniego okresu i dziś (okno pokazuje bieżący okres)
+        private static readonly DateTime poprzedni = DateTime.Today.AddDays(1 - DateTime.Today.Day).AddMonths(-1), biezacy = DateTime.Today;
+        private FormGlowny okno;
 
         public AnalizyIWydrukTests()
         {
@@ -38,14 +45,14 @@ namespace FinanseDomowe2.Tests.Analizy
                 Baza.ZapiszKategorieWydatkow(new[] { new KategoriaWydatkow { NazwaKategorii = nazwa, IdGrupaKategoriaWydatkow = grupaKategorii.IdGrupaKategoriaWydatkow,
                     IdGrupaOsob = Grupa.IdGrupaOsob, Widocznosc = true, MoznaDodacPlatnosc = true, Dobroczynnosc_Uwzglednij = nazwa == "Paliwo",
                     GUID = Encja.GetNewGuid(), DataModyfikacji = Teraz, RodzajModyfikacji = RodzajModyfikacji.Dodano } });
-            Baza.ZapiszOszczednosci(new[] { new Oszczednosc { Nazwa = "Portfel", IdGrupaOsob = Grupa.IdGrupaOsob, IdWaluta = Uzytkownik.Waluta.IdWaluta, DataDodania = listopad.AddDays(-20),
+            Baza.ZapiszOszczednosci(new[] { new Oszczednosc { Nazwa = "Portfel", IdGrupaOsob = Grupa.IdGrupaOsob, IdWaluta = Uzytkownik.Waluta.IdWaluta, DataDodania = poprzedni.AddDays(-20),
                 TypZasobuFinansowego = TypZasobuFinansowego.Gotowka, RodzajPlatnosci = OszczednosAlboDlug.Oszczednosc, MozliwoscZaplaty = true, Domyslna = true, Aktywna = true,
                 GUID = Encja.GetNewGuid(), DataModyfikacji = Teraz, RodzajModyfikacji = RodzajModyfikacji.Dodano } });
             OtworzOknoGlowne();
-            dodajWydatek("Pieczywo", 100m, listopad);
-            dodajWydatek("Pieczywo", 50m, grudzien);
-            dodajWydatek("Paliwo", 30m, listopad);
-            dodajWydatek("Paliwo", 70m, grudzien);
+            dodajWydatek("Pieczywo", 100m, poprzedni);
+            dodajWydatek("Pieczywo", 50m, biezacy);
+            dodajWydatek("Paliwo", 30m, poprzedni);
+            dodajWydatek("Paliwo", 70m, biezacy);
             PrezenterGlowny.ZapiszDane();
             OtworzOknoGlowne(); // jak program uruchomiony na nowo: użytkownik zalogowany od nowa
         }
@@ -86,6 +93,116 @@ namespace FinanseDomowe2.Tests.Analizy
             return null;
         }
 
+        /// <summary>Okno główne jak po zalogowaniu (moduły użytkownika włączone), pokazane.</summary>
+        private FormGlowny otworzOkno()
+        {
+            Program.Ustawienia.ManagerModulow = new ManagerModulow(WersjaProgramu.Profesjonalna, Uzytkownik);
+            foreach (var modul in Program.Ustawienia.ManagerModulow.Moduly)
+                modul.Wlaczony = true;
+            Program.Ustawienia.TworzKopieBazyPrzyZamykaniu = false;
+            okno = new FormGlowny(Baza, Uzytkownik) { Size = new System.Drawing.Size(1200, 900) };
+            okno.Show();
+            Application.DoEvents();
+            return okno;
+        }
+
+        /// <summary>Strona okna głównego pokazana jak po kliknięciu jej zakładki, gdy jej kontrolka się wczyta.</summary>
+        private T pokazStrone<T>(string tytul, string zakladka) where T : Control
+        {
+            var strony = pole<XtraTabControl>(okno, "xtraTabControl");
+            ((TabControl)strony).SelectedTab = strony.TabPages.Single(p => p.Text == tytul);
+            for (int i = 0; i < 50; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(10); }
+            return pole<T>(okno, zakladka);
+        }
+
+        private void kliknij(string menu, string polecenie)
+        {
+            var m = okno.MainMenuStrip.Items.OfType<ToolStripMenuItem>().First(i => i.Text == menu);
+            m.DropDownItems.OfType<ToolStripMenuItem>().First(i => i.Text == polecenie).PerformClick();
+            Application.DoEvents();
+        }
+
+        /// <summary>Okno dialogowe otwarte w czasie akcji: odczyt z niego (może je zatwierdzić), potem zamknięcie.</summary>
+        private static R zOkna<R>(Action akcja, Func<Form, bool> ktore, Func<Form, R> odczyt)
+        {
+            R wynik = default(R);
+            var zegar = new Timer { Interval = 100 };
+            zegar.Tick += (s, e) =>
+            {
+                var dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && ktore(f));
+                if (dialog == null) return;
+                zegar.Stop();
+                wynik = odczyt(dialog);
+                if (dialog.DialogResult == DialogResult.None) dialog.Close();
+            };
+            zegar.Start();
+            try { akcja(); } finally { zegar.Dispose(); }
+            return wynik;
+        }
+
+        [Fact]
+        public void MojeAnalizyOtwierajaWybranaAnalize()
+        {
+            var parametry = new DralaVel.FinanseDomowe2.BLL.Analiza.Wydatki.WydatkiDowolnaAnaliza();
+            parametry.MojaAnalizaNazwa = "Na paliwo";
+            parametry.MojaAnalizaKategoria = "Auto";
+            Baza.InsertMojaDowolnaAnaliza(new MojaDowolnaAnaliza { IdOsoba = Uzytkownik.IdOsoba, NazwaAnalizy = "Na paliwo", Kategoria = "Auto", NazwaKlasy = parametry.GetType().AssemblyQualifiedName,
+                DaneZserializowane = XMLSerializer.Serializuj(parametry), DataDodania = Teraz, DataModyfikacji = Teraz, GUID = Encja.GetNewGuid() });
+            otworzOkno();
+
+            // Narzędzia → Moje analizy, w oknie wybrana (jedyna) analiza i OK
+            zOkna(() => kliknij("Narzędzia", "Moje analizy"), f => f is FormMojeAnalizy, f => f.DialogResult = DialogResult.OK);
+            var analiza = pole<Control>(pole<ZakladkaAnalizaPivot>(okno, "zakladkaAnalizaPivot"), "analizaDanychControl");
+            Assert.Equal("Na paliwo / Auto", pole<Control>(analiza, "analizaNaglowekLabelControl").Tag);
+        }
+
+        [Fact]
+        public void PodgladWydrukuZakladkiWydatkowPokazujeJejWiersze()
+        {
+            otworzOkno();
+            pokazStrone<Control>("Wydatki", "zakladkaWydatki");
+            var wiersze = zOkna(() => kliknij("Program", "Podgląd wydruku"), f => f.Text == "Podgląd wydruku",
+                f => f.Controls.OfType<ListView>().Single().Items.Cast<ListViewItem>().Count());
+            Assert.Equal(2, wiersze); // wydatki bieżącego okresu
+        }
+
+        [Fact]
+        public void KomorkaSumyAnalizyPivotPodwojnieKliknietaPokazujeJejWydatki()
+        {
+            otworzOkno();
+            var zakladka = pokazStrone<ZakladkaAnalizaPivot>("Analiza szczegółowa", "zakladkaAnalizaPivot");
+            zakladka.PrzekazDoAnalizy(Analizator.WydatkiNaOkresDlaPodkategorii(Uzytkownik.Waluta.Skrot), TypAnalizy.Wydatek, RodzajDanychDoAnalizy.Wszystkie);
+            Application.DoEvents();
+            var pivot = pole<PivotGridControl>(pole<Control>(zakladka, "analizaDanychControl"), "analizaPivotGridControl");
+            // ostatni wiersz tabeli: suma wszystkich okresów i kategorii
+            var punkt = new System.Drawing.Point(pivot.Width - 5, (pivot.Cells.RowCount + 1) * (pivot.Font.Height + 6) - 3);
+            var kwoty = zOkna(() => typeof(Control).GetMethod("OnMouseDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(pivot, new object[] { new MouseEventArgs(MouseButtons.Left, 2, punkt.X, punkt.Y, 0) }),
+                f => f is FormPokazWydatki, f => ((System.Collections.Generic.IEnumerable<vWydatek>)pole<DevExpress.XtraGrid.GridControl>(f, "wydatkiGridControl").DataSource).Select(w => w.Kwota).OrderBy(k => k).ToList());
+            Assert.Equal(new[] { 30m, 50m, 70m, 100m }, kwoty);
+        }
+
+        [Fact]
+        public void TrendOszczedzaniaRysujeSwojaSerie()
+        {
+            otworzOkno();
+            var zakladka = pokazStrone<Control>("Trend oszczędzania", "zakladkaTrendOszczedzania");
+            Func<Control, IEnumerable<Control>> wszystkie = null;
+            wszystkie = c => new[] { c }.Concat(c.Controls.Cast<Control>().SelectMany(wszystkie));
+            var wykres = wszystkie(zakladka).OfType<ChartControl>().Single();
+            Assert.Equal(2, wykres.Series.Cast<Series>().Single().Points.Count); // dwa okresy
+            using (var obraz = new System.Drawing.Bitmap(wykres.Width, wykres.Height))
+            {
+                wykres.DrawToBitmap(obraz, new System.Drawing.Rectangle(0, 0, obraz.Width, obraz.Height));
+                var kolor = wykres.GetPaletteEntries(1)[0].Color.ToArgb();
+                int punkty = 0;
+                for (int x = 0; x < obraz.Width; x++)
+                    for (int y = 0; y < obraz.Height; y++)
+                        if (obraz.GetPixel(x, y).ToArgb() == kolor) punkty++;
+                Assert.True(punkty > 200, $"seria narysowana {punkty} punktami w swoim kolorze"); // więcej niż znak legendy
+            }
+        }
+
         [Fact]
         public void DobroczynnoscPokazujeRaportPoOtwarciuAFormaSieZamyka()
         {
@@ -100,6 +217,7 @@ namespace FinanseDomowe2.Tests.Analizy
         public new void Dispose()
         {
             forma.Dispose();
+            okno?.Dispose();
             base.Dispose();
         }
     }
