@@ -173,7 +173,10 @@ namespace FinanseDomowe2.Tests.Analizy
             var zakladka = pokazStrone<ZakladkaAnalizaPivot>("Analiza szczegółowa", "zakladkaAnalizaPivot");
             zakladka.PrzekazDoAnalizy(Analizator.WydatkiNaOkresDlaPodkategorii(Uzytkownik.Waluta.Skrot), TypAnalizy.Wydatek, RodzajDanychDoAnalizy.Wszystkie);
             Application.DoEvents();
-            var pivot = pole<PivotGridControl>(pole<Control>(zakladka, "analizaDanychControl"), "analizaPivotGridControl");
+            var analiza = pole<Control>(zakladka, "analizaDanychControl");
+            var pivot = pole<PivotGridControl>(analiza, "analizaPivotGridControl");
+            // wykres obok: punkt na okres i podkategorię (bez pól kolumn)
+            Assert.Equal(4, pole<ChartControl>(analiza, "analizaChartControl").Series[0].Points.Count);
             // ostatni wiersz tabeli: suma wszystkich okresów i kategorii
             var punkt = new System.Drawing.Point(pivot.Width - 5, (pivot.Cells.RowCount + 1) * (pivot.Font.Height + 6) - 3);
             var kwoty = zOkna(() => typeof(Control).GetMethod("OnMouseDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic)

@@ -19,13 +19,16 @@ namespace DevExpress.XtraCharts
     {
         /// <summary>
         /// One series per column value (per row value when OptionsChartDataSource.ProvideDataByColumns is
-        /// false), one point per value of the other axis, from the innermost cells (no totals).
+        /// false), one point per value of the other axis, from the innermost cells (no totals but the grand
+        /// total of an axis without fields).
         /// </summary>
         public static List<Series> Serie(PivotGridControl pivot, SeriesBase wzor)
         {
             var wynik = new List<Series>();
             var poKolumnach = pivot.OptionsChartDataSource.ProvideDataByColumns;
-            var komorki = pivot.Komorki.Where(k => k.RowValueType == PivotGridValueType.Value && k.ColumnValueType == PivotGridValueType.Value);
+            // The innermost values of each axis; an axis without fields has its grand total as its only value.
+            int poleWierszy = pivot.GetFieldsByArea(PivotArea.RowArea).Count, poleKolumn = pivot.GetFieldsByArea(PivotArea.ColumnArea).Count;
+            var komorki = pivot.Komorki.Where(k => k.RowValues.Length == poleWierszy && k.ColumnValues.Length == poleKolumn);
             var wieleDanych = pivot.GetFieldsByArea(PivotArea.DataArea).Count > 1;
             foreach (var grupa in komorki.GroupBy(k => Nazwa(poKolumnach ? k.ColumnValues : k.RowValues, wieleDanych || pivot.OptionsChartDataSource.ProvideDataFieldsOnSeries ? k.DataField.Caption : null)))
             {
