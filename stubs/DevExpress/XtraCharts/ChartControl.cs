@@ -11,7 +11,7 @@ using DevExpress.Utils;
 
 namespace DevExpress.XtraCharts
 {
-    public partial class ChartControl : Control, ISupportInitialize
+    public partial class ChartControl : Control, ISupportInitialize, DevExpress.XtraPrinting.IPrintable
     {
         object dataSource;
         Diagram diagram;

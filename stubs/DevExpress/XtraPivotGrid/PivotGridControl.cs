@@ -18,7 +18,7 @@ using DevExpress.Data.PivotGrid;
 
 namespace DevExpress.XtraPivotGrid
 {
-    public class PivotGridControl : Control, ISupportInitialize
+    public class PivotGridControl : Control, ISupportInitialize, DevExpress.XtraPrinting.IPrintable
     {
         object dataSource;
         int blokada;

@@ -1,4 +1,4 @@
-// Stand-in for DevExpress XtraPrinting: a printing system and component link that take the rows a control shows (its DataGridView) and write them as CSV, HTML, MHT or RTF; the print preview is a plain window.
+// Stand-in for DevExpress XtraPrinting: a printing system and component link that take the rows a control shows (its DataGridView) and write them as CSV, HTML, MHT or RTF; the print preview is a plain window listing the rows (or showing the drawn component when it has none).
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -179,12 +179,21 @@ namespace DevExpress.XtraPrinting
         {
             CreateDocument();
             var d = PrintingSystem.Dokument;
-            using (var form = new Form { Text = "Podgląd wydruku", Width = 800, Height = 600 })
+            using (var form = new Form { Text = "Podgląd wydruku", Width = 800, Height = 600, KeyPreview = true })
             {
+                form.KeyDown += (s, e) => { if (e.KeyCode == Keys.Escape) form.Close(); };
                 var list = new ListView { Dock = DockStyle.Fill, View = View.Details, FullRowSelect = true };
                 foreach (var k in d.Kolumny) list.Columns.Add(k, 120);
                 foreach (var r in d.Teksty) list.Items.Add(new ListViewItem(r));
                 form.Controls.Add(list);
+                // A component without rows (a chart, a pivot grid) is shown as it is drawn.
+                if (d.Kolumny.Count == 0 && Component is Control c && c.Width > 0 && c.Height > 0)
+                {
+                    var obraz = new Bitmap(c.Width, c.Height);
+                    c.DrawToBitmap(obraz, new Rectangle(0, 0, c.Width, c.Height));
+                    form.Controls.Remove(list);
+                    form.Controls.Add(new PictureBox { Dock = DockStyle.Fill, Image = obraz, SizeMode = PictureBoxSizeMode.Zoom });
+                }
                 form.ShowDialog();
             }
         }
