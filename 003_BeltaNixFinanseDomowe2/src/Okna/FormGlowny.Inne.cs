@@ -123,6 +123,12 @@ namespace BeltaNix.FinanseDomowe2.Okna
                     "Dodaj odczyt licznika gazu", "Dodaj odczyt licznika ciepła", "Edytuj odczyt licznika", "Usuń odczyt licznika");
                 nieruchomosci.ViewNieruchomoscUbezpieczenie_OnPopupMenuShowing += (s, e) => dodajMenuKontekstowe(e, "Nieruchomości", "Dodaj ubezpieczenie nieruchomości", "Usuń ubezpieczenie nieruchomości");
                 nieruchomosci.ViewNieruchomoscRemont_OnPopupMenuShowing += (s, e) => dodajMenuKontekstowe(e, "Nieruchomości", "Dodaj remont, naprawę, serwis", "Usuń remont, naprawę, serwis");
+                // Płatności nieruchomości to wydatki i przychody: menu jak w płatnościach pojazdu.
+                nieruchomosci.ViewPlatnosci_OnPopupMenuShowing += (s, e) =>
+                {
+                    dodajMenuKontekstowe(e, "Wydatki", "Dodaj wydatek");
+                    dodajMenuKontekstowe(e, "Przychody", "Dodaj przychód");
+                };
             }
             else if (kontrolka is ZakladkaKosztyUtrzymaniaPojazdow pojazdy)
             {
