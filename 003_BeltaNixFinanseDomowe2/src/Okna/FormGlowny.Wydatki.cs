@@ -12,6 +12,7 @@ using BeltaNix.FinanseDomowe2.Kontrolki.Kategorie;
 using BeltaNix.FinanseDomowe2.Kontrolki.Narzedzia;
 using BeltaNix.FinanseDomowe2.Kontrolki.Przychody;
 using BeltaNix.FinanseDomowe2.Kontrolki.Wydatki;
+using BeltaNix.FinanseDomowe2.Okna.Okresy;
 
 namespace BeltaNix.FinanseDomowe2.Okna
 {
@@ -35,6 +36,8 @@ namespace BeltaNix.FinanseDomowe2.Okna
             dodajPolecenie(wydatki, "Dodaj wydatek z wieloma kategoriami", ModulWProgramie.EwidencjaWydatkow, (s, e) => dodajWydatekZWielomaKategoriami());
             dodajPolecenie(wydatki, "Podziel wydatek", ModulWProgramie.EwidencjaWydatkow, (s, e) => podzielWydatek(WybranyWydatek));
             dodajPolecenie(wydatki, "Ustaw saldo wydatku", ModulWProgramie.EwidencjaWydatkow, (s, e) => ustawSaldoWydatku(WybranyWydatek));
+            dodajPolecenie(wydatki, "Zmień kategorię wydatków", ModulWProgramie.EwidencjaWydatkow, (s, e) => zmienKategorieWydatkow());
+            dodajPolecenie(wydatki, "Rozbij grupę wydatków", ModulWProgramie.EwidencjaWydatkow, (s, e) => prezenter.RozbijGrupeWydatkow(WybranyWydatek?.IdGrupaWydatkow));
             wydatki.DropDownItems.Add(new ToolStripSeparator());
             dodajPolecenie(wydatki, "Dodaj miejsce wydatku", ModulWProgramie.MiejscaWydatkow, (s, e) => dodajMiejsceWydatku());
             dodajPolecenie(wydatki, "Edytuj miejsce wydatku", ModulWProgramie.MiejscaWydatkow, (s, e) => edytujMiejsceWydatku(WybraneMiejsceWydatku));
@@ -53,6 +56,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
             dodajPolecenie(wydatki, "Dodaj paragon", ModulWProgramie.MenedzerParagonow, (s, e) => dodajParagon());
             dodajPolecenie(wydatki, "Edytuj paragon", ModulWProgramie.MenedzerParagonow, (s, e) => edytujParagon(WybranyParagon));
             dodajPolecenie(wydatki, "Usuń paragon", ModulWProgramie.MenedzerParagonow, (s, e) => usunParagon(WybranyParagon));
+            dodajPolecenie(wydatki, "Dodaj paragon do wydatku", ModulWProgramie.MenedzerParagonow, (s, e) => dodajParagonDoWydatku(WybranyWydatek));
 
             var przychody = menu("Przychody");
             dodajPolecenie(przychody, "Ustaw saldo przychodu", ModulWProgramie.EwidencjaPrzychodow, (s, e) => ustawSaldoPrzychodu(WybranyPrzychod));
@@ -74,7 +78,9 @@ namespace BeltaNix.FinanseDomowe2.Okna
             dodajPolecenie(planowanie, "Klonuj planowaną płatność", ModulWProgramie.Planer, (s, e) => klonujPlanowanaPlatnosc(WybranaPlanowanaPlatnosc));
             dodajPolecenie(planowanie, "Wykonaj planowaną płatność", ModulWProgramie.Planer, (s, e) => wykonajPlanowanaPlatnosc(WybranaPlanowanaPlatnosc));
             dodajPolecenie(planowanie, "Usuń planowane płatności", ModulWProgramie.Planer, (s, e) => usunPlanowanePlatnosci());
+            dodajPolecenie(planowanie, "Dodaj okres rozliczeniowy", null, (s, e) => dodajOkresRozliczeniowy());
             dodajPolecenie(planowanie, "Usuń okres rozliczeniowy", null, (s, e) => usunOkresRozliczeniowy(wybranyWiersz<AbstractOkres>(gridOkresy)));
+            dodajPolecenie(planowanie, "Usuń dane związane z okresem", null, (s, e) => usunDaneZwiazaneZOkresem(wybranyWiersz<AbstractOkres>(gridOkresy)));
         }
 
         /// <summary>
@@ -113,6 +119,9 @@ namespace BeltaNix.FinanseDomowe2.Okna
                     else
                         edytujWydatek(e.Encja);
                 };
+                // "Rozbij grupę wydatków" tylko dla wydatku z grupy (jednej płatności rozdzielonej na kategorie).
+                zw.GridView_OnPopupMenuShowing += (s, e) => dodajMenuKontekstowe(e, "Wydatki", new[] { "Edytuj wydatek", "Zmień kategorię wydatków", "Rozbij grupę wydatków", "Dodaj paragon do wydatku", "Usuń wydatki" }
+                    .Where(p => p != "Rozbij grupę wydatków" || WybranyWydatek?.IdGrupaWydatkow != null).ToArray());
             }
             else if (kontrolka is ZakladkaZleceniaStaleWydatkow zzw)
             {
@@ -140,6 +149,15 @@ namespace BeltaNix.FinanseDomowe2.Okna
                             zo.UsunOgraniczenieDlaKategorii(s, e);
                     }
                 };
+                zo.OnPrzepiszOgraniczeniaNaInnyRok += (s, e) =>
+                {
+                    using (var okno = new FormPrzepiszOgraniczeniaNaInnyRok(e.OgraniczeniaWRoku, e.Rok))
+                    {
+                        if (okno.ShowDialog(this) == DialogResult.OK)
+                            OgraniczeniaWydatkow.PrzepiszOgraniczeniaNaInnyRok(e.OgraniczeniaWRoku, okno.RokDocelowy);
+                    }
+                };
+                zo.OnBtnZmienUstawieniaOkresow_Click += (s, e) => dodajOkresRozliczeniowy();
             }
             else if (kontrolka is ZakladkaSzacowaniePrzychodow zs)
             {
@@ -151,6 +169,15 @@ namespace BeltaNix.FinanseDomowe2.Okna
                             zs.UsunKwotySzacowanychPrzychodowWRoku(s, e);
                     }
                 };
+                zs.OnPrzepiszKwotySzacowanychPrzychodowNaInnyRok += (s, e) =>
+                {
+                    using (var okno = new FormPrzepiszKwotySzacowanychPrzychodowNaInnyRok(e.SzacowanePrzychodyWRoku, e.Rok))
+                    {
+                        if (okno.ShowDialog(this) == DialogResult.OK)
+                            SzacowanePrzychody.PrzepiszKwotySzacowanychPrzychodowNaInnyRok(e.SzacowanePrzychodyWRoku, okno.RokDocelowy);
+                    }
+                };
+                zs.OnBtnZmienUstawieniaOkresow_Click += (s, e) => dodajOkresRozliczeniowy();
             }
             else if (kontrolka is ZakladkaMenedzerParagonow zp)
             {
@@ -273,6 +300,24 @@ namespace BeltaNix.FinanseDomowe2.Okna
             {
                 if (okno.ShowDialog(this) == DialogResult.OK)
                     prezenter.EdytujWydatki(okno);
+            }
+        }
+
+        /// <summary>
+        /// Jedna kategoria dla wydatków wybranych na zakładce (gdy żaden nie jest wybrany, dla wydatku, na którym stoi kursor).
+        /// </summary>
+        private void zmienKategorieWydatkow()
+        {
+            var wydatki = ZwrocWydatkiWybrane();
+            if (wydatki.Count == 0 && WybranyWydatek != null)
+                wydatki.Add(WybranyWydatek);
+            if (wydatki.Count == 0)
+                return;
+
+            using (var okno = new FormZmienKategorieWydatkow(_bazaDanych, wydatki, _zalogowanyUzytkownik, KategorieWydatkow, GrupyKategoriiWydatkow))
+            {
+                if (okno.ShowDialog(this) == DialogResult.OK)
+                    prezenter.ZmienKategorieWydatkow(okno);
             }
         }
 
@@ -550,6 +595,32 @@ namespace BeltaNix.FinanseDomowe2.Okna
             }
         }
 
+        /// <summary>
+        /// Okno okresu sam dopisuje nowy okres do okresów grupy osób; prezenter okna głównego zapisuje grupę i odświeża okresy.
+        /// </summary>
+        private void dodajOkresRozliczeniowy()
+        {
+            using (var okno = new FormDodajEdytujOkresy(_bazaDanych, _zalogowanyUzytkownik, prezenter.ManagerOkresow, null))
+                okno.ShowDialog(this);
+        }
+
+        /// <summary>
+        /// Ograniczenia wydatków i szacowane przychody okresu są usuwane, sam okres zostaje.
+        /// </summary>
+        private void usunDaneZwiazaneZOkresem(AbstractOkres okres)
+        {
+            if (okres == null)
+                return;
+            using (var okno = new FormUsunDaneZwiazaneZOkresem(prezenter.ZwrocDanePowiazaneZOkresemRozliczeniowym(okres), okres))
+            {
+                if (okno.ShowDialog(this) == DialogResult.OK)
+                {
+                    OgraniczeniaWydatkow.UsunOgraniczenia(okno.OgraniczeniaPowiazaneZOkresem);
+                    SzacowanePrzychody.UsunSzacowanePrzychody(okno.SzacowanePrzychodyPowiazaneZOkresem);
+                }
+            }
+        }
+
         private void usunOkresRozliczeniowy(AbstractOkres okres)
         {
             if (okres == null)
@@ -588,6 +659,20 @@ namespace BeltaNix.FinanseDomowe2.Okna
             {
                 if (okno.ShowDialog(this) == DialogResult.OK)
                     prezenter.EdytujParagon(paragon, okno);
+            }
+        }
+
+        /// <summary>
+        /// Nowy paragon wypełniony z wydatku; zapisany paragon zostaje powiązany z wydatkiem.
+        /// </summary>
+        private void dodajParagonDoWydatku(vWydatek wydatek)
+        {
+            if (wydatek == null)
+                return;
+            using (var okno = new FormDodajEdytujParagon(_bazaDanych, _zalogowanyUzytkownik, wydatek))
+            {
+                if (okno.ShowDialog(this) == DialogResult.OK)
+                    prezenter.PowiazWydatekZParagonem(wydatek, prezenter.DodajParagon(okno));
             }
         }
 

@@ -184,6 +184,27 @@ namespace DralaVel.FinanseDomowe2.BLL.OgraniczeniaWydatkow
             onPropertyChanged(nameof(IOknoGlowneView.OgraniczeniaWydatkow));
         }
 
+        /// <summary>
+        /// Przepisuje ograniczenia na inny rok: okres roku docelowego dostaje kwotę okresu o tym samym numerze
+        /// w roku (kolejność dat początkowych) tej samej kategorii i waluty.
+        /// </summary>
+        public void PrzepiszOgraniczeniaNaInnyRok(IEnumerable<vOgraniczenie> ograniczenia, int rokDocelowy)
+        {
+            GrupaOsob grupaOsob = Uzytkownik?.GrupaOsob ?? _grupaOsob;
+            foreach (var zrodlo in (ograniczenia ?? Enumerable.Empty<vOgraniczenie>()).GroupBy(o => new { o.IdKategoriaWydatkow, o.IdWaluta }))
+            {
+                var docelowe = PobierzOgraniczeniaDlaKategoriiWRoku(zrodlo.Key.IdKategoriaWydatkow, rokDocelowy, grupaOsob, Waluty.Where(w => w.IdWaluta == zrodlo.Key.IdWaluta))
+                    .OrderBy(o => o.OkresRozliczeniowyDataPoczatkowa).ToList();
+                foreach (var para in zrodlo.OrderBy(o => o.OkresRozliczeniowyDataPoczatkowa).Zip(docelowe, (z, d) => new { z, d }))
+                {
+                    para.d.KwotaOgraniczenia = para.z.KwotaOgraniczenia;
+                    para.d.PokazujOgraniczenieOkres = para.z.PokazujOgraniczenieOkres;
+                    para.d.PokazujOgraniczenieRok = para.z.PokazujOgraniczenieRok;
+                    ZapiszOgraniczenie(para.d);
+                }
+            }
+        }
+
         public void UsunOgraniczenia(IEnumerable<vOgraniczenie> ograniczenia)
         {
             List<vOgraniczenie> doUsuniecia = ograniczenia?.Where(w => w != null).ToList() ?? new List<vOgraniczenie>();

@@ -144,6 +144,25 @@ namespace DralaVel.FinanseDomowe2.BLL
             onPropertyChanged(nameof(IOknoGlowneView.SzacowanePrzychody));
         }
 
+        /// <summary>
+        /// Przepisuje kwoty szacowanych przychodów na inny rok: okres roku docelowego dostaje kwotę okresu o tym
+        /// samym numerze w roku (kolejność dat początkowych) tej samej waluty.
+        /// </summary>
+        public void PrzepiszKwotySzacowanychPrzychodowNaInnyRok(IEnumerable<vSzacowanyPrzychod> szacowanePrzychody, int rokDocelowy)
+        {
+            GrupaOsob grupaOsob = Uzytkownik?.GrupaOsob ?? _grupaOsob;
+            foreach (var zrodlo in (szacowanePrzychody ?? Enumerable.Empty<vSzacowanyPrzychod>()).GroupBy(o => o.IdWaluta))
+            {
+                var docelowe = PobierzSzacowanePrzychodyWRoku(rokDocelowy, grupaOsob, Waluty.Where(w => w.IdWaluta == zrodlo.Key))
+                    .OrderBy(o => o.OkresRozliczeniowyDataPoczatkowa).ToList();
+                foreach (var para in zrodlo.OrderBy(o => o.OkresRozliczeniowyDataPoczatkowa).Zip(docelowe, (z, d) => new { z, d }))
+                {
+                    para.d.SzacowanaKwotaPrzychodu = para.z.SzacowanaKwotaPrzychodu;
+                    ZapiszSzacowanyPrzychod(para.d);
+                }
+            }
+        }
+
         public void UsunSzacowanePrzychody(IEnumerable<vSzacowanyPrzychod> szacowanePrzychody)
         {
             List<vSzacowanyPrzychod> doUsuniecia = szacowanePrzychody?.Where(w => w != null).ToList() ?? new List<vSzacowanyPrzychod>();
