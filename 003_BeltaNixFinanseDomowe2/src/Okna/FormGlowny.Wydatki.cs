@@ -80,7 +80,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
             dodajPolecenie(planowanie, "Usuń planowane płatności", ModulWProgramie.Planer, (s, e) => usunPlanowanePlatnosci());
             dodajPolecenie(planowanie, "Dodaj okres rozliczeniowy", null, (s, e) => dodajOkresRozliczeniowy());
             dodajPolecenie(planowanie, "Usuń okres rozliczeniowy", null, (s, e) => usunOkresRozliczeniowy(wybranyWiersz<AbstractOkres>(gridOkresy)));
-            dodajPolecenie(planowanie, "Usuń dane związane z okresem", null, (s, e) => usunDaneZwiazaneZOkresem(wybranyWiersz<AbstractOkres>(gridOkresy)));
+            dodajPolecenie(planowanie, "Edytuj okres rozliczeniowy", null, (s, e) => edytujOkresRozliczeniowy(wybranyWiersz<AbstractOkres>(gridOkresy)));
         }
 
         /// <summary>
@@ -605,18 +605,24 @@ namespace BeltaNix.FinanseDomowe2.Okna
         }
 
         /// <summary>
-        /// Ograniczenia wydatków i szacowane przychody okresu są usuwane, sam okres zostaje.
+        /// Zmieniony okres traci swoje ograniczenia wydatków i szacowane przychody: gdy są, okno danych okresu pyta
+        /// najpierw o zgodę, a po zmianie okresu są usuwane.
         /// </summary>
-        private void usunDaneZwiazaneZOkresem(AbstractOkres okres)
+        private void edytujOkresRozliczeniowy(AbstractOkres okres)
         {
-            if (okres == null)
+            var okresy = MenadzerOkresow.StringOkresowNaKolekcje(_zalogowanyUzytkownik.GrupaOsob.OkresyRozliczeniowe);
+            int indeks = okresy.FindIndex(o => MenadzerOkresow.OkresNaAbstractOkres(o).IdUstawienieOkresu == okres?.IdUstawienieOkresu);
+            if (indeks < 0)
                 return;
-            using (var okno = new FormUsunDaneZwiazaneZOkresem(prezenter.ZwrocDanePowiazaneZOkresemRozliczeniowym(okres), okres))
+            using (var dane = new FormUsunDaneZwiazaneZOkresem(prezenter.ZwrocDanePowiazaneZOkresemRozliczeniowym(okres), okres))
+            using (var okno = new FormDodajEdytujOkresy(_bazaDanych, _zalogowanyUzytkownik, prezenter.ManagerOkresow, indeks, okres))
             {
-                if (okno.ShowDialog(this) == DialogResult.OK)
+                if (dane.SaDanePowiazaneZOkresem && dane.ShowDialog(this) != DialogResult.OK)
+                    return;
+                if (okno.ShowDialog(this) == DialogResult.OK && dane.SaDanePowiazaneZOkresem)
                 {
-                    OgraniczeniaWydatkow.UsunOgraniczenia(okno.OgraniczeniaPowiazaneZOkresem);
-                    SzacowanePrzychody.UsunSzacowanePrzychody(okno.SzacowanePrzychodyPowiazaneZOkresem);
+                    OgraniczeniaWydatkow.UsunOgraniczenia(dane.OgraniczeniaPowiazaneZOkresem);
+                    SzacowanePrzychody.UsunSzacowanePrzychody(dane.SzacowanePrzychodyPowiazaneZOkresem);
                 }
             }
         }

@@ -1,6 +1,7 @@
 // Stand-in for DevExpress XtraTreeList: the tree list. It builds its nodes from DataSource by
 // KeyFieldName/ParentFieldName (or asks the virtual-tree events, or takes AppendNode), shows them in
-// a TreeView, and hands back the focused node and its values.
+// a TreeView, and hands back the focused node and its values. A visible column edited by a
+// RepositoryItemCheckEdit is shown as the nodes' check boxes; the keyboard goes to the TreeView.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -34,6 +35,7 @@ namespace DevExpress.XtraTreeList
         int nastepneId;
         int blokada;
         bool wOdswiezaniu;
+        TreeListColumn kolumnaZaznaczenia;
 
         public TreeList()
         {
@@ -46,6 +48,8 @@ namespace DevExpress.XtraTreeList
             widok.NodeMouseDoubleClick += (s, e) => OnDoubleClick(e);
             widok.NodeMouseClick += (s, e) => { if (e.Node?.Tag is TreeListNode n) NodeClicked?.Invoke(n, e); };
             widok.KeyDown += (s, e) => OnKeyDown(e);
+            widok.MouseDown += (s, e) => widok.Focus();
+            widok.AfterCheck += (s, e) => { if (!wOdswiezaniu && e.Node.Tag is TreeListNode n) Zaznacz(n, e.Node); };
             // The right button goes to the node under it (as in DevExpress) and then to the tree's menu (OnMouseUp).
             widok.MouseUp += (s, e) =>
             {
@@ -502,7 +506,7 @@ namespace DevExpress.XtraTreeList
 
         internal string TekstKomorki(TreeListNode n, TreeListColumn c, object v)
         {
-            string tekst = v == null || v == DBNull.Value ? string.Empty
+            string tekst = v == null || v == DBNull.Value || v is Image ? string.Empty
                 : c != null && !string.IsNullOrEmpty(c.Format.FormatString) && v is IFormattable f ? f.ToString(c.Format.FormatString, null)
                 : Convert.ToString(v);
             if (CustomColumnDisplayText != null && c != null)
@@ -568,12 +572,16 @@ namespace DevExpress.XtraTreeList
                 wezlyWidoku.Clear();
                 var kolumny = Columns.Cast<TreeListColumn>().Where(c => c.Visible).OrderBy(c => c.VisibleIndex).ToList();
                 if (kolumny.Count == 0 && Columns.Count > 0) kolumny.Add(Columns[0]);
+                kolumnaZaznaczenia = kolumny.FirstOrDefault(c => c.ColumnEdit is RepositoryItemCheckEdit);
+                widok.CheckBoxes = kolumnaZaznaczenia != null;
+                kolumny.Remove(kolumnaZaznaczenia);
                 void Dodaj(TreeListNodes nodes, TreeNodeCollection cel)
                 {
                     foreach (var n in WKolejnosci(nodes))
                     {
                         if (!n.Visible) continue;
                         var tn = new TreeNode(string.Join("   ", kolumny.Select(c => n.GetDisplayText(c)))) { Tag = n };
+                        if (kolumnaZaznaczenia != null) tn.Checked = n.GetValue(kolumnaZaznaczenia) is bool b && b;
                         cel.Add(tn);
                         wezlyWidoku[n] = tn;
                         Dodaj(n.Nodes, tn.Nodes);
@@ -607,6 +615,40 @@ namespace DevExpress.XtraTreeList
         {
             var tn = widok.GetNodeAt(widok.PointToClient(PointToScreen(pt)));
             return new TreeListHitInfo(tn?.Tag as TreeListNode, tn == null ? HitInfoType.Empty : HitInfoType.Cell);
+        }
+
+        /// <summary>The focus given to the tree (ActiveControl, Focus) goes to the TreeView, which takes the keys.</summary>
+        protected override void OnGotFocus(EventArgs e)
+        {
+            base.OnGotFocus(e);
+            widok.Focus();
+        }
+
+        /// <summary>
+        /// A check box clicked: the check column becomes the focused one and, unless the tree, the column or
+        /// ShowingEditor forbids editing (then the box goes back), the node takes the value and the column's
+        /// RepositoryItemCheckEdit raises CheckedChanged with an in-place CheckEdit as sender.
+        /// </summary>
+        void Zaznacz(TreeListNode n, TreeNode tn)
+        {
+            var c = kolumnaZaznaczenia;
+            FocusedNode = n;
+            FocusedColumn = c;
+            var e = new CancelEventArgs(!OptionsBehavior.Editable || c == null || !c.OptionsColumn.AllowEdit || c.OptionsColumn.ReadOnly);
+            if (!e.Cancel) ShowingEditor?.Invoke(this, e);
+            if (e.Cancel)
+            {
+                wOdswiezaniu = true;
+                tn.Checked = !tn.Checked;
+                wOdswiezaniu = false;
+                return;
+            }
+            var repo = (RepositoryItemCheckEdit)c.ColumnEdit;
+            using (var edytor = new DevExpress.XtraEditors.CheckEdit(repo) { Checked = tn.Checked })
+            {
+                n.SetValue(c, edytor.EditValue);
+                repo.RaiseCheckedChanged(edytor, EventArgs.Empty);
+            }
         }
 
         protected override void OnMouseUp(MouseEventArgs e)
