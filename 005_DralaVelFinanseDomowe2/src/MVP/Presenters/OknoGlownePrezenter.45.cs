@@ -289,7 +289,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
 
         /// <summary>
         /// Breaking a group up does not delete any expense. Each member only loses its group id and
-        /// is marked as Usuniecie with a new modification time. A null id does nothing.
+        /// is marked as changed (Zmieniono) with a new modification time. A null id does nothing.
         /// </summary>
         public void RozbijGrupeWydatkow(string idGrupaWydatkow)
         {
@@ -304,7 +304,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                 {
                     wydatek.IdGrupaWydatkow = null;
                     wydatek.DataModyfikacji = DateTime.UtcNow;
-                    wydatek.RodzajModyfikacji = RodzajModyfikacji.Usunieto;
+                    wydatek.RodzajModyfikacji = RodzajModyfikacji.Zmieniono;
                 }
             }
         }
