@@ -4,6 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DralaVel.FinanseDomowe2;
+using DralaVel.FinanseDomowe2.BLL.Analiza;
 using DralaVel.FinanseDomowe2.BLL.OkresyRozliczeniowe;
 using DralaVel.FinanseDomowe2.BLL.Zalaczniki;
 using DralaVel.FinanseDomowe2.DAL.Encje;
@@ -158,6 +159,18 @@ namespace BeltaNix.FinanseDomowe2.Okna
                     }
                 };
                 zo.OnBtnZmienUstawieniaOkresow_Click += (s, e) => dodajOkresRozliczeniowy();
+                // Kategoria stojąca za grupą zbiera wydatki wszystkich podkategorii grupy, podkategoria tylko swoje.
+                zo.OnOdswiezWydatkiDlaKategoriiNaOkres += (s, e) =>
+                {
+                    if (e.KategoriaWydatkow == null)
+                        return;
+                    var wydatki = e.KategoriaWydatkow.IdTakiejSamejGrupy.HasValue
+                        ? prezenter.PobierzWydatkiDlaKategorii(e.KategoriaWydatkow.IdTakiejSamejGrupy.Value)
+                        : prezenter.PobierzWydatkiDlaPodkategorii(e.KategoriaWydatkow.IdKategoriaWydatkow);
+                    e.AanalizaDanych.UstawKolekcjeDanych(new KolekcjeDoAnalizy(this, wydatki), this);
+                    e.AanalizaDanych.WidokTylkoTabelaBezKontrolek();
+                    e.AanalizaDanych.PrzekazDoAnalizy(Analizator.WydatkiDlaPodKategoriiNaOkres(), TypAnalizy.Wydatek, RodzajDanychDoAnalizy.Wszystkie);
+                };
             }
             else if (kontrolka is ZakladkaSzacowaniePrzychodow zs)
             {
@@ -178,6 +191,12 @@ namespace BeltaNix.FinanseDomowe2.Okna
                     }
                 };
                 zs.OnBtnZmienUstawieniaOkresow_Click += (s, e) => dodajOkresRozliczeniowy();
+                zs.OnOdswiezPrzychodyNaOkres += (s, e) =>
+                {
+                    e.AanalizaDanych.UstawKolekcjeDanych(this, this);
+                    e.AanalizaDanych.WidokTylkoTabelaBezKontrolek();
+                    e.AanalizaDanych.PrzekazDoAnalizy(Analizator.PrzychodyNaOkres(), TypAnalizy.Przychod, RodzajDanychDoAnalizy.Wszystkie);
+                };
             }
             else if (kontrolka is ZakladkaMenedzerParagonow zp)
             {
