@@ -120,6 +120,13 @@ namespace BeltaNix.FinanseDomowe2.Okna
                     else
                         edytujWydatek(e.Encja);
                 };
+                // Kolumny wykorzystania budżetu: ograniczenia liczone dla wydatków wyświetlanych po każdej zmianie ich listy;
+                // zmiana ograniczeń odświeża tę listę.
+                Action policzOgraniczenia = () => OgraniczeniaWydatkow?.PoliczOgraniczenia(WydatkiWyswietlane?.ToList(), vWydatki, this);
+                policzOgraniczenia();
+                prezenter.PropertyChanged += (s, e) => { if (!zw.IsDisposed && e.PropertyName == nameof(WydatkiWyswietlane)) policzOgraniczenia(); };
+                if (OgraniczeniaWydatkow != null)
+                    OgraniczeniaWydatkow.PropertyChanged += (s, e) => { if (!zw.IsDisposed) WydatkiWyswietlane?.ResetBindings(); };
                 // "Rozbij grupę wydatków" tylko dla wydatku z grupy (jednej płatności rozdzielonej na kategorie).
                 zw.GridView_OnPopupMenuShowing += (s, e) => dodajMenuKontekstowe(e, "Wydatki", new[] { "Edytuj wydatek", "Zmień kategorię wydatków", "Rozbij grupę wydatków", "Dodaj paragon do wydatku", "Usuń wydatki" }
                     .Where(p => p != "Rozbij grupę wydatków" || WybranyWydatek?.IdGrupaWydatkow != null).ToArray());
