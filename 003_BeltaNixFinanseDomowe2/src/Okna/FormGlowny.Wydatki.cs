@@ -9,6 +9,7 @@ using DralaVel.FinanseDomowe2.BLL.OkresyRozliczeniowe;
 using DralaVel.FinanseDomowe2.BLL.Zalaczniki;
 using DralaVel.FinanseDomowe2.DAL.Encje;
 using DralaVel.FinanseDomowe2.DAL.Encje.KlasyBazowe;
+using BeltaNix.FinanseDomowe2.Kontrolki;
 using BeltaNix.FinanseDomowe2.Kontrolki.Kategorie;
 using BeltaNix.FinanseDomowe2.Kontrolki.Narzedzia;
 using BeltaNix.FinanseDomowe2.Kontrolki.Przychody;
@@ -120,6 +121,8 @@ namespace BeltaNix.FinanseDomowe2.Okna
                     else
                         edytujWydatek(e.Encja);
                 };
+                // Dane powiązane (paragony, nieruchomości, osoby, pojazdy) są dopisywane wydatkom, które tabela pokazuje.
+                zw.GridView_OnVisibleRowsChanged += (s, e) => prezenter.OdswiezDanePowiazaneZWydatkami(e.Encje ?? zw.ZwrocWidoczneWydatki());
                 // Kolumny wykorzystania budżetu: ograniczenia liczone dla wydatków wyświetlanych po każdej zmianie ich listy;
                 // zmiana ograniczeń odświeża tę listę.
                 Action policzOgraniczenia = () => OgraniczeniaWydatkow?.PoliczOgraniczenia(WydatkiWyswietlane?.ToList(), vWydatki, this);
@@ -130,6 +133,10 @@ namespace BeltaNix.FinanseDomowe2.Okna
                 // "Rozbij grupę wydatków" tylko dla wydatku z grupy (jednej płatności rozdzielonej na kategorie).
                 zw.GridView_OnPopupMenuShowing += (s, e) => dodajMenuKontekstowe(e, "Wydatki", new[] { "Edytuj wydatek", "Zmień kategorię wydatków", "Rozbij grupę wydatków", "Dodaj paragon do wydatku", "Usuń wydatki" }
                     .Where(p => p != "Rozbij grupę wydatków" || WybranyWydatek?.IdGrupaWydatkow != null).ToArray());
+            }
+            else if (kontrolka is ZakladkaPrzychody zpr)
+            {
+                zpr.GridView_OnVisibleRowsChanged += (s, e) => prezenter.OdswiezDanePowiazaneZPrzychodami(e.Encje ?? zpr.ZwrocWidocznePrzychody());
             }
             else if (kontrolka is ZakladkaZleceniaStaleWydatkow zzw)
             {
@@ -221,10 +228,13 @@ namespace BeltaNix.FinanseDomowe2.Okna
             {
                 // Drzewo kategorii pokazuje od razu zmiany list kategorii i grup (dodanie, usunięcie).
                 prezenter.PropertyChanged += (s, e) => { if (!zkw.IsDisposed && (e.PropertyName == "KategorieWydatkow" || e.PropertyName == "GrupyKategoriiWydatkow")) zkw.OdswiezDrzewoKategorii(e as MyPropertyChangedEventArgs); };
+                // Zmieniona na zakładce kategoria albo grupa (nazwa, ikona, kolor) trafia od razu do wydatków, planów i zleceń z nią.
+                prezenter.PropertyChanged += (s, e) => { if ((e.PropertyName == "KategorieWydatkow" || e.PropertyName == "GrupyKategoriiWydatkow") && e is MyPropertyChangedEventArgs m && m.ListChangedType == System.ComponentModel.ListChangedType.ItemChanged) prezenter.OdswiezDanePowiazaneZKategoriaWydatkow(m.ZmienionyObiekt as DralaVel.BazaDanych._KlasaBazowa.Encja); };
             }
             else if (kontrolka is ZakladkaKategoriePrzychodow zkp)
             {
                 prezenter.PropertyChanged += (s, e) => { if (!zkp.IsDisposed && (e.PropertyName == "KategoriePrzychodow" || e.PropertyName == "GrupyKategoriiPrzychodow")) zkp.OdswiezDrzewoKategorii(e as MyPropertyChangedEventArgs); };
+                prezenter.PropertyChanged += (s, e) => { if ((e.PropertyName == "KategoriePrzychodow" || e.PropertyName == "GrupyKategoriiPrzychodow") && e is MyPropertyChangedEventArgs m && m.ListChangedType == System.ComponentModel.ListChangedType.ItemChanged) prezenter.OdswiezDanePowiazaneZKategoriaPrzychodow(m.ZmienionyObiekt as DralaVel.BazaDanych._KlasaBazowa.Encja); };
             }
         }
 
