@@ -123,6 +123,24 @@ namespace FinanseDomowe2.Tests.Okna.Wydatki
         }
 
         [Fact]
+        public void WykonaneZlecenieStaleJestNaZakladceWydatkowRaz()
+        {
+            using (var okno = new FormDodajEdytujZlecenieStaleWydatkow(TrybPracyOkna.Dodawanie, Baza, (IDaneDoDodawaniaEdycjiWydatku)WidokGlowny))
+            {
+                okno.Nazwa = "Czynsz";
+                okno.Kwota = 100m;
+                PrezenterGlowny.DodajZlecenieStaleWydatkow(okno);
+            }
+            var okres = new System.Collections.Generic.KeyValuePair<DateTime, DateTime>(new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1), new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1).AddMonths(1).AddDays(-1));
+            PrezenterGlowny.AktualizujWyswietlaneWydatki(okres);
+            var zlecenie = WidokGlowny.ZleceniaStaleWydatkow.Single();
+            using (var okno = new FormDodajEdytujWydatek(TrybPracyOkna.WykonajZlecenieStale, Baza, (IDaneDoDodawaniaEdycjiWydatku)WidokGlowny, zlecenie))
+                PrezenterGlowny.WykonajZlecenieStaleWydatkow(okno, zlecenie, null);
+
+            Assert.Single(WidokGlowny.WydatkiWyswietlane);
+        }
+
+        [Fact]
         public void RozbitaGrupaWydatkowZostajeWPlikuBezGrupy()
         {
             var wydatki = new[] { dodajWydatek("Pieczywo", 4m), dodajWydatek("Mleko", 3m) };
