@@ -121,8 +121,10 @@ namespace BeltaNix.FinanseDomowe2.Okna
                     else
                         edytujWydatek(e.Encja);
                 };
-                // Dane powiązane (paragony, nieruchomości, osoby, pojazdy) są dopisywane wydatkom, które tabela pokazuje.
+                // Dane powiązane (paragony, nieruchomości, osoby, pojazdy) są dopisywane wydatkom, które tabela pokazuje
+                // (po przewinięciu i po zmianie liczby wierszy).
                 zw.GridView_OnVisibleRowsChanged += (s, e) => prezenter.OdswiezDanePowiazaneZWydatkami(e.Encje ?? zw.ZwrocWidoczneWydatki());
+                zw.GridView_OnRowCountChanged += (s, e) => prezenter.OdswiezDanePowiazaneZWydatkami(zw.ZwrocWidoczneWydatki());
                 // Kolumny wykorzystania budżetu: ograniczenia liczone dla wydatków wyświetlanych po każdej zmianie ich listy;
                 // zmiana ograniczeń odświeża tę listę.
                 Action policzOgraniczenia = () => OgraniczeniaWydatkow?.PoliczOgraniczenia(WydatkiWyswietlane?.ToList(), vWydatki, this);
@@ -137,6 +139,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
             else if (kontrolka is ZakladkaPrzychody zpr)
             {
                 zpr.GridView_OnVisibleRowsChanged += (s, e) => prezenter.OdswiezDanePowiazaneZPrzychodami(e.Encje ?? zpr.ZwrocWidocznePrzychody());
+                zpr.GridView_OnRowCountChanged += (s, e) => prezenter.OdswiezDanePowiazaneZPrzychodami(zpr.ZwrocWidocznePrzychody());
             }
             else if (kontrolka is ZakladkaZleceniaStaleWydatkow zzw)
             {
