@@ -4,14 +4,17 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DralaVel.FinanseDomowe2;
+using DralaVel.FinanseDomowe2.BLL.Analiza;
 using DralaVel.FinanseDomowe2.BLL.OkresyRozliczeniowe;
 using DralaVel.FinanseDomowe2.BLL.Zalaczniki;
 using DralaVel.FinanseDomowe2.DAL.Encje;
 using DralaVel.FinanseDomowe2.DAL.Encje.KlasyBazowe;
+using BeltaNix.FinanseDomowe2.Kontrolki;
 using BeltaNix.FinanseDomowe2.Kontrolki.Kategorie;
 using BeltaNix.FinanseDomowe2.Kontrolki.Narzedzia;
 using BeltaNix.FinanseDomowe2.Kontrolki.Przychody;
 using BeltaNix.FinanseDomowe2.Kontrolki.Wydatki;
+using BeltaNix.FinanseDomowe2.Okna.Okresy;
 
 namespace BeltaNix.FinanseDomowe2.Okna
 {
@@ -35,6 +38,8 @@ namespace BeltaNix.FinanseDomowe2.Okna
             dodajPolecenie(wydatki, "Dodaj wydatek z wieloma kategoriami", ModulWProgramie.EwidencjaWydatkow, (s, e) => dodajWydatekZWielomaKategoriami());
             dodajPolecenie(wydatki, "Podziel wydatek", ModulWProgramie.EwidencjaWydatkow, (s, e) => podzielWydatek(WybranyWydatek));
             dodajPolecenie(wydatki, "Ustaw saldo wydatku", ModulWProgramie.EwidencjaWydatkow, (s, e) => ustawSaldoWydatku(WybranyWydatek));
+            dodajPolecenie(wydatki, "Zmień kategorię wydatków", ModulWProgramie.EwidencjaWydatkow, (s, e) => zmienKategorieWydatkow());
+            dodajPolecenie(wydatki, "Rozbij grupę wydatków", ModulWProgramie.EwidencjaWydatkow, (s, e) => prezenter.RozbijGrupeWydatkow(WybranyWydatek?.IdGrupaWydatkow));
             wydatki.DropDownItems.Add(new ToolStripSeparator());
             dodajPolecenie(wydatki, "Dodaj miejsce wydatku", ModulWProgramie.MiejscaWydatkow, (s, e) => dodajMiejsceWydatku());
             dodajPolecenie(wydatki, "Edytuj miejsce wydatku", ModulWProgramie.MiejscaWydatkow, (s, e) => edytujMiejsceWydatku(WybraneMiejsceWydatku));
@@ -53,6 +58,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
             dodajPolecenie(wydatki, "Dodaj paragon", ModulWProgramie.MenedzerParagonow, (s, e) => dodajParagon());
             dodajPolecenie(wydatki, "Edytuj paragon", ModulWProgramie.MenedzerParagonow, (s, e) => edytujParagon(WybranyParagon));
             dodajPolecenie(wydatki, "Usuń paragon", ModulWProgramie.MenedzerParagonow, (s, e) => usunParagon(WybranyParagon));
+            dodajPolecenie(wydatki, "Dodaj paragon do wydatku", ModulWProgramie.MenedzerParagonow, (s, e) => dodajParagonDoWydatku(WybranyWydatek));
 
             var przychody = menu("Przychody");
             dodajPolecenie(przychody, "Ustaw saldo przychodu", ModulWProgramie.EwidencjaPrzychodow, (s, e) => ustawSaldoPrzychodu(WybranyPrzychod));
@@ -74,7 +80,9 @@ namespace BeltaNix.FinanseDomowe2.Okna
             dodajPolecenie(planowanie, "Klonuj planowaną płatność", ModulWProgramie.Planer, (s, e) => klonujPlanowanaPlatnosc(WybranaPlanowanaPlatnosc));
             dodajPolecenie(planowanie, "Wykonaj planowaną płatność", ModulWProgramie.Planer, (s, e) => wykonajPlanowanaPlatnosc(WybranaPlanowanaPlatnosc));
             dodajPolecenie(planowanie, "Usuń planowane płatności", ModulWProgramie.Planer, (s, e) => usunPlanowanePlatnosci());
+            dodajPolecenie(planowanie, "Dodaj okres rozliczeniowy", null, (s, e) => dodajOkresRozliczeniowy());
             dodajPolecenie(planowanie, "Usuń okres rozliczeniowy", null, (s, e) => usunOkresRozliczeniowy(wybranyWiersz<AbstractOkres>(gridOkresy)));
+            dodajPolecenie(planowanie, "Edytuj okres rozliczeniowy", null, (s, e) => edytujOkresRozliczeniowy(wybranyWiersz<AbstractOkres>(gridOkresy)));
         }
 
         /// <summary>
@@ -113,6 +121,25 @@ namespace BeltaNix.FinanseDomowe2.Okna
                     else
                         edytujWydatek(e.Encja);
                 };
+                // Dane powiązane (paragony, nieruchomości, osoby, pojazdy) są dopisywane wydatkom, które tabela pokazuje
+                // (po przewinięciu i po zmianie liczby wierszy).
+                zw.GridView_OnVisibleRowsChanged += (s, e) => prezenter.OdswiezDanePowiazaneZWydatkami(e.Encje ?? zw.ZwrocWidoczneWydatki());
+                zw.GridView_OnRowCountChanged += (s, e) => prezenter.OdswiezDanePowiazaneZWydatkami(zw.ZwrocWidoczneWydatki());
+                // Kolumny wykorzystania budżetu: ograniczenia liczone dla wydatków wyświetlanych po każdej zmianie ich listy;
+                // zmiana ograniczeń odświeża tę listę.
+                Action policzOgraniczenia = () => OgraniczeniaWydatkow?.PoliczOgraniczenia(WydatkiWyswietlane?.ToList(), vWydatki, this);
+                policzOgraniczenia();
+                prezenter.PropertyChanged += (s, e) => { if (!zw.IsDisposed && e.PropertyName == nameof(WydatkiWyswietlane)) policzOgraniczenia(); };
+                if (OgraniczeniaWydatkow != null)
+                    OgraniczeniaWydatkow.PropertyChanged += (s, e) => { if (!zw.IsDisposed) WydatkiWyswietlane?.ResetBindings(); };
+                // "Rozbij grupę wydatków" tylko dla wydatku z grupy (jednej płatności rozdzielonej na kategorie).
+                zw.GridView_OnPopupMenuShowing += (s, e) => dodajMenuKontekstowe(e, "Wydatki", new[] { "Edytuj wydatek", "Zmień kategorię wydatków", "Rozbij grupę wydatków", "Dodaj paragon do wydatku", "Usuń wydatki" }
+                    .Where(p => p != "Rozbij grupę wydatków" || WybranyWydatek?.IdGrupaWydatkow != null).ToArray());
+            }
+            else if (kontrolka is ZakladkaPrzychody zpr)
+            {
+                zpr.GridView_OnVisibleRowsChanged += (s, e) => prezenter.OdswiezDanePowiazaneZPrzychodami(e.Encje ?? zpr.ZwrocWidocznePrzychody());
+                zpr.GridView_OnRowCountChanged += (s, e) => prezenter.OdswiezDanePowiazaneZPrzychodami(zpr.ZwrocWidocznePrzychody());
             }
             else if (kontrolka is ZakladkaZleceniaStaleWydatkow zzw)
             {
@@ -140,6 +167,27 @@ namespace BeltaNix.FinanseDomowe2.Okna
                             zo.UsunOgraniczenieDlaKategorii(s, e);
                     }
                 };
+                zo.OnPrzepiszOgraniczeniaNaInnyRok += (s, e) =>
+                {
+                    using (var okno = new FormPrzepiszOgraniczeniaNaInnyRok(e.OgraniczeniaWRoku, e.Rok))
+                    {
+                        if (okno.ShowDialog(this) == DialogResult.OK)
+                            OgraniczeniaWydatkow.PrzepiszOgraniczeniaNaInnyRok(e.OgraniczeniaWRoku, okno.RokDocelowy);
+                    }
+                };
+                zo.OnBtnZmienUstawieniaOkresow_Click += (s, e) => dodajOkresRozliczeniowy();
+                // Kategoria stojąca za grupą zbiera wydatki wszystkich podkategorii grupy, podkategoria tylko swoje.
+                zo.OnOdswiezWydatkiDlaKategoriiNaOkres += (s, e) =>
+                {
+                    if (e.KategoriaWydatkow == null)
+                        return;
+                    var wydatki = e.KategoriaWydatkow.IdTakiejSamejGrupy.HasValue
+                        ? prezenter.PobierzWydatkiDlaKategorii(e.KategoriaWydatkow.IdTakiejSamejGrupy.Value)
+                        : prezenter.PobierzWydatkiDlaPodkategorii(e.KategoriaWydatkow.IdKategoriaWydatkow);
+                    e.AanalizaDanych.UstawKolekcjeDanych(new KolekcjeDoAnalizy(this, wydatki), this);
+                    e.AanalizaDanych.WidokTylkoTabelaBezKontrolek();
+                    e.AanalizaDanych.PrzekazDoAnalizy(Analizator.WydatkiDlaPodKategoriiNaOkres(), TypAnalizy.Wydatek, RodzajDanychDoAnalizy.Wszystkie);
+                };
             }
             else if (kontrolka is ZakladkaSzacowaniePrzychodow zs)
             {
@@ -150,6 +198,21 @@ namespace BeltaNix.FinanseDomowe2.Okna
                         if (okno.ShowDialog(this) == DialogResult.OK)
                             zs.UsunKwotySzacowanychPrzychodowWRoku(s, e);
                     }
+                };
+                zs.OnPrzepiszKwotySzacowanychPrzychodowNaInnyRok += (s, e) =>
+                {
+                    using (var okno = new FormPrzepiszKwotySzacowanychPrzychodowNaInnyRok(e.SzacowanePrzychodyWRoku, e.Rok))
+                    {
+                        if (okno.ShowDialog(this) == DialogResult.OK)
+                            SzacowanePrzychody.PrzepiszKwotySzacowanychPrzychodowNaInnyRok(e.SzacowanePrzychodyWRoku, okno.RokDocelowy);
+                    }
+                };
+                zs.OnBtnZmienUstawieniaOkresow_Click += (s, e) => dodajOkresRozliczeniowy();
+                zs.OnOdswiezPrzychodyNaOkres += (s, e) =>
+                {
+                    e.AanalizaDanych.UstawKolekcjeDanych(this, this);
+                    e.AanalizaDanych.WidokTylkoTabelaBezKontrolek();
+                    e.AanalizaDanych.PrzekazDoAnalizy(Analizator.PrzychodyNaOkres(), TypAnalizy.Przychod, RodzajDanychDoAnalizy.Wszystkie);
                 };
             }
             else if (kontrolka is ZakladkaMenedzerParagonow zp)
@@ -168,10 +231,13 @@ namespace BeltaNix.FinanseDomowe2.Okna
             {
                 // Drzewo kategorii pokazuje od razu zmiany list kategorii i grup (dodanie, usunięcie).
                 prezenter.PropertyChanged += (s, e) => { if (!zkw.IsDisposed && (e.PropertyName == "KategorieWydatkow" || e.PropertyName == "GrupyKategoriiWydatkow")) zkw.OdswiezDrzewoKategorii(e as MyPropertyChangedEventArgs); };
+                // Zmieniona na zakładce kategoria albo grupa (nazwa, ikona, kolor) trafia od razu do wydatków, planów i zleceń z nią.
+                prezenter.PropertyChanged += (s, e) => { if ((e.PropertyName == "KategorieWydatkow" || e.PropertyName == "GrupyKategoriiWydatkow") && e is MyPropertyChangedEventArgs m && m.ListChangedType == System.ComponentModel.ListChangedType.ItemChanged) prezenter.OdswiezDanePowiazaneZKategoriaWydatkow(m.ZmienionyObiekt as DralaVel.BazaDanych._KlasaBazowa.Encja); };
             }
             else if (kontrolka is ZakladkaKategoriePrzychodow zkp)
             {
                 prezenter.PropertyChanged += (s, e) => { if (!zkp.IsDisposed && (e.PropertyName == "KategoriePrzychodow" || e.PropertyName == "GrupyKategoriiPrzychodow")) zkp.OdswiezDrzewoKategorii(e as MyPropertyChangedEventArgs); };
+                prezenter.PropertyChanged += (s, e) => { if ((e.PropertyName == "KategoriePrzychodow" || e.PropertyName == "GrupyKategoriiPrzychodow") && e is MyPropertyChangedEventArgs m && m.ListChangedType == System.ComponentModel.ListChangedType.ItemChanged) prezenter.OdswiezDanePowiazaneZKategoriaPrzychodow(m.ZmienionyObiekt as DralaVel.BazaDanych._KlasaBazowa.Encja); };
             }
         }
 
@@ -273,6 +339,24 @@ namespace BeltaNix.FinanseDomowe2.Okna
             {
                 if (okno.ShowDialog(this) == DialogResult.OK)
                     prezenter.EdytujWydatki(okno);
+            }
+        }
+
+        /// <summary>
+        /// Jedna kategoria dla wydatków wybranych na zakładce (gdy żaden nie jest wybrany, dla wydatku, na którym stoi kursor).
+        /// </summary>
+        private void zmienKategorieWydatkow()
+        {
+            var wydatki = ZwrocWydatkiWybrane();
+            if (wydatki.Count == 0 && WybranyWydatek != null)
+                wydatki.Add(WybranyWydatek);
+            if (wydatki.Count == 0)
+                return;
+
+            using (var okno = new FormZmienKategorieWydatkow(_bazaDanych, wydatki, _zalogowanyUzytkownik, KategorieWydatkow, GrupyKategoriiWydatkow))
+            {
+                if (okno.ShowDialog(this) == DialogResult.OK)
+                    prezenter.ZmienKategorieWydatkow(okno);
             }
         }
 
@@ -550,6 +634,38 @@ namespace BeltaNix.FinanseDomowe2.Okna
             }
         }
 
+        /// <summary>
+        /// Okno okresu sam dopisuje nowy okres do okresów grupy osób; prezenter okna głównego zapisuje grupę i odświeża okresy.
+        /// </summary>
+        private void dodajOkresRozliczeniowy()
+        {
+            using (var okno = new FormDodajEdytujOkresy(_bazaDanych, _zalogowanyUzytkownik, prezenter.ManagerOkresow, null))
+                okno.ShowDialog(this);
+        }
+
+        /// <summary>
+        /// Zmieniony okres traci swoje ograniczenia wydatków i szacowane przychody: gdy są, okno danych okresu pyta
+        /// najpierw o zgodę, a po zmianie okresu są usuwane.
+        /// </summary>
+        private void edytujOkresRozliczeniowy(AbstractOkres okres)
+        {
+            var okresy = MenadzerOkresow.StringOkresowNaKolekcje(_zalogowanyUzytkownik.GrupaOsob.OkresyRozliczeniowe);
+            int indeks = okresy.FindIndex(o => MenadzerOkresow.OkresNaAbstractOkres(o).IdUstawienieOkresu == okres?.IdUstawienieOkresu);
+            if (indeks < 0)
+                return;
+            using (var dane = new FormUsunDaneZwiazaneZOkresem(prezenter.ZwrocDanePowiazaneZOkresemRozliczeniowym(okres), okres))
+            using (var okno = new FormDodajEdytujOkresy(_bazaDanych, _zalogowanyUzytkownik, prezenter.ManagerOkresow, indeks, okres))
+            {
+                if (dane.SaDanePowiazaneZOkresem && dane.ShowDialog(this) != DialogResult.OK)
+                    return;
+                if (okno.ShowDialog(this) == DialogResult.OK && dane.SaDanePowiazaneZOkresem)
+                {
+                    OgraniczeniaWydatkow.UsunOgraniczenia(dane.OgraniczeniaPowiazaneZOkresem);
+                    SzacowanePrzychody.UsunSzacowanePrzychody(dane.SzacowanePrzychodyPowiazaneZOkresem);
+                }
+            }
+        }
+
         private void usunOkresRozliczeniowy(AbstractOkres okres)
         {
             if (okres == null)
@@ -588,6 +704,20 @@ namespace BeltaNix.FinanseDomowe2.Okna
             {
                 if (okno.ShowDialog(this) == DialogResult.OK)
                     prezenter.EdytujParagon(paragon, okno);
+            }
+        }
+
+        /// <summary>
+        /// Nowy paragon wypełniony z wydatku; zapisany paragon zostaje powiązany z wydatkiem.
+        /// </summary>
+        private void dodajParagonDoWydatku(vWydatek wydatek)
+        {
+            if (wydatek == null)
+                return;
+            using (var okno = new FormDodajEdytujParagon(_bazaDanych, _zalogowanyUzytkownik, wydatek))
+            {
+                if (okno.ShowDialog(this) == DialogResult.OK)
+                    prezenter.PowiazWydatekZParagonem(wydatek, prezenter.DodajParagon(okno));
             }
         }
 
