@@ -1,4 +1,4 @@
-// Stand-in for DevExpress XtraBars.Navigation: accordion control (groups and items raising Click, content containers), navigation pane and frame (one page shown at a time).
+// Stand-in for DevExpress XtraBars.Navigation: accordion control (groups and items raising Click; elements with content containers shown as headers over their containers), navigation pane and frame (one page shown at a time).
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -69,7 +69,8 @@ namespace DevExpress.XtraBars.Navigation
         public ElementStyle Style { get; set; } = ElementStyle.Group;
         public AccordionElementCollection Elements { get; private set; }
         public bool Expanded { get { return _expanded; } set { _expanded = value; Control?.Rebuild(); } }
-        public AccordionContentContainer ContentContainer { get; set; }
+        private AccordionContentContainer _contentContainer;
+        public AccordionContentContainer ContentContainer { get { return _contentContainer; } set { _contentContainer = value; Control?.Rebuild(); } }
         public Control HeaderControl { get; set; }
         public List<HeaderElementInfo> HeaderTemplate { get; } = new List<HeaderElementInfo>();
         public ContextItemCollection ContextButtons { get; } = new ContextItemCollection();
@@ -109,12 +110,15 @@ namespace DevExpress.XtraBars.Navigation
         public string NullValuePrompt { get { return Properties.NullValuePrompt; } set { Properties.NullValuePrompt = value; } }
     }
 
-    /// <summary>Groups and items in a tree; clicking an item raises its Click and the control's ElementClick, and selects it.</summary>
+    /// <summary>Groups and items in a tree; clicking an item raises its Click and the control's ElementClick, and selects it.
+    /// When an element has a content container, the elements are shown instead one under another: a header (the text without
+    /// its markup, the element's header control on the right) over its container, shown while the element is expanded.</summary>
     public class AccordionControl : XtraScrollableControl, ISupportInitialize
     {
         private readonly TreeView _tree = new TreeView { Dock = DockStyle.Fill, HideSelection = false, ShowLines = false, FullRowSelect = true };
         private bool _building;
         private AccordionControlElement _selected;
+        private readonly Dictionary<AccordionControlElement, Panel> _headers = new Dictionary<AccordionControlElement, Panel>();
 
         public AccordionControl()
         {
@@ -188,7 +192,12 @@ namespace DevExpress.XtraBars.Navigation
 
         private void OnNodeClick(TreeNode node)
         {
-            if (!(node?.Tag is AccordionControlElement el) || !el.Enabled) return;
+            if (node?.Tag is AccordionControlElement el) OnElementClick(el);
+        }
+
+        private void OnElementClick(AccordionControlElement el)
+        {
+            if (!el.Enabled) return;
             var args = new ElementClickEventArgs(el);
             ElementClick?.Invoke(this, args);
             if (args.Handled) return;
@@ -220,7 +229,38 @@ namespace DevExpress.XtraBars.Navigation
             _tree.Nodes.Clear();
             Add(_tree.Nodes, Elements);
             _tree.EndUpdate();
+            _tree.Visible = !Elements.Any(e => e.ContentContainer != null);
+            if (!_tree.Visible) RebuildHeaders();
             _building = false;
+        }
+
+        /// <summary>Each top-level element as a header docked on top, its container docked under it; the first element on top.</summary>
+        private void RebuildHeaders()
+        {
+            SuspendLayout();
+            foreach (var e in Elements)
+            {
+                if (!_headers.TryGetValue(e, out var header))
+                {
+                    header = new Panel { Dock = DockStyle.Top, Height = Font.Height + 10 };
+                    var label = new Label { Dock = DockStyle.Fill, TextAlign = ContentAlignment.MiddleLeft, Font = new Font(Font, FontStyle.Bold) };
+                    label.Click += (s, a) => OnElementClick(e);
+                    header.Controls.Add(label);
+                    _headers[e] = header;
+                    Controls.Add(header);
+                }
+                if (e.HeaderControl != null && e.HeaderControl.Parent != header) { e.HeaderControl.Dock = DockStyle.Right; header.Controls.Add(e.HeaderControl); }
+                var shown = e.Visible && !(e is AccordionControlSeparator);
+                header.Controls[0].Text = LabelControl.StripHtml(e.Text ?? string.Empty).Replace("\n", " ");
+                header.Visible = shown;
+                header.BringToFront();
+                if (e.ContentContainer == null) continue;
+                if (e.ContentContainer.Parent != this) Controls.Add(e.ContentContainer);
+                e.ContentContainer.Dock = DockStyle.Top;
+                e.ContentContainer.Visible = shown && e.Expanded;
+                e.ContentContainer.BringToFront();
+            }
+            ResumeLayout();
         }
 
         private void Add(TreeNodeCollection nodes, IEnumerable<AccordionControlElement> elements)
