@@ -55,6 +55,7 @@ namespace DevExpress.XtraGrid
                 BackgroundColor = SystemColors.Window,
             };
             Table.CellValueNeeded += onCellValueNeeded;
+            Table.SizeChanged += (s, e) => { if (ShownView != null && Table.CurrentCell?.RowIndex != ShownView.FocusedRowHandle) ShowFocus(); };
             Table.CellClick += onCellClick;
             Table.CellDoubleClick += (s, e) => { cancelPendingEdit(); if (e.RowIndex >= 0) OnTableDoubleClick(); };
             Table.CellMouseDown += (s, e) => _clickWasCurrent = Table.CurrentCell != null && Table.CurrentCell.RowIndex == e.RowIndex && Table.CurrentCell.ColumnIndex == e.ColumnIndex;
@@ -240,7 +241,8 @@ namespace DevExpress.XtraGrid
             foreach (int handle in view.GetSelectedRows())
                 if (handle >= 0 && handle < Table.RowCount) Table.Rows[handle].Selected = true;
             int focused = view.FocusedRowHandle;
-            if (focused >= 0 && focused < Table.RowCount && Table.Columns.Count > 0)
+            // Mono's table scrolls to a current cell by its rows on screen and fails while none fits (not laid out yet): the focus is shown once one does.
+            if (focused >= 0 && focused < Table.RowCount && Table.Columns.Count > 0 && Table.DisplayedRowCount(false) > 0)
             {
                 Table.CurrentCell = Table.Rows[focused].Cells[0];
                 if (!view.IsMultiSelect) Table.Rows[focused].Selected = true;

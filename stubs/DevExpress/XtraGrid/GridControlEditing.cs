@@ -200,6 +200,19 @@ namespace DevExpress.XtraGrid
             private readonly GridControl _owner;
             internal GridTable(GridControl owner) { _owner = owner; }
 
+            // Mono's table makes its first row current when it binds (its handle made, its form shown): the view keeps its focus.
+            protected override void OnHandleCreated(EventArgs e) { keepFocus(() => base.OnHandleCreated(e)); }
+            protected override void OnBindingContextChanged(EventArgs e) { keepFocus(() => base.OnBindingContextChanged(e)); }
+
+            private void keepFocus(Action bind)
+            {
+                bool syncing = _owner._syncing;
+                _owner._syncing = true;
+                try { bind(); }
+                finally { _owner._syncing = syncing; }
+                _owner.ShowFocus();
+            }
+
             protected override bool ProcessDialogKey(Keys keyData)
             {
                 var editor = _owner._activeEditor;
