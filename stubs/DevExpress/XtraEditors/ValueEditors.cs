@@ -366,26 +366,36 @@ namespace DevExpress.XtraEditors
         /// <summary>The tokens now in the editor.</summary>
         public IList<TokenEditToken> GetTokenList() { return SelectedItems; }
 
-        /// <summary>The tokens in the editor; in Manual mode each typed word is checked by ValidateToken.</summary>
+        /// <summary>The tokens in the editor; in Manual mode each typed word is checked by ValidateToken (asked for the
+        /// tokens there, the editor gives those before the word checked).</summary>
         public IList<TokenEditToken> SelectedItems
         {
             get
             {
-                var result = new List<TokenEditToken>();
-                bool distinct = (Properties.ValidationRules & TokenEditValidationRules.DistinctTokens) != 0 && (Properties.ValidationRules & TokenEditValidationRules.AllowDuplicates) == 0;
-                foreach (var part in SplitText())
-                {
-                    if (distinct && result.Any(t => string.Equals(t.Description, part, StringComparison.CurrentCultureIgnoreCase))) continue;
-                    var known = Properties.Tokens.FirstOrDefault(t => string.Equals(t.Description, part, StringComparison.CurrentCultureIgnoreCase));
-                    if (known != null) { result.Add(known); continue; }
-                    if (Properties.EditMode == TokenEditMode.Manual)
-                    {
-                        var e = new TokenEditValidateTokenEventArgs(part) { Value = part };
-                        Properties.RaiseValidateToken(this, e);
-                        if (e.IsValid) result.Add(new TokenEditToken(part, e.Value));
-                    }
-                }
+                if (_checked != null) return _checked;
+                var result = _checked = new List<TokenEditToken>();
+                try { readTokens(result); }
+                finally { _checked = null; }
                 return result;
+            }
+        }
+
+        private List<TokenEditToken> _checked;
+
+        private void readTokens(List<TokenEditToken> result)
+        {
+            bool distinct = (Properties.ValidationRules & TokenEditValidationRules.DistinctTokens) != 0 && (Properties.ValidationRules & TokenEditValidationRules.AllowDuplicates) == 0;
+            foreach (var part in SplitText())
+            {
+                if (distinct && result.Any(t => string.Equals(t.Description, part, StringComparison.CurrentCultureIgnoreCase))) continue;
+                var known = Properties.Tokens.FirstOrDefault(t => string.Equals(t.Description, part, StringComparison.CurrentCultureIgnoreCase));
+                if (known != null) { result.Add(known); continue; }
+                if (Properties.EditMode == TokenEditMode.Manual)
+                {
+                    var e = new TokenEditValidateTokenEventArgs(part) { Value = part };
+                    Properties.RaiseValidateToken(this, e);
+                    if (e.IsValid) result.Add(new TokenEditToken(part, e.Value));
+                }
             }
         }
 

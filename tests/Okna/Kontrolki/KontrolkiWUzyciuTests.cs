@@ -1,9 +1,14 @@
 using System;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using BeltaNix.FinanseDomowe2.Okna;
 using BeltaNix.FinanseDomowe2.Okna.ImportDanych;
 using BeltaNix.FinanseDomowe2.Properties;
+using DevExpress.XtraEditors;
+using DralaVel.FinanseDomowe2;
 using DralaVel.FinanseDomowe2.BLL.ImportDanych;
+using DralaVel.FinanseDomowe2.BLL.Zalaczniki;
 using FinanseDomowe2.Tests.Okna.Inne;
 using Xunit;
 
@@ -34,6 +39,24 @@ namespace FinanseDomowe2.Tests.Okna.Kontrolki
                     ((DralaVel.FinanseDomowe2.BLL.ImportDanych.ObslugiwaneImporty.ImporteryHistoriaRachunkuBankowego.Bank)widok.GetFocusedRow()).ZrodloImportowanychDanych);
                 okno.Close();
             }
+        }
+
+        [Fact]
+        public void DokumentZapisanyZDwomaWpisanymiZnacznikami()
+        {
+            OtworzOknoGlowne();
+            var osoba = WidokGlowny.Osoby.Single();
+            using (var zalaczniki = new ZarzadzanieZalacznikami(WidokGlowny))
+            using (var okno = new FormDodajDokument(TrybPracyOkna.Dodawanie, Baza, Uzytkownik, zalaczniki, osoba))
+            {
+                okno.Show();
+                okno.Nazwa = "Umowa najmu";
+                // wpisanie znaczników: każdy jest sprawdzany przez okno (powtórzony odrzucony)
+                pole<TokenEdit>(okno, "tagiTokenEdit").InnerControl.Text = "dom, najem, dom";
+                PrezenterGlowny.DodajDokument(okno, Grupa.IdGrupaOsob);
+                okno.Close();
+            }
+            Assert.Equal("dom, najem", ZPliku(b => b.PobierzDokumenty()).Single().Tagi);
         }
     }
 }
