@@ -4,6 +4,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
+using System.Text.RegularExpressions;
 using DevExpress.Spreadsheet.Charts;
 
 namespace DevExpress.Spreadsheet
@@ -239,7 +240,11 @@ namespace DevExpress.Spreadsheet
         public static string ToNet(string excel, bool date)
         {
             var f = excel.Split(';')[0];
-            if (date) return f.Replace("mm", "MM").Replace("hh", "HH").Replace(":MM", ":mm").Replace("HH:MM", "HH:mm");
+            // Excel's built-in date format (a date typed in a cell) is shown as the system's short date.
+            if (date && f == "m/d/yy") return "d";
+            // m and mm are minutes after hours or before seconds, else months.
+            if (date) return Regex.Replace(f, "m+", m => Regex.IsMatch(f.Substring(0, m.Index), "h[^dmy]*$") || Regex.IsMatch(f.Substring(m.Index + m.Length), "^[^dmy]*s")
+                ? m.Value : m.Value.ToUpperInvariant()).Replace("hh", "HH");
             return f.Replace("\\", "");
         }
     }

@@ -1,13 +1,26 @@
 using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.Remoting;
 using System.Windows.Forms;
+using BeltaNix.FinanseDomowe2;
 using BeltaNix.FinanseDomowe2.Okna;
 using BeltaNix.FinanseDomowe2.Okna.ImportDanych;
 using BeltaNix.FinanseDomowe2.Properties;
 using DevExpress.XtraEditors;
 using DralaVel.FinanseDomowe2;
+using DevExpress.Spreadsheet;
+using DevExpress.XtraWizard;
 using DralaVel.FinanseDomowe2.BLL.ImportDanych;
+using DralaVel.FinanseDomowe2.BLL.Moduly;
+using DralaVel.FinanseDomowe2.BLL.ImportDanych.Encje;
+using DralaVel.FinanseDomowe2.BLL.ImportDanych.ObslugiwaneImporty.ImportZPlikow;
+using DralaVel.FinanseDomowe2.Helpery;
+using DralaVel.FinanseDomowe2.Interfejsy;
+using DralaVel.FinanseDomowe2.MVP.Views;
 using DralaVel.FinanseDomowe2.BLL.Zalaczniki;
 using FinanseDomowe2.Tests.Okna.Inne;
 using Xunit;
@@ -57,6 +70,48 @@ namespace FinanseDomowe2.Tests.Okna.Kontrolki
                 okno.Close();
             }
             Assert.Equal("dom, najem", ZPliku(b => b.PobierzDokumenty()).Single().Tagi);
+        }
+
+        [Fact]
+        public void ImportZPlikuZachowujeDatyKomorekZFormatemExcela()
+        {
+            // arkusz jak z Excela: data wpisana w komórkę ma wbudowany format m/d/yy
+            var plik = Path.Combine(Path.GetDirectoryName(Plik), "wydatki.xlsx");
+            using (var skoroszyt = new Workbook())
+            {
+                var arkusz = skoroszyt.Worksheets[0];
+                arkusz.Cells[0, 0].Value = "Data"; arkusz.Cells[0, 1].Value = "Kategoria"; arkusz.Cells[0, 2].Value = "Kwota";
+                for (int i = 1; i <= 3; i++)
+                {
+                    arkusz.Cells[i, 0].Value = new DateTime(2026, 4, 10 + i);
+                    arkusz.Cells[i, 0].NumberFormat = "m/d/yy";
+                    arkusz.Cells[i, 1].Value = "Jedzenie"; arkusz.Cells[i, 2].Value = 10 * i;
+                }
+                skoroszyt.SaveDocument(plik, DocumentFormat.Xlsx);
+            }
+            OtworzOknoGlowne();
+            var wartosci = (Dictionary<string, object>)typeof(WidokTestowy).GetField("wartosci", BindingFlags.Instance | BindingFlags.NonPublic)
+                .GetValue(RemotingServices.GetRealProxy(WidokGlowny));
+            wartosci["KolumnyGridaWydatki"] = wartosci["KolumnyGridaPrzychody"] = new Dictionary<string, string>();
+            var widok = WidokTestowy.Utworz<IOknoGlowneView>(wartosci, typeof(IDaneDoDodawaniaEdycjiWydatku), typeof(IDaneDoDodawaniaEdycjiPrzychodu));
+            Program.Ustawienia.ManagerModulow = new ManagerModulow(WersjaProgramu.Profesjonalna, Uzytkownik);
+            var import = new ImportPlik(Baza, widok);
+            using (var okno = new FormImportDanych(import, "Import"))
+            {
+                okno.Show();
+                pole<ButtonEdit>(import, "sciezkaDoPlikuZDanymiButtonEdit").EditValue = plik;
+                pole<RadioGroup>(import, "radioGroupImportowaneDane").EditValue = DaneImportowaneZPliku.Wydatki;
+                pole<WizardControl>(import, "wizardControl").PerformNext();
+                pole<WizardControl>(import, "wizardControl").PerformNext();
+                // kolumny: data (A) w formacie daty systemu, kategoria (B), kwota (C)
+                pole<LookUpEdit>(import, "lookUpEditDataWydatku").EditValue = new KolumnaWPliku { IndexKolumny = 0 };
+                pole<LookUpEdit>(import, "lookUpEditKategoriaWydatku").EditValue = new KolumnaWPliku { IndexKolumny = 1 };
+                pole<LookUpEdit>(import, "lookUpEditKwotaWydatku").EditValue = new KolumnaWPliku { IndexKolumny = 2 };
+                pole<LookUpEdit>(import, "lookUpEditFormatDatyWydatku").EditValue = new FormatDatyCzasu { Format = CultureInfo.CurrentCulture.DateTimeFormat.ShortDatePattern };
+                var wydatki = (List<WydatekImport>)typeof(ImportPlik).GetMethod("odczytajWydatkiZArkusza", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(import, null);
+                Assert.Equal(new[] { 11, 12, 13 }, wydatki.Select(w => w.DataDodania).Where(d => d.Month == 4).Select(d => d.Day));
+                okno.Close();
+            }
         }
     }
 }
