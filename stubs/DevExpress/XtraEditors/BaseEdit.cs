@@ -267,6 +267,8 @@ namespace DevExpress.XtraEditors
         public Image ErrorImage { get; set; }
         public Image ErrorIcon { get; set; }
 
+        /// <summary>Takes typed text the inner control has not parsed yet into the value (a spin editor's).</summary>
+        internal virtual void ParseText() { }
         public bool DoValidate() { var e = new CancelEventArgs(); OnValidating(e); if (!e.Cancel) OnValidated(EventArgs.Empty); return !e.Cancel; }
         public bool DoValidate(PopupCloseMode closeMode) { return DoValidate(); }
         public void SelectAll() { (InnerControl as TextBoxBase)?.SelectAll(); }

@@ -216,12 +216,12 @@ namespace DevExpress.XtraEditors
     /// <summary>A numeric editor over a NumericUpDown; EditValue is a decimal.</summary>
     public class SpinEdit : ButtonEdit
     {
-        private readonly NumericUpDown _spin;
+        private readonly SpinBox _spin;
 
         public SpinEdit() : this(new RepositoryItemSpinEdit()) { }
         protected internal SpinEdit(RepositoryItemSpinEdit properties) : base(properties, false)
         {
-            _spin = new NumericUpDown { Minimum = decimal.MinValue, Maximum = decimal.MaxValue, DecimalPlaces = 0 };
+            _spin = new SpinBox { Minimum = decimal.MinValue, Maximum = decimal.MaxValue, DecimalPlaces = 0 };
             _spin.ValueChanged += (s, e) => ReadValueFromInner();
             _spin.TextChanged += (s, e) => OnTextChanged(e);
             SetInnerControl(_spin);
@@ -238,6 +238,11 @@ namespace DevExpress.XtraEditors
         }
 
         protected override object ReadValueFromInnerCore() { return _spin.Value; }
+
+        /// <summary>The spinner parses typed text only when it loses focus: a grid posting the cell has it parsed first.</summary>
+        internal override void ParseText() { _spin.Parse(); }
+
+        private sealed class SpinBox : NumericUpDown { internal void Parse() { ValidateEditText(); } }
 
         protected override void WriteValueToInner(object value)
         {

@@ -140,6 +140,7 @@ namespace DevExpress.XtraGrid
             var view = ShownView;
             var editor = _activeEditor;
             if (editor == null || view == null) return true;
+            editor.ParseText();
             var value = editor.EditValue;
             if (!Equals(value, _editStartValue) && view.IsValidRowHandle(_editRow))
             {

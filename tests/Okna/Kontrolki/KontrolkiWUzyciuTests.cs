@@ -7,6 +7,7 @@ using System.Reflection;
 using System.Runtime.Remoting;
 using System.Windows.Forms;
 using BeltaNix.FinanseDomowe2;
+using BeltaNix.FinanseDomowe2.Kontrolki.Inne;
 using BeltaNix.FinanseDomowe2.Okna;
 using BeltaNix.FinanseDomowe2.Okna.ImportDanych;
 using BeltaNix.FinanseDomowe2.Properties;
@@ -21,6 +22,7 @@ using DralaVel.FinanseDomowe2.BLL.ImportDanych.ObslugiwaneImporty.ImportZPlikow;
 using DralaVel.FinanseDomowe2.Helpery;
 using DralaVel.FinanseDomowe2.Interfejsy;
 using DralaVel.FinanseDomowe2.MVP.Views;
+using DralaVel.Wspolne;
 using DralaVel.FinanseDomowe2.BLL.Zalaczniki;
 using FinanseDomowe2.Tests.Okna.Inne;
 using Xunit;
@@ -111,6 +113,48 @@ namespace FinanseDomowe2.Tests.Okna.Kontrolki
                 var wydatki = (List<WydatekImport>)typeof(ImportPlik).GetMethod("odczytajWydatkiZArkusza", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(import, null);
                 Assert.Equal(new[] { 11, 12, 13 }, wydatki.Select(w => w.DataDodania).Where(d => d.Month == 4).Select(d => d.Day));
                 okno.Close();
+            }
+        }
+
+        /// <summary>Kontrolka na formie pokazanej jak w oknie głównym.</summary>
+        private static Form naFormie(Control kontrolka)
+        {
+            var forma = new Form { Size = new System.Drawing.Size(900, 600) };
+            kontrolka.Dock = DockStyle.Fill;
+            forma.Controls.Add(kontrolka);
+            forma.Show();
+            Application.DoEvents();
+            return forma;
+        }
+
+        [Fact]
+        public void MocWpisanaWKalkulatorzeEnergiiZmieniaObliczenia()
+        {
+            OtworzOknoGlowne();
+            var kalkulator = new KalkulatorZuzyciaEnergii { DostepneWaluty = WidokGlowny.Waluty, WybranaWaluta = Uzytkownik.Waluta };
+            using (naFormie(kalkulator))
+            {
+                kalkulator.UstawUstawieniaKontrolki(XMLSerializer.Serializuj(new KalkulatorZuzyciaEnergii.UstawieniaKontrolkiKalkulatorZuzyciaEnergii
+                {
+                    Koszt1kWh = 1m, IdWaluta = Uzytkownik.Waluta.IdWaluta,
+                    Urzadzenia = new List<KalkulatorZuzyciaEnergii.Urzadzenie>
+                    {
+                        new KalkulatorZuzyciaEnergii.Urzadzenie { IdPomieszczenie = 1, Pomieszczenie = "Kuchnia", Nazwa = "Czajnik", Moc = 1000m, Ilosc = 1, CzasPracyGodz = 1 },
+                        new KalkulatorZuzyciaEnergii.Urzadzenie { IdPomieszczenie = 1, Pomieszczenie = "Kuchnia", Nazwa = "Lodówka", Moc = 100m, Ilosc = 1, CzasPracyGodz = 24 },
+                    },
+                }));
+                var siatka = pole<DevExpress.XtraGrid.GridControl>(kalkulator, "gridControlUrzadzenia");
+                var widok = (DevExpress.XtraGrid.Views.Grid.GridView)siatka.MainView;
+                // moc czajnika wpisana w komórce (bez ruszania strzałek) i zatwierdzona: Enter zamyka edytor z zapisem
+                widok.FocusedRowHandle = widok.LocateByValue("Nazwa", "Czajnik");
+                widok.FocusedColumn = widok.Columns["Moc"];
+                widok.ShowEditor();
+                var edytor = siatka.Controls.OfType<DataGridView>().Single().Controls.OfType<SpinEdit>().Single(e => e.Visible);
+                edytor.InnerControl.Controls.OfType<TextBox>().Single().Text = "2000";
+                widok.CloseEditor();
+                Application.DoEvents();
+                var czajnik = ((IEnumerable<KalkulatorZuzyciaEnergii.ZurzycieEnergii>)kalkulator.GridControl.DataSource).Single(z => z.Nazwa == "Czajnik");
+                Assert.Equal(2.000m, czajnik.ZuzycieDzien);
             }
         }
     }
