@@ -88,6 +88,7 @@ namespace DevExpress.XtraEditors
     {
         private object _editValue;
         private bool _writing;
+        private Timer _buffer;
         private ErrorProvider _errorProvider;
 
         public BaseEdit() : this(new RepositoryItemTextEdit()) { }
@@ -157,7 +158,17 @@ namespace DevExpress.XtraEditors
             OldEditValue = _editValue;
             _editValue = value;
             if (writeToInner) WriteToInner();
-            OnEditValueChanged();
+            if (!writeToInner && PropertiesCore.EditValueChangedFiringMode == EditValueChangedFiringMode.Buffered) raiseBuffered();
+            else OnEditValueChanged();
+        }
+
+        /// <summary>Typed changes of a Buffered editor are raised once, the delay after the last one (or on leaving it).</summary>
+        private void raiseBuffered()
+        {
+            if (_buffer == null) { _buffer = new Timer(); _buffer.Tick += (s, e) => OnEditValueChanged(); }
+            _buffer.Stop();
+            _buffer.Interval = Math.Max(1, PropertiesCore.EditValueChangedDelay);
+            _buffer.Start();
         }
 
         /// <summary>Shows a value without raising the change events (an in-place editor opening on a grid cell).</summary>
@@ -165,6 +176,7 @@ namespace DevExpress.XtraEditors
 
         protected void OnEditValueChanged()
         {
+            _buffer?.Stop();
             IsModified = true;
             RaiseChanged(EditValueChanged);
             PropertiesCore.RaiseEditValueChanged(this, EventArgs.Empty);
@@ -230,7 +242,7 @@ namespace DevExpress.XtraEditors
         }
 
         protected override void OnEnter(EventArgs e) { base.OnEnter(e); PropertiesCore.RaiseEnter(this, e); }
-        protected override void OnLeave(EventArgs e) { base.OnLeave(e); PropertiesCore.RaiseLeave(this, e); }
+        protected override void OnLeave(EventArgs e) { if (_buffer?.Enabled == true) OnEditValueChanged(); base.OnLeave(e); PropertiesCore.RaiseLeave(this, e); }
         protected override void OnValidating(CancelEventArgs e) { base.OnValidating(e); PropertiesCore.RaiseValidating(this, e); }
         protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); OnPropertiesChanged(); }
         protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); InnerControl?.Focus(); }
@@ -289,7 +301,7 @@ namespace DevExpress.XtraEditors
 
         protected override void Dispose(bool disposing)
         {
-            if (disposing) _errorProvider?.Dispose();
+            if (disposing) { _errorProvider?.Dispose(); _buffer?.Dispose(); }
             base.Dispose(disposing);
         }
     }

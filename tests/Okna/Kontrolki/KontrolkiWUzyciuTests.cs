@@ -8,6 +8,7 @@ using System.Runtime.Remoting;
 using System.Windows.Forms;
 using BeltaNix.FinanseDomowe2;
 using BeltaNix.FinanseDomowe2.Kontrolki.Inne;
+using BeltaNix.FinanseDomowe2.Kontrolki.Kategorie;
 using BeltaNix.FinanseDomowe2.Okna;
 using BeltaNix.FinanseDomowe2.Okna.ImportDanych;
 using BeltaNix.FinanseDomowe2.Properties;
@@ -24,6 +25,10 @@ using DralaVel.FinanseDomowe2.Interfejsy;
 using DralaVel.FinanseDomowe2.MVP.Views;
 using DralaVel.Wspolne;
 using DralaVel.FinanseDomowe2.BLL.Zalaczniki;
+using DralaVel.BazaDanych;
+using DralaVel.BazaDanych._KlasaBazowa;
+using DralaVel.FinanseDomowe2.DAL.Encje;
+using DevExpress.XtraTreeList.Nodes;
 using FinanseDomowe2.Tests.Okna.Inne;
 using Xunit;
 
@@ -35,8 +40,12 @@ namespace FinanseDomowe2.Tests.Okna.Kontrolki
     [Collection(nameof(PlikDanychZOknemGlownym))]
     public class KontrolkiWUzyciuTests : PlikDanychZOknemGlownym
     {
-        private static T pole<T>(object o, string nazwa) =>
-            (T)o.GetType().GetField(nazwa, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(o);
+        private static T pole<T>(object o, string nazwa)
+        {
+            for (var typ = o.GetType(); ; typ = typ.BaseType)
+                if (typ.GetField(nazwa, BindingFlags.Instance | BindingFlags.NonPublic) is FieldInfo pole)
+                    return (T)pole.GetValue(o);
+        }
 
         [Fact]
         public void ImportHistoriiRachunkuOtwartyDrugiRazZaznaczaOstatniBank()
@@ -155,6 +164,39 @@ namespace FinanseDomowe2.Tests.Okna.Kontrolki
                 Application.DoEvents();
                 var czajnik = ((IEnumerable<KalkulatorZuzyciaEnergii.ZurzycieEnergii>)kalkulator.GridControl.DataSource).Single(z => z.Nazwa == "Czajnik");
                 Assert.Equal(2.000m, czajnik.ZuzycieDzien);
+            }
+        }
+
+        [Fact]
+        public void NazwaKategoriiWpisanaLiteraPoLiterzeZostajeCala()
+        {
+            var teraz = DateTime.UtcNow;
+            var grupaKategorii = new GrupaKategoriaWydatkow { NazwaGrupy = "Dom", IdGrupaOsob = Grupa.IdGrupaOsob, Widocznosc = true, GUID = Encja.GetNewGuid(), DataModyfikacji = teraz, RodzajModyfikacji = RodzajModyfikacji.Dodano };
+            Baza.ZapiszGrupyKategoriiWydatkow(new[] { grupaKategorii });
+            Baza.ZapiszKategorieWydatkow(new[] { new KategoriaWydatkow { NazwaKategorii = "Prad", IdGrupaKategoriaWydatkow = grupaKategorii.IdGrupaKategoriaWydatkow,
+                IdGrupaOsob = Grupa.IdGrupaOsob, Widocznosc = true, GUID = Encja.GetNewGuid(), DataModyfikacji = teraz, RodzajModyfikacji = RodzajModyfikacji.Dodano } });
+            OtworzOknoGlowne();
+            Uzytkownik.UstawieniaProgramu.PokazPanelEdycjiKatWydatkow = true;
+            var zakladka = new ZakladkaKategorieWydatkow { ZalogowanyUzytkownik = Uzytkownik, BazaDanych = Baza, Kategorie = WidokGlowny.KategorieWydatkow, GrupyKategorii = WidokGlowny.GrupyKategoriiWydatkow };
+            // jak w oknie głównym (FormGlowny.Wydatki.cs): zmiana kategorii przebudowuje drzewo
+            PrezenterGlowny.PropertyChanged += (s, e) => { if (e.PropertyName == "KategorieWydatkow") zakladka.OdswiezDrzewoKategorii(e as MyPropertyChangedEventArgs); };
+            using (naFormie(zakladka))
+            {
+                zakladka.UstawKontrolkiNaZakladce();
+                zakladka.TreeList.FocusedNode = zakladka.TreeList.Nodes.Cast<TreeListNode>().Single().Nodes.Cast<TreeListNode>().Single(n => ((KategoriaWydatkow)n.Tag).NazwaKategorii == "Prad");
+                Application.DoEvents();
+                var nazwa = pole<TextEdit>(pole<object>(zakladka, "zarzadzanieKategoriami"), "nazwaKatTextEdit").InnerControl;
+                nazwa.Focus();
+                // nowa nazwa pisana litera po literze (w miejsce zaznaczonej); klawisze trafiają tam, gdzie jest fokus
+                var wpisane = "";
+                foreach (var litera in "Woda")
+                {
+                    if (nazwa.Focused) nazwa.Text = wpisane += litera;
+                    Application.DoEvents();
+                }
+                var koniec = DateTime.Now.AddSeconds(3);
+                while (DateTime.Now < koniec) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
+                Assert.Equal("Woda", ((KategoriaWydatkow)zakladka.TreeList.FocusedNode.Tag).NazwaKategorii);
             }
         }
     }
