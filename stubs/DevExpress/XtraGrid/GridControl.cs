@@ -262,7 +262,10 @@ namespace DevExpress.XtraGrid
         {
             var view = ShownView;
             if (view == null || !(Table.Columns[e.ColumnIndex].Tag is GridColumn column)) return;
-            e.Value = EditItemFor(view, column) is RepositoryItemCheckEdit ? string.Empty : view.GetRowCellDisplayText(e.RowIndex, column);
+            var item = EditItemFor(view, column);
+            // An editor with AllowHtmlDraw shows its text without the markup (<b>, <size=..>, <color=..>), as labels do.
+            e.Value = item is RepositoryItemCheckEdit ? string.Empty : item?.AllowHtmlDraw == DefaultBoolean.True
+                ? DevExpress.XtraEditors.LabelControl.StripHtml(view.GetRowCellDisplayText(e.RowIndex, column)) : view.GetRowCellDisplayText(e.RowIndex, column);
         }
 
         /// <summary>A check column's cells show a check box (its editor is a check editor, or its field is a bool).</summary>

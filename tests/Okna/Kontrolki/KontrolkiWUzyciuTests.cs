@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Globalization;
 using System.IO;
 using System.Linq;
@@ -9,6 +10,7 @@ using System.Windows.Forms;
 using BeltaNix.FinanseDomowe2;
 using BeltaNix.FinanseDomowe2.Kontrolki.Inne;
 using BeltaNix.FinanseDomowe2.Kontrolki.Kategorie;
+using BeltaNix.FinanseDomowe2.Kontrolki.Zestawienia;
 using BeltaNix.FinanseDomowe2.Okna;
 using BeltaNix.FinanseDomowe2.Okna.ImportDanych;
 using BeltaNix.FinanseDomowe2.Properties;
@@ -197,6 +199,20 @@ namespace FinanseDomowe2.Tests.Okna.Kontrolki
                 var koniec = DateTime.Now.AddSeconds(3);
                 while (DateTime.Now < koniec) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
                 Assert.Equal("Woda", ((KategoriaWydatkow)zakladka.TreeList.FocusedNode.Tag).NazwaKategorii);
+            }
+        }
+
+        [Fact]
+        public void OpisHistoriiOperacjiBezZnacznikow()
+        {
+            // opis przelewu jak go zapisuje prezenter okna głównego: nazwy oszczędności pogrubione
+            var zakladka = new ZakladkaHistoriaOperacji { DataSource = new BindingList<vHistoriaOperacji>
+                { new vHistoriaOperacji { Nazwa = "{0} <b>Gotówka</b> {1} <b>Konto</b>", TypOperacji = TypHistoriiOperacji.PrzelewZOszczednosci, Data = DateTime.Now, DataOperacji = DateTime.Today } } };
+            using (naFormie(zakladka))
+            {
+                var tabela = zakladka.GridControl.Controls.OfType<DataGridView>().Single();
+                var opis = tabela.Columns.Cast<DataGridViewColumn>().Single(k => ((DevExpress.XtraGrid.Columns.GridColumn)k.Tag).FieldName == "Nazwa").Index;
+                Assert.Matches("^[^<>]* Gotówka [^<>]* Konto$", (string)tabela.Rows[0].Cells[opis].FormattedValue);
             }
         }
     }
