@@ -88,6 +88,8 @@ namespace DevExpress.XtraScheduler
             list.Columns.Add("Recurrence", 90);
             list.DoubleClick += (s, e) => { var a = SelectedAppointments.FirstOrDefault(); if (a != null) ShowEditAppointmentForm(a); };
             list.KeyDown += (s, e) => { if (e.KeyCode == Keys.Delete) DeleteSelectedAppointments(); };
+            // Made the active control, the scheduler hands the keyboard to its list (Delete and the arrows go there).
+            list.MouseDown += (s, e) => list.Focus();
             list.MouseUp += (s, e) => { if (e.Button == MouseButtons.Right) showMenu(e.Location); };
             Controls.Add(list);
         }
@@ -120,6 +122,8 @@ namespace DevExpress.XtraScheduler
         public event AppointmentDragEventHandler AppointmentDrop;
         public event PopupMenuShowingEventHandler PopupMenuShowing;
         public event AppointmentFormEventHandler EditAppointmentFormShowing;
+
+        protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); list.Focus(); }
 
         public void BeginInit() { }
         public void EndInit() { RefreshData(); }
@@ -209,12 +213,14 @@ namespace DevExpress.XtraScheduler
             return true;
         }
 
-        /// <summary>A new appointment on the shown day, 30 minutes from the next full hour; stored once its form returns OK.</summary>
+        /// <summary>A new appointment on the shown day, 30 minutes from the next full hour; stored once its form returns OK,
+        /// unless the form stored one itself (a recurring one in its place).</summary>
         void newAppointment()
         {
             var poczatek = start.Date.AddHours(DateTime.Now.Hour + 1);
             var a = new Appointment(AppointmentType.Normal, poczatek, poczatek.AddMinutes(30));
-            if (ShowEditAppointmentForm(a) == DialogResult.OK && storage != null) storage.Appointments.Add(a);
+            int count = storage?.Appointments.Count ?? 0;
+            if (ShowEditAppointmentForm(a) == DialogResult.OK && storage != null && storage.Appointments.Count == count) storage.Appointments.Add(a);
         }
 
         void showMenu(Point pt)

@@ -7,9 +7,11 @@ using System.Linq;
 using System.Reflection;
 using System.Runtime.Remoting;
 using System.Windows.Forms;
+using Timer = System.Windows.Forms.Timer;
 using BeltaNix.FinanseDomowe2;
 using BeltaNix.FinanseDomowe2.Kontrolki.Inne;
 using BeltaNix.FinanseDomowe2.Kontrolki.Kategorie;
+using BeltaNix.FinanseDomowe2.Kontrolki.Terminarz;
 using BeltaNix.FinanseDomowe2.Kontrolki.Zestawienia;
 using BeltaNix.FinanseDomowe2.Okna;
 using BeltaNix.FinanseDomowe2.Okna.ImportDanych;
@@ -17,6 +19,7 @@ using BeltaNix.FinanseDomowe2.Properties;
 using DevExpress.XtraEditors;
 using DralaVel.FinanseDomowe2;
 using DevExpress.Spreadsheet;
+using DevExpress.XtraScheduler;
 using DevExpress.XtraWizard;
 using DralaVel.FinanseDomowe2.BLL.ImportDanych;
 using DralaVel.FinanseDomowe2.BLL.Moduly;
@@ -215,5 +218,74 @@ namespace FinanseDomowe2.Tests.Okna.Kontrolki
                 Assert.Matches("^[^<>]* Gotówka [^<>]* Konto$", (string)tabela.Rows[0].Cells[opis].FormattedValue);
             }
         }
+
+        /// <summary>Terminarz jak w oknie głównym (FormGlowny.Zakladki.cs), pokazany na kalendarzu.</summary>
+        private ZakladkaTerminarz terminarz()
+        {
+            Program.Ustawienia.ManagerModulow = new ManagerModulow(WersjaProgramu.Profesjonalna, Uzytkownik);
+            return new ZakladkaTerminarz { ZalogowanyUzytkownik = Uzytkownik, BazaDanych = Baza, Widok = WidokGlowny, Wydarzenia = WidokGlowny.Wydarzenia, Cyklicznosc = WidokGlowny.Cyklicznosc };
+        }
+
+        /// <summary>Menu terminarza "New Appointment": okno wydarzenia wypełnione i zatwierdzone OK.</summary>
+        private static void noweWydarzenie(SchedulerControl kalendarz, string temat, Action<Form> ustaw)
+        {
+            using (var zegar = new Timer { Interval = 50 })
+            {
+                zegar.Tick += (s, e) =>
+                {
+                    var okno = Application.OpenForms.OfType<CustomAppointmentForm1>().FirstOrDefault();
+                    if (okno == null) return;
+                    zegar.Stop();
+                    pole<TextBox>(okno, "textBoxTemat").Text = temat;
+                    ustaw(okno);
+                    okno.AcceptButton.PerformClick();
+                };
+                zegar.Start();
+                typeof(SchedulerControl).GetMethod("newAppointment", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(kalendarz, null);
+            }
+        }
+
+        [Fact]
+        public void WydarzenieCalodnioweICotygodnioweZOknaWydarzeniaSaWPliku()
+        {
+            OtworzOknoGlowne();
+            var zakladka = terminarz();
+            using (naFormie(zakladka))
+            {
+                zakladka.UstawKontrolkiNaZakladce();
+                var kalendarz = pole<SchedulerControl>(zakladka, "schedulerControl");
+                noweWydarzenie(kalendarz, "Urlop", o => pole<CheckBox>(o, "checkBoxCalyDzien").Checked = true);
+                noweWydarzenie(kalendarz, "Basen", o => pole<ComboBox>(o, "comboBoxCyklicznosc").SelectedIndex = 2);
+            }
+            var wydarzenia = ZPliku(b => b.PobierzWydarzenia()).ToDictionary(w => w.Subject);
+            Assert.True(wydarzenia["Urlop"].AllDay);
+            Assert.Equal(wydarzenia["Urlop"].StartTime.Date.AddDays(1), wydarzenia["Urlop"].EndTime);
+            Assert.Equal((int)AppointmentType.Pattern, wydarzenia["Basen"].Typ);
+            Assert.Equal(RecurrenceType.Weekly, RecurrenceInfo.Parse(wydarzenia["Basen"].RecurrenceInfo).Type);
+        }
+
+        [Fact]
+        public void KlawiszDeleteUsuwaZaznaczoneWydarzenie()
+        {
+            OtworzOknoGlowne();
+            var zakladka = terminarz();
+            using (var forma = naFormie(zakladka))
+            {
+                zakladka.UstawKontrolkiNaZakladce();
+                var kalendarz = pole<SchedulerControl>(zakladka, "schedulerControl");
+                noweWydarzenie(kalendarz, "Dentysta", o => { });
+                noweWydarzenie(kalendarz, "Basen", o => { });
+                var lista = kalendarz.Controls.OfType<ListView>().Single();
+                lista.Items.Cast<ListViewItem>().Single(i => ((Appointment)i.Tag).Subject == "Dentysta").Selected = true;
+                // terminarz z fokusem (aktywna kontrolka zakładki, kliknięty); klawisz trafia do kontrolki z fokusem
+                kalendarz.Focus();
+                Application.DoEvents();
+                var zFokusem = wszystkie(forma).Single(k => k.Focused);
+                typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(zFokusem, new object[] { new KeyEventArgs(Keys.Delete) });
+            }
+            Assert.Equal(new[] { "Basen" }, ZPliku(b => b.PobierzWydarzenia()).Select(w => w.Subject));
+        }
+
+        private static IEnumerable<Control> wszystkie(Control c) => c.Controls.Cast<Control>().SelectMany(k => new[] { k }.Concat(wszystkie(k)));
     }
 }
