@@ -115,7 +115,13 @@ namespace DevExpress.XtraScheduler
 
         public void Delete() => Owner?.Remove(this);
 
-        internal void changed() => Owner?.OnAppointmentChanged(this);
+        int updates;
+
+        /// <summary>Changes made until EndUpdate (its recurrence's too) are raised as one change.</summary>
+        public void BeginUpdate() => updates++;
+        public void EndUpdate() { if (updates > 0 && --updates == 0) changed(); }
+
+        internal void changed() { if (updates == 0) Owner?.OnAppointmentChanged(this); }
 
         public override string ToString() => $"{start:g} - {end:g} {subject}";
     }

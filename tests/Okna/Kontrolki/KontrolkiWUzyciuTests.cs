@@ -226,8 +226,8 @@ namespace FinanseDomowe2.Tests.Okna.Kontrolki
             return new ZakladkaTerminarz { ZalogowanyUzytkownik = Uzytkownik, BazaDanych = Baza, Widok = WidokGlowny, Wydarzenia = WidokGlowny.Wydarzenia, Cyklicznosc = WidokGlowny.Cyklicznosc };
         }
 
-        /// <summary>Menu terminarza "New Appointment": okno wydarzenia wypełnione i zatwierdzone OK.</summary>
-        private static void noweWydarzenie(SchedulerControl kalendarz, string temat, Action<Form> ustaw)
+        /// <summary>Menu terminarza "New Appointment" (albo otwarcie wydarzenia): okno wydarzenia wypełnione i zatwierdzone OK.</summary>
+        private static void noweWydarzenie(SchedulerControl kalendarz, string temat, Action<Form> ustaw, Appointment wydarzenie = null)
         {
             using (var zegar = new Timer { Interval = 50 })
             {
@@ -241,7 +241,10 @@ namespace FinanseDomowe2.Tests.Okna.Kontrolki
                     okno.AcceptButton.PerformClick();
                 };
                 zegar.Start();
-                typeof(SchedulerControl).GetMethod("newAppointment", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(kalendarz, null);
+                if (wydarzenie != null)
+                    kalendarz.ShowEditAppointmentForm(wydarzenie, true);
+                else
+                    typeof(SchedulerControl).GetMethod("newAppointment", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(kalendarz, null);
             }
         }
 
@@ -256,12 +259,16 @@ namespace FinanseDomowe2.Tests.Okna.Kontrolki
                 var kalendarz = pole<SchedulerControl>(zakladka, "schedulerControl");
                 noweWydarzenie(kalendarz, "Urlop", o => pole<CheckBox>(o, "checkBoxCalyDzien").Checked = true);
                 noweWydarzenie(kalendarz, "Basen", o => pole<ComboBox>(o, "comboBoxCyklicznosc").SelectedIndex = 2);
+                // seria otwarta ponownie (jak z tabeli cykliczności): co dwa tygodnie
+                noweWydarzenie(kalendarz, "Basen", o => pole<NumericUpDown>(o, "numericUpDownCo").Value = 2,
+                    kalendarz.Storage.Appointments.Items.Single(a => a.Subject == "Basen"));
             }
             var wydarzenia = ZPliku(b => b.PobierzWydarzenia()).ToDictionary(w => w.Subject);
             Assert.True(wydarzenia["Urlop"].AllDay);
             Assert.Equal(wydarzenia["Urlop"].StartTime.Date.AddDays(1), wydarzenia["Urlop"].EndTime);
             Assert.Equal((int)AppointmentType.Pattern, wydarzenia["Basen"].Typ);
             Assert.Equal(RecurrenceType.Weekly, RecurrenceInfo.Parse(wydarzenia["Basen"].RecurrenceInfo).Type);
+            Assert.Equal(2, RecurrenceInfo.Parse(wydarzenia["Basen"].RecurrenceInfo).Periodicity);
         }
 
         [Fact]

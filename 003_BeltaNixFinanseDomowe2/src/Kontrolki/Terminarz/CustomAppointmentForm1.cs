@@ -102,6 +102,8 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Terminarz
                 poczatek = poczatek.Date;
                 koniec = (koniec.Date < poczatek ? poczatek : koniec.Date).AddDays(1);
             }
+            // Zmiana samej cykliczności też jest zmianą wydarzenia: całość zgłaszana raz, po EndUpdate.
+            cel.BeginUpdate();
             cel.Subject = textBoxTemat.Text;
             cel.Start = poczatek;
             cel.End = koniec;
@@ -119,6 +121,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Terminarz
                 info.DayNumber = poczatek.Day;
                 info.Month = poczatek.Month;
             }
+            cel.EndUpdate();
             if (cel != wydarzenie)
             {
                 if (magazyn.Appointments.Items.Contains(wydarzenie))
