@@ -138,8 +138,9 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
             {
                 // The four normal layouts enable the hide-menu button and show the side menu,
                 // except for free analyses and spending-limit analyses. The two "BezMenuBocznego"
-                // layouts always hide the menu. A null parameter set leaves the layout unchanged.
-                switch ( _parametry.Widok )
+                // layouts always hide the menu, as does the table-only mode set by
+                // WidokTylkoTabelaBezKontrolek. A null parameter set leaves the layout unchanged.
+                switch ( _widokTylkoTabelaBezKontrolek ? WidokOknaAnalizy.TylkoTabelaBezMenuBocznego : _parametry.Widok )
                 {
                     case WidokOknaAnalizy.Poziomo:
                         this._widokPoziomy();

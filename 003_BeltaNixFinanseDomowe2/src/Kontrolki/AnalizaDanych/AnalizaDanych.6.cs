@@ -176,6 +176,8 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
             splitContainerControl2.SplitterPosition = splitContainerControl2.Width / 2;
         }
 
+        private bool _widokTylkoTabelaBezKontrolek;
+
         void _widokTylkoTabela()
         {
             splitContainerControl2.PanelVisibility = SplitPanelVisibility.Panel1;
@@ -203,6 +205,9 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
                 bool ukryjPrzyciskUstawienia = true
             )
         {
+            // The mode stays for analyses loaded later, so their own layout brings back neither the
+            // side menu nor the chart.
+            _widokTylkoTabelaBezKontrolek = true;
             // The layout is set first so the splitter position in the table-only view is worked
             // out for the vertical stacking.
             _widokPoziomy();
