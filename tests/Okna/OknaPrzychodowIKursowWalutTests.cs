@@ -154,6 +154,30 @@ namespace FinanseDomowe2.Tests.Okna
         private static IEnumerable<Control> wszystkie(Control c) => c.Controls.Cast<Control>().SelectMany(d => new[] { d }.Concat(wszystkie(d)));
 
         /// <summary>
+        /// Pole "Nieruchomości" okna przychodu dostaje listę nieruchomości po utworzeniu edytora: rozwinięte pokazuje
+        /// nieruchomość okna głównego, a zaznaczona wiąże się z przychodem.
+        /// </summary>
+        [Fact]
+        public void PoleNieruchomosciPokazujeNieruchomoscIZaznaczonaJestPowiazanaZPrzychodem()
+        {
+            widokGlowny.Nieruchomosci.Add(new vNieruchomosc { IdNieruchomosc = 7, Nazwa = "Dom" });
+            using (var okno = new FormDodajEdytujPrzychod(TrybPracyOkna.Dodawanie, baza, (IDaneDoDodawaniaEdycjiPrzychodu)widokGlowny, (ZarzadzanieZalacznikami)null))
+            {
+                List<int> powiazane = null;
+                pokaz(okno, () =>
+                {
+                    pole<CheckedComboBoxEdit>(okno, "checkedComboBoxEditNieruchomosci").ShowPopup();
+                    var lista = okno.Controls.OfType<CheckedListBox>().Single(l => l.Visible);
+                    lista.SetItemChecked(lista.Items.Cast<object>().Select(i => i.ToString()).ToList().IndexOf("Dom"), true);
+                    Application.DoEvents();
+                    powiazane = okno.NieruchomosciPowiazaneZPrzychodem;
+                    okno.Close();
+                });
+                Assert.Equal(new[] { 7 }, powiazane);
+            }
+        }
+
+        /// <summary>
         /// Nowe miejsce przychodu dodane przyciskiem pola "Miejsce przychodu" w oknie przychodu (tak jak kliknięciem myszy).
         /// </summary>
         [Fact]

@@ -402,6 +402,8 @@ namespace DevExpress.XtraEditors
             if (form == null) return;
             if (open)
             {
+                // A DataSource set after the editor was made (the income window's properties) is read when the list opens.
+                RefillList(); WriteValueToInner(EditValue);
                 _list.Width = Math.Max(Width, 120);
                 var p = form.PointToClient(PointToScreen(new Point(0, Height)));
                 _list.Location = p;
