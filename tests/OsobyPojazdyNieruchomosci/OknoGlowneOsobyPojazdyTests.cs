@@ -154,6 +154,28 @@ namespace FinanseDomowe2.Tests.OsobyPojazdyNieruchomosci
             }
         }
 
+        /// <summary>
+        /// Przycisk płatności zakładki nieruchomości (i polecenie menu) dodaje wydatek od razu powiązany z nieruchomością.
+        /// </summary>
+        [Fact]
+        public void WydatekDlaNieruchomosciJestJejPlatnoscia()
+        {
+            zapisz<Nieruchomosc>(new vNieruchomosc { Nazwa = "Dom", IdGrupaOsob = Grupa.IdGrupaOsob }, Baza.InsertNieruchomosc);
+            var grupaKategorii = zapisz(new GrupaKategoriaWydatkow { NazwaGrupy = "Dom", IdGrupaOsob = Grupa.IdGrupaOsob, Widocznosc = true, MoznaDodacPlatnosc = true }, g => Baza.ZapiszGrupyKategoriiWydatkow(new[] { g }));
+            zapisz(new KategoriaWydatkow { NazwaKategorii = "Remont", IdGrupaKategoriaWydatkow = grupaKategorii.IdGrupaKategoriaWydatkow, IdGrupaOsob = Grupa.IdGrupaOsob, Widocznosc = true, MoznaDodacPlatnosc = true },
+                k => Baza.ZapiszKategorieWydatkow(new[] { k }));
+            zapisz(new Oszczednosc { Nazwa = "Portfel", IdGrupaOsob = Grupa.IdGrupaOsob, TypZasobuFinansowego = TypZasobuFinansowego.Gotowka, RodzajPlatnosci = OszczednosAlboDlug.Oszczednosc,
+                MozliwoscZaplaty = true, Domyslna = true, Aktywna = true }, o => { o.DataDodania = DateTime.Today.AddDays(-10); Baza.ZapiszOszczednosci(new[] { o }); });
+            otworzFormGlowny();
+            var nieruchomosc = okno.Nieruchomosci.Single();
+
+            zOknem<FormDodajEdytujWydatek>(o => o.Kwota = 120m, wywolaj("dodajWydatekDlaNieruchomosci", nieruchomosc));
+
+            var platnosc = ZPliku(b => b.PobierzvNieruchomoscPlatnosci()).Single();
+            Assert.Equal(nieruchomosc.IdNieruchomosc, platnosc.IdNieruchomosc);
+            Assert.Equal(120m, ZPliku(b => b.PobierzvWydatki()).Single().Kwota);
+        }
+
         [Fact]
         public void OdczytyGazuICieplaDodaneIOdczytZmieniony()
         {

@@ -53,6 +53,24 @@ namespace BeltaNix.FinanseDomowe2.Okna
         }
 
         /// <summary>
+        /// Dodanie wydatku powiązanego z nieruchomością (przycisk płatności zakładki nieruchomości)
+        /// </summary>
+        public FormDodajEdytujWydatek(TrybPracyOkna trybPracy, BazaDanych db, IDaneDoDodawaniaEdycjiWydatku dane,
+            vNieruchomosc nieruchomoscPowiazanaZWydatkiem) : this(trybPracy, db, dane)
+        {
+            prezenter = new OknoDodajWydatekPrezenter(this, db, dane, nieruchomoscPowiazanaZWydatkiem, null);
+        }
+
+        /// <summary>
+        /// Dodanie wydatku powiązanego z pojazdem (przycisk płatności zakładki pojazdów)
+        /// </summary>
+        public FormDodajEdytujWydatek(TrybPracyOkna trybPracy, BazaDanych db, IDaneDoDodawaniaEdycjiWydatku dane,
+            vPojazd pojazdPowiazanyZWydatkiem) : this(trybPracy, db, dane)
+        {
+            prezenter = new OknoDodajWydatekPrezenter(this, db, dane, pojazdPowiazanyZWydatkiem, null);
+        }
+
+        /// <summary>
         /// Wykonanie planowanego wydatku
         /// </summary>
         public FormDodajEdytujWydatek(TrybPracyOkna trybPracy, BazaDanych db, IDaneDoDodawaniaEdycjiWydatku dane,

@@ -39,6 +39,8 @@ namespace BeltaNix.FinanseDomowe2.Okna
             dodajPolecenie(pojazdy, "Dodaj serwis", ModulWProgramie.Pojazdy, (s, e) => dodajPojazdSerwis(WybranyPojazd));
             dodajPolecenie(pojazdy, "Dodaj przegląd", ModulWProgramie.Pojazdy, (s, e) => dodajPojazdPrzeglad(WybranyPojazd));
             dodajPolecenie(pojazdy, "Dodaj ubezpieczenie pojazdu", ModulWProgramie.Pojazdy, (s, e) => dodajPojazdUbezpieczenie(WybranyPojazd));
+            dodajPolecenie(pojazdy, "Dodaj wydatek dla pojazdu", ModulWProgramie.Pojazdy, (s, e) => dodajWydatekDlaPojazdu(WybranyPojazd));
+            dodajPolecenie(pojazdy, "Dodaj przychód dla pojazdu", ModulWProgramie.Pojazdy, (s, e) => dodajPrzychodDlaPojazdu(WybranyPojazd));
             dodajPolecenie(pojazdy, "Edytuj pojazd", ModulWProgramie.Pojazdy, (s, e) => edytujPojazd(WybranyPojazd));
             dodajPolecenie(pojazdy, "Edytuj tankowanie", ModulWProgramie.Pojazdy, (s, e) => edytujPojazdTankowanie(WybranyPojazdTankowanie));
             dodajPolecenie(pojazdy, "Edytuj serwis", ModulWProgramie.Pojazdy, (s, e) => edytujPojazdSerwis(WybranyPojazdSerwis));
@@ -62,6 +64,8 @@ namespace BeltaNix.FinanseDomowe2.Okna
             dodajPolecenie(nieruchomosci, "Edytuj odczyt licznika", ModulWProgramie.Nieruchomosci, (s, e) => edytujNieruchomoscOdczytLicznika(WybranyNieruchomoscOdczytLicznika));
             dodajPolecenie(nieruchomosci, "Dodaj remont, naprawę, serwis", ModulWProgramie.Nieruchomosci, (s, e) => dodajNieruchomoscRemont(nieruchomoscDoPolecenia()));
             dodajPolecenie(nieruchomosci, "Dodaj ubezpieczenie nieruchomości", ModulWProgramie.Nieruchomosci, (s, e) => dodajNieruchomoscUbezpieczenie(nieruchomoscDoPolecenia()));
+            dodajPolecenie(nieruchomosci, "Dodaj wydatek dla nieruchomości", ModulWProgramie.Nieruchomosci, (s, e) => dodajWydatekDlaNieruchomosci(nieruchomoscDoPolecenia()));
+            dodajPolecenie(nieruchomosci, "Dodaj przychód dla nieruchomości", ModulWProgramie.Nieruchomosci, (s, e) => dodajPrzychodDlaNieruchomosci(nieruchomoscDoPolecenia()));
             dodajPolecenie(nieruchomosci, "Usuń inwentarz", ModulWProgramie.Nieruchomosci, (s, e) => usunNieruchomoscInwentarz(WybranyNieruchomoscInwentarz));
             dodajPolecenie(nieruchomosci, "Usuń odczyt licznika", ModulWProgramie.Nieruchomosci, (s, e) => usunNieruchomoscOdczytLicznika(WybranyNieruchomoscOdczytLicznika));
             dodajPolecenie(nieruchomosci, "Usuń remont, naprawę, serwis", ModulWProgramie.Nieruchomosci, (s, e) => usunNieruchomoscRemont(WybranyNieruchomoscRemont));
@@ -123,12 +127,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
                     "Dodaj odczyt licznika gazu", "Dodaj odczyt licznika ciepła", "Edytuj odczyt licznika", "Usuń odczyt licznika");
                 nieruchomosci.ViewNieruchomoscUbezpieczenie_OnPopupMenuShowing += (s, e) => dodajMenuKontekstowe(e, "Nieruchomości", "Dodaj ubezpieczenie nieruchomości", "Usuń ubezpieczenie nieruchomości");
                 nieruchomosci.ViewNieruchomoscRemont_OnPopupMenuShowing += (s, e) => dodajMenuKontekstowe(e, "Nieruchomości", "Dodaj remont, naprawę, serwis", "Usuń remont, naprawę, serwis");
-                // Płatności nieruchomości to wydatki i przychody: menu jak w płatnościach pojazdu.
-                nieruchomosci.ViewPlatnosci_OnPopupMenuShowing += (s, e) =>
-                {
-                    dodajMenuKontekstowe(e, "Wydatki", "Dodaj wydatek");
-                    dodajMenuKontekstowe(e, "Przychody", "Dodaj przychód");
-                };
+                nieruchomosci.ViewPlatnosci_OnPopupMenuShowing += (s, e) => dodajMenuKontekstowe(e, "Nieruchomości", "Dodaj wydatek dla nieruchomości", "Dodaj przychód dla nieruchomości");
             }
             else if (kontrolka is ZakladkaKosztyUtrzymaniaPojazdow pojazdy)
             {
@@ -146,11 +145,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
                 pojazdy.ViewPojazdSerwisy_OnPopupMenuShowing += (s, e) => dodajMenuKontekstowe(e, "Pojazdy", "Dodaj serwis", "Edytuj serwis", "Usuń serwis");
                 pojazdy.ViewPojazdPrzeglady_OnPopupMenuShowing += (s, e) => dodajMenuKontekstowe(e, "Pojazdy", "Dodaj przegląd", "Edytuj przegląd", "Usuń przegląd");
                 pojazdy.ViewPojazdUbezpieczenia_OnPopupMenuShowing += (s, e) => dodajMenuKontekstowe(e, "Pojazdy", "Dodaj ubezpieczenie pojazdu", "Edytuj ubezpieczenie pojazdu", "Usuń ubezpieczenie pojazdu");
-                pojazdy.ViewPojazdPlatnosci_OnPopupMenuShowing += (s, e) =>
-                {
-                    dodajMenuKontekstowe(e, "Wydatki", "Dodaj wydatek");
-                    dodajMenuKontekstowe(e, "Przychody", "Dodaj przychód");
-                };
+                pojazdy.ViewPojazdPlatnosci_OnPopupMenuShowing += (s, e) => dodajMenuKontekstowe(e, "Pojazdy", "Dodaj wydatek dla pojazdu", "Dodaj przychód dla pojazdu");
             }
             else if (kontrolka is ZakladkaZalaczniki zalaczniki)
                 podlaczZakladkeZalaczniki(zalaczniki);
@@ -192,7 +187,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
                 przycisk(() => usunNieruchomoscUbezpieczenie(WybranyNieruchomoscUbezpieczenie), tekst: t("Usuń ubezpieczenie nieruchomości")));
             z.UstawPrzyciskiRemontow(przycisk(), przycisk(() => dodajNieruchomoscRemont(WybranaNieruchomosc), tekst: t("Dodaj remont, naprawę, serwis")), przycisk(() => edytujNieruchomoscRemont(WybranyNieruchomoscRemont)),
                 przycisk(() => usunNieruchomoscRemont(WybranyNieruchomoscRemont), tekst: t("Usuń remont, naprawę, serwis")));
-            z.UstawPrzyciskiPlatnosci(przycisk(), przycisk(), przycisk());
+            z.UstawPrzyciskiPlatnosci(przycisk(), przycisk(() => dodajWydatekDlaNieruchomosci(WybranaNieruchomosc)), przycisk(() => dodajPrzychodDlaNieruchomosci(WybranaNieruchomosc)));
         }
 
         private void podlaczPrzyciskiPojazdow(ZakladkaKosztyUtrzymaniaPojazdow z)
@@ -209,7 +204,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
                 przycisk(() => usunPojazdUbezpieczenie(WybranyPojazdUbezpieczenie)));
             z.UstawPrzyciskiPojazdPrzeglad(przycisk(), przycisk(() => dodajPojazdPrzeglad(WybranyPojazd)), przycisk(() => edytujPojazdPrzeglad(WybranyPojazdPrzeglad)),
                 przycisk(() => usunPojazdPrzeglad(WybranyPojazdPrzeglad)));
-            z.UstawPrzyciskiPojazdPlatnosc(przycisk(), przycisk(), przycisk());
+            z.UstawPrzyciskiPojazdPlatnosc(przycisk(), przycisk(() => dodajWydatekDlaPojazdu(WybranyPojazd)), przycisk(() => dodajPrzychodDlaPojazdu(WybranyPojazd)));
         }
 
         /// <summary>
@@ -228,6 +223,35 @@ namespace BeltaNix.FinanseDomowe2.Okna
                     poOK(okno);
             }
         }
+
+        #region Płatności nieruchomości i pojazdów
+
+        // Wydatek i przychód dodane z zakładki nieruchomości albo pojazdów są od razu powiązane z wybraną nieruchomością, pojazdem.
+        private void dodajWydatekDlaNieruchomosci(vNieruchomosc nieruchomosc)
+        {
+            if (nieruchomosc != null)
+                pokaz(new FormDodajEdytujWydatek(TrybPracyOkna.Dodawanie, _bazaDanych, this, nieruchomosc), okno => prezenter.DodajWydatek(okno, TypWydatku.Normalny));
+        }
+
+        private void dodajPrzychodDlaNieruchomosci(vNieruchomosc nieruchomosc)
+        {
+            if (nieruchomosc != null)
+                pokaz(new FormDodajEdytujPrzychod(TrybPracyOkna.Dodawanie, _bazaDanych, this, nieruchomosc), okno => prezenter.DodajPrzychod(okno, TypPrzychodu.Normalny));
+        }
+
+        private void dodajWydatekDlaPojazdu(vPojazd pojazd)
+        {
+            if (pojazd != null)
+                pokaz(new FormDodajEdytujWydatek(TrybPracyOkna.Dodawanie, _bazaDanych, this, pojazd), okno => prezenter.DodajWydatek(okno, TypWydatku.Normalny));
+        }
+
+        private void dodajPrzychodDlaPojazdu(vPojazd pojazd)
+        {
+            if (pojazd != null)
+                pokaz(new FormDodajEdytujPrzychod(TrybPracyOkna.Dodawanie, _bazaDanych, this, pojazd), okno => prezenter.DodajPrzychod(okno, TypPrzychodu.Normalny));
+        }
+
+        #endregion
 
         #region Osoby
 
