@@ -126,6 +126,10 @@ namespace FinanseDomowe2.Tests.OsobyPojazdyNieruchomosci
                 var strona = pole<Control>(koszty, "podsumowanieXtraTabPage");
                 foreach (var kontrolka in new[] { "labelControlSpalaniePojazdu", "labelControlKosztyPojazdu", "chartControlSpalanie", "chartControlKosztyNaOkresRozliczeniowy" })
                     Assert.True(strona.Contains(pole<Control>(koszty, kontrolka)), kontrolka);
+                // teksty podsumowania (pogrubienia, rozmiar) pokazane bez znaczników
+                var koszt = pole<LabelControl>(koszty, "labelControlKosztyPojazdu");
+                koszt.Text = "<b>Koszty</b><br>Serwisy";
+                Assert.DoesNotContain("<", koszt.Text);
             }
         }
 

@@ -246,6 +246,12 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Pojazdy
             this.tableLayoutPanelPodsumowanie.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
             this.tableLayoutPanelPodsumowanie.TabIndex = 0;
             // 
+            // labelControlInformacja, labelControlKosztyPojazdu, labelControlSpalaniePojazdu: teksty z formatowaniem HTML
+            // 
+            this.labelControlInformacja.AllowHtmlString = true;
+            this.labelControlKosztyPojazdu.AllowHtmlString = true;
+            this.labelControlSpalaniePojazdu.AllowHtmlString = true;
+            // 
             // tableLayoutPanelPodsumowaniePojazdu
             // 
             this.tableLayoutPanelPodsumowaniePojazdu.AutoSize = true;
