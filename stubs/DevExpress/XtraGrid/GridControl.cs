@@ -21,7 +21,7 @@ namespace DevExpress.XtraGrid
     public enum ColumnFilterMode { Value, DisplayText }
 
     /// <summary>A grid whose MainView decides which rows and columns of DataSource are shown.</summary>
-    public partial class GridControl : UserControl, ISupportInitialize
+    public partial class GridControl : UserControl, ISupportInitialize, DevExpress.XtraPrinting.IPrintable
     {
         public const int InvalidRowHandle = int.MinValue;
         public const int NewItemRowHandle = int.MinValue + 1;
