@@ -87,7 +87,7 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
         }
         public GridCellInfo GetGridCellInfo(GridHitInfo hit) { return hit == null ? null : GetGridCellInfo(hit.RowHandle, hit.Column); }
 
-        public int VisibleRowsHeight { get { return View?.GridControl?.Table.Rows.GetRowsHeight(System.Windows.Forms.DataGridViewElementStates.Displayed) ?? 0; } }
+        public int VisibleRowsHeight { get { return View?.GridControl?.Table.Rows.GetRowsHeight(System.Windows.Forms.DataGridViewElementStates.Visible) ?? 0; } }
         /// <summary>Whether the vertical scroll bar is shown.</summary>
         public ScrollBarPresence VScrollBarPresence { get { return (View?.GridControl?.Table.Controls.OfType<System.Windows.Forms.VScrollBar>().Any(s => s.Visible) ?? false) ? ScrollBarPresence.Visible : ScrollBarPresence.Hidden; } }
         public Rectangle ViewRects { get { return Bounds; } }
