@@ -74,6 +74,7 @@ namespace DevExpress.XtraScheduler
     public class SchedulerControl : BaseControl, ISupportInitialize
     {
         readonly ListView list;
+        ListViewItem dragged;
         SchedulerStorage storage;
         DateTime start = DateTime.Today;
         SchedulerViewType activeViewType = SchedulerViewType.Day;
@@ -91,6 +92,16 @@ namespace DevExpress.XtraScheduler
             // Made the active control, the scheduler hands the keyboard to its list (Delete and the arrows go there).
             list.MouseDown += (s, e) => list.Focus();
             list.MouseUp += (s, e) => { if (e.Button == MouseButtons.Right) showMenu(e.Location); };
+            // A row dragged with the left button onto another row moves its appointment to that row's day (time of day kept).
+            list.MouseDown += (s, e) => dragged = e.Button == MouseButtons.Left ? list.GetItemAt(e.X, e.Y) : null;
+            list.MouseUp += (s, e) =>
+            {
+                var target = e.Button == MouseButtons.Left ? list.GetItemAt(e.X, e.Y) : null;
+                var a = (Appointment)dragged?.Tag;
+                dragged = null;
+                if (a != null && target != null && ((Appointment)target.Tag).Start.Date != a.Start.Date)
+                    MoveAppointment(a, ((Appointment)target.Tag).Start.Date + a.Start.TimeOfDay);
+            };
             Controls.Add(list);
         }
 
