@@ -156,6 +156,9 @@ namespace DevExpress.XtraTab
                 var visible = TabPages.Where(p => p.PageVisible).ToList();
                 if (!base.TabPages.Cast<TabPage>().SequenceEqual(visible))
                 {
+                    // Mono's tab control paints while the pages are added back, with its selected index still at the
+                    // old place: the first page is selected first, so the index stays within the pages added.
+                    if (base.TabPages.Count > 0) base.SelectedIndex = 0;
                     base.TabPages.Clear();
                     foreach (var p in visible) base.TabPages.Add(p);
                 }
