@@ -268,16 +268,27 @@ namespace DevExpress.XtraGrid
                 ? DevExpress.XtraEditors.LabelControl.StripHtml(view.GetRowCellDisplayText(e.RowIndex, column)) : view.GetRowCellDisplayText(e.RowIndex, column);
         }
 
-        /// <summary>A check column's cells show a check box (its editor is a check editor, or its field is a bool).</summary>
+        /// <summary>A check column's cells show a check box (its editor is a check editor, or its field is a bool); a picture column's cells show the picture.</summary>
         private void onCellPainting(object sender, DataGridViewCellPaintingEventArgs e)
         {
             var view = ShownView;
             if (view == null || e.RowIndex < 0 || e.ColumnIndex < 0 || !(Table.Columns[e.ColumnIndex].Tag is GridColumn column)) return;
             if (paintCellButtons(view, column, e)) return;
-            if (!(EditItemFor(view, column) is RepositoryItemCheckEdit check)) return;
+            var picture = view.GetRowCellValue(e.RowIndex, column) as Image;
+            var check = EditItemFor(view, column) as RepositoryItemCheckEdit;
+            if (check == null && picture == null) return;
             bool selected = (e.State & DataGridViewElementStates.Selected) != 0;
             using (var back = new SolidBrush(selected ? e.CellStyle.SelectionBackColor : e.CellStyle.BackColor)) e.Graphics.FillRectangle(back, e.CellBounds);
             e.Paint(e.ClipBounds, DataGridViewPaintParts.Border);
+            e.Handled = true;
+            // A picture cell (its value an Image) shows the picture, scaled down to fit the cell.
+            if (picture != null)
+            {
+                float scale = Math.Min(1f, Math.Min((float)(e.CellBounds.Width - 2) / picture.Width, (float)(e.CellBounds.Height - 2) / picture.Height));
+                int w = (int)(picture.Width * scale), h = (int)(picture.Height * scale);
+                if (w > 0 && h > 0) e.Graphics.DrawImage(picture, e.CellBounds.X + (e.CellBounds.Width - w) / 2, e.CellBounds.Y + (e.CellBounds.Height - h) / 2, w, h);
+                return;
+            }
             var state = check.GetCheckState(view.GetRowCellValue(e.RowIndex, column));
             int size = Math.Min(13, Math.Min(e.CellBounds.Width, e.CellBounds.Height) - 2);
             if (size > 0)
@@ -285,7 +296,6 @@ namespace DevExpress.XtraGrid
                 var box = new Rectangle(e.CellBounds.X + (e.CellBounds.Width - size) / 2, e.CellBounds.Y + (e.CellBounds.Height - size) / 2, size, size);
                 ControlPaint.DrawCheckBox(e.Graphics, box, state == CheckState.Checked ? ButtonState.Checked : state == CheckState.Indeterminate ? ButtonState.Checked | ButtonState.Inactive : ButtonState.Normal);
             }
-            e.Handled = true;
         }
         private bool _clickWasCurrent;
 
