@@ -1,6 +1,5 @@
 using System.Linq;
 using DralaVel.FinanseDomowe2.BLL.Powiadomienia;
-using DralaVel.FinanseDomowe2.Interfejsy;
 
 namespace BeltaNix.FinanseDomowe2.Okna
 {
@@ -22,16 +21,6 @@ namespace BeltaNix.FinanseDomowe2.Okna
             dodajPolecenie(powiadomienia, "Odśwież powiadomienia", null, (s, e) => prezenter.OdswiezPowiadomienia(true));
             dodajPolecenie(powiadomienia, "Odrzuć pokazane powiadomienie", null, (s, e) => odrzucPowiadomienie());
             dodajPolecenie(powiadomienia, "Odrzuć wszystkie powiadomienia", null, (s, e) => odrzucWszystkiePowiadomienia());
-        }
-
-        /// <summary>
-        /// Pulpit pokazuje powiadomienie przez IDaneDlaRaportowNaPulpit: okno zapamiętuje je, by można je było odrzucić.
-        /// </summary>
-        void IDaneDlaRaportowNaPulpit.PokazPowiadomienie(EncjaDoZakomunikowania encjaDoZakomunikowania, bool wymusZamkniecieOknaPowiadomien)
-        {
-            PokazPowiadomienie(encjaDoZakomunikowania, wymusZamkniecieOknaPowiadomien);
-            if (encjaDoZakomunikowania != null && wstrzymanePowiadomienia == 0)
-                pokazanePowiadomienie = encjaDoZakomunikowania;
         }
 
         private void odrzucPowiadomienie()

@@ -231,6 +231,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
                 return;
 
             statusLabel.Text = HtmlDoTekstu(encjaDoZakomunikowania.Tresc);
+            pokazanePowiadomienie = encjaDoZakomunikowania;
         }
 
         public void ZatrzymajPowiadomienia()
