@@ -60,7 +60,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
             dodajPolecenie(wydatki, "Usuń paragon", ModulWProgramie.MenedzerParagonow, (s, e) => usunParagon(WybranyParagon));
             dodajPolecenie(wydatki, "Dodaj paragon do wydatku", ModulWProgramie.MenedzerParagonow, (s, e) => dodajParagonDoWydatku(WybranyWydatek));
 
-            var przychody = menu("Przychody");
+            var przychody = menuGlowne("Przychody");
             dodajPolecenie(przychody, "Ustaw saldo przychodu", ModulWProgramie.EwidencjaPrzychodow, (s, e) => ustawSaldoPrzychodu(WybranyPrzychod));
             przychody.DropDownItems.Add(new ToolStripSeparator());
             dodajPolecenie(przychody, "Dodaj miejsce przychodu", ModulWProgramie.MiejscaPrzychodow, (s, e) => dodajMiejscePrzychodu());
@@ -75,7 +75,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
             przychody.DropDownItems.Add(new ToolStripSeparator());
             dodajPolecenie(przychody, "Dodaj planowany przychód", ModulWProgramie.Planer, (s, e) => dodajPlanowanyPrzychod());
 
-            var planowanie = menu("Planowanie");
+            var planowanie = menuGlowne("Planowanie");
             dodajPolecenie(planowanie, "Edytuj planowaną płatność", ModulWProgramie.Planer, (s, e) => edytujPlanowanaPlatnosc(WybranaPlanowanaPlatnosc));
             dodajPolecenie(planowanie, "Klonuj planowaną płatność", ModulWProgramie.Planer, (s, e) => klonujPlanowanaPlatnosc(WybranaPlanowanaPlatnosc));
             dodajPolecenie(planowanie, "Wykonaj planowaną płatność", ModulWProgramie.Planer, (s, e) => wykonajPlanowanaPlatnosc(WybranaPlanowanaPlatnosc));
@@ -83,14 +83,6 @@ namespace BeltaNix.FinanseDomowe2.Okna
             dodajPolecenie(planowanie, "Dodaj okres rozliczeniowy", null, (s, e) => dodajOkresRozliczeniowy());
             dodajPolecenie(planowanie, "Usuń okres rozliczeniowy", null, (s, e) => usunOkresRozliczeniowy(wybranyWiersz<AbstractOkres>(gridOkresy)));
             dodajPolecenie(planowanie, "Edytuj okres rozliczeniowy", null, (s, e) => edytujOkresRozliczeniowy(wybranyWiersz<AbstractOkres>(gridOkresy)));
-        }
-
-        /// <summary>
-        /// Menu okna głównego o danym tytule; nowe, gdy go nie ma.
-        /// </summary>
-        private ToolStripMenuItem menu(string tytul)
-        {
-            return menuStrip.Items.OfType<ToolStripMenuItem>().FirstOrDefault(m => m.Text == t(tytul)) ?? dodajMenu(tytul);
         }
 
         /// <summary>

@@ -29,7 +29,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
         private void utworzPoleceniaZlecenia()
         {
             poleceniaZlecenWydatkow = new ToolStripMenuItem(t("Zlecenia stałe wydatków"));
-            menu("Wydatki").DropDownItems.Add(poleceniaZlecenWydatkow);
+            menuGlowne("Wydatki").DropDownItems.Add(poleceniaZlecenWydatkow);
             dodajPolecenie(poleceniaZlecenWydatkow, "Pomiń zlecenie stałe wydatków", ModulWProgramie.ZleceniaStaleWydatkow, (s, e) => pominZlecenieStaleWydatkow(WybraneZlecenieStaleWydatkow));
             dodajPolecenie(poleceniaZlecenWydatkow, "Załącz wszystkie zlecenia stałe wydatków", ModulWProgramie.ZleceniaStaleWydatkow, (s, e) => prezenter.ZalaczWszystkieZleceniaStaleWydatkow());
             dodajPolecenie(poleceniaZlecenWydatkow, "Wyłącz wszystkie zlecenia stałe wydatków", ModulWProgramie.ZleceniaStaleWydatkow, (s, e) => prezenter.WylaczWszystkieZleceniaStaleWydatkow());
@@ -39,7 +39,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
             dodajPolecenie(poleceniaZlecenWydatkow, "Wykonaj zlecenie stałe z rozliczeniem nadpłat", ModulWProgramie.ZleceniaStaleNadplata, (s, e) => wykonajZlecenieStaleZNadplatami(WybraneZlecenieStaleWydatkow));
 
             poleceniaZlecenPrzychodow = new ToolStripMenuItem(t("Zlecenia stałe przychodów"));
-            menu("Przychody").DropDownItems.Add(poleceniaZlecenPrzychodow);
+            menuGlowne("Przychody").DropDownItems.Add(poleceniaZlecenPrzychodow);
             dodajPolecenie(poleceniaZlecenPrzychodow, "Pomiń zlecenie stałe przychodów", ModulWProgramie.ZleceniaStalePrzychodow, (s, e) => pominZlecenieStalePrzychodow(WybraneZlecenieStalePrzychodow));
             dodajPolecenie(poleceniaZlecenPrzychodow, "Załącz wszystkie zlecenia stałe przychodów", ModulWProgramie.ZleceniaStalePrzychodow, (s, e) => prezenter.ZalaczWszystkieZleceniaStalePrzychodow());
             dodajPolecenie(poleceniaZlecenPrzychodow, "Wyłącz wszystkie zlecenia stałe przychodów", ModulWProgramie.ZleceniaStalePrzychodow, (s, e) => prezenter.WylaczWszystkieZleceniaStalePrzychodow());
@@ -47,7 +47,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
             dodajPolecenie(poleceniaZlecenPrzychodow, "Konwertuj zlecenie stałe na przychód", ModulWProgramie.ZleceniaStalePrzychodow, (s, e) => konwertujZlecenieStaleNaPrzychod(WybranyPrzychod));
 
             poleceniaZlecenPrzelewow = new ToolStripMenuItem(t("Zlecenia stałe przelewów"));
-            menu("Oszczędności").DropDownItems.Add(poleceniaZlecenPrzelewow);
+            menuGlowne("Oszczędności").DropDownItems.Add(poleceniaZlecenPrzelewow);
             dodajPolecenie(poleceniaZlecenPrzelewow, "Pomiń zlecenie stałe przelewu", ModulWProgramie.ZleceniaStalePrzelewowMiedzyOszczednosciami, (s, e) => pominZlecenieStalePrzelewu(WybraneZlecenieStalePrzelewow));
             dodajPolecenie(poleceniaZlecenPrzelewow, "Usuń zlecenie stałe przelewu", ModulWProgramie.ZleceniaStalePrzelewowMiedzyOszczednosciami, (s, e) => usunZlecenieStalePrzelewu(WybraneZlecenieStalePrzelewow));
             dodajPolecenie(poleceniaZlecenPrzelewow, "Załącz wszystkie zlecenia stałe przelewów", ModulWProgramie.ZleceniaStalePrzelewowMiedzyOszczednosciami, (s, e) => prezenter.ZalaczWszystkieZleceniaStalePrzelewu());
