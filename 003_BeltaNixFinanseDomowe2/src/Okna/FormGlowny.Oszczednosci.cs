@@ -133,9 +133,17 @@ namespace BeltaNix.FinanseDomowe2.Okna
 
         private void dodajMenuKontekstowe(PopupMenuShowingEventArgs e, string menu, params string[] polecenia)
         {
+            dodajMenuKontekstowe(e, menuStrip.Items.OfType<ToolStripMenuItem>().FirstOrDefault(m => m.Text == t(menu)), polecenia);
+        }
+
+        /// <summary>
+        /// Menu podręczne wiersza zakładki: polecenia menu (albo podmenu) o podanych tytułach, widoczne i dostępne.
+        /// </summary>
+        private void dodajMenuKontekstowe(PopupMenuShowingEventArgs e, ToolStripMenuItem menu, params string[] polecenia)
+        {
             if (e.MenuType != GridMenuType.Row || e.Menu == null)
                 return;
-            var pozycje = menuStrip.Items.OfType<ToolStripMenuItem>().FirstOrDefault(m => m.Text == t(menu))?.DropDownItems.OfType<ToolStripMenuItem>().ToList();
+            var pozycje = menu?.DropDownItems.OfType<ToolStripMenuItem>().ToList();
             foreach (var polecenie in polecenia.Select(p => pozycje?.FirstOrDefault(m => m.Text == t(p) && m.Available && m.Enabled)).Where(m => m != null))
                 e.Menu.Items.Add(new DXMenuItem(polecenie.Text, (s, a) => polecenie.PerformClick()));
         }

@@ -57,28 +57,17 @@ namespace BeltaNix.FinanseDomowe2.Okna
         private void podlaczZakladkiZlecenia(Control kontrolka)
         {
             if (kontrolka is ZakladkaZleceniaStaleWydatkow zzw)
-                zzw.GridView_OnPopupMenuShowing += (s, e) => dodajPoleceniaDoMenuWiersza(e, poleceniaZlecenWydatkow, "Pomiń zlecenie stałe wydatków", "Dodaj nadpłatę", "Wykonaj zlecenie stałe z rozliczeniem nadpłat");
+                zzw.GridView_OnPopupMenuShowing += (s, e) => dodajMenuKontekstowe(e, poleceniaZlecenWydatkow, "Pomiń zlecenie stałe wydatków", "Dodaj nadpłatę", "Wykonaj zlecenie stałe z rozliczeniem nadpłat");
             else if (kontrolka is ZakladkaZleceniaStalePrzychodow zzp)
-                zzp.GridView_OnPopupMenuShowing += (s, e) => dodajPoleceniaDoMenuWiersza(e, poleceniaZlecenPrzychodow, "Pomiń zlecenie stałe przychodów");
+                zzp.GridView_OnPopupMenuShowing += (s, e) => dodajMenuKontekstowe(e, poleceniaZlecenPrzychodow, "Pomiń zlecenie stałe przychodów");
             else if (kontrolka is ZakladkaZleceniaStalePrzelewow zzo)
-                zzo.GridView_OnPopupMenuShowing += (s, e) => dodajPoleceniaDoMenuWiersza(e, poleceniaZlecenPrzelewow, "Pomiń zlecenie stałe przelewu", "Usuń zlecenie stałe przelewu");
+                zzo.GridView_OnPopupMenuShowing += (s, e) => dodajMenuKontekstowe(e, poleceniaZlecenPrzelewow, "Pomiń zlecenie stałe przelewu", "Usuń zlecenie stałe przelewu");
             else if (kontrolka is ZakladkaWydatki zw)
                 zw.GridView_OnPopupMenuShowing += (s, e) => dodajPoleceniaWydatku(e, zw.WybranyWydatek);
             else if (kontrolka is ZakladkaPrzychody zp)
                 zp.GridView_OnPopupMenuShowing += (s, e) => dodajPoleceniaPrzychodu(e, zp.WybranyPrzychod);
             else if (kontrolka is ZakladkaTerminarz zt)
                 zt.EdytujPlanowanaPlatnosc += (s, e) => zmienDatePlanowanejPlatnosci(e);
-        }
-
-        /// <summary>
-        /// Menu podręczne wiersza zakładki: polecenia podmenu zleceń o podanych tytułach (widoczne w menu).
-        /// </summary>
-        private void dodajPoleceniaDoMenuWiersza(PopupMenuShowingEventArgs e, ToolStripMenuItem podmenu, params string[] polecenia)
-        {
-            if (e.MenuType != GridMenuType.Row || e.Menu == null)
-                return;
-            foreach (var polecenie in podmenu.DropDownItems.OfType<ToolStripMenuItem>().Where(p => polecenia.Any(n => t(n) == p.Text) && p.Available && p.Enabled))
-                e.Menu.Items.Add(new DXMenuItem(polecenie.Text, (o, a) => polecenie.PerformClick()));
         }
 
         /// <summary>
@@ -90,9 +79,9 @@ namespace BeltaNix.FinanseDomowe2.Okna
             if (e.MenuType != GridMenuType.Row || e.Menu == null || wydatek == null)
                 return;
             if (wydatek.TypWydatku == TypWydatku.Normalny && vWydatek.JestWydatkiem(wydatek))
-                dodajPoleceniaDoMenuWiersza(e, poleceniaZlecenWydatkow, "Konwertuj wydatek na zlecenie stałe");
+                dodajMenuKontekstowe(e, poleceniaZlecenWydatkow, "Konwertuj wydatek na zlecenie stałe");
             else if (wydatek.TypWydatku == TypWydatku.ZlecenieStale && vWydatek.JestWydatkiem(wydatek))
-                dodajPoleceniaDoMenuWiersza(e, poleceniaZlecenWydatkow, "Konwertuj zlecenie stałe na wydatek");
+                dodajMenuKontekstowe(e, poleceniaZlecenWydatkow, "Konwertuj zlecenie stałe na wydatek");
             else if (wydatek.ZlecenieStale && prezenter.ZwrocZlecenieStaleWydatekPowiazaneZWyswietlanymvWydatkiem(wydatek) is vZlecenieStaleWydatek zlecenie)
                 e.Menu.Items.Add(new DXMenuItem(t("Edytuj zlecenie stałe wydatków"), (o, a) => edytujZlecenieStaleWydatkow(zlecenie)));
             else if (wydatek.PlanowanaPlatnosc && prezenter.ZwrocPlanowanyWydatekPowiazanyZWyswietlanymvWydatkiem(wydatek) is vPlanowanyWydatek planowany)
@@ -104,9 +93,9 @@ namespace BeltaNix.FinanseDomowe2.Okna
             if (e.MenuType != GridMenuType.Row || e.Menu == null || przychod == null)
                 return;
             if (przychod.TypPrzychodu == TypPrzychodu.Normalny && vPrzychod.JestPrzychodem(przychod))
-                dodajPoleceniaDoMenuWiersza(e, poleceniaZlecenPrzychodow, "Konwertuj przychód na zlecenie stałe");
+                dodajMenuKontekstowe(e, poleceniaZlecenPrzychodow, "Konwertuj przychód na zlecenie stałe");
             else if (przychod.TypPrzychodu == TypPrzychodu.ZlecenieStale && vPrzychod.JestPrzychodem(przychod))
-                dodajPoleceniaDoMenuWiersza(e, poleceniaZlecenPrzychodow, "Konwertuj zlecenie stałe na przychód");
+                dodajMenuKontekstowe(e, poleceniaZlecenPrzychodow, "Konwertuj zlecenie stałe na przychód");
             else if (przychod.ZlecenieStale && prezenter.ZwrocZlecenieStalePrzychodPowiazaneZWyswietlanymvPrzychodem(przychod) is vZlecenieStalePrzychod zlecenie)
                 e.Menu.Items.Add(new DXMenuItem(t("Edytuj zlecenie stałe przychodów"), (o, a) => edytujZlecenieStalePrzychodow(zlecenie)));
             else if (przychod.PlanowanaPlatnosc && prezenter.ZwrocPlanowanyPrzychodPowiazanyZWyswietlanymvPrzychodem(przychod) is vPlanowanyPrzychod planowany)
