@@ -356,6 +356,9 @@ namespace DevExpress.XtraEditors
         protected override void OnClick(EventArgs e)
         {
             base.OnClick(e);
+            // A click that closed its window (OK of a dialog) opens no menu over the window below.
+            var form = FindForm();
+            if (IsDisposed || form != null && (form.IsDisposed || form.DialogResult != DialogResult.None || !form.Visible)) return;
             if (ActAsDropDown || DropDownArrowStyle == DropDownArrowStyle.Show || DropDownArrowStyle == DropDownArrowStyle.Default) ShowDropDown();
         }
 
