@@ -2,6 +2,7 @@
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
+using DralaVel.BazaDanych._KlasaBazowa;
 using DralaVel.FinanseDomowe2;
 using DralaVel.FinanseDomowe2.BLL.Zalaczniki;
 using DralaVel.FinanseDomowe2.DAL.Encje;
@@ -28,7 +29,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
             dodajPolecenie(osoby, "Usuń grupę osób", ModulWProgramie.GrupyOsob, (s, e) => usunGrupeOsob(WybranaGrupaOsob));
             dodajPolecenie(osoby, "Dodaj użytkownika w nowej grupie osób", ModulWProgramie.GrupyOsob, (s, e) => dodajUzytkownikaWNowejGrupie());
             dodajPolecenie(osoby, "Dodaj dokument", ModulWProgramie.OsobaDokumenty, (s, e) => dodajDokument(osobaDokumentow));
-            dodajPolecenie(osoby, "Edytuj dokument", ModulWProgramie.OsobaDokumenty, (s, e) => edytujDokument(zakladkaOsobaDokumenty?.WybranyDokument));
+            dodajPolecenie(osoby, "Edytuj dokument", ModulWProgramie.OsobaDokumenty, (s, e) => edytujDokument(osobaDokumentow, zakladkaOsobaDokumenty?.WybranyDokument));
             dodajPolecenie(osoby, "Usuń dokument", ModulWProgramie.OsobaDokumenty, (s, e) => usunDokument(zakladkaOsobaDokumenty?.WybranyDokument));
 
             var pojazdy = menuGlowne("Pojazdy");
@@ -102,7 +103,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
             }
             else if (kontrolka is ZakladkaOsobaDokumenty dokumenty)
             {
-                dokumenty.EdytujDokument += (s, e) => edytujDokument(e.Encja);
+                dokumenty.EdytujDokument += (s, e) => edytujDokument(osobaDokumentow, e.Encja);
                 odswiezDokumentyOsoby();
             }
             else if (kontrolka is ZakladkaNieruchomosci nieruchomosci)
@@ -317,24 +318,27 @@ namespace BeltaNix.FinanseDomowe2.Okna
 
         private void odswiezDokumentyOsoby() => zakladkaOsobaDokumenty?.OdswiezDaneDlaOsoby(osobaDokumentow);
 
-        private void dodajDokument(Osoba osoba)
+        /// <summary>
+        /// Dokument osoby, oszczędności albo długu (encja, do której należy); po zmianie zakładki dokumentów pokazują ją.
+        /// </summary>
+        private void dodajDokument(Encja encja)
         {
-            if (osoba == null)
+            if (encja == null)
                 return;
             using (var zalaczniki = new ZarzadzanieZalacznikami(this))
-                pokaz(new FormDodajDokument(TrybPracyOkna.Dodawanie, _bazaDanych, _zalogowanyUzytkownik, zalaczniki, osoba),
+                pokaz(new FormDodajDokument(TrybPracyOkna.Dodawanie, _bazaDanych, _zalogowanyUzytkownik, zalaczniki, encja),
                     okno => prezenter.DodajDokument(okno, _zalogowanyUzytkownik.IdGrupaOsob));
-            odswiezDokumentyOsoby();
+            odswiezDokumenty();
         }
 
-        private void edytujDokument(Dokument dokument)
+        private void edytujDokument(Encja encja, Dokument dokument)
         {
-            if (dokument == null)
+            if (encja == null || dokument == null)
                 return;
             using (var zalaczniki = new ZarzadzanieZalacznikami(this))
-                pokaz(new FormDodajDokument(TrybPracyOkna.Edycja, _bazaDanych, _zalogowanyUzytkownik, zalaczniki, osobaDokumentow, dokument),
+                pokaz(new FormDodajDokument(TrybPracyOkna.Edycja, _bazaDanych, _zalogowanyUzytkownik, zalaczniki, encja, dokument),
                     okno => prezenter.EdytujDokument(dokument, okno));
-            odswiezDokumentyOsoby();
+            odswiezDokumenty();
         }
 
         private void usunDokument(vDokument dokument)
@@ -343,7 +347,13 @@ namespace BeltaNix.FinanseDomowe2.Okna
                 return;
             pokaz(new FormUsunDokument(prezenter.ZwrocDanePowiazaneZDokumentem(dokument), dokument),
                 okno => prezenter.UsunDokument(okno));
+            odswiezDokumenty();
+        }
+
+        private void odswiezDokumenty()
+        {
             odswiezDokumentyOsoby();
+            odswiezDokumentyOszczednosciIDlugow();
         }
 
         #endregion

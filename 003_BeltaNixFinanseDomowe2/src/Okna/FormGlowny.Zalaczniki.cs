@@ -27,13 +27,13 @@ namespace BeltaNix.FinanseDomowe2.Okna
             dodajPolecenie(program, "Kataloguj załączniki", null, (s, e) => katalogujZalaczniki());
 
             var oszczednosci = menuGlowne("Oszczędności");
-            dodajPolecenie(oszczednosci, "Dodaj dokument oszczędności", ModulWProgramie.OszczednoscDokumenty, (s, e) => dodajDokumentDla(oszczednoscDokumentow));
-            dodajPolecenie(oszczednosci, "Edytuj dokument oszczędności", ModulWProgramie.OszczednoscDokumenty, (s, e) => edytujDokumentDla(oszczednoscDokumentow, zakladkaDokumentyOszczednosci?.WybranyDokument));
-            dodajPolecenie(oszczednosci, "Usuń dokument oszczędności", ModulWProgramie.OszczednoscDokumenty, (s, e) => usunDokumentDla(zakladkaDokumentyOszczednosci?.WybranyDokument));
+            dodajPolecenie(oszczednosci, "Dodaj dokument oszczędności", ModulWProgramie.OszczednoscDokumenty, (s, e) => dodajDokument(oszczednoscDokumentow));
+            dodajPolecenie(oszczednosci, "Edytuj dokument oszczędności", ModulWProgramie.OszczednoscDokumenty, (s, e) => edytujDokument(oszczednoscDokumentow, zakladkaDokumentyOszczednosci?.WybranyDokument));
+            dodajPolecenie(oszczednosci, "Usuń dokument oszczędności", ModulWProgramie.OszczednoscDokumenty, (s, e) => usunDokument(zakladkaDokumentyOszczednosci?.WybranyDokument));
             var dlugi = menuGlowne("Długi");
-            dodajPolecenie(dlugi, "Dodaj dokument długu", ModulWProgramie.DlugiDokumenty, (s, e) => dodajDokumentDla(dlugDokumentow));
-            dodajPolecenie(dlugi, "Edytuj dokument długu", ModulWProgramie.DlugiDokumenty, (s, e) => edytujDokumentDla(dlugDokumentow, zakladkaDokumentyDlugow?.WybranyDokument));
-            dodajPolecenie(dlugi, "Usuń dokument długu", ModulWProgramie.DlugiDokumenty, (s, e) => usunDokumentDla(zakladkaDokumentyDlugow?.WybranyDokument));
+            dodajPolecenie(dlugi, "Dodaj dokument długu", ModulWProgramie.DlugiDokumenty, (s, e) => dodajDokument(dlugDokumentow));
+            dodajPolecenie(dlugi, "Edytuj dokument długu", ModulWProgramie.DlugiDokumenty, (s, e) => edytujDokument(dlugDokumentow, zakladkaDokumentyDlugow?.WybranyDokument));
+            dodajPolecenie(dlugi, "Usuń dokument długu", ModulWProgramie.DlugiDokumenty, (s, e) => usunDokument(zakladkaDokumentyDlugow?.WybranyDokument));
 
             utworzPoleceniaHistoriiOperacji();
             utworzPoleceniaPowiadomien();
@@ -137,36 +137,8 @@ namespace BeltaNix.FinanseDomowe2.Okna
         {
             var menu = zakladka == zakladkaDokumentyDlugow ? "Długi" : "Oszczędności";
             var rodzaj = zakladka == zakladkaDokumentyDlugow ? "długu" : "oszczędności";
-            zakladka.EdytujDokument += (s, e) => edytujDokumentDla(zakladka == zakladkaDokumentyDlugow ? (Encja)dlugDokumentow : oszczednoscDokumentow, e.Encja);
+            zakladka.EdytujDokument += (s, e) => edytujDokument(zakladka == zakladkaDokumentyDlugow ? (Encja)dlugDokumentow : oszczednoscDokumentow, e.Encja);
             zakladka.GridView_OnPopupMenuShowing += (s, e) => dodajMenuKontekstowe(e, menu, "Edytuj dokument " + rodzaj, "Usuń dokument " + rodzaj);
-            odswiezDokumentyOszczednosciIDlugow();
-        }
-
-        private void dodajDokumentDla(Encja encja)
-        {
-            if (encja == null)
-                return;
-            using (var zalaczniki = new ZarzadzanieZalacznikami(this))
-                pokaz(new FormDodajDokument(TrybPracyOkna.Dodawanie, _bazaDanych, _zalogowanyUzytkownik, zalaczniki, encja),
-                    okno => prezenter.DodajDokument(okno, _zalogowanyUzytkownik.IdGrupaOsob));
-            odswiezDokumentyOszczednosciIDlugow();
-        }
-
-        private void edytujDokumentDla(Encja encja, Dokument dokument)
-        {
-            if (encja == null || dokument == null)
-                return;
-            using (var zalaczniki = new ZarzadzanieZalacznikami(this))
-                pokaz(new FormDodajDokument(TrybPracyOkna.Edycja, _bazaDanych, _zalogowanyUzytkownik, zalaczniki, encja, dokument),
-                    okno => prezenter.EdytujDokument(dokument, okno));
-            odswiezDokumentyOszczednosciIDlugow();
-        }
-
-        private void usunDokumentDla(vDokument dokument)
-        {
-            if (dokument == null)
-                return;
-            pokaz(new FormUsunDokument(prezenter.ZwrocDanePowiazaneZDokumentem(dokument), dokument), okno => prezenter.UsunDokument(okno));
             odswiezDokumentyOszczednosciIDlugow();
         }
 
