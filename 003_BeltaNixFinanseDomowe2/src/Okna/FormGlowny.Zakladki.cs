@@ -468,9 +468,8 @@ namespace BeltaNix.FinanseDomowe2.Okna
             var zdarzenie = kontrolka.GetType().GetEvents().FirstOrDefault(z => z.Name == nazwa);
             if (zdarzenie == null)
                 return;
-            var argumenty = zdarzenie.EventHandlerType.GetMethod("Invoke").GetParameters().Select(p => System.Linq.Expressions.Expression.Parameter(p.ParameterType)).ToArray();
-            var wywolanie = System.Linq.Expressions.Expression.Invoke(System.Linq.Expressions.Expression.Constant(akcja), argumenty);
-            zdarzenie.AddEventHandler(kontrolka, System.Linq.Expressions.Expression.Lambda(zdarzenie.EventHandlerType, wywolanie, argumenty).Compile());
+            // (object, EventArgs) przyjmuje argumenty każdego z tych zdarzeń (kontrawariancja parametrów delegata).
+            zdarzenie.AddEventHandler(kontrolka, Delegate.CreateDelegate(zdarzenie.EventHandlerType, akcja.Target, akcja.Method));
         }
 
         private void klawiszWTabeli(Control kontrolka, KeyEventArgs e)
