@@ -725,14 +725,12 @@ namespace BeltaNix.FinanseDomowe2.Okna
         #region Historia operacji
 
         /// <summary>
-        /// Czyści wpisy wybrane na zakładce historii operacji, a gdy żaden nie jest wybrany, całą historię.
+        /// Czyści całą historię operacji (wszystkie wpisy, niezależnie od wiersza wybranego na jej zakładce).
         /// </summary>
         private void wyczyscHistorieOperacji()
         {
-            var wpisy = ZwrocHistorieOperacjiWybrane();
-            if (wpisy.Count == 0 && HistoriaOperacji != null)
-                wpisy = HistoriaOperacji.ToList();
-            if (wpisy.Count == 0)
+            var wpisy = HistoriaOperacji?.ToList();
+            if (wpisy == null || wpisy.Count == 0)
                 return;
             pokaz(new FormWyczyscHistorieOperacji(prezenter.ZwrocDanePowiazaneZHistoriaOperacji(wpisy, this), wpisy),
                 okno => prezenter.WyczyscHistorieOperacji(okno));
