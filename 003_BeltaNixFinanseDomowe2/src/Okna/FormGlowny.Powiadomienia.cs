@@ -1,4 +1,5 @@
 using System.Linq;
+using DralaVel.FinanseDomowe2;
 using DralaVel.FinanseDomowe2.BLL.Powiadomienia;
 
 namespace BeltaNix.FinanseDomowe2.Okna
@@ -21,6 +22,17 @@ namespace BeltaNix.FinanseDomowe2.Okna
             dodajPolecenie(powiadomienia, "Odśwież powiadomienia", null, (s, e) => prezenter.OdswiezPowiadomienia(true));
             dodajPolecenie(powiadomienia, "Odrzuć pokazane powiadomienie", null, (s, e) => odrzucPowiadomienie());
             dodajPolecenie(powiadomienia, "Odrzuć wszystkie powiadomienia", null, (s, e) => odrzucWszystkiePowiadomienia());
+        }
+
+        /// <summary>
+        /// Zegar powiadomień prezentera (co 10 minut, pierwszy raz po starcie, od razu po "Odśwież powiadomienia")
+        /// wypełnia jego powiadomienia do zakomunikowania i zgłasza zmianę "Powiadomienia": pierwsze z nich trafia
+        /// na pasek stanu.
+        /// </summary>
+        private void prezenter_PropertyChanged(object sender, System.ComponentModel.PropertyChangedEventArgs e)
+        {
+            if (e.PropertyName == "Powiadomienia" && e is MyPropertyChangedEventArgs m && m.ListChangedType == System.ComponentModel.ListChangedType.Reset)
+                PokazPowiadomienie(prezenter.DaneDoZakomunikowania.FirstOrDefault(), false);
         }
 
         private void odrzucPowiadomienie()

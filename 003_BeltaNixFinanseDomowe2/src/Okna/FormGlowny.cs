@@ -61,6 +61,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
 
             utworzZakladki();
             utworzMenu();
+            prezenter.PropertyChanged += prezenter_PropertyChanged;
             ustawWyswietlanyOkres(BiezacyOkres?.PrzedzialOkresuDlaAktualnejDaty());
 
             if (Program.Ustawienia.ManagerModulow != null)
