@@ -197,7 +197,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
             else
                 data = kierunek < 0 ? wyswietlanyOkres.Item1.AddDays(-1) : wyswietlanyOkres.Item2.Date.AddDays(1);
 
-            ustawWyswietlanyOkres(BiezacyOkres.PrzedzialOkresuDlaDaty(data));
+            ustawWyswietlanyOkres(prezenter.ManagerOkresow.OkresPasujacyDoDaty(data).PrzedzialOkresuDlaDaty(data));
         }
 
         #endregion
