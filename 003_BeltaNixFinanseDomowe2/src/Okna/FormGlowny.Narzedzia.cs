@@ -8,7 +8,8 @@ namespace BeltaNix.FinanseDomowe2.Okna
     /// <summary>
     /// Zbiorcza edycja wydatków i przychodów w arkuszu (FormEdycjaWydatkowSpreadSheet, FormEdycjaPrzychodowSpreadSheet):
     /// arkusz dostaje wiersze wybrane na zakładce (gdy żaden nie jest wybrany, wyświetlane) i jej kolumny, a po zapisie
-    /// sam zapisuje dane i podmienia wiersze w vWydatki / vPrzychody.
+    /// sam zapisuje dane i podmienia wiersze w vWydatki / vPrzychody. Zakładka jeszcze niepokazana jest najpierw pokazywana
+    /// (jej tabela ma wiersze dopiero wtedy).
     /// </summary>
     public partial class FormGlowny
     {
@@ -20,6 +21,8 @@ namespace BeltaNix.FinanseDomowe2.Okna
 
         private void edytujWydatkiWArkuszu()
         {
+            if (zakladkaWydatki == null)
+                pokazStrone(ModulWProgramie.EwidencjaWydatkow);
             var wydatki = ZwrocWydatkiWybrane();
             if (wydatki.Count == 0)
                 wydatki = ZwrocWydatkiWyswietlane();
@@ -30,6 +33,8 @@ namespace BeltaNix.FinanseDomowe2.Okna
 
         private void edytujPrzychodyWArkuszu()
         {
+            if (zakladkaPrzychody == null)
+                pokazStrone(ModulWProgramie.EwidencjaPrzychodow);
             var przychody = ZwrocPrzychodyWybrane();
             if (przychody.Count == 0)
                 przychody = ZwrocPrzychodyWyswietlane();
@@ -39,11 +44,16 @@ namespace BeltaNix.FinanseDomowe2.Okna
         }
 
         /// <summary>
-        /// Po zapisie listy wyświetlane na zakładkach są budowane od nowa z vWydatki / vPrzychody.
+        /// Po zapisie listy wyświetlane na zakładkach są budowane od nowa z vWydatki / vPrzychody, a salda oszczędności
+        /// (Pulpit) przeliczane.
         /// </summary>
         private void pokazArkusz(Form okno)
         {
-            pokaz(okno, o => ustawWyswietlanyOkres(wyswietlanyOkres));
+            pokaz(okno, o =>
+            {
+                ustawWyswietlanyOkres(wyswietlanyOkres);
+                prezenter.PrzeliczKwotyOszczednosci();
+            });
         }
     }
 }

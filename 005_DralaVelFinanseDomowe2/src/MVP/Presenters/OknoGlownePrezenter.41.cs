@@ -27,6 +27,11 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
 
         }
 
+        /// <summary>
+        /// Przelicza salda oszczędności po zmianach zapisanych poza prezenterem (arkusz wydatków i przychodów).
+        /// </summary>
+        public void PrzeliczKwotyOszczednosci() => obliczAktualneKwotyOszczednosci();
+
         private void obliczAktualneKwotyOszczednosci(Boolean odpalResetBindings = true)
         {
             var raiseListChangedEvents = Widok.Oszczednosci.RaiseListChangedEvents;
