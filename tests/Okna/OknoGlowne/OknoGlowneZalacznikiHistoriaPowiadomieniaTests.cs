@@ -22,7 +22,7 @@ namespace FinanseDomowe2.Tests.Okna.OknoGlowne
     /// usuwanie wpisu historii operacji, dokumenty oszczędności i długów oraz zdarzenia zakładek.
     /// </summary>
     [Collection(nameof(PlikDanychZOknemGlownym))]
-    public class OknoGlowneZalacznikiHistoriaPowiadomieniaTests : PlikDanychZOknemGlownym, IDisposable
+    public partial class OknoGlowneZalacznikiHistoriaPowiadomieniaTests : PlikDanychZOknemGlownym, IDisposable
     {
         private readonly string folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName;
         private readonly ManagerModulow managerModulowPrzedTestem = Program.Ustawienia.ManagerModulow;
