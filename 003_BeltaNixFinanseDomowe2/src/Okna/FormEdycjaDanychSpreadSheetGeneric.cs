@@ -1,3 +1,4 @@
+using DralaVel.BazaDanych;
 using DralaVel.BazaDanych._KlasaBazowa;
 using DralaVel.FinanseDomowe2;
 using DevExpress.Spreadsheet;
@@ -89,6 +90,11 @@ namespace BeltaNix.FinanseDomowe2.Okna
 							if (!udaloSieZapisac)
 							{ wadliweKomorki.Add(daneZKomorki.Adres); }
 						}
+
+						// A row changed in the sheet gets its modification time (UTC), as an edit in
+						// its window does, so synchronisation sends it.
+						if (encja.RodzajModyfikacji == RodzajModyfikacji.Zmieniono)
+						{ encja.DataModyfikacji = DateTime.UtcNow; }
 					}
 				}
 
