@@ -24,7 +24,7 @@ namespace FinanseDomowe2.Tests.BLL
     /// Dwa urządzenia z kopią jednego pliku danych wymieniają dane przez folder wymiany: wydatek, konto
     /// i samochód z tankowaniem dodane na pierwszym trafiają do pliku drugiego; dane zaszyfrowane innym hasłem są odrzucane.
     /// </summary>
-    public class SynchronizatorTests : IDisposable
+    public partial class SynchronizatorTests : IDisposable
     {
         private readonly string folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName;
         private readonly List<IDisposable> doZwolnienia = new List<IDisposable>();

@@ -88,7 +88,8 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Terminarz
                                 IdOsoba = ZalogowanyUzytkownik.IdOsoba,
                                 OdczytaneZBazy = true,
                                 DataModyfikacji = DateTime.UtcNow,
-                                GUID = Encja.GetNewGuid()
+                                // An edited event keeps its GUID, by which synchronisation matches it.
+                                GUID = Wydarzenia.First(wyd => wyd.IdWydarzenie == Convert.ToInt32(app.Id)).GUID
                             };
                             if (app.RecurrenceInfo != null)
                             {
