@@ -92,7 +92,7 @@ namespace FinanseDomowe2.Tests.Okna.Terminarz
                 stan.Kalendarze[0].Wydarzenia.AddRange(new[]
                 {
                     new Event { Id = "a", Summary = "Dentysta", Start = new EventDateTime { DateTime = wydarzenia[0].StartTime }, End = new EventDateTime { DateTime = wydarzenia[0].EndTime } },
-                    new Event { Id = "b", Summary = "Wigilia", Start = new EventDateTime { Date = "2026-12-24" }, End = new EventDateTime { Date = "2026-12-25" } },
+                    new Event { Id = "b", Summary = "Wigilia", Location = "Kraków", Start = new EventDateTime { Date = "2026-12-24" }, End = new EventDateTime { Date = "2026-12-25" } },
                     new Event { Id = "c", Summary = "Joga", Start = new EventDateTime { DateTime = new DateTime(2026, 12, 16, 18, 0, 0) }, End = new EventDateTime { DateTime = new DateTime(2026, 12, 16, 19, 0, 0) },
                         Recurrence = new[] { "RRULE:FREQ=WEEKLY;COUNT=3;BYDAY=WE" } },
                 });
@@ -114,6 +114,7 @@ namespace FinanseDomowe2.Tests.Okna.Terminarz
                 Assert.Equal(AppointmentType.Pattern, dodane[0].Type);
                 Assert.Equal(3, dodane[0].RecurrenceInfo.OccurrenceCount);
                 Assert.True(dodane[1].AllDay);
+                Assert.Equal("Kraków", dodane[1].Location);
                 Assert.Equal(new DateTime(2026, 12, 24), dodane[1].Start);
             }
             finally

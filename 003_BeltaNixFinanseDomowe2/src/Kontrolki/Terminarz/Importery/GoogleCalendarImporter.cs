@@ -198,6 +198,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Terminarz.Importery
         {
             target.Subject = source.Subject;
             target.Description = source.Description;
+            target.Location = source.Location;
         }
 
         /// <summary>

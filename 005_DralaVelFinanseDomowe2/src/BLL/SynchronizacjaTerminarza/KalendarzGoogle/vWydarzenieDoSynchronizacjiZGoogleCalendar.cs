@@ -52,6 +52,7 @@ namespace DralaVel.FinanseDomowe2.BLL.SynchronizacjaTerminarza.KalendarzGoogle
             End = @event.End;
             Subject = @event.Summary;
             Description = @event.Description;
+            Location = @event.Location;
 
             AllDay = GoogleCalendarUtils.IsAllDayEvent(@event);
 
