@@ -227,10 +227,13 @@ namespace BeltaNix.FinanseDomowe2.Okna
             zakladkaPrzychody?.UstawieniaGrida ?? _zalogowanyUzytkownik.UstawieniaProgramu?.UstawieniaTabeliPrzychody;
 
         /// <summary>
-        /// Zapisuje układ tabel wydatków i przychodów oraz zakładki nieruchomości w ustawieniach użytkownika (zapisywanych do bazy przez ZapiszDane).
+        /// Zapisuje układ tabel wydatków i przychodów oraz zakładki nieruchomości w ustawieniach użytkownika, a pomieszczenia
+        /// i urządzenia kalkulatora zużycia energii w grupie osób (zapisywanych do bazy przez ZapiszDane).
         /// </summary>
         private void zapiszUstawieniaGridow()
         {
+            if (kalkulatorZuzyciaEnergii != null)
+                _zalogowanyUzytkownik.GrupaOsob.UstawieniaZakladkiKalkulatorZuzyciaEnergii = kalkulatorZuzyciaEnergii.SerializujUstawieniaKontrolki();
             var ustawienia = _zalogowanyUzytkownik.UstawieniaProgramu;
             if (ustawienia == null)
                 return;

@@ -297,6 +297,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
             dodajStrone("Zużycie energii", ModulWProgramie.KalkulatorZurzyciaEnergii, () =>
             {
                 kalkulatorZuzyciaEnergii = new KalkulatorZuzyciaEnergii { DostepneWaluty = Waluty, WybranaWaluta = WybranaWaluta };
+                kalkulatorZuzyciaEnergii.UstawUstawieniaKontrolki(_zalogowanyUzytkownik.GrupaOsob.UstawieniaZakladkiKalkulatorZuzyciaEnergii);
                 kalkulatorZuzyciaEnergii.ZatrzymajPowiadomienia += (s, e) => ZatrzymajPowiadomienia();
                 kalkulatorZuzyciaEnergii.WznowPowiadomienia += (s, e) => WznowPowiadomienia();
                 return kalkulatorZuzyciaEnergii;
