@@ -137,8 +137,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
                 pojazdy.EdytujPojazdSerwis += (s, e) => edytujPojazdSerwis(e.Encja);
                 pojazdy.EdytujPojazdPrzeglad += (s, e) => edytujPojazdPrzeglad(e.Encja);
                 pojazdy.EdytujPojazdUbezpieczenie += (s, e) => edytujPojazdUbezpieczenie(e.Encja);
-                // Wykonanie nadchodzącego serwisu otwiera ten serwis (przypomnienie, przebieg, data) do edycji.
-                pojazdy.WykonajNadchodzacyPojazdSerwis += (s, e) => edytujPojazdSerwis(e.Encja);
+                pojazdy.WykonajNadchodzacyPojazdSerwis += (s, e) => wykonajPojazdSerwis(e.Encja);
                 podlaczPrzyciskiPojazdow(pojazdy);
                 // Menu podręczne jak na zakładce nieruchomości: listę pojazdów wypełnia zakładka, w siatkach polecenia menu okna.
                 pojazdy.ViewPojazdy_OnPopupMenuShowing += (s, e) => (e.Menu as PopupMenu)?.ShowPopup(e.Position);
@@ -425,6 +424,24 @@ namespace BeltaNix.FinanseDomowe2.Okna
             using (var zalaczniki = new ZarzadzanieZalacznikami(this))
                 pokaz(new FormDodajEdytujPojazdSerwis(TrybPracyOkna.Edycja, _bazaDanych, _zalogowanyUzytkownik, pojazdWpisu(serwis.IdPojazd), wszystkieWydatki, zalaczniki, serwis),
                     okno => prezenter.EdytujPojazdSerwis(serwis, okno));
+        }
+
+        /// <summary>
+        /// Wykonanie nadchodzącego serwisu: okno dodawania serwisu wypełnione planowanym (dziś, zakończony, bez jego
+        /// przypomnienia), a planowany wskazuje dodany jako wykonany (IdNastepnyWykonanySerwis), co kończy przypomnienie.
+        /// </summary>
+        private void wykonajPojazdSerwis(vPojazdSerwis serwis)
+        {
+            if (serwis == null)
+                return;
+            using (var zalaczniki = new ZarzadzanieZalacznikami(this))
+                pokaz(new FormDodajEdytujPojazdSerwis(TrybPracyOkna.Dodawanie, _bazaDanych, _zalogowanyUzytkownik, pojazdWpisu(serwis.IdPojazd), wszystkieWydatki, zalaczniki, serwis)
+                    { DataDodania = System.DateTime.Now.Date, NaprawaPlanowana = false, NaprawaZakonczona = true, DataPrzypomnienia = null, PrzebiegPrzypomnienia = null },
+                    okno =>
+                    {
+                        serwis.IdNastepnyWykonanySerwis = prezenter.DodajPojazdSerwis(okno);
+                        prezenter.ZapiszDane();
+                    });
         }
 
         private void edytujPojazdPrzeglad(vPojazdPrzeglad przeglad)
