@@ -64,8 +64,8 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.RaportyNaPulpit
 
         private void OdswiezDane()
         {
-            // Długi leżą w osobnej liście; kwota długu liczy się bez znaku.
-            var aktywa = oszczednosci.Where(w => w.Aktywna && !(w is vDlug))
+            // Długi leżą w osobnej liście; kwota długu liczy się bez znaku. Subkonta są już w saldzie oszczędności nadrzędnej.
+            var aktywa = oszczednosci.Where(w => w.Aktywna && !(w is vDlug) && !w.IdOszczednoscNadrzedna.HasValue)
                 .Select(s => new { s.WalutaSkrot, s.CultureInfo, Oszczednosc = s.KwotaAktualna, Dlug = 0m });
             var pasywa = dlugi.Where(w => w.Aktywna)
                 .Select(s => new { s.WalutaSkrot, s.CultureInfo, Oszczednosc = 0m, Dlug = s.KwotaAktualnaZawszeDodatnia });
