@@ -1,0 +1,151 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using BeltaNix.FinanseDomowe2;
+using BeltaNix.FinanseDomowe2.Kontrolki.Inne;
+using BeltaNix.FinanseDomowe2.Kontrolki.RaportyNaPulpit;
+using BeltaNix.FinanseDomowe2.Okna;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraTab;
+using DralaVel.BazaDanych;
+using DralaVel.BazaDanych._KlasaBazowa;
+using DralaVel.FinanseDomowe2;
+using DralaVel.FinanseDomowe2.DAL.Encje;
+using FinanseDomowe2.Tests.Okna.Inne;
+using Xunit;
+
+namespace FinanseDomowe2.Tests.Okna.OknoGlowne
+{
+    /// <summary>
+    /// Okno główne (issue 32): kalkulator zużycia energii po ponownym uruchomieniu, Wykonaj nadchodzącego serwisu
+    /// pojazdu i bilans Pulpitu z subkontami.
+    /// </summary>
+    [Collection(nameof(PlikDanychZOknemGlownym))]
+    public class KalkulatorSerwisBilansIssue32Tests : PlikDanychZOknemGlownym, IDisposable
+    {
+        private readonly ManagerModulow managerModulowPrzedTestem = Program.Ustawienia.ManagerModulow;
+
+        public new void Dispose()
+        {
+            Program.Ustawienia.ManagerModulow = managerModulowPrzedTestem;
+            base.Dispose();
+        }
+
+        private FormGlowny otworz(string strona)
+        {
+            Program.Ustawienia.ManagerModulow = new ManagerModulow(WersjaProgramu.Profesjonalna, Uzytkownik);
+            foreach (var modul in Program.Ustawienia.ManagerModulow.Moduly)
+                modul.Wlaczony = true;
+            Program.Ustawienia.TworzKopieBazyPrzyZamykaniu = false;
+            var okno = new FormGlowny(Baza, Uzytkownik);
+            okno.Show();
+            Application.DoEvents();
+            // jak kliknięcie zakładki
+            var zakladki = (TabControl)pole<XtraTabControl>(okno, "xtraTabControl");
+            zakladki.SelectedTab = zakladki.TabPages.Cast<TabPage>().Single(p => p.Text == strona);
+            for (int i = 0; i < 5; i++) Application.DoEvents();
+            return okno;
+        }
+
+        private static T pole<T>(object obiekt, string nazwa) where T : class
+        {
+            for (var typ = obiekt.GetType(); typ != null; typ = typ.BaseType)
+                if (typ.GetField(nazwa, BindingFlags.Instance | BindingFlags.NonPublic) is FieldInfo f)
+                    return f.GetValue(obiekt) as T;
+            return null;
+        }
+
+        private static void wywolaj(object obiekt, string metoda, params object[] argumenty) =>
+            obiekt.GetType().GetMethod(metoda, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(obiekt, argumenty);
+
+        private static void polecenie(FormGlowny okno, string menu, string tytul) =>
+            pole<MenuStrip>(okno, "menuStrip").Items.OfType<ToolStripMenuItem>().Single(m => m.Text == menu)
+                .DropDownItems.OfType<ToolStripMenuItem>().Single(p => p.Text == tytul).PerformClick();
+
+        /// <summary>Wykonuje akcję; okno dialogowe typu T, które ona otworzy, dostaje obsłuż, po nim klik OK.</summary>
+        private static void zOknem<T>(Action akcja, Action<T> obsluz) where T : Form
+        {
+            bool widziane = false;
+            EventHandler bezczynnosc = null;
+            bezczynnosc = (s, e) =>
+            {
+                var dialog = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                if (dialog == null) return;
+                Application.Idle -= bezczynnosc;
+                widziane = true;
+                obsluz(dialog);
+                pole<SimpleButton>(dialog, "btn_OK").PerformClick();
+            };
+            Application.Idle += bezczynnosc;
+            try { akcja(); }
+            finally { Application.Idle -= bezczynnosc; }
+            Assert.True(widziane, typeof(T).Name);
+        }
+
+        [Fact]
+        public void PomieszczenieZDwomaUrzadzeniamiJestWKalkulatorzePoPonownymUruchomieniu()
+        {
+            using (var okno = otworz("Zużycie energii"))
+            {
+                var kalkulator = pole<KalkulatorZuzyciaEnergii>(okno, "kalkulatorZuzyciaEnergii");
+                zOknem<FormZuzycieEnergiiDodajEdytujPomieszczenie>(() => wywolaj(kalkulator, "barButtonItemDodajPomieszczenie_ItemClick", null, null),
+                    d => pole<TextEdit>(d, "textEditNazwa").EditValue = "Garaz");
+                var garaz = pole<IList<KalkulatorZuzyciaEnergii.Urzadzenie>>(kalkulator, "urzadzenia").Single(u => u.Pomieszczenie == "Garaz").IdPomieszczenie;
+                zOknem<FormZuzycieEnergiiDodajUrzadzenie>(() => wywolaj(kalkulator, "dodajUrzadzenie", (int?)garaz), d => pole<TextEdit>(d, "textEditNazwa").EditValue = "Lampa");
+                okno.Close();
+            }
+
+            Uzytkownik.GrupaOsob = ZPliku(b => b.PobierzGrupyOsob()).Single();
+            using (var okno = otworz("Zużycie energii"))
+                Assert.Equal(new[] { "Lampa", "Urządzenie 1" }, pole<IList<KalkulatorZuzyciaEnergii.Urzadzenie>>(pole<KalkulatorZuzyciaEnergii>(okno, "kalkulatorZuzyciaEnergii"), "urzadzenia")
+                    .Where(u => u.Pomieszczenie == "Garaz").Select(u => u.Nazwa).OrderBy(n => n));
+        }
+
+        [Fact]
+        public void WykonanyPlanowanySerwisKonczyPrzypomnienieAWykonanyJestWPliku()
+        {
+            using (var okno = otworz("Pojazdy"))
+            {
+                zOknem<FormDodajEdytujSamochod>(() => polecenie(okno, "Pojazdy", "Dodaj samochód"), d => pole<TextEdit>(d, "nazwaTextEdit").EditValue = "Skoda");
+                zOknem<FormDodajEdytujPojazdSerwis>(() => polecenie(okno, "Pojazdy", "Dodaj serwis"), d =>
+                {
+                    d.OpisNaprawy = "Wymiana opon";
+                    d.NaprawaPlanowana = true;
+                    d.DataPrzypomnienia = DateTime.Today.AddDays(3);
+                });
+                var pojazdy = pole<Control>(pole<Control>(okno, "zakladkaKosztyUtrzymaniaPojazdow"), "kosztUtrzymaniaPojazdow");
+                var nadchodzace = pole<GridView>(pojazdy, "nadchodzaceSerwisyGridView");
+                nadchodzace.FocusedRowHandle = 0;
+                zOknem<FormDodajEdytujPojazdSerwis>(() => wywolaj(pojazdy, "repositoryItemButtonEditWykonaj_ButtonClick", null, null),
+                    d => Assert.Equal(("Wymiana opon", false, null), (d.OpisNaprawy, d.NaprawaPlanowana, d.DataPrzypomnienia)));
+                Assert.Equal(0, nadchodzace.RowCount);
+            }
+
+            var serwisy = ZPliku(b => b.PobierzSerwisyPojazdow());
+            var wykonany = serwisy.Single(s => !s.NaprawaPlanowana);
+            Assert.Equal(("Wymiana opon", DateTime.Today), (wykonany.OpisNaprawy, wykonany.DataDodania));
+            Assert.Equal(wykonany.IdSerwis, serwisy.Single(s => s.NaprawaPlanowana).IdNastepnyWykonanySerwis);
+        }
+
+        [Fact]
+        public void BilansPulpituLiczySubkontaRazWOszczednosciNadrzednej()
+        {
+            Oszczednosc oszczednosc(string nazwa, decimal kwota, int? nadrzedna) => new Oszczednosc { Nazwa = nazwa, KolumnaFloat1 = kwota, IdOszczednoscNadrzedna = nadrzedna,
+                IdGrupaOsob = Grupa.IdGrupaOsob, IdWaluta = Uzytkownik.Waluta.IdWaluta, DataDodania = DateTime.Now.AddDays(-10), TypZasobuFinansowego = TypZasobuFinansowego.Gotowka,
+                RodzajPlatnosci = OszczednosAlboDlug.Oszczednosc, MozliwoscZaplaty = true, Aktywna = true, GUID = Encja.GetNewGuid(), DataModyfikacji = Teraz, RodzajModyfikacji = RodzajModyfikacji.Dodano };
+            var gotowka = oszczednosc("Gotówka", 1000m, null);
+            Baza.ZapiszOszczednosci(new[] { gotowka, oszczednosc("Konto", 2000m, null) });
+            Baza.ZapiszOszczednosci(new[] { oszczednosc("Skarbonka", 200m, gotowka.IdOszczednosc), oszczednosc("Koperta", 50m, gotowka.IdOszczednosc) });
+            using (var okno = otworz("Pulpit"))
+            {
+                Func<Control, IEnumerable<Control>> kontrolki = null;
+                kontrolki = k => k.Controls.Cast<Control>().SelectMany(d => new[] { d }.Concat(kontrolki(d)));
+                var bilans = kontrolki(okno).OfType<ucBilans>().Single();
+                Assert.Equal(okno.Oszczednosci.Where(o => o.IdOszczednoscNadrzedna == null).Sum(o => o.KwotaAktualna), Assert.Single(bilans.Wiersze).Oszczednosci);
+            }
+        }
+    }
+}
