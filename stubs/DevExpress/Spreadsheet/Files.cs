@@ -1,4 +1,4 @@
-// Stand-in for DevExpress Spreadsheet: reading and writing workbook files; xls/xlsx through the NPOI package, csv/text by own code.
+// Stand-in for DevExpress Spreadsheet: reading and writing workbook files and computing formulas; xls/xlsx and formulas through the NPOI package, csv/text by own code.
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -154,13 +154,48 @@ namespace DevExpress.Spreadsheet
         public static void Save(Workbook wb, Stream stream, DocumentFormat format)
         {
             if (format == DocumentFormat.Csv || format == DocumentFormat.Text) { saveText(wb, stream, format == DocumentFormat.Csv ? ',' : '\t'); return; }
-            NpoiWorkbook dst = isBinary(format) ? (NpoiWorkbook)new HSSFWorkbook() : new XSSFWorkbook();
+            using (var ms = new MemoryStream())
+            {
+                var dst = toNpoi(wb, isBinary(format));
+                evaluate(dst, (cell, type) => { });
+                dst.Write(ms);
+                var bytes = ms.ToArray();
+                stream.Write(bytes, 0, bytes.Length);
+            }
+        }
+
+        /// <summary>Computes the workbook's formulas through NPOI and keeps their results as the cells' values.</summary>
+        public static void Calculate(Workbook wb)
+        {
+            evaluate(toNpoi(wb, false), (cell, type) => wb.Worksheets[cell.Sheet.SheetName].Peek(cell.RowIndex, cell.ColumnIndex).Value = readValue(cell, type));
+        }
+
+        /// <summary>Computes each formula cell of an NPOI workbook and hands the cell and its result type on; a formula NPOI cannot compute keeps its value.</summary>
+        static void evaluate(NpoiWorkbook dst, Action<ICell, CellType> computed)
+        {
+            var evaluator = dst.GetCreationHelper().CreateFormulaEvaluator();
+            for (int i = 0; i < dst.NumberOfSheets; i++)
+                foreach (IRow row in dst.GetSheetAt(i))
+                    foreach (var cell in row.Cells.Where(k => k.CellType == CellType.Formula))
+                    {
+                        CellType type;
+                        try { type = evaluator.EvaluateFormulaCell(cell); }
+                        catch (Exception) { continue; }
+                        computed(cell, type);
+                    }
+        }
+
+        /// <summary>The workbook as an NPOI workbook.</summary>
+        static NpoiWorkbook toNpoi(Workbook wb, bool binary)
+        {
+            NpoiWorkbook dst = binary ? (NpoiWorkbook)new HSSFWorkbook() : new XSSFWorkbook();
             var styles = new Dictionary<string, ICellStyle>();
             var fonts = new Dictionary<string, IFont>();
             var dataFormat = dst.CreateDataFormat();
+            foreach (var ws in wb.Worksheets) dst.CreateSheet(ws.Name);
             foreach (var ws in wb.Worksheets)
             {
-                var sh = dst.CreateSheet(ws.Name);
+                var sh = dst.GetSheet(ws.Name);
                 foreach (var (r, c) in ws.AllKeys.OrderBy(k => k.Item1).ThenBy(k => k.Item2))
                 {
                     var d = ws.Peek(r, c);
@@ -205,12 +240,7 @@ namespace DevExpress.Spreadsheet
             }
             int active = wb.Worksheets.IndexOf(wb.Worksheets.ActiveWorksheet);
             if (active >= 0) { dst.SetActiveSheet(active); dst.SetSelectedTab(active); }
-            using (var ms = new MemoryStream())
-            {
-                dst.Write(ms);
-                var bytes = ms.ToArray();
-                stream.Write(bytes, 0, bytes.Length);
-            }
+            return dst;
         }
 
         static void writeValue(ICell cell, CellValue v)

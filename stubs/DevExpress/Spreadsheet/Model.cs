@@ -271,7 +271,7 @@ namespace DevExpress.Spreadsheet
 
         public CellValue Value
         {
-            get { return Worksheet.Peek(TopRowIndex, LeftColumnIndex)?.Value ?? CellValue.Empty; }
+            get { var d = Worksheet.Peek(TopRowIndex, LeftColumnIndex); if (d?.Formula != null) Worksheet.Workbook?.Calculate(); return d?.Value ?? CellValue.Empty; }
             set
             {
                 foreach (var (r, c) in Positions()) { var d = Worksheet.Data(r, c); d.Value = value ?? CellValue.Empty; d.Formula = null; }

@@ -82,8 +82,18 @@ namespace DevExpress.Spreadsheet
         internal void OnContentChanged()
         {
             Modified = true;
+            calculated = false;
             if (updateLock > 0) { changedWhileLocked = true; return; }
             ContentChanged?.Invoke(this, EventArgs.Empty);
+        }
+
+        bool calculated;
+        /// <summary>Computes the formulas (Files, through NPOI) when the contents changed since they were last computed.</summary>
+        internal void Calculate()
+        {
+            if (calculated) return;
+            calculated = true;
+            Files.Calculate(this);
         }
 
         internal void OnSelectionChanged(Worksheet sheet) => SelectionChanged?.Invoke(sheet, EventArgs.Empty);
@@ -135,7 +145,7 @@ namespace DevExpress.Spreadsheet
             }
             Worksheets.Clear();
             foreach (var sh in loaded.Worksheets) Worksheets.AddLoaded(sh, this);
-            Modified = false;
+            Modified = calculated = false;
             ContentChanged?.Invoke(this, EventArgs.Empty);
             DocumentLoaded?.Invoke(this, EventArgs.Empty);
             return true;

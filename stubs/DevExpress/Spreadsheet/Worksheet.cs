@@ -220,6 +220,7 @@ namespace DevExpress.Spreadsheet
         {
             var d = Peek(row, column);
             if (d == null) return string.Empty;
+            if (d.Formula != null) Workbook?.Calculate();
             var v = d.Value;
             if (v.IsEmpty && d.Formula != null) return "=" + d.Formula;
             var culture = Workbook?.Options.Culture ?? CultureInfo.CurrentCulture;
