@@ -83,8 +83,11 @@ namespace DevExpress.XtraTreeList
         public bool UseDisabledStatePainter { get; set; } = true;
         public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel(null);
 
-        public string KeyFieldName { get; set; } = "ID";
-        public string ParentFieldName { get; set; } = "ParentID";
+        string keyFieldName = "ID", parentFieldName = "ParentID";
+        /// <summary>The field naming a row; set after DataSource it builds the nodes again.</summary>
+        public string KeyFieldName { get { return keyFieldName; } set { if (value == keyFieldName) return; keyFieldName = value; if (dataSource != null) PopulateFromSource(); } }
+        /// <summary>The field naming a row's parent row; set after DataSource it builds the nodes again.</summary>
+        public string ParentFieldName { get { return parentFieldName; } set { if (value == parentFieldName) return; parentFieldName = value; if (dataSource != null) PopulateFromSource(); } }
         public object RootValue { get; set; } = 0;
         public string PreviewFieldName { get; set; }
         public string ImageIndexFieldName { get; set; }

@@ -278,7 +278,8 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Narzedzia
             // A null list gives an empty tree instead of failing.
             List<string> kategorie = promocje?.Select(s => s.Kategoria)?.ToList() ?? new List<string>();
 
-            int id = 0;
+            // Ids start at 1: 0 is the tree's RootValue, so a node numbered 0 would put its children at the top level.
+            int id = 1;
             foreach (string kategoria in kategorie)
             {
                 // Each Kategoria is a root-first path split on '›'. Every segment becomes a node
