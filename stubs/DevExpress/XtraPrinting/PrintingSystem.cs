@@ -1,4 +1,4 @@
-// Stand-in for DevExpress XtraPrinting: a printing system and component link that take the rows a control shows (its DataGridView) and write them as CSV, HTML, MHT or RTF; the print preview is a plain window listing the rows (or showing the drawn component when it has none).
+// Stand-in for DevExpress XtraPrinting: a printing system and component link that take the rows a control shows (its DataGridView) and write them as CSV, HTML, MHT or RTF; the print preview is a plain window listing the rows (or showing the drawn component when it has none); printing without a printer writes the pages to a PDF file.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -186,11 +186,9 @@ namespace DevExpress.XtraPrinting
                 foreach (var k in d.Kolumny) list.Columns.Add(k, 120);
                 foreach (var r in d.Teksty) list.Items.Add(new ListViewItem(r));
                 form.Controls.Add(list);
-                // A component without rows (a chart, a pivot grid) is shown as it is drawn.
-                if (d.Kolumny.Count == 0 && Component is Control c && c.Width > 0 && c.Height > 0)
+                var obraz = Obraz();
+                if (obraz != null)
                 {
-                    var obraz = new Bitmap(c.Width, c.Height);
-                    c.DrawToBitmap(obraz, new Rectangle(0, 0, c.Width, c.Height));
                     form.Controls.Remove(list);
                     form.Controls.Add(new PictureBox { Dock = DockStyle.Fill, Image = obraz, SizeMode = PictureBoxSizeMode.Zoom });
                 }
@@ -198,7 +196,19 @@ namespace DevExpress.XtraPrinting
             }
         }
 
-        /// <summary>Opens the system print dialog; prints the document's rows as lines of text.</summary>
+        /// <summary>A component without rows (a chart, a pivot grid) as it is drawn; null for one with rows.</summary>
+        Bitmap Obraz()
+        {
+            if (PrintingSystem.Dokument.Kolumny.Count > 0 || !(Component is Control c) || c.Width <= 0 || c.Height <= 0) return null;
+            var obraz = new Bitmap(c.Width, c.Height);
+            c.DrawToBitmap(obraz, new Rectangle(0, 0, c.Width, c.Height));
+            return obraz;
+        }
+
+        /// <summary>
+        /// Opens the system print dialog and prints what the preview shows: the document's rows as lines of text, or the drawn
+        /// component. With no printer installed (or "print to file" ticked) the pages go to a PDF file the user names.
+        /// </summary>
         public void PrintDlg()
         {
             CreateDocument();
@@ -207,9 +217,17 @@ namespace DevExpress.XtraPrinting
             {
                 doc.DefaultPageSettings.Landscape = Landscape;
                 var lines = new[] { string.Join("\t", PrintingSystem.Dokument.Kolumny) }.Concat(PrintingSystem.Dokument.Teksty.Select(r => string.Join("\t", r))).ToList();
+                var obraz = Obraz();
                 int next = 0;
-                doc.PrintPage += (s, e) =>
+                Action<PrintPageEventArgs> rysuj = e =>
                 {
+                    if (obraz != null)
+                    {
+                        var m = e.MarginBounds;
+                        float skala = Math.Min(1f, Math.Min((float)m.Width / obraz.Width, (float)m.Height / obraz.Height));
+                        e.Graphics.DrawImage(obraz, m.Left, m.Top, obraz.Width * skala, obraz.Height * skala);
+                        return;
+                    }
                     using (var font = new Font(FontFamily.GenericSansSerif, 9))
                     {
                         float y = e.MarginBounds.Top;
@@ -217,7 +235,58 @@ namespace DevExpress.XtraPrinting
                     }
                     e.HasMorePages = next < lines.Count;
                 };
-                if (dialog.ShowDialog() == DialogResult.OK) doc.Print();
+                doc.PrintPage += (s, e) => rysuj(e);
+                if (dialog.ShowDialog() != DialogResult.OK) return;
+                if (doc.PrinterSettings.IsValid && !doc.PrinterSettings.PrintToFile) { doc.Print(); return; }
+                using (var plik = new SaveFileDialog { Title = "Drukuj do pliku", Filter = "PDF (*.pdf)|*.pdf", DefaultExt = "pdf", FileName = "wydruk.pdf" })
+                    if (plik.ShowDialog() == DialogResult.OK) DrukujDoPliku(rysuj, plik.FileName);
+            }
+        }
+
+        /// <summary>
+        /// Draws the pages on A4 sheets (units of 1/100 inch, margins of an inch, as a printer's page) at 150 dots per inch and
+        /// writes them as a PDF file, one JPEG picture a page.
+        /// </summary>
+        void DrukujDoPliku(Action<PrintPageEventArgs> rysuj, string sciezka)
+        {
+            int w = Landscape ? 1169 : 827, h = Landscape ? 827 : 1169;
+            var strony = new List<byte[]>();
+            for (bool dalej = true; dalej;)
+                using (var strona = new Bitmap(w * 3 / 2, h * 3 / 2))
+                {
+                    using (var g = Graphics.FromImage(strona))
+                    {
+                        g.Clear(Color.White);
+                        g.ScaleTransform(1.5f, 1.5f);
+                        var e = new PrintPageEventArgs(g, new Rectangle(100, 100, w - 200, h - 200), new Rectangle(0, 0, w, h), null);
+                        rysuj(e);
+                        dalej = e.HasMorePages;
+                    }
+                    using (var ms = new MemoryStream()) { strona.Save(ms, System.Drawing.Imaging.ImageFormat.Jpeg); strony.Add(ms.ToArray()); }
+                }
+            // Objects: 1 catalog, 2 page tree, then for each page its page, contents and picture.
+            using (var f = File.Create(sciezka))
+            {
+                var polozenia = new List<long>();
+                Action<string> pisz = t => { var b = Encoding.ASCII.GetBytes(t); f.Write(b, 0, b.Length); };
+                Action<string> obiekt = t => { polozenia.Add(f.Position); pisz((polozenia.Count) + " 0 obj\n" + t); };
+                pisz("%PDF-1.4\n");
+                obiekt("<< /Type /Catalog /Pages 2 0 R >>\nendobj\n");
+                obiekt("<< /Type /Pages /Count " + strony.Count + " /Kids [" + string.Concat(strony.Select((x, i) => (3 + 3 * i) + " 0 R ")) + "] >>\nendobj\n");
+                string wPt = (w * 0.72).ToString(System.Globalization.CultureInfo.InvariantCulture), hPt = (h * 0.72).ToString(System.Globalization.CultureInfo.InvariantCulture);
+                for (int i = 0; i < strony.Count; i++)
+                {
+                    int n = 3 + 3 * i;
+                    obiekt("<< /Type /Page /Parent 2 0 R /MediaBox [0 0 " + wPt + " " + hPt + "] /Contents " + (n + 1) + " 0 R /Resources << /XObject << /S " + (n + 2) + " 0 R >> >> >>\nendobj\n");
+                    var tresc = "q " + wPt + " 0 0 " + hPt + " 0 0 cm /S Do Q";
+                    obiekt("<< /Length " + tresc.Length + " >>\nstream\n" + tresc + "\nendstream\nendobj\n");
+                    obiekt("<< /Type /XObject /Subtype /Image /Width " + (w * 3 / 2) + " /Height " + (h * 3 / 2) + " /ColorSpace /DeviceRGB /BitsPerComponent 8 /Filter /DCTDecode /Length " + strony[i].Length + " >>\nstream\n");
+                    f.Write(strony[i], 0, strony[i].Length);
+                    pisz("\nendstream\nendobj\n");
+                }
+                long xref = f.Position;
+                pisz("xref\n0 " + (polozenia.Count + 1) + "\n0000000000 65535 f \n" + string.Concat(polozenia.Select(p => p.ToString("D10") + " 00000 n \n")));
+                pisz("trailer\n<< /Size " + (polozenia.Count + 1) + " /Root 1 0 R >>\nstartxref\n" + xref + "\n%%EOF\n");
             }
         }
     }
