@@ -1,4 +1,4 @@
-// Stand-in for DevExpress XtraPrinting: a printing system and component link that take the rows a control shows (its DataGridView) and write them as CSV, HTML, MHT or RTF; the print preview is a plain window listing the rows (or showing the drawn component when it has none); printing without a printer writes the pages to a PDF file.
+// Stand-in for DevExpress XtraPrinting: a printing system and component link that take the rows a control shows (its DataGridView) and write them as CSV, HTML, MHT or RTF; the print preview is a plain window listing the rows (or showing the drawn component when it has none); printing without a printer writes the pages to a PDF file (through PDFsharp).
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -245,48 +245,35 @@ namespace DevExpress.XtraPrinting
 
         /// <summary>
         /// Draws the pages on A4 sheets (units of 1/100 inch, margins of an inch, as a printer's page) at 150 dots per inch and
-        /// writes them as a PDF file, one JPEG picture a page.
+        /// writes them as a PDF file through PDFsharp, one picture a page.
         /// </summary>
         void DrukujDoPliku(Action<PrintPageEventArgs> rysuj, string sciezka)
         {
             int w = Landscape ? 1169 : 827, h = Landscape ? 827 : 1169;
-            var strony = new List<byte[]>();
-            for (bool dalej = true; dalej;)
-                using (var strona = new Bitmap(w * 3 / 2, h * 3 / 2))
-                {
-                    using (var g = Graphics.FromImage(strona))
-                    {
-                        g.Clear(Color.White);
-                        g.ScaleTransform(1.5f, 1.5f);
-                        var e = new PrintPageEventArgs(g, new Rectangle(100, 100, w - 200, h - 200), new Rectangle(0, 0, w, h), null);
-                        rysuj(e);
-                        dalej = e.HasMorePages;
-                    }
-                    using (var ms = new MemoryStream()) { strona.Save(ms, System.Drawing.Imaging.ImageFormat.Jpeg); strony.Add(ms.ToArray()); }
-                }
-            // Objects: 1 catalog, 2 page tree, then for each page its page, contents and picture.
-            using (var f = File.Create(sciezka))
+            using (var pdf = new PdfSharp.Pdf.PdfDocument())
             {
-                var polozenia = new List<long>();
-                Action<string> pisz = t => { var b = Encoding.ASCII.GetBytes(t); f.Write(b, 0, b.Length); };
-                Action<string> obiekt = t => { polozenia.Add(f.Position); pisz((polozenia.Count) + " 0 obj\n" + t); };
-                pisz("%PDF-1.4\n");
-                obiekt("<< /Type /Catalog /Pages 2 0 R >>\nendobj\n");
-                obiekt("<< /Type /Pages /Count " + strony.Count + " /Kids [" + string.Concat(strony.Select((x, i) => (3 + 3 * i) + " 0 R ")) + "] >>\nendobj\n");
-                string wPt = (w * 0.72).ToString(System.Globalization.CultureInfo.InvariantCulture), hPt = (h * 0.72).ToString(System.Globalization.CultureInfo.InvariantCulture);
-                for (int i = 0; i < strony.Count; i++)
-                {
-                    int n = 3 + 3 * i;
-                    obiekt("<< /Type /Page /Parent 2 0 R /MediaBox [0 0 " + wPt + " " + hPt + "] /Contents " + (n + 1) + " 0 R /Resources << /XObject << /S " + (n + 2) + " 0 R >> >> >>\nendobj\n");
-                    var tresc = "q " + wPt + " 0 0 " + hPt + " 0 0 cm /S Do Q";
-                    obiekt("<< /Length " + tresc.Length + " >>\nstream\n" + tresc + "\nendstream\nendobj\n");
-                    obiekt("<< /Type /XObject /Subtype /Image /Width " + (w * 3 / 2) + " /Height " + (h * 3 / 2) + " /ColorSpace /DeviceRGB /BitsPerComponent 8 /Filter /DCTDecode /Length " + strony[i].Length + " >>\nstream\n");
-                    f.Write(strony[i], 0, strony[i].Length);
-                    pisz("\nendstream\nendobj\n");
-                }
-                long xref = f.Position;
-                pisz("xref\n0 " + (polozenia.Count + 1) + "\n0000000000 65535 f \n" + string.Concat(polozenia.Select(p => p.ToString("D10") + " 00000 n \n")));
-                pisz("trailer\n<< /Size " + (polozenia.Count + 1) + " /Root 1 0 R >>\nstartxref\n" + xref + "\n%%EOF\n");
+                for (bool dalej = true; dalej;)
+                    using (var strona = new Bitmap(w * 3 / 2, h * 3 / 2))
+                    using (var ms = new MemoryStream())
+                    {
+                        using (var g = Graphics.FromImage(strona))
+                        {
+                            g.Clear(Color.White);
+                            g.ScaleTransform(1.5f, 1.5f);
+                            var e = new PrintPageEventArgs(g, new Rectangle(100, 100, w - 200, h - 200), new Rectangle(0, 0, w, h), null);
+                            rysuj(e);
+                            dalej = e.HasMorePages;
+                        }
+                        strona.Save(ms, System.Drawing.Imaging.ImageFormat.Jpeg);
+                        ms.Position = 0;
+                        var stronaPdf = pdf.AddPage();
+                        stronaPdf.Width = PdfSharp.Drawing.XUnit.FromPoint(w * 0.72);
+                        stronaPdf.Height = PdfSharp.Drawing.XUnit.FromPoint(h * 0.72);
+                        using (var gfx = PdfSharp.Drawing.XGraphics.FromPdfPage(stronaPdf))
+                        using (var obraz = PdfSharp.Drawing.XImage.FromStream(ms))
+                            gfx.DrawImage(obraz, 0, 0, w * 0.72, h * 0.72);
+                    }
+                pdf.Save(sciezka);
             }
         }
     }
