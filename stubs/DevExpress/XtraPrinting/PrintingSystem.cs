@@ -1,4 +1,4 @@
-// Stand-in for DevExpress XtraPrinting: a printing system and component link that take the rows a control shows (its DataGridView) and write them as CSV, HTML, MHT or RTF; the print preview is a plain window listing the rows (or showing the drawn component when it has none).
+// Stand-in for DevExpress XtraPrinting: a printing system and component link that take the rows a control shows (its DataGridView) and write them as CSV, HTML, MHT or RTF; the print preview is a plain window listing the rows (or showing the drawn component when it has none); printing without a printer writes the pages to a PDF file (through PDFsharp).
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -186,11 +186,9 @@ namespace DevExpress.XtraPrinting
                 foreach (var k in d.Kolumny) list.Columns.Add(k, 120);
                 foreach (var r in d.Teksty) list.Items.Add(new ListViewItem(r));
                 form.Controls.Add(list);
-                // A component without rows (a chart, a pivot grid) is shown as it is drawn.
-                if (d.Kolumny.Count == 0 && Component is Control c && c.Width > 0 && c.Height > 0)
+                var obraz = Obraz();
+                if (obraz != null)
                 {
-                    var obraz = new Bitmap(c.Width, c.Height);
-                    c.DrawToBitmap(obraz, new Rectangle(0, 0, c.Width, c.Height));
                     form.Controls.Remove(list);
                     form.Controls.Add(new PictureBox { Dock = DockStyle.Fill, Image = obraz, SizeMode = PictureBoxSizeMode.Zoom });
                 }
@@ -198,7 +196,19 @@ namespace DevExpress.XtraPrinting
             }
         }
 
-        /// <summary>Opens the system print dialog; prints the document's rows as lines of text.</summary>
+        /// <summary>A component without rows (a chart, a pivot grid) as it is drawn; null for one with rows.</summary>
+        Bitmap Obraz()
+        {
+            if (PrintingSystem.Dokument.Kolumny.Count > 0 || !(Component is Control c) || c.Width <= 0 || c.Height <= 0) return null;
+            var obraz = new Bitmap(c.Width, c.Height);
+            c.DrawToBitmap(obraz, new Rectangle(0, 0, c.Width, c.Height));
+            return obraz;
+        }
+
+        /// <summary>
+        /// Opens the system print dialog and prints what the preview shows: the document's rows as lines of text, or the drawn
+        /// component. With no printer installed (or "print to file" ticked) the pages go to a PDF file the user names.
+        /// </summary>
         public void PrintDlg()
         {
             CreateDocument();
@@ -207,9 +217,17 @@ namespace DevExpress.XtraPrinting
             {
                 doc.DefaultPageSettings.Landscape = Landscape;
                 var lines = new[] { string.Join("\t", PrintingSystem.Dokument.Kolumny) }.Concat(PrintingSystem.Dokument.Teksty.Select(r => string.Join("\t", r))).ToList();
+                var obraz = Obraz();
                 int next = 0;
-                doc.PrintPage += (s, e) =>
+                Action<PrintPageEventArgs> rysuj = e =>
                 {
+                    if (obraz != null)
+                    {
+                        var m = e.MarginBounds;
+                        float skala = Math.Min(1f, Math.Min((float)m.Width / obraz.Width, (float)m.Height / obraz.Height));
+                        e.Graphics.DrawImage(obraz, m.Left, m.Top, obraz.Width * skala, obraz.Height * skala);
+                        return;
+                    }
                     using (var font = new Font(FontFamily.GenericSansSerif, 9))
                     {
                         float y = e.MarginBounds.Top;
@@ -217,7 +235,45 @@ namespace DevExpress.XtraPrinting
                     }
                     e.HasMorePages = next < lines.Count;
                 };
-                if (dialog.ShowDialog() == DialogResult.OK) doc.Print();
+                doc.PrintPage += (s, e) => rysuj(e);
+                if (dialog.ShowDialog() != DialogResult.OK) return;
+                if (doc.PrinterSettings.IsValid && !doc.PrinterSettings.PrintToFile) { doc.Print(); return; }
+                using (var plik = new SaveFileDialog { Title = "Drukuj do pliku", Filter = "PDF (*.pdf)|*.pdf", DefaultExt = "pdf", FileName = "wydruk.pdf" })
+                    if (plik.ShowDialog() == DialogResult.OK) DrukujDoPliku(rysuj, plik.FileName);
+            }
+        }
+
+        /// <summary>
+        /// Draws the pages on A4 sheets (units of 1/100 inch, margins of an inch, as a printer's page) at 150 dots per inch and
+        /// writes them as a PDF file through PDFsharp, one picture a page.
+        /// </summary>
+        void DrukujDoPliku(Action<PrintPageEventArgs> rysuj, string sciezka)
+        {
+            int w = Landscape ? 1169 : 827, h = Landscape ? 827 : 1169;
+            using (var pdf = new PdfSharp.Pdf.PdfDocument())
+            {
+                for (bool dalej = true; dalej;)
+                    using (var strona = new Bitmap(w * 3 / 2, h * 3 / 2))
+                    using (var ms = new MemoryStream())
+                    {
+                        using (var g = Graphics.FromImage(strona))
+                        {
+                            g.Clear(Color.White);
+                            g.ScaleTransform(1.5f, 1.5f);
+                            var e = new PrintPageEventArgs(g, new Rectangle(100, 100, w - 200, h - 200), new Rectangle(0, 0, w, h), null);
+                            rysuj(e);
+                            dalej = e.HasMorePages;
+                        }
+                        strona.Save(ms, System.Drawing.Imaging.ImageFormat.Jpeg);
+                        ms.Position = 0;
+                        var stronaPdf = pdf.AddPage();
+                        stronaPdf.Width = PdfSharp.Drawing.XUnit.FromPoint(w * 0.72);
+                        stronaPdf.Height = PdfSharp.Drawing.XUnit.FromPoint(h * 0.72);
+                        using (var gfx = PdfSharp.Drawing.XGraphics.FromPdfPage(stronaPdf))
+                        using (var obraz = PdfSharp.Drawing.XImage.FromStream(ms))
+                            gfx.DrawImage(obraz, 0, 0, w * 0.72, h * 0.72);
+                    }
+                pdf.Save(sciezka);
             }
         }
     }
