@@ -135,12 +135,15 @@ namespace FinanseDomowe2.Tests.Analizy
                 }
             };
             zegar.Start();
+            // kultura zalogowanego użytkownika, jak w Program (neutralna "pl")
+            var kultura = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("pl");
             try
             {
                 okno.MainMenuStrip.Items.OfType<ToolStripMenuItem>().First(i => i.Text == "Program")
                     .DropDownItems.OfType<ToolStripMenuItem>().First(i => i.Text == "Drukuj").PerformClick();
             }
-            finally { zegar.Dispose(); }
+            finally { zegar.Dispose(); System.Threading.Thread.CurrentThread.CurrentCulture = kultura; }
 
             Assert.StartsWith("%PDF", File.ReadAllText(plikWydruku));
             Assert.False(okno.IsDisposed);

@@ -250,31 +250,39 @@ namespace DevExpress.XtraPrinting
         void DrukujDoPliku(Action<PrintPageEventArgs> rysuj, string sciezka)
         {
             int w = Landscape ? 1169 : 827, h = Landscape ? 827 : 1169;
-            using (var pdf = new PdfSharp.Pdf.PdfDocument())
+            // PDFsharp reads the region of the current culture, which Mono has not for a neutral one (the program's "pl").
+            var kultura = System.Threading.Thread.CurrentThread.CurrentCulture;
+            if (kultura.IsNeutralCulture)
+                System.Threading.Thread.CurrentThread.CurrentCulture = System.Globalization.CultureInfo.CreateSpecificCulture(kultura.Name);
+            try
             {
-                for (bool dalej = true; dalej;)
-                    using (var strona = new Bitmap(w * 3 / 2, h * 3 / 2))
-                    using (var ms = new MemoryStream())
-                    {
-                        using (var g = Graphics.FromImage(strona))
+                using (var pdf = new PdfSharp.Pdf.PdfDocument { Options = { NoCompression = true } })
+                {
+                    for (bool dalej = true; dalej;)
+                        using (var strona = new Bitmap(w * 3 / 2, h * 3 / 2))
+                        using (var ms = new MemoryStream())
                         {
-                            g.Clear(Color.White);
-                            g.ScaleTransform(1.5f, 1.5f);
-                            var e = new PrintPageEventArgs(g, new Rectangle(100, 100, w - 200, h - 200), new Rectangle(0, 0, w, h), null);
-                            rysuj(e);
-                            dalej = e.HasMorePages;
+                            using (var g = Graphics.FromImage(strona))
+                            {
+                                g.Clear(Color.White);
+                                g.ScaleTransform(1.5f, 1.5f);
+                                var e = new PrintPageEventArgs(g, new Rectangle(100, 100, w - 200, h - 200), new Rectangle(0, 0, w, h), null);
+                                rysuj(e);
+                                dalej = e.HasMorePages;
+                            }
+                            strona.Save(ms, System.Drawing.Imaging.ImageFormat.Jpeg);
+                            ms.Position = 0;
+                            var stronaPdf = pdf.AddPage();
+                            stronaPdf.Width = PdfSharp.Drawing.XUnit.FromPoint(w * 0.72);
+                            stronaPdf.Height = PdfSharp.Drawing.XUnit.FromPoint(h * 0.72);
+                            using (var gfx = PdfSharp.Drawing.XGraphics.FromPdfPage(stronaPdf))
+                            using (var obraz = PdfSharp.Drawing.XImage.FromStream(ms))
+                                gfx.DrawImage(obraz, 0, 0, w * 0.72, h * 0.72);
                         }
-                        strona.Save(ms, System.Drawing.Imaging.ImageFormat.Jpeg);
-                        ms.Position = 0;
-                        var stronaPdf = pdf.AddPage();
-                        stronaPdf.Width = PdfSharp.Drawing.XUnit.FromPoint(w * 0.72);
-                        stronaPdf.Height = PdfSharp.Drawing.XUnit.FromPoint(h * 0.72);
-                        using (var gfx = PdfSharp.Drawing.XGraphics.FromPdfPage(stronaPdf))
-                        using (var obraz = PdfSharp.Drawing.XImage.FromStream(ms))
-                            gfx.DrawImage(obraz, 0, 0, w * 0.72, h * 0.72);
-                    }
-                pdf.Save(sciezka);
+                    pdf.Save(sciezka);
+                }
             }
+            finally { System.Threading.Thread.CurrentThread.CurrentCulture = kultura; }
         }
     }
 }
