@@ -1,6 +1,6 @@
 // Stand-in for DevExpress XtraPivotGrid: the pivot grid, which sums the rows of its data source for
 // each row and column field value, draws the cells as a table, raises the summary and cell events
-// (a double click on a cell included), and saves/restores its layout.
+// (a double click on a cell included), saves/restores its layout and shows its field list.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -24,6 +24,8 @@ namespace DevExpress.XtraPivotGrid
         int blokada;
         bool wczytywanie;
         List<PivotKomorka> komorki = new List<PivotKomorka>();
+        PivotListaPol listaPol;
+        List<string> kolejnoscKolumn = new List<string>();
 
         public PivotGridControl()
         {
@@ -77,9 +79,19 @@ namespace DevExpress.XtraPivotGrid
 
         public void RefreshData() { Przelicz(); }
 
-        /// <summary>Field list shown beside the grid: the stand-in keeps the field headers in the grid.</summary>
-        public void FieldsCustomization(Control parent) { }
-        public void HideCustomization() { }
+        /// <summary>Shows the field list in <paramref name="parent"/> (beside the grid).</summary>
+        public void FieldsCustomization(Control parent)
+        {
+            HideCustomization();
+            listaPol = new PivotListaPol(this);
+            parent.Controls.Add(listaPol);
+        }
+
+        public void HideCustomization()
+        {
+            listaPol?.Dispose();
+            listaPol = null;
+        }
         public void BestFitColumnArea() { }
 
         #region Layout
@@ -111,7 +123,8 @@ namespace DevExpress.XtraPivotGrid
                 doc.Save(w);
         }
 
-        /// <summary>Reads a layout written by <see cref="SaveLayoutToStream(Stream, PivotGridOptionsLayout)"/>; fields missing from the grid are added.</summary>
+        /// <summary>Reads a layout written by <see cref="SaveLayoutToStream(Stream, PivotGridOptionsLayout)"/>: each saved field goes to the grid's field
+        /// of its name, else of its data member (and caption); fields missing from the grid are added.</summary>
         public void RestoreLayoutFromStream(Stream stream)
         {
             XDocument doc;
@@ -121,11 +134,15 @@ namespace DevExpress.XtraPivotGrid
             wczytywanie = true;
             try
             {
+                var uzyte = new HashSet<PivotGridField>();
                 foreach (var e in doc.Root.Elements("Fields").Elements("Field"))
                 {
-                    string nazwa = (string)e.Attribute("Name"), pole = (string)e.Attribute("FieldName");
-                    var f = Fields.Cast<PivotGridField>().FirstOrDefault(x => !string.IsNullOrEmpty(nazwa) && x.Name == nazwa)
-                            ?? Fields.Cast<PivotGridField>().FirstOrDefault(x => x.FieldName == pole);
+                    // each field once: several fields may show one data member (a date by year, by month...)
+                    string nazwa = (string)e.Attribute("Name"), pole = (string)e.Attribute("FieldName"), podpis = (string)e.Attribute("Caption");
+                    var wolne = Fields.Cast<PivotGridField>().Where(x => !uzyte.Contains(x)).ToList();
+                    var f = wolne.FirstOrDefault(x => !string.IsNullOrEmpty(nazwa) && x.Name == nazwa)
+                            ?? wolne.FirstOrDefault(x => x.FieldName == pole && x.Caption == podpis)
+                            ?? wolne.FirstOrDefault(x => x.FieldName == pole);
                     if (f == null)
                     {
                         f = new PivotGridField { Name = nazwa, FieldName = pole };
@@ -139,6 +156,7 @@ namespace DevExpress.XtraPivotGrid
                     f.SummaryType = Wylicz<PivotSummaryType>(e, "SummaryType");
                     f.SortOrder = Wylicz<PivotSortOrder>(e, "SortOrder");
                     f.GroupInterval = Wylicz<PivotGroupInterval>(e, "GroupInterval");
+                    uzyte.Add(f);
                 }
                 var widok = doc.Root.Element("OptionsView");
                 if (widok != null)
@@ -183,7 +201,13 @@ namespace DevExpress.XtraPivotGrid
             var e = new PivotAreaChangingEventArgs(pole, nowy, pole.AreaIndex);
             FieldAreaChanging?.Invoke(this, e);
             if (!e.Allow) return;
+            BeginUpdate();
+            // after the visible fields of the new area
+            int miejsce = GetFieldsByArea(nowy).Where(f => f != pole).Select(f => f.AreaIndex + 1).DefaultIfEmpty(0).Max();
             pole.Area = nowy;
+            pole.Visible = true;
+            pole.AreaIndex = miejsce;
+            EndUpdate();
             FieldAreaChanged?.Invoke(this, new PivotFieldEventArgs(pole));
         }
 
@@ -231,6 +255,7 @@ namespace DevExpress.XtraPivotGrid
         {
             if (blokada > 0 || wczytywanie) return;
             komorki = Licz();
+            listaPol?.Wypelnij();
             DataSourceChanged?.Invoke(this, EventArgs.Empty);
             Invalidate();
         }
@@ -246,6 +271,7 @@ namespace DevExpress.XtraPivotGrid
 
             var kluczeWierszy = Klucze(poWierszach, wiersze);
             var kluczeKolumn = Klucze(poKolumnach, wiersze);
+            kolejnoscKolumn = kluczeKolumn.Select(Klucz).ToList();
             foreach (var kw in kluczeWierszy)
                 foreach (var kk in kluczeKolumn)
                 {
@@ -356,8 +382,8 @@ namespace DevExpress.XtraPivotGrid
         /// <summary>The table's rows: one per row value (totals after their children, the grand total last).</summary>
         List<object[]> WierszeTabeli() { return komorki.GroupBy(k => Klucz(k.RowValues)).Select(g => g.First().RowValues).ToList(); }
 
-        /// <summary>The table's columns: one per column value and data field.</summary>
-        List<PivotKomorka> KolumnyTabeli() { return komorki.GroupBy(k => Klucz(k.ColumnValues) + "\u0002" + k.DataField.Index).Select(g => g.First()).ToList(); }
+        /// <summary>The table's columns: one per column value and data field, in the order of the column values (totals after their children).</summary>
+        List<PivotKomorka> KolumnyTabeli() { return komorki.GroupBy(k => Klucz(k.ColumnValues) + "\u0002" + k.DataField.Index).Select(g => g.First()).OrderBy(k => kolejnoscKolumn.IndexOf(Klucz(k.ColumnValues))).ToList(); }
 
         PivotKomorka Komorka(object[] wiersz, PivotKomorka kolumna)
         {
