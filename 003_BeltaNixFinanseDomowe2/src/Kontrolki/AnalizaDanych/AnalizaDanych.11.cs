@@ -56,7 +56,8 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
                 pole.Agregacja = (DralaVel.FinanseDomowe2.Wyliczenia.Analiza.DXPivotSummaryType)pgField.SummaryType;
                 pole.PokazWartosci = pgField.Options.ShowValues;
                 pole.Sortowanie = (DralaVel.FinanseDomowe2.Wyliczenia.Analiza.DXPivotSortOrder)pgField.SortOrder;
-                pole.Grupa = (DralaVel.FinanseDomowe2.Wyliczenia.Analiza.DXPivotGroupInterval)pgField.GroupInterval;
+                // The grid's interval enum numbers the intervals differently, so it is matched by name.
+                pole.Grupa = (DralaVel.FinanseDomowe2.Wyliczenia.Analiza.DXPivotGroupInterval)Enum.Parse(typeof(DralaVel.FinanseDomowe2.Wyliczenia.Analiza.DXPivotGroupInterval), pgField.GroupInterval.ToString());
                 pole.AreaIndex = pgField.AreaIndex;
 
                 // A field in any area other than these four is removed from Wiersze and not added

@@ -476,7 +476,8 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
                     if ( pole.Grupa != DXPivotGroupInterval.Default )
                     {
                         // Wymóg: Dla każdego grupowania trzeba ustawić dodatkowo najpierw odpowiednią metodę Group Interval, a potem dopiero dodać pole do dla pivot grid.
-                        ( fieldKtore as DevExpress.XtraPivotGrid.PivotGridFieldBase ).GroupInterval = (DevExpress.XtraPivotGrid.PivotGroupInterval)pole.Grupa;
+                        // Oba wyliczenia nazywają te same przedziały innymi liczbami: przedział przechodzi po nazwie.
+                        ( fieldKtore as DevExpress.XtraPivotGrid.PivotGridFieldBase ).GroupInterval = (DevExpress.XtraPivotGrid.PivotGroupInterval)Enum.Parse( typeof( DevExpress.XtraPivotGrid.PivotGroupInterval ), pole.Grupa.ToString() );
                         this.analizaPivotGridControl.Groups.Add( fieldKtore );
                     }
                     //Bardzo ważne (wymagające dużo czasu) warunki dodania indeksu obszaru stworzenia pola z opcją dowolna analiza
