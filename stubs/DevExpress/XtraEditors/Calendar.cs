@@ -1,4 +1,5 @@
-// Stand-in for DevExpress XtraEditors calendar: CalendarControl built on a WinForms MonthCalendar (value, selected ranges, hit info, day-cell drawing asked through CustomDrawDayNumberCell).
+// Stand-in for DevExpress XtraEditors calendar: CalendarControl built on a WinForms MonthCalendar (value, selected ranges, hit info, day-cell drawing asked through CustomDrawDayNumberCell),
+// in a font whose day numbers Mono draws.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -73,6 +74,27 @@ namespace DevExpress.XtraEditors.Calendar
 
 namespace DevExpress.XtraEditors.Controls
 {
+    /// <summary>Mono's MonthCalendar makes its day cells the font's Height high and draws a day's number only when the
+    /// text's height fits it, so at some sizes (8.25 pt, for one) it shows an empty day grid.</summary>
+    internal static class CzcionkaKalendarza
+    {
+        /// <summary>The font a MonthCalendar shows its days in: the nearest size down from <paramref name="czcionka"/> whose text fits its Height.</summary>
+        internal static Font Dopasuj(Font czcionka)
+        {
+            using (var obraz = new Bitmap(1, 1))
+            using (var g = Graphics.FromImage(obraz))
+                for (float rozmiar = czcionka.Size; rozmiar > 4; rozmiar -= 0.25f)
+                {
+                    var f = new Font(czcionka.FontFamily, rozmiar, czcionka.Style, czcionka.Unit);
+                    using (var gruba = new Font(f, FontStyle.Bold))
+                        if (g.MeasureString("30", f, 100, StringFormat.GenericTypographic).Height <= f.Height
+                            && g.MeasureString("30", gruba, 100, StringFormat.GenericTypographic).Height <= f.Height) return f;
+                    f.Dispose();
+                }
+            return czcionka;
+        }
+    }
+
     /// <summary>The chosen days, each range from its first day to the day after its last.</summary>
     public class DateRangeCollection : List<DateRange> { }
 
@@ -101,6 +123,7 @@ namespace DevExpress.XtraEditors.Controls
         public CalendarControl() : base(new RepositoryItemDateEdit())
         {
             _calendar = new MonthCalendar { MaxSelectionCount = 366 };
+            _calendar.Font = CzcionkaKalendarza.Dopasuj(_calendar.Font);
             _calendar.DateChanged += (s, e) => OnCalendarDateChanged();
             SetInnerControl(_calendar);
             SelectedRanges = new DateRangeCollection();

@@ -1,5 +1,5 @@
 // Stand-in for DevExpress (DevExpress.XtraEditors): text-based editors (TextEdit, ButtonEdit, MemoEdit, SpinEdit, CalcEdit, TimeEdit, DateEdit)
-// built on TextBox, NumericUpDown and DateTimePicker.
+// built on TextBox, NumericUpDown, DateTimePicker (the time) and MonthCalendar (a date's drop-down).
 using System;
 using System.ComponentModel;
 using System.Drawing;
@@ -368,21 +368,24 @@ namespace DevExpress.XtraEditors
         protected override void ApplyReadOnly() { _picker.Enabled = !Properties.ReadOnly; }
     }
 
-    /// <summary>A date editor over a DateTimePicker (with a check box for "no date"); EditValue is a DateTime or null.</summary>
+    /// <summary>A date editor: a text box taking the date typed in its format, and a month calendar dropping down from its
+    /// arrow to pick it; EditValue is a DateTime or null (no text).</summary>
     public class DateEdit : PopupBaseEdit
     {
-        private readonly DateTimePicker _picker;
+        private readonly MonthCalendar _kalendarz = new MonthCalendar { MaxSelectionCount = 1 };
+        private readonly ToolStripDropDown _lista = new ToolStripDropDown { Padding = Padding.Empty };
+        private DateTime? _wybrana;
+        private bool _zatwierdzanie;
 
         public DateEdit() : this(new RepositoryItemDateEdit()) { }
-        protected internal DateEdit(RepositoryItemDateEdit properties) : base(properties, false)
+        protected internal DateEdit(RepositoryItemDateEdit properties) : base(properties, true)
         {
-            _picker = new DateTimePicker { Format = DateTimePickerFormat.Short, ShowCheckBox = true, Checked = false };
-            _picker.ValueChanged += (s, e) => ReadValueFromInner();
-            // Ticking or clearing the check box raises no ValueChanged under Mono: read it after the click or key.
-            _picker.MouseUp += (s, e) => ReadValueFromInner();
-            _picker.KeyUp += (s, e) => ReadValueFromInner();
-            _picker.Leave += (s, e) => ReadValueFromInner();
-            SetInnerControl(_picker);
+            _kalendarz.DateSelected += (s, e) => { _wybrana = e.Start; ClosePopup(); };
+            _lista.Items.Add(new ToolStripControlHost(_kalendarz) { Margin = Padding.Empty, Padding = Padding.Empty });
+            // closed by a click outside it: nothing picked
+            _lista.Closed += (s, e) => { if (IsPopupOpen) CancelPopup(); };
+            // Leaving the field takes the date typed in any form the culture reads, or puts the value's text back.
+            TextBox.Leave += (s, e) => ParseText();
         }
 
         public new RepositoryItemDateEdit Properties { get { return (RepositoryItemDateEdit)PropertiesCore; } }
@@ -394,31 +397,70 @@ namespace DevExpress.XtraEditors
         }
         public DateTime DateTimeOffset { get { return DateTime; } }
 
+        /// <summary>The format the date is shown and typed in: the edit mask, else the edit or display format, else the short date.</summary>
+        private string Format
+        {
+            get
+            {
+                string f = !string.IsNullOrEmpty(Properties.Mask.EditMask) ? Properties.Mask.EditMask : Properties.EditFormat.FormatString;
+                if (string.IsNullOrEmpty(f)) f = Properties.DisplayFormat.FormatString;
+                return string.IsNullOrEmpty(f) ? "d" : f;
+            }
+        }
+
+        private bool EdycjaCzasu { get { return Properties.CalendarTimeEditing == DefaultBoolean.True || Properties.VistaEditTime == DefaultBoolean.True; } }
+
+        /// <summary>While typing, a whole date in the format; on leaving, also a date in the culture's forms, and no text for no date.</summary>
         protected override object ReadValueFromInnerCore()
         {
-            if (!_picker.Checked) return null;
-            return Properties.CalendarTimeEditing == DefaultBoolean.True || Properties.VistaEditTime == DefaultBoolean.True ? _picker.Value : _picker.Value.Date;
+            string tekst = TextBox.Text.Trim();
+            DateTime d;
+            if (DateTime.TryParseExact(tekst, Format, CultureInfo.CurrentCulture, DateTimeStyles.None, out d)
+                || (_zatwierdzanie && DateTime.TryParse(tekst, CultureInfo.CurrentCulture, DateTimeStyles.None, out d)))
+                return d < Properties.MinValue || (Properties.MaxValue > Properties.MinValue && d > Properties.MaxValue) ? EditValue : EdycjaCzasu ? d : d.Date;
+            return _zatwierdzanie && tekst.Length == 0 && Properties.AllowNullInput != DefaultBoolean.False ? null : EditValue;
+        }
+
+        internal override void ParseText()
+        {
+            _zatwierdzanie = true;
+            try { ReadValueFromInner(); }
+            finally { _zatwierdzanie = false; }
+            RefreshEditValue();
         }
 
         protected override void WriteValueToInner(object value)
         {
-            if (value is DateTime d && d != DateTime.MinValue && d >= DateTimePicker.MinimumDateTime && d <= DateTimePicker.MaximumDateTime)
-            { _picker.Value = d; _picker.Checked = true; }
-            else if (value is string s && DateTime.TryParse(s, out d))
-            { _picker.Value = d; _picker.Checked = true; }
-            else _picker.Checked = false;
+            DateTime d;
+            if (value is string s && DateTime.TryParse(s, out d)) value = d;
+            TextBox.Text = value is DateTime dt && dt != DateTime.MinValue ? dt.ToString(Format, CultureInfo.CurrentCulture) : string.Empty;
         }
 
         protected override void OnPropertiesChanged()
         {
-            _picker.MinDate = Properties.MinValue > DateTimePicker.MinimumDateTime ? Properties.MinValue : DateTimePicker.MinimumDateTime;
-            _picker.MaxDate = Properties.MaxValue > _picker.MinDate ? Properties.MaxValue : DateTimePicker.MaximumDateTime;
-            string fmt = Properties.Mask.UseMaskAsDisplayFormat && !string.IsNullOrEmpty(Properties.Mask.EditMask) ? Properties.Mask.EditMask : Properties.DisplayFormat.FormatString;
-            if (!string.IsNullOrEmpty(fmt) && fmt.Length > 1) { _picker.Format = DateTimePickerFormat.Custom; _picker.CustomFormat = fmt; }
+            _kalendarz.MinDate = Properties.MinValue > DateTimePicker.MinimumDateTime ? Properties.MinValue : DateTimePicker.MinimumDateTime;
+            _kalendarz.MaxDate = Properties.MaxValue > _kalendarz.MinDate ? Properties.MaxValue : DateTimePicker.MaximumDateTime;
             base.OnPropertiesChanged();
         }
 
-        protected override void ApplyReadOnly() { _picker.Enabled = !Properties.ReadOnly; }
+        /// <summary>Drops the month calendar down below the field, in the field's font, on the date it holds (or today).</summary>
+        protected override void OpenDropDown(bool open)
+        {
+            if (!open) { _lista.Close(); return; }
+            _wybrana = null;
+            _kalendarz.Font = CzcionkaKalendarza.Dopasuj(Font);
+            var d = EditValue is DateTime dt && dt >= _kalendarz.MinDate && dt <= _kalendarz.MaxDate ? dt : DateTime.Today;
+            _kalendarz.SetDate(d.Date);
+            _lista.Show(this, new Point(0, Height));
+        }
+
+        /// <summary>The day picked, at the time of day the value had when the time is edited too.</summary>
+        protected override object PopupResultValue()
+        {
+            if (_wybrana == null) return EditValue;
+            return EdycjaCzasu && EditValue is DateTime stara ? _wybrana.Value.Date + stara.TimeOfDay : _wybrana.Value.Date;
+        }
+
         public override string Text { get { return EditValue == null ? string.Empty : Properties.GetDisplayText(EditValue); } set { EditValue = value; } }
     }
 }
