@@ -1075,7 +1075,6 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki
             this.dateEditDataRozpoczecia.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
             this.dateEditDataRozpoczecia.Properties.Mask.EditMask = "yyyy-MM-dd";
             this.dateEditDataRozpoczecia.Properties.ShowWeekNumbers = true;
-            this.dateEditDataRozpoczecia.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.HideTextEditor;
             this.dateEditDataRozpoczecia.Size = new Size(150, 20);
             this.dateEditDataRozpoczecia.TabIndex = 5;
             this.dateEditDataRozpoczecia.EditValueChanged += new EventHandler(this.dateEditDataRozpoczecia_EditValueChanged);
