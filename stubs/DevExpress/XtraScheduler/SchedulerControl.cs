@@ -1,4 +1,5 @@
-// Stand-in for DevExpress XtraScheduler: the scheduler control, shown as a plain list of its storage's appointments.
+// Stand-in for DevExpress XtraScheduler: the scheduler control, shown as a plain list of its storage's appointments, and the
+// date navigator, a month calendar following the scheduler's date.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -122,7 +123,9 @@ namespace DevExpress.XtraScheduler
             }
         }
 
-        public DateTime Start { get { return start; } set { start = value; RefreshData(); } }
+        public DateTime Start { get { return start; } set { start = value; RefreshData(); ZmienionoStart?.Invoke(this, EventArgs.Empty); } }
+        /// <summary>Raised when Start is set: a DateNavigator shows the scheduler's date.</summary>
+        internal event EventHandler ZmienionoStart;
         public SchedulerViewType ActiveViewType { get { return activeViewType; } set { activeViewType = value; RefreshData(); } }
         /// <summary>Resource ids shown; empty means all.</summary>
         internal HashSet<object> ShownResourceIds { get; } = new HashSet<object>();
@@ -260,7 +263,7 @@ namespace DevExpress.XtraScheduler
         }
     }
 
-    /// <summary>A month calendar that moves its scheduler to the chosen date.</summary>
+    /// <summary>A month calendar that moves its scheduler to the chosen date and follows the scheduler's date.</summary>
     public class DateNavigator : BaseControl, ISupportInitialize
     {
         readonly MonthCalendar calendar;
@@ -269,6 +272,7 @@ namespace DevExpress.XtraScheduler
         public DateNavigator()
         {
             calendar = new MonthCalendar { Dock = DockStyle.Fill, MaxSelectionCount = 1 };
+            calendar.Font = XtraEditors.Controls.CzcionkaKalendarza.Dopasuj(calendar.Font);
             calendar.DateSelected += (s, e) => { EditValue = e.Start; };
             Controls.Add(calendar);
         }
@@ -285,7 +289,21 @@ namespace DevExpress.XtraScheduler
 
         public object EditValue { get { return DateTime; } set { if (value is DateTime d) DateTime = d; } }
 
-        public SchedulerControl SchedulerControl { get { return scheduler; } set { scheduler = value; } }
+        /// <summary>The scheduler it moves; it shows the scheduler's date, now and when the scheduler moves.</summary>
+        public SchedulerControl SchedulerControl
+        {
+            get { return scheduler; }
+            set
+            {
+                if (scheduler != null) scheduler.ZmienionoStart -= pokazDateHarmonogramu;
+                scheduler = value;
+                if (scheduler == null) return;
+                scheduler.ZmienionoStart += pokazDateHarmonogramu;
+                pokazDateHarmonogramu(scheduler, EventArgs.Empty);
+            }
+        }
+
+        void pokazDateHarmonogramu(object sender, EventArgs e) { calendar.SetDate(scheduler.Start); }
 
         public Size CalcBestSize() => calendar.SingleMonthSize;
 
