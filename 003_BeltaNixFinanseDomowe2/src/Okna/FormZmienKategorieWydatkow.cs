@@ -83,6 +83,8 @@ namespace BeltaNix.FinanseDomowe2.Okna
         private void treeListLookUpEditKategorie_EditValueChanged(object sender, EventArgs e)
         {
             SprawdzPoprawnoscDanychWKontrolkach();
+            // OK follows the chosen category (prezenter is null while it is being made).
+            PrzyciskOKAktywny = prezenter?.PrzyciskOKAktywny() ?? false;
         }
 
         private void treeListLookUpEditKategorie_Enter(object sender, EventArgs e)
@@ -165,8 +167,8 @@ namespace BeltaNix.FinanseDomowe2.Okna
             this.model = model as OknoZmienKategorieWydatkowModel;
 
             // DataSourceNullValue = null makes a cleared editor write null back to
-            // KategoriaWydatkow, not DBNull. OnPropertyChanged pushes each pick at once, so the OK
-            // button state follows the current choice.
+            // KategoriaWydatkow, not DBNull. OnPropertyChanged pushes each pick at once; the OK
+            // button state follows it through EditValueChanged.
             treeListLookUpEditKategorie.DataBindings.Add("EditValue", this, "KategoriaWydatkow", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged).DataSourceNullValue = null;
             btn_OK.DataBindings.Add("Enabled", this, "PrzyciskOKAktywny", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged);
         }
