@@ -40,6 +40,14 @@ namespace BeltaNix.FinanseDomowe2.Okna
             this.textEditNumerTransakcji = new DevExpress.XtraEditors.TextEdit();
             this.labelTagi = new DevExpress.XtraEditors.LabelControl();
             this.textEditTagi = new DevExpress.XtraEditors.TextEdit();
+            this.labelNieruchomosci = new DevExpress.XtraEditors.LabelControl();
+            this.checkedComboBoxEditNieruchomosci = new DevExpress.XtraEditors.CheckedComboBoxEdit();
+            this.labelParagony = new DevExpress.XtraEditors.LabelControl();
+            this.checkedComboBoxEditParagony = new DevExpress.XtraEditors.CheckedComboBoxEdit();
+            this.labelPojazdy = new DevExpress.XtraEditors.LabelControl();
+            this.checkedComboBoxEditPojazdy = new DevExpress.XtraEditors.CheckedComboBoxEdit();
+            this.labelOsobyPowiazane = new DevExpress.XtraEditors.LabelControl();
+            this.checkedComboBoxEditOsoby = new DevExpress.XtraEditors.CheckedComboBoxEdit();
             this.checkEditWykluczZAnaliz = new DevExpress.XtraEditors.CheckEdit();
             this.checkEditAktualizujOszczednosc = new DevExpress.XtraEditors.CheckEdit();
             ((System.ComponentModel.ISupportInitialize)(this.group_Zawartosc)).BeginInit();
@@ -58,6 +66,10 @@ namespace BeltaNix.FinanseDomowe2.Okna
             ((System.ComponentModel.ISupportInitialize)(this.comboBoxEditKomentarz.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.textEditNumerTransakcji.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.textEditTagi.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.checkedComboBoxEditNieruchomosci.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.checkedComboBoxEditParagony.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.checkedComboBoxEditPojazdy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.checkedComboBoxEditOsoby.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.checkEditWykluczZAnaliz.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.checkEditAktualizujOszczednosc.Properties)).BeginInit();
             this.SuspendLayout();
@@ -65,11 +77,11 @@ namespace BeltaNix.FinanseDomowe2.Okna
             // group_Zawartosc
             // 
             this.group_Zawartosc.Controls.Add(this.tableLayoutPanel);
-            this.group_Zawartosc.Size = new System.Drawing.Size(480, 465);
+            this.group_Zawartosc.Size = new System.Drawing.Size(480, 569);
             // 
             // pan_DolnePrzyciski
             // 
-            this.pan_DolnePrzyciski.Location = new System.Drawing.Point(0, 465);
+            this.pan_DolnePrzyciski.Location = new System.Drawing.Point(0, 569);
             this.pan_DolnePrzyciski.Size = new System.Drawing.Size(480, 49);
             // 
             // tableLayoutPanel
@@ -99,13 +111,25 @@ namespace BeltaNix.FinanseDomowe2.Okna
             this.tableLayoutPanel.Controls.Add(this.textEditNumerTransakcji, 1, 9);
             this.tableLayoutPanel.Controls.Add(this.labelTagi, 0, 10);
             this.tableLayoutPanel.Controls.Add(this.textEditTagi, 1, 10);
-            this.tableLayoutPanel.Controls.Add(this.checkEditWykluczZAnaliz, 0, 11);
-            this.tableLayoutPanel.Controls.Add(this.checkEditAktualizujOszczednosc, 0, 12);
+            this.tableLayoutPanel.Controls.Add(this.labelNieruchomosci, 0, 11);
+            this.tableLayoutPanel.Controls.Add(this.checkedComboBoxEditNieruchomosci, 1, 11);
+            this.tableLayoutPanel.Controls.Add(this.labelParagony, 0, 12);
+            this.tableLayoutPanel.Controls.Add(this.checkedComboBoxEditParagony, 1, 12);
+            this.tableLayoutPanel.Controls.Add(this.labelPojazdy, 0, 13);
+            this.tableLayoutPanel.Controls.Add(this.checkedComboBoxEditPojazdy, 1, 13);
+            this.tableLayoutPanel.Controls.Add(this.labelOsobyPowiazane, 0, 14);
+            this.tableLayoutPanel.Controls.Add(this.checkedComboBoxEditOsoby, 1, 14);
+            this.tableLayoutPanel.Controls.Add(this.checkEditWykluczZAnaliz, 0, 15);
+            this.tableLayoutPanel.Controls.Add(this.checkEditAktualizujOszczednosc, 0, 16);
             this.tableLayoutPanel.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tableLayoutPanel.Location = new System.Drawing.Point(2, 23);
             this.tableLayoutPanel.Name = "tableLayoutPanel";
             this.tableLayoutPanel.Padding = new System.Windows.Forms.Padding(10);
-            this.tableLayoutPanel.RowCount = 14;
+            this.tableLayoutPanel.RowCount = 18;
+            this.tableLayoutPanel.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.tableLayoutPanel.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.tableLayoutPanel.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.tableLayoutPanel.RowStyles.Add(new System.Windows.Forms.RowStyle());
             this.tableLayoutPanel.RowStyles.Add(new System.Windows.Forms.RowStyle());
             this.tableLayoutPanel.RowStyles.Add(new System.Windows.Forms.RowStyle());
             this.tableLayoutPanel.RowStyles.Add(new System.Windows.Forms.RowStyle());
@@ -279,23 +303,83 @@ namespace BeltaNix.FinanseDomowe2.Okna
             this.textEditTagi.Name = "textEditTagi";
             this.textEditTagi.TabIndex = 22;
             // 
+            // labelNieruchomosci
+            // 
+            this.labelNieruchomosci.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            this.labelNieruchomosci.Margin = new System.Windows.Forms.Padding(3, 6, 3, 6);
+            this.labelNieruchomosci.Name = "labelNieruchomosci";
+            this.labelNieruchomosci.TabIndex = 23;
+            // 
+            // checkedComboBoxEditNieruchomosci
+            // 
+            this.checkedComboBoxEditNieruchomosci.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.checkedComboBoxEditNieruchomosci.Name = "checkedComboBoxEditNieruchomosci";
+            this.checkedComboBoxEditNieruchomosci.Properties.DisplayMember = "Nazwa";
+            this.checkedComboBoxEditNieruchomosci.Properties.ValueMember = "IdNieruchomosc";
+            this.checkedComboBoxEditNieruchomosci.TabIndex = 24;
+            // 
+            // labelParagony
+            // 
+            this.labelParagony.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            this.labelParagony.Margin = new System.Windows.Forms.Padding(3, 6, 3, 6);
+            this.labelParagony.Name = "labelParagony";
+            this.labelParagony.TabIndex = 25;
+            // 
+            // checkedComboBoxEditParagony
+            // 
+            this.checkedComboBoxEditParagony.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.checkedComboBoxEditParagony.Name = "checkedComboBoxEditParagony";
+            this.checkedComboBoxEditParagony.Properties.DisplayMember = "Nazwa";
+            this.checkedComboBoxEditParagony.Properties.ValueMember = "IdParagon";
+            this.checkedComboBoxEditParagony.TabIndex = 26;
+            // 
+            // labelPojazdy
+            // 
+            this.labelPojazdy.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            this.labelPojazdy.Margin = new System.Windows.Forms.Padding(3, 6, 3, 6);
+            this.labelPojazdy.Name = "labelPojazdy";
+            this.labelPojazdy.TabIndex = 27;
+            // 
+            // checkedComboBoxEditPojazdy
+            // 
+            this.checkedComboBoxEditPojazdy.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.checkedComboBoxEditPojazdy.Name = "checkedComboBoxEditPojazdy";
+            this.checkedComboBoxEditPojazdy.Properties.DisplayMember = "Nazwa";
+            this.checkedComboBoxEditPojazdy.Properties.ValueMember = "IdPojazd";
+            this.checkedComboBoxEditPojazdy.TabIndex = 28;
+            // 
+            // labelOsobyPowiazane
+            // 
+            this.labelOsobyPowiazane.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            this.labelOsobyPowiazane.Margin = new System.Windows.Forms.Padding(3, 6, 3, 6);
+            this.labelOsobyPowiazane.Name = "labelOsobyPowiazane";
+            this.labelOsobyPowiazane.TabIndex = 29;
+            // 
+            // checkedComboBoxEditOsoby
+            // 
+            this.checkedComboBoxEditOsoby.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.checkedComboBoxEditOsoby.Name = "checkedComboBoxEditOsoby";
+            this.checkedComboBoxEditOsoby.Properties.DisplayMember = "NazwaWyswietlana";
+            this.checkedComboBoxEditOsoby.Properties.ValueMember = "IdOsoba";
+            this.checkedComboBoxEditOsoby.TabIndex = 30;
+            // 
             // checkEditWykluczZAnaliz
             // 
             this.tableLayoutPanel.SetColumnSpan(this.checkEditWykluczZAnaliz, 2);
             this.checkEditWykluczZAnaliz.Dock = System.Windows.Forms.DockStyle.Fill;
             this.checkEditWykluczZAnaliz.Name = "checkEditWykluczZAnaliz";
-            this.checkEditWykluczZAnaliz.TabIndex = 23;
+            this.checkEditWykluczZAnaliz.TabIndex = 31;
             // 
             // checkEditAktualizujOszczednosc
             // 
             this.tableLayoutPanel.SetColumnSpan(this.checkEditAktualizujOszczednosc, 2);
             this.checkEditAktualizujOszczednosc.Dock = System.Windows.Forms.DockStyle.Fill;
             this.checkEditAktualizujOszczednosc.Name = "checkEditAktualizujOszczednosc";
-            this.checkEditAktualizujOszczednosc.TabIndex = 24;
+            this.checkEditAktualizujOszczednosc.TabIndex = 32;
             // 
             // FormDodajEdytujWydatek
             // 
-            this.ClientSize = new System.Drawing.Size(480, 514);
+            this.ClientSize = new System.Drawing.Size(480, 618);
             this.Name = "FormDodajEdytujWydatek";
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
@@ -316,6 +400,10 @@ namespace BeltaNix.FinanseDomowe2.Okna
             ((System.ComponentModel.ISupportInitialize)(this.comboBoxEditKomentarz.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.textEditNumerTransakcji.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.textEditTagi.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.checkedComboBoxEditNieruchomosci.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.checkedComboBoxEditParagony.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.checkedComboBoxEditPojazdy.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.checkedComboBoxEditOsoby.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.checkEditWykluczZAnaliz.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.checkEditAktualizujOszczednosc.Properties)).EndInit();
             this.ResumeLayout(false);
@@ -347,6 +435,14 @@ namespace BeltaNix.FinanseDomowe2.Okna
         private DevExpress.XtraEditors.TextEdit textEditNumerTransakcji;
         private DevExpress.XtraEditors.LabelControl labelTagi;
         private DevExpress.XtraEditors.TextEdit textEditTagi;
+        private DevExpress.XtraEditors.LabelControl labelNieruchomosci;
+        private DevExpress.XtraEditors.CheckedComboBoxEdit checkedComboBoxEditNieruchomosci;
+        private DevExpress.XtraEditors.LabelControl labelParagony;
+        private DevExpress.XtraEditors.CheckedComboBoxEdit checkedComboBoxEditParagony;
+        private DevExpress.XtraEditors.LabelControl labelPojazdy;
+        private DevExpress.XtraEditors.CheckedComboBoxEdit checkedComboBoxEditPojazdy;
+        private DevExpress.XtraEditors.LabelControl labelOsobyPowiazane;
+        private DevExpress.XtraEditors.CheckedComboBoxEdit checkedComboBoxEditOsoby;
         private DevExpress.XtraEditors.CheckEdit checkEditWykluczZAnaliz;
         private DevExpress.XtraEditors.CheckEdit checkEditAktualizujOszczednosc;
     }

@@ -6,6 +6,7 @@ using DralaVel.FinanseDomowe2.Interfejsy;
 using DralaVel.FinanseDomowe2.MVP.Models;
 using DralaVel.FinanseDomowe2.MVP.Presenters;
 using DralaVel.FinanseDomowe2.MVP.Views;
+using DralaVel.Wspolne;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -128,6 +129,14 @@ namespace BeltaNix.FinanseDomowe2.Okna
             labelKomentarz.Text = $"{t("Komentarz")}:";
             labelNumerTransakcji.Text = $"{t("Numer transakcji")}:";
             labelTagi.Text = $"{t("Tagi")}:";
+            labelNieruchomosci.Text = $"{t("Nieruchomości")}:";
+            labelParagony.Text = $"{t("Paragony")}:";
+            labelPojazdy.Text = $"{t("Pojazd")}:";
+            labelOsobyPowiazane.Text = $"{t("Dla osób")}:";
+            checkedComboBoxEditNieruchomosci.Properties.NullText = $"[{t("wybierz nieruchomość")}]";
+            checkedComboBoxEditParagony.Properties.NullText = $"[{t("wybierz paragon")}]";
+            checkedComboBoxEditPojazdy.Properties.NullText = $"[{t("wybierz pojazdy")}]";
+            checkedComboBoxEditOsoby.Properties.NullText = $"[{t("wybierz osoby")}]";
             checkEditWykluczZAnaliz.Text = t("Wyklucz z analiz");
             checkEditAktualizujOszczednosc.Text = t("Aktualizuj automatycznie oszczędność");
         }
@@ -253,13 +262,43 @@ namespace BeltaNix.FinanseDomowe2.Okna
         public IList<KategoriaWydatkow> KategorieWydatkow { get; set; }
         public IList<GrupaKategoriaWydatkow> GrupyKategoriiWydatkow { get; set; }
 
-        public List<vNieruchomosc> Nieruchomosci { private get; set; }
-        public List<int> NieruchomosciPowiazaneZWydatkiem { get; set; }
-        public List<vParagon> Paragony { private get; set; }
-        public List<int> ParagonyPowiazaneZWydatkiem { get; set; }
-        public List<int> OsobyPowiazaneZWydatkiem { get; set; }
-        public List<vPojazd> Pojazdy { private get; set; }
-        public List<int> PojazdyPowiazaneZWydatkiem { get; set; }
+        /// <summary>
+        /// Powiązania jak nieruchomości okna przychodu: zaznaczone id w EditValue listy, złączone jej separatorem.
+        /// </summary>
+        private static List<int> zaznaczoneId(DevExpress.XtraEditors.CheckedComboBoxEdit lista)
+        {
+            return lista.EditValue?.ToString().Split(lista.Properties.SeparatorChar).Where(w => w.IsInteger()).Select(s => s.ToInt32()).ToList() ?? new List<int>();
+        }
+
+        private static void zaznaczId(DevExpress.XtraEditors.CheckedComboBoxEdit lista, List<int> id)
+        {
+            lista.EditValue = id != null ? string.Join(lista.Properties.SeparatorChar.ToString(), id) : null;
+            lista.RefreshEditValue();
+        }
+
+        public List<vNieruchomosc> Nieruchomosci { set { checkedComboBoxEditNieruchomosci.Properties.DataSource = value; } }
+        public List<int> NieruchomosciPowiazaneZWydatkiem
+        {
+            get { return zaznaczoneId(checkedComboBoxEditNieruchomosci); }
+            set { zaznaczId(checkedComboBoxEditNieruchomosci, value); }
+        }
+        public List<vParagon> Paragony { set { checkedComboBoxEditParagony.Properties.DataSource = value; } }
+        public List<int> ParagonyPowiazaneZWydatkiem
+        {
+            get { return zaznaczoneId(checkedComboBoxEditParagony); }
+            set { zaznaczId(checkedComboBoxEditParagony, value); }
+        }
+        public List<int> OsobyPowiazaneZWydatkiem
+        {
+            get { return zaznaczoneId(checkedComboBoxEditOsoby); }
+            set { zaznaczId(checkedComboBoxEditOsoby, value); }
+        }
+        public List<vPojazd> Pojazdy { set { checkedComboBoxEditPojazdy.Properties.DataSource = value; } }
+        public List<int> PojazdyPowiazaneZWydatkiem
+        {
+            get { return zaznaczoneId(checkedComboBoxEditPojazdy); }
+            set { zaznaczId(checkedComboBoxEditPojazdy, value); }
+        }
 
         public bool DodajKolejnyWydatek => false;
 
@@ -320,7 +359,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
         public List<vOsobaUstawienia> DostepneOsobyWGrupie
         {
             get { return lookUpEditOsoba.Properties.DataSource as List<vOsobaUstawienia>; }
-            set { lookUpEditOsoba.Properties.DataSource = value; }
+            set { lookUpEditOsoba.Properties.DataSource = value; checkedComboBoxEditOsoby.Properties.DataSource = value; }
         }
 
         public vOszczednosc Oszczednosc

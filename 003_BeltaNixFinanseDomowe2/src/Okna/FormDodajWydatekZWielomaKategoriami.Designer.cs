@@ -117,7 +117,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
             // 
             // FormDodajWydatekZWielomaKategoriami
             // 
-            this.ClientSize = new System.Drawing.Size(480, 714);
+            this.ClientSize = new System.Drawing.Size(480, 818);
             this.Name = "FormDodajWydatekZWielomaKategoriami";
             ((System.ComponentModel.ISupportInitialize)(this.group_Zawartosc)).EndInit();
             this.group_Zawartosc.ResumeLayout(false);

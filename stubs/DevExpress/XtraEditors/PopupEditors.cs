@@ -363,6 +363,10 @@ namespace DevExpress.XtraEditors
             foreach (var item in AllItems()) _list.Items.Add(item, item.CheckState == CheckState.Checked);
         }
 
+        // A DataSource set after the editor was made (the expense window's links) fills the list at once, so the
+        // checked names show before the list is opened.
+        protected override void OnPropertiesChanged() { if (_list != null) RefillList(); base.OnPropertiesChanged(); }
+
         private void SyncFromList()
         {
             for (int i = 0; i < _list.Items.Count; i++) ((CheckedListBoxItem)_list.Items[i]).CheckState = _list.GetItemCheckState(i);

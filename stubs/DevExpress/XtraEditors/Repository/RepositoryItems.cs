@@ -160,7 +160,8 @@ namespace DevExpress.XtraEditors.Repository
     {
         public RepositoryItemCheckedComboBoxEdit() { Items = new CheckedListBoxItemCollection(); }
         public CheckedListBoxItemCollection Items { get; private set; }
-        public object DataSource { get; set; }
+        private object _dataSource;
+        public object DataSource { get { return _dataSource; } set { _dataSource = value; OnPropertiesChanged(); } }
         public string DisplayMember { get; set; }
         public string ValueMember { get; set; }
         public char SeparatorChar { get; set; } = ',';
