@@ -141,6 +141,8 @@ namespace BeltaNix.FinanseDomowe2.Okna
 			// Attached after the presenter is built, so notifications raised while it is
 			// constructed do not reach this handler.
 			this.PropertyChanged += this.FormDodajEdytujKorekteOszczednosci_PropertyChanged;
+			// The amount the presenter set (an edited correction's balance) shows its correction size at once.
+			this.onChange("Kwota");
 			base.SprawdzenieHandler = SprawdzeniePoprawnoscKorekty;
 		}
 

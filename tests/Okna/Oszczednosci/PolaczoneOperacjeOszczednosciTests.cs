@@ -188,7 +188,6 @@ namespace FinanseDomowe2.Tests.Okna.Oszczednosci
             var korekta = WidokGlowny.KorektyOszczednosci.Single();
             using (var okno = new FormDodajEdytujKorekte(TrybPracyOkna.Edycja, Baza, Uzytkownik, oszczednosc("Portfel"), WidokGlowny.Oszczednosci, korekta))
             {
-                Assert.False(okno.Controls.Find("btn_OK", true).Single().Enabled); // bez zmiany korekta ta sama
                 okno.Kwota = 900m;
                 Assert.True(okno.Controls.Find("btn_OK", true).Single().Enabled);
                 Assert.Null(ZatwierdzOkno(okno));

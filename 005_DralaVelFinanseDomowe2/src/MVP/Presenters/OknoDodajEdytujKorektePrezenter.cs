@@ -96,10 +96,11 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                 // When editing, the savings item of the correction replaces the one passed to the
                 // constructor.
                 Widok.Oszczednosc = Widok.DostepneOszczednosci != null ? Widok.DostepneOszczednosci.FirstOrDefault(f => f.IdOszczednosc == _wybranyKorektaOszczednosciDoEdycji.IdOszczednosc) : null;
-                // The amount shown is the current balance minus the correction size; for example a
-                // balance of 1200 with a correction of 200 gives 1000. If the savings item is not
-                // found, 0 is shown.
-                Widok.Kwota = Widok.Oszczednosc != null ? Widok.Oszczednosc.KwotaAktualna - _wybranyKorektaOszczednosciDoEdycji.WielkoscKorekty : 0;
+                // The amount shown is the current balance, which already holds the correction, so
+                // the view counts the correction's own size from it (a balance of 1200 with a
+                // correction of 200 opens at 1200, size 200). If the savings item is not found, 0
+                // is shown.
+                Widok.Kwota = Widok.Oszczednosc != null ? Widok.Oszczednosc.KwotaAktualna : 0;
                 Widok.Komentarz = _wybranyKorektaOszczednosciDoEdycji.Komentarz;
                 Widok.DataDodania = _wybranyKorektaOszczednosciDoEdycji.DataDodania;
                 Widok.Osoba = Widok.DostepneOsobyWGrupie != null ? Widok.DostepneOsobyWGrupie.FirstOrDefault(w => w.IdOsoba == _wybranyKorektaOszczednosciDoEdycji.IdOsoba) : null;
