@@ -25,12 +25,15 @@ namespace BeltaNix.FinanseDomowe2.Okna
 
         private void utworzMenu()
         {
+            utworzPasekSkrotow();
             var program = dodajMenu("Program");
             dodajPolecenie(program, "Zapisz dane", null, (s, e) => prezenter.ZapiszDane());
             dodajPolecenie(program, "Zrób kopię pliku z danymi", null, (s, e) => zrobKopieBazyDanych());
             program.DropDownItems.Add(new ToolStripSeparator());
             dodajPolecenie(program, "Podgląd wydruku", null, (s, e) => drukujZakladke("podglad"));
             dodajPolecenie(program, "Drukuj", null, (s, e) => drukujZakladke("drukuj"));
+            program.DropDownItems.Add(new ToolStripSeparator());
+            dodajPolecenie(program, "Konfiguruj skróty", null, (s, e) => konfigurujSkroty());
             program.DropDownItems.Add(new ToolStripSeparator());
             dodajPolecenie(program, "Wyloguj", null, (s, e) => wyloguj());
             dodajPolecenie(program, "Zamknij", null, (s, e) => Close());
@@ -67,6 +70,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
             utworzPoleceniaZlecenia();
             utworzPoleceniaZalaczniki();
             utworzPoleceniaAktualizacje();
+            ustawWidocznoscPrzyciskowSkrotow(_zalogowanyUzytkownik.UstawieniaProgramu?.KonfiguracjaPrzyciskowSkrotow);
             ustawWidocznoscPolecen();
         }
 
@@ -82,6 +86,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
             var polecenie = new ToolStripMenuItem(t(tytul));
             polecenie.Click += akcja;
             menu.DropDownItems.Add(polecenie);
+            dodajPrzyciskSkrotu(tytul, polecenie);
             if (modul != null)
                 poleceniaModulow.Add(new KeyValuePair<ToolStripMenuItem, ModulWProgramie>(polecenie, modul.Value));
             return polecenie;
@@ -99,6 +104,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
                 polecenieEdytujPrzychod.Enabled = zakladkaPrzychody != null;
             if (polecenieUsunPrzychody != null)
                 polecenieUsunPrzychody.Enabled = zakladkaPrzychody != null;
+            ustawDostepnoscPrzyciskowSkrotow();
         }
 
         #region Program

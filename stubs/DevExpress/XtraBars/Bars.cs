@@ -1,4 +1,5 @@
-// Stand-in for DevExpress XtraBars: bar manager, bar items and their links, pop-up menus shown through a WinForms ContextMenuStrip.
+// Stand-in for DevExpress XtraBars: bar manager, bar items and their links, pop-up menus shown through a WinForms ContextMenuStrip,
+// bars shown as WinForms ToolStrips in the manager's dock controls.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -13,6 +14,7 @@ namespace DevExpress.XtraBars
 {
     public enum BarItemVisibility { Always, Never, OnlyInCustomizing, OnlyInRuntime }
     public enum BarCheckStyles { Standard, Radio }
+    public enum BarDockStyle { None, Left, Top, Right, Bottom, Standalone }
 
     public class ItemClickEventArgs : EventArgs
     {
@@ -41,6 +43,8 @@ namespace DevExpress.XtraBars
     public class BarItem : Component
     {
         private string _caption;
+        private bool _enabled = true;
+        private BarItemVisibility _visibility = BarItemVisibility.Always;
         public BarItem() { ImageOptions = new BarItemImageOptions(); Appearance = new AppearanceObject(); }
 
         public BarManager Manager { get; set; }
@@ -50,8 +54,8 @@ namespace DevExpress.XtraBars
         public object Tag { get; set; }
         public string Hint { get; set; }
         public string Description { get; set; }
-        public bool Enabled { get; set; } = true;
-        public BarItemVisibility Visibility { get; set; } = BarItemVisibility.Always;
+        public bool Enabled { get { return _enabled; } set { _enabled = value; foreach (var l in _links) l.Refresh(); } }
+        public BarItemVisibility Visibility { get { return _visibility; } set { _visibility = value; foreach (var l in _links) l.Refresh(); } }
         public BarItemImageOptions ImageOptions { get; private set; }
         public Image Glyph { get { return ImageOptions.Image; } set { ImageOptions.Image = value; } }
         public Image LargeGlyph { get { return ImageOptions.LargeImage; } set { ImageOptions.LargeImage = value; } }
@@ -138,7 +142,15 @@ namespace DevExpress.XtraBars
         public bool Visible { get; set; } = true;
         public string Caption { get { return Item.Caption; } }
         internal ToolStripItem ToolStripItem { get; set; }
-        internal void Refresh() { if (ToolStripItem != null) ToolStripItem.Text = Item.Caption; }
+        internal Bar Bar { get; set; }
+        internal bool Shown { get { return Visible && (Item.Visibility == BarItemVisibility.Always || Item.Visibility == BarItemVisibility.OnlyInRuntime); } }
+        internal void Refresh()
+        {
+            if (ToolStripItem == null) return;
+            ToolStripItem.Text = Item.Caption;
+            ToolStripItem.Enabled = Item.Enabled;
+            Bar?.ShowLinks();
+        }
         public void Focus() { }
     }
 
@@ -211,10 +223,77 @@ namespace DevExpress.XtraBars
         public BarItem this[string name] { get { return this.FirstOrDefault(i => i.Name == name); } }
     }
 
-    /// <summary>The strip of a form's edge where bars dock (an empty panel here).</summary>
+    /// <summary>The strip of a form's edge where bars dock: a panel holding the bars' ToolStrips, docked at the top or bottom
+    /// as high as they are.</summary>
     public class BarDockControl : Control
     {
         public BarManager Manager { get; set; }
+        protected override void OnLayout(LayoutEventArgs e)
+        {
+            base.OnLayout(e);
+            if (Dock == DockStyle.Top || Dock == DockStyle.Bottom)
+                Height = Controls.Cast<Control>().Where(c => c.Visible).Sum(c => c.Height);
+        }
+    }
+
+    /// <summary>A bar of item links, shown as a ToolStrip in the manager's dock control at its edge; a click on a button
+    /// raises its item's ItemClick. Buttons that do not fit are listed by the » button at the right.</summary>
+    public class Bar : Component
+    {
+        // No ToolStrip overflow and no hidden buttons in the strip: Mono lays out buttons that come back from either at wrong places.
+        private readonly ToolStrip _strip = new ToolStrip { Dock = System.Windows.Forms.DockStyle.Top, GripStyle = ToolStripGripStyle.Hidden, CanOverflow = false };
+        private readonly ToolStripDropDownButton _more = new ToolStripDropDownButton("»") { Alignment = ToolStripItemAlignment.Right, ShowDropDownArrow = false };
+        private BarDockStyle _dockStyle;
+
+        public Bar(BarManager manager, string name)
+        {
+            Manager = manager; BarName = name; ItemLinks = new BarItemLinkCollection();
+            _strip.Items.Add(_more);
+            _more.DropDownOpening += (s, e) =>
+            {
+                _more.DropDownItems.Clear();
+                foreach (var link in ItemLinks.Where(l => l.Shown && l.ToolStripItem.Placement != ToolStripItemPlacement.Main))
+                {
+                    var l = link;
+                    _more.DropDownItems.Add(new ToolStripMenuItem(l.Item.Caption, l.ToolStripItem.Image, (s2, e2) => l.Item.PerformClick(l)) { Enabled = l.Item.Enabled });
+                }
+            };
+        }
+        public BarManager Manager { get; private set; }
+        public string BarName { get; set; }
+        public BarItemLinkCollection ItemLinks { get; private set; }
+
+        /// <summary>Moves the bar into the manager's dock control docked at that edge.</summary>
+        public BarDockStyle DockStyle
+        {
+            get { return _dockStyle; }
+            set { _dockStyle = value; Manager.DockControls.FirstOrDefault(c => c.Dock.ToString() == value.ToString())?.Controls.Add(_strip); }
+        }
+
+        public BarItemLink AddItem(BarItem item)
+        {
+            Manager.Items.Add(item);
+            var link = ItemLinks.Add(item);
+            var button = new ToolStripButton(item.Caption, item.ImageOptions.GetImage());
+            button.Click += (s, e) => item.PerformClick(link);
+            button.Enabled = item.Enabled;
+            link.ToolStripItem = button;
+            link.Bar = this;
+            if (link.Shown) _strip.Items.Add(button);
+            return link;
+        }
+
+        /// <summary>Puts the buttons of the shown links into the strip, in their order.</summary>
+        internal void ShowLinks()
+        {
+            var buttons = ItemLinks.Where(l => l.Shown).Select(l => l.ToolStripItem).ToArray();
+            if (buttons.SequenceEqual(_strip.Items.Cast<ToolStripItem>().Skip(1))) return;
+            _strip.SuspendLayout();
+            _strip.Items.Clear();
+            _strip.Items.Add(_more);
+            _strip.Items.AddRange(buttons);
+            _strip.ResumeLayout();
+        }
     }
 
     public class BarDockControls : List<BarDockControl>
