@@ -146,9 +146,11 @@ namespace DevExpress.XtraBars
         internal bool Shown { get { return Visible && (Item.Visibility == BarItemVisibility.Always || Item.Visibility == BarItemVisibility.OnlyInRuntime); } }
         internal void Refresh()
         {
-            if (ToolStripItem == null) return;
-            ToolStripItem.Text = Item.Caption;
-            ToolStripItem.Enabled = Item.Enabled;
+            if (ToolStripItem != null)
+            {
+                ToolStripItem.Text = Item.Caption;
+                ToolStripItem.Enabled = Item.Enabled;
+            }
             Bar?.ShowLinks();
         }
         public void Focus() { }
@@ -240,10 +242,12 @@ namespace DevExpress.XtraBars
     /// raises its item's ItemClick. Buttons that do not fit are listed by the » button at the right.</summary>
     public class Bar : Component
     {
-        // No ToolStrip overflow and no hidden buttons in the strip: Mono lays out buttons that come back from either at wrong places.
+        // No ToolStrip overflow menu and no hidden buttons in the strip, and new buttons when the shown links change: Mono lays
+        // out a button that comes back from being hidden, or from not fitting, at its old place.
         private readonly ToolStrip _strip = new ToolStrip { Dock = System.Windows.Forms.DockStyle.Top, GripStyle = ToolStripGripStyle.Hidden, CanOverflow = false };
         private readonly ToolStripDropDownButton _more = new ToolStripDropDownButton("»") { Alignment = ToolStripItemAlignment.Right, ShowDropDownArrow = false };
         private BarDockStyle _dockStyle;
+        private List<BarItemLink> _shownLinks = new List<BarItemLink>();
 
         public Bar(BarManager manager, string name)
         {
@@ -274,24 +278,34 @@ namespace DevExpress.XtraBars
         {
             Manager.Items.Add(item);
             var link = ItemLinks.Add(item);
-            var button = new ToolStripButton(item.Caption, item.ImageOptions.GetImage());
-            button.Click += (s, e) => item.PerformClick(link);
-            button.Enabled = item.Enabled;
-            link.ToolStripItem = button;
             link.Bar = this;
-            if (link.Shown) _strip.Items.Add(button);
+            if (link.Shown)
+            {
+                _shownLinks.Add(link);
+                _strip.Items.Add(NewButton(link));
+            }
             return link;
         }
 
-        /// <summary>Puts the buttons of the shown links into the strip, in their order.</summary>
+        private ToolStripItem NewButton(BarItemLink link)
+        {
+            var button = new ToolStripButton(link.Item.Caption, link.Item.ImageOptions.GetImage()) { Enabled = link.Item.Enabled };
+            button.Click += (s, e) => link.Item.PerformClick(link);
+            link.ToolStripItem = button;
+            return button;
+        }
+
+        /// <summary>Puts buttons of the shown links into the strip, in their order.</summary>
         internal void ShowLinks()
         {
-            var buttons = ItemLinks.Where(l => l.Shown).Select(l => l.ToolStripItem).ToArray();
-            if (buttons.SequenceEqual(_strip.Items.Cast<ToolStripItem>().Skip(1))) return;
+            var shown = ItemLinks.Where(l => l.Shown).ToList();
+            if (shown.SequenceEqual(_shownLinks)) return;
+            _shownLinks = shown;
             _strip.SuspendLayout();
             _strip.Items.Clear();
             _strip.Items.Add(_more);
-            _strip.Items.AddRange(buttons);
+            foreach (var link in shown)
+                _strip.Items.Add(NewButton(link));
             _strip.ResumeLayout();
         }
     }
