@@ -1,5 +1,5 @@
 // Stand-in for DevExpress (DevExpress.XtraEditors): text-based editors (TextEdit, ButtonEdit, MemoEdit, SpinEdit, CalcEdit, TimeEdit, DateEdit)
-// built on TextBox, NumericUpDown, DateTimePicker (the time) and MonthCalendar (a date's drop-down).
+// built on TextBox, NumericUpDown and MonthCalendar (a date's drop-down).
 using System;
 using System.ComponentModel;
 using System.Drawing;
@@ -345,27 +345,57 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    /// <summary>A time editor over a DateTimePicker showing the time; EditValue is a DateTime.</summary>
+    /// <summary>A time editor: a text box taking the time typed in its format (the edit mask, else the long time); Up and Down
+    /// change the hour, minute or second the caret is in. EditValue is a DateTime, its date kept as it was.</summary>
     public class TimeEdit : ButtonEdit
     {
-        private readonly DateTimePicker _picker;
+        private bool _zatwierdzanie;
 
         public TimeEdit() : this(new RepositoryItemTimeEdit()) { }
-        protected internal TimeEdit(RepositoryItemTimeEdit properties) : base(properties, false)
+        protected internal TimeEdit(RepositoryItemTimeEdit properties) : base(properties, true)
         {
-            _picker = new DateTimePicker { Format = DateTimePickerFormat.Time, ShowUpDown = true };
-            _picker.ValueChanged += (s, e) => ReadValueFromInner();
-            SetInnerControl(_picker);
+            // Leaving the field takes the time typed in any form the culture reads, or puts the value's text back.
+            TextBox.Leave += (s, e) => ParseText();
+            TextBox.KeyDown += (s, e) =>
+            {
+                if ((e.KeyCode != Keys.Up && e.KeyCode != Keys.Down) || TextBox.ReadOnly || !(EditValue is DateTime t)) return;
+                int kursor = TextBox.SelectionStart;
+                int czesc = TextBox.Text.Substring(0, Math.Min(kursor, TextBox.Text.Length)).Split(new[] { CultureInfo.CurrentCulture.DateTimeFormat.TimeSeparator }, StringSplitOptions.None).Length - 1;
+                var krok = czesc == 0 ? TimeSpan.FromHours(1) : czesc == 1 ? TimeSpan.FromMinutes(1) : TimeSpan.FromSeconds(1);
+                EditValue = t.Date + (e.KeyCode == Keys.Up ? t + krok : t - krok).TimeOfDay;
+                TextBox.SelectionStart = kursor;
+                e.Handled = true;
+            };
         }
         public new RepositoryItemTimeEdit Properties { get { return (RepositoryItemTimeEdit)PropertiesCore; } }
         public DateTime Time { get { return EditValue is DateTime d ? d : DateTime.MinValue; } set { EditValue = value; } }
-        protected override object ReadValueFromInnerCore() { return _picker.Value; }
+
+        private string Format { get { return !string.IsNullOrEmpty(Properties.Mask.EditMask) ? Properties.Mask.EditMask : "T"; } }
+
+        /// <summary>While typing, a whole time in the format; on leaving, also a time in the culture's forms.</summary>
+        protected override object ReadValueFromInnerCore()
+        {
+            DateTime d;
+            string tekst = TextBox.Text.Trim();
+            if (DateTime.TryParseExact(tekst, Format, CultureInfo.CurrentCulture, DateTimeStyles.NoCurrentDateDefault, out d)
+                || (_zatwierdzanie && DateTime.TryParse(tekst, CultureInfo.CurrentCulture, DateTimeStyles.NoCurrentDateDefault, out d)))
+                return (EditValue is DateTime stara ? stara.Date : DateTime.Today) + d.TimeOfDay;
+            return EditValue;
+        }
+
+        internal override void ParseText()
+        {
+            _zatwierdzanie = true;
+            try { ReadValueFromInner(); }
+            finally { _zatwierdzanie = false; }
+            RefreshEditValue();
+        }
+
         protected override void WriteValueToInner(object value)
         {
-            if (value is DateTime d && d >= _picker.MinDate && d <= _picker.MaxDate) _picker.Value = d;
-            else if (value is TimeSpan ts) _picker.Value = DateTime.Today.Add(ts);
+            if (value is TimeSpan ts) value = DateTime.Today.Add(ts);
+            TextBox.Text = value is DateTime d ? d.ToString(Format, CultureInfo.CurrentCulture) : string.Empty;
         }
-        protected override void ApplyReadOnly() { _picker.Enabled = !Properties.ReadOnly; }
     }
 
     /// <summary>A date editor: a text box taking the date typed in its format, and a month calendar dropping down from its
