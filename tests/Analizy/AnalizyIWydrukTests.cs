@@ -83,36 +83,16 @@ namespace FinanseDomowe2.Tests.Analizy
             return zakladka;
         }
 
-        private static T pole<T>(object obiekt, string nazwa) where T : class
-        {
-            for (var typ = obiekt.GetType(); typ != null; typ = typ.BaseType)
-            {
-                var f = typ.GetField(nazwa, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
-                if (f != null) return f.GetValue(obiekt) as T;
-            }
-            return null;
-        }
-
         /// <summary>Okno główne jak po zalogowaniu (moduły użytkownika włączone), pokazane.</summary>
-        private FormGlowny otworzOkno()
-        {
-            Program.Ustawienia.ManagerModulow = new ManagerModulow(WersjaProgramu.Profesjonalna, Uzytkownik);
-            foreach (var modul in Program.Ustawienia.ManagerModulow.Moduly)
-                modul.Wlaczony = true;
-            Program.Ustawienia.TworzKopieBazyPrzyZamykaniu = false;
-            okno = new FormGlowny(Baza, Uzytkownik) { Size = new System.Drawing.Size(1200, 900) };
-            okno.Show();
-            Application.DoEvents();
-            return okno;
-        }
+        private FormGlowny otworzOkno() => okno = PokazFormGlowny(rozmiar: new System.Drawing.Size(1200, 900));
 
         /// <summary>Strona okna głównego pokazana jak po kliknięciu jej zakładki, gdy jej kontrolka się wczyta.</summary>
         private T pokazStrone<T>(string tytul, string zakladka) where T : Control
         {
-            var strony = pole<XtraTabControl>(okno, "xtraTabControl");
+            var strony = Pole<XtraTabControl>(okno, "xtraTabControl");
             ((TabControl)strony).SelectedTab = strony.TabPages.Single(p => p.Text == tytul);
             for (int i = 0; i < 50; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(10); }
-            return pole<T>(okno, zakladka);
+            return Pole<T>(okno, zakladka);
         }
 
         private void kliknij(string menu, string polecenie)
@@ -152,8 +132,8 @@ namespace FinanseDomowe2.Tests.Analizy
 
             // Narzędzia → Moje analizy, w oknie wybrana (jedyna) analiza i OK
             zOkna(() => kliknij("Narzędzia", "Moje analizy"), f => f is FormMojeAnalizy, f => f.DialogResult = DialogResult.OK);
-            var analiza = pole<Control>(pole<ZakladkaAnalizaPivot>(okno, "zakladkaAnalizaPivot"), "analizaDanychControl");
-            Assert.Equal("Na paliwo / Auto", pole<Control>(analiza, "analizaNaglowekLabelControl").Tag);
+            var analiza = Pole<Control>(Pole<ZakladkaAnalizaPivot>(okno, "zakladkaAnalizaPivot"), "analizaDanychControl");
+            Assert.Equal("Na paliwo / Auto", Pole<Control>(analiza, "analizaNaglowekLabelControl").Tag);
         }
 
         [Fact]
@@ -173,15 +153,15 @@ namespace FinanseDomowe2.Tests.Analizy
             var zakladka = pokazStrone<ZakladkaAnalizaPivot>("Analiza szczegółowa", "zakladkaAnalizaPivot");
             zakladka.PrzekazDoAnalizy(Analizator.WydatkiNaOkresDlaPodkategorii(Uzytkownik.Waluta.Skrot), TypAnalizy.Wydatek, RodzajDanychDoAnalizy.Wszystkie);
             Application.DoEvents();
-            var analiza = pole<Control>(zakladka, "analizaDanychControl");
-            var pivot = pole<PivotGridControl>(analiza, "analizaPivotGridControl");
+            var analiza = Pole<Control>(zakladka, "analizaDanychControl");
+            var pivot = Pole<PivotGridControl>(analiza, "analizaPivotGridControl");
             // wykres obok: punkt na okres i podkategorię (bez pól kolumn)
-            Assert.Equal(4, pole<ChartControl>(analiza, "analizaChartControl").Series[0].Points.Count);
+            Assert.Equal(4, Pole<ChartControl>(analiza, "analizaChartControl").Series[0].Points.Count);
             // ostatni wiersz tabeli: suma wszystkich okresów i kategorii
             var punkt = new System.Drawing.Point(pivot.Width - 5, (pivot.Cells.RowCount + 1) * (pivot.Font.Height + 6) - 3);
             var kwoty = zOkna(() => typeof(Control).GetMethod("OnMouseDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic)
                     .Invoke(pivot, new object[] { new MouseEventArgs(MouseButtons.Left, 2, punkt.X, punkt.Y, 0) }),
-                f => f is FormPokazWydatki, f => ((System.Collections.Generic.IEnumerable<vWydatek>)pole<DevExpress.XtraGrid.GridControl>(f, "wydatkiGridControl").DataSource).Select(w => w.Kwota).OrderBy(k => k).ToList());
+                f => f is FormPokazWydatki, f => ((System.Collections.Generic.IEnumerable<vWydatek>)Pole<DevExpress.XtraGrid.GridControl>(f, "wydatkiGridControl").DataSource).Select(w => w.Kwota).OrderBy(k => k).ToList());
             Assert.Equal(new[] { 30m, 50m, 70m, 100m }, kwoty);
         }
 
@@ -210,7 +190,7 @@ namespace FinanseDomowe2.Tests.Analizy
         public void DobroczynnoscPokazujeRaportPoOtwarciuAFormaSieZamyka()
         {
             var zakladka = pokaz(new ZakladkaAnalizaDobroczynnosc { Dane = WidokGlowny });
-            var raport = pole<Dobroczynnosc>(zakladka, "dobroczynnosc").DaneDoRaportu;
+            var raport = Pole<Dobroczynnosc>(zakladka, "dobroczynnosc").DaneDoRaportu;
             Assert.Equal(new[] { 70m, 30m }, raport.Select(r => r.KwotaWydatkow));
 
             forma.Close();

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using BeltaNix.FinanseDomowe2;
 using BeltaNix.FinanseDomowe2.Okna;
 using DevExpress.XtraEditors;
 using DevExpress.XtraSpreadsheet;
@@ -12,7 +11,6 @@ using DevExpress.XtraTreeList;
 using DralaVel.BazaDanych;
 using DralaVel.BazaDanych._KlasaBazowa;
 using DralaVel.FinanseDomowe2;
-using DralaVel.FinanseDomowe2.BLL.Moduly;
 using DralaVel.FinanseDomowe2.BLL.OgraniczeniaWydatkow;
 using DralaVel.FinanseDomowe2.BLL.Promocje;
 using DralaVel.FinanseDomowe2.DAL.Encje;
@@ -67,12 +65,7 @@ namespace FinanseDomowe2.Tests.Analizy
         /// <summary>Okno główne jak po zalogowaniu, pokazane, z wybraną stroną; zwraca kontrolkę strony, gdy się wczyta.</summary>
         private Control pokazStrone(string tytul)
         {
-            Program.Ustawienia.ManagerModulow = new ManagerModulow(WersjaProgramu.Profesjonalna, Uzytkownik);
-            foreach (var modul in Program.Ustawienia.ManagerModulow.Moduly)
-                modul.Wlaczony = true;
-            Program.Ustawienia.TworzKopieBazyPrzyZamykaniu = false;
-            okno = new FormGlowny(Baza, Uzytkownik) { Size = new System.Drawing.Size(1200, 900) };
-            okno.Show();
+            okno = PokazFormGlowny(rozmiar: new System.Drawing.Size(1200, 900));
             var strony = wszystkie(okno).OfType<XtraTabControl>().First();
             var strona = strony.TabPages.Single(p => p.Text == tytul);
             ((TabControl)strony).SelectedTab = strona;

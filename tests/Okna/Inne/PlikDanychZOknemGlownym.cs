@@ -3,7 +3,11 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
+using System.Windows.Forms;
+using BeltaNix.FinanseDomowe2;
+using BeltaNix.FinanseDomowe2.Okna;
 using DralaVel.BazaDanych;
 using DralaVel.BazaDanych._KlasaBazowa;
 using DralaVel.FinanseDomowe2;
@@ -75,6 +79,49 @@ namespace FinanseDomowe2.Tests.Okna.Inne
                 },
                 typeof(IDaneDoDodawaniaEdycjiWydatku));
             PrezenterGlowny = new OknoGlownePrezenter(WidokGlowny, Baza, Uzytkownik, new SynchronizationContext(), new Tlumaczenia(null));
+        }
+
+        /// <summary>
+        /// Okno główne programu jak po zalogowaniu (wszystkie moduły włączone, bez kopii pliku przy zamykaniu), pokazane.
+        /// </summary>
+        protected FormGlowny PokazFormGlowny(Uzytkownik uzytkownik = null, System.Drawing.Size? rozmiar = null)
+        {
+            Program.Ustawienia.ManagerModulow = new ManagerModulow(WersjaProgramu.Profesjonalna, uzytkownik ?? Uzytkownik);
+            foreach (var modul in Program.Ustawienia.ManagerModulow.Moduly)
+                modul.Wlaczony = true;
+            Program.Ustawienia.TworzKopieBazyPrzyZamykaniu = false;
+            var okno = new FormGlowny(Baza, uzytkownik ?? Uzytkownik);
+            if (rozmiar != null) okno.Size = rozmiar.Value;
+            okno.Show();
+            Application.DoEvents();
+            return okno;
+        }
+
+        /// <summary>
+        /// Wydatek dodany oknem wydatku (wypełnionym przez test) i prezenterem okna głównego.
+        /// </summary>
+        protected vWydatek DodajWydatek(string kategoria, decimal kwota, Action<FormDodajEdytujWydatek> wypelnij = null)
+        {
+            using (var okno = new FormDodajEdytujWydatek(TrybPracyOkna.Dodawanie, Baza, (IDaneDoDodawaniaEdycjiWydatku)WidokGlowny))
+            {
+                okno.KategoriaWydatkow = okno.DrzewoKategoriiWydatkow.Single(k => k.NazwaKategorii == kategoria);
+                okno.Kwota = kwota;
+                wypelnij?.Invoke(okno);
+                return PrezenterGlowny.DodajWydatek(okno, TypWydatku.Normalny);
+            }
+        }
+
+        /// <summary>
+        /// Pole obiektu (także z klasy bazowej), jak je ma okno lub kontrolka.
+        /// </summary>
+        protected static T Pole<T>(object obiekt, string nazwa) where T : class
+        {
+            for (var typ = obiekt.GetType(); typ != null; typ = typ.BaseType)
+            {
+                var f = typ.GetField(nazwa, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+                if (f != null) return f.GetValue(obiekt) as T;
+            }
+            return null;
         }
 
         /// <summary>

@@ -33,16 +33,6 @@ namespace FinanseDomowe2.Tests.Okna.Narzedzia
     [Collection(nameof(PlikDanychZOknemGlownym))]
     public class DowolnaAnalizaIKalendarzeIssue31Tests : PlikDanychZOknemGlownym
     {
-        private static T pole<T>(object obiekt, string nazwa) where T : class
-        {
-            for (var typ = obiekt.GetType(); typ != null; typ = typ.BaseType)
-            {
-                var f = typ.GetField(nazwa, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
-                if (f != null) return f.GetValue(obiekt) as T;
-            }
-            return null;
-        }
-
         private static IEnumerable<Control> wszystkie(Control c) => new[] { c }.Concat(c.Controls.Cast<Control>().SelectMany(wszystkie));
 
         /// <summary>Akcja, w czasie której okno dialogowe (pierwsze pasujące) dostaje odpowiedź użytkownika.</summary>
@@ -94,14 +84,7 @@ namespace FinanseDomowe2.Tests.Okna.Narzedzia
         private FormGlowny otworzOkno()
         {
             OtworzOknoGlowne();
-            Program.Ustawienia.ManagerModulow = new ManagerModulow(WersjaProgramu.Profesjonalna, Uzytkownik);
-            foreach (var modul in Program.Ustawienia.ManagerModulow.Moduly)
-                modul.Wlaczony = true;
-            Program.Ustawienia.TworzKopieBazyPrzyZamykaniu = false;
-            var okno = new FormGlowny(Baza, Uzytkownik) { Size = new Size(1200, 900) };
-            okno.Show();
-            Application.DoEvents();
-            return okno;
+            return PokazFormGlowny(rozmiar: new Size(1200, 900));
         }
 
         private static ToolStripMenuItem polecenie(FormGlowny okno, params string[] droga)
@@ -154,8 +137,8 @@ namespace FinanseDomowe2.Tests.Okna.Narzedzia
                 // Narzędzia → Dowolna analiza → Wydatki: pola ukryte, lista pól obok tabeli
                 polecenie(okno, "Narzędzia", "Dowolna analiza", "Wydatki").PerformClick();
                 Application.DoEvents();
-                var analiza = pole<Control>(pole<ZakladkaAnalizaPivot>(okno, "zakladkaAnalizaPivot"), "analizaDanychControl");
-                var listaPol = wszystkie(pole<Control>(analiza, "pivotListaTableLayoutPanel")).OfType<ListView>().Single();
+                var analiza = Pole<Control>(Pole<ZakladkaAnalizaPivot>(okno, "zakladkaAnalizaPivot"), "analizaDanychControl");
+                var listaPol = wszystkie(Pole<Control>(analiza, "pivotListaTableLayoutPanel")).OfType<ListView>().Single();
                 var obszar = wszystkie(listaPol.Parent).OfType<ComboBox>().Single();
                 foreach (var (nazwa, gdzie) in new[] { ("Podkategoria", "Wiersze"), ("Miesiąc", "Kolumny"), ("Kwota", "Dane") })
                 {
@@ -167,7 +150,7 @@ namespace FinanseDomowe2.Tests.Okna.Narzedzia
                 }
                 // Zapisz analizę pod nazwą, potem zapis danych
                 zOknem(() => polecenie(okno, "Narzędzia", "Dowolna analiza", "Zapisz analizę").PerformClick(), f => f is FormZapisUstawienDowolnejAnalizy,
-                    f => { ((FormZapisUstawienDowolnejAnalizy)f).NazwaAnalizy = "Po miesiącach"; pole<Button>(f, "btn_OK").PerformClick(); });
+                    f => { ((FormZapisUstawienDowolnejAnalizy)f).NazwaAnalizy = "Po miesiącach"; Pole<Button>(f, "btn_OK").PerformClick(); });
                 polecenie(okno, "Program", "Zapisz dane").PerformClick();
             }
 
@@ -177,7 +160,7 @@ namespace FinanseDomowe2.Tests.Okna.Narzedzia
                 zOknem(() => polecenie(okno, "Narzędzia", "Moje analizy").PerformClick(), f => f is FormMojeAnalizy, f => f.DialogResult = DialogResult.OK);
                 Application.DoEvents();
                 // komórki tabeli, jaką analiza pokazuje: wiersz (podkategoria) | kolumna (miesiąc)
-                var pivot = pole<PivotGridControl>(pole<Control>(pole<ZakladkaAnalizaPivot>(okno, "zakladkaAnalizaPivot"), "analizaDanychControl"), "analizaPivotGridControl");
+                var pivot = Pole<PivotGridControl>(Pole<Control>(Pole<ZakladkaAnalizaPivot>(okno, "zakladkaAnalizaPivot"), "analizaDanychControl"), "analizaPivotGridControl");
                 var komorki = new Dictionary<string, object>();
                 pivot.CustomCellValue += (s, e) => komorki[$"{(e.RowField == null ? null : e.GetFieldValue(e.RowField))}|{(e.ColumnField == null ? null : e.GetFieldValue(e.ColumnField))}"] = e.Value;
                 pivot.RefreshData();
@@ -205,7 +188,7 @@ namespace FinanseDomowe2.Tests.Okna.Narzedzia
                 // strzałka pola: kalendarz miesiąca daty z dniami na nim; kliknięty dzień staje się datą okresu
                 data.PerformClick(data.Properties.Buttons[0]);
                 Application.DoEvents();
-                var kalendarz = pole<MonthCalendar>(data, "_kalendarz");
+                var kalendarz = Pole<MonthCalendar>(data, "_kalendarz");
                 Assert.True(ciemneDni(kalendarz) > 800, "dni kalendarza nie są narysowane");
                 var dzien = Enumerable.Range(0, kalendarz.Width * kalendarz.Height).Select(i => new Point(i % kalendarz.Width, i / kalendarz.Width))
                     .First(p => kalendarz.HitTest(p).HitArea == MonthCalendar.HitArea.Date && kalendarz.HitTest(p).Time.Date == wybrana);
@@ -231,9 +214,9 @@ namespace FinanseDomowe2.Tests.Okna.Narzedzia
                 forma.Show();
                 zakladka.UstawKontrolkiNaZakladce();
                 Application.DoEvents();
-                DateTime terminarz = pole<SchedulerControl>(zakladka, "schedulerControl").Start, kalendarz = pole<DateNavigator>(zakladka, "dateNavigator").DateTime;
+                DateTime terminarz = Pole<SchedulerControl>(zakladka, "schedulerControl").Start, kalendarz = Pole<DateNavigator>(zakladka, "dateNavigator").DateTime;
                 Assert.Equal((terminarz.Year, terminarz.Month), (kalendarz.Year, kalendarz.Month));
-                Assert.True(ciemneDni(pole<MonthCalendar>(pole<DateNavigator>(zakladka, "dateNavigator"), "calendar")) > 800, "dni kalendarza nie są narysowane");
+                Assert.True(ciemneDni(Pole<MonthCalendar>(Pole<DateNavigator>(zakladka, "dateNavigator"), "calendar")) > 800, "dni kalendarza nie są narysowane");
             }
         }
     }

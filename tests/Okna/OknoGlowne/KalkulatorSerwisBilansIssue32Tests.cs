@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
-using BeltaNix.FinanseDomowe2;
 using BeltaNix.FinanseDomowe2.Kontrolki.Inne;
 using BeltaNix.FinanseDomowe2.Kontrolki.RaportyNaPulpit;
 using BeltaNix.FinanseDomowe2.Okna;
@@ -14,7 +13,6 @@ using DralaVel.BazaDanych;
 using DralaVel.BazaDanych._KlasaBazowa;
 using DralaVel.FinanseDomowe2;
 using DralaVel.FinanseDomowe2.DAL.Encje;
-using FinanseDomowe2.Tests.Okna.Inne;
 using Xunit;
 
 namespace FinanseDomowe2.Tests.Okna.OknoGlowne
@@ -23,26 +21,11 @@ namespace FinanseDomowe2.Tests.Okna.OknoGlowne
     /// Okno główne (issue 32): kalkulator zużycia energii po ponownym uruchomieniu, Wykonaj nadchodzącego serwisu
     /// pojazdu i bilans Pulpitu z subkontami.
     /// </summary>
-    [Collection(nameof(PlikDanychZOknemGlownym))]
-    public class KalkulatorSerwisBilansIssue32Tests : PlikDanychZOknemGlownym, IDisposable
+    public partial class OknoGlowneZalacznikiHistoriaPowiadomieniaTests
     {
-        private readonly ManagerModulow managerModulowPrzedTestem = Program.Ustawienia.ManagerModulow;
-
-        public new void Dispose()
-        {
-            Program.Ustawienia.ManagerModulow = managerModulowPrzedTestem;
-            base.Dispose();
-        }
-
         private FormGlowny otworz(string strona)
         {
-            Program.Ustawienia.ManagerModulow = new ManagerModulow(WersjaProgramu.Profesjonalna, Uzytkownik);
-            foreach (var modul in Program.Ustawienia.ManagerModulow.Moduly)
-                modul.Wlaczony = true;
-            Program.Ustawienia.TworzKopieBazyPrzyZamykaniu = false;
-            var okno = new FormGlowny(Baza, Uzytkownik);
-            okno.Show();
-            Application.DoEvents();
+            var okno = otworz();
             // jak kliknięcie zakładki
             var zakladki = (TabControl)pole<XtraTabControl>(okno, "xtraTabControl");
             zakladki.SelectedTab = zakladki.TabPages.Cast<TabPage>().Single(p => p.Text == strona);
@@ -50,38 +33,14 @@ namespace FinanseDomowe2.Tests.Okna.OknoGlowne
             return okno;
         }
 
-        private static T pole<T>(object obiekt, string nazwa) where T : class
-        {
-            for (var typ = obiekt.GetType(); typ != null; typ = typ.BaseType)
-                if (typ.GetField(nazwa, BindingFlags.Instance | BindingFlags.NonPublic) is FieldInfo f)
-                    return f.GetValue(obiekt) as T;
-            return null;
-        }
-
         private static void wywolaj(object obiekt, string metoda, params object[] argumenty) =>
             obiekt.GetType().GetMethod(metoda, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(obiekt, argumenty);
 
-        private static void polecenie(FormGlowny okno, string menu, string tytul) =>
-            pole<MenuStrip>(okno, "menuStrip").Items.OfType<ToolStripMenuItem>().Single(m => m.Text == menu)
-                .DropDownItems.OfType<ToolStripMenuItem>().Single(p => p.Text == tytul).PerformClick();
-
-        /// <summary>Wykonuje akcję; okno dialogowe typu T, które ona otworzy, dostaje obsłuż, po nim klik OK.</summary>
-        private static void zOknem<T>(Action akcja, Action<T> obsluz) where T : Form
+        /// <summary>Jak zOknem; po obsłużeniu okna dialogowego klik OK.</summary>
+        private static void zOknemIOK<T>(Action akcja, Action<T> obsluz) where T : Form
         {
             bool widziane = false;
-            EventHandler bezczynnosc = null;
-            bezczynnosc = (s, e) =>
-            {
-                var dialog = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
-                if (dialog == null) return;
-                Application.Idle -= bezczynnosc;
-                widziane = true;
-                obsluz(dialog);
-                pole<SimpleButton>(dialog, "btn_OK").PerformClick();
-            };
-            Application.Idle += bezczynnosc;
-            try { akcja(); }
-            finally { Application.Idle -= bezczynnosc; }
+            zOknem<T>(akcja, dialog => { widziane = true; obsluz(dialog); pole<SimpleButton>(dialog, "btn_OK").PerformClick(); });
             Assert.True(widziane, typeof(T).Name);
         }
 
@@ -91,10 +50,10 @@ namespace FinanseDomowe2.Tests.Okna.OknoGlowne
             using (var okno = otworz("Zużycie energii"))
             {
                 var kalkulator = pole<KalkulatorZuzyciaEnergii>(okno, "kalkulatorZuzyciaEnergii");
-                zOknem<FormZuzycieEnergiiDodajEdytujPomieszczenie>(() => wywolaj(kalkulator, "barButtonItemDodajPomieszczenie_ItemClick", null, null),
+                zOknemIOK<FormZuzycieEnergiiDodajEdytujPomieszczenie>(() => wywolaj(kalkulator, "barButtonItemDodajPomieszczenie_ItemClick", null, null),
                     d => pole<TextEdit>(d, "textEditNazwa").EditValue = "Garaz");
                 var garaz = pole<IList<KalkulatorZuzyciaEnergii.Urzadzenie>>(kalkulator, "urzadzenia").Single(u => u.Pomieszczenie == "Garaz").IdPomieszczenie;
-                zOknem<FormZuzycieEnergiiDodajUrzadzenie>(() => wywolaj(kalkulator, "dodajUrzadzenie", (int?)garaz), d => pole<TextEdit>(d, "textEditNazwa").EditValue = "Lampa");
+                zOknemIOK<FormZuzycieEnergiiDodajUrzadzenie>(() => wywolaj(kalkulator, "dodajUrzadzenie", (int?)garaz), d => pole<TextEdit>(d, "textEditNazwa").EditValue = "Lampa");
                 okno.Close();
             }
 
@@ -109,8 +68,8 @@ namespace FinanseDomowe2.Tests.Okna.OknoGlowne
         {
             using (var okno = otworz("Pojazdy"))
             {
-                zOknem<FormDodajEdytujSamochod>(() => polecenie(okno, "Pojazdy", "Dodaj samochód"), d => pole<TextEdit>(d, "nazwaTextEdit").EditValue = "Skoda");
-                zOknem<FormDodajEdytujPojazdSerwis>(() => polecenie(okno, "Pojazdy", "Dodaj serwis"), d =>
+                zOknemIOK<FormDodajEdytujSamochod>(() => polecenie(okno, "Pojazdy", "Dodaj samochód").PerformClick(), d => pole<TextEdit>(d, "nazwaTextEdit").EditValue = "Skoda");
+                zOknemIOK<FormDodajEdytujPojazdSerwis>(() => polecenie(okno, "Pojazdy", "Dodaj serwis").PerformClick(), d =>
                 {
                     d.OpisNaprawy = "Wymiana opon";
                     d.NaprawaPlanowana = true;
@@ -119,7 +78,7 @@ namespace FinanseDomowe2.Tests.Okna.OknoGlowne
                 var pojazdy = pole<Control>(pole<Control>(okno, "zakladkaKosztyUtrzymaniaPojazdow"), "kosztUtrzymaniaPojazdow");
                 var nadchodzace = pole<GridView>(pojazdy, "nadchodzaceSerwisyGridView");
                 nadchodzace.FocusedRowHandle = 0;
-                zOknem<FormDodajEdytujPojazdSerwis>(() => wywolaj(pojazdy, "repositoryItemButtonEditWykonaj_ButtonClick", null, null),
+                zOknemIOK<FormDodajEdytujPojazdSerwis>(() => wywolaj(pojazdy, "repositoryItemButtonEditWykonaj_ButtonClick", null, null),
                     d => Assert.Equal(("Wymiana opon", false, null), (d.OpisNaprawy, d.NaprawaPlanowana, d.DataPrzypomnienia)));
                 Assert.Equal(0, nadchodzace.RowCount);
             }

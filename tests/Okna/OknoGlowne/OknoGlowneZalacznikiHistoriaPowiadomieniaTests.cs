@@ -11,6 +11,7 @@ using DevExpress.XtraTab;
 using DralaVel.BazaDanych;
 using DralaVel.BazaDanych._KlasaBazowa;
 using DralaVel.FinanseDomowe2;
+using DralaVel.FinanseDomowe2.BLL;
 using DralaVel.FinanseDomowe2.DAL.Encje;
 using FinanseDomowe2.Tests.Okna.Inne;
 using Xunit;
@@ -36,17 +37,7 @@ namespace FinanseDomowe2.Tests.Okna.OknoGlowne
             base.Dispose();
         }
 
-        private FormGlowny otworz()
-        {
-            Program.Ustawienia.ManagerModulow = new ManagerModulow(WersjaProgramu.Profesjonalna, Uzytkownik);
-            foreach (var modul in Program.Ustawienia.ManagerModulow.Moduly)
-                modul.Wlaczony = true;
-            Program.Ustawienia.TworzKopieBazyPrzyZamykaniu = false;
-            var okno = new FormGlowny(Baza, Uzytkownik);
-            okno.Show();
-            Application.DoEvents();
-            return okno;
-        }
+        private FormGlowny otworz(Uzytkownik uzytkownik = null) => PokazFormGlowny(uzytkownik);
 
         private static T pole<T>(object obiekt, string nazwa) where T : class
         {

@@ -45,21 +45,10 @@ namespace FinanseDomowe2.Tests.Okna.Wydatki
 
         private static T pole<T>(Form okno, string nazwa) where T : Control => (T)okno.Controls.Find(nazwa, true).Single();
 
-        private vWydatek dodajWydatek(string kategoria, decimal kwota, Action<FormDodajEdytujWydatek> wypelnij = null)
-        {
-            using (var okno = new FormDodajEdytujWydatek(TrybPracyOkna.Dodawanie, Baza, (IDaneDoDodawaniaEdycjiWydatku)WidokGlowny))
-            {
-                okno.KategoriaWydatkow = okno.DrzewoKategoriiWydatkow.Single(k => k.NazwaKategorii == kategoria);
-                okno.Kwota = kwota;
-                wypelnij?.Invoke(okno);
-                return PrezenterGlowny.DodajWydatek(okno, TypWydatku.Normalny);
-            }
-        }
-
         [Fact]
         public void DwaWydatkiRoznychKategoriiPrzeniesioneDoTrzeciej()
         {
-            var wydatki = new[] { dodajWydatek("Pieczywo", 4m), dodajWydatek("Mleko", 3m) }.ToList();
+            var wydatki = new[] { DodajWydatek("Pieczywo", 4m), DodajWydatek("Mleko", 3m) }.ToList();
             using (var okno = new FormZmienKategorieWydatkow(Baza, wydatki, Uzytkownik, WidokGlowny.KategorieWydatkow, WidokGlowny.GrupyKategoriiWydatkow))
             {
                 var ok = pole<Control>(okno, "btn_OK");
@@ -78,7 +67,7 @@ namespace FinanseDomowe2.Tests.Okna.Wydatki
         public void WydatekPowiazanyZParagonemNieruchomosciaIPojazdemPokazujeJeWEdycji()
         {
             int idNieruchomosci = WidokGlowny.Nieruchomosci.Single().IdNieruchomosc, idPojazdu = WidokGlowny.Pojazdy.Single().IdPojazd, idParagonu = WidokGlowny.Paragony.Single().IdParagon;
-            var wydatek = dodajWydatek("Pieczywo", 40m, okno =>
+            var wydatek = DodajWydatek("Pieczywo", 40m, okno =>
             {
                 pole<BaseEdit>(okno, "checkedComboBoxEditNieruchomosci").EditValue = idNieruchomosci.ToString();
                 pole<BaseEdit>(okno, "checkedComboBoxEditPojazdy").EditValue = idPojazdu.ToString();

@@ -33,20 +33,10 @@ namespace FinanseDomowe2.Tests.Okna.Wydatki
             OtworzOknoGlowne();
         }
 
-        private vWydatek dodajWydatek(string kategoria, decimal kwota)
-        {
-            using (var okno = new FormDodajEdytujWydatek(TrybPracyOkna.Dodawanie, Baza, (IDaneDoDodawaniaEdycjiWydatku)WidokGlowny))
-            {
-                okno.KategoriaWydatkow = okno.DrzewoKategoriiWydatkow.Single(k => k.NazwaKategorii == kategoria);
-                okno.Kwota = kwota;
-                return PrezenterGlowny.DodajWydatek(okno, TypWydatku.Normalny);
-            }
-        }
-
         [Fact]
         public void KategoriaDwochWydatkowZmienionaNaRazJestWPliku()
         {
-            var wydatki = new[] { dodajWydatek("Pieczywo", 4m), dodajWydatek("Pieczywo", 6m) }.ToList();
+            var wydatki = new[] { DodajWydatek("Pieczywo", 4m), DodajWydatek("Pieczywo", 6m) }.ToList();
             using (var okno = new FormZmienKategorieWydatkow(Baza, wydatki, Uzytkownik, WidokGlowny.KategorieWydatkow, WidokGlowny.GrupyKategoriiWydatkow))
             {
                 okno.KategoriaWydatkow = okno.DrzewoKategoriiWydatkow.Single(k => k.NazwaKategorii == "Mleko");
@@ -109,8 +99,8 @@ namespace FinanseDomowe2.Tests.Okna.Wydatki
         [Fact]
         public void WydatekPowiazanyZNowymParagonemJestWJegoPlatnosciach()
         {
-            var wydatek = dodajWydatek("Pieczywo", 4m);
-            dodajWydatek("Mleko", 3m);
+            var wydatek = DodajWydatek("Pieczywo", 4m);
+            DodajWydatek("Mleko", 3m);
             using (var okno = new FormDodajEdytujParagon(Baza, Uzytkownik, wydatek))
             {
                 Assert.Empty(SprawdzenieOkna(okno));
@@ -143,7 +133,7 @@ namespace FinanseDomowe2.Tests.Okna.Wydatki
         [Fact]
         public void RozbitaGrupaWydatkowZostajeWPlikuBezGrupy()
         {
-            var wydatki = new[] { dodajWydatek("Pieczywo", 4m), dodajWydatek("Mleko", 3m) };
+            var wydatki = new[] { DodajWydatek("Pieczywo", 4m), DodajWydatek("Mleko", 3m) };
             foreach (var w in wydatki)
                 w.IdGrupaWydatkow = "G1";
             PrezenterGlowny.ZapiszDane();
