@@ -143,6 +143,18 @@ namespace DevExpress.XtraEditors
 
         public new RepositoryItemButtonEdit Properties { get { return (RepositoryItemButtonEdit)PropertiesCore; } }
 
+        /// <summary>True while ZatwierdzTekst takes the typed text: a date or time editor then also reads the culture's forms.</summary>
+        protected bool Zatwierdzanie { get; private set; }
+
+        /// <summary>Takes the typed text as on leaving the field and shows the value's text back (a date or time editor's ParseText).</summary>
+        protected void ZatwierdzTekst()
+        {
+            Zatwierdzanie = true;
+            try { ReadValueFromInner(); }
+            finally { Zatwierdzanie = false; }
+            RefreshEditValue();
+        }
+
         public event ButtonPressedEventHandler ButtonClick;
         public event ButtonPressedEventHandler ButtonPressed;
 
@@ -349,7 +361,6 @@ namespace DevExpress.XtraEditors
     /// change the hour, minute or second the caret is in. EditValue is a DateTime, its date kept as it was.</summary>
     public class TimeEdit : ButtonEdit
     {
-        private bool _zatwierdzanie;
 
         public TimeEdit() : this(new RepositoryItemTimeEdit()) { }
         protected internal TimeEdit(RepositoryItemTimeEdit properties) : base(properties, true)
@@ -378,18 +389,12 @@ namespace DevExpress.XtraEditors
             DateTime d;
             string tekst = TextBox.Text.Trim();
             if (DateTime.TryParseExact(tekst, Format, CultureInfo.CurrentCulture, DateTimeStyles.NoCurrentDateDefault, out d)
-                || (_zatwierdzanie && DateTime.TryParse(tekst, CultureInfo.CurrentCulture, DateTimeStyles.NoCurrentDateDefault, out d)))
+                || (Zatwierdzanie && DateTime.TryParse(tekst, CultureInfo.CurrentCulture, DateTimeStyles.NoCurrentDateDefault, out d)))
                 return (EditValue is DateTime stara ? stara.Date : DateTime.Today) + d.TimeOfDay;
             return EditValue;
         }
 
-        internal override void ParseText()
-        {
-            _zatwierdzanie = true;
-            try { ReadValueFromInner(); }
-            finally { _zatwierdzanie = false; }
-            RefreshEditValue();
-        }
+        internal override void ParseText() { ZatwierdzTekst(); }
 
         protected override void WriteValueToInner(object value)
         {
@@ -405,7 +410,6 @@ namespace DevExpress.XtraEditors
         private readonly MonthCalendar _kalendarz = new MonthCalendar { MaxSelectionCount = 1 };
         private readonly ToolStripDropDown _lista = new ToolStripDropDown { Padding = Padding.Empty };
         private DateTime? _wybrana;
-        private bool _zatwierdzanie;
 
         public DateEdit() : this(new RepositoryItemDateEdit()) { }
         protected internal DateEdit(RepositoryItemDateEdit properties) : base(properties, true)
@@ -446,18 +450,12 @@ namespace DevExpress.XtraEditors
             string tekst = TextBox.Text.Trim();
             DateTime d;
             if (DateTime.TryParseExact(tekst, Format, CultureInfo.CurrentCulture, DateTimeStyles.None, out d)
-                || (_zatwierdzanie && DateTime.TryParse(tekst, CultureInfo.CurrentCulture, DateTimeStyles.None, out d)))
+                || (Zatwierdzanie && DateTime.TryParse(tekst, CultureInfo.CurrentCulture, DateTimeStyles.None, out d)))
                 return d < Properties.MinValue || (Properties.MaxValue > Properties.MinValue && d > Properties.MaxValue) ? EditValue : EdycjaCzasu ? d : d.Date;
-            return _zatwierdzanie && tekst.Length == 0 && Properties.AllowNullInput != DefaultBoolean.False ? null : EditValue;
+            return Zatwierdzanie && tekst.Length == 0 && Properties.AllowNullInput != DefaultBoolean.False ? null : EditValue;
         }
 
-        internal override void ParseText()
-        {
-            _zatwierdzanie = true;
-            try { ReadValueFromInner(); }
-            finally { _zatwierdzanie = false; }
-            RefreshEditValue();
-        }
+        internal override void ParseText() { ZatwierdzTekst(); }
 
         protected override void WriteValueToInner(object value)
         {
