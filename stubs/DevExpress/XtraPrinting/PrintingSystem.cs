@@ -206,8 +206,8 @@ namespace DevExpress.XtraPrinting
         }
 
         /// <summary>
-        /// Opens the system print dialog and prints what the preview shows: the document's rows as lines of text, or the drawn
-        /// component. With no printer installed (or "print to file" ticked) the pages go to a PDF file the user names.
+        /// Opens the system print dialog and prints what the preview shows: the document's rows, each cell under its column's
+        /// header, or the drawn component. With no printer installed (or "print to file" ticked) the pages go to a PDF file the user names.
         /// </summary>
         public void PrintDlg()
         {
@@ -216,7 +216,7 @@ namespace DevExpress.XtraPrinting
             using (var dialog = new PrintDialog { Document = doc, UseEXDialog = true })
             {
                 doc.DefaultPageSettings.Landscape = Landscape;
-                var lines = new[] { string.Join("\t", PrintingSystem.Dokument.Kolumny) }.Concat(PrintingSystem.Dokument.Teksty.Select(r => string.Join("\t", r))).ToList();
+                var lines = new[] { PrintingSystem.Dokument.Kolumny.ToArray() }.Concat(PrintingSystem.Dokument.Teksty).ToList();
                 var obraz = Obraz();
                 int next = 0;
                 Action<PrintPageEventArgs> rysuj = e =>
@@ -230,8 +230,11 @@ namespace DevExpress.XtraPrinting
                     }
                     using (var font = new Font(FontFamily.GenericSansSerif, 9))
                     {
+                        // each cell at its column's x, as the preview lists them: a column as wide as its widest text, cut at the page's edge
+                        var szerokosci = PrintingSystem.Dokument.Kolumny.Select((k, i) => lines.Max(r => e.Graphics.MeasureString(r[i], font).Width) + 10).ToArray();
+                        e.Graphics.SetClip(e.MarginBounds);
                         float y = e.MarginBounds.Top;
-                        while (next < lines.Count && y + font.Height <= e.MarginBounds.Bottom) { e.Graphics.DrawString(lines[next++], font, Brushes.Black, e.MarginBounds.Left, y); y += font.Height; }
+                        while (next < lines.Count && y + font.Height <= e.MarginBounds.Bottom) { for (int i = 0; i < szerokosci.Length; i++) e.Graphics.DrawString(lines[next][i], font, Brushes.Black, e.MarginBounds.Left + szerokosci.Take(i).Sum(), y); next++; y += font.Height; }
                     }
                     e.HasMorePages = next < lines.Count;
                 };

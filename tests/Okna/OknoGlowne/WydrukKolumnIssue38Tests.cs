@@ -1,0 +1,72 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Text;
+using System.Windows.Forms;
+using DralaVel.BazaDanych;
+using DralaVel.BazaDanych._KlasaBazowa;
+using DralaVel.FinanseDomowe2;
+using DralaVel.FinanseDomowe2.DAL.Encje;
+using Xunit;
+
+namespace FinanseDomowe2.Tests.Okna.OknoGlowne
+{
+    /// <summary>
+    /// Program → Drukuj na zakładce Wydatki, bez drukarki do pliku (issue 38): każda wartość stoi pod nagłówkiem swojej kolumny.
+    /// </summary>
+    public partial class OknoGlowneZalacznikiHistoriaPowiadomieniaTests
+    {
+        [Fact]
+        public void WydrukWydatkowMaKazdaWartoscPodNaglowkiemSwojejKolumny()
+        {
+            var portfel = dodajOszczednosc("Gotówka", OszczednosAlboDlug.Oszczednosc);
+            var kategoria = new KategoriaWydatkow { NazwaKategorii = "Jedzenie", IdGrupaOsob = Grupa.IdGrupaOsob, Widocznosc = true, MoznaDodacPlatnosc = true,
+                GUID = Encja.GetNewGuid(), DataModyfikacji = Teraz, RodzajModyfikacji = RodzajModyfikacji.Dodano };
+            Baza.ZapiszKategorieWydatkow(new[] { kategoria });
+            foreach (var kwota in new[] { 30m, 1234.56m })
+                Baza.InsertWydatek(new Wydatek { IdKategoriaWydatkow = kategoria.IdKategoriaWydatkow, IdOszczednosc = portfel.IdOszczednosc, IdOsoba = Uzytkownik.IdOsoba,
+                    IdWaluta = Uzytkownik.Waluta.IdWaluta, Kwota = kwota, DataDodania = DateTime.Today, TypWydatku = TypWydatku.Normalny, GUID = Encja.GetNewGuid(), DataModyfikacji = Teraz });
+            var wydruk = Path.Combine(folder, "wydruk.pdf");
+            using (var okno = otworz())
+            {
+                pokazStrone(okno, "Wydatki");
+                // okno wydruku (bez drukarki): OK; potem okno nazwy pliku: ścieżka i Save
+                EventHandler dialogi = (s, e) =>
+                {
+                    foreach (var kontrolki in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f != okno).Select(f => wszystkie(f).ToList()).ToList())
+                    {
+                        var nazwa = kontrolki.OfType<ComboBox>().FirstOrDefault(c => c.Text == "wydruk.pdf");
+                        if (nazwa != null) nazwa.Text = wydruk;
+                        kontrolki.OfType<Button>().FirstOrDefault(b => new[] { "OK", "Save" }.Contains(b.Text.Replace("&", "")))?.PerformClick();
+                    }
+                };
+                Application.Idle += dialogi;
+                try { polecenie(okno, "Program", "Drukuj").PerformClick(); }
+                finally { Application.Idle -= dialogi; }
+            }
+
+            // strona w pliku to obraz JPEG (150 dpi, margines 150 punktów); wiersze tekstu to pasy z tuszem, a kolumna zaczyna się po przerwie od 10 punktów
+            var pdf = Encoding.GetEncoding("ISO-8859-1").GetString(File.ReadAllBytes(wydruk));
+            int poczatek = pdf.IndexOf("\xFF\xD8\xFF");
+            using (var strona = new Bitmap(new MemoryStream(File.ReadAllBytes(wydruk), poczatek, pdf.LastIndexOf("\xFF\xD9") + 2 - poczatek)))
+            {
+                Func<int, int, bool> tusz = (x, y) => strona.GetPixel(x, y).GetBrightness() < 0.5f;
+                var wiersze = Enumerable.Range(140, 120).Where(y => Enumerable.Range(140, strona.Width - 280).Any(x => tusz(x, y))).ToList();
+                var pasy = wiersze.Where(y => !wiersze.Contains(y - 1)).Select(y => Enumerable.Range(y, wiersze.SkipWhile(w => w < y).TakeWhile((w, i) => w == y + i).Count())).ToList();
+                Func<int[], int[]> kolumny = pas =>
+                {
+                    var z = Enumerable.Range(140, strona.Width - 280).Where(x => pas.Any(y => tusz(x, y))).ToList();
+                    return z.Where((x, i) => i == 0 || x - z[i - 1] > 10).ToArray();
+                };
+                var naglowki = kolumny(pasy[0].ToArray());
+                Assert.Equal(3, pasy.Count); // nagłówek i dwa wydatki
+                foreach (var pas in pasy.Skip(1))
+                    Assert.All(kolumny(pas.ToArray()), x => Assert.Contains(naglowki, n => Math.Abs(n - x) <= 3));
+            }
+        }
+
+        private static IEnumerable<Control> wszystkie(Control c) => new[] { c }.Concat(c.Controls.Cast<Control>().SelectMany(wszystkie));
+    }
+}
