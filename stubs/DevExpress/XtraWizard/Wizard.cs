@@ -116,6 +116,7 @@ namespace DevExpress.XtraWizard
         internal void RaiseInit() { PageInit?.Invoke(this, EventArgs.Empty); }
         internal void RaiseCommit() { PageCommit?.Invoke(this, EventArgs.Empty); }
         internal void RaiseRollback() { PageRollback?.Invoke(this, EventArgs.Empty); }
+        protected override void OnTextChanged(EventArgs e) { base.OnTextChanged(e); Wizard?.ShowTexts(); }
     }
 
     public class WizardPageValidatingEventArgs : EventArgs
@@ -129,19 +130,22 @@ namespace DevExpress.XtraWizard
 
     public class WizardPage : BaseWizardPage
     {
-        public string DescriptionText { get; set; }
+        private string _description;
+        public string DescriptionText { get { return _description; } set { _description = value; Wizard?.ShowTexts(); } }
     }
 
     public class WelcomeWizardPage : BaseWizardPage
     {
-        public string IntroductionText { get; set; }
-        public string ProceedText { get; set; }
+        private string _introduction, _proceed;
+        public string IntroductionText { get { return _introduction; } set { _introduction = value; Wizard?.ShowTexts(); } }
+        public string ProceedText { get { return _proceed; } set { _proceed = value; Wizard?.ShowTexts(); } }
     }
 
     public class CompletionWizardPage : BaseWizardPage
     {
-        public string FinishText { get; set; }
-        public string ProceedText { get; set; }
+        private string _finish, _proceed;
+        public string FinishText { get { return _finish; } set { _finish = value; Wizard?.ShowTexts(); } }
+        public string ProceedText { get { return _proceed; } set { _proceed = value; Wizard?.ShowTexts(); } }
     }
 
     /// <summary>Shows its pages one at a time, in the order they were added (Pages.AddRange sets it), whatever the
@@ -157,6 +161,11 @@ namespace DevExpress.XtraWizard
         private BaseWizardPage _selected;
         private BaseWizardPage _nextPage;
         private readonly List<BaseWizardPage> _pages = new List<BaseWizardPage>();
+        // The shown page's texts, around the page as the wizard draws them: its title (Text) and description
+        // (IntroductionText, FinishText on a welcome or completion page) above it, the proceed text below it.
+        private readonly LabelControl _title = new LabelControl { AutoSize = false, Dock = DockStyle.Top, Padding = new Padding(8, 8, 8, 0) };
+        private readonly LabelControl _text = new LabelControl { AutoSize = false, Dock = DockStyle.Top, Padding = new Padding(20, 4, 8, 4) };
+        private readonly LabelControl _proceed = new LabelControl { AutoSize = false, Dock = DockStyle.Bottom, Padding = new Padding(8, 4, 8, 4) };
 
         public WizardControl()
         {
@@ -169,6 +178,10 @@ namespace DevExpress.XtraWizard
             // Placed on each resize, not anchored: Mono's layout leaves hidden controls where they were (Finish, hidden
             // until the last page, stayed at the left under the page or behind Back).
             _buttons.Resize += (s, e) => { int left = _buttons.ClientSize.Width - 5 * 86; foreach (Control b in _buttons.Controls) { b.Left = left; left += 86; } };
+            _title.Font = new Font(_title.Font, FontStyle.Bold);
+            base.Controls.Add(_proceed);
+            base.Controls.Add(_text);
+            base.Controls.Add(_title);
             base.Controls.Add(_buttons);
             PrevButton.Click += (s, e) => PerformBack();
             NextButton.Click += (s, e) => PerformNext();
@@ -190,7 +203,9 @@ namespace DevExpress.XtraWizard
         public bool UseAcceptButton { get; set; } = true;
         public bool UseCancelButtonForEscape { get; set; } = true;
         public bool AllowPagePadding { get; set; } = true;
-        public bool AllowHtmlText { get; set; }
+        private bool _allowHtmlText;
+        /// <summary>True takes the markup tags out of the pages' texts shown, as a LabelControl with AllowHtmlString does.</summary>
+        public bool AllowHtmlText { get { return _allowHtmlText; } set { _allowHtmlText = value; ShowTexts(); } }
         public LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new LookAndFeel.UserLookAndFeel(null);
         public WizardAppearanceCollection Appearance { get; } = new WizardAppearanceCollection();
         public bool ShowHeaderImage { get; set; } = true;
@@ -238,6 +253,9 @@ namespace DevExpress.XtraWizard
                 var first = _selected == null && !page.Hidden;
                 page.Show(first);
                 if (first) _selected = page;
+                _proceed.SendToBack();
+                _text.SendToBack();
+                _title.SendToBack();
                 _buttons.SendToBack();
                 UpdateButtons();
             }
@@ -322,8 +340,25 @@ namespace DevExpress.XtraWizard
             SelectedPageChanged?.Invoke(this, new WizardPageChangedEventArgs(prev, page, direction));
         }
 
+        /// <summary>Shows the selected page's texts, each label as high as its text wrapped to the wizard's width.</summary>
+        internal void ShowTexts()
+        {
+            var p = _selected;
+            _title.Text = p?.Text;
+            _text.Text = (p as WizardPage)?.DescriptionText ?? (p as WelcomeWizardPage)?.IntroductionText ?? (p as CompletionWizardPage)?.FinishText;
+            _proceed.Text = (p as WelcomeWizardPage)?.ProceedText ?? (p as CompletionWizardPage)?.ProceedText;
+            foreach (var l in new[] { _title, _text, _proceed })
+            {
+                l.AllowHtmlString = _allowHtmlText;
+                l.Height = l.Text.Length == 0 ? 0 : TextRenderer.MeasureText(l.Text, l.Font, new Size(Math.Max(1, ClientSize.Width - l.Padding.Horizontal), int.MaxValue), TextFormatFlags.WordBreak).Height + l.Padding.Vertical + 4;
+            }
+        }
+
+        protected override void OnResize(EventArgs e) { base.OnResize(e); ShowTexts(); }
+
         internal void UpdateButtons()
         {
+            ShowTexts();
             var i = IndexOf(_selected);
             PrevButton.Enabled = i > 0 && (_selected?.AllowBack ?? true);
             var last = Shown(i, 1) == null;
