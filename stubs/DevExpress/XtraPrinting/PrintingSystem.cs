@@ -230,11 +230,13 @@ namespace DevExpress.XtraPrinting
                     }
                     using (var font = new Font(FontFamily.GenericSansSerif, 9))
                     {
-                        // each cell at its column's x, as the preview lists them: a column as wide as its widest text, cut at the page's edge
-                        var szerokosci = PrintingSystem.Dokument.Kolumny.Select((k, i) => lines.Max(r => e.Graphics.MeasureString(r[i], font).Width) + 10).ToArray();
-                        e.Graphics.SetClip(e.MarginBounds);
-                        float y = e.MarginBounds.Top;
-                        while (next < lines.Count && y + font.Height <= e.MarginBounds.Bottom) { for (int i = 0; i < szerokosci.Length; i++) e.Graphics.DrawString(lines[next][i], font, Brushes.Black, e.MarginBounds.Left + szerokosci.Take(i).Sum(), y); next++; y += font.Height; }
+                        // each cell at its column's x, as the preview lists them: a column as wide as its widest text, all of them
+                        // narrowed by one scale where they are wider than the page
+                        var szerokosci = PrintingSystem.Dokument.Kolumny.Select((k, i) => lines.Max(r => e.Graphics.MeasureString(r[i], font).Width) + 20).ToArray();
+                        float skala = Math.Min(1f, e.MarginBounds.Width / szerokosci.Sum()), y = 0;
+                        e.Graphics.TranslateTransform(e.MarginBounds.Left, e.MarginBounds.Top);
+                        e.Graphics.ScaleTransform(skala, skala);
+                        while (next < lines.Count && (y + font.Height) * skala <= e.MarginBounds.Height) { for (int i = 0; i < szerokosci.Length; i++) e.Graphics.DrawString(lines[next][i], font, Brushes.Black, szerokosci.Take(i).Sum(), y); next++; y += font.Height; }
                     }
                     e.HasMorePages = next < lines.Count;
                 };
