@@ -440,6 +440,10 @@ namespace BeltaNix.FinanseDomowe2.Okna
                     okno =>
                     {
                         serwis.IdNastepnyWykonanySerwis = prezenter.DodajPojazdSerwis(okno);
+                        // Planowany wychodzi z powiadomień; pokazany na pasku stanu znika jak odrzucony.
+                        prezenter.UsunEncjeZKolekcjiPowiadomien(serwis);
+                        if (pokazanePowiadomienie?.Encja == serwis)
+                            odrzucPowiadomienie();
                         prezenter.ZapiszDane();
                     });
         }

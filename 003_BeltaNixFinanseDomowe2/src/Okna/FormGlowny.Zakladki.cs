@@ -297,7 +297,12 @@ namespace BeltaNix.FinanseDomowe2.Okna
             dodajStrone("Zużycie energii", ModulWProgramie.KalkulatorZurzyciaEnergii, () =>
             {
                 kalkulatorZuzyciaEnergii = new KalkulatorZuzyciaEnergii { DostepneWaluty = Waluty, WybranaWaluta = WybranaWaluta };
-                kalkulatorZuzyciaEnergii.UstawUstawieniaKontrolki(_zalogowanyUzytkownik.GrupaOsob.UstawieniaZakladkiKalkulatorZuzyciaEnergii);
+                // OnLoad kalkulatora ustawia cenę domyślną: zapisane ustawienia i podział są ustawiane, gdy OnLoad się skończy.
+                kalkulatorZuzyciaEnergii.Load += (s, e) => kalkulatorZuzyciaEnergii.BeginInvoke((Action)(() =>
+                {
+                    kalkulatorZuzyciaEnergii.UstawUstawieniaKontrolki(_zalogowanyUzytkownik.GrupaOsob.UstawieniaZakladkiKalkulatorZuzyciaEnergii);
+                    kalkulatorZuzyciaEnergii.UstawKontrolkiNaStart();
+                }));
                 kalkulatorZuzyciaEnergii.ZatrzymajPowiadomienia += (s, e) => ZatrzymajPowiadomienia();
                 kalkulatorZuzyciaEnergii.WznowPowiadomienia += (s, e) => WznowPowiadomienia();
                 return kalkulatorZuzyciaEnergii;
