@@ -212,6 +212,13 @@ namespace DevExpress.XtraEditors
             if (IsHandleCreated) _popupHost.Show(this, new Point(0, Height));
         }
 
+        /// <summary>The drop-down (and the grid it holds) goes with its editor, not later on the finalizer thread.</summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing) _popupHost?.Dispose();
+            base.Dispose(disposing);
+        }
+
         public override string Text { get { return _combo.Text; } set { EditValue = value; } }
     }
 

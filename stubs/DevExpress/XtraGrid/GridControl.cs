@@ -180,6 +180,13 @@ namespace DevExpress.XtraGrid
             if (e.ListChangedType == ListChangedType.PropertyDescriptorAdded || e.ListChangedType == ListChangedType.PropertyDescriptorDeleted
                 || e.ListChangedType == ListChangedType.PropertyDescriptorChanged)
                 return;
+            // A list emptied by a reset (Clear) is shown empty once the program is idle: filled again at once (AddRange after
+            // Clear) the views keep their focused row, instead of losing it to the empty list and focusing the first row.
+            if (e.ListChangedType == ListChangedType.Reset && GetDataList()?.Count == 0 && IsHandleCreated)
+            {
+                BeginInvoke((Action)(() => { if (!IsDisposed && GetDataList()?.Count == 0) RefreshDataSource(); }));
+                return;
+            }
             foreach (var view in AllViews) view.RefreshData();
         }
 
