@@ -40,7 +40,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
             if (pokazanePowiadomienie == null)
                 return;
             prezenter.UsunEncjeZKolekcjiPowiadomien(pokazanePowiadomienie.Encja);
-            Powiadomienia?.Remove(pokazanePowiadomienie);
+            Powiadomienia?.Remove(Powiadomienia.FirstOrDefault(p => p.TypEncji == pokazanePowiadomienie.TypEncji && p.IdEncja == pokazanePowiadomienie.IdEncja));
             pokazanePowiadomienie = null;
             statusLabel.Text = string.Empty;
         }

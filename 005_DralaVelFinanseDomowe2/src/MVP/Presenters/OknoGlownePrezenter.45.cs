@@ -38,13 +38,13 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                     if (paragonPlatnosc != null)
                     {
                         // A payment added earlier in the same session is reset to Nieokreslona
-                        // instead of Edycja, so no database update is issued for a row that was
-                        // never stored. Every other existing row is marked as edited so the save
-                        // below writes its cleared link.
+                        // instead of Usunieto, so no database delete is issued for a row that was
+                        // never stored. Every other existing row is marked as deleted so the save
+                        // below deletes its link row.
                         if (paragonPlatnosc.RodzajModyfikacji != RodzajModyfikacji.Dodano)
                         {
                             paragonPlatnosc.RodzajModyfikacji
-                                = RodzajModyfikacji.Zmieniono;
+                                = RodzajModyfikacji.Usunieto;
                         }
                         else
                         {
@@ -80,11 +80,11 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                     if (nieruchomoscPlatnosc != null)
                     {
                         // Same rule as for receipt payments: an unsaved addition is reset to
-                        // Nieokreslona, and everything else is saved as an edit.
+                        // Nieokreslona, and everything else is deleted.
                         if (nieruchomoscPlatnosc.RodzajModyfikacji != RodzajModyfikacji.Dodano)
                         {
                             nieruchomoscPlatnosc.RodzajModyfikacji
-                                = RodzajModyfikacji.Zmieniono;
+                                = RodzajModyfikacji.Usunieto;
                         }
                         else
                         {
@@ -117,11 +117,11 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                     if (osobaPlatnosc != null)
                     {
                         // Same rule as for receipt payments: an unsaved addition is reset to
-                        // Nieokreslona, and everything else is saved as an edit.
+                        // Nieokreslona, and everything else is deleted.
                         if (osobaPlatnosc.RodzajModyfikacji != RodzajModyfikacji.Dodano)
                         {
                             osobaPlatnosc.RodzajModyfikacji
-                                = RodzajModyfikacji.Zmieniono;
+                                = RodzajModyfikacji.Usunieto;
                         }
                         else
                         {
@@ -154,11 +154,11 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                     if (pojazdPlatnosc != null)
                     {
                         // Same rule as for receipt payments: an unsaved addition is reset to
-                        // Nieokreslona, and everything else is saved as an edit.
+                        // Nieokreslona, and everything else is deleted.
                         if (pojazdPlatnosc.RodzajModyfikacji != RodzajModyfikacji.Dodano)
                         {
                             pojazdPlatnosc.RodzajModyfikacji
-                                = RodzajModyfikacji.Zmieniono;
+                                = RodzajModyfikacji.Usunieto;
                         }
                         else
                         {
