@@ -102,8 +102,6 @@ namespace FinanseDomowe2.Tests.Okna.OknoGlowne
                     komorki[1, kwota].Value = 3500d;
                     ((SimpleButton)arkusz.Controls.Find("zapiszButton", true).Single()).PerformClick();
                 });
-                Func<Control, IEnumerable<Control>> wszystkie = null;
-                wszystkie = k => k.Controls.Cast<Control>().SelectMany(d => new[] { d }.Concat(wszystkie(d)));
                 var pulpit = wszystkie(okno).OfType<ucOszczednosci>().Single();
                 var wiersze = (IEnumerable<vOszczednosc>)pole<GridControl>(pulpit, "oszczednosciGridControl").DataSource;
                 Assert.Equal(3500m, wiersze.Single().KwotaAktualna);

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -38,6 +39,9 @@ namespace FinanseDomowe2.Tests.Okna.OknoGlowne
         }
 
         private FormGlowny otworz(Uzytkownik uzytkownik = null) => PokazFormGlowny(uzytkownik);
+
+        /// <summary>Kontrolka i wszystkie kontrolki w niej.</summary>
+        private static IEnumerable<Control> wszystkie(Control c) => new[] { c }.Concat(c.Controls.Cast<Control>().SelectMany(wszystkie));
 
         private static T pole<T>(object obiekt, string nazwa) where T : class
         {

@@ -117,8 +117,6 @@ namespace FinanseDomowe2.Tests.Okna.OknoGlowne
             }
         }
 
-        private static IEnumerable<Control> wszystkie(Control k) => k.Controls.Cast<Control>().SelectMany(d => new[] { d }.Concat(wszystkie(d)));
-
         [Fact]
         public void UsunietyWydatekPowiazanyNieZostawiaPowiazanWPliku()
         {

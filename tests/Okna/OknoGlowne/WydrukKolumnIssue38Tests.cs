@@ -66,7 +66,5 @@ namespace FinanseDomowe2.Tests.Okna.OknoGlowne
                     Assert.All(kolumny(pas.ToArray()), x => Assert.Contains(naglowki, n => Math.Abs(n - x) <= 3));
             }
         }
-
-        private static IEnumerable<Control> wszystkie(Control c) => new[] { c }.Concat(c.Controls.Cast<Control>().SelectMany(wszystkie));
     }
 }
