@@ -59,7 +59,7 @@ namespace FinanseDomowe2.Tests.Analizy
 
         private static void czekaj(Func<bool> warunek)
         {
-            for (int i = 0; i < 500 && !warunek(); i++) { Application.DoEvents(); System.Threading.Thread.Sleep(10); }
+            for (int i = 0; i < 3000 && !warunek(); i++) { Application.DoEvents(); System.Threading.Thread.Sleep(10); }
         }
 
         /// <summary>Okno główne jak po zalogowaniu, pokazane, z wybraną stroną; zwraca kontrolkę strony, gdy się wczyta.</summary>

@@ -18,8 +18,8 @@ using Xunit;
 namespace FinanseDomowe2.Tests.Okna.OknoGlowne
 {
     /// <summary>
-    /// Okno główne (issue 32): kalkulator zużycia energii po ponownym uruchomieniu, Wykonaj nadchodzącego serwisu
-    /// pojazdu i bilans Pulpitu z subkontami.
+    /// Okno główne (issue 32, 39): kalkulator zużycia energii (urządzenia, cena, podział) po ponownym uruchomieniu,
+    /// Wykonaj nadchodzącego serwisu pojazdu (także jego powiadomienie) i bilans Pulpitu z subkontami.
     /// </summary>
     public partial class OknoGlowneZalacznikiHistoriaPowiadomieniaTests
     {
@@ -45,11 +45,13 @@ namespace FinanseDomowe2.Tests.Okna.OknoGlowne
         }
 
         [Fact]
-        public void PomieszczenieZDwomaUrzadzeniamiJestWKalkulatorzePoPonownymUruchomieniu()
+        public void PomieszczenieCenaIPodzialKalkulatoraSaPoPonownymUruchomieniu()
         {
             using (var okno = otworz("Zużycie energii"))
             {
                 var kalkulator = pole<KalkulatorZuzyciaEnergii>(okno, "kalkulatorZuzyciaEnergii");
+                pole<TextEdit>(kalkulator, "textEditCena1kWh").EditValue = 0.80m;
+                pole<SplitContainerControl>(kalkulator, "splitContainerControl").SplitterPosition = 321;
                 zOknemIOK<FormZuzycieEnergiiDodajEdytujPomieszczenie>(() => wywolaj(kalkulator, "barButtonItemDodajPomieszczenie_ItemClick", null, null),
                     d => pole<TextEdit>(d, "textEditNazwa").EditValue = "Garaz");
                 var garaz = pole<IList<KalkulatorZuzyciaEnergii.Urzadzenie>>(kalkulator, "urzadzenia").Single(u => u.Pomieszczenie == "Garaz").IdPomieszczenie;
@@ -59,8 +61,12 @@ namespace FinanseDomowe2.Tests.Okna.OknoGlowne
 
             Uzytkownik.GrupaOsob = ZPliku(b => b.PobierzGrupyOsob()).Single();
             using (var okno = otworz("Zużycie energii"))
-                Assert.Equal(new[] { "Lampa", "Urządzenie 1" }, pole<IList<KalkulatorZuzyciaEnergii.Urzadzenie>>(pole<KalkulatorZuzyciaEnergii>(okno, "kalkulatorZuzyciaEnergii"), "urzadzenia")
+            {
+                var kalkulator = pole<KalkulatorZuzyciaEnergii>(okno, "kalkulatorZuzyciaEnergii");
+                Assert.Equal(new[] { "Lampa", "Urządzenie 1" }, pole<IList<KalkulatorZuzyciaEnergii.Urzadzenie>>(kalkulator, "urzadzenia")
                     .Where(u => u.Pomieszczenie == "Garaz").Select(u => u.Nazwa).OrderBy(n => n));
+                Assert.Equal((0.80m, 321), (Convert.ToDecimal(pole<TextEdit>(kalkulator, "textEditCena1kWh").EditValue), pole<SplitContainerControl>(kalkulator, "splitContainerControl").SplitterPosition));
+            }
         }
 
         [Fact]
@@ -75,12 +81,18 @@ namespace FinanseDomowe2.Tests.Okna.OknoGlowne
                     d.NaprawaPlanowana = true;
                     d.DataPrzypomnienia = DateTime.Today.AddDays(3);
                 });
+                // powiadomienie planu jest od razu na pasku stanu i na Pulpicie; po Wykonaj znika z obu
+                var pasek = pole<ToolStripStatusLabel>(okno, "statusLabel");
+                Assert.Contains("Skoda", pasek.Text);
+                Assert.Single(okno.Powiadomienia);
                 var pojazdy = pole<Control>(pole<Control>(okno, "zakladkaKosztyUtrzymaniaPojazdow"), "kosztUtrzymaniaPojazdow");
                 var nadchodzace = pole<GridView>(pojazdy, "nadchodzaceSerwisyGridView");
                 nadchodzace.FocusedRowHandle = 0;
                 zOknemIOK<FormDodajEdytujPojazdSerwis>(() => wywolaj(pojazdy, "repositoryItemButtonEditWykonaj_ButtonClick", null, null),
                     d => Assert.Equal(("Wymiana opon", false, null), (d.OpisNaprawy, d.NaprawaPlanowana, d.DataPrzypomnienia)));
                 Assert.Equal(0, nadchodzace.RowCount);
+                Assert.DoesNotContain("Skoda", pasek.Text);
+                Assert.Empty(okno.Powiadomienia);
             }
 
             var serwisy = ZPliku(b => b.PobierzSerwisyPojazdow());
