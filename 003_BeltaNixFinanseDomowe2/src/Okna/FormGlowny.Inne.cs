@@ -440,10 +440,8 @@ namespace BeltaNix.FinanseDomowe2.Okna
                     okno =>
                     {
                         serwis.IdNastepnyWykonanySerwis = prezenter.DodajPojazdSerwis(okno);
-                        // Planowany wychodzi z powiadomień; pokazany na pasku stanu znika jak odrzucony.
+                        // Planowany wychodzi z powiadomień.
                         prezenter.UsunEncjeZKolekcjiPowiadomien(serwis);
-                        if (pokazanePowiadomienie?.Encja == serwis)
-                            odrzucPowiadomienie();
                         prezenter.ZapiszDane();
                     });
         }

@@ -228,10 +228,11 @@ namespace BeltaNix.FinanseDomowe2.Okna
 
         public void PokazPowiadomienie(EncjaDoZakomunikowania encjaDoZakomunikowania, bool wymusZamkniecieOknaPowiadomien)
         {
-            if (encjaDoZakomunikowania == null || wstrzymanePowiadomienia > 0)
+            if (wstrzymanePowiadomienia > 0)
                 return;
 
-            statusLabel.Text = HtmlDoTekstu(encjaDoZakomunikowania.Tresc);
+            // Bez powiadomień (ostatnie wykonane albo usunięte) pasek stanu jest pusty.
+            statusLabel.Text = encjaDoZakomunikowania == null ? string.Empty : HtmlDoTekstu(encjaDoZakomunikowania.Tresc);
             pokazanePowiadomienie = encjaDoZakomunikowania;
         }
 
