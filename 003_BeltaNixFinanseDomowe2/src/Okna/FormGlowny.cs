@@ -228,10 +228,10 @@ namespace BeltaNix.FinanseDomowe2.Okna
 
         public void PokazPowiadomienie(EncjaDoZakomunikowania encjaDoZakomunikowania, bool wymusZamkniecieOknaPowiadomien)
         {
-            if (wstrzymanePowiadomienia > 0)
+            if (wstrzymanePowiadomienia > 0 || encjaDoZakomunikowania == null && pokazanePowiadomienie == null)
                 return;
 
-            // Bez powiadomień (ostatnie wykonane albo usunięte) pasek stanu jest pusty.
+            // Pokazane powiadomienie, po którym nie zostało żadne (wykonane albo usunięte), znika z paska stanu.
             statusLabel.Text = encjaDoZakomunikowania == null ? string.Empty : HtmlDoTekstu(encjaDoZakomunikowania.Tresc);
             pokazanePowiadomienie = encjaDoZakomunikowania;
         }
