@@ -44,11 +44,7 @@ namespace FinanseDomowe2.Tests.Okna.OknoGlowne
         public void OdswiezeniePowiadomienPokazujePlanowanyWydatekNaDzis()
         {
             var portfel = dodajOszczednosc("Portfel", OszczednosAlboDlug.Oszczednosc);
-            var dom = new GrupaKategoriaWydatkow { NazwaGrupy = "Dom", IdGrupaOsob = Grupa.IdGrupaOsob, Widocznosc = true, MoznaDodacPlatnosc = true, GUID = Encja.GetNewGuid(), DataModyfikacji = Teraz, RodzajModyfikacji = RodzajModyfikacji.Dodano };
-            Baza.ZapiszGrupyKategoriiWydatkow(new[] { dom });
-            var oplaty = new KategoriaWydatkow { NazwaKategorii = "Opłaty", IdGrupaKategoriaWydatkow = dom.IdGrupaKategoriaWydatkow, IdGrupaOsob = Grupa.IdGrupaOsob,
-                Widocznosc = true, MoznaDodacPlatnosc = true, GUID = Encja.GetNewGuid(), DataModyfikacji = Teraz, RodzajModyfikacji = RodzajModyfikacji.Dodano };
-            Baza.ZapiszKategorieWydatkow(new[] { oplaty });
+            var oplaty = dodajKategorie("Opłaty");
             Baza.ZapiszPlanowanePlatnosci(new[] { new PlanowanyWydatek { IdKategoriaWydatkow = oplaty.IdKategoriaWydatkow, IdOszczednosc = portfel.IdOszczednosc, IdWaluta = portfel.IdWaluta,
                 IdOsoba = Uzytkownik.IdOsoba, Nazwa = "Czynsz", Kwota = 650m, DataDodania = DateTime.Now, PlanowanaDataWykonania = DateTime.Today, PrzypominajOPlatnosci = true,
                 RodzajPlatnosci = RodzajPlatnosci.Wydatek, GUID = Encja.GetNewGuid(), DataModyfikacji = Teraz, RodzajModyfikacji = RodzajModyfikacji.Dodano } });

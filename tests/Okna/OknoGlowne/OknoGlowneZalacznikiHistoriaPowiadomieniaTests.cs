@@ -101,6 +101,16 @@ namespace FinanseDomowe2.Tests.Okna.OknoGlowne
             return oszczednosc;
         }
 
+        private KategoriaWydatkow dodajKategorie(string nazwa)
+        {
+            var grupa = new GrupaKategoriaWydatkow { NazwaGrupy = "Dom", IdGrupaOsob = Grupa.IdGrupaOsob, Widocznosc = true, MoznaDodacPlatnosc = true, GUID = Encja.GetNewGuid(), DataModyfikacji = Teraz, RodzajModyfikacji = RodzajModyfikacji.Dodano };
+            Baza.ZapiszGrupyKategoriiWydatkow(new[] { grupa });
+            var kategoria = new KategoriaWydatkow { NazwaKategorii = nazwa, IdGrupaKategoriaWydatkow = grupa.IdGrupaKategoriaWydatkow, IdGrupaOsob = Grupa.IdGrupaOsob,
+                Widocznosc = true, MoznaDodacPlatnosc = true, GUID = Encja.GetNewGuid(), DataModyfikacji = Teraz, RodzajModyfikacji = RodzajModyfikacji.Dodano };
+            Baza.ZapiszKategorieWydatkow(new[] { kategoria });
+            return kategoria;
+        }
+
         private string plik(string nazwa)
         {
             var sciezka = Path.Combine(Directory.CreateDirectory(Path.Combine(folder, "pliki")).FullName, nazwa);

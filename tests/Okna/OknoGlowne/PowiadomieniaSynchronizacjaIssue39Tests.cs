@@ -31,16 +31,6 @@ namespace FinanseDomowe2.Tests.Okna.OknoGlowne
     /// </summary>
     public partial class OknoGlowneZalacznikiHistoriaPowiadomieniaTests
     {
-        private KategoriaWydatkow dodajKategorie(string nazwa)
-        {
-            var grupa = new GrupaKategoriaWydatkow { NazwaGrupy = "Dom", IdGrupaOsob = Grupa.IdGrupaOsob, Widocznosc = true, MoznaDodacPlatnosc = true, GUID = Encja.GetNewGuid(), DataModyfikacji = Teraz, RodzajModyfikacji = RodzajModyfikacji.Dodano };
-            Baza.ZapiszGrupyKategoriiWydatkow(new[] { grupa });
-            var kategoria = new KategoriaWydatkow { NazwaKategorii = nazwa, IdGrupaKategoriaWydatkow = grupa.IdGrupaKategoriaWydatkow, IdGrupaOsob = Grupa.IdGrupaOsob,
-                Widocznosc = true, MoznaDodacPlatnosc = true, GUID = Encja.GetNewGuid(), DataModyfikacji = Teraz, RodzajModyfikacji = RodzajModyfikacji.Dodano };
-            Baza.ZapiszKategorieWydatkow(new[] { kategoria });
-            return kategoria;
-        }
-
         [Fact]
         public void PowiadomienieZegaraOdrzuconeZnikaZPulpitu()
         {

@@ -22,9 +22,7 @@ namespace FinanseDomowe2.Tests.Okna.OknoGlowne
         public void WydrukWydatkowMaKazdaWartoscPodNaglowkiemSwojejKolumny()
         {
             var portfel = dodajOszczednosc("Gotówka", OszczednosAlboDlug.Oszczednosc);
-            var kategoria = new KategoriaWydatkow { NazwaKategorii = "Jedzenie", IdGrupaOsob = Grupa.IdGrupaOsob, Widocznosc = true, MoznaDodacPlatnosc = true,
-                GUID = Encja.GetNewGuid(), DataModyfikacji = Teraz, RodzajModyfikacji = RodzajModyfikacji.Dodano };
-            Baza.ZapiszKategorieWydatkow(new[] { kategoria });
+            var kategoria = dodajKategorie("Jedzenie");
             foreach (var kwota in new[] { 30m, 1234.56m })
                 Baza.InsertWydatek(new Wydatek { IdKategoriaWydatkow = kategoria.IdKategoriaWydatkow, IdOszczednosc = portfel.IdOszczednosc, IdOsoba = Uzytkownik.IdOsoba,
                     IdWaluta = Uzytkownik.Waluta.IdWaluta, Kwota = kwota, DataDodania = DateTime.Today, TypWydatku = TypWydatku.Normalny, GUID = Encja.GetNewGuid(), DataModyfikacji = Teraz });
