@@ -7,8 +7,24 @@ dotnet build FinanseDomowe2.slnx -nologo -v q
 runner="$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //')/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe"
 log=$(mktemp)
 set +e
-MONO_IOMAP=all xvfb-run -a mono "$runner" tests/bin/Debug/FinanseDomowe2.Tests.dll -noappdomain -parallel none 2>&1 | tee "$log"
-status=${PIPESTATUS[0]}
+# The runner writes to a file, not through a pipe that a process started by a test could keep open. Once xunit has
+# printed its summary, Mono gets a minute to exit; one that stays on prints its threads (SIGQUIT) and is stopped.
+MONO_IOMAP=all setsid xvfb-run -a mono "$runner" tests/bin/Debug/FinanseDomowe2.Tests.dll -noappdomain -parallel none >"$log" 2>&1 &
+pid=$!
+tail -n +1 -f --pid=$pid "$log" &
+for ((czas = 0; czas < 60; )); do
+    kill -0 $pid 2>/dev/null || break
+    grep -q "=== TEST EXECUTION SUMMARY ===" "$log" && czas=$((czas + 1))
+    sleep 1
+done
+if kill -0 $pid 2>/dev/null; then
+    echo "Mono did not exit a minute after the summary: its threads, then stopped"
+    pkill -QUIT -s $pid mono; sleep 5; kill -- -$pid; wait $pid
+    status=$(grep -q "Total: [1-9][0-9]*, Errors: 0, Failed: 0" "$log"; echo $?)
+else
+    wait $pid; status=$?
+fi
+sleep 1
 set -e
 # xunit's summary as the plain closing line: "N passed, N failed"
 awk -F'[:,]' '/Total:/ { t=$2+0; e=$4+0; f=$6+0; s=$8+0; printf "tests: %d passed, %d failed, %d skipped\n", t-e-f-s, e+f, s }' "$log"
