@@ -19,7 +19,7 @@ for ((czas = 0; czas < 60; )); do
 done
 if kill -0 $pid 2>/dev/null; then
     echo "Mono did not exit a minute after the summary: its threads, then stopped"
-    pkill -QUIT -s $pid mono; sleep 5; kill -- -$pid; wait $pid
+    pkill -QUIT -s $pid mono; sleep 5; kill -KILL -- -$pid; wait $pid
     status=$(grep -q "Total: [1-9][0-9]*, Errors: 0, Failed: 0" "$log"; echo $?)
 else
     wait $pid; status=$?
