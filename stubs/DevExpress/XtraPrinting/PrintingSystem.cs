@@ -219,6 +219,7 @@ namespace DevExpress.XtraPrinting
                 var lines = new[] { PrintingSystem.Dokument.Kolumny.ToArray() }.Concat(PrintingSystem.Dokument.Teksty).ToList();
                 var obraz = Obraz();
                 int next = 0;
+                float[] szerokosci = null;
                 Action<PrintPageEventArgs> rysuj = e =>
                 {
                     if (obraz != null)
@@ -231,8 +232,8 @@ namespace DevExpress.XtraPrinting
                     using (var font = new Font(FontFamily.GenericSansSerif, 9))
                     {
                         // each cell at its column's x, as the preview lists them: a column as wide as its widest text, all of them
-                        // narrowed by one scale where they are wider than the page
-                        var szerokosci = PrintingSystem.Dokument.Kolumny.Select((k, i) => lines.Max(r => e.Graphics.MeasureString(r[i], font).Width) + 20).ToArray();
+                        // narrowed by one scale where they are wider than the page; measured on the first page
+                        szerokosci = szerokosci ?? PrintingSystem.Dokument.Kolumny.Select((k, i) => lines.Max(r => e.Graphics.MeasureString(r[i], font).Width) + 20).ToArray();
                         float skala = Math.Min(1f, e.MarginBounds.Width / szerokosci.Sum()), y = 0;
                         e.Graphics.TranslateTransform(e.MarginBounds.Left, e.MarginBounds.Top);
                         e.Graphics.ScaleTransform(skala, skala);
