@@ -37,7 +37,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
             var naSubkonto = dodajPolecenie(oszczednosci, "Zamień na subkonto", ModulWProgramie.EwidencjaOszczednosci, null);
             naSubkonto.DropDownItems.Add("-");
             naSubkonto.DropDownOpening += (s, e) => podajOszczednosciNadrzedne(naSubkonto, WybranaOszczednosc);
-            dodajPolecenie(oszczednosci, "Zamień subkonto na oszczędność", ModulWProgramie.EwidencjaOszczednosci, (s, e) => prezenter.KonwertujOszczednoscNaNieSubkonto(WybranaOszczednosc));
+            dodajPolecenie(oszczednosci, "Zamień subkonto na oszczędność", ModulWProgramie.EwidencjaOszczednosci, (s, e) => { prezenter.KonwertujOszczednoscNaNieSubkonto(WybranaOszczednosc); prezenter.ZapiszDane(); });
             dodajPolecenie(oszczednosci, "Zamień na gotówkę", ModulWProgramie.EwidencjaOszczednosci, (s, e) => konwertujOszczednosc(WybranaOszczednosc, TypZasobuFinansowego.Gotowka));
             dodajPolecenie(oszczednosci, "Zamień na konto bankowe", ModulWProgramie.EwidencjaOszczednosci, (s, e) => konwertujOszczednosc(WybranaOszczednosc, TypZasobuFinansowego.KontoBankowe));
             dodajPolecenie(oszczednosci, "Ustaw jako domyślną oszczędność", ModulWProgramie.EwidencjaOszczednosci, (s, e) => { if (WybranaOszczednosc != null) prezenter.UstawDomyslnaOszczednosc(WybranaOszczednosc); });
@@ -288,7 +288,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
             if (oszczednosc == null)
                 return;
             foreach (var nadrzedna in Oszczednosci.Where(o => o != oszczednosc && o.IdOszczednoscNadrzedna == null && o.IdWaluta == oszczednosc.IdWaluta).ToList())
-                menu.DropDownItems.Add(nadrzedna.Nazwa, null, (s, e) => prezenter.KonwertujOszczednoscNaSubkonto(oszczednosc, nadrzedna));
+                menu.DropDownItems.Add(nadrzedna.Nazwa, null, (s, e) => { prezenter.KonwertujOszczednoscNaSubkonto(oszczednosc, nadrzedna); prezenter.ZapiszDane(); });
         }
 
         /// <summary>
@@ -299,7 +299,10 @@ namespace BeltaNix.FinanseDomowe2.Okna
             bool zGotowki = oszczednosc is vOszczednoscGotowka;
             if ((nowyTyp == TypZasobuFinansowego.KontoBankowe && zGotowki)
                 || (nowyTyp == TypZasobuFinansowego.Gotowka && (oszczednosc is vOszczednoscKontoBankowe || oszczednosc is vOszczednoscKontoBankoweKredytOdnawialny)))
+            {
                 prezenter.KonwertujOszczednoscNaInnyTyp(oszczednosc, nowyTyp);
+                prezenter.ZapiszDane();
+            }
         }
 
         private void pokazStanyOszczednosci(vOszczednosc oszczednosc)
