@@ -131,6 +131,7 @@ namespace DevExpress.XtraBars.Docking2010.Views
             var close = new Button { Text = "×", Width = 20, Height = 18, FlatStyle = FlatStyle.Flat, Anchor = AnchorStyles.Top | AnchorStyles.Right, Location = new Point(box.Width - 24, 0) };
             close.Click += (s, e) => { if (!(d is Widget.Document w) || w.Properties.AllowClose != DefaultBoolean.False) CloseDocument(d); };
             box.Controls.Add(close);
+            if (d.Control != null) box.Controls.Add(d.Control);
             d.Host = box;
             Panel.Controls.Add(box);
             DocumentAdded?.Invoke(this, new DocumentEventArgs(d));
