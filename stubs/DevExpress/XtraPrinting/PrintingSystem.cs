@@ -232,12 +232,13 @@ namespace DevExpress.XtraPrinting
                     using (var font = new Font(FontFamily.GenericSansSerif, 9))
                     {
                         // each cell at its column's x, as the preview lists them: a column as wide as its widest text, all of them
-                        // narrowed by one scale where they are wider than the page; measured on the first page
+                        // narrowed by one scale where they are wider than the page; measured on the first page; each cell kept in its column's box
+                        // (Mono draws a narrowed text wider than measured: one too wide for its box loses its last words there)
                         szerokosci = szerokosci ?? PrintingSystem.Dokument.Kolumny.Select((k, i) => lines.Max(r => e.Graphics.MeasureString(r[i], font).Width) + 20).ToArray();
                         float skala = Math.Min(1f, e.MarginBounds.Width / szerokosci.Sum()), y = 0;
                         e.Graphics.TranslateTransform(e.MarginBounds.Left, e.MarginBounds.Top);
                         e.Graphics.ScaleTransform(skala, skala);
-                        while (next < lines.Count && (y + font.Height) * skala <= e.MarginBounds.Height) { for (int i = 0; i < szerokosci.Length; i++) e.Graphics.DrawString(lines[next][i], font, Brushes.Black, szerokosci.Take(i).Sum(), y); next++; y += font.Height; }
+                        while (next < lines.Count && (y + font.Height) * skala <= e.MarginBounds.Height) { for (int i = 0; i < szerokosci.Length; i++) e.Graphics.DrawString(lines[next][i], font, Brushes.Black, new RectangleF(szerokosci.Take(i).Sum(), y, szerokosci[i], font.Height)); next++; y += font.Height; }
                     }
                     e.HasMorePages = next < lines.Count;
                 };
