@@ -201,7 +201,7 @@ namespace DevExpress.XtraEditors
             if (content == null) return;
             if (_popupHost == null)
             {
-                _popupHost = new ToolStripDropDown { AutoClose = true, Padding = Padding.Empty };
+                _popupHost = new PopupHost { AutoClose = true, Padding = Padding.Empty };
                 _popupHost.Closed += (s, e) => { if (IsPopupOpen) ClosePopup(PopupCloseMode.Cancel); };
             }
             if (_popupHost.Items.Count == 0 || ((ToolStripControlHost)_popupHost.Items[0]).Control != content)
@@ -217,6 +217,20 @@ namespace DevExpress.XtraEditors
         {
             if (disposing) _popupHost?.Dispose();
             base.Dispose(disposing);
+        }
+
+        /// <summary>So too when its window has closed (its handle gone, not re-created), though the window is never disposed.</summary>
+        protected override void OnHandleDestroyed(EventArgs e)
+        {
+            if (!RecreatingHandle) { _popupHost?.Dispose(); _popupHost = null; }
+            base.OnHandleDestroyed(e);
+        }
+
+        /// <summary>Shut by a pick, the drop-down lets go of the keyboard as Escape makes it (Mono's Close() leaves it the keyboard
+        /// capture, which, disposed with its window, ended the program at the next click).</summary>
+        private sealed class PopupHost : ToolStripDropDown
+        {
+            protected override void OnClosed(ToolStripDropDownClosedEventArgs e) { base.OnClosed(e); ProcessDialogKey(Keys.Escape); }
         }
 
         public override string Text { get { return _combo.Text; } set { EditValue = value; } }
