@@ -12,7 +12,7 @@ using Xunit;
 namespace FinanseDomowe2.Tests.Okna.OknoGlowne
 {
     /// <summary>
-    /// Issue 42: kafelek Pulpitu zamknięty (×) i pokazany znów z menu Pulpitu (prawy klik) pokazuje swoje wiersze.
+    /// Issue 42: kafelek Pulpitu zamknięty (×) i pokazany znów z menu Pulpitu (prawy klik) pokazuje swoje wiersze, a pokazany po raz pierwszy swoją kontrolkę.
     /// </summary>
     public partial class OknoGlowneZalacznikiHistoriaPowiadomieniaTests
     {
@@ -41,6 +41,13 @@ namespace FinanseDomowe2.Tests.Okna.OknoGlowne
                 Assert.Contains(kafelek, wszystkie(okno));
                 Assert.True(kafelek.Visible);
                 Assert.Equal(2, pole<GridView>(kafelek, "oszczednosciGridView").RowCount);
+
+                // kafelek ukryty od startu (Tempo wydatków), pokazany z tego menu po raz pierwszy, ma swoją kontrolkę
+                Assert.Empty(wszystkie(okno).OfType<ucTempoWydatkow>());
+                pulpit.ContextMenuStrip.Show(pulpit, pulpit.PointToClient(Cursor.Position));
+                ((DXMenuCheckItem)menu.Items.Cast<DXMenuItem>().Single(p => p.Caption == "Tempo wydatków")).Checked = true;
+                for (int i = 0; i < 5; i++) Application.DoEvents();
+                Assert.True(wszystkie(okno).OfType<ucTempoWydatkow>().Single().Visible);
             }
         }
     }

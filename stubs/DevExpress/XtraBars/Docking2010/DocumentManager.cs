@@ -135,6 +135,8 @@ namespace DevExpress.XtraBars.Docking2010.Views
             d.Host = box;
             Panel.Controls.Add(box);
             DocumentAdded?.Invoke(this, new DocumentEventArgs(d));
+            // one added to a view already shown is shown at once: its control is asked for now, not at the owner's next paint
+            if (d.Control == null && _update == 0 && Panel.IsHandleCreated) ReleaseDeferredLoadControls(true, false);
         }
 
         internal void OnDocumentRemoved(BaseDocument d)
