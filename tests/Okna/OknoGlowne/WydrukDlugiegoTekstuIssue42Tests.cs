@@ -1,10 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
-using System.IO;
 using System.Linq;
-using System.Text;
-using System.Windows.Forms;
 using DralaVel.BazaDanych;
 using DralaVel.BazaDanych._KlasaBazowa;
 using DralaVel.FinanseDomowe2;
@@ -26,29 +23,9 @@ namespace FinanseDomowe2.Tests.Okna.OknoGlowne
             Baza.InsertWydatek(new Wydatek { IdKategoriaWydatkow = kategoria.IdKategoriaWydatkow, IdOszczednosc = portfel.IdOszczednosc, IdOsoba = Uzytkownik.IdOsoba,
                 IdWaluta = Uzytkownik.Waluta.IdWaluta, Kwota = 39.1m, DataDodania = DateTime.Today, TypWydatku = TypWydatku.Normalny, GUID = Encja.GetNewGuid(), DataModyfikacji = Teraz,
                 Komentarz = string.Concat(Enumerable.Repeat("zakupy na cały tydzień dla domu ", 3)) + "i coś jeszcze na nowo" });
-            var wydruk = Path.Combine(folder, "wydruk.pdf");
-            using (var okno = otworz())
-            {
-                pokazStrone(okno, "Wydatki");
-                EventHandler dialogi = (s, e) =>
-                {
-                    foreach (var kontrolki in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f != okno).Select(f => wszystkie(f).ToList()).ToList())
-                    {
-                        var nazwa = kontrolki.OfType<ComboBox>().FirstOrDefault(c => c.Text == "wydruk.pdf");
-                        if (nazwa != null) nazwa.Text = wydruk;
-                        kontrolki.OfType<Button>().FirstOrDefault(b => new[] { "OK", "Save" }.Contains(b.Text.Replace("&", "")))?.PerformClick();
-                    }
-                };
-                Application.Idle += dialogi;
-                try { polecenie(okno, "Program", "Drukuj").PerformClick(); }
-                finally { Application.Idle -= dialogi; }
-            }
-
             // strona w pliku to obraz JPEG, jak w teście issue 38; w wierszu wydatku komentarz jest ostatnią komórką z tekstem (kolumny
             // wykorzystania budżetu po nim są puste): jego tusz kończy się przed nagłówkiem następnej kolumny (po przerwie od 10 punktów)
-            var pdf = Encoding.GetEncoding("ISO-8859-1").GetString(File.ReadAllBytes(wydruk));
-            int poczatek = pdf.IndexOf("\xFF\xD8\xFF");
-            using (var strona = new Bitmap(new MemoryStream(File.ReadAllBytes(wydruk), poczatek, pdf.LastIndexOf("\xFF\xD9") + 2 - poczatek)))
+            using (var strona = wydrukujWydatki())
             {
                 Func<int, int, bool> tusz = (x, y) => strona.GetPixel(x, y).GetBrightness() < 0.5f;
                 var wiersze = Enumerable.Range(140, 120).Where(y => Enumerable.Range(140, strona.Width - 280).Any(x => tusz(x, y))).ToList();

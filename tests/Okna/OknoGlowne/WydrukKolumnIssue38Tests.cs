@@ -26,6 +26,29 @@ namespace FinanseDomowe2.Tests.Okna.OknoGlowne
             foreach (var kwota in new[] { 30m, 1234.56m })
                 Baza.InsertWydatek(new Wydatek { IdKategoriaWydatkow = kategoria.IdKategoriaWydatkow, IdOszczednosc = portfel.IdOszczednosc, IdOsoba = Uzytkownik.IdOsoba,
                     IdWaluta = Uzytkownik.Waluta.IdWaluta, Kwota = kwota, DataDodania = DateTime.Today, TypWydatku = TypWydatku.Normalny, GUID = Encja.GetNewGuid(), DataModyfikacji = Teraz });
+            // strona w pliku to obraz JPEG (150 dpi, margines 150 punktów); trzy wiersze tekstu dzielą pas z tuszem na równe części, a kolumna zaczyna się po przerwie od 10 punktów
+            using (var strona = wydrukujWydatki())
+            {
+                Func<int, int, bool> tusz = (x, y) => strona.GetPixel(x, y).GetBrightness() < 0.5f;
+                var wiersze = Enumerable.Range(140, 120).Where(y => Enumerable.Range(140, strona.Width - 280).Any(x => tusz(x, y))).ToList();
+                int wysokosc = (wiersze.Last() - wiersze[0] + 1) / 3; // nagłówek i dwa wydatki, wiersze równej wysokości
+                var pasy = Enumerable.Range(0, 3).Select(i => Enumerable.Range(wiersze[0] + i * wysokosc, wysokosc)).ToList();
+                Func<int[], int[]> kolumny = pas =>
+                {
+                    var z = Enumerable.Range(140, strona.Width - 280).Where(x => pas.Any(y => tusz(x, y))).ToList();
+                    return z.Where((x, i) => i == 0 || x - z[i - 1] > 10).ToArray();
+                };
+                var naglowki = kolumny(pasy[0].ToArray());
+                foreach (var pas in pasy.Skip(1))
+                    Assert.All(kolumny(pas.ToArray()), x => Assert.Contains(naglowki, n => Math.Abs(n - x) <= 3));
+            }
+        }
+
+        /// <summary>
+        /// Program → Drukuj na zakładce Wydatki: okno wydruku (bez drukarki) OK, potem okno nazwy pliku: ścieżka i Save; zwraca stronę z pliku PDF (obraz JPEG).
+        /// </summary>
+        private Bitmap wydrukujWydatki()
+        {
             var wydruk = Path.Combine(folder, "wydruk.pdf");
             using (var okno = otworz())
             {
@@ -45,24 +68,9 @@ namespace FinanseDomowe2.Tests.Okna.OknoGlowne
                 finally { Application.Idle -= dialogi; }
             }
 
-            // strona w pliku to obraz JPEG (150 dpi, margines 150 punktów); trzy wiersze tekstu dzielą pas z tuszem na równe części, a kolumna zaczyna się po przerwie od 10 punktów
             var pdf = Encoding.GetEncoding("ISO-8859-1").GetString(File.ReadAllBytes(wydruk));
             int poczatek = pdf.IndexOf("\xFF\xD8\xFF");
-            using (var strona = new Bitmap(new MemoryStream(File.ReadAllBytes(wydruk), poczatek, pdf.LastIndexOf("\xFF\xD9") + 2 - poczatek)))
-            {
-                Func<int, int, bool> tusz = (x, y) => strona.GetPixel(x, y).GetBrightness() < 0.5f;
-                var wiersze = Enumerable.Range(140, 120).Where(y => Enumerable.Range(140, strona.Width - 280).Any(x => tusz(x, y))).ToList();
-                int wysokosc = (wiersze.Last() - wiersze[0] + 1) / 3; // nagłówek i dwa wydatki, wiersze równej wysokości
-                var pasy = Enumerable.Range(0, 3).Select(i => Enumerable.Range(wiersze[0] + i * wysokosc, wysokosc)).ToList();
-                Func<int[], int[]> kolumny = pas =>
-                {
-                    var z = Enumerable.Range(140, strona.Width - 280).Where(x => pas.Any(y => tusz(x, y))).ToList();
-                    return z.Where((x, i) => i == 0 || x - z[i - 1] > 10).ToArray();
-                };
-                var naglowki = kolumny(pasy[0].ToArray());
-                foreach (var pas in pasy.Skip(1))
-                    Assert.All(kolumny(pas.ToArray()), x => Assert.Contains(naglowki, n => Math.Abs(n - x) <= 3));
-            }
+            return new Bitmap(new MemoryStream(File.ReadAllBytes(wydruk), poczatek, pdf.LastIndexOf("\xFF\xD9") + 2 - poczatek));
         }
     }
 }
