@@ -1,7 +1,9 @@
 // Stand-in for DevExpress XtraTreeList: the tree list. It builds its nodes from DataSource by
 // KeyFieldName/ParentFieldName (or asks the virtual-tree events, or takes AppendNode), shows them in
 // a TreeView, and hands back the focused node and its values. A visible column edited by a
-// RepositoryItemCheckEdit is shown as the nodes' check boxes; the keyboard goes to the TreeView.
+// RepositoryItemCheckEdit is shown as the nodes' check boxes; the keyboard goes to the TreeView. While a column
+// has another editor that may edit, the cells stand side by side by the columns' widths and a cell is edited
+// with its column's editor over it.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -27,7 +29,7 @@ namespace DevExpress.XtraTreeList
             void VirtualTreeSetCellValue(VirtualTreeSetCellValueInfo info);
         }
 
-        readonly TreeView widok = new TreeView { Dock = DockStyle.Fill, HideSelection = false };
+        readonly Widok widok = new Widok { Dock = DockStyle.Fill, HideSelection = false };
         readonly Dictionary<TreeListNode, TreeNode> wezlyWidoku = new Dictionary<TreeListNode, TreeNode>();
         object dataSource;
         TreeListNode focusedNode;
@@ -36,24 +38,32 @@ namespace DevExpress.XtraTreeList
         int blokada;
         bool wOdswiezaniu;
         TreeListColumn kolumnaZaznaczenia;
+        List<TreeListColumn> kolumnyKomorek;
+        readonly Dictionary<RepositoryItem, DevExpress.XtraEditors.BaseEdit> edytory = new Dictionary<RepositoryItem, DevExpress.XtraEditors.BaseEdit>();
+        DevExpress.XtraEditors.BaseEdit edytor;
+        TreeListNode wezelEdycji, wezelKlikniecia;
+        TreeListColumn kolumnaEdycji, kolumnaKlikniecia;
 
         public TreeList()
         {
             Columns = new TreeListColumnCollection(this);
             Nodes = new TreeListNodes(this, null);
             Controls.Add(widok);
-            widok.AfterSelect += (s, e) => { if (!wOdswiezaniu) FocusedNode = e.Node?.Tag as TreeListNode; };
+            widok.Drzewo = this;
+            widok.AfterSelect += (s, e) => { if (!wOdswiezaniu) FocusedNode = e.Node?.Tag as TreeListNode; if (kolumnyKomorek != null) widok.Invalidate(); };
             widok.AfterExpand += (s, e) => { if (!wOdswiezaniu && e.Node.Tag is TreeListNode n) n.Expanded = true; };
             widok.AfterCollapse += (s, e) => { if (!wOdswiezaniu && e.Node.Tag is TreeListNode n) n.Expanded = false; };
             widok.NodeMouseDoubleClick += (s, e) => OnDoubleClick(e);
             widok.NodeMouseClick += (s, e) => { if (e.Node?.Tag is TreeListNode n) NodeClicked?.Invoke(n, e); };
-            widok.KeyDown += (s, e) => OnKeyDown(e);
+            widok.KeyDown += (s, e) => { if (kolumnyKomorek != null) KlawiszKomorki(e); if (!e.Handled) OnKeyDown(e); };
+            widok.DrawNode += (s, e) => RysujKomorki(e);
             widok.MouseDown += (s, e) => widok.Focus();
             widok.AfterCheck += (s, e) => { if (!wOdswiezaniu && e.Node.Tag is TreeListNode n) Zaznacz(n, e.Node); };
             // The right button goes to the node under it (as in DevExpress) and then to the tree's menu (OnMouseUp).
             widok.MouseUp += (s, e) =>
             {
                 if (e.Button == MouseButtons.Right && widok.GetNodeAt(e.Location) is TreeNode tn) widok.SelectedNode = tn;
+                if (e.Button == MouseButtons.Left && kolumnyKomorek != null) KliknietoKomorke(e.Location);
                 OnMouseUp(new MouseEventArgs(e.Button, e.Clicks, e.X + widok.Left, e.Y + widok.Top, e.Delta));
             };
         }
@@ -316,6 +326,7 @@ namespace DevExpress.XtraTreeList
                 var stara = focusedColumn;
                 focusedColumn = value;
                 FocusedColumnChanged?.Invoke(this, new FocusedColumnChangedEventArgs(stara, value));
+                if (kolumnyKomorek != null) widok.Invalidate();
             }
         }
 
@@ -350,11 +361,66 @@ namespace DevExpress.XtraTreeList
 
         #region Editing
 
-        public DevExpress.XtraEditors.BaseEdit ActiveEditor { get { return null; } }
-        public void PostEditor() { }
-        public void CloseEditor() { }
-        public void ShowEditor() { var e = new CancelEventArgs(); ShowingEditor?.Invoke(this, e); }
-        public void HideEditor() { }
+        public DevExpress.XtraEditors.BaseEdit ActiveEditor { get { return edytor; } }
+
+        /// <summary>Writes the open editor's value into its cell (when changed); the editor stays open.</summary>
+        public void PostEditor()
+        {
+            if (edytor == null) return;
+            edytor.ParseText();
+            if (!Equals(edytor.EditValue, wezelEdycji.GetValue(kolumnaEdycji))) wezelEdycji.SetValue(kolumnaEdycji, edytor.EditValue);
+        }
+
+        public void CloseEditor() { ZamknijEdytor(true); }
+        public void HideEditor() { ZamknijEdytor(false); }
+
+        /// <summary>Opens the focused cell's editor (its column's ColumnEdit) over the cell, unless the tree, the column or
+        /// ShowingEditor forbids it.</summary>
+        public void ShowEditor()
+        {
+            ZamknijEdytor(true);
+            var n = focusedNode;
+            var c = focusedColumn;
+            if (n == null || !Edytowalna(c) || kolumnyKomorek == null || !kolumnyKomorek.Contains(c) || !wezlyWidoku.TryGetValue(n, out var tn)) return;
+            var e = new CancelEventArgs();
+            ShowingEditor?.Invoke(this, e);
+            if (e.Cancel) return;
+            if (!edytory.TryGetValue(c.ColumnEdit, out var ed) || ed.IsDisposed)
+            {
+                edytory[c.ColumnEdit] = ed = c.ColumnEdit.CreateEditorCore();
+                // Focus gone elsewhere (not into the editor's own drop-down): the value is posted and the editor closed.
+                ed.Leave += (s, a) => { if (s == edytor && !(edytor is DevExpress.XtraEditors.PopupBaseEdit p && p.IsPopupOpen)) ZamknijEdytor(true); };
+            }
+            wezelEdycji = n;
+            kolumnaEdycji = c;
+            ed.LoadEditValue(n.GetValue(c));
+            ed.Bounds = Komorka(tn, c);
+            if (ed.Parent != widok) widok.Controls.Add(ed);
+            ed.Visible = true;
+            ed.BringToFront();
+            edytor = ed;
+            ed.Focus();
+        }
+
+        /// <summary>Closes the open editor, first posting its value when <paramref name="zapisz"/>.</summary>
+        void ZamknijEdytor(bool zapisz)
+        {
+            var ed = edytor;
+            if (ed == null) return;
+            if (zapisz) PostEditor();
+            edytor = null;
+            bool fokus = ed.ContainsFocus;
+            ed.Visible = false;
+            if (fokus) widok.Focus();
+        }
+
+        /// <summary>Whether a person may edit the column's cells with its editor (check boxes are the nodes' own).</summary>
+        bool Edytowalna(TreeListColumn c)
+        {
+            return c != null && OptionsBehavior.Editable && !OptionsBehavior.ReadOnly && c.OptionsColumn.AllowEdit && !c.OptionsColumn.ReadOnly
+                && c.ColumnEdit != null && !(c.ColumnEdit is RepositoryItemCheckEdit) && !c.ColumnEdit.ReadOnly;
+        }
+
         public void BestFitColumns() { }
         public void RefreshDataSource() { PopulateFromSource(); }
         public void RefreshNode(TreeListNode node) { Odswiez(); }
@@ -510,6 +576,7 @@ namespace DevExpress.XtraTreeList
         internal string TekstKomorki(TreeListNode n, TreeListColumn c, object v)
         {
             string tekst = v == null || v == DBNull.Value || v is Image ? string.Empty
+                : c?.ColumnEdit is RepositoryItemImageComboBox opisy ? opisy.GetDisplayText(v)
                 : c != null && !string.IsNullOrEmpty(c.Format.FormatString) && v is IFormattable f ? f.ToString(c.Format.FormatString, null)
                 : Convert.ToString(v);
             if (CustomColumnDisplayText != null && c != null)
@@ -578,6 +645,8 @@ namespace DevExpress.XtraTreeList
                 kolumnaZaznaczenia = kolumny.FirstOrDefault(c => c.ColumnEdit is RepositoryItemCheckEdit);
                 widok.CheckBoxes = kolumnaZaznaczenia != null;
                 kolumny.Remove(kolumnaZaznaczenia);
+                kolumnyKomorek = kolumny.Any(Edytowalna) ? kolumny : null;
+                widok.DrawMode = kolumnyKomorek != null ? TreeViewDrawMode.OwnerDrawText : TreeViewDrawMode.Normal;
                 void Dodaj(TreeListNodes nodes, TreeNodeCollection cel)
                 {
                     foreach (var n in WKolejnosci(nodes))
@@ -596,6 +665,73 @@ namespace DevExpress.XtraTreeList
                 widok.EndUpdate();
             }
             finally { wOdswiezaniu = false; }
+        }
+
+        /// <summary>A cell's place in the TreeView: the columns stand side by side by their widths, the first from the node's text.</summary>
+        Rectangle Komorka(TreeNode tn, TreeListColumn c)
+        {
+            int x = 0;
+            foreach (var k in kolumnyKomorek) { if (k == c) break; x += k.Width; }
+            int lewa = c == kolumnyKomorek[0] ? tn.Bounds.X : x;
+            return new Rectangle(lewa, tn.Bounds.Y, Math.Max(x + c.Width - lewa, 20), tn.Bounds.Height);
+        }
+
+        /// <summary>Draws a node's cells in their columns, the focused one framed.</summary>
+        void RysujKomorki(DrawTreeNodeEventArgs e)
+        {
+            if (kolumnyKomorek == null || !(e.Node.Tag is TreeListNode n)) { e.DrawDefault = true; return; }
+            bool wybrany = n == focusedNode;
+            using (var tlo = new SolidBrush(wybrany ? SystemColors.Highlight : widok.BackColor))
+                e.Graphics.FillRectangle(tlo, e.Bounds.X, e.Bounds.Y, Math.Max(widok.ClientSize.Width - e.Bounds.X, 0), e.Bounds.Height);
+            foreach (var c in kolumnyKomorek)
+            {
+                var r = Komorka(e.Node, c);
+                TextRenderer.DrawText(e.Graphics, n.GetDisplayText(c), widok.Font, r, wybrany ? SystemColors.HighlightText : widok.ForeColor,
+                    TextFormatFlags.VerticalCenter | TextFormatFlags.SingleLine | TextFormatFlags.EndEllipsis);
+                if (wybrany && c == focusedColumn) ControlPaint.DrawFocusRectangle(e.Graphics, r);
+            }
+        }
+
+        /// <summary>A left click on a cell focuses it and opens its editor when ImmediateEditor is set or the cell was the one
+        /// clicked last (a second click, or a double click).</summary>
+        void KliknietoKomorke(Point p)
+        {
+            var tn = wezlyWidoku.Values.FirstOrDefault(t => t.IsVisible && t.Bounds.Top <= p.Y && p.Y < t.Bounds.Bottom);
+            if (!(tn?.Tag is TreeListNode n)) return;
+            var c = kolumnyKomorek.FirstOrDefault(k => p.X < Komorka(tn, k).Right) ?? kolumnyKomorek.Last();
+            bool ponownie = n == wezelKlikniecia && c == kolumnaKlikniecia;
+            wezelKlikniecia = n;
+            kolumnaKlikniecia = c;
+            FocusedNode = n;
+            FocusedColumn = c;
+            if (OptionsBehavior.ImmediateEditor || ponownie) ShowEditor();
+        }
+
+        /// <summary>F2 opens the focused cell's editor; Left and Right move to the cell beside (past the edge the TreeView's own keys act).</summary>
+        void KlawiszKomorki(KeyEventArgs e)
+        {
+            int i = kolumnyKomorek.IndexOf(focusedColumn) + (e.KeyCode == Keys.Right ? 1 : e.KeyCode == Keys.Left ? -1 : 0);
+            if (e.KeyCode == Keys.F2) { if (focusedColumn == null) FocusedColumn = kolumnyKomorek.FirstOrDefault(Edytowalna); ShowEditor(); }
+            else if ((e.KeyCode == Keys.Left || e.KeyCode == Keys.Right) && i >= 0 && i < kolumnyKomorek.Count) FocusedColumn = kolumnyKomorek[i];
+            else return;
+            e.Handled = true;
+        }
+
+        /// <summary>The inner TreeView: while a cell editor has the focus, Enter posts and closes it and Escape closes it unposted
+        /// (the form would otherwise take them for its buttons).</summary>
+        sealed class Widok : TreeView
+        {
+            internal TreeList Drzewo;
+
+            protected override bool ProcessDialogKey(Keys keyData)
+            {
+                var ed = Drzewo.edytor;
+                var klawisz = keyData & Keys.KeyCode;
+                if (ed == null || !ed.ContainsFocus || (klawisz != Keys.Enter && klawisz != Keys.Escape) || (ed is DevExpress.XtraEditors.PopupBaseEdit p && p.IsPopupOpen))
+                    return base.ProcessDialogKey(keyData);
+                Drzewo.ZamknijEdytor(klawisz == Keys.Enter);
+                return true;
+            }
         }
 
         /// <summary>Asks NodeCellStyle for the look of a cell.</summary>
