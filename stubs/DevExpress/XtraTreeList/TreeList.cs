@@ -667,13 +667,15 @@ namespace DevExpress.XtraTreeList
             finally { wOdswiezaniu = false; }
         }
 
-        /// <summary>A cell's place in the TreeView: the columns stand side by side by their widths, the first from the node's text.</summary>
+        /// <summary>A cell's place in the TreeView: the columns stand side by side by their widths (with AutoWidth stretched to
+        /// the tree's width), the first from the node's text.</summary>
         Rectangle Komorka(TreeNode tn, TreeListColumn c)
         {
-            int x = 0;
+            int x = 0, suma = kolumnyKomorek.Sum(k => k.Width);
             foreach (var k in kolumnyKomorek) { if (k == c) break; x += k.Width; }
-            int lewa = c == kolumnyKomorek[0] ? tn.Bounds.X : x;
-            return new Rectangle(lewa, tn.Bounds.Y, Math.Max(x + c.Width - lewa, 20), tn.Bounds.Height);
+            float skala = OptionsView.AutoWidth && suma > 0 ? (float)widok.ClientSize.Width / suma : 1;
+            int lewa = c == kolumnyKomorek[0] ? tn.Bounds.X : (int)(x * skala);
+            return new Rectangle(lewa, tn.Bounds.Y, Math.Max((int)((x + c.Width) * skala) - lewa, 20), tn.Bounds.Height);
         }
 
         /// <summary>Draws a node's cells in their columns, the focused one framed.</summary>
