@@ -1,4 +1,4 @@
-// Stand-in for DevExpress XtraGrid: the grid control, which shows its main view's rows through a DataGridView inside.
+// Stand-in for DevExpress XtraGrid: the grid control, which shows its main view's rows (grouped, a group row before each group's rows) through a DataGridView inside, and the view's find panel above them.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -55,15 +55,16 @@ namespace DevExpress.XtraGrid
                 BackgroundColor = SystemColors.Window,
             };
             Table.CellValueNeeded += onCellValueNeeded;
-            Table.SizeChanged += (s, e) => { if (ShownView != null && Table.CurrentCell?.RowIndex != ShownView.FocusedRowHandle) ShowFocus(); };
+            Table.SizeChanged += (s, e) => { if (ShownView != null && Table.CurrentCell?.RowIndex != TableRowOf(ShownView.FocusedRowHandle)) ShowFocus(); };
             Table.CellClick += onCellClick;
-            Table.CellDoubleClick += (s, e) => { cancelPendingEdit(); if (e.RowIndex >= 0) OnTableDoubleClick(); };
+            Table.CellDoubleClick += (s, e) => { cancelPendingEdit(); if (HandleAt(e.RowIndex) >= 0) OnTableDoubleClick(); };
             Table.CellMouseDown += (s, e) => _clickWasCurrent = Table.CurrentCell != null && Table.CurrentCell.RowIndex == e.RowIndex && Table.CurrentCell.ColumnIndex == e.ColumnIndex;
             Table.ColumnHeaderMouseClick += onHeaderMouseClick;
             Table.CellMouseClick += onCellMouseClick;
             Table.SelectionChanged += onTableSelectionChanged;
             Table.CellFormatting += onCellFormatting;
             Table.CellPainting += onCellPainting;
+            Table.RowPrePaint += onRowPrePaint;
             Table.ColumnWidthChanged += (s, e) => { if (!_syncing && e.Column.Tag is GridColumn c) c.SetWidthFromDisplay(e.Column.Width); };
             Table.KeyDown += (s, e) => { _mainView?.RaiseKeyDown(e); OnKeyDown(e); onTableKeyDownEdit(e); };
             Table.Scroll += (s, e) => { if (!_syncing) CloseEditor(true); };
@@ -194,6 +195,11 @@ namespace DevExpress.XtraGrid
 
         internal ColumnView ShownView { get { return _mainView as ColumnView; } }
 
+        // The table's rows: the view's row handles with its group rows (negative handles) among them; null while row i is handle i.
+        private List<int> _rows;
+        internal int HandleAt(int tableRow) { return _rows == null ? tableRow : tableRow >= 0 && tableRow < _rows.Count ? _rows[tableRow] : InvalidRowHandle; }
+        internal int TableRowOf(int handle) { return _rows == null ? handle : _rows.IndexOf(handle); }
+
         /// <summary>Rebuilds the table's columns and row count from the main view.</summary>
         internal void RefreshTable()
         {
@@ -233,7 +239,8 @@ namespace DevExpress.XtraGrid
                 Table.MultiSelect = view != null && view.IsMultiSelect;
                 _footer.Visible = grid != null && grid.OptionsView.ShowFooter;
                 _footer.Invalidate();
-                int rows = view != null && columns.Count > 0 ? view.RowCount : 0;
+                _rows = (view as GridView)?.GetTableRows();
+                int rows = view != null && columns.Count > 0 ? _rows?.Count ?? view.RowCount : 0;
                 if (Table.RowCount != rows) { Table.Rows.Clear(); if (rows > 0) Table.RowCount = rows; }
                 showSelection(view);
                 Table.Invalidate();
@@ -245,15 +252,35 @@ namespace DevExpress.XtraGrid
         {
             if (view == null || Table.RowCount == 0) return;
             Table.ClearSelection();
-            foreach (int handle in view.GetSelectedRows())
-                if (handle >= 0 && handle < Table.RowCount) Table.Rows[handle].Selected = true;
-            int focused = view.FocusedRowHandle;
+            foreach (int row in view.GetSelectedRows().Select(TableRowOf))
+                if (row >= 0 && row < Table.RowCount) Table.Rows[row].Selected = true;
+            int focused = TableRowOf(view.FocusedRowHandle);
             // Mono's table scrolls to a current cell by its rows on screen and fails while none fits (not laid out yet): the focus is shown once one does.
             if (focused >= 0 && focused < Table.RowCount && Table.Columns.Count > 0 && Table.DisplayedRowCount(false) > 0)
             {
                 Table.CurrentCell = Table.Rows[focused].Cells[0];
                 if (!view.IsMultiSelect) Table.Rows[focused].Selected = true;
             }
+        }
+
+        private TextBox _findBox;
+
+        /// <summary>The find panel above the table while the view shows it: a text box, OptionsFind.FindNullPrompt its prompt, whose text filters the rows as typed.</summary>
+        internal void ShowFindPanel(GridView view)
+        {
+            if (_findBox == null)
+            {
+                _findBox = new TextBox { Dock = DockStyle.Top };
+                var prompt = new Label { AutoSize = true, ForeColor = SystemColors.GrayText, Location = new Point(1, 1), Cursor = Cursors.IBeam };
+                prompt.Click += (s, e) => _findBox.Focus();
+                _findBox.Controls.Add(prompt);
+                _findBox.TextChanged += (s, e) => { prompt.Visible = _findBox.Text.Length == 0; ShownView?.ApplyFindFilter(_findBox.Text); };
+                Controls.Add(_findBox);
+            }
+            _findBox.Controls[0].Text = view.OptionsFind.FindNullPrompt;
+            _findBox.Text = view.FindFilterText;
+            _findBox.Visible = view.IsFindPanelVisible;
+            if (_findBox.Visible) _findBox.Focus();
         }
 
         /// <summary>Called by the view when focus or selection moved in code.</summary>
@@ -270,18 +297,44 @@ namespace DevExpress.XtraGrid
             var view = ShownView;
             if (view == null || !(Table.Columns[e.ColumnIndex].Tag is GridColumn column)) return;
             var item = EditItemFor(view, column);
+            int handle = HandleAt(e.RowIndex);
+            // A group row holds its text in the first column and its summaries under theirs (onRowPrePaint draws them).
+            if (handle < 0) e.Value = e.ColumnIndex == 0 ? ((GridView)view).GetGroupRowText(handle) : ((GridView)view).GetGroupSummaryText(handle, column);
             // An editor with AllowHtmlDraw shows its text without the markup (<b>, <size=..>, <color=..>), as labels do.
-            e.Value = item is RepositoryItemCheckEdit ? string.Empty : item?.AllowHtmlDraw == DefaultBoolean.True
-                ? DevExpress.XtraEditors.LabelControl.StripHtml(view.GetRowCellDisplayText(e.RowIndex, column)) : view.GetRowCellDisplayText(e.RowIndex, column);
+            else e.Value = item is RepositoryItemCheckEdit ? string.Empty : item?.AllowHtmlDraw == DefaultBoolean.True
+                ? DevExpress.XtraEditors.LabelControl.StripHtml(view.GetRowCellDisplayText(handle, column)) : view.GetRowCellDisplayText(handle, column);
         }
+
+        /// <summary>A group row: its text from the row's left edge across the row, its summaries at the right of their columns.</summary>
+        private void onRowPrePaint(object sender, DataGridViewRowPrePaintEventArgs e)
+        {
+            int handle = HandleAt(e.RowIndex);
+            if (handle >= 0 || !(ShownView is GridView view)) return;
+            e.Handled = true;
+            var row = e.RowBounds;
+            e.Graphics.FillRectangle(SystemBrushes.Control, row);
+            e.Graphics.DrawLine(SystemPens.ControlDark, row.Left, row.Bottom - 1, row.Right, row.Bottom - 1);
+            if (_groupFont == null) _groupFont = new Font(Table.Font, FontStyle.Bold);
+            int left = row.Left + 4 - Table.HorizontalScrollingOffset;
+            TextRenderer.DrawText(e.Graphics, view.GetGroupRowText(handle), _groupFont, new Rectangle(left, row.Top, row.Right - left, row.Height), SystemColors.ControlText,
+                TextFormatFlags.VerticalCenter | TextFormatFlags.SingleLine | TextFormatFlags.NoPrefix);
+            for (int i = 1; i < Table.Columns.Count; i++)
+            {
+                var cell = Table.GetCellDisplayRectangle(i, e.RowIndex, false);
+                var text = Table.Columns[i].Tag is GridColumn column ? view.GetGroupSummaryText(handle, column) : null;
+                if (cell.Width > 0 && !string.IsNullOrEmpty(text))
+                    TextRenderer.DrawText(e.Graphics, text, _groupFont, cell, SystemColors.ControlText, TextFormatFlags.VerticalCenter | TextFormatFlags.Right | TextFormatFlags.SingleLine | TextFormatFlags.NoPrefix);
+            }
+        }
+        private Font _groupFont;
 
         /// <summary>A check column's cells show a check box (its editor is a check editor, or its field is a bool); a picture column's cells show the picture.</summary>
         private void onCellPainting(object sender, DataGridViewCellPaintingEventArgs e)
         {
             var view = ShownView;
-            if (view == null || e.RowIndex < 0 || e.ColumnIndex < 0 || !(Table.Columns[e.ColumnIndex].Tag is GridColumn column)) return;
+            if (view == null || e.RowIndex < 0 || e.ColumnIndex < 0 || !(Table.Columns[e.ColumnIndex].Tag is GridColumn column) || HandleAt(e.RowIndex) < 0) return;
             if (paintCellButtons(view, column, e)) return;
-            var picture = view.GetRowCellValue(e.RowIndex, column) as Image;
+            var picture = view.GetRowCellValue(HandleAt(e.RowIndex), column) as Image;
             var check = EditItemFor(view, column) as RepositoryItemCheckEdit;
             if (check == null && picture == null) return;
             bool selected = (e.State & DataGridViewElementStates.Selected) != 0;
@@ -296,7 +349,7 @@ namespace DevExpress.XtraGrid
                 if (w > 0 && h > 0) e.Graphics.DrawImage(picture, e.CellBounds.X + (e.CellBounds.Width - w) / 2, e.CellBounds.Y + (e.CellBounds.Height - h) / 2, w, h);
                 return;
             }
-            var state = check.GetCheckState(view.GetRowCellValue(e.RowIndex, column));
+            var state = check.GetCheckState(view.GetRowCellValue(HandleAt(e.RowIndex), column));
             int size = Math.Min(13, Math.Min(e.CellBounds.Width, e.CellBounds.Height) - 2);
             if (size > 0)
             {
@@ -309,8 +362,8 @@ namespace DevExpress.XtraGrid
         private void onCellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
             var view = ShownView as GridView;
-            if (view == null || e.RowIndex < 0 || !(Table.Columns[e.ColumnIndex].Tag is GridColumn column)) return;
-            var appearance = view.GetRowCellAppearance(e.RowIndex, column);
+            if (view == null || e.RowIndex < 0 || !(Table.Columns[e.ColumnIndex].Tag is GridColumn column) || HandleAt(e.RowIndex) < 0) return;
+            var appearance = view.GetRowCellAppearance(HandleAt(e.RowIndex), column);
             if (appearance == null) return;
             if (!appearance.BackColor.IsEmpty) e.CellStyle.BackColor = appearance.BackColor;
             if (!appearance.ForeColor.IsEmpty) e.CellStyle.ForeColor = appearance.ForeColor;
@@ -320,11 +373,11 @@ namespace DevExpress.XtraGrid
         private void onCellClick(object sender, DataGridViewCellEventArgs e)
         {
             var view = ShownView;
-            if (view == null || e.RowIndex < 0 || _syncing) return;
+            if (view == null || HandleAt(e.RowIndex) < 0 || _syncing) return;
             var column = e.ColumnIndex >= 0 ? Table.Columns[e.ColumnIndex].Tag as GridColumn : null;
             view.FocusedColumn = column;
-            view.FocusedRowHandle = e.RowIndex;
-            if (e.ColumnIndex >= 0) onCellClickEdit(e.RowIndex, column, _clickWasCurrent);
+            view.FocusedRowHandle = HandleAt(e.RowIndex);
+            if (e.ColumnIndex >= 0) onCellClickEdit(HandleAt(e.RowIndex), column, _clickWasCurrent);
         }
 
         private void onCellMouseClick(object sender, DataGridViewCellMouseEventArgs e)
@@ -332,13 +385,14 @@ namespace DevExpress.XtraGrid
             var view = ShownView;
             if (view == null || _syncing) return;
             var column = e.ColumnIndex >= 0 ? Table.Columns[e.ColumnIndex].Tag as GridColumn : null;
-            if (e.RowIndex >= 0)
+            int handle = HandleAt(e.RowIndex);
+            if (handle >= 0)
             {
-                if (e.Button == MouseButtons.Right) view.FocusedRowHandle = e.RowIndex;
-                view.RaiseRowCellClick(e.RowIndex, column, e.Button, e.Clicks, e.Location);
-                if (e.Button == MouseButtons.Left && e.ColumnIndex >= 0) pressCellButton(e.RowIndex, e.ColumnIndex, column, e.Location);
+                if (e.Button == MouseButtons.Right) view.FocusedRowHandle = handle;
+                view.RaiseRowCellClick(handle, column, e.Button, e.Clicks, e.Location);
+                if (e.Button == MouseButtons.Left && e.ColumnIndex >= 0) pressCellButton(handle, e.ColumnIndex, column, e.Location);
                 if (e.Button == MouseButtons.Right && view is GridView grid)
-                    grid.ShowPopupMenu(GridMenuType.Row, column, e.RowIndex, Table.PointToClient(Cursor.Position));
+                    grid.ShowPopupMenu(GridMenuType.Row, column, handle, Table.PointToClient(Cursor.Position));
             }
         }
 
@@ -367,8 +421,9 @@ namespace DevExpress.XtraGrid
         {
             var view = ShownView;
             if (view == null || _syncing) return;
-            var handles = Table.SelectedRows.Cast<DataGridViewRow>().Select(r => r.Index).ToList();
-            if (Table.CurrentCell != null) view.FocusedRowHandle = Table.CurrentCell.RowIndex;
+            // a group row taken by the table leaves the view's focus and selection on data rows
+            var handles = Table.SelectedRows.Cast<DataGridViewRow>().Select(r => HandleAt(r.Index)).Where(h => h >= 0).ToList();
+            if (Table.CurrentCell != null && HandleAt(Table.CurrentCell.RowIndex) >= 0) view.FocusedRowHandle = HandleAt(Table.CurrentCell.RowIndex);
             if (view.IsMultiSelect) view.SetSelectionFromDisplay(handles);
         }
 

@@ -98,12 +98,13 @@ namespace DevExpress.XtraGrid
             if (!CanEdit(view, column) || !view.IsValidRowHandle(row)) return;
             int index = -1;
             for (int i = 0; i < Table.Columns.Count; i++) if (ReferenceEquals(Table.Columns[i].Tag, column)) index = i;
-            if (index < 0 || row >= Table.RowCount) return;
+            int tableRow = TableRowOf(row);
+            if (index < 0 || tableRow < 0 || tableRow >= Table.RowCount) return;
             var item = EditItemFor(view, column);
             if (item is RepositoryItemCheckEdit) return;
             if (!view.RaiseShowingEditor()) return;
-            Table.CurrentCell = Table.Rows[row].Cells[index];
-            var rect = Table.GetCellDisplayRectangle(index, row, false);
+            Table.CurrentCell = Table.Rows[tableRow].Cells[index];
+            var rect = Table.GetCellDisplayRectangle(index, tableRow, false);
             if (rect.Width <= 0 || rect.Height <= 0) return;
 
             var editor = editorFor(item);
@@ -276,7 +277,8 @@ namespace DevExpress.XtraGrid
             var view = ShownView;
             var item = cellButtonsItem(view, column);
             if (item == null || !view.Editable || !column.OptionsColumn.AllowEdit || !view.IsValidRowHandle(row)) return;
-            var button = cellButtons(item, Table.GetCellDisplayRectangle(columnIndex, row, false).Size).FirstOrDefault(p => p.Value.Contains(inCell)).Key;
+            var button = cellButtons(item, Table.GetCellDisplayRectangle(columnIndex, TableRowOf(row), false).Size)
+.FirstOrDefault(p => p.Value.Contains(inCell)).Key;
             if (button == null || !view.RaiseShowingEditor()) return;
             CloseEditor(true);
             var editor = (ButtonEdit)editorFor(item);

@@ -257,6 +257,9 @@ namespace DevExpress.XtraGrid.Views.Base
         public void PopulateColumns(object dataSource) { PopulateColumns(); }
 
         private int _shownFor = -1;
+        private int _shownStamp;
+        /// <summary>Changes whenever the shown rows are read anew (the grid view's groups follow it).</summary>
+        internal int ShownStamp { get { ensure(); return _shownStamp; } }
         private void ensure()
         {
             int count = _list?.Count ?? 0;
@@ -264,6 +267,7 @@ namespace DevExpress.XtraGrid.Views.Base
             _dirty = false;
             _shownFor = count;
             _shown.Clear();
+            _shownStamp++;
             for (int i = 0; i < count; i++) if (passesFilter(i)) _shown.Add(i);
             var sorted = SortedColumnsList();
             if (sorted.Count > 0)
@@ -455,7 +459,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public bool IsDataRow(int rowHandle) { return IsValidRowHandle(rowHandle); }
         public bool IsNewItemRow(int rowHandle) { return rowHandle == GridControl.NewItemRowHandle; }
         public bool IsFilterRow(int rowHandle) { return rowHandle == GridControl.AutoFilterRowHandle; }
-        public bool IsGroupRow(int rowHandle) { return false; }
+        public virtual bool IsGroupRow(int rowHandle) { return false; }
         public bool IsEmpty { get { return RowCount == 0; } }
 
         public int GetDataSourceRowIndex(int rowHandle) { return IsValidRowHandle(rowHandle) ? _shown[rowHandle] : -1; }
@@ -575,7 +579,7 @@ namespace DevExpress.XtraGrid.Views.Base
         internal void RaiseHiddenEditor() { HiddenEditor?.Invoke(this, EventArgs.Empty); }
         public void RefreshEditor(bool updateEditorValue) { }
         public bool UpdateCurrentRow() { RowUpdated?.Invoke(this, new RowEventArgs(FocusedRowHandle)); return true; }
-        public void RefreshRow(int rowHandle) { GridControl?.Table.InvalidateRow(rowHandle >= 0 && rowHandle < (GridControl?.Table.RowCount ?? 0) ? rowHandle : 0); }
+        public void RefreshRow(int rowHandle) { int row = GridControl?.TableRowOf(rowHandle) ?? -1; GridControl?.Table.InvalidateRow(row >= 0 && row < GridControl.Table.RowCount ? row : 0); }
         public void RefreshRowCell(int rowHandle, GridColumn column) { RefreshRow(rowHandle); }
         public void InvalidateRow(int rowHandle) { RefreshRow(rowHandle); }
         public void InvalidateRowCell(int rowHandle, GridColumn column) { RefreshRow(rowHandle); }
@@ -934,24 +938,26 @@ namespace DevExpress.XtraGrid.Views.Base
             _summariesDirty = false;
             foreach (GridColumn column in Columns)
                 foreach (GridSummaryItem item in column.Summary)
-                    item.SetValue(computeSummary(item, column, true));
-            foreach (GridSummaryItem item in GroupSummary)
-                item.SetValue(computeSummary(item, Columns.ColumnByFieldName(item.FieldName), false));
+                    item.SetValue(ComputeSummary(item, column, 0, _shown.Count, GridControl.InvalidRowHandle, 0));
         }
 
-        private object computeSummary(GridSummaryItem item, GridColumn column, bool total)
+        /// <summary>The item's value over the shown rows <paramref name="first"/>.. (all of them, or a group's: its handle and level given).</summary>
+        internal object ComputeSummary(GridSummaryItem item, GridColumn column, int first, int count, int groupRowHandle, int groupLevel)
         {
+            ensure();
+            var rows = _shown.GetRange(first, count);
+            bool total = groupRowHandle == GridControl.InvalidRowHandle;
             var field = item.FieldName;
             Func<int, object> value = s => column != null && (string.IsNullOrEmpty(field) || field == column.FieldName)
                 ? GetListSourceRowCellValue(s, column) : GetListSourceRowCellValue(s, field);
             switch (item.SummaryType)
             {
                 case SummaryItemType.None: return null;
-                case SummaryItemType.Count: return _shown.Count;
+                case SummaryItemType.Count: return rows.Count;
                 case SummaryItemType.Sum:
                 case SummaryItemType.Average:
                     {
-                        var values = _shown.Select(value).Where(v => !FilterValues.IsNull(v)).ToList();
+                        var values = rows.Select(value).Where(v => !FilterValues.IsNull(v)).ToList();
                         bool floating = values.Any(v => v is double || v is float);
                         if (floating)
                         {
@@ -965,7 +971,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 case SummaryItemType.Max:
                     {
                         object best = null;
-                        foreach (var v in _shown.Select(value))
+                        foreach (var v in rows.Select(value))
                         {
                             if (FilterValues.IsNull(v)) continue;
                             if (best == null) { best = v; continue; }
@@ -977,9 +983,9 @@ namespace DevExpress.XtraGrid.Views.Base
                 case SummaryItemType.Custom:
                     {
                         if (CustomSummaryCalculate == null) return null;
-                        var e = new CustomSummaryEventArgs(GridControl.InvalidRowHandle, total, 0, item, CustomSummaryProcess.Start, null);
+                        var e = new CustomSummaryEventArgs(GridControl.InvalidRowHandle, total, groupLevel, item, CustomSummaryProcess.Start, null) { GroupRowHandle = groupRowHandle };
                         CustomSummaryCalculate(this, e);
-                        for (int h = 0; h < _shown.Count; h++)
+                        for (int h = first; h < first + count; h++)
                         {
                             int s = _shown[h];
                             e.RowHandle = h;
@@ -989,9 +995,8 @@ namespace DevExpress.XtraGrid.Views.Base
                             e.RowValueReader = f => GetListSourceRowCellValue(s, f);
                             CustomSummaryCalculate(this, e);
                         }
-                        e.RowHandle = GridControl.InvalidRowHandle;
-                        e.FieldValue = null;
-                        e.Row = null;
+                        // a group's total is finished with the group's last row at hand
+                        if (total) { e.RowHandle = GridControl.InvalidRowHandle; e.FieldValue = null; e.Row = null; }
                         e.SummaryProcess = CustomSummaryProcess.Finalize;
                         CustomSummaryCalculate(this, e);
                         return e.TotalValue;

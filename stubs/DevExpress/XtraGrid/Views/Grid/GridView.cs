@@ -9,6 +9,7 @@ using DevExpress.Utils;
 using DevExpress.Utils.Drawing;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Drawing;
+using DevExpress.XtraGrid.FilterEvaluation;
 using DevExpress.XtraGrid.Menu;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
@@ -201,7 +202,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             var column = t.ColumnIndex >= 0 && t.ColumnIndex < GridControl.Table.Columns.Count ? GridControl.Table.Columns[t.ColumnIndex].Tag as GridColumn : null;
             switch (t.Type)
             {
-                case DataGridViewHitTestType.Cell: hit.HitTest = GridHitTest.RowCell; hit.RowHandle = t.RowIndex; hit.Column = column; break;
+                case DataGridViewHitTestType.Cell: hit.RowHandle = GridControl.HandleAt(t.RowIndex); hit.HitTest = hit.RowHandle < 0 ? GridHitTest.Row : GridHitTest.RowCell; hit.Column = column; break;
                 case DataGridViewHitTestType.ColumnHeader: hit.HitTest = GridHitTest.Column; hit.Column = column; break;
                 case DataGridViewHitTestType.RowHeader: hit.HitTest = GridHitTest.RowIndicator; hit.RowHandle = t.RowIndex; break;
                 case DataGridViewHitTestType.None: hit.HitTest = RowCount == 0 ? GridHitTest.EmptyRow : GridHitTest.None; break;
@@ -224,8 +225,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             finally { EndUpdate(); }
         }
 
-        public void ShowFindPanel() { _findPanelVisible = true; }
-        public void HideFindPanel() { _findPanelVisible = false; ApplyFindFilter(null); }
+        public void ShowFindPanel() { _findPanelVisible = true; GridControl?.ShowFindPanel(this); }
+        public void HideFindPanel() { _findPanelVisible = false; ApplyFindFilter(null); GridControl?.ShowFindPanel(this); }
         public void ShowCustomization() { ShowCustomizationForm?.Invoke(this, EventArgs.Empty); }
         public void HideCustomization() { HideCustomizationForm?.Invoke(this, EventArgs.Empty); }
         public void ShowFilterEditor(GridColumn column) { }
@@ -235,22 +236,107 @@ namespace DevExpress.XtraGrid.Views.Grid
         public void CollapseGroupRow(int rowHandle) { }
         public bool GetRowExpanded(int rowHandle) { return true; }
         public void SetRowExpanded(int rowHandle, bool expanded) { }
-        public int GetChildRowCount(int groupRowHandle) { return 0; }
-        public int GetChildRowHandle(int groupRowHandle, int childIndex) { return GridControl.InvalidRowHandle; }
-        public int GetParentRowHandle(int rowHandle) { return GridControl.InvalidRowHandle; }
+        public int GetChildRowCount(int groupRowHandle) { return group(groupRowHandle)?.Children.Count ?? 0; }
+        public int GetChildRowHandle(int groupRowHandle, int childIndex)
+        {
+            var g = group(groupRowHandle);
+            return g != null && childIndex >= 0 && childIndex < g.Children.Count ? g.Children[childIndex] : GridControl.InvalidRowHandle;
+        }
+        public int GetParentRowHandle(int rowHandle)
+        {
+            if (GetTableRows() == null) return GridControl.InvalidRowHandle;
+            return group(rowHandle)?.Parent ?? (rowHandle >= 0 ? _groups.FirstOrDefault(g => g.Children.Contains(rowHandle))?.Handle : null) ?? GridControl.InvalidRowHandle;
+        }
         public int GetRowLevel(int rowHandle) { return 0; }
         public object GetGroupRowValue(int rowHandle) { return null; }
         public object GetGroupRowValue(int rowHandle, GridColumn column) { return null; }
         public string GetGroupRowDisplayText(int rowHandle) { return string.Empty; }
+
+        #region Group rows
+
+        /// <summary>A group row: its handle, level and column, its data rows (First, Count) and its children (groups one level down, or data rows).</summary>
+        private sealed class GroupRow
+        {
+            public int Handle, Level, First, Count, Parent = GridControl.InvalidRowHandle;
+            public GridColumn Column;
+            public readonly List<int> Children = new List<int>();
+        }
+        private readonly List<GroupRow> _groups = new List<GroupRow>();
+        private List<int> _tableRows;
+        private int _groupsStamp = -1;
+
+        /// <summary>The rows the table shows: a group row (handles -1, -2, ...) before each group's rows (data handles 0, 1, ...);
+        /// null when no column is grouped. The data handles stay those the program reads rows by.</summary>
+        internal List<int> GetTableRows()
+        {
+            if (ShownStamp == _groupsStamp) return _tableRows;
+            _groupsStamp = ShownStamp;
+            _groups.Clear();
+            var grouped = GroupedColumnsList();
+            _tableRows = grouped.Count > 0 ? new List<int>() : null;
+            var open = new GroupRow[grouped.Count];
+            for (int h = 0; _tableRows != null && h < DataRowCount; h++)
+            {
+                bool starts = false;
+                for (int level = 0; level < grouped.Count; level++)
+                {
+                    starts = starts || open[level] == null || !FilterValues.AreEqual(GetRowCellValue(h, grouped[level]), GetRowCellValue(open[level].First, grouped[level]));
+                    if (starts)
+                    {
+                        open[level] = new GroupRow { Handle = -_groups.Count - 1, Level = level, Column = grouped[level], First = h, Parent = level > 0 ? open[level - 1].Handle : GridControl.InvalidRowHandle };
+                        _groups.Add(open[level]);
+                        if (level > 0) open[level - 1].Children.Add(open[level].Handle);
+                        _tableRows.Add(open[level].Handle);
+                    }
+                    open[level].Count++;
+                }
+                open[grouped.Count - 1].Children.Add(h);
+                _tableRows.Add(h);
+            }
+            return _tableRows;
+        }
+
+        private GroupRow group(int rowHandle)
+        {
+            GetTableRows();
+            return rowHandle < 0 && rowHandle >= -_groups.Count ? _groups[-rowHandle - 1] : null;
+        }
+
+        public override bool IsGroupRow(int rowHandle) { return group(rowHandle) != null; }
+
+        /// <summary>A group row's text: GroupFormat ({0} the column, {1} the value, {2} the summaries shown under no column), as CustomDrawGroupRow leaves it.</summary>
+        internal string GetGroupRowText(int rowHandle)
+        {
+            var g = group(rowHandle);
+            if (g == null) return string.Empty;
+            var value = GetRowCellDisplayText(g.First, g.Column);
+            var format = string.IsNullOrEmpty(GroupFormat) ? "{0}: {1} {2}" : GroupFormat.Replace("[#image]", string.Empty);
+            var info = new GridGroupRowInfo { RowHandle = rowHandle, Column = g.Column, Level = g.Level, EditValue = GetRowCellValue(g.First, g.Column), GroupValueText = value, GroupExpanded = true };
+            info.GroupText = string.Format(format, g.Column.GetCaption(), value, GetGroupSummaryText(rowHandle, null)).Trim();
+            CustomDrawGroupRow?.Invoke(this, new RowObjectCustomDrawEventArgs(null, rowHandle, info, Rectangle.Empty, Appearance.GroupRow));
+            return info.GroupText;
+        }
+
+        /// <summary>The group's summaries shown under the column (those shown under none for null).</summary>
+        internal string GetGroupSummaryText(int rowHandle, GridColumn column)
+        {
+            var g = group(rowHandle);
+            if (g == null) return string.Empty;
+            return string.Join(" ", GroupSummary.Cast<GridSummaryItem>().Where(i => i.ShowInGroupColumnFooter == column && i.SummaryType != Data.SummaryItemType.None)
+                .Select(i => i.GetDisplayText(ComputeSummary(i, Columns.ColumnByFieldName(i.FieldName), g.First, g.Count, g.Handle, g.Level), true)));
+        }
+
+        #endregion
 
         /// <summary>Scrolls the table so that the row shows.</summary>
         public void MakeRowVisible(int rowHandle) { MakeRowVisible(rowHandle, false); }
         public void MakeRowVisible(int rowHandle, bool invalidate)
         {
             var table = GridControl?.Table;
-            if (table == null || rowHandle < 0 || rowHandle >= table.RowCount) return;
-            if (table.DisplayedRowCount(false) > 0 && (rowHandle < table.FirstDisplayedScrollingRowIndex || rowHandle >= table.FirstDisplayedScrollingRowIndex + table.DisplayedRowCount(false)))
-                table.FirstDisplayedScrollingRowIndex = rowHandle;
+            int row = GridControl?.TableRowOf(rowHandle) ?? -1;
+            if (table == null || row < 0 || row >= table.RowCount) return;
+            if (table.DisplayedRowCount(false) > 0 && (row < table.FirstDisplayedScrollingRowIndex || row >= table.FirstDisplayedScrollingRowIndex + table.DisplayedRowCount(false)))
+                table.FirstDisplayedScrollingRowIndex = row;
         }
 
         /// <summary>Whether the row is on screen: fully, partly or hidden (scrolled away or not shown).</summary>
@@ -258,10 +344,11 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             if (!IsValidRowHandle(rowHandle)) return RowVisibleState.Hidden;
             var table = GridControl?.Table;
-            if (table == null || !table.IsHandleCreated || rowHandle >= table.RowCount) return RowVisibleState.Visible;
-            var rect = table.GetRowDisplayRectangle(rowHandle, false);
+            int row = GridControl?.TableRowOf(rowHandle) ?? -1;
+            if (table == null || !table.IsHandleCreated || row < 0 || row >= table.RowCount) return RowVisibleState.Visible;
+            var rect = table.GetRowDisplayRectangle(row, false);
             if (rect.Height == 0) return RowVisibleState.Hidden;
-            return rect.Height < table.GetRowDisplayRectangle(rowHandle, true).Height ? RowVisibleState.Partially : RowVisibleState.Visible;
+            return rect.Height < table.GetRowDisplayRectangle(row, true).Height ? RowVisibleState.Partially : RowVisibleState.Visible;
         }
 
         public void SetMasterRowExpanded(int rowHandle, bool expand) { SetMasterRowExpanded(rowHandle, 0, expand); }

@@ -79,9 +79,10 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
             var info = new GridCellInfo { RowHandle = rowHandle, Column = column, CellValue = view.GetRowCellValue(rowHandle, column) };
             info.Appearance.Assign(view.GetRowCellAppearance(rowHandle, column));
             var table = view.GridControl?.Table;
-            if (table != null && rowHandle < table.RowCount)
+            int row = view.GridControl?.TableRowOf(rowHandle) ?? -1;
+            if (table != null && row >= 0 && row < table.RowCount)
                 for (int i = 0; i < table.Columns.Count; i++)
-                    if (ReferenceEquals(table.Columns[i].Tag, column)) { info.Bounds = table.GetCellDisplayRectangle(i, rowHandle, false); break; }
+                    if (ReferenceEquals(table.Columns[i].Tag, column)) { info.Bounds = table.GetCellDisplayRectangle(i, row, false); break; }
             info.ViewInfo = new GridCellEditViewInfo(info);
             return info;
         }
