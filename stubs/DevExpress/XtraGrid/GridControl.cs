@@ -315,16 +315,19 @@ namespace DevExpress.XtraGrid
             e.Graphics.FillRectangle(SystemBrushes.Control, row);
             e.Graphics.DrawLine(SystemPens.ControlDark, row.Left, row.Bottom - 1, row.Right, row.Bottom - 1);
             if (_groupFont == null) _groupFont = new Font(Table.Font, FontStyle.Bold);
-            int left = row.Left + 4 - Table.HorizontalScrollingOffset;
-            TextRenderer.DrawText(e.Graphics, view.GetGroupRowText(handle), _groupFont, new Rectangle(left, row.Top, row.Right - left, row.Height), SystemColors.ControlText,
-                TextFormatFlags.VerticalCenter | TextFormatFlags.SingleLine | TextFormatFlags.NoPrefix);
+            int left = row.Left + 4 - Table.HorizontalScrollingOffset, end = row.Right;
             for (int i = 1; i < Table.Columns.Count; i++)
             {
                 var cell = Table.GetCellDisplayRectangle(i, e.RowIndex, false);
                 var text = Table.Columns[i].Tag is GridColumn column ? view.GetGroupSummaryText(handle, column) : null;
-                if (cell.Width > 0 && !string.IsNullOrEmpty(text))
-                    TextRenderer.DrawText(e.Graphics, text, _groupFont, cell, SystemColors.ControlText, TextFormatFlags.VerticalCenter | TextFormatFlags.Right | TextFormatFlags.SingleLine | TextFormatFlags.NoPrefix);
+                if (cell.Width <= 0 || string.IsNullOrEmpty(text)) continue;
+                TextRenderer.DrawText(e.Graphics, text, _groupFont, cell, SystemColors.ControlText, TextFormatFlags.VerticalCenter | TextFormatFlags.Right | TextFormatFlags.SingleLine | TextFormatFlags.NoPrefix);
+                end = Math.Min(end, cell.Left);
             }
+            // the text ends where the first summary begins
+            TextRenderer.DrawText(e.Graphics, view.GetGroupRowText(handle), _groupFont, new Rectangle(left, row.Top, end - left, row.Height), SystemColors.ControlText,
+                TextFormatFlags.VerticalCenter | TextFormatFlags.SingleLine | TextFormatFlags.NoPrefix | TextFormatFlags.EndEllipsis);
+
         }
         private Font _groupFont;
 

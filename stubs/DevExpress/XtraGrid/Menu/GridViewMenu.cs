@@ -43,8 +43,11 @@ namespace DevExpress.XtraGrid.Menu
             CreateMenuItem(GridStringId.MenuColumnSortDescending, (s, e) => sort(ColumnSortOrder.Descending), canSort);
             CreateMenuItem(GridStringId.MenuColumnClearSorting, (s, e) => { if (Column != null) Column.SortOrder = ColumnSortOrder.None; },
                 canSort && column.SortOrder != ColumnSortOrder.None);
-            CreateMenuItem(GridStringId.MenuColumnGroup, (s, e) => { if (Column != null) Column.GroupIndex = View.GroupCount; },
+            // a grouped column (its group rows shown) is ungrouped from its menu
+            if (column != null && column.GroupIndex >= 0) CreateMenuItem(GridStringId.MenuColumnUnGroup, (s, e) => Column.UnGroup(), true, true);
+            else CreateMenuItem(GridStringId.MenuColumnGroup, (s, e) => { if (Column != null) Column.GroupIndex = View.GroupCount; },
                 column != null && column.OptionsColumn.AllowGroup != Utils.DefaultBoolean.False, true);
+
             CreateMenuItem(GridStringId.MenuColumnRemoveColumn, (s, e) => { if (Column != null) Column.Visible = false; },
                 column != null && column.OptionsColumn.AllowShowHide, true);
             CreateMenuItem(GridStringId.MenuColumnColumnCustomization, (s, e) => View.ShowCustomization());
