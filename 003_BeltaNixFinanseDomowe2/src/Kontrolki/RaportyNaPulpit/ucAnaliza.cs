@@ -151,8 +151,8 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.RaportyNaPulpit
             }
         }
 
-        public PodzialWyswietlanychDanych GrupowanieWydatkow { get; set; } = PodzialWyswietlanychDanych.Brak;
-        public PodzialWyswietlanychDanych GrupowaniePrzychodow { get; set; } = PodzialWyswietlanychDanych.Brak;
+        public PodzialWyswietlanychDanych GrupowanieWydatkow { get; set; } = PodzialWyswietlanychDanych.PoKategoriachPodkategoriach;
+        public PodzialWyswietlanychDanych GrupowaniePrzychodow { get; set; } = PodzialWyswietlanychDanych.PoKategoriachPodkategoriach;
         public PodzialWyswietlanychDanych GrupowanieBilansu { get; set; } = PodzialWyswietlanychDanych.NaOkresyRozliczeniowe;
 
         #endregion
@@ -367,8 +367,8 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.RaportyNaPulpit
                         this.popupContainerEditZakres.Refresh();
                         // A missing grouping falls back to the same defaults as the property
                         // initialisers.
-                        this.GrupowanieWydatkow = (ustawienia.GrupowanieWydatkow.HasValue) ? ustawienia.GrupowanieWydatkow.Value : PodzialWyswietlanychDanych.Brak;
-                        this.GrupowaniePrzychodow = (ustawienia.GrupowaniePrzychodow.HasValue) ? ustawienia.GrupowaniePrzychodow.Value : PodzialWyswietlanychDanych.Brak;
+                        this.GrupowanieWydatkow = (ustawienia.GrupowanieWydatkow.HasValue) ? ustawienia.GrupowanieWydatkow.Value : PodzialWyswietlanychDanych.PoKategoriachPodkategoriach;
+                        this.GrupowaniePrzychodow = (ustawienia.GrupowaniePrzychodow.HasValue) ? ustawienia.GrupowaniePrzychodow.Value : PodzialWyswietlanychDanych.PoKategoriachPodkategoriach;
                         this.GrupowanieBilansu = (ustawienia.GrupowanieBilansu.HasValue) ? ustawienia.GrupowanieBilansu.Value : PodzialWyswietlanychDanych.NaOkresyRozliczeniowe;
                         // A missing value becomes true.
                         this.UwzglednijWykluczZAnaliz = (ustawienia.UwzglednijWykluczZAnaliz.HasValue) ? ustawienia.UwzglednijWykluczZAnaliz.Value : true;
@@ -455,12 +455,12 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.RaportyNaPulpit
         {
             if (this.xtraTabControl.SelectedTabPage == this.xtraTabPageWydatki)
             {
-                // A cleared editor falls back to Brak, which this list labels "na kategorie".
-                this.GrupowanieWydatkow = (this.lookUpEditPodzialDanych.EditValue != null) ? (PodzialWyswietlanychDanych)this.lookUpEditPodzialDanych.EditValue : PodzialWyswietlanychDanych.Brak;
+                // A cleared editor falls back to "na kategorie" (by category groups and categories).
+                this.GrupowanieWydatkow = (this.lookUpEditPodzialDanych.EditValue != null) ? (PodzialWyswietlanychDanych)this.lookUpEditPodzialDanych.EditValue : PodzialWyswietlanychDanych.PoKategoriachPodkategoriach;
             }
             else if (this.xtraTabControl.SelectedTabPage == this.xtraTabPagePrzychody)
             {
-                this.GrupowaniePrzychodow = (this.lookUpEditPodzialDanych.EditValue != null) ? (PodzialWyswietlanychDanych)this.lookUpEditPodzialDanych.EditValue : PodzialWyswietlanychDanych.Brak;
+                this.GrupowaniePrzychodow = (this.lookUpEditPodzialDanych.EditValue != null) ? (PodzialWyswietlanychDanych)this.lookUpEditPodzialDanych.EditValue : PodzialWyswietlanychDanych.PoKategoriachPodkategoriach;
             }
             else if (this.xtraTabControl.SelectedTabPage == this.xtraTabPageBilans)
             {
@@ -545,7 +545,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.RaportyNaPulpit
         }
 
         /// <summary>
-        /// Brak is labelled "na kategorie", so "no split" means grouping by category.
+        /// "na kategorie" is the split by category groups and their categories, the one the analysis builds as a tree.
         /// </summary>
         private Dictionary<PodzialWyswietlanychDanych, string> wygenerujPodzialPlatnosci()
         {
@@ -556,7 +556,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.RaportyNaPulpit
                 { PodzialWyswietlanychDanych.NaTygodnie, t("na tygodnie")},
                 { PodzialWyswietlanychDanych.NaKwartaly, t("na kwartały")},
                 { PodzialWyswietlanychDanych.NaLata, t("na lata")},
-                { PodzialWyswietlanychDanych.Brak, t("na kategorie")},
+                { PodzialWyswietlanychDanych.PoKategoriachPodkategoriach, t("na kategorie")},
                 { PodzialWyswietlanychDanych.PoOsobie, t("na osoby")},
                 { PodzialWyswietlanychDanych.PoOszczednosciach, t("na oszczędności/konta")},
                 { PodzialWyswietlanychDanych.PoMiejscu, t("na miejsca")},
