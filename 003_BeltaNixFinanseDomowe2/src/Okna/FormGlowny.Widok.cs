@@ -227,7 +227,9 @@ namespace BeltaNix.FinanseDomowe2.Okna
             zakladkaPrzychody?.UstawieniaGrida ?? _zalogowanyUzytkownik.UstawieniaProgramu?.UstawieniaTabeliPrzychody;
 
         /// <summary>
-        /// Zapisuje układ tabel wydatków i przychodów oraz zakładki nieruchomości w ustawieniach użytkownika, a pomieszczenia
+        /// Zapisuje układ tabel i ustawienia zakładek utworzonych w tej sesji (Pulpit, wydatki, przychody, nieruchomości, pojazdy,
+        /// trend oszczędzania, osoby, lokaty, aktywa, wierzytelności, historie, korekty, miejsca, zlecenia stałe, nadchodzące
+        /// płatności) w ustawieniach użytkownika, a pomieszczenia
         /// i urządzenia kalkulatora zużycia energii w grupie osób (zapisywanych do bazy przez ZapiszDane).
         /// </summary>
         private void zapiszUstawieniaGridow()
@@ -243,6 +245,24 @@ namespace BeltaNix.FinanseDomowe2.Okna
                 ustawienia.UstawieniaTabeliPrzychody = zakladkaPrzychody.UstawieniaGrida;
             if (zakladkaNieruchomosci?.UstawieniaKontrolki != null)
                 ustawienia.UstawieniaKontrolkiNieruchomosci = zakladkaNieruchomosci.UstawieniaKontrolki;
+            ustawienia.UstawieniaKontrolkiPulpit = raportyUI?.UstawieniaKontrolki ?? ustawienia.UstawieniaKontrolkiPulpit;
+            ustawienia.UstawieniaKontrolkiKosztyPojazdow = zakladkaKosztyUtrzymaniaPojazdow?.UstawieniaKontrolki ?? ustawienia.UstawieniaKontrolkiKosztyPojazdow;
+            ustawienia.UstawieniaKontrolkiTrendOszczedzania = zakladkaTrendOszczedzania?.UstawieniaKontrolki ?? ustawienia.UstawieniaKontrolkiTrendOszczedzania;
+            ustawienia.UstawieniaKontrolkiNadchodzaceWydatki = zakladkaNadchodzaceWydatki?.UstawieniaKontrolki ?? ustawienia.UstawieniaKontrolkiNadchodzaceWydatki;
+            ustawienia.UstawieniaKontrolkiNadchodzacePrzychody = zakladkaNadchodzacePrzychody?.UstawieniaKontrolki ?? ustawienia.UstawieniaKontrolkiNadchodzacePrzychody;
+            ustawienia.UstawieniaTabeliOsoby = zakladkaOsoby?.UstawieniaGrida ?? ustawienia.UstawieniaTabeliOsoby;
+            ustawienia.UstawieniaTabeliLokaty = zakladkaLokaty?.UstawieniaGrida ?? ustawienia.UstawieniaTabeliLokaty;
+            ustawienia.UstawieniaTabeliAktywa = zakladkaAktywa?.UstawieniaGrida ?? ustawienia.UstawieniaTabeliAktywa;
+            ustawienia.UstawieniaTabeliWierzytelnosci = zakladkaWierzytelnosci?.UstawieniaGrida ?? ustawienia.UstawieniaTabeliWierzytelnosci;
+            ustawienia.UstawieniaTabeliHistoriaOperacji = zakladkaHistoriaOperacji?.UstawieniaGrida ?? ustawienia.UstawieniaTabeliHistoriaOperacji;
+            ustawienia.UstawieniaTabeliHistoriaPrzelewow = zakladkaHistoriaPrzelewow?.UstawieniaGrida ?? ustawienia.UstawieniaTabeliHistoriaPrzelewow;
+            ustawienia.UstawieniaTabeliHistoriaSplatWierzytelnosci = zakladkaHistoriaSplatWierzytelnosci?.UstawieniaGrida ?? ustawienia.UstawieniaTabeliHistoriaSplatWierzytelnosci;
+            ustawienia.UstawieniaTabeliHistoriaZlecenStalych = zakladkaHistoriaZlecenStalych?.UstawieniaGrida ?? ustawienia.UstawieniaTabeliHistoriaZlecenStalych;
+            ustawienia.UstawieniaTabeliKorekty = zakladkaKorekty?.UstawieniaGrida ?? ustawienia.UstawieniaTabeliKorekty;
+            ustawienia.UstawieniaTabeliMiejscaWydatkow = zakladkaMiejscaWydatkow?.UstawieniaGrida ?? ustawienia.UstawieniaTabeliMiejscaWydatkow;
+            ustawienia.UstawieniaTabeliMiejscaPrzychodow = zakladkaMiejscaPrzychodow?.UstawieniaGrida ?? ustawienia.UstawieniaTabeliMiejscaPrzychodow;
+            ustawienia.UstawieniaTabeliZleceniaStaleWydatki = zakladkaZleceniaStaleWydatkow?.UstawieniaGrida ?? ustawienia.UstawieniaTabeliZleceniaStaleWydatki;
+            ustawienia.UstawieniaTabeliZleceniaStalePrzychody = zakladkaZleceniaStalePrzychodow?.UstawieniaGrida ?? ustawienia.UstawieniaTabeliZleceniaStalePrzychody;
         }
         #endregion
 

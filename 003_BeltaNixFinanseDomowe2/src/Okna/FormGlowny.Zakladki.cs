@@ -122,7 +122,12 @@ namespace BeltaNix.FinanseDomowe2.Okna
             xtraTabControl.Multiline = DevExpress.Utils.DefaultBoolean.True;
 
             // Pulpit
-            dodajStrone("Pulpit", null, () => raportyUI = new RaportyUI { DataSource = this });
+            dodajStrone("Pulpit", null, () =>
+            {
+                raportyUI = new RaportyUI { DataSource = this };
+                raportyUI.DeserializujIUstawUstawieniaKontrolki(ustawienia?.UstawieniaKontrolkiPulpit);
+                return raportyUI;
+            });
 
             // Wydatki
             dodajStrone("Wydatki", ModulWProgramie.EwidencjaWydatkow, () =>
@@ -144,8 +149,8 @@ namespace BeltaNix.FinanseDomowe2.Okna
                 zakladkaKategorieWydatkow.UsunGrupeKategorii += (s, e) => usunGrupeKategoriiWydatkow(e.Encja);
                 return zakladkaKategorieWydatkow;
             });
-            dodajStrone("Miejsca wydatków", ModulWProgramie.MiejscaWydatkow, () => zakladkaMiejscaWydatkow = new ZakladkaMiejscaWydatkow { DataSource = MiejscaWydatkow });
-            dodajStrone("Zlecenia stałe wydatków", ModulWProgramie.ZleceniaStaleWydatkow, () => zakladkaZleceniaStaleWydatkow = new ZakladkaZleceniaStaleWydatkow { DataSource = ZleceniaStaleWydatkow });
+            dodajStrone("Miejsca wydatków", ModulWProgramie.MiejscaWydatkow, () => zakladkaMiejscaWydatkow = zUklademTabeli(new ZakladkaMiejscaWydatkow { DataSource = MiejscaWydatkow }, ustawienia?.UstawieniaTabeliMiejscaWydatkow));
+            dodajStrone("Zlecenia stałe wydatków", ModulWProgramie.ZleceniaStaleWydatkow, () => zakladkaZleceniaStaleWydatkow = zUklademTabeli(new ZakladkaZleceniaStaleWydatkow { DataSource = ZleceniaStaleWydatkow }, ustawienia?.UstawieniaTabeliZleceniaStaleWydatki));
             dodajStrone("Nadchodzące wydatki", ModulWProgramie.NadchodzaceWydatki, () =>
             {
                 zakladkaNadchodzaceWydatki = new ZakladkaNadchodzaceWydatki { Dane = this };
@@ -175,8 +180,8 @@ namespace BeltaNix.FinanseDomowe2.Okna
                 zakladkaKategoriePrzychodow.UsunGrupeKategorii += (s, e) => usunGrupeKategoriiPrzychodow(e.Encja);
                 return zakladkaKategoriePrzychodow;
             });
-            dodajStrone("Miejsca przychodów", ModulWProgramie.MiejscaPrzychodow, () => zakladkaMiejscaPrzychodow = new ZakladkaMiejscaPrzychodow { DataSource = MiejscaPrzychodow });
-            dodajStrone("Zlecenia stałe przychodów", ModulWProgramie.ZleceniaStalePrzychodow, () => zakladkaZleceniaStalePrzychodow = new ZakladkaZleceniaStalePrzychodow { DataSource = ZleceniaStalePrzychodow });
+            dodajStrone("Miejsca przychodów", ModulWProgramie.MiejscaPrzychodow, () => zakladkaMiejscaPrzychodow = zUklademTabeli(new ZakladkaMiejscaPrzychodow { DataSource = MiejscaPrzychodow }, ustawienia?.UstawieniaTabeliMiejscaPrzychodow));
+            dodajStrone("Zlecenia stałe przychodów", ModulWProgramie.ZleceniaStalePrzychodow, () => zakladkaZleceniaStalePrzychodow = zUklademTabeli(new ZakladkaZleceniaStalePrzychodow { DataSource = ZleceniaStalePrzychodow }, ustawienia?.UstawieniaTabeliZleceniaStalePrzychody));
             dodajStrone("Nadchodzące przychody", ModulWProgramie.NadchodzacePrzychody, () =>
             {
                 zakladkaNadchodzacePrzychody = new ZakladkaNadchodzacePrzychody { Dane = this };
@@ -191,22 +196,28 @@ namespace BeltaNix.FinanseDomowe2.Okna
             dodajStrone("Dokumenty oszczędności", ModulWProgramie.OszczednoscDokumenty, () => zakladkaDokumentyOszczednosci = new ZakladkaOszczednoscDokumenty { Dane = this, DokumentyDla = OszczednosAlboDlug.Oszczednosc });
             dodajStrone("Dokumenty długów", ModulWProgramie.DlugiDokumenty, () => zakladkaDokumentyDlugow = new ZakladkaOszczednoscDokumenty { Dane = this, DokumentyDla = OszczednosAlboDlug.Dlug });
             dodajStrone("Zlecenia stałe przelewów", ModulWProgramie.ZleceniaStalePrzelewowMiedzyOszczednosciami, () => zakladkaZleceniaStalePrzelewow = new ZakladkaZleceniaStalePrzelewow { DataSource = ZleceniaStalePrzelewow });
-            dodajStrone("Historia przelewów", ModulWProgramie.PrzelewyMiedzyOszczednosciami, () => zakladkaHistoriaPrzelewow = new ZakladkaHistoriaPrzelewow { Waluty = Waluty, DataSource = HistoriaPrzelewowOszczednosci });
-            dodajStrone("Korekty", ModulWProgramie.EwidencjaOszczednosci, () => zakladkaKorekty = new ZakladkaKorekty { DataSource = KorektyOszczednosci });
-            dodajStrone("Lokaty", ModulWProgramie.Lokaty, () => zakladkaLokaty = new ZakladkaLokaty { DataSource = Lokaty });
+            dodajStrone("Historia przelewów", ModulWProgramie.PrzelewyMiedzyOszczednosciami, () => zakladkaHistoriaPrzelewow = zUklademTabeli(new ZakladkaHistoriaPrzelewow { Waluty = Waluty, DataSource = HistoriaPrzelewowOszczednosci }, ustawienia?.UstawieniaTabeliHistoriaPrzelewow));
+            dodajStrone("Korekty", ModulWProgramie.EwidencjaOszczednosci, () => zakladkaKorekty = zUklademTabeli(new ZakladkaKorekty { DataSource = KorektyOszczednosci }, ustawienia?.UstawieniaTabeliKorekty));
+            dodajStrone("Lokaty", ModulWProgramie.Lokaty, () => zakladkaLokaty = zUklademTabeli(new ZakladkaLokaty { DataSource = Lokaty }, ustawienia?.UstawieniaTabeliLokaty));
             dodajStrone("Harmonogramy lokat", ModulWProgramie.Lokaty, () => zakladkaHarmonogramyLokat = new ZakladkaHarmonogramyLokat { DataSource = HarmonogramyLokat });
             dodajStrone("Trend oszczędzania", ModulWProgramie.TrendOszczedzania, () =>
             {
                 zakladkaTrendOszczedzania = new ZakladkaTrendOszczedzania();
+                zakladkaTrendOszczedzania.UstawUstawieniaKontrolki(ustawienia?.UstawieniaKontrolkiTrendOszczedzania);
                 zakladkaTrendOszczedzania.UstawDataSource(this, true, true);
                 return zakladkaTrendOszczedzania;
             });
-            dodajStrone("Aktywa", ModulWProgramie.Aktywa, () => zakladkaAktywa = new ZakladkaAktywa { DataSource = AktywaWyswietlane });
-            dodajStrone("Wierzytelności", ModulWProgramie.Wierzytelnosci, () => zakladkaWierzytelnosci = new ZakladkaWierzytelnosci { DataSource = Wierzytelnosci });
-            dodajStrone("Historia spłat wierzytelności", ModulWProgramie.Wierzytelnosci, () => zakladkaHistoriaSplatWierzytelnosci = new ZakladkaHistoriaSplatWierzytelnosci { DataSource = WierzytelnosciHistoriaSplat });
+            dodajStrone("Aktywa", ModulWProgramie.Aktywa, () => zakladkaAktywa = zUklademTabeli(new ZakladkaAktywa { DataSource = AktywaWyswietlane }, ustawienia?.UstawieniaTabeliAktywa));
+            dodajStrone("Wierzytelności", ModulWProgramie.Wierzytelnosci, () =>
+            {
+                zakladkaWierzytelnosci = new ZakladkaWierzytelnosci { DataSource = Wierzytelnosci };
+                zakladkaWierzytelnosci.UstawUstawieniaGrida(ustawienia?.UstawieniaTabeliWierzytelnosci, ustawienia);
+                return zakladkaWierzytelnosci;
+            });
+            dodajStrone("Historia spłat wierzytelności", ModulWProgramie.Wierzytelnosci, () => zakladkaHistoriaSplatWierzytelnosci = zUklademTabeli(new ZakladkaHistoriaSplatWierzytelnosci { DataSource = WierzytelnosciHistoriaSplat }, ustawienia?.UstawieniaTabeliHistoriaSplatWierzytelnosci));
 
             // Osoby
-            dodajStrone("Osoby", ModulWProgramie.Osoby, () => zakladkaOsoby = new ZakladkaOsoby { DataSource = Osoby, OsobyPlatnosci = OsobyPlatnosci });
+            dodajStrone("Osoby", ModulWProgramie.Osoby, () => zakladkaOsoby = zUklademTabeli(new ZakladkaOsoby { DataSource = Osoby, OsobyPlatnosci = OsobyPlatnosci }, ustawienia?.UstawieniaTabeliOsoby));
             dodajStrone("Grupy osób", ModulWProgramie.GrupyOsob, () => zakladkaGrupyOsob = new ZakladkaGrupyOsob { DataSource = GrupyOsob });
             dodajStrone("Dokumenty osób", ModulWProgramie.OsobaDokumenty, () => zakladkaOsobaDokumenty = new ZakladkaOsobaDokumenty { Dane = this });
 
@@ -259,6 +270,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
                     Przeglady = PojazdyPrzeglady,
                     InnePlatnosci = PojazdyPlatnosci,
                 };
+                zakladkaKosztyUtrzymaniaPojazdow.UstawUstawieniaKontrolki(ustawienia?.UstawieniaKontrolkiKosztyPojazdow);
                 zakladkaKosztyUtrzymaniaPojazdow.ZatrzymajPowiadomienia += (s, e) => ZatrzymajPowiadomienia();
                 zakladkaKosztyUtrzymaniaPojazdow.WznowPowiadomienia += (s, e) => WznowPowiadomienia();
                 return zakladkaKosztyUtrzymaniaPojazdow;
@@ -268,8 +280,8 @@ namespace BeltaNix.FinanseDomowe2.Okna
             dodajStrone("Załączniki", ModulWProgramie.Zalaczniki, () => zakladkaZalaczniki = new ZakladkaZalaczniki { Dane = this });
 
             // Zestawienia
-            dodajStrone("Historia operacji", ModulWProgramie.HistoriaOperacji, () => zakladkaHistoriaOperacji = new ZakladkaHistoriaOperacji { DataSource = HistoriaOperacji });
-            dodajStrone("Historia zleceń stałych", null, () => zakladkaHistoriaZlecenStalych = new ZakladkaHistoriaZlecenStalych { Waluty = Waluty, DataSource = HistoriaZlecenStalych });
+            dodajStrone("Historia operacji", ModulWProgramie.HistoriaOperacji, () => zakladkaHistoriaOperacji = zUklademTabeli(new ZakladkaHistoriaOperacji { DataSource = HistoriaOperacji }, ustawienia?.UstawieniaTabeliHistoriaOperacji));
+            dodajStrone("Historia zleceń stałych", null, () => zakladkaHistoriaZlecenStalych = zUklademTabeli(new ZakladkaHistoriaZlecenStalych { Waluty = Waluty, DataSource = HistoriaZlecenStalych }, ustawienia?.UstawieniaTabeliHistoriaZlecenStalych));
             dodajStrone("Historia importów", ModulWProgramie.ImportDanych, () => zakladkaHistoriaImportow = new ZakladkaHistoriaImportow { Dane = this, DataSource = HistoriaImportow });
             dodajStrone("Kosz", ModulWProgramie.Kosz, () => zakladkaKosz = new ZakladkaKosz { DataSource = Kosz });
 
@@ -321,6 +333,15 @@ namespace BeltaNix.FinanseDomowe2.Okna
                 xtraTabControl.SelectedTabPage = startowa.Strona;
                 zaladujStrone(startowa.Strona);
             }
+        }
+
+        /// <summary>
+        /// Zakładka z tabelą z układem tabeli zapisanym w ustawieniach użytkownika (zapisywanym w zapiszUstawieniaGridow).
+        /// </summary>
+        private T zUklademTabeli<T>(T zakladka, string ustawieniaGrida) where T : IKontrolkaZGridem
+        {
+            zakladka.UstawUstawieniaGrida(ustawieniaGrida, _zalogowanyUzytkownik.UstawieniaProgramu);
+            return zakladka;
         }
 
         private void dodajStrone(string tytul, ModulWProgramie? modul, Func<Control> utworz)
