@@ -268,20 +268,11 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki
             // ustawieniaKontrolki.
             odczytajUstawienia();
 
-            if (ustawieniaKontrolki.PokazujWydatki)
-            {
-                dodajDokument(TypDokumentu.OstatnieWydatki);
-            }
+            odswiezWidocznoscWydatkow();
 
-            if (ustawieniaKontrolki.PokazujPrzychody)
-            {
-                dodajDokument(TypDokumentu.OstatniePrzychody);
-            }
+            odswiezWidocznoscPrzychodow();
 
-            if (ustawieniaKontrolki.PokazujOszczednosci)
-            {
-                dodajDokument(TypDokumentu.Oszczednosci);
-            }
+            odswiezWidocznoscOszczednosci();
 
             if (ustawieniaKontrolki.PokazujDlugi)
             {
@@ -298,10 +289,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki
                 dodajDokument(TypDokumentu.HistoriaOperacji);
             }
 
-            if (ustawieniaKontrolki.PokazujBilans)
-            {
-                dodajDokument(TypDokumentu.Bilans);
-            }
+            odswiezWidocznoscBilansu();
 
             if (ustawieniaKontrolki.PokazujWspolczynnikOszczedzania)
             {
@@ -313,10 +301,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki
                 dodajDokument(TypDokumentu.HistoriaPrzelewow);
             }
 
-            if (ustawieniaKontrolki.PokazujPowiadomienia)
-            {
-                dodajDokument(TypDokumentu.NadchodzacePowiadomienia);
-            }
+            odswiezWidocznoscPowiadomienia();
 
             if (ustawieniaKontrolki.PokazujWierzytelnosci)
             {
@@ -328,10 +313,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki
                 dodajDokument(TypDokumentu.Analiza);
             }
 
-            if (ustawieniaKontrolki.PokazujTempoWydatkow)
-            {
-                dodajDokument(TypDokumentu.TempoWydatkow);
-            }
+            odswiezWidocznoscTempaWydatkow();
 
             przetlumaczInterfejs();
             // The layout is restored last so it applies to documents that are already in the
@@ -895,6 +877,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki
             if (!string.IsNullOrEmpty(e.Document.ControlTypeName) && _DataSource != null)
             {
                 e.Control = utworzKontrolkeNaPodstawieNazwy(e.Document);
+                e.Control.ParentChanged += Control_ParentChanged;
             }
             else if (e.Document?.Control != null)
             {
