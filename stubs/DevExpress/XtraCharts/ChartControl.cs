@@ -146,8 +146,8 @@ namespace DevExpress.XtraCharts
             int y = 4;
             foreach (ChartTitle t in Titles)
             {
-                g.DrawString(t.Text ?? string.Empty, Font, Brushes.Black, 4, y);
-                y += Font.Height + 2;
+                g.DrawString(t.Text ?? string.Empty, t.Font, Brushes.Black, 4, y);
+                y += t.Font.Height + 2;
             }
             var serie = Series.Cast<Series>().Where(s => s.Visible && s.Points.Count > 0).ToList();
             var kolory = GetPaletteEntries(serie.Count);

@@ -208,7 +208,8 @@ namespace DevExpress.XtraCharts
         public string[] Lines { get { return (Text ?? string.Empty).Split('\n'); } set { Text = value == null ? null : string.Join("\n", value); } }
         public bool Visible { get; set; } = true;
         public DefaultBoolean Visibility { get; set; }
-        public Font Font { get; set; }
+        /// <summary>Tahoma 12 unless set otherwise (never null).</summary>
+        public Font Font { get; set; } = new Font("Tahoma", 12f);
         public Color TextColor { get; set; }
         public bool WordWrap { get; set; }
         public int MaxLineCount { get; set; }
