@@ -30,7 +30,7 @@ namespace FinanseDomowe2.Tests.Analizy
     /// wydatków (Paliwo liczone jako dobroczynność), portfel i cztery wydatki w dwóch miesiącach (Pieczywo 100 i 50, Paliwo 30 i 70).
     /// </summary>
     [Collection(nameof(PlikDanychZOknemGlownym))]
-    public class AnalizyIWydrukTests : PlikDanychZOknemGlownym, IDisposable
+    public partial class AnalizyIWydrukTests : PlikDanychZOknemGlownym, IDisposable
     {
         // początek poprzedniego okresu i dziś (okno pokazuje bieżący okres)
         private static readonly DateTime poprzedni = DateTime.Today.AddDays(1 - DateTime.Today.Day).AddMonths(-1), biezacy = DateTime.Today;

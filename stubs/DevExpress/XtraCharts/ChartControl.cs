@@ -106,8 +106,14 @@ namespace DevExpress.XtraCharts
             }
         }
 
-        public ChartHitInfo CalcHitInfo(Point point) { return new ChartHitInfo(); }
-        public ChartHitInfo CalcHitInfo(int x, int y) { return new ChartHitInfo(); }
+        /// <summary>What lies under a point at the last drawing: a series point and its series, the legend, a title.</summary>
+        public ChartHitInfo CalcHitInfo(Point point)
+        {
+            var trafione = trafienia.Where(t => t.Item1.Contains(point)).ToList();
+            return new ChartHitInfo { Series = trafione.Select(t => t.Item3).LastOrDefault(s => s != null), SeriesPoint = trafione.Where(t => t.Item3 != null).Select(t => t.Item2).OfType<SeriesPoint>().LastOrDefault(),
+                InLegend = trafione.Any(t => t.Item2 is Legend), InChartTitle = trafione.Any(t => t.Item2 is ChartTitle) };
+        }
+        public ChartHitInfo CalcHitInfo(int x, int y) { return CalcHitInfo(new Point(x, y)); }
 
         /// <summary>Fills the series from DataSource (a pivot grid) and raises BoundDataChanged.</summary>
         void PowiazDane()
@@ -135,67 +141,245 @@ namespace DevExpress.XtraCharts
         }
 
         /// <summary>
-        /// Draws the titles, then the series: the points of each series as bars (bar views) or joined points (other
-        /// views) over their arguments, each with its value, in the palette's colours; a legend names the series.
+        /// Draws the chart over its client area and keeps what lies where (CalcHitInfo, HitTest, legend clicks).
         /// </summary>
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);
             RysujZdarzenia();
-            var g = e.Graphics;
-            int y = 4;
-            foreach (ChartTitle t in Titles)
+            Rysuj(e.Graphics, ClientRectangle);
+        }
+
+        protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); ChartElement.Zmiana += odswiez; }
+        protected override void OnHandleDestroyed(EventArgs e) { ChartElement.Zmiana -= odswiez; base.OnHandleDestroyed(e); }
+        void odswiez(object sender, EventArgs e) { Invalidate(); }
+
+        /// <summary>A left click on a checkable legend item ticks or unticks it (before the MouseUp handlers read it).</summary>
+        protected override void OnMouseUp(MouseEventArgs e)
+        {
+            if (e.Button == MouseButtons.Left)
+                foreach (var t in trafienia.Where(t => t.Item3 == null && t.Item1.Contains(e.Location)).ToList())
+                {
+                    if (t.Item2 is SeriesBase s && s.CheckableInLegend) s.CheckedInLegend = !s.CheckedInLegend;
+                    else if (t.Item2 is ConstantLine l && l.CheckableInLegend) l.CheckedInLegend = !l.CheckedInLegend;
+                    else if (t.Item2 is Indicator i && i.CheckableInLegend) i.CheckedInLegend = !i.CheckedInLegend;
+                    Invalidate();
+                }
+            base.OnMouseUp(e);
+        }
+
+        // What was drawn where at the last drawing: its box, the object (point, legend item, legend, title, axis, pane) and the point's series.
+        readonly List<Tuple<RectangleF, object, Series>> trafienia = new List<Tuple<RectangleF, object, Series>>();
+
+        /// <summary>
+        /// Draws the titles, the legend (at the right: series, constant lines and trend lines, the checkable ones with a
+        /// check box), then pie and doughnut series as slices of their points' shares, other series over their arguments
+        /// (dates and numbers in their order) as bars or joined points on their Y axis, with the constant lines and
+        /// trend lines; values when switched on (on pies unless switched off), markers unless switched off. A checkable item shows only while checked in the legend.
+        /// </summary>
+        internal void Rysuj(Graphics g, Rectangle r)
+        {
+            trafienia.Clear();
+            int y = r.Top + 4;
+            foreach (ChartTitle t in Titles.Where(t => t.Visible && t.Visibility != DefaultBoolean.False))
             {
-                g.DrawString(t.Text ?? string.Empty, t.Font, Brushes.Black, 4, y);
+                var rozmiar = g.MeasureString(t.Text ?? string.Empty, t.Font);
+                g.DrawString(t.Text ?? string.Empty, t.Font, Brushes.Black, r.Left + 4, y);
+                trafienia.Add(Tuple.Create(new RectangleF(r.Left + 4, y, rozmiar.Width, rozmiar.Height), (object)t, (Series)null));
                 y += t.Font.Height + 2;
             }
-            var serie = Series.Cast<Series>().Where(s => s.Visible && s.Points.Count > 0).ToList();
-            var kolory = GetPaletteEntries(serie.Count);
-            for (int i = 0; i < serie.Count; i++)
-            {
-                using (var pedzel = new SolidBrush(kolory[i].Color))
-                    g.FillRectangle(pedzel, 4, y + 3, 10, 10);
-                g.DrawString(serie[i].Name ?? string.Empty, Font, Brushes.Black, 18, y);
-                y += Font.Height + 2;
-            }
-            var argumenty = serie.SelectMany(s => s.Points.Cast<SeriesPoint>().Select(p => Convert.ToString(p.Argument))).Distinct().ToList();
-            var wartosci = serie.SelectMany(s => s.Points.Cast<SeriesPoint>().Select(p => p.Values.Length > 0 ? p.Values[0] : 0)).Where(v => !double.IsNaN(v)).ToList();
-            if (argumenty.Count == 0 || wartosci.Count == 0) return;
+            var wszystkie = Series.Cast<Series>().Where(s => s.Visible).ToList();
+            var kolory = GetPaletteEntries(wszystkie.Count);
+            Func<Series, Color> kolor = s => s.View.Color.IsEmpty ? kolory[wszystkie.IndexOf(s)].Color : s.View.Color;
+            var serie = wszystkie.Where(s => (!s.CheckableInLegend || s.CheckedInLegend) && s.Points.Count > 0).ToList();
+            var xy = Diagram as XYDiagram;
+            var osieY = xy?.GetAllAxesY() ?? new Axis2D[0];
+            var kolowe = serie.Where(s => s.View is PieSeriesViewBase).ToList();
 
-            var obszar = new Rectangle(40, y + Font.Height + 4, Math.Max(1, Width - 60), Math.Max(1, Height - y - 3 * Font.Height - 12));
-            double max = Math.Max(0, wartosci.Max()), min = Math.Min(0, wartosci.Min()), zakres = max - min == 0 ? 1 : max - min;
-            Func<double, float> wysokosc = v => (float)(obszar.Bottom - (v - min) / zakres * obszar.Height);
-            float szerokosc = (float)obszar.Width / argumenty.Count;
-            g.DrawLine(Pens.Gray, obszar.Left, wysokosc(0), obszar.Right, wysokosc(0));
-            for (int a = 0; a < argumenty.Count; a++)
-                g.DrawString(argumenty[a], Font, Brushes.Black, new RectangleF(obszar.Left + a * szerokosc, obszar.Bottom + 4, szerokosc, Font.Height * 2));
+            // legenda: pozycje (obiekt, tekst, kolor)
+            var pozycje = new List<Tuple<object, string, Color>>();
+            if (kolowe.Count > 0)
+                pozycje.AddRange(kolowe[0].Points.Cast<SeriesPoint>().Select((p, i) => Tuple.Create((object)p, Argument(p.Argument), p.Color.IsEmpty ? GetPaletteEntries(i + 1)[i].Color : p.Color)));
+            else
+            {
+                pozycje.AddRange(wszystkie.Where(s => s.ShowInLegend && s.Points.Count > 0).Select(s => Tuple.Create((object)s, s.LegendText ?? s.Name ?? string.Empty, kolor(s))));
+                pozycje.AddRange(osieY.SelectMany(o => o.ConstantLines).Where(l => l.Visible && l.ShowInLegend).Select(l => Tuple.Create((object)l, l.LegendText ?? l.Name ?? string.Empty, l.Color)));
+                pozycje.AddRange(serie.Where(s => s.View is XYDiagramSeriesViewBase).SelectMany(s => ((XYDiagramSeriesViewBase)s.View).Indicators.Where(i => i.Visible && i.ShowInLegend)
+                    .Select(i => Tuple.Create((object)i, i.LegendText ?? i.Name ?? string.Empty, i.Color.IsEmpty ? kolor(s) : i.Color))));
+            }
+            int prawa = r.Right;
+            if (Legend.Visible && Legend.Visibility != DefaultBoolean.False && pozycje.Count > 0)
+            {
+                float szerokoscLegendy = pozycje.Max(p => g.MeasureString(p.Item2, Font).Width) + 36;
+                var legenda = new RectangleF(r.Right - szerokoscLegendy - 4, y, szerokoscLegendy, pozycje.Count * (Font.Height + 2) + 4);
+                trafienia.Add(Tuple.Create(legenda, (object)Legend, (Series)null));
+                float yl = y + 2;
+                foreach (var p in pozycje)
+                {
+                    float xl = legenda.Left + 2;
+                    bool? zaznaczona = p.Item1 is SeriesBase s && s.CheckableInLegend ? s.CheckedInLegend : p.Item1 is ConstantLine l && l.CheckableInLegend ? l.CheckedInLegend
+                        : p.Item1 is Indicator i && i.CheckableInLegend ? (bool?)i.CheckedInLegend : null;
+                    if (zaznaczona != null)
+                    {
+                        g.DrawRectangle(Pens.Black, xl, yl + 2, 10, 10);
+                        if (zaznaczona.Value) g.DrawLines(Pens.Black, new[] { new PointF(xl + 2, yl + 7), new PointF(xl + 4, yl + 10), new PointF(xl + 9, yl + 4) });
+                        xl += 14;
+                    }
+                    using (var pedzel = new SolidBrush(p.Item3.IsEmpty ? Color.Black : p.Item3))
+                        if (p.Item1 is SeriesBase || p.Item1 is SeriesPoint) g.FillRectangle(pedzel, xl, yl + 3, 10, 10);
+                        else g.FillRectangle(pedzel, xl, yl + 7, 10, 2);
+                    g.DrawString(p.Item2, Font, Brushes.Black, xl + 14, yl);
+                    trafienia.Add(Tuple.Create(new RectangleF(legenda.Left, yl, legenda.Width, Font.Height + 2), p.Item1, (Series)null));
+                    yl += Font.Height + 2;
+                }
+                prawa = (int)legenda.Left - 4;
+            }
+
+            var obszar = Rectangle.FromLTRB(r.Left + 50, y + Font.Height + 4, Math.Max(r.Left + 51, prawa - 50), Math.Max(y + Font.Height + 5, r.Bottom - 2 * Font.Height - 12));
+            if (kolowe.Count > 0)
+            {
+                RysujKola(g, Rectangle.FromLTRB(r.Left + 4, y + 4, prawa, r.Bottom - 4), kolowe);
+                return;
+            }
+            trafienia.Add(Tuple.Create((RectangleF)obszar, (object)xy?.DefaultPane ?? this, (Series)null));
+            var punkty = serie.SelectMany(s => s.Points.Cast<SeriesPoint>()).Where(p => p.Argument != null).ToList();
+            if (punkty.Count == 0) return;
+            // argumenty: daty i liczby w ich porządku, inne w kolejności pojawienia się
+            var argumenty = punkty.All(p => p.Argument is DateTime) ? punkty.OrderBy(p => (DateTime)p.Argument).Select(p => p.Argument)
+                : punkty.All(p => !(p.Argument is string) && p.Argument is IConvertible) ? punkty.OrderBy(p => Convert.ToDouble(p.Argument)).Select(p => p.Argument) : punkty.Select(p => p.Argument);
+            var klucze = argumenty.Select(a => Convert.ToString(a)).Distinct().ToList();
+            float szerokosc = (float)obszar.Width / klucze.Count;
+            Func<Series, Axis2D> osY = s => (Axis2D)(s.View as XYDiagramSeriesViewBase)?.AxisY ?? osieY.FirstOrDefault();
+            Func<Axis2D, bool> widoczna = o => o != null && o.Visible && o.Visibility != DefaultBoolean.False && o.GetVisibilityInPane(xy.DefaultPane);
+
+            // skala każdej osi Y: wartości jej serii i jej linii stałych (od zera, chyba że oś jest przerwana)
+            var skale = new Dictionary<Axis2D, Func<double, float>>();
+            foreach (var o in serie.Select(osY).Concat(osieY).Distinct())
+            {
+                bool log = o != null && o.Logarithmic, przerwana = (o as AxisYBase)?.AutoScaleBreaks.Enabled == true;
+                Func<double, double> f = v => log ? Math.Log10(Math.Max(v, 1e-9)) : v;
+                var w = serie.Where(s => osY(s) == o).SelectMany(s => s.Points.Cast<SeriesPoint>().Select(p => p.Values.Length > 0 ? p.Values[0] : double.NaN))
+                    .Concat((o?.ConstantLines ?? new ConstantLineCollection()).Where(l => l.Visible && (!l.CheckableInLegend || l.CheckedInLegend)).Select(l => Convert.ToDouble(l.AxisValue, System.Globalization.CultureInfo.InvariantCulture)))
+                    .Where(v => !double.IsNaN(v)).Select(f).ToList();
+                if (w.Count == 0) continue;
+                double max = log || przerwana ? w.Max() : Math.Max(0, w.Max()), min = log || przerwana ? w.Min() : Math.Min(0, w.Min()), zakres = max - min == 0 ? 1 : max - min;
+                skale[o ?? (Axis2D)new AxisY()] = v => (float)(obszar.Bottom - (f(v) - min) / zakres * obszar.Height);
+                if (!widoczna(o)) continue;
+                // oś: jej linia, wartości na jej końcach, znak przerwy; pierwsza z lewej, pozostałe z prawej
+                bool lewa = o == osieY.FirstOrDefault();
+                float xo = lewa ? obszar.Left : obszar.Right;
+                g.DrawLine(Pens.Gray, xo, obszar.Top, xo, obszar.Bottom);
+                foreach (var v in new[] { min, max })
+                {
+                    var tekst = (log ? Math.Pow(10, v) : v).ToString("N2");
+                    var szer = g.MeasureString(tekst, Font).Width;
+                    g.DrawString(tekst, Font, Brushes.Black, lewa ? xo - szer - 2 : xo + 2, (float)(obszar.Bottom - (v - min) / zakres * obszar.Height) - Font.Height / 2);
+                }
+                if (przerwana) g.DrawLines(Pens.Black, new[] { new PointF(xo - 5, obszar.Bottom - 12), new PointF(xo + 5, obszar.Bottom - 16), new PointF(xo - 5, obszar.Bottom - 20), new PointF(xo + 5, obszar.Bottom - 24) });
+                trafienia.Add(Tuple.Create(new RectangleF(lewa ? r.Left : xo, obszar.Top, lewa ? xo - r.Left : 50, obszar.Height), (object)o, (Series)null));
+            }
+            if (skale.Count == 0) return;
+            Func<Series, Func<double, float>> skala = s => skale.TryGetValue(osY(s) ?? skale.Keys.First(), out var f) ? f : skale.Values.First();
+            var zero = skala(serie[0])(0);
+            g.DrawLine(Pens.Gray, obszar.Left, obszar.Bottom, obszar.Right, obszar.Bottom);
+            if (xy == null || widoczna(xy.AxisX))
+            {
+                for (int a = 0; a < klucze.Count; a++)
+                    g.DrawString(Argument(punkty.First(p => Convert.ToString(p.Argument) == klucze[a]).Argument), Font, Brushes.Black, new RectangleF(obszar.Left + a * szerokosc, obszar.Bottom + 4, szerokosc, Font.Height * 2));
+                if (xy != null) trafienia.Add(Tuple.Create(new RectangleF(obszar.Left, obszar.Bottom, obszar.Width, 2 * Font.Height + 8), (object)xy.AxisX, (Series)null));
+            }
+            foreach (var o in osieY)
+                foreach (var l in o.ConstantLines.Where(l => l.Visible && (!l.CheckableInLegend || l.CheckedInLegend) && skale.ContainsKey(o)))
+                {
+                    float yl = skale[o](Convert.ToDouble(l.AxisValue, System.Globalization.CultureInfo.InvariantCulture));
+                    using (var pioro = new Pen(l.Color.IsEmpty ? Color.Black : l.Color, Math.Max(1, l.LineStyle.Thickness)) { DashStyle = l.LineStyle.DashStyle == DashStyle.Dash ? System.Drawing.Drawing2D.DashStyle.Dash : System.Drawing.Drawing2D.DashStyle.Solid })
+                        g.DrawLine(pioro, obszar.Left, yl, obszar.Right, yl);
+                    if (l.Title.Visible && !string.IsNullOrEmpty(l.Title.Text))
+                    {
+                        var szer = g.MeasureString(l.Title.Text, Font).Width;
+                        g.DrawString(l.Title.Text, Font, Brushes.Black, obszar.Right - szer, l.Title.ShowBelowLine ? yl + 2 : yl - Font.Height - 2);
+                    }
+                }
             for (int i = 0; i < serie.Count; i++)
             {
-                bool slupki = serie[i].View is BarSeriesView;
-                PointF? poprzedni = null;
-                using (var pioro = new Pen(kolory[i].Color, 2))
-                using (var pedzel = new SolidBrush(kolory[i].Color))
+                bool slupki = serie[i].View is BarSeriesView, znaczniki = !(serie[i].View is LineSeriesView lw && lw.MarkerVisibility == DefaultBoolean.False);
+                var wysokosc = skala(serie[i]);
+                var polozenia = new List<PointF>();
+                using (var pioro = new Pen(kolor(serie[i]), 2))
+                using (var pedzel = new SolidBrush(kolor(serie[i])))
                     foreach (SeriesPoint p in serie[i].Points)
                     {
                         double v = p.Values.Length > 0 ? p.Values[0] : double.NaN;
-                        if (double.IsNaN(v)) continue;
-                        int a = argumenty.IndexOf(Convert.ToString(p.Argument));
+                        if (double.IsNaN(v) || p.Argument == null) continue;
+                        int a = klucze.IndexOf(Convert.ToString(p.Argument));
                         float x = obszar.Left + a * szerokosc + szerokosc * (i + 1) / (serie.Count + 1), yp = wysokosc(v);
                         if (slupki)
                         {
                             float w = Math.Max(2, szerokosc / (serie.Count + 1) - 4);
-                            g.FillRectangle(pedzel, x - w / 2, Math.Min(yp, wysokosc(0)), w, Math.Abs(wysokosc(0) - yp));
+                            var slupek = new RectangleF(x - w / 2, Math.Min(yp, zero), w, Math.Abs(zero - yp));
+                            g.FillRectangle(pedzel, slupek);
+                            trafienia.Add(Tuple.Create(slupek, (object)p, serie[i]));
                         }
                         else
                         {
-                            if (poprzedni != null) g.DrawLine(pioro, poprzedni.Value, new PointF(x, yp));
-                            g.FillEllipse(pedzel, x - 3, yp - 3, 6, 6);
-                            poprzedni = new PointF(x, yp);
+                            if (polozenia.Count > 0) g.DrawLine(pioro, polozenia.Last(), new PointF(x, yp));
+                            if (znaczniki) g.FillEllipse(pedzel, x - 3, yp - 3, 6, 6);
+                            trafienia.Add(Tuple.Create(new RectangleF(x - 5, yp - 5, 10, 10), (object)p, serie[i]));
                         }
-                        g.DrawString(v.ToString("N2"), Font, Brushes.Black, x - 20, yp - Font.Height - 2);
+                        polozenia.Add(new PointF(x, (float)v));
+                        if (serie[i].LabelsVisibility == DefaultBoolean.True) g.DrawString(v.ToString("N2"), Font, Brushes.Black, x - 20, yp - Font.Height - 2);
                     }
+                // linie trendu zaznaczone w legendzie: prosta najmniejszych kwadratów przez punkty serii
+                var linie = (serie[i].View as XYDiagramSeriesViewBase)?.Indicators.OfType<RegressionLine>().Where(l => l.Visible && (!l.CheckableInLegend || l.CheckedInLegend));
+                if (linie == null || polozenia.Count < 2) continue;
+                double sx = polozenia.Average(q => q.X), sy = polozenia.Average(q => q.Y), mianownik = polozenia.Sum(q => (q.X - sx) * (q.X - sx));
+                double b = mianownik == 0 ? 0 : polozenia.Sum(q => (q.X - sx) * (q.Y - sy)) / mianownik;
+                foreach (var l in linie)
+                    using (var pioro = new Pen(l.Color.IsEmpty ? kolor(serie[i]) : l.Color, Math.Max(2, l.LineStyle.Thickness)))
+                        g.DrawLine(pioro, polozenia[0].X, wysokosc(sy + b * (polozenia[0].X - sx)), polozenia.Last().X, wysokosc(sy + b * (polozenia.Last().X - sx)));
             }
         }
+
+        /// <summary>Each pie or doughnut series as slices of its points' shares, side by side, with their arguments and shares.</summary>
+        void RysujKola(Graphics g, Rectangle r, List<Series> kolowe)
+        {
+            float bok = Math.Min((float)r.Width / kolowe.Count, r.Height) - 8;
+            for (int k = 0; k < kolowe.Count; k++)
+            {
+                var kolo = new RectangleF(r.Left + k * r.Width / kolowe.Count + 4, r.Top + 4, Math.Max(1, bok), Math.Max(1, bok));
+                trafienia.Add(Tuple.Create(kolo, (object)kolowe[k], kolowe[k]));
+                var wszystkie = kolowe[k].Points.Cast<SeriesPoint>().ToList();
+                var punkty = wszystkie.Where(p => p.Values.Length > 0 && p.Values[0] > 0).ToList();
+                double suma = punkty.Sum(p => p.Values[0]), kat = -90;
+                var kolory = GetPaletteEntries(kolowe[k].Points.Count);
+                foreach (var p in punkty)
+                {
+                    double luk = 360 * p.Values[0] / suma;
+                    using (var pedzel = new SolidBrush(p.Color.IsEmpty ? kolory[wszystkie.IndexOf(p)].Color : p.Color))
+                        g.FillPie(pedzel, kolo.X, kolo.Y, kolo.Width, kolo.Height, (float)kat, (float)luk);
+                    kat += luk;
+                }
+                if (kolowe[k].View is DoughnutSeriesView d)
+                    using (var pedzel = new SolidBrush(BackColor))
+                    {
+                        float dziura = kolo.Width * d.HoleRadiusPercent / 100;
+                        g.FillEllipse(pedzel, kolo.X + (kolo.Width - dziura) / 2, kolo.Y + (kolo.Height - dziura) / 2, dziura, dziura);
+                    }
+                if (kolowe[k].LabelsVisibility == DefaultBoolean.False) continue;
+                kat = -90;
+                foreach (var p in punkty)
+                {
+                    double luk = 360 * p.Values[0] / suma, srodek = (kat + luk / 2) * Math.PI / 180;
+                    var tekst = Argument(p.Argument) + "\n" + (p.Values[0] / suma).ToString("P2");
+                    var rozmiar = g.MeasureString(tekst, Font);
+                    g.DrawString(tekst, Font, Brushes.Black, (float)(kolo.X + kolo.Width / 2 * (1 + 0.8 * Math.Cos(srodek))) - rozmiar.Width / 2, (float)(kolo.Y + kolo.Height / 2 * (1 + 0.8 * Math.Sin(srodek))) - rozmiar.Height / 2);
+                    kat += luk;
+                }
+            }
+        }
+
+        /// <summary>An argument's text: a date without its time of day as a short date.</summary>
+        static string Argument(object a) { return a is DateTime d && d.TimeOfDay == TimeSpan.Zero ? d.ToShortDateString() : Convert.ToString(a); }
     }
 
     public class ChartHitInfo

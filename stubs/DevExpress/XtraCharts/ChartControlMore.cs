@@ -35,8 +35,8 @@ namespace DevExpress.XtraCharts
             return c;
         }
 
-        /// <summary>The chart objects under a point; nothing is drawn, so nothing is hit.</summary>
-        public object[] HitTest(int x, int y) { return new object[0]; }
+        /// <summary>The chart objects under a point at the last drawing, the topmost first, the chart itself last.</summary>
+        public object[] HitTest(int x, int y) { return trafienia.Where(t => t.Item1.Contains(x, y)).Select(t => t.Item2).Reverse().Concat(new object[] { this }).Distinct().ToArray(); }
 
         public void Animate() { Invalidate(); }
         public void ClearSelection() { }

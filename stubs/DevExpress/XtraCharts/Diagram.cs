@@ -78,7 +78,8 @@ namespace DevExpress.XtraCharts
         public DateTimeScaleOptions DateTimeScaleOptions { get; } = new DateTimeScaleOptions();
         public QualitativeScaleOptions QualitativeScaleOptions { get; } = new QualitativeScaleOptions();
         public GridLines GridLines { get; } = new GridLines();
-        public bool Logarithmic { get; set; }
+        bool logarithmic;
+        public bool Logarithmic { get { return logarithmic; } set { logarithmic = value; Zmieniono(); } }
         public double LogarithmicBase { get; set; } = 10;
         public bool Reverse { get; set; }
         public string VisibleInPanesSerializable { get; set; }
@@ -97,7 +98,7 @@ namespace DevExpress.XtraCharts
         readonly Dictionary<XYDiagramPaneBase, bool> widocznoscWPanelach = new Dictionary<XYDiagramPaneBase, bool>();
         /// <summary>Whether the axis shows in a pane (shown unless set otherwise).</summary>
         public bool GetVisibilityInPane(XYDiagramPaneBase pane) { return pane == null || !widocznoscWPanelach.TryGetValue(pane, out var v) || v; }
-        public void SetVisibilityInPane(bool visible, XYDiagramPaneBase pane) { if (pane != null) widocznoscWPanelach[pane] = visible; }
+        public void SetVisibilityInPane(bool visible, XYDiagramPaneBase pane) { if (pane != null) widocznoscWPanelach[pane] = visible; Zmieniono(); }
     }
 
     public abstract class Axis : Axis2D { }
@@ -105,7 +106,7 @@ namespace DevExpress.XtraCharts
     public abstract class AxisYBase : Axis { public AutoScaleBreaks AutoScaleBreaks { get; } = new AutoScaleBreaks(); }
     public class AxisX : AxisXBase { }
     public class AxisY : AxisYBase { }
-    public class AutoScaleBreaks { public bool Enabled { get; set; } public int MaxCount { get; set; } = 5; }
+    public class AutoScaleBreaks { bool enabled; public bool Enabled { get { return enabled; } set { enabled = value; ChartElement.Zmieniono(); } } public int MaxCount { get; set; } = 5; }
     public class SecondaryAxisX : AxisXBase { public SecondaryAxisX() { } public SecondaryAxisX(string name) { Name = name; } }
     public class SecondaryAxisY : AxisYBase { public SecondaryAxisY() { } public SecondaryAxisY(string name) { Name = name; } }
     public class SecondaryAxisYCollection : List<SecondaryAxisY> { public void AddRange(SecondaryAxisY[] a) { base.AddRange(a); } }
@@ -226,8 +227,10 @@ namespace DevExpress.XtraCharts
     public class Legend : ChartElement
     {
         public string Name { get; set; }
-        public bool Visible { get; set; } = true;
-        public DefaultBoolean Visibility { get; set; }
+        bool visible = true;
+        DefaultBoolean visibility;
+        public bool Visible { get { return visible; } set { visible = value; Zmieniono(); } }
+        public DefaultBoolean Visibility { get { return visibility; } set { visibility = value; Zmieniono(); } }
         public LegendAlignmentHorizontal AlignmentHorizontal { get; set; }
         public LegendAlignmentVertical AlignmentVertical { get; set; }
         public LegendDirection Direction { get; set; }

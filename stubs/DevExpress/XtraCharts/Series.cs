@@ -15,13 +15,17 @@ namespace DevExpress.XtraCharts
         public void BeginInit() { }
         public void EndInit() { }
         public object Tag { get; set; }
+
+        /// <summary>Raised when an option that changes the drawing is set: the charts shown draw again.</summary>
+        internal static event EventHandler Zmiana;
+        internal static void Zmieniono() { Zmiana?.Invoke(null, EventArgs.Empty); }
     }
 
     /// <summary>What a series and the chart's SeriesTemplate share.</summary>
     public class SeriesBase : ChartElement
     {
         SeriesViewBase view;
-        public SeriesViewBase View { get { return view ?? (view = new SideBySideBarSeriesView()); } set { view = value; } }
+        public SeriesViewBase View { get { return view ?? (View = new SideBySideBarSeriesView()); } set { view = value; if (value != null) value.Seria = this; } }
         SeriesLabelBase label;
         /// <summary>Never null, as in DevExpress: made to suit the view when first read.</summary>
         public SeriesLabelBase Label { get { return label ?? (label = View is PieSeriesView ? new PieSeriesLabel() : View is BarSeriesView ? new SideBySideBarSeriesLabel() : (SeriesLabelBase)new PointSeriesLabel()); } set { label = value; } }
@@ -35,7 +39,8 @@ namespace DevExpress.XtraCharts
             set { ValueDataMembers.Clear(); if (!string.IsNullOrEmpty(value)) ValueDataMembers.AddRange(value.Split(';')); }
         }
         public DataMemberCollection ValueDataMembers { get; } = new DataMemberCollection();
-        public DefaultBoolean LabelsVisibility { get; set; }
+        DefaultBoolean labelsVisibility;
+        public DefaultBoolean LabelsVisibility { get { return labelsVisibility; } set { labelsVisibility = value; Zmieniono(); } }
         public DefaultBoolean CrosshairEnabled { get; set; }
         public DefaultBoolean CrosshairLabelVisibility { get; set; }
         public string CrosshairLabelPattern { get; set; }
@@ -89,7 +94,9 @@ namespace DevExpress.XtraCharts
         public void BeginUpdate() { owner?.BeginInit(); }
         public void EndUpdate() { owner?.EndInit(); }
 
-        protected override void OnInsertComplete(int index, object value) { ((Series)value).Owner = owner; }
+        protected override void OnInsertComplete(int index, object value) { ((Series)value).Owner = owner; owner?.Invalidate(); }
+        protected override void OnRemoveComplete(int index, object value) { owner?.Invalidate(); }
+        protected override void OnClearComplete() { owner?.Invalidate(); }
 
         public new IEnumerator<Series> GetEnumerator() { foreach (Series s in List) yield return s; }
     }
@@ -169,13 +176,19 @@ namespace DevExpress.XtraCharts
         public bool ColorEach { get; set; }
         public string PaneName { get; set; }
         public Color PaneColor { get; set; }
+        internal SeriesBase Seria { get; set; }
     }
 
     public abstract class XYDiagramSeriesViewBase : SeriesViewBase
     {
-        public AxisXBase AxisX { get; set; }
-        public AxisYBase AxisY { get; set; }
-        public XYDiagramPaneBase Pane { get; set; }
+        AxisXBase axisX;
+        AxisYBase axisY;
+        XYDiagramPaneBase pane;
+        XYDiagram diagram { get { return (Seria as Series)?.Owner?.Diagram as XYDiagram; } }
+        /// <summary>The axes and pane of the series' diagram unless set otherwise.</summary>
+        public AxisXBase AxisX { get { return axisX ?? diagram?.AxisX; } set { axisX = value; } }
+        public AxisYBase AxisY { get { return axisY ?? diagram?.AxisY; } set { axisY = value; } }
+        public XYDiagramPaneBase Pane { get { return pane ?? diagram?.DefaultPane; } set { pane = value; } }
         public IndicatorCollection Indicators { get; } = new IndicatorCollection();
         public AggregateFunction AggregateFunction { get; set; }
     }
@@ -186,7 +199,8 @@ namespace DevExpress.XtraCharts
     {
         public LineStyle LineStyle { get; } = new LineStyle();
         public MarkerBase LineMarkerOptions { get; } = new MarkerBase();
-        public DefaultBoolean MarkerVisibility { get; set; }
+        DefaultBoolean markerVisibility;
+        public DefaultBoolean MarkerVisibility { get { return markerVisibility; } set { markerVisibility = value; Zmieniono(); } }
         public bool ColorEach { get; set; }
     }
     public class SplineSeriesView : LineSeriesView { public int LineTensionPercent { get; set; } = 80; }
@@ -254,7 +268,7 @@ namespace DevExpress.XtraCharts
         public bool Visible { get; set; } = true;
         public Color Color { get; set; }
         public LineStyle LineStyle { get; } = new LineStyle();
-        public bool ShowInLegend { get; set; }
+        public bool ShowInLegend { get; set; } = true;
         public bool CheckableInLegend { get; set; }
         public string LegendText { get; set; }
         public bool CheckedInLegend { get; set; } = true;

@@ -31,13 +31,14 @@ namespace DevExpress.XtraPivotGrid
         {
             Fields = new PivotGridFieldCollection(this);
             Cells = new PivotGridCells(this);
+            OptionsChartDataSource = new PivotGridOptionsChartDataSource { Pivot = this };
             ResizeRedraw = true;
         }
 
         public PivotGridFieldCollection Fields { get; }
         public PivotGridGroupCollection Groups { get; } = new PivotGridGroupCollection();
         public PivotGridOptionsView OptionsView { get; } = new PivotGridOptionsView();
-        public PivotGridOptionsChartDataSource OptionsChartDataSource { get; } = new PivotGridOptionsChartDataSource();
+        public PivotGridOptionsChartDataSource OptionsChartDataSource { get; }
         public PivotGridOptionsDataField OptionsDataField { get; } = new PivotGridOptionsDataField();
         public PivotGridOptionsLayout OptionsLayout { get; } = new PivotGridOptionsLayout();
         public PivotGridOptionsCustomization OptionsCustomization { get; } = new PivotGridOptionsCustomization();
@@ -512,7 +513,10 @@ namespace DevExpress.XtraPivotGrid
 
     public class PivotGridOptionsChartDataSource
     {
-        public bool ProvideDataByColumns { get; set; } = true;
+        bool poKolumnach = true;
+        internal PivotGridControl Pivot { get; set; }
+        /// <summary>Series from columns (or rows); a change gives a bound chart its series again at once.</summary>
+        public bool ProvideDataByColumns { get { return poKolumnach; } set { poKolumnach = value; Pivot?.Przelicz(); } }
         public bool ProvideDataFieldsOnSeries { get; set; }
         public bool ProvideColumnGrandTotals { get; set; }
         public bool ProvideRowGrandTotals { get; set; }

@@ -1,0 +1,85 @@
+using System;
+using System.Drawing;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych;
+using DevExpress.XtraCharts;
+using DralaVel.BazaDanych._KlasaBazowa;
+using DralaVel.FinanseDomowe2;
+using DralaVel.FinanseDomowe2.BLL.Analiza;
+using DralaVel.FinanseDomowe2.DAL.Encje;
+using FinanseDomowe2.Tests.Okna.OknoGlowne;
+using Xunit;
+
+namespace FinanseDomowe2.Tests.Analizy
+{
+    /// <summary>
+    /// Issue 46: wykresy analiz (linia trendu, opcje wykresu analizy, koło i daty w porządku).
+    /// </summary>
+    public partial class AnalizyIWydrukTests
+    {
+        private static System.Collections.Generic.IEnumerable<Control> wszystkie(Control c) => new[] { c }.Concat(c.Controls.Cast<Control>().SelectMany(wszystkie));
+
+        /// <summary>Odcisk obrazu wykresu (skrót jego punktów).</summary>
+        private static long odcisk(Control wykres)
+        {
+            using (var obraz = OknoGlowneZalacznikiHistoriaPowiadomieniaTests.obraz(wykres))
+                return Enumerable.Range(0, obraz.Width * obraz.Height).Aggregate(17L, (h, i) => h * 31 + obraz.GetPixel(i % obraz.Width, i / obraz.Width).ToArgb());
+        }
+
+        [Fact]
+        public void TrendOszczedzaniaRysujeCzerwonaLinieTrendu()
+        {
+            otworzOkno();
+            var wykres = wszystkie(pokazStrone<Control>("Trend oszczędzania", "zakladkaTrendOszczedzania")).OfType<ChartControl>().Single();
+            Assert.True(OknoGlowneZalacznikiHistoriaPowiadomieniaTests.punktyWKolorze(wykres, Color.Red) > 100, "linia trendu");
+        }
+
+        [Fact]
+        public void LegendaWartosciISerieWykresuAnalizyZmieniajaWykres()
+        {
+            otworzOkno();
+            var zakladka = pokazStrone<ZakladkaAnalizaPivot>("Analiza szczegółowa", "zakladkaAnalizaPivot");
+            zakladka.PrzekazDoAnalizy(Analizator.WydatkiNaOkresDlaPodkategorii(Uzytkownik.Waluta.Skrot), TypAnalizy.Wydatek, RodzajDanychDoAnalizy.Wszystkie);
+            Application.DoEvents();
+            var analiza = Pole<Control>(zakladka, "analizaDanychControl");
+            var wykres = Pole<ChartControl>(analiza, "analizaChartControl");
+            foreach (var polecenie in new[] { "pokazUkryjLegendeBarButtonItem_ItemClick", "pokazUkryjWartosciBarButtonItem_ItemClick", "zamienWierszeZKolumnamiBarButtonItem_ItemClick" })
+            {
+                var przed = odcisk(wykres);
+                analiza.GetType().GetMethod(polecenie, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(analiza, new object[] { null, null });
+                Assert.True(przed != odcisk(wykres), polecenie);
+            }
+        }
+
+        [Fact]
+        public void IloscRekordowRysujeKoloIDatyWPorzadku()
+        {
+            var pensja = new KategoriaPrzychodow { IdGrupaOsob = Grupa.IdGrupaOsob, NazwaKategorii = "Pensja", Widocznosc = true, GUID = Encja.GetNewGuid(), DataModyfikacji = Teraz };
+            Baza.InsertKategoriaPrzychodow(pensja);
+            // przychód wcześniej niż wszystkie wydatki: jego data pierwsza na osi, choć jego seria jest druga
+            Baza.InsertPrzychod(new Przychod { IdKategoriaPrzychodow = pensja.IdKategoriaPrzychodow, IdOszczednosc = WidokGlowny.Oszczednosci.Single().IdOszczednosc, IdOsoba = Uzytkownik.IdOsoba,
+                IdWaluta = Uzytkownik.Waluta.IdWaluta, Kwota = 4250m, DataDodania = poprzedni.AddDays(-5), GUID = Encja.GetNewGuid(), DataModyfikacji = Teraz });
+            OtworzOknoGlowne();
+            otworzOkno();
+            var strona = pokazStrone<Control>("Analiza zbiorcza - ilość rekordów", "zakladkaAnalizaZbiorczaIloscRekordow");
+            // strona „Wydatki i przychody” analizy
+            var analiza = Pole<Control>(strona, "analizaZbiorczaIloscRekordow");
+            var wydIPrzych = Pole<Control>(analiza, "iloscRekordowWydVsPrzych");
+            Pole<DevExpress.XtraBars.Navigation.NavigationPane>(analiza, "navigationPane").SelectedPage = Pole<DevExpress.XtraBars.Navigation.NavigationPage>(analiza, "navigationPageWydVsPrzych");
+            for (int i = 0; i < 5; i++) Application.DoEvents();
+            var ilosc = Pole<ChartControl>(wydIPrzych, "chartControlIlosc");
+            using (var obraz = OknoGlowneZalacznikiHistoriaPowiadomieniaTests.obraz(ilosc))
+            {
+                Func<Color, int> pierwszaKolumna = k => Enumerable.Range(0, obraz.Width).First(x => Enumerable.Range(0, obraz.Height).Any(y => obraz.GetPixel(x, y).ToArgb() == k.ToArgb()));
+                Assert.True(pierwszaKolumna(ilosc.Series["Przychody"].View.Color) < pierwszaKolumna(ilosc.Series["Wydatki"].View.Color));
+            }
+            // koło: wycinek każdego punktu w jego kolorze
+            var kolo = Pole<ChartControl>(wydIPrzych, "chartControlProcent");
+            var kolory = kolo.GetPaletteEntries(2);
+            Assert.All(kolo.Series[0].Points.Cast<SeriesPoint>().Select((p, i) => p.Color.IsEmpty ? kolory[i].Color : p.Color),
+                k => Assert.True(OknoGlowneZalacznikiHistoriaPowiadomieniaTests.punktyWKolorze(kolo, k) > 300));
+        }
+    }
+}
