@@ -21,7 +21,7 @@ namespace FinanseDomowe2.Tests.Okna.Nieruchomosci
     /// licznika prądu są widoczne w akordeonie, nie zakryte.
     /// </summary>
     [Collection(nameof(PlikDanychZOknemGlownym))]
-    public class PodsumowanieIWykresyLicznikowTests : PlikDanychZOknemGlownym
+    public partial class PodsumowanieIWykresyLicznikowTests : PlikDanychZOknemGlownym
     {
         private static T pole<T>(object obiekt, string nazwa) =>
             (T)obiekt.GetType().GetField(nazwa, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(obiekt);
