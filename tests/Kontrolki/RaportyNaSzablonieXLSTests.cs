@@ -28,7 +28,7 @@ namespace FinanseDomowe2.Tests.Kontrolki
     /// Raporty na szablonie XLS generowane z danych okna głównego, wczytanych przez jego prezenter z pliku danych
     /// w folderze tymczasowym.
     /// </summary>
-    public class RaportyNaSzablonieXLSTests : IDisposable
+    public partial class RaportyNaSzablonieXLSTests : IDisposable
     {
         private readonly string plik = Path.Combine(Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName, "FinanseDomowe2.db");
         private readonly BazaDanychSQLite baza;

@@ -1,4 +1,5 @@
-// Stand-in for DevExpress XtraSpreadsheet: the spreadsheet control shows the active sheet's used range in a grid and hands back its workbook.
+// Stand-in for DevExpress XtraSpreadsheet: the spreadsheet control shows the active sheet's used range in a grid, draws the sheet's
+// charts over their cells and hands back its workbook.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -116,6 +117,7 @@ namespace DevExpress.XtraSpreadsheet
             grid.KeyUp += (s, e) => klawisz = false;
             grid.KeyDown += (s, e) => OnKeyDown(e);
             grid.MouseDown += (s, e) => OnMouseDown(e);
+            grid.Paint += (s, e) => rysujWykresy(e.Graphics);
             Controls.Add(grid);
             Document = new Workbook(options);
             Document.ContentChanged += (s, e) => { if (updateLock == 0) RefreshGrid(); };
@@ -180,7 +182,9 @@ namespace DevExpress.XtraSpreadsheet
             try
             {
                 var used = ws.GetUsedRange();
-                int rows = used.BottomRowIndex + 1, cols = used.RightColumnIndex + 1;
+                var wykresy = ws.Charts.Where(w => w.TopLeftCell != null && w.BottomRightCell != null).ToList();
+                int rows = wykresy.Select(w => w.BottomRightCell.RowIndex).Concat(new[] { used.BottomRowIndex }).Max() + 1;
+                int cols = wykresy.Select(w => w.BottomRightCell.ColumnIndex).Concat(new[] { used.RightColumnIndex }).Max() + 1;
                 grid.ReadOnly = ReadOnly;
                 grid.ColumnHeadersVisible = options.View.ShowColumnHeaders && ws.ActiveView.ShowHeadings;
                 grid.RowHeadersVisible = options.View.ShowRowHeaders && ws.ActiveView.ShowHeadings;
@@ -212,6 +216,46 @@ namespace DevExpress.XtraSpreadsheet
                 showSelection();
             }
             finally { filling = false; }
+        }
+
+        /// <summary>The box of a cell in the grid, also when it is scrolled out of sight.</summary>
+        Rectangle komorka(int r, int c)
+        {
+            int pierwszy = Math.Max(0, grid.FirstDisplayedScrollingRowIndex);
+            int x = (grid.RowHeadersVisible ? grid.RowHeadersWidth : 0) - grid.HorizontalScrollingOffset + grid.Columns.Cast<DataGridViewColumn>().Take(c).Where(k => k.Visible).Sum(k => k.Width);
+            int y = (grid.ColumnHeadersVisible ? grid.ColumnHeadersHeight : 0) + (r >= pierwszy ? grid.Rows.Cast<DataGridViewRow>().Skip(pierwszy).Take(r - pierwszy).Sum(w => w.Height)
+                : -grid.Rows.Cast<DataGridViewRow>().Skip(r).Take(pierwszy - r).Sum(w => w.Height));
+            return new Rectangle(x, y, grid.Columns[c].Width, grid.Rows[r].Height);
+        }
+
+        /// <summary>
+        /// Draws each chart of the sheet in the box of its cells (TopLeftCell to BottomRightCell) as the chart control
+        /// draws: a pie or doughnut of its ranges' values with their arguments' texts, other types as bars or lines.
+        /// </summary>
+        void rysujWykresy(Graphics g)
+        {
+            foreach (var w in ActiveWorksheet.Charts.Where(w => w.TopLeftCell != null && w.BottomRightCell != null && w.BottomRightCell.RowIndex < grid.Rows.Count && w.BottomRightCell.ColumnIndex < grid.Columns.Count))
+                using (var wykres = new DevExpress.XtraCharts.ChartControl { Font = grid.Font, BackColor = Color.White })
+                {
+                    var typ = w.ChartType.ToString();
+                    if (w.Title.Visible) wykres.Titles.Add(new DevExpress.XtraCharts.ChartTitle { Text = w.Title.Text, Font = new Font(grid.Font, FontStyle.Bold) });
+                    wykres.Legend.Visible = w.Legend.Visible;
+                    foreach (var s in w.Series)
+                    {
+                        var seria = new DevExpress.XtraCharts.Series(null, typ.Contains("Doughnut") ? DevExpress.XtraCharts.ViewType.Doughnut : typ.Contains("Pie") ? DevExpress.XtraCharts.ViewType.Pie
+                            : typ == "Line" || typ == "ScatterMarkers" ? DevExpress.XtraCharts.ViewType.Line : DevExpress.XtraCharts.ViewType.Bar) { LabelsVisibility = DevExpress.Utils.DefaultBoolean.True };
+                        var argumenty = s.Arguments.ToList();
+                        var wartosci = s.Values.ToList();
+                        for (int i = 0; i < Math.Min(argumenty.Count, wartosci.Count); i++)
+                            seria.Points.Add(new DevExpress.XtraCharts.SeriesPoint(argumenty[i].DisplayText, wartosci[i].Value.NumericValue));
+                        wykres.Series.Add(seria);
+                    }
+                    var tl = komorka(w.TopLeftCell.RowIndex, w.TopLeftCell.ColumnIndex);
+                    var obszar = Rectangle.FromLTRB(tl.Left, tl.Top, komorka(w.BottomRightCell.RowIndex, w.BottomRightCell.ColumnIndex).Right, komorka(w.BottomRightCell.RowIndex, w.BottomRightCell.ColumnIndex).Bottom);
+                    g.FillRectangle(Brushes.White, obszar);
+                    g.DrawRectangle(Pens.Gray, obszar);
+                    wykres.Rysuj(g, obszar);
+                }
         }
 
         void showSelection()

@@ -1,4 +1,4 @@
-// Stand-in for DevExpress Spreadsheet.Charts: charts on a sheet are plain holders of their settings (not drawn, not saved).
+// Stand-in for DevExpress Spreadsheet.Charts: charts on a sheet hold their settings (not saved); the spreadsheet control draws them over their cells.
 using System.Collections.Generic;
 
 namespace DevExpress.Spreadsheet.Charts
