@@ -175,7 +175,7 @@ namespace DevExpress.XtraCharts
         /// Draws the titles, the legend (at the right: series, constant lines and trend lines, the checkable ones with a
         /// check box), then pie and doughnut series as slices of their points' shares, other series over their arguments
         /// (dates and numbers in their order) as bars or joined points on their Y axis, with the constant lines and
-        /// trend lines; values when switched on (on pies unless switched off), markers unless switched off. A checkable item shows only while checked in the legend.
+        /// trend lines (inside the plot); values when switched on (on pies unless switched off), a line's markers when switched on. A checkable item shows only while checked in the legend.
         /// </summary>
         internal void Rysuj(Graphics g, Rectangle r)
         {
@@ -302,9 +302,10 @@ namespace DevExpress.XtraCharts
                 }
             for (int i = 0; i < serie.Count; i++)
             {
-                bool slupki = serie[i].View is BarSeriesView, znaczniki = !(serie[i].View is LineSeriesView lw && lw.MarkerVisibility == DefaultBoolean.False);
+                bool slupki = serie[i].View is BarSeriesView, znaczniki = !(serie[i].View is LineSeriesView lw) || lw.MarkerVisibility == DefaultBoolean.True;
                 var wysokosc = skala(serie[i]);
-                var polozenia = new List<PointF>();
+                var polozenia = new List<PointF>(); // x punktu i jego wartość
+                PointF? poprzedni = null;
                 using (var pioro = new Pen(kolor(serie[i]), 2))
                 using (var pedzel = new SolidBrush(kolor(serie[i])))
                     foreach (SeriesPoint p in serie[i].Points)
@@ -322,8 +323,9 @@ namespace DevExpress.XtraCharts
                         }
                         else
                         {
-                            if (polozenia.Count > 0) g.DrawLine(pioro, polozenia.Last(), new PointF(x, yp));
+                            if (poprzedni != null) g.DrawLine(pioro, poprzedni.Value, new PointF(x, yp));
                             if (znaczniki) g.FillEllipse(pedzel, x - 3, yp - 3, 6, 6);
+                            poprzedni = new PointF(x, yp);
                             trafienia.Add(Tuple.Create(new RectangleF(x - 5, yp - 5, 10, 10), (object)p, serie[i]));
                         }
                         polozenia.Add(new PointF(x, (float)v));
@@ -334,9 +336,12 @@ namespace DevExpress.XtraCharts
                 if (linie == null || polozenia.Count < 2) continue;
                 double sx = polozenia.Average(q => q.X), sy = polozenia.Average(q => q.Y), mianownik = polozenia.Sum(q => (q.X - sx) * (q.X - sx));
                 double b = mianownik == 0 ? 0 : polozenia.Sum(q => (q.X - sx) * (q.Y - sy)) / mianownik;
+                var poza = g.Clip;
+                g.SetClip(obszar, System.Drawing.Drawing2D.CombineMode.Intersect);
                 foreach (var l in linie)
                     using (var pioro = new Pen(l.Color.IsEmpty ? kolor(serie[i]) : l.Color, Math.Max(2, l.LineStyle.Thickness)))
                         g.DrawLine(pioro, polozenia[0].X, wysokosc(sy + b * (polozenia[0].X - sx)), polozenia.Last().X, wysokosc(sy + b * (polozenia.Last().X - sx)));
+                g.Clip = poza;
             }
         }
 
