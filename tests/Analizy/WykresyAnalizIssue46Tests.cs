@@ -58,9 +58,10 @@ namespace FinanseDomowe2.Tests.Analizy
         {
             var pensja = new KategoriaPrzychodow { IdGrupaOsob = Grupa.IdGrupaOsob, NazwaKategorii = "Pensja", Widocznosc = true, GUID = Encja.GetNewGuid(), DataModyfikacji = Teraz };
             Baza.InsertKategoriaPrzychodow(pensja);
-            // przychód wcześniej niż wszystkie wydatki: jego data pierwsza na osi, choć jego seria jest druga
-            Baza.InsertPrzychod(new Przychod { IdKategoriaPrzychodow = pensja.IdKategoriaPrzychodow, IdOszczednosc = WidokGlowny.Oszczednosci.Single().IdOszczednosc, IdOsoba = Uzytkownik.IdOsoba,
-                IdWaluta = Uzytkownik.Waluta.IdWaluta, Kwota = 4250m, DataDodania = poprzedni.AddDays(-5), GUID = Encja.GetNewGuid(), DataModyfikacji = Teraz });
+            // przychody wcześniej niż wszystkie wydatki: ich daty pierwsze na osi, choć ich seria jest druga
+            foreach (var dni in new[] { -6, -5 })
+                Baza.InsertPrzychod(new Przychod { IdKategoriaPrzychodow = pensja.IdKategoriaPrzychodow, IdOszczednosc = WidokGlowny.Oszczednosci.Single().IdOszczednosc, IdOsoba = Uzytkownik.IdOsoba,
+                    IdWaluta = Uzytkownik.Waluta.IdWaluta, Kwota = 4250m, DataDodania = poprzedni.AddDays(dni), GUID = Encja.GetNewGuid(), DataModyfikacji = Teraz });
             OtworzOknoGlowne();
             otworzOkno();
             var strona = pokazStrone<Control>("Analiza zbiorcza - ilość rekordów", "zakladkaAnalizaZbiorczaIloscRekordow");

@@ -339,7 +339,7 @@ namespace DevExpress.XtraCharts
                 var poza = g.Clip;
                 g.SetClip(obszar, System.Drawing.Drawing2D.CombineMode.Intersect);
                 foreach (var l in linie)
-                    using (var pioro = new Pen(l.Color.IsEmpty ? kolor(serie[i]) : l.Color, Math.Max(2, l.LineStyle.Thickness)))
+                    using (var pioro = new Pen(l.Color.IsEmpty ? kolor(serie[i]) : l.Color, l.LineStyle.Thickness))
                         g.DrawLine(pioro, polozenia[0].X, wysokosc(sy + b * (polozenia[0].X - sx)), polozenia.Last().X, wysokosc(sy + b * (polozenia.Last().X - sx)));
                 g.Clip = poza;
             }
