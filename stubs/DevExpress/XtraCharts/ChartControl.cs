@@ -172,8 +172,8 @@ namespace DevExpress.XtraCharts
         readonly List<Tuple<RectangleF, object, Series>> trafienia = new List<Tuple<RectangleF, object, Series>>();
 
         /// <summary>
-        /// Draws the titles, the legend (at the right: series, constant lines and trend lines, the checkable ones with a
-        /// check box), then pie and doughnut series as slices of their points' shares, other series over their arguments
+        /// Draws the titles, the legend (at the right, or above when the chart is narrow: series, constant lines and trend
+        /// lines, the checkable ones with a check box), then pie and doughnut series as slices of their points' shares, other series over their arguments
         /// (dates and numbers in their order) as bars or joined points on their Y axis, with the constant lines and
         /// trend lines (inside the plot); values when switched on (on pies unless switched off), a line's markers when switched on. A checkable item shows only while checked in the legend.
         /// </summary>
@@ -211,7 +211,9 @@ namespace DevExpress.XtraCharts
             if (Legend.Visible && Legend.Visibility != DefaultBoolean.False && pozycje.Count > 0)
             {
                 float szerokoscLegendy = pozycje.Max(p => g.MeasureString(p.Item2, Font).Width) + 36;
-                var legenda = new RectangleF(r.Right - szerokoscLegendy - 4, y, szerokoscLegendy, pozycje.Count * (Font.Height + 2) + 4);
+                // z prawej, gdy zostaje miejsce na wykres, inaczej nad nim
+                bool zBoku = szerokoscLegendy * 3 < r.Width;
+                var legenda = new RectangleF(zBoku ? r.Right - szerokoscLegendy - 4 : r.Left + 4, y, szerokoscLegendy, pozycje.Count * (Font.Height + 2) + 4);
                 trafienia.Add(Tuple.Create(legenda, (object)Legend, (Series)null));
                 float yl = y + 2;
                 foreach (var p in pozycje)
@@ -232,10 +234,13 @@ namespace DevExpress.XtraCharts
                     trafienia.Add(Tuple.Create(new RectangleF(legenda.Left, yl, legenda.Width, Font.Height + 2), p.Item1, (Series)null));
                     yl += Font.Height + 2;
                 }
-                prawa = (int)legenda.Left - 4;
+                if (zBoku) prawa = (int)legenda.Left - 4;
+                else y = (int)legenda.Bottom;
             }
 
-            var obszar = Rectangle.FromLTRB(r.Left + 50, y + Font.Height + 4, Math.Max(r.Left + 51, prawa - 50), Math.Max(y + Font.Height + 5, r.Bottom - 2 * Font.Height - 12));
+            // z prawej miejsce na drugą oś Y, gdy jakaś seria jej używa
+            int prawyMargines = serie.Any(s => (s.View as XYDiagramSeriesViewBase)?.AxisY is SecondaryAxisY) ? 50 : 10;
+            var obszar = Rectangle.FromLTRB(r.Left + 50, y + Font.Height + 4, Math.Max(r.Left + 51, prawa - prawyMargines), Math.Max(y + Font.Height + 5, r.Bottom - 2 * Font.Height - 12));
             if (kolowe.Count > 0)
             {
                 RysujKola(g, Rectangle.FromLTRB(r.Left + 4, y + 4, prawa, r.Bottom - 4), kolowe);
@@ -285,7 +290,8 @@ namespace DevExpress.XtraCharts
             if (xy == null || widoczna(xy.AxisX))
             {
                 for (int a = 0; a < klucze.Count; a++)
-                    g.DrawString(Argument(punkty.First(p => Convert.ToString(p.Argument) == klucze[a]).Argument), Font, Brushes.Black, new RectangleF(obszar.Left + a * szerokosc, obszar.Bottom + 4, szerokosc, Font.Height * 2));
+                    using (var srodek = new StringFormat { Alignment = StringAlignment.Center })
+                        g.DrawString(Argument(punkty.First(p => Convert.ToString(p.Argument) == klucze[a]).Argument), Font, Brushes.Black, new RectangleF(obszar.Left + a * szerokosc, obszar.Bottom + 4, szerokosc, Font.Height * 2), srodek);
                 if (xy != null) trafienia.Add(Tuple.Create(new RectangleF(obszar.Left, obszar.Bottom, obszar.Width, 2 * Font.Height + 8), (object)xy.AxisX, (Series)null));
             }
             foreach (var o in osieY)
