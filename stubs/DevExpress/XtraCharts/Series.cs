@@ -1,4 +1,5 @@
-// Stand-in for DevExpress XtraCharts: series, their points and views (plain holders of what the code puts in).
+// Stand-in for DevExpress XtraCharts: series, their points and views (holders of what the code puts in; a view's axes and pane
+// are its diagram's unless set, and options that change the drawing have the charts drawn again).
 using System;
 using System.Collections;
 using System.Collections.Generic;
