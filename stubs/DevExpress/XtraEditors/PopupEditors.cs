@@ -191,7 +191,9 @@ namespace DevExpress.XtraEditors
         protected virtual bool HasOwnPopup { get { return false; } }
         /// <summary>The control the drop-down shows when <see cref="HasOwnPopup"/>.</summary>
         protected virtual Control PopupContent() { return null; }
-        private ToolStripDropDown _popupHost;
+        private PopupHost _popupHost;
+        /// <summary>A key the open drop-down got (it holds the keyboard): true when the editor used it.</summary>
+        protected virtual bool PopupKey(Keys key) { return false; }
 
         protected override void OpenDropDown(bool open)
         {
@@ -201,7 +203,7 @@ namespace DevExpress.XtraEditors
             if (content == null) return;
             if (_popupHost == null)
             {
-                _popupHost = new PopupHost { AutoClose = true, Padding = Padding.Empty };
+                _popupHost = new PopupHost { AutoClose = true, Padding = Padding.Empty, Klawisz = PopupKey };
                 _popupHost.Closed += (s, e) => { if (IsPopupOpen) ClosePopup(PopupCloseMode.Cancel); };
             }
             if (_popupHost.Items.Count == 0 || ((ToolStripControlHost)_popupHost.Items[0]).Control != content)
@@ -230,6 +232,8 @@ namespace DevExpress.XtraEditors
         /// capture, which, disposed with its window, ended the program at the next click).</summary>
         private sealed class PopupHost : ToolStripDropDown
         {
+            internal Func<Keys, bool> Klawisz;
+            protected override bool ProcessCmdKey(ref Message msg, Keys keyData) { return Klawisz(keyData) || base.ProcessCmdKey(ref msg, keyData); }
             protected override void OnClosed(ToolStripDropDownClosedEventArgs e) { base.OnClosed(e); ProcessDialogKey(Keys.Escape); }
         }
 

@@ -34,7 +34,6 @@ namespace DevExpress.XtraEditors
             {
                 _hooked = tree;
                 tree.NodeClicked += (s, e) => { if (e.Button == MouseButtons.Left) ChooseRow(tree.GetDataRecordByNode((TreeListNode)s)); };
-                tree.KeyDown += (s, e) => { if (e.KeyCode == Keys.Enter) { ChooseRow(tree.GetDataRecordByNode(tree.FocusedNode)); e.Handled = true; } };
             }
             tree.Size = PopupSize(Properties.PopupFormSize);
             if (!ReferenceEquals(tree.DataSource, Properties.DataSource)) tree.DataSource = Properties.DataSource;
@@ -45,5 +44,8 @@ namespace DevExpress.XtraEditors
                     if (Equals(tree.GetDataRecordByNode(node), row)) { tree.FocusedNode = node; break; }
             return tree;
         }
+
+        protected override object FocusedRow() { return Properties.TreeList.GetDataRecordByNode(Properties.TreeList.FocusedNode); }
+        protected override void MoveFocus(bool down) { if (down) Properties.TreeList.MoveNext(); else Properties.TreeList.MovePrev(); }
     }
 }

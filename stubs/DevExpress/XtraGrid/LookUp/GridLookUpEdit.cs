@@ -30,7 +30,7 @@ namespace DevExpress.XtraEditors.Repository
 
 namespace DevExpress.XtraEditors
 {
-    /// <summary>Base of the lookups whose drop-down is a grid or a tree of the rows: a click (or Enter) on a row takes its ValueMember.</summary>
+    /// <summary>Base of the lookups whose drop-down is a grid or a tree of the rows: a click on a row (or Enter on the focused one) takes its ValueMember.</summary>
     public abstract class GridLookUpEditBase : LookUpEditBase
     {
         private object _chosen;
@@ -51,6 +51,19 @@ namespace DevExpress.XtraEditors
         }
 
         protected override object PopupResultValue() { return _hasChosen ? _chosen : EditValue; }
+
+        /// <summary>Up/Down move the drop-down's focused row, Enter takes it (Escape closes it as any drop-down).</summary>
+        protected override bool PopupKey(Keys key)
+        {
+            if (key == Keys.Enter) ChooseRow(FocusedRow());
+            else if (key == Keys.Down || key == Keys.Up) MoveFocus(key == Keys.Down);
+            else return false;
+            return true;
+        }
+
+        /// <summary>The data-source row focused in the drop-down.</summary>
+        protected abstract object FocusedRow();
+        protected abstract void MoveFocus(bool down);
 
         protected Size PopupSize(Size wanted)
         {
@@ -75,7 +88,6 @@ namespace DevExpress.XtraEditors
             {
                 _grid = new GridControl();
                 foreach (var item in Properties.RepositoryItems) _grid.RepositoryItems.Add(item);
-                _grid.KeyDown += (s, e) => { if (e.KeyCode == Keys.Enter) { ChooseRow(_gridView?.GetFocusedRow()); e.Handled = true; } };
             }
             if (!ReferenceEquals(_gridView, Properties.View))
             {
@@ -90,6 +102,9 @@ namespace DevExpress.XtraEditors
             if (handle != GridControl.InvalidRowHandle) _gridView.FocusedRowHandle = handle;
             return _grid;
         }
+
+        protected override object FocusedRow() { return _gridView?.GetFocusedRow(); }
+        protected override void MoveFocus(bool down) { _gridView?.MoveBy(down ? 1 : -1); }
 
         private int FindRowOf(object row)
         {
