@@ -1,4 +1,5 @@
-// Stand-in for DevExpress XtraBars.Docking2010: a document manager whose widget view shows its documents' controls as tiles in a flow panel, asking for each control when it is first shown.
+// Stand-in for DevExpress XtraBars.Docking2010: a document manager whose widget view shows its documents' controls as tiles in a flow panel, asking for each control when it is first shown;
+// a tile maximized fills the panel.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -128,7 +129,7 @@ namespace DevExpress.XtraBars.Docking2010.Views
         internal virtual void OnDocumentAdded(BaseDocument d)
         {
             var box = new Widget.WidgetContainer { Text = d.Caption, Width = 320, Height = 240 };
-            var close = new Button { Text = "×", Width = 20, Height = 18, FlatStyle = FlatStyle.Flat, Anchor = AnchorStyles.Top | AnchorStyles.Right, Location = new Point(box.Width - 24, 0) };
+            var close = PrzyciskNaglowka(box, "×", 24);
             close.Click += (s, e) => { if (!(d is Widget.Document w) || w.Properties.AllowClose != DefaultBoolean.False) CloseDocument(d); };
             box.Controls.Add(close);
             if (d.Control != null) box.Controls.Add(d.Control);
@@ -139,8 +140,15 @@ namespace DevExpress.XtraBars.Docking2010.Views
             if (d.Control == null && _update == 0 && Panel.IsHandleCreated) ReleaseDeferredLoadControls(true, false);
         }
 
+        /// <summary>A button on a box's caption (a small font: Mono draws no text that does not fit).</summary>
+        internal static Button PrzyciskNaglowka(Control box, string tekst, int odPrawej)
+        {
+            return new Button { Text = tekst, Width = 20, Height = 20, Font = new Font(FontFamily.GenericSansSerif, 7f), FlatStyle = FlatStyle.Flat, Anchor = AnchorStyles.Top | AnchorStyles.Right, Location = new Point(box.Width - odPrawej, 0) };
+        }
+
         internal void OnDocumentRemoved(BaseDocument d)
         {
+            (d as Widget.Document)?.Restore();
             if (d.Host != null) { Panel.Controls.Remove(d.Host); d.Host = null; }
             DocumentRemoved?.Invoke(this, new DocumentEventArgs(d));
         }
@@ -199,11 +207,13 @@ namespace DevExpress.XtraBars.Docking2010.Views.Widget
         public int ColumnIndex { get; set; }
         public DocumentProperties Properties { get; } = new DocumentProperties();
         public int RowIndex { get; set; }
-        private bool _max;
+        internal bool _max;
+        /// <summary>The control QueryMaximizedControl gave, shown instead of Control while maximized.</summary>
+        internal Control MaximizedControl;
         public event EventHandler Maximized;
         public event EventHandler Restored;
-        public void Maximize() { if (_max) return; _max = true; Maximized?.Invoke(this, EventArgs.Empty); }
-        public void Restore() { if (!_max) return; _max = false; Restored?.Invoke(this, EventArgs.Empty); }
+        public void Maximize() { if (_max) return; _max = true; (View as WidgetView)?.Maksymalizuj(this); Maximized?.Invoke(this, EventArgs.Empty); }
+        public void Restore() { if (!_max) return; _max = false; (View as WidgetView)?.Maksymalizuj(this); Restored?.Invoke(this, EventArgs.Empty); }
     }
 
     /// <summary>The captioned box a document's control sits in, with its header buttons.</summary>
@@ -231,14 +241,67 @@ namespace DevExpress.XtraBars.Docking2010.Views.Widget
 
     public class WidgetView : BaseView
     {
-        public WidgetView() { }
-        public WidgetView(IContainer container) { container?.Add(this); }
+        private readonly List<Control> _ukryte = new List<Control>();
+        private Size _rozmiar;
+
+        public WidgetView() { Panel.Resize += (s, e) => Dopasuj(); }
+        public WidgetView(IContainer container) : this() { container?.Add(this); }
         public RootContainer RootContainer { get; } = new RootContainer();
         public LayoutMode LayoutMode { get; set; }
         public FlowLayoutProperties FlowLayoutProperties { get; } = new FlowLayoutProperties();
         public int DocumentSpacing { get; set; }
         public DefaultBoolean AllowStartupAnimation { get; set; }
         public event QueryControlEventHandler QueryMaximizedControl;
+
+        /// <summary>A box gets a maximize/restore button beside its close button; one added while another is maximized stays hidden until restore.</summary>
+        internal override void OnDocumentAdded(BaseDocument d)
+        {
+            base.OnDocumentAdded(d);
+            var w = d as Document;
+            if (w == null) return;
+            var max = PrzyciskNaglowka(d.Host, "□", 46);
+            max.Click += (s, e) => { if (w._max) w.Restore(); else w.Maximize(); max.Text = w._max ? "❐" : "□"; };
+            d.Host.Controls.Add(max);
+            if (Documents.OfType<Document>().Any(o => o._max)) { d.Host.Visible = false; _ukryte.Add(d.Host); }
+        }
+
+        /// <summary>Maximized, the document's box fills the view (the others hidden) and shows the control QueryMaximizedControl gives;
+        /// restored, every box is back as it was.</summary>
+        internal void Maksymalizuj(Document d)
+        {
+            if (d.Host == null) return;
+            if (d._max)
+            {
+                if (d.MaximizedControl == null)
+                {
+                    var e = new QueryControlEventArgs(d);
+                    QueryMaximizedControl?.Invoke(this, e);
+                    d.MaximizedControl = e.Control;
+                }
+                foreach (Control b in Panel.Controls) if (b != d.Host) { b.Visible = false; _ukryte.Add(b); }
+                _rozmiar = d.Host.Size;
+            }
+            else
+            {
+                foreach (var b in _ukryte) b.Visible = true;
+                _ukryte.Clear();
+                d.Host.Size = _rozmiar;
+            }
+            if (d.MaximizedControl != null)
+            {
+                d.MaximizedControl.Dock = DockStyle.Fill;
+                d.Host.Controls.Add(d.MaximizedControl);
+                d.MaximizedControl.Visible = d._max;
+                if (d.Control != null) d.Control.Visible = !d._max;
+            }
+            Dopasuj();
+        }
+
+        private void Dopasuj()
+        {
+            var d = Documents.OfType<Document>().FirstOrDefault(o => o._max && o.Host != null);
+            if (d != null) d.Host.Size = Panel.ClientSize - d.Host.Margin.Size;
+        }
     }
 }
 
