@@ -471,12 +471,16 @@ namespace DevExpress.XtraEditors
                 var e = new QueryResultValueEventArgs { Value = EditValue };
                 Properties.RaiseQueryResultValue(this, e);
                 EditValue = e.Value;
+                Refresh();
             }
         }
 
+        /// <summary>Shows the text again (CustomDisplayText may give another for the same value).</summary>
+        public override void Refresh() { WriteValueToInner(EditValue); base.Refresh(); }
+
         protected override void WriteValueToInner(object value)
         {
-            var e = new QueryDisplayTextEventArgs(value, Convert.ToString(value, CultureInfo.CurrentCulture));
+            var e = new QueryDisplayTextEventArgs(value, Properties.GetDisplayText(value));
             Properties.RaiseQueryDisplayText(this, e);
             if (TextBox != null) TextBox.Text = e.DisplayText ?? string.Empty;
         }
