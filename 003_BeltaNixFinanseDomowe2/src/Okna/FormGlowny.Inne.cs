@@ -6,9 +6,11 @@ using DralaVel.BazaDanych._KlasaBazowa;
 using DralaVel.FinanseDomowe2;
 using DralaVel.FinanseDomowe2.BLL.Zalaczniki;
 using DralaVel.FinanseDomowe2.DAL.Encje;
+using DralaVel.FinanseDomowe2.DAL.Encje.KlasyBazowe;
 using BeltaNix.FinanseDomowe2.Kontrolki.Nieruchomosci;
 using BeltaNix.FinanseDomowe2.Kontrolki.Osoby;
 using BeltaNix.FinanseDomowe2.Kontrolki.Pojazdy;
+using BeltaNix.FinanseDomowe2.Kontrolki.Terminarz;
 using BeltaNix.FinanseDomowe2.Kontrolki.Zestawienia;
 
 namespace BeltaNix.FinanseDomowe2.Okna
@@ -149,6 +151,8 @@ namespace BeltaNix.FinanseDomowe2.Okna
             }
             else if (kontrolka is ZakladkaZalaczniki zalaczniki)
                 podlaczZakladkeZalaczniki(zalaczniki);
+            else if (kontrolka is ZakladkaTerminarz terminarz)
+                prezenter.PropertyChanged += (s, e) => odswiezWpisyTerminarza(terminarz, e as MyPropertyChangedEventArgs);
         }
 
         /// <summary>
@@ -788,6 +792,36 @@ namespace BeltaNix.FinanseDomowe2.Okna
             {
                 if (okno.ShowDialog(this) == DialogResult.OK)
                     zakladkaTerminarz.ImportujWydarzenia(RodzajSynchronizatoraTerminarza.GoogleCalendar, okno.WydarzeniaDoImportu);
+            }
+        }
+
+        /// <summary>
+        /// Wiersz dodany albo zmieniony na liście okna (planowana płatność, zlecenie stałe, osoba, lokata, wierzytelność,
+        /// przegląd, serwis i ubezpieczenie pojazdu, remont i ubezpieczenie nieruchomości) od razu odświeża swój wpis w
+        /// terminarzu; lista zmieniona bez wskazania wiersza (np. ResetBindings po zapisie) odświeża wpisy wszystkich swoich wierszy.
+        /// </summary>
+        private void odswiezWpisyTerminarza(ZakladkaTerminarz terminarz, MyPropertyChangedEventArgs zmiana)
+        {
+            var wiersze = zmiana?.ZmienionyObiekt != null ? new[] { zmiana.ZmienionyObiekt }
+                : typeof(DralaVel.FinanseDomowe2.MVP.Views.IOknoGlowneView).GetProperty(zmiana?.PropertyName ?? string.Empty)?.GetValue(this) as System.Collections.IEnumerable;
+            foreach (var wiersz in wiersze?.Cast<object>().ToList() ?? new List<object>())
+                odswiezWpisTerminarza(terminarz, wiersz);
+        }
+
+        private static void odswiezWpisTerminarza(ZakladkaTerminarz terminarz, object wiersz)
+        {
+            switch (wiersz)
+            {
+                case BazowavPlanowanaPlatnosc platnosc: terminarz.OdswiezPlanowanePlatnosciNaZakladceTerminarza(platnosc); break;
+                case BazoweZlecenieStale zlecenie: terminarz.OdswiezZleceniaStaleNaZakladceTerminarza(zlecenie); break;
+                case Osoba osoba: terminarz.OdswiezOsobyNaZakladceTerminarza(new[] { osoba }); break;
+                case vLokata lokata: terminarz.OdswiezLokatyNaZakladceTerminarza(lokata); break;
+                case vWierzytelnosc wierzytelnosc: terminarz.OdswiezWierzytelnosciNaZakladceTerminarza(wierzytelnosc); break;
+                case vPojazdPrzeglad przeglad: terminarz.OdswiezPrzegladyPojazdowNaZakladceTerminarza(new[] { przeglad }); break;
+                case vPojazdSerwis serwis: terminarz.OdswiezSerwisyPojazdowNaZakladceTerminarza(new[] { serwis }); break;
+                case vPojazdUbezpieczenie ubezpieczenie: terminarz.OdswiezUbezpieczeniaPojazdowNaZakladceTerminarza(new[] { ubezpieczenie }); break;
+                case vNieruchomoscRemont remont: terminarz.OdswiezRemontyNieruchomosciNaZakladceTerminarza(new[] { remont }); break;
+                case vNieruchomoscUbezpieczenie ubezpieczenie: terminarz.OdswiezUbezpieczeniaNieruchomosciNaZakladceTerminarza(new[] { ubezpieczenie }); break;
             }
         }
 

@@ -355,9 +355,8 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Terminarz
                         RodzajWydarzenia.DodatkowePrzypomnienieDlaOsoby1, RodzajWydarzenia.DodatkowePrzypomnienieDlaOsoby2, RodzajWydarzenia.DodatkowePrzypomnienieDlaOsoby3,
                         RodzajWydarzenia.DodatkowePrzypomnienieDlaOsoby4})
                     {
-                        // For people and standing orders, the source id is kept as text in
-                        // Location, so matching uses ToString of the id.
-                        vWydarzenie wydarzenie = Wydarzenia.FirstOrDefault(w => ((Wydarzenie)w).Location == idOsoba.ToString() && ((Wydarzenie)w).OwnerId == (Int32)ownerId);
+                        // A person's entries carry the person id as IdWydarzenie (vWydarzenie.Inicjuj).
+                        vWydarzenie wydarzenie = Wydarzenia.FirstOrDefault(w => w.IdWydarzenie == idOsoba && w.OwnerId == (Int32)ownerId);
                         Cyklicznosc cyklicznosc = Cyklicznosc.FirstOrDefault(w => w.IdWydarzenie == idOsoba && w.RodzajWydarzenia == ownerId);
                         if (wydarzenie != null)
                         {
