@@ -798,25 +798,27 @@ namespace BeltaNix.FinanseDomowe2.Okna
         /// <summary>
         /// Wiersz dodany albo zmieniony na liście okna (planowana płatność, zlecenie stałe, osoba, lokata, wierzytelność,
         /// przegląd, serwis i ubezpieczenie pojazdu, remont i ubezpieczenie nieruchomości) od razu odświeża swój wpis w
-        /// terminarzu; lista zmieniona bez wskazania wiersza (np. ResetBindings po zapisie) odświeża wpisy wszystkich swoich wierszy.
+        /// terminarzu. Osoby i wpisy pojazdów, nieruchomości terminarz odświeża też całą listą: ich zmiana przychodzi jako
+        /// ResetBindings listy, bez wskazania wiersza.
         /// </summary>
         private void odswiezWpisyTerminarza(ZakladkaTerminarz terminarz, MyPropertyChangedEventArgs zmiana)
         {
-            var wiersze = zmiana?.ZmienionyObiekt != null ? new[] { zmiana.ZmienionyObiekt }
+            var jedenWiersz = zmiana?.ZmienionyObiekt != null;
+            var wiersze = jedenWiersz ? new[] { zmiana.ZmienionyObiekt }
                 : typeof(DralaVel.FinanseDomowe2.MVP.Views.IOknoGlowneView).GetProperty(zmiana?.PropertyName ?? string.Empty)?.GetValue(this) as System.Collections.IEnumerable;
             foreach (var wiersz in wiersze?.Cast<object>().ToList() ?? new List<object>())
-                odswiezWpisTerminarza(terminarz, wiersz);
+                odswiezWpisTerminarza(terminarz, wiersz, jedenWiersz);
         }
 
-        private static void odswiezWpisTerminarza(ZakladkaTerminarz terminarz, object wiersz)
+        private static void odswiezWpisTerminarza(ZakladkaTerminarz terminarz, object wiersz, bool jedenWiersz)
         {
             switch (wiersz)
             {
-                case BazowavPlanowanaPlatnosc platnosc: terminarz.OdswiezPlanowanePlatnosciNaZakladceTerminarza(platnosc); break;
-                case BazoweZlecenieStale zlecenie: terminarz.OdswiezZleceniaStaleNaZakladceTerminarza(zlecenie); break;
+                case BazowavPlanowanaPlatnosc platnosc when jedenWiersz: terminarz.OdswiezPlanowanePlatnosciNaZakladceTerminarza(platnosc); break;
+                case BazoweZlecenieStale zlecenie when jedenWiersz: terminarz.OdswiezZleceniaStaleNaZakladceTerminarza(zlecenie); break;
+                case vLokata lokata when jedenWiersz: terminarz.OdswiezLokatyNaZakladceTerminarza(lokata); break;
+                case vWierzytelnosc wierzytelnosc when jedenWiersz: terminarz.OdswiezWierzytelnosciNaZakladceTerminarza(wierzytelnosc); break;
                 case Osoba osoba: terminarz.OdswiezOsobyNaZakladceTerminarza(new[] { osoba }); break;
-                case vLokata lokata: terminarz.OdswiezLokatyNaZakladceTerminarza(lokata); break;
-                case vWierzytelnosc wierzytelnosc: terminarz.OdswiezWierzytelnosciNaZakladceTerminarza(wierzytelnosc); break;
                 case vPojazdPrzeglad przeglad: terminarz.OdswiezPrzegladyPojazdowNaZakladceTerminarza(new[] { przeglad }); break;
                 case vPojazdSerwis serwis: terminarz.OdswiezSerwisyPojazdowNaZakladceTerminarza(new[] { serwis }); break;
                 case vPojazdUbezpieczenie ubezpieczenie: terminarz.OdswiezUbezpieczeniaPojazdowNaZakladceTerminarza(new[] { ubezpieczenie }); break;

@@ -1,5 +1,7 @@
 using System;
 using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
 using BeltaNix.FinanseDomowe2.Kontrolki.Terminarz;
 using BeltaNix.FinanseDomowe2.Okna;
 using DevExpress.XtraEditors;
@@ -59,6 +61,89 @@ namespace FinanseDomowe2.Tests.Okna.OknoGlowne
                     });
 
                 Assert.Equal(new DateTime(1990, 6, 20), terminarz.Wydarzenia.Single(w => w.OwnerId == (int)RodzajWydarzenia.UrodzinyOsoby).StartTime);
+            }
+        }
+
+        /// <summary>Okno edycji, które otwiera metoda okna głównego (ta, którą woła jego polecenie menu), wypełnione i zatwierdzone.</summary>
+        private static void edytujPrzyTerminarzu<T>(FormGlowny okno, string metoda, object wiersz, Action<T> wypelnij) where T : Form
+        {
+            pokazStrone(okno, "Terminarz");
+            zOknem<T>(() => okno.GetType().GetMethod(metoda, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(okno, new[] { wiersz }), dialog =>
+            {
+                wypelnij(dialog);
+                pole<SimpleButton>(dialog, "btn_OK").PerformClick();
+            });
+        }
+
+        private static string wpisTerminarza(FormGlowny okno, RodzajWydarzenia rodzaj) =>
+            string.Join("; ", pole<ZakladkaTerminarz>(okno, "zakladkaTerminarz").Wydarzenia.Where(w => w.OwnerId == (int)rodzaj).Select(w => $"{w.Subject} {w.StartTime:d}"));
+
+        [Fact]
+        public void ZlecenieStaleZmienioneZTerminarzemMaWNimNowaKwote()
+        {
+            var portfel = dodajOszczednosc("Portfel", OszczednosAlboDlug.Oszczednosc);
+            Baza.InsertZlecenieStale(new ZlecenieStaleWydatek { Nazwa = "Abonament", Kwota = 50m, IdKategoriaWydatkow = dodajKategorie("Telefon").IdKategoriaWydatkow, IdOszczednosc = portfel.IdOszczednosc,
+                IdWaluta = portfel.IdWaluta, IdOsoba = Uzytkownik.IdOsoba, Aktywne = true, Czestotliwosc = Czestotliwosc.CoMiesiac, DataRozpoczecia = DateTime.Today.AddDays(2),
+                GUID = Encja.GetNewGuid(), DataModyfikacji = Teraz, RodzajModyfikacji = RodzajModyfikacji.Dodano });
+            using (var okno = otworz())
+            {
+                edytujPrzyTerminarzu<FormDodajEdytujZlecenieStaleWydatkow>(okno, "edytujZlecenieStaleWydatkow", okno.ZleceniaStaleWydatkow.Single(), dialog => dialog.Kwota = 65m);
+                Assert.Contains("Abonament/65", wpisTerminarza(okno, RodzajWydarzenia.ZlecenieStaleWydatku));
+            }
+        }
+
+        [Fact]
+        public void LokataZmienionaZTerminarzemMaWNimNowaKwote()
+        {
+            var portfel = dodajOszczednosc("Portfel", OszczednosAlboDlug.Oszczednosc);
+            Baza.InsertLokata(new Lokata { Nazwa = "Roczna", Kwota = 1000m, IdOszczednosc = portfel.IdOszczednosc, IdOsoba = Uzytkownik.IdOsoba, OkresLokaty = 12, DataRozpoczecia = DateTime.Today,
+                Aktywna = true, GUID = Encja.GetNewGuid(), DataModyfikacji = Teraz, RodzajModyfikacji = RodzajModyfikacji.Dodano });
+            using (var okno = otworz())
+            {
+                edytujPrzyTerminarzu<FormDodajEdytujLokate>(okno, "edytujLokate", okno.Lokaty.Single(), dialog => dialog.Kwota = 1500m);
+                Assert.Contains("Roczna/1", wpisTerminarza(okno, RodzajWydarzenia.ZakonczenieLokaty));
+                Assert.Contains("500", wpisTerminarza(okno, RodzajWydarzenia.ZakonczenieLokaty));
+            }
+        }
+
+        [Fact]
+        public void WierzytelnoscZmienionaZTerminarzemMaWNimNowaDateZwrotu()
+        {
+            var portfel = dodajOszczednosc("Portfel", OszczednosAlboDlug.Oszczednosc);
+            Baza.InsertWierzytelnosc(new Wierzytelnosc { KomuPozyczono = "Adam", KwotaPozyczona = 200m, IdOszczednosc = portfel.IdOszczednosc, IdOsobaPozyczajaca = Uzytkownik.IdOsoba,
+                DataPozyczenia = DateTime.Today, DataOddania = DateTime.Today.AddDays(10), DataDodania = DateTime.Now, GUID = Encja.GetNewGuid(), DataModyfikacji = Teraz, RodzajModyfikacji = RodzajModyfikacji.Dodano });
+            using (var okno = otworz())
+            {
+                edytujPrzyTerminarzu<FormDodajEdytujWierzytelnosc>(okno, "edytujWierzytelnosc", okno.Wierzytelnosci.Single(), dialog => dialog.DataOddania = DateTime.Today.AddDays(20));
+                Assert.EndsWith(DateTime.Today.AddDays(20).ToString("d"), wpisTerminarza(okno, RodzajWydarzenia.ZwrotWierzytelnosci));
+            }
+        }
+
+        [Fact]
+        public void SerwisPojazduZmienionyZTerminarzemJestWNimPodNowaData()
+        {
+            var samochod = new vPojazdSamochodOsobowy { Nazwa = "Skoda", IdOsoba = Uzytkownik.IdOsoba, DataDodania = DateTime.Now, GUID = Encja.GetNewGuid(), DataModyfikacji = Teraz, RodzajModyfikacji = RodzajModyfikacji.Dodano };
+            Baza.InsertPojazd(samochod);
+            Baza.InsertPojazdSerwis(new PojazdSerwis { IdPojazd = samochod.IdPojazd, IdOsoba = Uzytkownik.IdOsoba, OpisNaprawy = "Olej", DataPrzypomnienia = DateTime.Today.AddDays(7),
+                DataDodania = DateTime.Now, GUID = Encja.GetNewGuid(), DataModyfikacji = Teraz, RodzajModyfikacji = RodzajModyfikacji.Dodano });
+            using (var okno = otworz())
+            {
+                edytujPrzyTerminarzu<FormDodajEdytujPojazdSerwis>(okno, "edytujPojazdSerwis", okno.PojazdySerwisy.Single(), dialog => dialog.DataPrzypomnienia = DateTime.Today.AddDays(14));
+                Assert.Equal($"Skoda - serwis pojazdu {DateTime.Today.AddDays(14):d}", wpisTerminarza(okno, RodzajWydarzenia.SerwisPojazdu));
+            }
+        }
+
+        [Fact]
+        public void RemontNieruchomosciZmienionyZTerminarzemJestWNimPodNowaData()
+        {
+            var dom = new Nieruchomosc { Nazwa = "Dom", IdOsoba = Uzytkownik.IdOsoba, DataDodania = DateTime.Now, GUID = Encja.GetNewGuid(), DataModyfikacji = Teraz, RodzajModyfikacji = RodzajModyfikacji.Dodano };
+            Baza.InsertNieruchomosc(dom);
+            Baza.InsertNieruchomoscRemont(new NieruchomoscRemont { IdNieruchomosc = dom.IdNieruchomosc, IdOsoba = Uzytkownik.IdOsoba, OpisRemontu = "Dach", DataPrzypomnienia = DateTime.Today.AddDays(7),
+                DataDodania = DateTime.Now, GUID = Encja.GetNewGuid(), DataModyfikacji = Teraz, RodzajModyfikacji = RodzajModyfikacji.Dodano });
+            using (var okno = otworz())
+            {
+                edytujPrzyTerminarzu<FormDodajEdytujNieruchomoscRemont>(okno, "edytujNieruchomoscRemont", okno.NieruchomosciRemonty.Single(), dialog => dialog.DataPrzypomnienia = DateTime.Today.AddDays(14));
+                Assert.EndsWith(DateTime.Today.AddDays(14).ToString("d"), wpisTerminarza(okno, RodzajWydarzenia.RemontNieruchomosci));
             }
         }
     }
