@@ -76,19 +76,20 @@ namespace FinanseDomowe2.Tests.Okna.OknoGlowne
         }
 
         private static string wpisTerminarza(FormGlowny okno, RodzajWydarzenia rodzaj) =>
-            string.Join("; ", pole<ZakladkaTerminarz>(okno, "zakladkaTerminarz").Wydarzenia.Where(w => w.OwnerId == (int)rodzaj).Select(w => $"{w.Subject} {w.StartTime:d}"));
+            string.Join("; ", pole<ZakladkaTerminarz>(okno, "zakladkaTerminarz").WydarzeniaSchedulera.OfType<Wydarzenie>().Where(w => w.OwnerId == (int)rodzaj).Select(w => $"{w.Subject} {w.StartTime:d}"));
 
         [Fact]
-        public void ZlecenieStaleZmienioneZTerminarzemMaWNimNowaKwote()
+        public void ZlecenieStaleWDzienOkresuZmienioneZTerminarzemMaWNimTylkoNowaKwote()
         {
             var portfel = dodajOszczednosc("Portfel", OszczednosAlboDlug.Oszczednosc);
             Baza.InsertZlecenieStale(new ZlecenieStaleWydatek { Nazwa = "Abonament", Kwota = 50m, IdKategoriaWydatkow = dodajKategorie("Telefon").IdKategoriaWydatkow, IdOszczednosc = portfel.IdOszczednosc,
-                IdWaluta = portfel.IdWaluta, IdOsoba = Uzytkownik.IdOsoba, Aktywne = true, Czestotliwosc = Czestotliwosc.CoMiesiac, DataRozpoczecia = DateTime.Today.AddDays(2),
+                IdWaluta = portfel.IdWaluta, IdOsoba = Uzytkownik.IdOsoba, Aktywne = true, Czestotliwosc = Czestotliwosc.OkreslonyDzienOkresuRozliczeniowego, DzienOkresuRozliczeniowego = 5, DataRozpoczecia = DateTime.Today.AddDays(2),
                 GUID = Encja.GetNewGuid(), DataModyfikacji = Teraz, RodzajModyfikacji = RodzajModyfikacji.Dodano });
             using (var okno = otworz())
             {
                 edytujPrzyTerminarzu<FormDodajEdytujZlecenieStaleWydatkow>(okno, "edytujZlecenieStaleWydatkow", okno.ZleceniaStaleWydatkow.Single(), dialog => dialog.Kwota = 65m);
-                Assert.Contains("Abonament/65", wpisTerminarza(okno, RodzajWydarzenia.ZlecenieStaleWydatku));
+                // wpis na każdy okres (tu 5. dzień okresu) przez dwa lata
+                Assert.All(wpisTerminarza(okno, RodzajWydarzenia.ZlecenieStaleWydatku).Split(';'), w => Assert.Contains("Abonament/65", w));
             }
         }
 

@@ -420,10 +420,10 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Terminarz
                             Cyklicznosc.Remove(cyklicznosc);
                         }
                         Int32? idWydarzenie = -1;
-                        // An order with its own period can have many scheduler entries for the
-                        // same id. Those are all removed, while other orders have only the first
-                        // match removed.
-                        if (zlecenie.Czestotliwosc != Czestotliwosc.CoOkreslonaLiczbeDni)
+                        // An order on a set day of the billing period has one scheduler entry
+                        // per period, all with the same id. Those are all removed, while other
+                        // orders have only the first match removed.
+                        if (zlecenie.Czestotliwosc != Czestotliwosc.OkreslonyDzienOkresuRozliczeniowego)
                         {
                             foreach (Wydarzenie wtmp in WydarzeniaSchedulera)
                             {
