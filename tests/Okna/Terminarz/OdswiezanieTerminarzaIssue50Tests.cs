@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using BeltaNix.FinanseDomowe2.Kontrolki.Terminarz;
 using BeltaNix.FinanseDomowe2.Okna;
 using DevExpress.XtraEditors;
+using DevExpress.XtraTab;
 using DralaVel.BazaDanych;
 using DralaVel.BazaDanych._KlasaBazowa;
 using DralaVel.FinanseDomowe2;
@@ -145,6 +146,31 @@ namespace FinanseDomowe2.Tests.Okna.OknoGlowne
             {
                 edytujPrzyTerminarzu<FormDodajEdytujNieruchomoscRemont>(okno, "edytujNieruchomoscRemont", okno.NieruchomosciRemonty.Single(), dialog => dialog.DataPrzypomnienia = DateTime.Today.AddDays(14));
                 Assert.EndsWith(DateTime.Today.AddDays(14).ToString("d"), wpisTerminarza(okno, RodzajWydarzenia.RemontNieruchomosci));
+            }
+        }
+
+        [Fact]
+        public void PodgladWydrukuStronyCyklicznosciPokazujeJejKolumny()
+        {
+            using (var okno = otworz())
+            {
+                pokazStrone(okno, "Terminarz");
+                var terminarz = pole<ZakladkaTerminarz>(okno, "zakladkaTerminarz");
+                pole<XtraTabControl>(terminarz, "terminarzXtraTabControl").SelectedTabPage = pole<XtraTabPage>(terminarz, "terminarzCyklicznoscXtraTabPage");
+                string[] kolumny = null;
+                EventHandler podglad = (s, e) =>
+                {
+                    var lista = Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.Text == "Podgląd wydruku").SelectMany(wszystkie).OfType<ListView>().FirstOrDefault();
+                    if (lista == null) return;
+                    kolumny = lista.Columns.Cast<ColumnHeader>().Select(c => c.Text).ToArray();
+                    lista.FindForm().Close();
+                };
+                Application.Idle += podglad;
+                try { polecenie(okno, "Program", "Podgląd wydruku").PerformClick(); }
+                finally { Application.Idle -= podglad; }
+
+                Assert.Contains("Tytuł", kolumny);
+                Assert.DoesNotContain("Temat", kolumny);
             }
         }
     }

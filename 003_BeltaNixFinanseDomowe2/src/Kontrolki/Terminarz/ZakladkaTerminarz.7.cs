@@ -45,6 +45,11 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Terminarz
             return schedulerControl;
         }
 
+        /// <summary>
+        /// Kontrolka wydruku okna głównego (Program → Drukuj, Podgląd wydruku): kalendarz albo siatka wybranej strony.
+        /// </summary>
+        public Control KontrolkaDoWydruku => (ZwrocAktywnaZakladke() as DevExpress.XtraGrid.Views.Base.BaseView)?.GridControl ?? ZwrocAktywnaZakladke() as Control;
+
         public bool JestNaZakladceTerminarz()
         {
             if (terminarzXtraTabControl == null) return false;
