@@ -6,9 +6,11 @@ using DralaVel.BazaDanych._KlasaBazowa;
 using DralaVel.FinanseDomowe2;
 using DralaVel.FinanseDomowe2.BLL.Zalaczniki;
 using DralaVel.FinanseDomowe2.DAL.Encje;
+using DralaVel.FinanseDomowe2.DAL.Encje.KlasyBazowe;
 using BeltaNix.FinanseDomowe2.Kontrolki.Nieruchomosci;
 using BeltaNix.FinanseDomowe2.Kontrolki.Osoby;
 using BeltaNix.FinanseDomowe2.Kontrolki.Pojazdy;
+using BeltaNix.FinanseDomowe2.Kontrolki.Terminarz;
 using BeltaNix.FinanseDomowe2.Kontrolki.Zestawienia;
 
 namespace BeltaNix.FinanseDomowe2.Okna
@@ -149,6 +151,8 @@ namespace BeltaNix.FinanseDomowe2.Okna
             }
             else if (kontrolka is ZakladkaZalaczniki zalaczniki)
                 podlaczZakladkeZalaczniki(zalaczniki);
+            else if (kontrolka is ZakladkaTerminarz terminarz)
+                prezenter.PropertyChanged += (s, e) => odswiezWpisyTerminarza(terminarz, e as MyPropertyChangedEventArgs);
         }
 
         /// <summary>
@@ -788,6 +792,38 @@ namespace BeltaNix.FinanseDomowe2.Okna
             {
                 if (okno.ShowDialog(this) == DialogResult.OK)
                     zakladkaTerminarz.ImportujWydarzenia(RodzajSynchronizatoraTerminarza.GoogleCalendar, okno.WydarzeniaDoImportu);
+            }
+        }
+
+        /// <summary>
+        /// Wiersz dodany albo zmieniony na liście okna (planowana płatność, zlecenie stałe, osoba, lokata, wierzytelność,
+        /// przegląd, serwis i ubezpieczenie pojazdu, remont i ubezpieczenie nieruchomości) od razu odświeża swój wpis w
+        /// terminarzu. Osoby i wpisy pojazdów, nieruchomości terminarz odświeża też całą listą: ich zmiana przychodzi jako
+        /// ResetBindings listy, bez wskazania wiersza.
+        /// </summary>
+        private void odswiezWpisyTerminarza(ZakladkaTerminarz terminarz, MyPropertyChangedEventArgs zmiana)
+        {
+            var jedenWiersz = zmiana?.ZmienionyObiekt != null;
+            var wiersze = jedenWiersz ? new[] { zmiana.ZmienionyObiekt }
+                : typeof(DralaVel.FinanseDomowe2.MVP.Views.IOknoGlowneView).GetProperty(zmiana?.PropertyName ?? string.Empty)?.GetValue(this) as System.Collections.IEnumerable;
+            foreach (var wiersz in wiersze?.Cast<object>().ToList() ?? new List<object>())
+                odswiezWpisTerminarza(terminarz, wiersz, jedenWiersz);
+        }
+
+        private static void odswiezWpisTerminarza(ZakladkaTerminarz terminarz, object wiersz, bool jedenWiersz)
+        {
+            switch (wiersz)
+            {
+                case BazowavPlanowanaPlatnosc platnosc when jedenWiersz: terminarz.OdswiezPlanowanePlatnosciNaZakladceTerminarza(platnosc); break;
+                case BazoweZlecenieStale zlecenie when jedenWiersz: terminarz.OdswiezZleceniaStaleNaZakladceTerminarza(zlecenie); break;
+                case vLokata lokata when jedenWiersz: terminarz.OdswiezLokatyNaZakladceTerminarza(lokata); break;
+                case vWierzytelnosc wierzytelnosc when jedenWiersz: terminarz.OdswiezWierzytelnosciNaZakladceTerminarza(wierzytelnosc); break;
+                case Osoba osoba: terminarz.OdswiezOsobyNaZakladceTerminarza(new[] { osoba }); break;
+                case vPojazdPrzeglad przeglad: terminarz.OdswiezPrzegladyPojazdowNaZakladceTerminarza(new[] { przeglad }); break;
+                case vPojazdSerwis serwis: terminarz.OdswiezSerwisyPojazdowNaZakladceTerminarza(new[] { serwis }); break;
+                case vPojazdUbezpieczenie ubezpieczenie: terminarz.OdswiezUbezpieczeniaPojazdowNaZakladceTerminarza(new[] { ubezpieczenie }); break;
+                case vNieruchomoscRemont remont: terminarz.OdswiezRemontyNieruchomosciNaZakladceTerminarza(new[] { remont }); break;
+                case vNieruchomoscUbezpieczenie ubezpieczenie: terminarz.OdswiezUbezpieczeniaNieruchomosciNaZakladceTerminarza(new[] { ubezpieczenie }); break;
             }
         }
 

@@ -355,9 +355,8 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Terminarz
                         RodzajWydarzenia.DodatkowePrzypomnienieDlaOsoby1, RodzajWydarzenia.DodatkowePrzypomnienieDlaOsoby2, RodzajWydarzenia.DodatkowePrzypomnienieDlaOsoby3,
                         RodzajWydarzenia.DodatkowePrzypomnienieDlaOsoby4})
                     {
-                        // For people and standing orders, the source id is kept as text in
-                        // Location, so matching uses ToString of the id.
-                        vWydarzenie wydarzenie = Wydarzenia.FirstOrDefault(w => ((Wydarzenie)w).Location == idOsoba.ToString() && ((Wydarzenie)w).OwnerId == (Int32)ownerId);
+                        // A person's entries carry the person id as IdWydarzenie (vWydarzenie.Inicjuj).
+                        vWydarzenie wydarzenie = Wydarzenia.FirstOrDefault(w => w.IdWydarzenie == idOsoba && w.OwnerId == (Int32)ownerId);
                         Cyklicznosc cyklicznosc = Cyklicznosc.FirstOrDefault(w => w.IdWydarzenie == idOsoba && w.RodzajWydarzenia == ownerId);
                         if (wydarzenie != null)
                         {
@@ -421,10 +420,10 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Terminarz
                             Cyklicznosc.Remove(cyklicznosc);
                         }
                         Int32? idWydarzenie = -1;
-                        // An order with its own period can have many scheduler entries for the
-                        // same id. Those are all removed, while other orders have only the first
-                        // match removed.
-                        if (zlecenie.Czestotliwosc != Czestotliwosc.CoOkreslonaLiczbeDni)
+                        // An order on a set day of the billing period has one scheduler entry
+                        // per period, all with the same id. Those are all removed, while other
+                        // orders have only the first match removed.
+                        if (zlecenie.Czestotliwosc != Czestotliwosc.OkreslonyDzienOkresuRozliczeniowego)
                         {
                             foreach (Wydarzenie wtmp in WydarzeniaSchedulera)
                             {
