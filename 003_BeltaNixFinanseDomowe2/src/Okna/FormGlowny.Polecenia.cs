@@ -154,7 +154,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
 
         private void edytujPrzychod(vPrzychod przychod)
         {
-            if (przychod == null)
+            if (przychod == null || !vPrzychod.JestPrzychodem(przychod))
                 return;
 
             using (var zarzadzanieZalacznikami = new ZarzadzanieZalacznikami(this))
@@ -170,6 +170,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
             var wybrane = ZwrocPrzychodyWybrane();
             if (wybrane.Count == 0 && WybranyPrzychod != null)
                 wybrane.Add(WybranyPrzychod);
+            wybrane.RemoveAll(p => !vPrzychod.JestPrzychodem(p));
             if (wybrane.Count == 0)
                 return;
 

@@ -246,7 +246,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
 
         private void edytujWydatek(vWydatek wydatek)
         {
-            if (wydatek == null)
+            if (wydatek == null || !vWydatek.JestWydatkiem(wydatek))
                 return;
 
             using (var okno = new FormDodajEdytujWydatek(TrybPracyOkna.Edycja, _bazaDanych, this, wydatek))
@@ -311,7 +311,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
 
         private void podzielWydatek(vWydatek wydatek)
         {
-            if (wydatek == null)
+            if (wydatek == null || !vWydatek.JestWydatkiem(wydatek))
                 return;
 
             using (var okno = new FormDodajWydatekZWielomaKategoriami(TrybPracyOkna.DzielenieWydatku, _bazaDanych, this, wydatek))
@@ -354,7 +354,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
 
         private void ustawSaldoWydatku(vWydatek wydatek)
         {
-            if (wydatek == null)
+            if (wydatek == null || !vWydatek.JestWydatkiem(wydatek))
                 return;
 
             using (var okno = new FormUstawSaldoWydatku(wydatek, this))
@@ -366,7 +366,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
 
         private void ustawSaldoPrzychodu(vPrzychod przychod)
         {
-            if (przychod == null)
+            if (przychod == null || !vPrzychod.JestPrzychodem(przychod))
                 return;
 
             using (var okno = new FormUstawSaldoPrzychodu(przychod, this))
@@ -381,6 +381,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
             var wybrane = ZwrocWydatkiWybrane();
             if (wybrane.Count == 0 && WybranyWydatek != null)
                 wybrane.Add(WybranyWydatek);
+            wybrane.RemoveAll(w => !vWydatek.JestWydatkiem(w));
             if (wybrane.Count == 0)
                 return;
 
@@ -704,7 +705,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
         /// </summary>
         private void dodajParagonDoWydatku(vWydatek wydatek)
         {
-            if (wydatek == null)
+            if (wydatek == null || !vWydatek.JestWydatkiem(wydatek))
                 return;
             using (var okno = new FormDodajEdytujParagon(_bazaDanych, _zalogowanyUzytkownik, wydatek))
             {
