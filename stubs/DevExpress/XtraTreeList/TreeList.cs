@@ -105,7 +105,13 @@ namespace DevExpress.XtraTreeList
         public object DataSource
         {
             get { return dataSource; }
-            set { dataSource = value; PopulateFromSource(); }
+            set
+            {
+                if (dataSource is IBindingList stara) stara.ListChanged -= ZmienionaLista;
+                dataSource = value;
+                if (value is IBindingList nowa) nowa.ListChanged += ZmienionaLista;
+                PopulateFromSource();
+            }
         }
 
         public string DataMember { get; set; }
@@ -441,6 +447,9 @@ namespace DevExpress.XtraTreeList
             if (z is IEnumerable e) return e.Cast<object>().ToList();
             return null;
         }
+
+        /// <summary>A bound list reset (refilled) builds the nodes again.</summary>
+        void ZmienionaLista(object sender, ListChangedEventArgs e) { if (e.ListChangedType == ListChangedType.Reset) PopulateFromSource(); }
 
         /// <summary>Builds the nodes from DataSource: a row whose ParentFieldName value is another row's KeyFieldName value goes under that row.</summary>
         void PopulateFromSource()

@@ -9,6 +9,7 @@ using DevExpress.Utils.Menu;
 using DevExpress.XtraBars.Docking2010.Views.Widget;
 using DevExpress.XtraEditors;
 using DevExpress.XtraTreeList;
+using DevExpress.XtraTreeList.Nodes;
 using DralaVel.BazaDanych;
 using DralaVel.BazaDanych._KlasaBazowa;
 using DralaVel.FinanseDomowe2;
@@ -71,6 +72,8 @@ namespace FinanseDomowe2.Tests.Okna.OknoGlowne
                 pole<LookUpEdit>(analiza, "lookUpEditPodzialDanych").EditValue = PodzialWyswietlanychDanych.PoOszczednosciach;
                 zakres.ClosePopup();
                 Assert.Equal("Konto 500 77%; Portfel 150 23%", wiersze("treeListWydatki"));
+                // drzewo pokazuje nowe wiersze listy napełnionej od nowa (issue 47: zakres zmieniony na zmaksymalizowanym kafelku)
+                Assert.Equal(new object[] { "Konto", "Portfel" }, pole<TreeList>(analiza, "treeListWydatki").Nodes.Cast<TreeListNode>().Select(n => n.GetValue("Nazwa")));
             }
         }
     }
