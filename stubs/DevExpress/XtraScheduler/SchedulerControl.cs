@@ -88,7 +88,7 @@ namespace DevExpress.XtraScheduler
             list.Columns.Add("Subject", 220);
             list.Columns.Add("Resource", 140);
             list.Columns.Add("Recurrence", 90);
-            list.DoubleClick += (s, e) => { var a = SelectedAppointments.FirstOrDefault(); if (a != null) ShowEditAppointmentForm(a); };
+            list.DoubleClick += (s, e) => { dragged = null; var a = SelectedAppointments.FirstOrDefault(); if (a != null) ShowEditAppointmentForm(a); };
             list.KeyDown += (s, e) => { if (e.KeyCode == Keys.Delete) DeleteSelectedAppointments(); };
             // Made the active control, the scheduler hands the keyboard to its list (Delete and the arrows go there).
             list.MouseDown += (s, e) => list.Focus();
