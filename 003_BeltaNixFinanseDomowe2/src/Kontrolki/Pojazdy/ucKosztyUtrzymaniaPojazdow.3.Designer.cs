@@ -16,6 +16,32 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Pojazdy
             this.przegladDodajSimpleButton.TabIndex = 4;
             this.przegladDodajSimpleButton.Text = "Przegląd";
             this.przegladDodajSimpleButton.Click += new System.EventHandler(this.przegladDodajSimpleButton_Click);
+            this.przegladDodajSimpleButton.AutoSize = true;
+            // 
+            // tankowanieDodajSimpleButton, serwisDodajSimpleButton, ubezpieczenieDodajSimpleButton
+            // 
+            this.tankowanieDodajSimpleButton.AutoSize = true;
+            this.tankowanieDodajSimpleButton.Size = new System.Drawing.Size(50, 55);
+            this.tankowanieDodajSimpleButton.Click += new System.EventHandler(this.tankowanieDodajSimpleButton_Click);
+            this.serwisDodajSimpleButton.AutoSize = true;
+            this.serwisDodajSimpleButton.Size = new System.Drawing.Size(50, 55);
+            this.serwisDodajSimpleButton.Click += new System.EventHandler(this.serwisDodajSimpleButton_Click);
+            this.ubezpieczenieDodajSimpleButton.AutoSize = true;
+            this.ubezpieczenieDodajSimpleButton.Size = new System.Drawing.Size(50, 55);
+            this.ubezpieczenieDodajSimpleButton.Click += new System.EventHandler(this.ubezpieczenieDodajSimpleButton_Click);
+            // 
+            // tableLayoutPanelPrzyciski: "Dodaj:" i przyciski dodawania nad listą pojazdów
+            // 
+            this.tableLayoutPanelPrzyciski.AutoSize = true;
+            this.tableLayoutPanelPrzyciski.ColumnCount = 5;
+            this.tableLayoutPanelPrzyciski.Controls.Add(this.labelControl1, 0, 0);
+            this.tableLayoutPanelPrzyciski.Controls.Add(this.tankowanieDodajSimpleButton, 1, 0);
+            this.tableLayoutPanelPrzyciski.Controls.Add(this.serwisDodajSimpleButton, 2, 0);
+            this.tableLayoutPanelPrzyciski.Controls.Add(this.ubezpieczenieDodajSimpleButton, 3, 0);
+            this.tableLayoutPanelPrzyciski.Controls.Add(this.przegladDodajSimpleButton, 4, 0);
+            this.tableLayoutPanelPrzyciski.Name = "tableLayoutPanelPrzyciski";
+            this.tableLayoutPanelPrzyciski.RowCount = 1;
+            this.labelControl1.Anchor = System.Windows.Forms.AnchorStyles.Left;
             // 
             // splitContainerControl
             // 
@@ -40,6 +66,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Pojazdy
             // 
             this.tableLayoutPanel1.ColumnCount = 1;
             this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.tableLayoutPanel1.Controls.Add(this.tableLayoutPanelPrzyciski, 0, 0);
             this.tableLayoutPanel1.Controls.Add(this.pojazdyGridControl, 0, 1);
             this.tableLayoutPanel1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tableLayoutPanel1.Location = new System.Drawing.Point(0, 0);

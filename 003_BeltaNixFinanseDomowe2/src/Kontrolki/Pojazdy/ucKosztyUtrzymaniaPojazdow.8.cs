@@ -293,6 +293,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Pojazdy
                         {
                             labelControlSpalaniePojazdu.Text = $"<b>{t("Średnie spalanie pojazdu")}: {t("(brak danych lub za mało danych)")}</b>";
                         }
+                        pokazSpalanieNaWykresie(tankowania?.Where(w => w.IdPojazd == pojazd.IdPojazd).ToList(), pojazd);
                     }
                 }
                 #region Ostrzeżenie

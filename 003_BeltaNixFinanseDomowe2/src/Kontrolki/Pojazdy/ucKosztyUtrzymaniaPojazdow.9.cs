@@ -17,7 +17,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Pojazdy
         private void pokazSpalanieNaWykresie(List<vPojazdTankowanie> tankowania, vPojazd pojazd)
         {
             // The chart shows only with at least two refuellings, yet series are still rebuilt for
-            // a single one, so the hidden chart holds one point per fuel type.
+            // a single one, so the hidden chart holds an empty series per fuel type.
             chartControlSpalanie.Visible = tankowania?.Count > 1;
             chartControlSpalanie.BeginInit();
             chartControlSpalanie.Series.BeginUpdate();
@@ -37,19 +37,21 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Pojazdy
                 {
                     foreach (var rodzajPaliwa in DralaVel.FinanseDomowe2.BLL.Pojazdy.Helpery.ZwrocPojedynczeRodzajePaliw(tankowania, pojazd))
                     {
-                        int idSerii = chartControlSpalanie.Series.Add(new DevExpress.XtraCharts.Series($"{t(EnumExtensions.GetEnumDescription(rodzajPaliwa))} - {t("ilość zatankowanego paliwa")}", DevExpress.XtraCharts.ViewType.Line));
-                        // Points are added in order of distance so the line runs left to right; a
-                        // refuelling with no distance is skipped but still filters into the
-                        // series.
+                        int idSerii = chartControlSpalanie.Series.Add(new DevExpress.XtraCharts.Series($"{t(EnumExtensions.GetEnumDescription(rodzajPaliwa))} - {t("spalanie")}", DevExpress.XtraCharts.ViewType.Line));
+                        // Points are added in order of distance so the line runs left to right;
+                        // one point per interval between refuellings, at its end: the fuel
+                        // refuelled there per 100 units of the interval's distance (45 l after
+                        // 600 km gives 7,50). The first refuelling and one with no distance give
+                        // no point.
                         foreach (vPojazdTankowanie tankowanie in tankowania.Where(w=> w.PasujeDoPaliwa(rodzajPaliwa)).OrderBy(o=> o.Droga))
                         {
                             // A refuelling may carry several fuels; only the amount for this fuel
                             // type is plotted in this series.
                             decimal? ilosc = tankowanie.IloscZatankowanegoPaliwa(rodzajPaliwa);
-                            if (tankowanie.Droga.HasValue)
-                            { chartControlSpalanie.Series[idSerii].Points.Add(new DevExpress.XtraCharts.SeriesPoint(tankowanie.Droga, ilosc)); }
+                            if (tankowanie.Dystans > 0)
+                            { chartControlSpalanie.Series[idSerii].Points.Add(new DevExpress.XtraCharts.SeriesPoint(tankowanie.Droga, ilosc * 100 / tankowanie.Dystans)); }
                         }
-                        chartControlSpalanie.Series[idSerii].CrosshairLabelPattern = "{V:N2} " + Pojazd.Ustawienia.JednostkaPojemnosciPaliwa(rodzajPaliwa);
+                        chartControlSpalanie.Series[idSerii].CrosshairLabelPattern = "{V:N2} " + Pojazd.Ustawienia.JednostkaPojemnosciPaliwa(rodzajPaliwa) + "/100 " + (pojazd?.UstawieniaPojazdu?.JednostkaPrzebiegu ?? "km");
                         chartControlSpalanie.Series[idSerii].ShowInLegend = true;
                         chartControlSpalanie.Series[idSerii].CheckedInLegend = true;
                         chartControlSpalanie.Series[idSerii].CheckableInLegend = true;

@@ -297,6 +297,9 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Pojazdy
             this.tableLayoutPanelPodsumowaniePojazdu.TabIndex = 0;
             this.chartControlKosztyNaOkresRozliczeniowy.Dock = System.Windows.Forms.DockStyle.Fill;
             this.chartControlSpalanie.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.chartControlKosztyNaOkresRozliczeniowy.VisibleChanged += new System.EventHandler(this.chartControlKosztyNaOkresRozliczeniowy_VisibleChanged);
+            this.chartControlSpalanie.VisibleChanged += new System.EventHandler(this.chartControlSpalanie_VisibleChanged);
+            this.labelControlKosztyPojazdu.Click += new System.EventHandler(this.labelControlKosztyPojazdu_Click);
             this.nadchodzaceSerwisyGridControl.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
             // 
             // transitionManager
