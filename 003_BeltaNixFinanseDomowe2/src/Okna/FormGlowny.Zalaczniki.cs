@@ -122,15 +122,16 @@ namespace BeltaNix.FinanseDomowe2.Okna
         #region Dokumenty oszczędności i długów
 
         /// <summary>
-        /// Zakładki dokumentów pokazują dokumenty oszczędności (długu) wybranej na jej zakładce, a bez niej pierwszej.
+        /// Zakładki dokumentów pokazują dokumenty oszczędności (długu) wybranej na jej zakładce, a bez niej pierwszej;
+        /// bez żadnej są puste.
         /// </summary>
         private vOszczednosc oszczednoscDokumentow => WybranaOszczednosc ?? Oszczednosci?.FirstOrDefault();
         private vDlug dlugDokumentow => WybranyDlug ?? vDlugi?.FirstOrDefault();
 
         private void odswiezDokumentyOszczednosciIDlugow()
         {
-            zakladkaDokumentyOszczednosci?.OdswiezDaneDlaOszczednosci(oszczednoscDokumentow);
-            zakladkaDokumentyDlugow?.OdswiezDaneDlaDlugu(dlugDokumentow);
+            if (oszczednoscDokumentow == null) zakladkaDokumentyOszczednosci?.WyczyscDane(); else zakladkaDokumentyOszczednosci?.OdswiezDaneDlaOszczednosci(oszczednoscDokumentow);
+            if (dlugDokumentow == null) zakladkaDokumentyDlugow?.WyczyscDane(); else zakladkaDokumentyDlugow?.OdswiezDaneDlaDlugu(dlugDokumentow);
         }
 
         private void podlaczZakladkeDokumentow(ZakladkaOszczednoscDokumenty zakladka)

@@ -850,6 +850,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
             this.domyslnaWaluta.Size = new System.Drawing.Size(816, 382);
             this.domyslnaWaluta.TabIndex = 1;
             this.domyslnaWaluta.Waluty = null;
+            this.domyslnaWaluta.SelectionChanged += new System.EventHandler<DevExpress.Data.SelectionChangedEventArgs>(this.domyslnaWaluta_SelectionChanged);
             // 
             // wizardPageOkresRozliczeniowy
             // 

@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using BeltaNix.FinanseDomowe2.Kontrolki.Pojazdy;
 using BeltaNix.FinanseDomowe2.Okna;
@@ -69,6 +70,10 @@ namespace FinanseDomowe2.Tests.Okna.OknoGlowne
                 Assert.True(przycisk.Visible);
                 przycisk.PerformClick();
                 Assert.Single(Application.OpenForms.OfType<FormWykres>()).Close();
+                // klik w koszty pojazdu daje fokus podsumowaniu (przewijanemu kółkiem myszy)
+                koszty.ActiveControl = pole<Control>(koszty, "pojazdyGridControl");
+                typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(pole<LabelControl>(koszty, "labelControlKosztyPojazdu"), new object[] { EventArgs.Empty });
+                Assert.Same(pole<Control>(koszty, "tableLayoutPanelPodsumowanie"), koszty.ActiveControl);
             }
         }
     }
