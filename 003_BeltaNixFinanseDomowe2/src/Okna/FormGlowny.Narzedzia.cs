@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using DralaVel.FinanseDomowe2;
+using DralaVel.FinanseDomowe2.DAL.Encje;
 
 namespace BeltaNix.FinanseDomowe2.Okna
 {
@@ -23,9 +24,9 @@ namespace BeltaNix.FinanseDomowe2.Okna
         {
             if (zakladkaWydatki == null)
                 pokazStrone(ModulWProgramie.EwidencjaWydatkow);
-            var wydatki = ZwrocWydatkiWybrane();
+            var wydatki = ZwrocWydatkiWybrane().FindAll(vWydatek.JestWydatkiem);
             if (wydatki.Count == 0)
-                wydatki = ZwrocWydatkiWyswietlane();
+                wydatki = zakladkaWydatki?.ZwrocTylkoWydatkiWyswietlane() ?? new List<vWydatek>();
             if (zakladkaWydatki == null || wydatki.Count == 0)
                 return;
             pokazArkusz(new FormEdycjaWydatkowSpreadSheet(wydatki, zakladkaWydatki.KontrolkaZGridem.WlasciwoscKolumnaGrida, this, _bazaDanych));
@@ -35,9 +36,9 @@ namespace BeltaNix.FinanseDomowe2.Okna
         {
             if (zakladkaPrzychody == null)
                 pokazStrone(ModulWProgramie.EwidencjaPrzychodow);
-            var przychody = ZwrocPrzychodyWybrane();
+            var przychody = ZwrocPrzychodyWybrane().FindAll(vPrzychod.JestPrzychodem);
             if (przychody.Count == 0)
-                przychody = ZwrocPrzychodyWyswietlane();
+                przychody = zakladkaPrzychody?.ZwrocTylkoPrzychodyWyswietlane() ?? new List<vPrzychod>();
             if (zakladkaPrzychody == null || przychody.Count == 0)
                 return;
             pokazArkusz(new FormEdycjaPrzychodowSpreadSheet(przychody, zakladkaPrzychody.KontrolkaZGridem.WlasciwoscKolumnaGrida, this, _bazaDanych));

@@ -5,6 +5,7 @@ using BeltaNix.FinanseDomowe2.Kontrolki.Wydatki;
 using BeltaNix.FinanseDomowe2.Okna;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraSpreadsheet;
 using DralaVel.BazaDanych;
 using DralaVel.BazaDanych._KlasaBazowa;
 using DralaVel.FinanseDomowe2;
@@ -55,6 +56,15 @@ namespace FinanseDomowe2.Tests.Okna.OknoGlowne
                     wykonaj(okno, "Wydatki", tytul);
                 polecenie(okno, "Program", "Zapisz dane").PerformClick();
                 Assert.Equal(przed, stanPliku());
+                // arkusz dostaje tylko prawdziwe wydatki (zapisany wiersz planu nadpisałby wydatek o tym samym Id)
+                zOknem<FormEdycjaWydatkowSpreadSheet>(() => polecenie(okno, "Wydatki", "Edytuj wydatki w arkuszu").PerformClick(), arkusz =>
+                {
+                    var zakres = pole<SpreadsheetControl>(arkusz, "spreadsheetControl").Document.Worksheets[0].GetUsedRange();
+                    var teksty = Enumerable.Range(0, zakres.RowCount * zakres.ColumnCount).Select(i => zakres[i].DisplayText).ToList();
+                    Assert.Contains("Wydatek 1", teksty);
+                    Assert.DoesNotContain("Prezent", teksty);
+                    arkusz.Close();
+                });
 
                 wybierzWiersz<vWydatek>(view, w => !w.PlanowanaPlatnosc);
                 wykonaj(okno, "Wydatki", "Usuń wydatki");
