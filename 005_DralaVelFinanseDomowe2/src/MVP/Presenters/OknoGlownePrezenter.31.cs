@@ -552,7 +552,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
             // The shared reset follows the expenses section.
             if (danePowiazane.PlanowanePrzychody != null && danePowiazane.PlanowanePrzychody.Count() > 0)
             {
-                foreach (vPlanowanyPrzychod listowanyWiersz in danePowiazane.PlanowanePrzychody)
+                foreach (vPlanowanyPrzychod listowanyWiersz in danePowiazane.PlanowanePrzychody.ToList())
                 {
                     RodzajModyfikacji stanRekordu = listowanyWiersz.RodzajModyfikacji;
                     listowanyWiersz.BeginUpdate();
@@ -581,7 +581,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
             // income.
             if (danePowiazane.PlanowaneWydatki != null && danePowiazane.PlanowaneWydatki.Count() > 0)
             {
-                foreach (vPlanowanyWydatek listowanyWiersz in danePowiazane.PlanowaneWydatki)
+                foreach (vPlanowanyWydatek listowanyWiersz in danePowiazane.PlanowaneWydatki.ToList())
                 {
                     RodzajModyfikacji stanRekordu = listowanyWiersz.RodzajModyfikacji;
                     listowanyWiersz.BeginUpdate();
