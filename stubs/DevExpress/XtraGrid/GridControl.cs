@@ -397,6 +397,9 @@ namespace DevExpress.XtraGrid
                 if (e.Button == MouseButtons.Right && view is GridView grid)
                     grid.ShowPopupMenu(GridMenuType.Row, column, handle, Table.PointToClient(Cursor.Position));
             }
+            // a group row's menu leaves the focus on its data row
+            else if (e.Button == MouseButtons.Right && view.IsGroupRow(handle) && view is GridView groups)
+                groups.ShowPopupMenu(GridMenuType.Row, column, handle, Table.PointToClient(Cursor.Position));
         }
 
         private void onHeaderMouseClick(object sender, DataGridViewCellMouseEventArgs e)

@@ -169,7 +169,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             else if (type == GridMenuType.Row)
                 menu = new GridViewMenu(this); // empty: handlers add the row's items
             var hit = new GridHitInfo(this, point) { Column = column, RowHandle = rowHandle };
-            hit.HitTest = type == GridMenuType.Column ? GridHitTest.Column : type == GridMenuType.Row ? GridHitTest.RowCell : GridHitTest.Footer;
+            hit.HitTest = type == GridMenuType.Column ? GridHitTest.Column : type == GridMenuType.Row ? (IsGroupRow(rowHandle) ? GridHitTest.Row : GridHitTest.RowCell) : GridHitTest.Footer;
             var e = new PopupMenuShowingEventArgs(type, menu, hit, point, true);
             PopupMenuShowing?.Invoke(this, e);
             if (e.Allow && e.Menu != null && e.Menu.Items.Count > 0 && GridControl != null)
@@ -303,6 +303,9 @@ namespace DevExpress.XtraGrid.Views.Grid
         }
 
         public override bool IsGroupRow(int rowHandle) { return group(rowHandle) != null; }
+
+        /// <summary>A group row's row is the group's first data row (a group row's menu acts on what it holds).</summary>
+        public override object GetRow(int rowHandle) { return base.GetRow(rowHandle < 0 ? group(rowHandle)?.First ?? rowHandle : rowHandle); }
 
         /// <summary>A group row's text: GroupFormat ({0} the column, {1} the value, {2} the summaries shown under no column), as CustomDrawGroupRow leaves it.</summary>
         internal string GetGroupRowText(int rowHandle)

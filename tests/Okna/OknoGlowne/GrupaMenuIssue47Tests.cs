@@ -1,0 +1,39 @@
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using BeltaNix.FinanseDomowe2.Kontrolki.Inne;
+using DevExpress.XtraGrid.Views.Grid;
+using Xunit;
+
+namespace FinanseDomowe2.Tests.Okna.OknoGlowne
+{
+    /// <summary>
+    /// Okno główne (issue 47): menu wiersza grupy (pomieszczenia) w kalkulatorze zużycia energii.
+    /// </summary>
+    public partial class OknoGlowneZalacznikiHistoriaPowiadomieniaTests
+    {
+        [Fact]
+        public void PrawyKlikWWierszPomieszczeniaUsuwaToPomieszczenie()
+        {
+            using (var okno = otworz("Zużycie energii"))
+            {
+                var kalkulator = pole<KalkulatorZuzyciaEnergii>(okno, "kalkulatorZuzyciaEnergii");
+                var urzadzenia = pole<IList<KalkulatorZuzyciaEnergii.Urzadzenie>>(kalkulator, "urzadzenia");
+                urzadzenia.Clear();
+                urzadzenia.Add(new KalkulatorZuzyciaEnergii.Urzadzenie { IdPomieszczenie = 1, Pomieszczenie = "Kuchnia", Nazwa = "Czajnik", Moc = 2000m, Ilosc = 1 });
+                urzadzenia.Add(new KalkulatorZuzyciaEnergii.Urzadzenie { IdPomieszczenie = 2, Pomieszczenie = "Salon", Nazwa = "Telewizor", Moc = 500m, Ilosc = 1 });
+                var tabela = pole<GridView>(kalkulator, "gridViewUrzadzenia").GridControl.Controls.OfType<DataGridView>().Single();
+                Application.DoEvents();
+
+                // prawy klik w wiersz grupy „Salon” (trzeci wiersz tabeli): menu pomieszczenia; „Usuń pomieszczenie” usuwa Salon
+                typeof(DataGridView).GetMethod("OnCellMouseClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tabela,
+                    new object[] { new DataGridViewCellMouseEventArgs(0, 2, 5, 5, new MouseEventArgs(MouseButtons.Right, 1, 0, 0, 0)) });
+                var menu = ((List<System.WeakReference>)typeof(ToolStripManager).GetField("toolstrips", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null))
+                    .Select(w => w.Target).OfType<ContextMenuStrip>().Single(m => m.Visible && m.Items.Cast<ToolStripItem>().Any(i => i.Text == "Usuń pomieszczenie"));
+                menu.Items.Cast<ToolStripItem>().Single(i => i.Text == "Usuń pomieszczenie").PerformClick();
+                Assert.Equal(new[] { "Kuchnia" }, urzadzenia.Select(u => u.Pomieszczenie));
+            }
+        }
+    }
+}
