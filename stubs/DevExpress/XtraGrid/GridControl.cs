@@ -397,9 +397,12 @@ namespace DevExpress.XtraGrid
                 if (e.Button == MouseButtons.Right && view is GridView grid)
                     grid.ShowPopupMenu(GridMenuType.Row, column, handle, Table.PointToClient(Cursor.Position));
             }
-            // a group row's menu leaves the focus on its data row
+            // a group row's menu: the group's first data row takes the focus (as a data row's right click does), so the menu's commands act on the group
             else if (e.Button == MouseButtons.Right && view.IsGroupRow(handle) && view is GridView groups)
+            {
+                view.FocusedRowHandle = groups.FirstDataRow(handle);
                 groups.ShowPopupMenu(GridMenuType.Row, column, handle, Table.PointToClient(Cursor.Position));
+            }
         }
 
         private void onHeaderMouseClick(object sender, DataGridViewCellMouseEventArgs e)

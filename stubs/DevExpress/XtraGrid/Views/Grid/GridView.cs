@@ -305,7 +305,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         public override bool IsGroupRow(int rowHandle) { return group(rowHandle) != null; }
 
         /// <summary>A group row's row is the group's first data row (a group row's menu acts on what it holds).</summary>
-        public override object GetRow(int rowHandle) { return base.GetRow(rowHandle < 0 ? group(rowHandle)?.First ?? rowHandle : rowHandle); }
+        public override object GetRow(int rowHandle) { return base.GetRow(FirstDataRow(rowHandle)); }
+        internal int FirstDataRow(int rowHandle) { return rowHandle < 0 ? group(rowHandle)?.First ?? rowHandle : rowHandle; }
 
         /// <summary>A group row's text: GroupFormat ({0} the column, {1} the value, {2} the summaries shown under no column), as CustomDrawGroupRow leaves it.</summary>
         internal string GetGroupRowText(int rowHandle)
