@@ -23,14 +23,16 @@ namespace FinanseDomowe2.Tests.Okna.OknoGlowne
                 urzadzenia.Clear();
                 urzadzenia.Add(new KalkulatorZuzyciaEnergii.Urzadzenie { IdPomieszczenie = 1, Pomieszczenie = "Kuchnia", Nazwa = "Czajnik", Moc = 2000m, Ilosc = 1 });
                 urzadzenia.Add(new KalkulatorZuzyciaEnergii.Urzadzenie { IdPomieszczenie = 2, Pomieszczenie = "Salon", Nazwa = "Telewizor", Moc = 500m, Ilosc = 1 });
-                var tabela = pole<GridView>(kalkulator, "gridViewUrzadzenia").GridControl.Controls.OfType<DataGridView>().Single();
+                var widok = pole<GridView>(kalkulator, "gridViewUrzadzenia");
+                var tabela = widok.GridControl.Controls.OfType<DataGridView>().Single();
                 Application.DoEvents();
 
-                // prawy klik w wiersz grupy „Salon” (trzeci wiersz tabeli): menu pomieszczenia; „Usuń pomieszczenie” usuwa Salon
+                // prawy klik w wiersz grupy „Salon” (trzeci wiersz tabeli): fokus na jego pierwszym urządzeniu i menu pomieszczenia; „Usuń pomieszczenie” usuwa Salon
                 typeof(DataGridView).GetMethod("OnCellMouseClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tabela,
                     new object[] { new DataGridViewCellMouseEventArgs(0, 2, 5, 5, new MouseEventArgs(MouseButtons.Right, 1, 0, 0, 0)) });
                 var menu = ((List<System.WeakReference>)typeof(ToolStripManager).GetField("toolstrips", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null))
                     .Select(w => w.Target).OfType<ContextMenuStrip>().Single(m => m.Visible && m.Items.Cast<ToolStripItem>().Any(i => i.Text == "Usuń pomieszczenie"));
+                Assert.Equal("Telewizor", ((KalkulatorZuzyciaEnergii.Urzadzenie)widok.GetFocusedRow()).Nazwa);
                 menu.Items.Cast<ToolStripItem>().Single(i => i.Text == "Usuń pomieszczenie").PerformClick();
                 Assert.Equal(new[] { "Kuchnia" }, urzadzenia.Select(u => u.Pomieszczenie));
             }
