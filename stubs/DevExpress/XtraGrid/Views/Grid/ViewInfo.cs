@@ -129,7 +129,7 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
         public AppearanceObject PaintAppearance { get { return Cell.Appearance; } }
     }
 
-    /// <summary>A group row as drawn (the stand-in shows no group rows; handlers may still set its text).</summary>
+    /// <summary>A group row as drawn; CustomDrawGroupRow handlers may set its text.</summary>
     public class GridGroupRowInfo : ObjectInfoArgs
     {
         public int RowHandle { get; set; } = GridControl.InvalidRowHandle;
