@@ -26,6 +26,10 @@ namespace DevExpress.XtraEditors
         public ImageOptions IconOptions { get { return _iconOptions ?? (_iconOptions = new ImageOptions()); } }
         private ImageOptions _iconOptions;
         public string HtmlText { get { return Text; } set { Text = value == null ? null : Regex.Replace(value, "<[^>]+>", string.Empty); } }
+
+        // A modal window disables the others until it closes; without a window manager Mono activates none of them then, so the
+        // keyboard focus goes back here to the control that had it.
+        protected override void OnEnabledChanged(EventArgs e) { base.OnEnabledChanged(e); if (Enabled) ActiveControl?.Focus(); }
     }
 
     public class XtraUserControl : UserControl, ISupportLookAndFeel
