@@ -2,8 +2,8 @@
 // KeyFieldName/ParentFieldName (or asks the virtual-tree events, or takes AppendNode), shows them in
 // a TreeView, and hands back the focused node and its values. A visible column edited by a
 // RepositoryItemCheckEdit is shown as the nodes' check boxes; the keyboard goes to the TreeView. While a column
-// has another editor that may edit, the cells stand side by side by the columns' widths and a cell is edited
-// with its column's editor over it.
+// has another editor that may edit, or a RepositoryItemProgressBar (its cells drawn as bars), the cells stand side
+// by side by the columns' widths and a cell is edited with its column's editor over it.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -585,7 +585,7 @@ namespace DevExpress.XtraTreeList
         internal string TekstKomorki(TreeListNode n, TreeListColumn c, object v)
         {
             string tekst = v == null || v == DBNull.Value || v is Image ? string.Empty
-                : c?.ColumnEdit is RepositoryItemImageComboBox opisy ? opisy.GetDisplayText(v)
+                : c?.ColumnEdit is RepositoryItemImageComboBox || c?.ColumnEdit is RepositoryItemProgressBar ? c.ColumnEdit.GetDisplayText(v)
                 : c != null && !string.IsNullOrEmpty(c.Format.FormatString) && v is IFormattable f ? f.ToString(c.Format.FormatString, null)
                 : Convert.ToString(v);
             if (CustomColumnDisplayText != null && c != null)
@@ -654,7 +654,7 @@ namespace DevExpress.XtraTreeList
                 kolumnaZaznaczenia = kolumny.FirstOrDefault(c => c.ColumnEdit is RepositoryItemCheckEdit);
                 widok.CheckBoxes = kolumnaZaznaczenia != null;
                 kolumny.Remove(kolumnaZaznaczenia);
-                kolumnyKomorek = kolumny.Any(Edytowalna) ? kolumny : null;
+                kolumnyKomorek = kolumny.Any(c => Edytowalna(c) || c.ColumnEdit is RepositoryItemProgressBar) ? kolumny : null;
                 widok.DrawMode = kolumnyKomorek != null ? TreeViewDrawMode.OwnerDrawText : TreeViewDrawMode.Normal;
                 void Dodaj(TreeListNodes nodes, TreeNodeCollection cel)
                 {
@@ -687,7 +687,8 @@ namespace DevExpress.XtraTreeList
             return new Rectangle(lewa, tn.Bounds.Y, Math.Max((int)((x + c.Width) * skala) - lewa, 20), tn.Bounds.Height);
         }
 
-        /// <summary>Draws a node's cells in their columns, the focused one framed.</summary>
+        /// <summary>Draws a node's cells in their columns, the focused one framed; a progress bar's cell is a bar filled to its value
+        /// between Minimum and Maximum, with the value's text over it when ShowTitle is set.</summary>
         void RysujKomorki(DrawTreeNodeEventArgs e)
         {
             if (kolumnyKomorek == null || !(e.Node.Tag is TreeListNode n)) { e.DrawDefault = true; return; }
@@ -697,8 +698,18 @@ namespace DevExpress.XtraTreeList
             foreach (var c in kolumnyKomorek)
             {
                 var r = Komorka(e.Node, c);
-                TextRenderer.DrawText(e.Graphics, n.GetDisplayText(c), widok.Font, r, wybrany ? SystemColors.HighlightText : widok.ForeColor,
-                    TextFormatFlags.VerticalCenter | TextFormatFlags.SingleLine | TextFormatFlags.EndEllipsis);
+                var pasek = c.ColumnEdit as RepositoryItemProgressBar;
+                if (pasek != null)
+                {
+                    var ramka = Rectangle.Inflate(r, -2, -2);
+                    double czesc = n.GetValue(c) is IConvertible v && !(v is DBNull) && pasek.Maximum > pasek.Minimum ? (v.ToDouble(null) - pasek.Minimum) / (pasek.Maximum - pasek.Minimum) : 0;
+                    e.Graphics.FillRectangle(SystemBrushes.Window, ramka);
+                    e.Graphics.FillRectangle(Brushes.LightSkyBlue, ramka.X, ramka.Y, (int)(ramka.Width * Math.Max(0, Math.Min(1, czesc))), ramka.Height);
+                    e.Graphics.DrawRectangle(SystemPens.ControlDark, ramka);
+                }
+                if (pasek == null || pasek.ShowTitle)
+                    TextRenderer.DrawText(e.Graphics, n.GetDisplayText(c), widok.Font, r, wybrany && pasek == null ? SystemColors.HighlightText : widok.ForeColor,
+                        TextFormatFlags.VerticalCenter | TextFormatFlags.SingleLine | TextFormatFlags.EndEllipsis | (pasek != null ? TextFormatFlags.HorizontalCenter : 0));
                 if (wybrany && c == focusedColumn) ControlPaint.DrawFocusRectangle(e.Graphics, r);
             }
         }

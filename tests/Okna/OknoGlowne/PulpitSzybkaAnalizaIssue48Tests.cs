@@ -9,6 +9,7 @@ using DevExpress.Utils.Menu;
 using DevExpress.XtraBars.Docking2010.Views.Widget;
 using DevExpress.XtraEditors;
 using DevExpress.XtraTreeList;
+using DevExpress.XtraTreeList.Columns;
 using DevExpress.XtraTreeList.Nodes;
 using DralaVel.BazaDanych;
 using DralaVel.BazaDanych._KlasaBazowa;
@@ -27,6 +28,47 @@ namespace FinanseDomowe2.Tests.Okna.OknoGlowne
     {
         [Fact]
         public void SzybkaAnalizaDzieliNaKategorieIInnePodzialy()
+        {
+            wSzybkiejAnalizie(analiza =>
+            {
+                Func<string, string> wiersze = nazwa => string.Join("; ", ((IEnumerable<WierszAnalizy>)pole<TreeList>(analiza, nazwa).DataSource).Select(w =>
+                    $"{w.Nazwa} {w.Kwota:0} {w.Procent:0}%" + (w.Wiersze?.Any() == true ? " (" + string.Join(", ", w.Wiersze.Select(d => $"{d.Nazwa} {d.Kwota:0}")) + ")" : "")));
+                Assert.Equal("Artykuły spożywcze 150 23% (Artykuły spożywcze 120, Pieczywo 30); Dom 500 77% (Meble 500)", wiersze("treeListWydatki"));
+                Assert.Equal("(brak kategorii) 4250 100% (Pensja 4000, Odsetki 250)", wiersze("treeListPrzychody"));
+
+                // inny podział z listy (na oszczędności/konta) wybrany w okienku zakresu
+                var zakres = pole<PopupContainerEdit>(analiza, "popupContainerEditZakres");
+                zakres.ShowPopup();
+                pole<LookUpEdit>(analiza, "lookUpEditPodzialDanych").EditValue = PodzialWyswietlanychDanych.PoOszczednosciach;
+                zakres.ClosePopup();
+                Assert.Equal("Konto 500 77%; Portfel 150 23%", wiersze("treeListWydatki"));
+                // drzewo pokazuje nowe wiersze listy napełnionej od nowa (issue 47: zakres zmieniony na zmaksymalizowanym kafelku)
+                Assert.Equal(new object[] { "Konto", "Portfel" }, pole<TreeList>(analiza, "treeListWydatki").Nodes.Cast<TreeListNode>().Select(n => n.GetValue("Nazwa")));
+            });
+        }
+
+        /// <summary>Issue 48: udział kategorii (kolumna z paskiem postępu) pokazany wg DisplayFormat paska, nie jako surowa liczba.</summary>
+        [Fact]
+        public void SzybkaAnalizaPokazujeUdzialWgPaska()
+        {
+            wSzybkiejAnalizie(analiza =>
+            {
+                var dom = pole<TreeList>(analiza, "treeListWydatki").Nodes.Cast<TreeListNode>().Single(n => (string)n.GetValue("Nazwa") == "Dom");
+                Assert.Equal(string.Format("{0:N2}%", 500m * 100 / 650), dom.GetDisplayText(pole<TreeListColumn>(analiza, "treeListColumnWydProcent")));
+                // komórka narysowana jako pasek wypełniony w 77% (wiersz pikseli nad tekstem)
+                var widok = pole<TreeList>(analiza, "treeListWydatki").Controls.OfType<TreeView>().Single();
+                using (var obraz = new Bitmap(widok.Width, widok.Height))
+                {
+                    widok.DrawToBitmap(obraz, new Rectangle(Point.Empty, obraz.Size));
+                    var rzad = Enumerable.Range(0, obraz.Width).Select(x => obraz.GetPixel(x, widok.Nodes.Cast<TreeNode>().Single(t => t.Tag == dom).Bounds.Y + 3).ToArgb()).ToList();
+                    var pasek = rzad.Skip(rzad.IndexOf(Color.LightSkyBlue.ToArgb())).TakeWhile(k => k == Color.LightSkyBlue.ToArgb() || k == SystemColors.Window.ToArgb()).ToList();
+                    Assert.InRange(pasek.Count(k => k == Color.LightSkyBlue.ToArgb()) / (double)pasek.Count, 0.75, 0.79);
+                }
+            });
+        }
+
+        /// <summary>Dane issue 48 (wydatki 120, 30 i 500, przychody 4 000 i 250), okno główne i kafelek Szybka analiza pokazany z menu Pulpitu.</summary>
+        void wSzybkiejAnalizie(Action<ucAnaliza> sprawdz)
         {
             var oszczednosci = new[] { dodajOszczednosc("Portfel", OszczednosAlboDlug.Oszczednosc), dodajOszczednosc("Konto", OszczednosAlboDlug.Oszczednosc) };
             var grupy = new Dictionary<string, GrupaKategoriaWydatkow>();
@@ -59,21 +101,7 @@ namespace FinanseDomowe2.Tests.Okna.OknoGlowne
                 pulpit.ContextMenuStrip.Show(pulpit, pulpit.PointToClient(Cursor.Position));
                 ((DXMenuCheckItem)menu.Items.Cast<DXMenuItem>().Single(p => p.Caption == "Szybka analiza danych")).Checked = true;
                 for (int i = 0; i < 5; i++) Application.DoEvents();
-
-                var analiza = wszystkie(okno).OfType<ucAnaliza>().Single();
-                Func<string, string> wiersze = nazwa => string.Join("; ", ((IEnumerable<WierszAnalizy>)pole<TreeList>(analiza, nazwa).DataSource).Select(w =>
-                    $"{w.Nazwa} {w.Kwota:0} {w.Procent:0}%" + (w.Wiersze?.Any() == true ? " (" + string.Join(", ", w.Wiersze.Select(d => $"{d.Nazwa} {d.Kwota:0}")) + ")" : "")));
-                Assert.Equal("Artykuły spożywcze 150 23% (Artykuły spożywcze 120, Pieczywo 30); Dom 500 77% (Meble 500)", wiersze("treeListWydatki"));
-                Assert.Equal("(brak kategorii) 4250 100% (Pensja 4000, Odsetki 250)", wiersze("treeListPrzychody"));
-
-                // inny podział z listy (na oszczędności/konta) wybrany w okienku zakresu
-                var zakres = pole<PopupContainerEdit>(analiza, "popupContainerEditZakres");
-                zakres.ShowPopup();
-                pole<LookUpEdit>(analiza, "lookUpEditPodzialDanych").EditValue = PodzialWyswietlanychDanych.PoOszczednosciach;
-                zakres.ClosePopup();
-                Assert.Equal("Konto 500 77%; Portfel 150 23%", wiersze("treeListWydatki"));
-                // drzewo pokazuje nowe wiersze listy napełnionej od nowa (issue 47: zakres zmieniony na zmaksymalizowanym kafelku)
-                Assert.Equal(new object[] { "Konto", "Portfel" }, pole<TreeList>(analiza, "treeListWydatki").Nodes.Cast<TreeListNode>().Select(n => n.GetValue("Nazwa")));
+                sprawdz(wszystkie(okno).OfType<ucAnaliza>().Single());
             }
         }
     }
