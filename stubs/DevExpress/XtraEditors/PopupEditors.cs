@@ -464,9 +464,13 @@ namespace DevExpress.XtraEditors
                 popup.Location = form.PointToClient(PointToScreen(new Point(0, Height)));
                 popup.OwnerEdit = this;
                 popup.BringToFront(); popup.Visible = true;
+                // as a drop-down it takes the keyboard, and a click outside it (the focus gone from it and the editor) closes it
+                popup.Leave -= PopupLeave; popup.Leave += PopupLeave;
+                popup.SelectNextControl(null, true, true, true, false);
             }
             else
             {
+                if (popup.ContainsFocus) Focus(); // closed, it lets go of the keyboard
                 popup.Visible = false;
                 var e = new QueryResultValueEventArgs { Value = EditValue };
                 Properties.RaiseQueryResultValue(this, e);
@@ -474,6 +478,8 @@ namespace DevExpress.XtraEditors
                 Refresh();
             }
         }
+
+        private void PopupLeave(object sender, EventArgs e) { BeginInvoke((Action)(() => { if (IsPopupOpen && !Properties.PopupControl.ContainsFocus && !ContainsFocus) ClosePopup(); })); }
 
         /// <summary>Shows the text again (CustomDisplayText may give another for the same value).</summary>
         public override void Refresh() { WriteValueToInner(EditValue); base.Refresh(); }

@@ -1,0 +1,42 @@
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using BeltaNix.FinanseDomowe2.Kontrolki;
+using BeltaNix.FinanseDomowe2.Kontrolki.RaportyNaPulpit;
+using DevExpress.Utils.Menu;
+using DevExpress.XtraBars.Docking2010.Views.Widget;
+using DevExpress.XtraEditors;
+using DevExpress.XtraTreeList;
+using DralaVel.FinanseDomowe2;
+using Xunit;
+
+namespace FinanseDomowe2.Tests.Okna.OknoGlowne
+{
+    /// <summary>
+    /// Issue 47: okienko "Zakres" kafelka "Szybka analiza danych" zamyka kliknięcie poza nim, jak listę rozwijaną.
+    /// </summary>
+    public partial class OknoGlowneZalacznikiHistoriaPowiadomieniaTests
+    {
+        [Fact]
+        public void ZakresSzybkiejAnalizyZamykaSieKliknieciemObok()
+        {
+            dodajOszczednosc("Portfel", OszczednosAlboDlug.Oszczednosc);
+            using (var okno = otworz())
+            {
+                pokazStrone(okno, "Pulpit");
+                DXPopupMenu menu = null;
+                pole<WidgetView>(wszystkie(okno).OfType<RaportyUI>().Single(), "widgetView").PopupMenuShowing += (s, e) => { menu = e.Menu; e.Cancel = true; };
+                var pulpit = wszystkie(okno).OfType<ucOszczednosci>().Single().Parent.Parent;
+                pulpit.ContextMenuStrip.Show(pulpit, new Point(4, 4));
+                ((DXMenuCheckItem)menu.Items.Cast<DXMenuItem>().Single(p => p.Caption == "Szybka analiza danych")).Checked = true;
+                var analiza = wszystkie(okno).OfType<ucAnaliza>().Single();
+                var zakres = pole<PopupContainerEdit>(analiza, "popupContainerEditZakres");
+                zakres.ShowPopup();
+                for (int i = 0; i < 5; i++) Application.DoEvents();
+                kliknijMysza(wszystkie(pole<TreeList>(analiza, "treeListWydatki")).OfType<TreeView>().Single(), new Point(5, 5));
+                for (int i = 0; i < 5; i++) Application.DoEvents();
+                Assert.False(zakres.IsPopupOpen);
+            }
+        }
+    }
+}
