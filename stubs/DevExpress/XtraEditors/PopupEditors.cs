@@ -462,6 +462,7 @@ namespace DevExpress.XtraEditors
             {
                 if (popup.Parent != form) form.Controls.Add(popup);
                 popup.Location = form.PointToClient(PointToScreen(new Point(0, Height)));
+                popup.Width = Math.Max(popup.Width, Width); // at least as wide as its editor, as a drop-down is
                 popup.OwnerEdit = this;
                 popup.BringToFront(); popup.Visible = true;
                 // as a drop-down it takes the keyboard, and a click outside it (the focus gone from it and the editor) closes it

@@ -13,12 +13,12 @@ using Xunit;
 namespace FinanseDomowe2.Tests.Okna.OknoGlowne
 {
     /// <summary>
-    /// Issue 47: okienko "Zakres" kafelka "Szybka analiza danych" zamyka kliknięcie poza nim, jak listę rozwijaną.
+    /// Issue 47: okienko "Zakres" kafelka "Szybka analiza danych" (kafelek zmaksymalizowany) pokazuje całe daty "Od" i "do", a kliknięcie poza nim je zamyka, jak listę rozwijaną.
     /// </summary>
     public partial class OknoGlowneZalacznikiHistoriaPowiadomieniaTests
     {
         [Fact]
-        public void ZakresSzybkiejAnalizyZamykaSieKliknieciemObok()
+        public void ZakresSzybkiejAnalizyPokazujeCaleDatyIZamykaSieKliknieciemObok()
         {
             dodajOszczednosc("Portfel", OszczednosAlboDlug.Oszczednosc);
             using (var okno = otworz())
@@ -29,10 +29,18 @@ namespace FinanseDomowe2.Tests.Okna.OknoGlowne
                 var pulpit = wszystkie(okno).OfType<ucOszczednosci>().Single().Parent.Parent;
                 pulpit.ContextMenuStrip.Show(pulpit, new Point(4, 4));
                 ((DXMenuCheckItem)menu.Items.Cast<DXMenuItem>().Single(p => p.Caption == "Szybka analiza danych")).Checked = true;
-                var analiza = wszystkie(okno).OfType<ucAnaliza>().Single();
+                okno.Size = new Size(1400, 900); // okno jak na ekranie: zmaksymalizowany kafelek jest szeroki
+                var ramka = wszystkie(okno).OfType<ucAnaliza>().Single().Parent;
+                ramka.Controls.OfType<Button>().Single(b => b.Text == "□").PerformClick();
+                var analiza = ramka.Controls.OfType<ucAnaliza>().Single(c => c.Visible);
                 var zakres = pole<PopupContainerEdit>(analiza, "popupContainerEditZakres");
                 zakres.ShowPopup();
                 for (int i = 0; i < 5; i++) Application.DoEvents();
+                foreach (var data in new[] { "dateEditPoczatek", "dateEditKoniec" })
+                {
+                    var tekst = wszystkie(pole<DateEdit>(analiza, data)).OfType<TextBox>().Single();
+                    Assert.InRange(TextRenderer.MeasureText(tekst.Text, tekst.Font).Width, 1, tekst.ClientSize.Width);
+                }
                 kliknijMysza(wszystkie(pole<TreeList>(analiza, "treeListWydatki")).OfType<TreeView>().Single(), new Point(5, 5));
                 for (int i = 0; i < 5; i++) Application.DoEvents();
                 Assert.False(zakres.IsPopupOpen);
