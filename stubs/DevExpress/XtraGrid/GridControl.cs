@@ -58,6 +58,8 @@ namespace DevExpress.XtraGrid
             Table.SizeChanged += (s, e) => { if (ShownView != null && Table.CurrentCell?.RowIndex != TableRowOf(ShownView.FocusedRowHandle)) ShowFocus(); };
             Table.CellClick += onCellClick;
             Table.CellDoubleClick += (s, e) => { cancelPendingEdit(); if (HandleAt(e.RowIndex) >= 0) OnTableDoubleClick(); };
+            // a double click on a group row (off its button, whose click does it) collapses or expands it
+            Table.CellMouseDoubleClick += (s, e) => { if (!onGroupButton(e)) toggleGroup(e.RowIndex); };
             Table.CellMouseDown += (s, e) => _clickWasCurrent = Table.CurrentCell != null && Table.CurrentCell.RowIndex == e.RowIndex && Table.CurrentCell.ColumnIndex == e.ColumnIndex;
             Table.ColumnHeaderMouseClick += onHeaderMouseClick;
             Table.CellMouseClick += onCellMouseClick;
@@ -66,7 +68,7 @@ namespace DevExpress.XtraGrid
             Table.CellPainting += onCellPainting;
             Table.RowPrePaint += onRowPrePaint;
             Table.ColumnWidthChanged += (s, e) => { if (!_syncing && e.Column.Tag is GridColumn c) c.SetWidthFromDisplay(e.Column.Width); };
-            Table.KeyDown += (s, e) => { _mainView?.RaiseKeyDown(e); OnKeyDown(e); onTableKeyDownEdit(e); };
+            Table.KeyDown += (s, e) => { _mainView?.RaiseKeyDown(e); OnKeyDown(e); onTableKeyDownEdit(e); onTableKeyDownGroup(e); };
             Table.Scroll += (s, e) => { if (!_syncing) CloseEditor(true); };
             Table.ColumnWidthChanged += (s, e) => { if (!_syncing) CloseEditor(true); };
             Table.MouseDown += (s, e) => { _mainView?.RaiseMouseDown(e); OnMouseDown(e); };
@@ -305,7 +307,46 @@ namespace DevExpress.XtraGrid
                 ? DevExpress.XtraEditors.LabelControl.StripHtml(view.GetRowCellDisplayText(handle, column)) : view.GetRowCellDisplayText(handle, column);
         }
 
-        /// <summary>A group row: its text from the row's left edge across the row, its summaries at the right of their columns.</summary>
+        /// <summary>A group row's expand button in the table: a box at the row's left, indented by the group's level.</summary>
+        private Rectangle groupButton(GridView view, int tableRow)
+        {
+            var row = Table.GetRowDisplayRectangle(tableRow, false);
+            return new Rectangle(row.Left + 4 - Table.HorizontalScrollingOffset + view.GetRowLevel(HandleAt(tableRow)) * 16, row.Top + (row.Height - 9) / 2, 9, 9);
+        }
+
+        private bool onGroupButton(DataGridViewCellMouseEventArgs e)
+        {
+            if (!(ShownView is GridView view) || !view.IsGroupRow(HandleAt(e.RowIndex)) || e.ColumnIndex < 0) return false;
+            var cell = Table.GetCellDisplayRectangle(e.ColumnIndex, e.RowIndex, false);
+            var button = groupButton(view, e.RowIndex);
+            button.Inflate(3, 3);
+            return button.Contains(cell.X + e.X, cell.Y + e.Y);
+        }
+
+        /// <summary>Collapses an expanded group row of the table, expands a collapsed one (or as <paramref name="expand"/> says); the table's current row stays on it.</summary>
+        private void toggleGroup(int tableRow, bool? expand = null)
+        {
+            int handle = HandleAt(tableRow);
+            if (!(ShownView is GridView view) || !view.IsGroupRow(handle)) return;
+            view.SetRowExpanded(handle, expand ?? !view.GetRowExpanded(handle));
+            int row = TableRowOf(handle);
+            if (row < 0 || row >= Table.RowCount || Table.Columns.Count == 0 || Table.DisplayedRowCount(false) == 0) return;
+            _syncing = true;
+            try { Table.CurrentCell = Table.Rows[row].Cells[0]; }
+            finally { _syncing = false; }
+        }
+
+        /// <summary>Right or +, Left or - on a group row expand or collapse it.</summary>
+        private void onTableKeyDownGroup(KeyEventArgs e)
+        {
+            bool expand = e.KeyCode == Keys.Right || e.KeyCode == Keys.Add || e.KeyCode == Keys.Oemplus;
+            if (e.Handled || Table.CurrentCell == null || ShownView?.IsGroupRow(HandleAt(Table.CurrentCell.RowIndex)) != true
+                || !expand && e.KeyCode != Keys.Left && e.KeyCode != Keys.Subtract && e.KeyCode != Keys.OemMinus) return;
+            toggleGroup(Table.CurrentCell.RowIndex, expand);
+            e.Handled = true;
+        }
+
+        /// <summary>A group row: its expand button and text from the row's left edge across the row, its summaries at the right of their columns.</summary>
         private void onRowPrePaint(object sender, DataGridViewRowPrePaintEventArgs e)
         {
             int handle = HandleAt(e.RowIndex);
@@ -315,7 +356,13 @@ namespace DevExpress.XtraGrid
             e.Graphics.FillRectangle(SystemBrushes.Control, row);
             e.Graphics.DrawLine(SystemPens.ControlDark, row.Left, row.Bottom - 1, row.Right, row.Bottom - 1);
             if (_groupFont == null) _groupFont = new Font(Table.Font, FontStyle.Bold);
-            int left = row.Left + 4 - Table.HorizontalScrollingOffset, end = row.Right;
+            var button = groupButton(view, e.RowIndex);
+            e.Graphics.FillRectangle(SystemBrushes.Window, button);
+            e.Graphics.DrawRectangle(SystemPens.ControlDarkDark, button);
+            int middle = button.Top + button.Height / 2, center = button.Left + button.Width / 2;
+            e.Graphics.DrawLine(SystemPens.ControlText, button.Left + 2, middle, button.Right - 2, middle);
+            if (!view.GetRowExpanded(handle)) e.Graphics.DrawLine(SystemPens.ControlText, center, button.Top + 2, center, button.Bottom - 2);
+            int left = button.Right + 6, end = row.Right;
             for (int i = 1; i < Table.Columns.Count; i++)
             {
                 var cell = Table.GetCellDisplayRectangle(i, e.RowIndex, false);
@@ -389,7 +436,8 @@ namespace DevExpress.XtraGrid
             if (view == null || _syncing) return;
             var column = e.ColumnIndex >= 0 ? Table.Columns[e.ColumnIndex].Tag as GridColumn : null;
             int handle = HandleAt(e.RowIndex);
-            if (handle >= 0)
+            if (e.Button == MouseButtons.Left && e.Clicks == 1 && onGroupButton(e)) toggleGroup(e.RowIndex);
+            else if (handle >= 0)
             {
                 if (e.Button == MouseButtons.Right) view.FocusedRowHandle = handle;
                 view.RaiseRowCellClick(handle, column, e.Button, e.Clicks, e.Location);

@@ -230,12 +230,19 @@ namespace DevExpress.XtraGrid.Views.Grid
         public void ShowCustomization() { ShowCustomizationForm?.Invoke(this, EventArgs.Empty); }
         public void HideCustomization() { HideCustomizationForm?.Invoke(this, EventArgs.Empty); }
         public void ShowFilterEditor(GridColumn column) { }
-        public void ExpandAllGroups() { }
-        public void CollapseAllGroups() { }
-        public void ExpandGroupRow(int rowHandle) { }
-        public void CollapseGroupRow(int rowHandle) { }
-        public bool GetRowExpanded(int rowHandle) { return true; }
-        public void SetRowExpanded(int rowHandle, bool expanded) { }
+        public void ExpandAllGroups() { _collapsed.Clear(); groupsChanged(); }
+        public void CollapseAllGroups() { GetTableRows(); _collapsed.UnionWith(_groups.Select(g => g.Key)); groupsChanged(); }
+        public void ExpandGroupRow(int rowHandle) { SetRowExpanded(rowHandle, true); }
+        public void CollapseGroupRow(int rowHandle) { SetRowExpanded(rowHandle, false); }
+        public bool GetRowExpanded(int rowHandle) { var g = group(rowHandle); return g != null && !_collapsed.Contains(g.Key); }
+        public void SetRowExpanded(int rowHandle, bool expanded)
+        {
+            var g = group(rowHandle);
+            if (g == null || (expanded ? !_collapsed.Remove(g.Key) : !_collapsed.Add(g.Key))) return;
+            groupsChanged();
+        }
+        /// <summary>The table shows the groups' rows anew (a group collapsed or expanded).</summary>
+        private void groupsChanged() { _groupsStamp = -1; LayoutChanged(); }
         public int GetChildRowCount(int groupRowHandle) { return group(groupRowHandle)?.Children.Count ?? 0; }
         public int GetChildRowHandle(int groupRowHandle, int childIndex)
         {
@@ -247,26 +254,29 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (GetTableRows() == null) return GridControl.InvalidRowHandle;
             return group(rowHandle)?.Parent ?? (rowHandle >= 0 ? _groups.FirstOrDefault(g => g.Children.Contains(rowHandle))?.Handle : null) ?? GridControl.InvalidRowHandle;
         }
-        public int GetRowLevel(int rowHandle) { return 0; }
+        public int GetRowLevel(int rowHandle) { return group(rowHandle)?.Level ?? GroupCount; }
         public object GetGroupRowValue(int rowHandle) { return null; }
         public object GetGroupRowValue(int rowHandle, GridColumn column) { return null; }
         public string GetGroupRowDisplayText(int rowHandle) { return string.Empty; }
 
         #region Group rows
 
-        /// <summary>A group row: its handle, level and column, its data rows (First, Count) and its children (groups one level down, or data rows).</summary>
+        /// <summary>A group row: its handle, level and column, its data rows (First, Count), its children (groups one level down, or data rows)
+        /// and its key (its column and value under those of its parents: a collapsed group stays so while its rows are read anew).</summary>
         private sealed class GroupRow
         {
             public int Handle, Level, First, Count, Parent = GridControl.InvalidRowHandle;
             public GridColumn Column;
+            public string Key;
             public readonly List<int> Children = new List<int>();
         }
         private readonly List<GroupRow> _groups = new List<GroupRow>();
         private List<int> _tableRows;
         private int _groupsStamp = -1;
+        private readonly HashSet<string> _collapsed = new HashSet<string>();
 
-        /// <summary>The rows the table shows: a group row (handles -1, -2, ...) before each group's rows (data handles 0, 1, ...);
-        /// null when no column is grouped. The data handles stay those the program reads rows by.</summary>
+        /// <summary>The rows the table shows: a group row (handles -1, -2, ...) before each group's rows (data handles 0, 1, ...),
+        /// none of a collapsed group's rows; null when no column is grouped. The data handles stay those the program reads rows by.</summary>
         internal List<int> GetTableRows()
         {
             if (ShownStamp == _groupsStamp) return _tableRows;
@@ -275,6 +285,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             var grouped = GroupedColumnsList();
             _tableRows = grouped.Count > 0 ? new List<int>() : null;
             var open = new GroupRow[grouped.Count];
+            // whether the rows inside the open group of the level show: it and the groups above it expanded
+            Func<int, bool> shown = level => Enumerable.Range(0, level + 1).All(l => !_collapsed.Contains(open[l].Key));
             for (int h = 0; _tableRows != null && h < DataRowCount; h++)
             {
                 bool starts = false;
@@ -283,15 +295,16 @@ namespace DevExpress.XtraGrid.Views.Grid
                     starts = starts || open[level] == null || !FilterValues.AreEqual(GetRowCellValue(h, grouped[level]), GetRowCellValue(open[level].First, grouped[level]));
                     if (starts)
                     {
-                        open[level] = new GroupRow { Handle = -_groups.Count - 1, Level = level, Column = grouped[level], First = h, Parent = level > 0 ? open[level - 1].Handle : GridControl.InvalidRowHandle };
+                        open[level] = new GroupRow { Handle = -_groups.Count - 1, Level = level, Column = grouped[level], First = h, Parent = level > 0 ? open[level - 1].Handle : GridControl.InvalidRowHandle,
+                            Key = (level > 0 ? open[level - 1].Key : null) + "\n" + grouped[level].FieldName + "=" + GetRowCellValue(h, grouped[level]) };
                         _groups.Add(open[level]);
                         if (level > 0) open[level - 1].Children.Add(open[level].Handle);
-                        _tableRows.Add(open[level].Handle);
+                        if (shown(level - 1)) _tableRows.Add(open[level].Handle);
                     }
                     open[level].Count++;
                 }
                 open[grouped.Count - 1].Children.Add(h);
-                _tableRows.Add(h);
+                if (shown(grouped.Count - 1)) _tableRows.Add(h);
             }
             return _tableRows;
         }
@@ -315,7 +328,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (g == null) return string.Empty;
             var value = GetRowCellDisplayText(g.First, g.Column);
             var format = string.IsNullOrEmpty(GroupFormat) ? "{0}: {1} {2}" : GroupFormat.Replace("[#image]", string.Empty);
-            var info = new GridGroupRowInfo { RowHandle = rowHandle, Column = g.Column, Level = g.Level, EditValue = GetRowCellValue(g.First, g.Column), GroupValueText = value, GroupExpanded = true };
+            var info = new GridGroupRowInfo { RowHandle = rowHandle, Column = g.Column, Level = g.Level, EditValue = GetRowCellValue(g.First, g.Column), GroupValueText = value, GroupExpanded = GetRowExpanded(rowHandle) };
             info.GroupText = string.Format(format, g.Column.GetCaption(), value, GetGroupSummaryText(rowHandle, null)).Trim();
             CustomDrawGroupRow?.Invoke(this, new RowObjectCustomDrawEventArgs(null, rowHandle, info, Rectangle.Empty, Appearance.GroupRow));
             return info.GroupText;
@@ -349,6 +362,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (!IsValidRowHandle(rowHandle)) return RowVisibleState.Hidden;
             var table = GridControl?.Table;
             int row = GridControl?.TableRowOf(rowHandle) ?? -1;
+            // a data row absent from a grouped table is in a collapsed group
+            if (row < 0 && table != null && GetTableRows() != null) return RowVisibleState.Hidden;
             if (table == null || !table.IsHandleCreated || row < 0 || row >= table.RowCount) return RowVisibleState.Visible;
             var rect = table.GetRowDisplayRectangle(row, false);
             if (rect.Height == 0) return RowVisibleState.Hidden;

@@ -1,0 +1,49 @@
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using BeltaNix.FinanseDomowe2.Kontrolki.Inne;
+using DevExpress.XtraGrid.Views.Grid;
+using Xunit;
+
+namespace FinanseDomowe2.Tests.Okna.OknoGlowne
+{
+    /// <summary>
+    /// Okno główne (issue 47): „Zwiń wszystkie” / „Rozwiń wszystkie” z menu wiersza pomieszczenia w kalkulatorze zużycia energii.
+    /// </summary>
+    public partial class OknoGlowneZalacznikiHistoriaPowiadomieniaTests
+    {
+        [Fact]
+        public void ZwinWszystkieUkrywaUrzadzeniaARozwinWszystkiePokazuje()
+        {
+            using (var okno = otworz("Zużycie energii"))
+            {
+                var kalkulator = pole<KalkulatorZuzyciaEnergii>(okno, "kalkulatorZuzyciaEnergii");
+                var urzadzenia = pole<IList<KalkulatorZuzyciaEnergii.Urzadzenie>>(kalkulator, "urzadzenia");
+                urzadzenia.Clear();
+                urzadzenia.Add(new KalkulatorZuzyciaEnergii.Urzadzenie { IdPomieszczenie = 1, Pomieszczenie = "Kuchnia", Nazwa = "Czajnik", Moc = 2000m, Ilosc = 1 });
+                urzadzenia.Add(new KalkulatorZuzyciaEnergii.Urzadzenie { IdPomieszczenie = 2, Pomieszczenie = "Salon", Nazwa = "Telewizor", Moc = 500m, Ilosc = 1 });
+                var widok = pole<GridView>(kalkulator, "gridViewUrzadzenia");
+                var tabela = widok.GridControl.Controls.OfType<DataGridView>().Single();
+                Application.DoEvents();
+
+                // polecenie menu wiersza pomieszczenia (prawy klik w wiersz grupy „Kuchnia”)
+                System.Action<string> polecenie = tekst =>
+                {
+                    typeof(DataGridView).GetMethod("OnCellMouseClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tabela,
+                        new object[] { new DataGridViewCellMouseEventArgs(0, 0, 5, 5, new MouseEventArgs(MouseButtons.Right, 1, 0, 0, 0)) });
+                    var menu = ((List<System.WeakReference>)typeof(ToolStripManager).GetField("toolstrips", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null))
+                        .Select(w => w.Target).OfType<ContextMenuStrip>().Single(m => m.Visible);
+                    menu.Items.Cast<ToolStripItem>().Single(i => i.Text == tekst).PerformClick();
+                    menu.Close();
+                };
+
+                polecenie("Zwiń wszystkie");
+                Assert.Equal(2, tabela.RowCount); // same wiersze pomieszczeń
+                Assert.Equal(2, widok.RowCount);
+                polecenie("Rozwiń wszystkie");
+                Assert.Equal(4, tabela.RowCount);
+            }
+        }
+    }
+}
