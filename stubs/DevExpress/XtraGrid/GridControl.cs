@@ -1,4 +1,4 @@
-// Stand-in for DevExpress XtraGrid: the grid control, which shows its main view's rows (grouped, a group row before each group's rows) through a DataGridView inside, and the view's find panel above them.
+// Stand-in for DevExpress XtraGrid: the grid control, which shows its main view's rows (grouped, a group row before each group's rows, which collapses and expands) through a DataGridView inside, and the view's find panel above them.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -314,6 +314,7 @@ namespace DevExpress.XtraGrid
             return new Rectangle(row.Left + 4 - Table.HorizontalScrollingOffset + view.GetRowLevel(HandleAt(tableRow)) * 16, row.Top + (row.Height - 9) / 2, 9, 9);
         }
 
+        /// <summary>Whether the mouse was on a group row's expand button.</summary>
         private bool onGroupButton(DataGridViewCellMouseEventArgs e)
         {
             if (!(ShownView is GridView view) || !view.IsGroupRow(HandleAt(e.RowIndex)) || e.ColumnIndex < 0) return false;
