@@ -9,12 +9,13 @@ using Xunit;
 namespace FinanseDomowe2.Tests.Okna.OknoGlowne
 {
     /// <summary>
-    /// Okno główne (issue 47): menu wiersza grupy (pomieszczenia) w kalkulatorze zużycia energii.
+    /// Okno główne (issue 47): menu wiersza grupy (pomieszczenia) w kalkulatorze zużycia energii: „Zwiń wszystkie”,
+    /// „Rozwiń wszystkie”, „Usuń pomieszczenie”.
     /// </summary>
     public partial class OknoGlowneZalacznikiHistoriaPowiadomieniaTests
     {
         [Fact]
-        public void PrawyKlikWWierszPomieszczeniaUsuwaToPomieszczenie()
+        public void MenuWierszaPomieszczeniaZwijaRozwijaIUsuwaToPomieszczenie()
         {
             using (var okno = otworz("Zużycie energii"))
             {
@@ -27,13 +28,25 @@ namespace FinanseDomowe2.Tests.Okna.OknoGlowne
                 var tabela = widok.GridControl.Controls.OfType<DataGridView>().Single();
                 Application.DoEvents();
 
-                // prawy klik w wiersz grupy „Salon” (trzeci wiersz tabeli): fokus na jego pierwszym urządzeniu i menu pomieszczenia; „Usuń pomieszczenie” usuwa Salon
-                typeof(DataGridView).GetMethod("OnCellMouseClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tabela,
-                    new object[] { new DataGridViewCellMouseEventArgs(0, 2, 5, 5, new MouseEventArgs(MouseButtons.Right, 1, 0, 0, 0)) });
-                var menu = ((List<System.WeakReference>)typeof(ToolStripManager).GetField("toolstrips", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null))
-                    .Select(w => w.Target).OfType<ContextMenuStrip>().Single(m => m.Visible && m.Items.Cast<ToolStripItem>().Any(i => i.Text == "Usuń pomieszczenie"));
+                // prawy klik w wiersz tabeli (wiersz grupy) i polecenie z menu, które otworzy
+                System.Action<int, string> polecenie = (wiersz, tekst) =>
+                {
+                    typeof(DataGridView).GetMethod("OnCellMouseClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tabela,
+                        new object[] { new DataGridViewCellMouseEventArgs(0, wiersz, 5, 5, new MouseEventArgs(MouseButtons.Right, 1, 0, 0, 0)) });
+                    var menu = ((List<System.WeakReference>)typeof(ToolStripManager).GetField("toolstrips", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null))
+                        .Select(w => w.Target).OfType<ContextMenuStrip>().Single(m => m.Visible);
+                    menu.Items.Cast<ToolStripItem>().Single(i => i.Text == tekst).PerformClick();
+                    menu.Close();
+                };
+
+                polecenie(0, "Zwiń wszystkie");
+                Assert.Equal(2, tabela.RowCount); // same wiersze pomieszczeń
+                Assert.Equal(2, widok.RowCount);
+                // wiersz „Salon” (drugi po zwinięciu): fokus na jego pierwszym urządzeniu
+                polecenie(1, "Rozwiń wszystkie");
+                Assert.Equal(4, tabela.RowCount);
                 Assert.Equal("Telewizor", ((KalkulatorZuzyciaEnergii.Urzadzenie)widok.GetFocusedRow()).Nazwa);
-                menu.Items.Cast<ToolStripItem>().Single(i => i.Text == "Usuń pomieszczenie").PerformClick();
+                polecenie(2, "Usuń pomieszczenie");
                 Assert.Equal(new[] { "Kuchnia" }, urzadzenia.Select(u => u.Pomieszczenie));
             }
         }
