@@ -34,7 +34,7 @@ namespace FinanseDomowe2.Tests.Okna.OknoGlowne
                     typeof(DataGridView).GetMethod("OnCellMouseClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tabela,
                         new object[] { new DataGridViewCellMouseEventArgs(0, wiersz, 5, 5, new MouseEventArgs(MouseButtons.Right, 1, 0, 0, 0)) });
                     var menu = ((List<System.WeakReference>)typeof(ToolStripManager).GetField("toolstrips", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null))
-                        .Select(w => w.Target).OfType<ContextMenuStrip>().Single(m => m.Visible);
+                        .Select(w => w.Target).OfType<ContextMenuStrip>().Last(m => m.Visible && m.Items.Cast<ToolStripItem>().Any(i => i.Text == tekst)); // menu otwarte ostatnie
                     menu.Items.Cast<ToolStripItem>().Single(i => i.Text == tekst).PerformClick();
                     menu.Close();
                 };
