@@ -375,7 +375,6 @@ namespace DevExpress.XtraGrid
             // the text ends where the first summary begins
             TextRenderer.DrawText(e.Graphics, view.GetGroupRowText(handle), _groupFont, new Rectangle(left, row.Top, end - left, row.Height), SystemColors.ControlText,
                 TextFormatFlags.VerticalCenter | TextFormatFlags.SingleLine | TextFormatFlags.NoPrefix | TextFormatFlags.EndEllipsis);
-
         }
         private Font _groupFont;
 
