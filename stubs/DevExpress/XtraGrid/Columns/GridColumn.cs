@@ -80,9 +80,9 @@ namespace DevExpress.XtraGrid.Columns
             set
             {
                 if (_visible == value) return;
-                _visible = value;
+                // the view finds a column to hide among its visible ones: it is marked hidden there
                 if (View != null) View.SetColumnVisible(this, value, -1);
-                else if (!value) _visibleIndex = -1;
+                else { _visible = value; if (!value) _visibleIndex = -1; }
             }
         }
 
