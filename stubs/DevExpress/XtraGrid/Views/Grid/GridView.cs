@@ -21,6 +21,7 @@ namespace DevExpress.XtraGrid.Views.Grid
     {
         private bool _findPanelVisible;
         private GridViewInfo _viewInfo;
+        private Customization.CustomizationForm _customization;
 
         public GridView()
         {
@@ -227,8 +228,17 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public void ShowFindPanel() { _findPanelVisible = true; GridControl?.ShowFindPanel(this); }
         public void HideFindPanel() { _findPanelVisible = false; ApplyFindFilter(null); GridControl?.ShowFindPanel(this); }
-        public void ShowCustomization() { ShowCustomizationForm?.Invoke(this, EventArgs.Empty); }
-        public void HideCustomization() { HideCustomizationForm?.Invoke(this, EventArgs.Empty); }
+        /// <summary>Opens the Column Chooser (raising ShowCustomizationForm), or brings it up when open; closing it raises HideCustomizationForm.</summary>
+        public void ShowCustomization()
+        {
+            if (_customization != null) { _customization.Activate(); return; }
+            if (GridControl == null) return;
+            _customization = new Customization.CustomizationForm(this);
+            _customization.FormClosing += (s, e) => { _customization = null; HideCustomizationForm?.Invoke(this, EventArgs.Empty); };
+            _customization.Show(GridControl.FindForm());
+            ShowCustomizationForm?.Invoke(this, EventArgs.Empty);
+        }
+        public void HideCustomization() { _customization?.Close(); }
         public void ShowFilterEditor(GridColumn column) { }
         public void ExpandAllGroups() { _collapsed.Clear(); groupsChanged(); }
         public void CollapseAllGroups() { GetTableRows(); _collapsed.UnionWith(_groups.Select(g => g.Key)); groupsChanged(); }
