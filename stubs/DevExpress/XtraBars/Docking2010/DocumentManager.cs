@@ -1,5 +1,5 @@
 // Stand-in for DevExpress XtraBars.Docking2010: a document manager whose widget view shows its documents' controls as tiles in a flow panel, asking for each control when it is first shown;
-// a tile maximized fills the panel.
+// a tile maximized fills the panel; a tile is at least as big as its control's MinimumSize.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -220,6 +220,13 @@ namespace DevExpress.XtraBars.Docking2010.Views.Widget
     public class WidgetContainer : GroupBox
     {
         public DevExpress.XtraEditors.ButtonPanel.ButtonsPanel ButtonsPanel { get; } = new DevExpress.XtraEditors.ButtonPanel.ButtonsPanel();
+
+        /// <summary>The box takes at least its control's MinimumSize with its frame (also when that changes), so no part of the control lies past its edge.</summary>
+        protected override void OnLayout(LayoutEventArgs e)
+        {
+            foreach (Control c in Controls) if (c.Dock == DockStyle.Fill) MinimumSize = c.MinimumSize + Size - DisplayRectangle.Size;
+            base.OnLayout(e);
+        }
     }
 
     public class DocumentProperties
