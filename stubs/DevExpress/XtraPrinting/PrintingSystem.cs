@@ -1,4 +1,4 @@
-// Stand-in for DevExpress XtraPrinting: a printing system and component link that take the rows a control shows (its DataGridView) and write them as CSV, HTML, MHT or RTF; the print preview is a plain window listing the rows (or showing the drawn component when it has none); printing without a printer writes the pages to a PDF file (through PDFsharp).
+// Stand-in for DevExpress XtraPrinting: a printing system and component link that take the rows a control shows (its DataGridView) and write them as CSV, HTML, MHT or RTF; the print preview is a plain window listing the rows (or showing the drawn component when it has none); printing draws a spreadsheet's charts over their printed cells; printing without a printer writes the pages to a PDF file (through PDFsharp).
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -236,9 +236,13 @@ namespace DevExpress.XtraPrinting
                         // (Mono draws a narrowed text wider than measured: one too wide for its box loses its last words there)
                         szerokosci = szerokosci ?? PrintingSystem.Dokument.Kolumny.Select((k, i) => lines.Max(r => e.Graphics.MeasureString(r[i], font).Width) + 20).ToArray();
                         float skala = Math.Min(1f, e.MarginBounds.Width / szerokosci.Sum()), y = 0;
+                        int pierwsza = next;
                         e.Graphics.TranslateTransform(e.MarginBounds.Left, e.MarginBounds.Top);
                         e.Graphics.ScaleTransform(skala, skala);
                         while (next < lines.Count && (y + font.Height) * skala <= e.MarginBounds.Height) { for (int i = 0; i < szerokosci.Length; i++) e.Graphics.DrawString(lines[next][i], font, Brushes.Black, new RectangleF(szerokosci.Take(i).Sum(), y, szerokosci[i], font.Height)); next++; y += font.Height; }
+                        // a sheet's charts over their printed cells (a sheet row is the line after the header), each page holding its rows' part
+                        e.Graphics.SetClip(new RectangleF(0, 0, szerokosci.Sum(), y));
+                        (Component as XtraSpreadsheet.SpreadsheetControl)?.RysujWykresy(e.Graphics, (r, c) => new Rectangle((int)szerokosci.Take(c).Sum(), (r + 1 - pierwsza) * font.Height, (int)szerokosci[c], font.Height));
                     }
                     e.HasMorePages = next < lines.Count;
                 };

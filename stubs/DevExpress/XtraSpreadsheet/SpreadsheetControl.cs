@@ -117,7 +117,7 @@ namespace DevExpress.XtraSpreadsheet
             grid.KeyUp += (s, e) => klawisz = false;
             grid.KeyDown += (s, e) => OnKeyDown(e);
             grid.MouseDown += (s, e) => OnMouseDown(e);
-            grid.Paint += (s, e) => rysujWykresy(e.Graphics);
+            grid.Paint += (s, e) => RysujWykresy(e.Graphics, komorka);
             Controls.Add(grid);
             Document = new Workbook(options);
             Document.ContentChanged += (s, e) => { if (updateLock == 0) RefreshGrid(); };
@@ -218,10 +218,11 @@ namespace DevExpress.XtraSpreadsheet
             finally { filling = false; }
         }
 
-        /// <summary>The box of a cell in the grid, also when it is scrolled out of sight.</summary>
+        /// <summary>The box of a cell in the grid, also when it is scrolled out of sight (Mono's grid keeps
+        /// FirstDisplayedScrollingRowIndex as it was while its scroll bar scrolls: the first row shown is read instead).</summary>
         Rectangle komorka(int r, int c)
         {
-            int pierwszy = Math.Max(0, grid.FirstDisplayedScrollingRowIndex);
+            int pierwszy = Math.Max(0, grid.Rows.GetFirstRow(DataGridViewElementStates.Displayed));
             int x = (grid.RowHeadersVisible ? grid.RowHeadersWidth : 0) - grid.HorizontalScrollingOffset + grid.Columns.Cast<DataGridViewColumn>().Take(c).Where(k => k.Visible).Sum(k => k.Width);
             int y = (grid.ColumnHeadersVisible ? grid.ColumnHeadersHeight : 0) + (r >= pierwszy ? grid.Rows.Cast<DataGridViewRow>().Skip(pierwszy).Take(r - pierwszy).Sum(w => w.Height)
                 : -grid.Rows.Cast<DataGridViewRow>().Skip(r).Take(pierwszy - r).Sum(w => w.Height));
@@ -229,10 +230,11 @@ namespace DevExpress.XtraSpreadsheet
         }
 
         /// <summary>
-        /// Draws each chart of the sheet in the box of its cells (TopLeftCell to BottomRightCell) as the chart control
-        /// draws: a pie or doughnut of its ranges' values with their arguments' texts, other types as bars or lines.
+        /// Draws each chart of the sheet in the box of its cells (TopLeftCell to BottomRightCell, each cell's box given by
+        /// komorka: the grid's on screen, the printed rows' on a page) as the chart control draws: a pie or doughnut of its
+        /// ranges' values with their arguments' texts, other types as bars or lines.
         /// </summary>
-        void rysujWykresy(Graphics g)
+        internal void RysujWykresy(Graphics g, Func<int, int, Rectangle> komorka)
         {
             foreach (var w in ActiveWorksheet.Charts.Where(w => w.TopLeftCell != null && w.BottomRightCell != null && w.BottomRightCell.RowIndex < grid.Rows.Count && w.BottomRightCell.ColumnIndex < grid.Columns.Count))
                 using (var wykres = new DevExpress.XtraCharts.ChartControl { Font = grid.Font, BackColor = Color.White })
