@@ -1,8 +1,6 @@
 using System;
 using System.Drawing;
-using System.IO;
 using System.Linq;
-using System.Text;
 using System.Windows.Forms;
 using DevExpress.XtraCharts;
 using DevExpress.XtraSpreadsheet;
@@ -30,7 +28,6 @@ namespace FinanseDomowe2.Tests.Okna.OknoGlowne
                     IdWaluta = Uzytkownik.Waluta.IdWaluta, Kwota = kwota, DataDodania = DateTime.Today, TypWydatku = TypWydatku.Normalny, GUID = Encja.GetNewGuid(), DataModyfikacji = Teraz });
             // jedno konto: koło „Czym zapłacono” ma tylko pierwszy kolor palety, drugi ma tylko koło „Kto” (dwie osoby)
             var kolory = new ChartControl().GetPaletteEntries(2).Select(k => k.Color).ToArray();
-            var wydruk = Path.Combine(folder, "raport.pdf");
             using (var okno = PokazFormGlowny(rozmiar: new Size(1200, 900)))
             {
                 pokazStrone(okno, "Raport wydatków");
@@ -39,29 +36,13 @@ namespace FinanseDomowe2.Tests.Okna.OknoGlowne
                 for (int i = 0; i < 5; i++) Application.DoEvents();
                 Assert.True(punktyWKolorze(siatka, kolory[1]) > 1000);
 
-                // okno wydruku (bez drukarki): OK; potem okno nazwy pliku: ścieżka i Save
-                EventHandler dialogi = (s, e) =>
+                // strona w pliku to obraz JPEG: wiersze z kolorem koła (z dokładnością JPEG) tworzą dwa pasy, po jednym na koło
+                using (var strona = wydrukuj(okno))
                 {
-                    foreach (var kontrolki in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f != okno).Select(f => wszystkie(f).ToList()).ToList())
-                    {
-                        var nazwa = kontrolki.OfType<ComboBox>().FirstOrDefault(c => c.Text == "wydruk.pdf");
-                        if (nazwa != null) nazwa.Text = wydruk;
-                        kontrolki.OfType<Button>().FirstOrDefault(b => new[] { "OK", "Save" }.Contains(b.Text.Replace("&", "")))?.PerformClick();
-                    }
-                };
-                Application.Idle += dialogi;
-                try { polecenie(okno, "Program", "Drukuj").PerformClick(); }
-                finally { Application.Idle -= dialogi; }
-            }
-
-            // strona w pliku to obraz JPEG: wiersze z kolorem koła (z dokładnością JPEG) tworzą dwa pasy, po jednym na koło
-            var pdf = Encoding.GetEncoding("ISO-8859-1").GetString(File.ReadAllBytes(wydruk));
-            int poczatek = pdf.IndexOf("\xFF\xD8\xFF");
-            using (var strona = new Bitmap(new MemoryStream(File.ReadAllBytes(wydruk), poczatek, pdf.LastIndexOf("\xFF\xD9") + 2 - poczatek)))
-            {
-                Func<Color, bool> kolo = c => Math.Abs(c.R - kolory[0].R) + Math.Abs(c.G - kolory[0].G) + Math.Abs(c.B - kolory[0].B) < 40;
-                var wiersze = Enumerable.Range(0, strona.Height).Where(y => Enumerable.Range(0, strona.Width / 2).Any(x => kolo(strona.GetPixel(2 * x, y)))).ToList();
-                Assert.Equal(2, wiersze.Where((y, i) => i == 0 || y - wiersze[i - 1] > 10).Count());
+                    Func<Color, bool> kolo = c => Math.Abs(c.R - kolory[0].R) + Math.Abs(c.G - kolory[0].G) + Math.Abs(c.B - kolory[0].B) < 40;
+                    var wiersze = Enumerable.Range(0, strona.Height).Where(y => Enumerable.Range(0, strona.Width / 2).Any(x => kolo(strona.GetPixel(2 * x, y)))).ToList();
+                    Assert.Equal(2, wiersze.Where((y, i) => i == 0 || y - wiersze[i - 1] > 10).Count());
+                }
             }
         }
     }

@@ -5,6 +5,7 @@ using System.IO;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
+using BeltaNix.FinanseDomowe2.Okna;
 using DralaVel.BazaDanych;
 using DralaVel.BazaDanych._KlasaBazowa;
 using DralaVel.FinanseDomowe2;
@@ -44,29 +45,34 @@ namespace FinanseDomowe2.Tests.Okna.OknoGlowne
             }
         }
 
-        /// <summary>
-        /// Program → Drukuj na zakładce Wydatki: okno wydruku (bez drukarki) OK, potem okno nazwy pliku: ścieżka i Save; zwraca stronę z pliku PDF (obraz JPEG).
-        /// </summary>
+        /// <summary>Program → Drukuj na zakładce Wydatki; zwraca stronę z pliku PDF.</summary>
         private Bitmap wydrukujWydatki()
         {
-            var wydruk = Path.Combine(folder, "wydruk.pdf");
             using (var okno = otworz())
             {
                 pokazStrone(okno, "Wydatki");
-                // okno wydruku (bez drukarki): OK; potem okno nazwy pliku: ścieżka i Save
-                EventHandler dialogi = (s, e) =>
-                {
-                    foreach (var kontrolki in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f != okno).Select(f => wszystkie(f).ToList()).ToList())
-                    {
-                        var nazwa = kontrolki.OfType<ComboBox>().FirstOrDefault(c => c.Text == "wydruk.pdf");
-                        if (nazwa != null) nazwa.Text = wydruk;
-                        kontrolki.OfType<Button>().FirstOrDefault(b => new[] { "OK", "Save" }.Contains(b.Text.Replace("&", "")))?.PerformClick();
-                    }
-                };
-                Application.Idle += dialogi;
-                try { polecenie(okno, "Program", "Drukuj").PerformClick(); }
-                finally { Application.Idle -= dialogi; }
+                return wydrukuj(okno);
             }
+        }
+
+        /// <summary>
+        /// Program → Drukuj: okno wydruku (bez drukarki) OK, potem okno nazwy pliku: ścieżka i Save; zwraca stronę z pliku PDF (obraz JPEG).
+        /// </summary>
+        private Bitmap wydrukuj(FormGlowny okno)
+        {
+            var wydruk = Path.Combine(folder, "wydruk.pdf");
+            EventHandler dialogi = (s, e) =>
+            {
+                foreach (var kontrolki in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f != okno).Select(f => wszystkie(f).ToList()).ToList())
+                {
+                    var nazwa = kontrolki.OfType<ComboBox>().FirstOrDefault(c => c.Text == "wydruk.pdf");
+                    if (nazwa != null) nazwa.Text = wydruk;
+                    kontrolki.OfType<Button>().FirstOrDefault(b => new[] { "OK", "Save" }.Contains(b.Text.Replace("&", "")))?.PerformClick();
+                }
+            };
+            Application.Idle += dialogi;
+            try { polecenie(okno, "Program", "Drukuj").PerformClick(); }
+            finally { Application.Idle -= dialogi; }
 
             var pdf = Encoding.GetEncoding("ISO-8859-1").GetString(File.ReadAllBytes(wydruk));
             int poczatek = pdf.IndexOf("\xFF\xD8\xFF");
