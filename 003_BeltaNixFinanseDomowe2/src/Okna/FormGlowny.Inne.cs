@@ -102,7 +102,12 @@ namespace BeltaNix.FinanseDomowe2.Okna
             {
                 osoby.EdytujOsobe += (s, e) => edytujOsobe(e.Encja);
                 osoby.GridViewOsoby_OnFocusedRowChanged += (s, e) => odswiezDokumentyOsoby();
+                osoby.GridView_OnPopupMenuShowing += (s, e) => dodajMenuKontekstowe(e, "Osoby", "Edytuj osobę", "Notatki osoby", "Usuń osobę");
             }
+            else if (kontrolka is ZakladkaHistoriaImportow importy)
+                importy.GridView_OnPopupMenuShowing += (s, e) => dodajMenuKontekstowe(e, "Narzędzia", "Usuń zaimportowane dane");
+            else if (kontrolka is ZakladkaHistoriaZlecenStalych historiaZlecen)
+                historiaZlecen.GridView_OnPopupMenuShowing += (s, e) => dodajMenuKontekstowe(e, "Wydatki", "Usuń wpis z historii zleceń stałych");
             else if (kontrolka is ZakladkaOsobaDokumenty dokumenty)
             {
                 dokumenty.EdytujDokument += (s, e) => edytujDokument(osobaDokumentow, e.Encja);
@@ -834,12 +839,14 @@ namespace BeltaNix.FinanseDomowe2.Okna
             return zakladkaTerminarz != null;
         }
 
-        /// <summary>Pokazuje i wczytuje stronę zakładki modułu (false, gdy jej nie ma).</summary>
-        private bool pokazStrone(ModulWProgramie modul)
+        /// <summary>Pokazuje (także zamkniętą) i wczytuje stronę zakładki modułu (false, gdy jej nie ma).</summary>
+        private bool pokazStrone(ModulWProgramie modul) => pokazStrone(stronyZakladek.FirstOrDefault(s => s.Modul == modul));
+
+        private bool pokazStrone(StronaZakladki strona)
         {
-            var strona = stronyZakladek.FirstOrDefault(s => s.Modul == modul);
             if (strona == null)
                 return false;
+            strona.Strona.PageVisible = true;
             xtraTabControl.SelectedTabPage = strona.Strona;
             zaladujStrone(strona.Strona);
             return true;

@@ -34,6 +34,9 @@ namespace BeltaNix.FinanseDomowe2.Okna
             dodajPolecenie(program, "Drukuj", null, (s, e) => drukujZakladke("drukuj"));
             program.DropDownItems.Add(new ToolStripSeparator());
             dodajPolecenie(program, "Konfiguruj skróty", null, (s, e) => konfigurujSkroty());
+            var zamknieteZakladki = new ToolStripMenuItem(t("Zamknięte zakładki"));
+            program.DropDownItems.Add(zamknieteZakladki);
+            program.DropDownOpening += (s, e) => podajZamknieteZakladki(zamknieteZakladki);
             program.DropDownItems.Add(new ToolStripSeparator());
             dodajPolecenie(program, "Wyloguj", null, (s, e) => wyloguj());
             dodajPolecenie(program, "Zamknij", null, (s, e) => Close());

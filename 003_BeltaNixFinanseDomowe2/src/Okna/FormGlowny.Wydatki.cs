@@ -210,14 +210,17 @@ namespace BeltaNix.FinanseDomowe2.Okna
             else if (kontrolka is ZakladkaMenedzerParagonow zp)
             {
                 zp.EdytujParagon += (s, e) => edytujParagon(e.Encja);
+                zp.GridView_OnPopupMenuShowing += (s, e) => dodajMenuKontekstowe(e, "Wydatki", "Edytuj paragon", "Usuń paragon");
             }
             else if (kontrolka is ZakladkaMiejscaWydatkow zmw)
             {
                 zmw.EdytujMiejsceWydatku += (s, e) => edytujMiejsceWydatku(e.Encja);
+                zmw.GridView_OnPopupMenuShowing += (s, e) => dodajMenuKontekstowe(e, "Wydatki", "Edytuj miejsce wydatku", "Usuń miejsce wydatku");
             }
             else if (kontrolka is ZakladkaMiejscaPrzychodow zmp)
             {
                 zmp.EdytujMiejscePrzychodu += (s, e) => edytujMiejscePrzychodu(e.Encja);
+                zmp.GridView_OnPopupMenuShowing += (s, e) => dodajMenuKontekstowe(e, "Przychody", "Edytuj miejsce przychodu", "Usuń miejsce przychodu");
             }
             else if (kontrolka is ZakladkaKategorieWydatkow zkw)
             {
@@ -552,11 +555,12 @@ namespace BeltaNix.FinanseDomowe2.Okna
         }
 
         /// <summary>
-        /// Jedna wybrana płatność: okno planowanego wydatku albo przychodu; kilka: okno planowanych płatności.
+        /// Jedna wybrana płatność (albo podana, z wiersza nadchodzących płatności): okno planowanego wydatku albo
+        /// przychodu; kilka: okno planowanych płatności.
         /// </summary>
-        private void usunPlanowanePlatnosci()
+        private void usunPlanowanePlatnosci(BazowavPlanowanaPlatnosc platnosc = null)
         {
-            var wybrane = wybraneWiersze<BazowavPlanowanaPlatnosc>(gridPlanowanePlatnosci) ?? new List<BazowavPlanowanaPlatnosc>();
+            var wybrane = platnosc != null ? new List<BazowavPlanowanaPlatnosc> { platnosc } : wybraneWiersze<BazowavPlanowanaPlatnosc>(gridPlanowanePlatnosci) ?? new List<BazowavPlanowanaPlatnosc>();
             if (wybrane.Count == 0 && WybranaPlanowanaPlatnosc != null)
                 wybrane.Add(WybranaPlanowanaPlatnosc);
             if (wybrane.Count == 0)

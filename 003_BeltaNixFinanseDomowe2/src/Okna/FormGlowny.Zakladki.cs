@@ -6,8 +6,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraTab;
 using DralaVel.FinanseDomowe2;
-using DralaVel.FinanseDomowe2.DAL.Encje.KlasyBazowe;
-using DralaVel.FinanseDomowe2.Wyliczenia.Scheduler;
 using BeltaNix.FinanseDomowe2.Kontrolki;
 using BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych;
 using BeltaNix.FinanseDomowe2.Kontrolki.Inne;
@@ -451,8 +449,8 @@ namespace BeltaNix.FinanseDomowe2.Okna
         /// Zdarzenia, które zakładki zostawiają oknu: zmiana wiersza, liczby wierszy i strony terminarza odświeża
         /// dostępność poleceń (i dokumenty oszczędności, długu); Ctrl+E i Delete w tabeli wołają edycję i usuwanie
         /// wiersza; zamknięcie zakładki chowa jej stronę; przejście do analiz pokazuje stronę analizy; Edytuj
-        /// terminarza otwiera okno edycji planowanej płatności. Każda zakładka deklaruje te zdarzenia u siebie, z
-        /// różnymi typami argumentów, więc podpinane są po nazwie.
+        /// terminarza otwiera okno edycji planowanej płatności albo zlecenia stałego. Każda zakładka deklaruje te
+        /// zdarzenia u siebie, z różnymi typami argumentów, więc podpinane są po nazwie.
         /// </summary>
         private void podlaczZdarzeniaZakladki(XtraTabPage strona, Control kontrolka)
         {
@@ -467,9 +465,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
             podlaczZdarzenie(kontrolka, "PrzejdzNaAnalizy_ZakladkaPivotGrid", (s, e) => xtraTabControl.SelectedTabPage = strona);
 
             if (kontrolka is ZakladkaTerminarz terminarz)
-                terminarz.Edytuj += (s, e) => edytujPlanowanaPlatnosc(e.RodzajWydarzenia == RodzajWydarzenia.PlanowanyWydatek
-                    ? vPlanowaneWydatki?.FirstOrDefault(p => p.IdPlanowanyWydatek == e.IdWydarzenie)
-                    : (BazowavPlanowanaPlatnosc)vPlanowanePrzychody?.FirstOrDefault(p => e.RodzajWydarzenia == RodzajWydarzenia.PlanowanyPrzychod && p.IdPlanowanyPrzychod == e.IdWydarzenie));
+                terminarz.Edytuj += (s, e) => edytujWpisTerminarza(e);
             else if (kontrolka is ZakladkaOszczednoscDokumenty dokumenty)
                 podlaczZakladkeDokumentow(dokumenty);
             else if (kontrolka is ZakladkaHistoriaOperacji historia)
@@ -488,6 +484,17 @@ namespace BeltaNix.FinanseDomowe2.Okna
             if (pierwsza != null)
                 xtraTabControl.SelectedTabPage = pierwsza.Strona;
             strona.PageVisible = false;
+        }
+
+        /// <summary>
+        /// Strony zamknięte przyciskiem × (ukryte, choć ich moduł jest załączony): polecenie każdej pokazuje ją na nowo.
+        /// </summary>
+        private void podajZamknieteZakladki(ToolStripMenuItem menu)
+        {
+            menu.DropDownItems.Clear();
+            foreach (var s in stronyZakladek.Where(s => !s.Strona.PageVisible && (s.Modul == null || ModulJestZalaczony(s.Modul.Value))))
+                menu.DropDownItems.Add(new ToolStripMenuItem(s.Strona.Text, null, (o, e) => pokazStrone(s)));
+            menu.Enabled = menu.DropDownItems.Count > 0;
         }
 
         private static void podlaczZdarzenie(Control kontrolka, string nazwa, EventHandler akcja)

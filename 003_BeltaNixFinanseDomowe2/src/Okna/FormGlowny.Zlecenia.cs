@@ -66,6 +66,10 @@ namespace BeltaNix.FinanseDomowe2.Okna
                 zw.GridView_OnPopupMenuShowing += (s, e) => dodajPoleceniaWydatku(e, zw.WybranyWydatek);
             else if (kontrolka is ZakladkaPrzychody zp)
                 zp.GridView_OnPopupMenuShowing += (s, e) => dodajPoleceniaPrzychodu(e, zp.WybranyPrzychod);
+            else if (kontrolka is ZakladkaNadchodzaceWydatki znw)
+                poWczytaniu(znw, () => ((GridWydatki)znw.KontrolkaZGridem).GridView_OnPopupMenuShowing += (s, e) => dodajPoleceniaNadchodzacegoWydatku(e, ((GridWydatki)znw.KontrolkaZGridem).WybranyWydatek));
+            else if (kontrolka is ZakladkaNadchodzacePrzychody znp)
+                poWczytaniu(znp, () => ((GridPrzychody)znp.KontrolkaZGridem).GridView_OnPopupMenuShowing += (s, e) => dodajPoleceniaNadchodzacegoPrzychodu(e, ((GridPrzychody)znp.KontrolkaZGridem).WybranyPrzychod));
             else if (kontrolka is ZakladkaTerminarz zt)
                 zt.EdytujPlanowanaPlatnosc += (s, e) => zmienDatePlanowanejPlatnosci(e);
         }
@@ -100,6 +104,60 @@ namespace BeltaNix.FinanseDomowe2.Okna
                 e.Menu.Items.Add(new DXMenuItem(t("Edytuj zlecenie stałe przychodów"), (o, a) => edytujZlecenieStalePrzychodow(zlecenie)));
             else if (przychod.PlanowanaPlatnosc && prezenter.ZwrocPlanowanyPrzychodPowiazanyZWyswietlanymvPrzychodem(przychod) is vPlanowanyPrzychod planowany)
                 e.Menu.Items.Add(new DXMenuItem(t("Edytuj planowaną płatność"), (o, a) => edytujPlanowanaPlatnosc(planowany)));
+        }
+
+        /// <summary>
+        /// Tabela nadchodzących płatności powstaje w OnLoad zakładki: akcja od razu, gdy zakładka jest już wczytana,
+        /// inaczej gdy OnLoad się skończy.
+        /// </summary>
+        private void poWczytaniu(UserControl zakladka, System.Action akcja)
+        {
+            if (zakladka.Created)
+                akcja();
+            else
+                zakladka.Load += (s, e) => zakladka.BeginInvoke(akcja);
+        }
+
+        /// <summary>
+        /// Wiersz nadchodzących wydatków: polecenia zlecenia stałego (jego Id wiersz niesie w IdEncjaPowiazana) albo
+        /// planowanej płatności, która za nim stoi, wołane dla niej.
+        /// </summary>
+        private void dodajPoleceniaNadchodzacegoWydatku(PopupMenuShowingEventArgs e, vWydatek wydatek)
+        {
+            if (e.MenuType != GridMenuType.Row || e.Menu == null || wydatek == null)
+                return;
+            if (wydatek.ZlecenieStale && ZleceniaStaleWydatkow.FirstOrDefault(z => z.IdZlecenieStale == wydatek.IdEncjaPowiazana) is vZlecenieStaleWydatek zlecenie)
+                dodajPoleceniaWiersza(e, ("Edytuj zlecenie stałe wydatków", () => edytujZlecenieStaleWydatkow(zlecenie)), ("Wykonaj zlecenie stałe wydatków", () => wykonajZlecenieStaleWydatkow(zlecenie)),
+                    ("Pomiń zlecenie stałe wydatków", () => pominZlecenieStaleWydatkow(zlecenie)), ("Usuń zlecenie stałe wydatków", () => usunZlecenieStaleWydatkow(zlecenie)));
+            else if (wydatek.PlanowanaPlatnosc)
+                dodajPoleceniaPlanowanejPlatnosci(e, prezenter.ZwrocPlanowanyWydatekPowiazanyZWyswietlanymvWydatkiem(wydatek));
+        }
+
+        private void dodajPoleceniaNadchodzacegoPrzychodu(PopupMenuShowingEventArgs e, vPrzychod przychod)
+        {
+            if (e.MenuType != GridMenuType.Row || e.Menu == null || przychod == null)
+                return;
+            if (przychod.ZlecenieStale && ZleceniaStalePrzychodow.FirstOrDefault(z => z.IdZlecenieStale == przychod.IdEncjaPowiazana) is vZlecenieStalePrzychod zlecenie)
+                dodajPoleceniaWiersza(e, ("Edytuj zlecenie stałe przychodów", () => edytujZlecenieStalePrzychodow(zlecenie)), ("Wykonaj zlecenie stałe przychodów", () => wykonajZlecenieStalePrzychodow(zlecenie)),
+                    ("Pomiń zlecenie stałe przychodów", () => pominZlecenieStalePrzychodow(zlecenie)), ("Usuń zlecenie stałe przychodów", () => usunZlecenieStalePrzychodow(zlecenie)));
+            else if (przychod.PlanowanaPlatnosc)
+                dodajPoleceniaPlanowanejPlatnosci(e, prezenter.ZwrocPlanowanyPrzychodPowiazanyZWyswietlanymvPrzychodem(przychod));
+        }
+
+        private void dodajPoleceniaPlanowanejPlatnosci(PopupMenuShowingEventArgs e, BazowavPlanowanaPlatnosc platnosc)
+        {
+            if (platnosc != null)
+                dodajPoleceniaWiersza(e, ("Edytuj planowaną płatność", () => edytujPlanowanaPlatnosc(platnosc)), ("Klonuj planowaną płatność", () => klonujPlanowanaPlatnosc(platnosc)),
+                    ("Wykonaj planowaną płatność", () => wykonajPlanowanaPlatnosc(platnosc)), ("Usuń planowane płatności", () => usunPlanowanePlatnosci(platnosc)));
+        }
+
+        /// <summary>
+        /// Polecenia o tytułach poleceń menu okna dla wiersza, który nie jest wybrany na zakładce tych poleceń.
+        /// </summary>
+        private void dodajPoleceniaWiersza(PopupMenuShowingEventArgs e, params (string Tytul, System.Action Akcja)[] polecenia)
+        {
+            foreach (var p in polecenia)
+                e.Menu.Items.Add(new DXMenuItem(t(p.Tytul), (o, a) => p.Akcja()));
         }
 
         #region Pominięcie zlecenia stałego
@@ -247,6 +305,22 @@ namespace BeltaNix.FinanseDomowe2.Okna
                 return;
             prezenter.EdytujPlanowanaPlatnosc_TylkoData(platnosc, e.Data);
             prezenter.ZapiszDane();
+        }
+
+        /// <summary>
+        /// Edytuj terminarza (dwuklik wpisu w kalendarzu, na liście, w Cykliczności): okno edycji planowanej płatności
+        /// albo zlecenia stałego wydatków, przychodów, przelewu, którego Id wpis niesie.
+        /// </summary>
+        private void edytujWpisTerminarza(EdytujWydarzenieWTerminarzuEventArgs e)
+        {
+            switch (e.RodzajWydarzenia)
+            {
+                case RodzajWydarzenia.PlanowanyWydatek: edytujPlanowanaPlatnosc(vPlanowaneWydatki?.FirstOrDefault(p => p.IdPlanowanyWydatek == e.IdWydarzenie)); break;
+                case RodzajWydarzenia.PlanowanyPrzychod: edytujPlanowanaPlatnosc(vPlanowanePrzychody?.FirstOrDefault(p => p.IdPlanowanyPrzychod == e.IdWydarzenie)); break;
+                case RodzajWydarzenia.ZlecenieStaleWydatku: edytujZlecenieStaleWydatkow(ZleceniaStaleWydatkow?.FirstOrDefault(z => z.IdZlecenieStale == e.IdWydarzenie)); break;
+                case RodzajWydarzenia.ZlecenieStalePrzychodu: edytujZlecenieStalePrzychodow(ZleceniaStalePrzychodow?.FirstOrDefault(z => z.IdZlecenieStale == e.IdWydarzenie)); break;
+                case RodzajWydarzenia.ZlecenieStalePrzelewu: edytujZlecenieStalePrzelewu(ZleceniaStalePrzelewow?.FirstOrDefault(z => z.IdZlecenieStale == e.IdWydarzenie)); break;
+            }
         }
 
         #endregion
