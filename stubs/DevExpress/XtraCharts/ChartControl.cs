@@ -28,7 +28,7 @@ namespace DevExpress.XtraCharts
         public Series[] SeriesSerializable { get { return Series.Cast<Series>().ToArray(); } set { Series.Clear(); if (value != null) Series.AddRange(value); } }
         public SeriesBase SeriesTemplate { get; } = new SeriesBase();
         public ChartTitleCollection Titles { get; } = new ChartTitleCollection();
-        public Legend Legend { get; } = new Legend();
+        public Legend Legend { get; private set; } = new Legend();
         public LegendCollection Legends { get; } = new LegendCollection();
         public string SeriesDataMember { get; set; }
         public PaletteScaleMode PaletteScaleMode { get; set; }
@@ -154,10 +154,10 @@ namespace DevExpress.XtraCharts
         protected override void OnHandleDestroyed(EventArgs e) { ChartElement.Zmiana -= odswiez; base.OnHandleDestroyed(e); }
         void odswiez(object sender, EventArgs e) { Invalidate(); }
 
-        /// <summary>A left click on a checkable legend item ticks or unticks it (before the MouseUp handlers read it).</summary>
+        /// <summary>A left click on a checkable legend item of a legend with check boxes ticks or unticks it (before the MouseUp handlers read it).</summary>
         protected override void OnMouseUp(MouseEventArgs e)
         {
-            if (e.Button == MouseButtons.Left)
+            if (e.Button == MouseButtons.Left && Legend.ZPolamiWyboru)
                 foreach (var t in trafienia.Where(t => t.Item3 == null && t.Item1.Contains(e.Location)).ToList())
                 {
                     if (t.Item2 is SeriesBase s && s.CheckableInLegend) s.CheckedInLegend = !s.CheckedInLegend;
@@ -173,7 +173,7 @@ namespace DevExpress.XtraCharts
 
         /// <summary>
         /// Draws the titles, the legend (at the right, or above when the chart is narrow: series, constant lines and trend
-        /// lines, the checkable ones with a check box), then pie and doughnut series as slices of their points' shares, other series over their arguments
+        /// lines, the checkable ones with a check box when the legend has them), then pie and doughnut series as slices of their points' shares, other series over their arguments
         /// (dates and numbers in their order) as bars or joined points on their Y axis, with the constant lines and
         /// trend lines (inside the plot); values when switched on (on pies unless switched off), a line's markers when switched on. A checkable item shows only while checked in the legend.
         /// </summary>
@@ -219,7 +219,7 @@ namespace DevExpress.XtraCharts
                 foreach (var p in pozycje)
                 {
                     float xl = legenda.Left + 2;
-                    bool? zaznaczona = p.Item1 is SeriesBase s && s.CheckableInLegend ? s.CheckedInLegend : p.Item1 is ConstantLine l && l.CheckableInLegend ? l.CheckedInLegend
+                    bool? zaznaczona = !Legend.ZPolamiWyboru ? null : p.Item1 is SeriesBase s && s.CheckableInLegend ? s.CheckedInLegend : p.Item1 is ConstantLine l && l.CheckableInLegend ? l.CheckedInLegend
                         : p.Item1 is Indicator i && i.CheckableInLegend ? (bool?)i.CheckedInLegend : null;
                     if (zaznaczona != null)
                     {
@@ -238,9 +238,24 @@ namespace DevExpress.XtraCharts
                 else y = (int)legenda.Bottom;
             }
 
-            // z prawej miejsce na drugą oś Y, gdy jakaś seria jej używa
+            Func<Series, Axis2D> osY = s => (Axis2D)(s.View as XYDiagramSeriesViewBase)?.AxisY ?? osieY.FirstOrDefault();
+            Func<Axis2D, bool> widoczna = o => xy != null && o.Visible && o.Visibility != DefaultBoolean.False && o.GetVisibilityInPane(xy.DefaultPane);
+            // zakres każdej osi Y: wartości jej serii i jej linii stałych (od zera, chyba że oś jest logarytmiczna lub przerwana; na logarytmicznej ich logarytmy)
+            var zakresy = new Dictionary<Axis2D, double[]>();
+            foreach (var o in serie.Select(osY).Concat(osieY).Distinct())
+            {
+                bool log = o != null && o.Logarithmic, przerwana = (o as AxisYBase)?.AutoScaleBreaks.Enabled == true;
+                var w = serie.Where(s => osY(s) == o).SelectMany(s => s.Points.Cast<SeriesPoint>().Select(p => p.Values.Length > 0 ? p.Values[0] : double.NaN))
+                    .Concat((o?.ConstantLines ?? new ConstantLineCollection()).Where(l => l.Visible && (!l.CheckableInLegend || l.CheckedInLegend)).Select(l => Convert.ToDouble(l.AxisValue, System.Globalization.CultureInfo.InvariantCulture)))
+                    .Where(v => !double.IsNaN(v)).Select(v => log ? Math.Log10(Math.Max(v, 1e-9)) : v).ToList();
+                if (w.Count > 0) zakresy[o ?? new AxisY()] = log || przerwana ? new[] { w.Min(), w.Max() } : new[] { Math.Min(0, w.Min()), Math.Max(0, w.Max()) };
+            }
+            Func<Axis2D, double, string> wartoscOsi = (o, v) => (o.Logarithmic ? Math.Pow(10, v) : v).ToString("N2");
+            // z lewej miejsce na najszerszą wartość pierwszej osi Y, z prawej na drugą oś Y, gdy jakaś seria jej używa
+            var pierwsza = osieY.FirstOrDefault();
+            int lewyMargines = pierwsza != null && zakresy.ContainsKey(pierwsza) && widoczna(pierwsza) ? (int)zakresy[pierwsza].Max(v => g.MeasureString(wartoscOsi(pierwsza, v), Font).Width) + 6 : 50;
             int prawyMargines = serie.Any(s => (s.View as XYDiagramSeriesViewBase)?.AxisY is SecondaryAxisY) ? 50 : 10;
-            var obszar = Rectangle.FromLTRB(r.Left + 50, y + Font.Height + 4, Math.Max(r.Left + 51, prawa - prawyMargines), Math.Max(y + Font.Height + 5, r.Bottom - 2 * Font.Height - 12));
+            var obszar = Rectangle.FromLTRB(r.Left + lewyMargines, y + Font.Height + 4, Math.Max(r.Left + lewyMargines + 1, prawa - prawyMargines), Math.Max(y + Font.Height + 5, r.Bottom - 2 * Font.Height - 12));
             if (kolowe.Count > 0)
             {
                 RysujKola(g, Rectangle.FromLTRB(r.Left + 4, y + 4, prawa, r.Bottom - 4), kolowe);
@@ -253,30 +268,30 @@ namespace DevExpress.XtraCharts
             var argumenty = punkty.All(p => p.Argument is DateTime) ? punkty.OrderBy(p => (DateTime)p.Argument).Select(p => p.Argument)
                 : punkty.All(p => !(p.Argument is string) && p.Argument is IConvertible) ? punkty.OrderBy(p => Convert.ToDouble(p.Argument)).Select(p => p.Argument) : punkty.Select(p => p.Argument);
             var klucze = argumenty.Select(a => Convert.ToString(a)).Distinct().ToList();
+            var pierwszeArgumenty = klucze.Select(k => punkty.First(p => Convert.ToString(p.Argument) == k).Argument).ToList();
             float szerokosc = (float)obszar.Width / klucze.Count;
-            Func<Series, Axis2D> osY = s => (Axis2D)(s.View as XYDiagramSeriesViewBase)?.AxisY ?? osieY.FirstOrDefault();
-            Func<Axis2D, bool> widoczna = o => o != null && o.Visible && o.Visibility != DefaultBoolean.False && o.GetVisibilityInPane(xy.DefaultPane);
+            // miejsce argumentu (lewy brzeg jego pola): na ciągłej (lub ręcznej) skali dat według czasu, w odstępach w proporcji do dni między datami; inne w równych odstępach
+            var skalaDat = xy?.AxisX.DateTimeScaleOptions.ScaleMode;
+            bool wedlugCzasu = klucze.Count > 1 && pierwszeArgumenty.All(a => a is DateTime) && (skalaDat == ScaleMode.Continuous || skalaDat == ScaleMode.Manual);
+            double od = wedlugCzasu ? ((DateTime)pierwszeArgumenty[0]).Ticks : 0, okres = wedlugCzasu ? ((DateTime)pierwszeArgumenty.Last()).Ticks - od : 1;
+            Func<int, float> lewy = a => wedlugCzasu ? obszar.Left + (float)((((DateTime)pierwszeArgumenty[a]).Ticks - od) / okres * (obszar.Width - szerokosc)) : obszar.Left + a * szerokosc;
 
-            // skala każdej osi Y: wartości jej serii i jej linii stałych (od zera, chyba że oś jest przerwana)
+            // skala każdej osi Y z jej zakresu
             var skale = new Dictionary<Axis2D, Func<double, float>>();
-            foreach (var o in serie.Select(osY).Concat(osieY).Distinct())
+            foreach (var z in zakresy)
             {
-                bool log = o != null && o.Logarithmic, przerwana = (o as AxisYBase)?.AutoScaleBreaks.Enabled == true;
-                Func<double, double> f = v => log ? Math.Log10(Math.Max(v, 1e-9)) : v;
-                var w = serie.Where(s => osY(s) == o).SelectMany(s => s.Points.Cast<SeriesPoint>().Select(p => p.Values.Length > 0 ? p.Values[0] : double.NaN))
-                    .Concat((o?.ConstantLines ?? new ConstantLineCollection()).Where(l => l.Visible && (!l.CheckableInLegend || l.CheckedInLegend)).Select(l => Convert.ToDouble(l.AxisValue, System.Globalization.CultureInfo.InvariantCulture)))
-                    .Where(v => !double.IsNaN(v)).Select(f).ToList();
-                if (w.Count == 0) continue;
-                double max = log || przerwana ? w.Max() : Math.Max(0, w.Max()), min = log || przerwana ? w.Min() : Math.Min(0, w.Min()), zakres = max - min == 0 ? 1 : max - min;
-                skale[o ?? (Axis2D)new AxisY()] = v => (float)(obszar.Bottom - (f(v) - min) / zakres * obszar.Height);
+                var o = z.Key;
+                bool log = o.Logarithmic, przerwana = (o as AxisYBase)?.AutoScaleBreaks.Enabled == true;
+                double min = z.Value[0], max = z.Value[1], zakres = max - min == 0 ? 1 : max - min;
+                skale[o] = v => (float)(obszar.Bottom - ((log ? Math.Log10(Math.Max(v, 1e-9)) : v) - min) / zakres * obszar.Height);
                 if (!widoczna(o)) continue;
                 // oś: jej linia, wartości na jej końcach, znak przerwy; pierwsza z lewej, pozostałe z prawej
-                bool lewa = o == osieY.FirstOrDefault();
+                bool lewa = o == pierwsza;
                 float xo = lewa ? obszar.Left : obszar.Right;
                 g.DrawLine(Pens.Gray, xo, obszar.Top, xo, obszar.Bottom);
                 foreach (var v in new[] { min, max })
                 {
-                    var tekst = (log ? Math.Pow(10, v) : v).ToString("N2");
+                    var tekst = wartoscOsi(o, v);
                     var szer = g.MeasureString(tekst, Font).Width;
                     g.DrawString(tekst, Font, Brushes.Black, lewa ? xo - szer - 2 : xo + 2, (float)(obszar.Bottom - (v - min) / zakres * obszar.Height) - Font.Height / 2);
                 }
@@ -289,9 +304,17 @@ namespace DevExpress.XtraCharts
             g.DrawLine(Pens.Gray, obszar.Left, obszar.Bottom, obszar.Right, obszar.Bottom);
             if (xy == null || widoczna(xy.AxisX))
             {
+                // argumenty pod ich miejscami; na skali dat pomija te, które weszłyby na poprzedni
+                float koniec = float.MinValue;
                 for (int a = 0; a < klucze.Count; a++)
                     using (var srodek = new StringFormat { Alignment = StringAlignment.Center })
-                        g.DrawString(Argument(punkty.First(p => Convert.ToString(p.Argument) == klucze[a]).Argument), Font, Brushes.Black, new RectangleF(obszar.Left + a * szerokosc, obszar.Bottom + 4, szerokosc, Font.Height * 2), srodek);
+                    {
+                        var tekst = Argument(pierwszeArgumenty[a]);
+                        float szer = g.MeasureString(tekst, Font).Width, x = lewy(a) + szerokosc / 2, pole = wedlugCzasu ? Math.Max(szer, szerokosc) : szerokosc;
+                        if (wedlugCzasu && x - szer / 2 < koniec) continue;
+                        g.DrawString(tekst, Font, Brushes.Black, new RectangleF(x - pole / 2, obszar.Bottom + 4, pole, Font.Height * 2), srodek);
+                        koniec = x + szer / 2 + 4;
+                    }
                 if (xy != null) trafienia.Add(Tuple.Create(new RectangleF(obszar.Left, obszar.Bottom, obszar.Width, 2 * Font.Height + 8), (object)xy.AxisX, (Series)null));
             }
             foreach (var o in osieY)
@@ -319,7 +342,7 @@ namespace DevExpress.XtraCharts
                         double v = p.Values.Length > 0 ? p.Values[0] : double.NaN;
                         if (double.IsNaN(v) || p.Argument == null) continue;
                         int a = klucze.IndexOf(Convert.ToString(p.Argument));
-                        float x = obszar.Left + a * szerokosc + szerokosc * (i + 1) / (serie.Count + 1), yp = wysokosc(v);
+                        float x = lewy(a) + szerokosc * (i + 1) / (serie.Count + 1), yp = wysokosc(v);
                         if (slupki)
                         {
                             float w = Math.Max(2, szerokosc / (serie.Count + 1) - 4);

@@ -1,9 +1,11 @@
 // Stand-in for DevExpress XtraCharts: the chart control's palettes, copies, hit testing and saved layout.
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Xml.Linq;
 
 namespace DevExpress.XtraCharts
@@ -25,14 +27,34 @@ namespace DevExpress.XtraCharts
             return Enumerable.Range(0, Math.Max(0, count)).Select(i => wpisy[i % wpisy.Count]).ToArray();
         }
 
-        /// <summary>A new chart holding the same series, diagram, titles and palettes.</summary>
+        /// <summary>A new chart holding copies of the series, diagram, titles and legend (changes in it leave this chart as it is) and the same palettes.</summary>
         public object Clone()
         {
-            var c = new ChartControl { Diagram = Diagram, PaletteName = PaletteName, DataSource = DataSource, Size = Size };
-            foreach (Series s in Series) c.Series.Add(s);
-            c.Titles.AddRange(Titles.ToArray());
+            var kopie = new Dictionary<object, object>();
+            var c = new ChartControl { Diagram = (Diagram)Kopia(Diagram, kopie), Legend = (Legend)Kopia(Legend, kopie), PaletteName = PaletteName, DataSource = DataSource, Size = Size };
+            foreach (Series s in Series) c.Series.Add((Series)Kopia(s, kopie));
+            c.Titles.AddRange(Titles.Select(t => (ChartTitle)Kopia(t, kopie)).ToArray());
             foreach (var p in PaletteRepository) c.PaletteRepository.Add(p.Key, p.Value);
             return c;
+        }
+
+        static readonly MethodInfo plytkaKopia = typeof(object).GetMethod("MemberwiseClone", BindingFlags.Instance | BindingFlags.NonPublic);
+
+        /// <summary>
+        /// A copy of a chart part: the chart parts, lists and arrays it holds copied in turn (each once, in <paramref name="kopie"/>),
+        /// the rest (texts, fonts, tags of other kinds, the chart it belongs to) shared.
+        /// </summary>
+        static object Kopia(object o, Dictionary<object, object> kopie)
+        {
+            var typ = o?.GetType();
+            if (typ == null || typ.IsValueType || o is ChartControl || !(typ.Namespace == typeof(Series).Namespace || o is Array || o is ArrayList || typ.IsGenericType && typ.GetGenericTypeDefinition() == typeof(List<>))) return o;
+            if (kopie.TryGetValue(o, out var k)) return k;
+            kopie[o] = k = plytkaKopia.Invoke(o, null);
+            if (k is object[] elementy) for (int i = 0; i < elementy.Length; i++) elementy[i] = Kopia(elementy[i], kopie);
+            for (; typ != null; typ = typ.BaseType)
+                foreach (var f in typ.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+                    f.SetValue(k, Kopia(f.GetValue(o), kopie));
+            return k;
         }
 
         /// <summary>The chart objects under a point at the last drawing, the topmost first, the chart itself last.</summary>

@@ -177,7 +177,7 @@ namespace DevExpress.XtraCharts
         public string AxisValueSerializable { get { return Convert.ToString(AxisValue); } set { AxisValue = value; } }
         public bool Visible { get; set; } = true;
         public bool ShowInLegend { get; set; } = true;
-        public bool CheckableInLegend { get; set; }
+        public bool CheckableInLegend { get; set; } = true;
         public bool CheckedInLegend { get; set; } = true;
         public bool ShowBehind { get; set; }
         public string LegendText { get; set; }
@@ -195,7 +195,13 @@ namespace DevExpress.XtraCharts
         public Font Font { get; set; }
         public bool EnableAntialiasing { get; set; }
     }
-    public class ConstantLineCollection : List<ConstantLine> { public void AddRange(ConstantLine[] l) { base.AddRange(l); } }
+    /// <summary>An axis' constant lines; adding or clearing them has the charts drawn again.</summary>
+    public class ConstantLineCollection : List<ConstantLine>
+    {
+        public new void Add(ConstantLine line) { base.Add(line); ChartElement.Zmieniono(); }
+        public void AddRange(ConstantLine[] l) { base.AddRange(l); ChartElement.Zmieniono(); }
+        public new void Clear() { base.Clear(); ChartElement.Zmieniono(); }
+    }
     public class Strip : ChartElement { public string Name { get; set; } public Color Color { get; set; } public bool Visible { get; set; } = true; public MinStripLimit MinLimit { get; } = new MinStripLimit(); public MaxStripLimit MaxLimit { get; } = new MaxStripLimit(); }
     public class MinStripLimit { public object AxisValue { get; set; } }
     public class MaxStripLimit { public object AxisValue { get; set; } }
@@ -243,6 +249,8 @@ namespace DevExpress.XtraCharts
         public Color BackColor { get; set; }
         public Border Border { get; } = new Border();
         public bool UseCheckBoxes { get; set; }
+        /// <summary>Whether checkable items show a check box: UseCheckBoxes, or a marker mode with one.</summary>
+        internal bool ZPolamiWyboru { get { return UseCheckBoxes || MarkerMode == LegendMarkerMode.CheckBox || MarkerMode == LegendMarkerMode.CheckBoxAndMarker; } }
         public int HorizontalIndent { get; set; }
         public int VerticalIndent { get; set; }
         public bool TextVisible { get; set; } = true;

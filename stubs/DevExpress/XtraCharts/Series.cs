@@ -48,7 +48,7 @@ namespace DevExpress.XtraCharts
         public string LegendTextPattern { get; set; }
         public string ToolTipPointPattern { get; set; }
         public bool ShowInLegend { get; set; } = true;
-        public bool CheckableInLegend { get; set; }
+        public bool CheckableInLegend { get; set; } = true;
         public bool CheckedInLegend { get; set; } = true;
         public SortingMode SeriesPointsSorting { get; set; }
         public SeriesPointKey SeriesPointsSortingKey { get; set; }
@@ -259,9 +259,12 @@ namespace DevExpress.XtraCharts
     public class FillStyle2D { public FillMode FillMode { get; set; } }
     public class Border { public DefaultBoolean Visibility { get; set; } public Color Color { get; set; } public int Thickness { get; set; } }
 
+    /// <summary>A series' indicators; adding or clearing them has the charts drawn again.</summary>
     public class IndicatorCollection : List<Indicator>
     {
-        public void AddRange(Indicator[] indicators) { base.AddRange(indicators); }
+        public new void Add(Indicator indicator) { base.Add(indicator); ChartElement.Zmieniono(); }
+        public void AddRange(Indicator[] indicators) { base.AddRange(indicators); ChartElement.Zmieniono(); }
+        public new void Clear() { base.Clear(); ChartElement.Zmieniono(); }
     }
     public abstract class Indicator : ChartElement
     {
@@ -270,7 +273,7 @@ namespace DevExpress.XtraCharts
         public Color Color { get; set; }
         public LineStyle LineStyle { get; } = new LineStyle();
         public bool ShowInLegend { get; set; } = true;
-        public bool CheckableInLegend { get; set; }
+        public bool CheckableInLegend { get; set; } = true;
         public string LegendText { get; set; }
         public bool CheckedInLegend { get; set; } = true;
     }
