@@ -174,7 +174,7 @@ namespace DevExpress.XtraCharts
         /// <summary>
         /// Draws the titles, the legend (at the right, or above when the chart is narrow: series, constant lines and trend
         /// lines, the checkable ones with a check box when the legend has them), then pie and doughnut series as slices of their points' shares, other series over their arguments
-        /// (dates and numbers in their order) as bars or joined points on their Y axis, with the constant lines and
+        /// (dates and numbers in their order, dates spaced by time on a continuous or manual date scale) as bars or joined points on their Y axis, with the constant lines and
         /// trend lines (inside the plot); values when switched on (on pies unless switched off), a line's markers when switched on. A checkable item shows only while checked in the legend.
         /// </summary>
         internal void Rysuj(Graphics g, Rectangle r)
