@@ -26,7 +26,7 @@ namespace DralaVel.FinanseDomowe2.DAL.Encje
             {
                 DataDodania = widok.DataDodania,
                 IdKategoriaPrzychodow = widok.IdKategoriaPrzychodow,
-                IdMiejscePrzychodu = widok.IdMiejscePrzychodu,
+                IdMiejscePrzychodu = widok.MiejscePrzychodu?.IdMiejscePrzychodu,
                 IdOszczednosc = widok.IdOszczednosc,
                 IdWaluta = widok.IdWaluta,
                 IdOsoba = widok.IdOsoba,

@@ -165,7 +165,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                 przychodDoEdycji.OsobaNazwaWyswietlana = widok.Osoba.NazwaWyswietlana;
                 
                 // miejsce przychodu
-                przychodDoEdycji.IdMiejscePrzychodu = widok.IdMiejscePrzychodu;
+                przychodDoEdycji.IdMiejscePrzychodu = widok.MiejscePrzychodu?.IdMiejscePrzychodu;
                 // Place of income is optional, so its name is null when none is chosen; currency,
                 // category, savings and person are read without a null check.
                 przychodDoEdycji.NazwaMiejscaPrzychodu = widok.MiejscePrzychodu != null
