@@ -89,7 +89,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Terminarz
                                 OdczytaneZBazy = true,
                                 DataModyfikacji = DateTime.UtcNow,
                                 // An edited event keeps its GUID, by which synchronisation matches it.
-                                GUID = Wydarzenia.First(wyd => wyd.IdWydarzenie == Convert.ToInt32(app.Id)).GUID
+                                GUID = Wydarzenia.First(wyd => wyd.IdWydarzenie == Convert.ToInt32(app.Id) && wyd.OwnerId == null).GUID
                             };
                             if (app.RecurrenceInfo != null)
                             {
@@ -119,10 +119,10 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Terminarz
                             wydarzenie.Typ = (Int32)app.Type;
                             wydarzenie.RodzajModyfikacji = RodzajModyfikacji.Zmieniono;
                             wydarzenia.Add(wydarzenie);
-                            // First throws if no view item has this id. The view list must hold
-                            // every saved user event, so that its item can be swapped for one
-                            // rebuilt from the saved entity.
-                            Wydarzenia.Remove(Wydarzenia.First(wyd => wyd.IdWydarzenie == wydarzenie.IdWydarzenie));
+                            // First throws if no user event (no OwnerId; plans and persons share its
+                            // ids under their own kind) has this id. The view list must hold every
+                            // saved user event, so that its item can be swapped for one rebuilt.
+                            Wydarzenia.Remove(Wydarzenia.First(wyd => wyd.IdWydarzenie == wydarzenie.IdWydarzenie && wyd.OwnerId == null));
                         }
                     }
                     // All edits are saved in one call. The view items are added back only after
