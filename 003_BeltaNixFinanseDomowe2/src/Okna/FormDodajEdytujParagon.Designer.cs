@@ -34,6 +34,8 @@ namespace BeltaNix.FinanseDomowe2.Okna
             this.comboBoxEditKomentarz = new DevExpress.XtraEditors.ComboBoxEdit();
             this.labelTagi = new DevExpress.XtraEditors.LabelControl();
             this.textEditTagi = new DevExpress.XtraEditors.TextEdit();
+            this.labelZalacznik = new DevExpress.XtraEditors.LabelControl();
+            this.btneZalacznik = new DevExpress.XtraEditors.ButtonEdit();
             ((System.ComponentModel.ISupportInitialize)(this.group_Zawartosc)).BeginInit();
             this.group_Zawartosc.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pan_DolnePrzyciski)).BeginInit();
@@ -47,16 +49,17 @@ namespace BeltaNix.FinanseDomowe2.Okna
             ((System.ComponentModel.ISupportInitialize)(this.lookUpEditOsoba.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.comboBoxEditKomentarz.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.textEditTagi.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btneZalacznik.Properties)).BeginInit();
             this.SuspendLayout();
             // 
             // group_Zawartosc
             // 
             this.group_Zawartosc.Controls.Add(this.tableLayoutPanel);
-            this.group_Zawartosc.Size = new System.Drawing.Size(440, 325);
+            this.group_Zawartosc.Size = new System.Drawing.Size(440, 353);
             // 
             // pan_DolnePrzyciski
             // 
-            this.pan_DolnePrzyciski.Location = new System.Drawing.Point(0, 325);
+            this.pan_DolnePrzyciski.Location = new System.Drawing.Point(0, 353);
             this.pan_DolnePrzyciski.Size = new System.Drawing.Size(440, 49);
             // 
             // tableLayoutPanel
@@ -80,11 +83,14 @@ namespace BeltaNix.FinanseDomowe2.Okna
             this.tableLayoutPanel.Controls.Add(this.comboBoxEditKomentarz, 1, 6);
             this.tableLayoutPanel.Controls.Add(this.labelTagi, 0, 7);
             this.tableLayoutPanel.Controls.Add(this.textEditTagi, 1, 7);
+            this.tableLayoutPanel.Controls.Add(this.labelZalacznik, 0, 8);
+            this.tableLayoutPanel.Controls.Add(this.btneZalacznik, 1, 8);
             this.tableLayoutPanel.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tableLayoutPanel.Location = new System.Drawing.Point(2, 23);
             this.tableLayoutPanel.Name = "tableLayoutPanel";
             this.tableLayoutPanel.Padding = new System.Windows.Forms.Padding(10);
-            this.tableLayoutPanel.RowCount = 9;
+            this.tableLayoutPanel.RowCount = 10;
+            this.tableLayoutPanel.RowStyles.Add(new System.Windows.Forms.RowStyle());
             this.tableLayoutPanel.RowStyles.Add(new System.Windows.Forms.RowStyle());
             this.tableLayoutPanel.RowStyles.Add(new System.Windows.Forms.RowStyle());
             this.tableLayoutPanel.RowStyles.Add(new System.Windows.Forms.RowStyle());
@@ -204,9 +210,28 @@ namespace BeltaNix.FinanseDomowe2.Okna
             this.textEditTagi.Name = "textEditTagi";
             this.textEditTagi.TabIndex = 16;
             // 
+            // labelZalacznik
+            // 
+            this.labelZalacznik.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            this.labelZalacznik.Margin = new System.Windows.Forms.Padding(3, 6, 3, 6);
+            this.labelZalacznik.Name = "labelZalacznik";
+            this.labelZalacznik.TabIndex = 17;
+            // 
+            // btneZalacznik
+            // 
+            this.btneZalacznik.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.btneZalacznik.Name = "btneZalacznik";
+            this.btneZalacznik.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph) { Image = global::BeltaNix.FinanseDomowe2.Properties.Resources.select_file_16x16 },
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Clear)});
+            this.btneZalacznik.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.HideTextEditor;
+            this.btneZalacznik.TabIndex = 18;
+            this.btneZalacznik.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.btneZalacznik_ButtonClick);
+            this.btneZalacznik.CustomDisplayText += new DevExpress.XtraEditors.Controls.CustomDisplayTextEventHandler(this.btneZalacznik_CustomDisplayText);
+            // 
             // FormDodajEdytujParagon
             // 
-            this.ClientSize = new System.Drawing.Size(440, 374);
+            this.ClientSize = new System.Drawing.Size(440, 402);
             this.Name = "FormDodajEdytujParagon";
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
@@ -224,6 +249,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
             ((System.ComponentModel.ISupportInitialize)(this.lookUpEditOsoba.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.comboBoxEditKomentarz.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.textEditTagi.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btneZalacznik.Properties)).EndInit();
             this.ResumeLayout(false);
 
         }
@@ -247,5 +273,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
         private DevExpress.XtraEditors.ComboBoxEdit comboBoxEditKomentarz;
         private DevExpress.XtraEditors.LabelControl labelTagi;
         private DevExpress.XtraEditors.TextEdit textEditTagi;
+        private DevExpress.XtraEditors.LabelControl labelZalacznik;
+        private DevExpress.XtraEditors.ButtonEdit btneZalacznik;
     }
 }

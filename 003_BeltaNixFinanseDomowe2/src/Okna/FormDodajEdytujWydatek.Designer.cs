@@ -48,6 +48,8 @@ namespace BeltaNix.FinanseDomowe2.Okna
             this.checkedComboBoxEditPojazdy = new DevExpress.XtraEditors.CheckedComboBoxEdit();
             this.labelOsobyPowiazane = new DevExpress.XtraEditors.LabelControl();
             this.checkedComboBoxEditOsoby = new DevExpress.XtraEditors.CheckedComboBoxEdit();
+            this.labelZalacznik = new DevExpress.XtraEditors.LabelControl();
+            this.btneZalacznik = new DevExpress.XtraEditors.ButtonEdit();
             this.checkEditWykluczZAnaliz = new DevExpress.XtraEditors.CheckEdit();
             this.checkEditAktualizujOszczednosc = new DevExpress.XtraEditors.CheckEdit();
             ((System.ComponentModel.ISupportInitialize)(this.group_Zawartosc)).BeginInit();
@@ -70,6 +72,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
             ((System.ComponentModel.ISupportInitialize)(this.checkedComboBoxEditParagony.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.checkedComboBoxEditPojazdy.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.checkedComboBoxEditOsoby.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btneZalacznik.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.checkEditWykluczZAnaliz.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.checkEditAktualizujOszczednosc.Properties)).BeginInit();
             this.SuspendLayout();
@@ -77,11 +80,11 @@ namespace BeltaNix.FinanseDomowe2.Okna
             // group_Zawartosc
             // 
             this.group_Zawartosc.Controls.Add(this.tableLayoutPanel);
-            this.group_Zawartosc.Size = new System.Drawing.Size(480, 569);
+            this.group_Zawartosc.Size = new System.Drawing.Size(480, 597);
             // 
             // pan_DolnePrzyciski
             // 
-            this.pan_DolnePrzyciski.Location = new System.Drawing.Point(0, 569);
+            this.pan_DolnePrzyciski.Location = new System.Drawing.Point(0, 597);
             this.pan_DolnePrzyciski.Size = new System.Drawing.Size(480, 49);
             // 
             // tableLayoutPanel
@@ -119,13 +122,16 @@ namespace BeltaNix.FinanseDomowe2.Okna
             this.tableLayoutPanel.Controls.Add(this.checkedComboBoxEditPojazdy, 1, 13);
             this.tableLayoutPanel.Controls.Add(this.labelOsobyPowiazane, 0, 14);
             this.tableLayoutPanel.Controls.Add(this.checkedComboBoxEditOsoby, 1, 14);
-            this.tableLayoutPanel.Controls.Add(this.checkEditWykluczZAnaliz, 0, 15);
-            this.tableLayoutPanel.Controls.Add(this.checkEditAktualizujOszczednosc, 0, 16);
+            this.tableLayoutPanel.Controls.Add(this.labelZalacznik, 0, 15);
+            this.tableLayoutPanel.Controls.Add(this.btneZalacznik, 1, 15);
+            this.tableLayoutPanel.Controls.Add(this.checkEditWykluczZAnaliz, 0, 16);
+            this.tableLayoutPanel.Controls.Add(this.checkEditAktualizujOszczednosc, 0, 17);
             this.tableLayoutPanel.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tableLayoutPanel.Location = new System.Drawing.Point(2, 23);
             this.tableLayoutPanel.Name = "tableLayoutPanel";
             this.tableLayoutPanel.Padding = new System.Windows.Forms.Padding(10);
-            this.tableLayoutPanel.RowCount = 18;
+            this.tableLayoutPanel.RowCount = 19;
+            this.tableLayoutPanel.RowStyles.Add(new System.Windows.Forms.RowStyle());
             this.tableLayoutPanel.RowStyles.Add(new System.Windows.Forms.RowStyle());
             this.tableLayoutPanel.RowStyles.Add(new System.Windows.Forms.RowStyle());
             this.tableLayoutPanel.RowStyles.Add(new System.Windows.Forms.RowStyle());
@@ -363,23 +369,42 @@ namespace BeltaNix.FinanseDomowe2.Okna
             this.checkedComboBoxEditOsoby.Properties.ValueMember = "IdOsoba";
             this.checkedComboBoxEditOsoby.TabIndex = 30;
             // 
+            // labelZalacznik
+            // 
+            this.labelZalacznik.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            this.labelZalacznik.Margin = new System.Windows.Forms.Padding(3, 6, 3, 6);
+            this.labelZalacznik.Name = "labelZalacznik";
+            this.labelZalacznik.TabIndex = 31;
+            // 
+            // btneZalacznik
+            // 
+            this.btneZalacznik.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.btneZalacznik.Name = "btneZalacznik";
+            this.btneZalacznik.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph) { Image = global::BeltaNix.FinanseDomowe2.Properties.Resources.select_file_16x16 },
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Clear)});
+            this.btneZalacznik.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.HideTextEditor;
+            this.btneZalacznik.TabIndex = 32;
+            this.btneZalacznik.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.btneZalacznik_ButtonClick);
+            this.btneZalacznik.CustomDisplayText += new DevExpress.XtraEditors.Controls.CustomDisplayTextEventHandler(this.btneZalacznik_CustomDisplayText);
+            // 
             // checkEditWykluczZAnaliz
             // 
             this.tableLayoutPanel.SetColumnSpan(this.checkEditWykluczZAnaliz, 2);
             this.checkEditWykluczZAnaliz.Dock = System.Windows.Forms.DockStyle.Fill;
             this.checkEditWykluczZAnaliz.Name = "checkEditWykluczZAnaliz";
-            this.checkEditWykluczZAnaliz.TabIndex = 31;
+            this.checkEditWykluczZAnaliz.TabIndex = 33;
             // 
             // checkEditAktualizujOszczednosc
             // 
             this.tableLayoutPanel.SetColumnSpan(this.checkEditAktualizujOszczednosc, 2);
             this.checkEditAktualizujOszczednosc.Dock = System.Windows.Forms.DockStyle.Fill;
             this.checkEditAktualizujOszczednosc.Name = "checkEditAktualizujOszczednosc";
-            this.checkEditAktualizujOszczednosc.TabIndex = 32;
+            this.checkEditAktualizujOszczednosc.TabIndex = 34;
             // 
             // FormDodajEdytujWydatek
             // 
-            this.ClientSize = new System.Drawing.Size(480, 618);
+            this.ClientSize = new System.Drawing.Size(480, 646);
             this.Name = "FormDodajEdytujWydatek";
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
@@ -404,6 +429,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
             ((System.ComponentModel.ISupportInitialize)(this.checkedComboBoxEditParagony.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.checkedComboBoxEditPojazdy.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.checkedComboBoxEditOsoby.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btneZalacznik.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.checkEditWykluczZAnaliz.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.checkEditAktualizujOszczednosc.Properties)).EndInit();
             this.ResumeLayout(false);
@@ -443,6 +469,8 @@ namespace BeltaNix.FinanseDomowe2.Okna
         private DevExpress.XtraEditors.CheckedComboBoxEdit checkedComboBoxEditPojazdy;
         private DevExpress.XtraEditors.LabelControl labelOsobyPowiazane;
         private DevExpress.XtraEditors.CheckedComboBoxEdit checkedComboBoxEditOsoby;
+        private DevExpress.XtraEditors.LabelControl labelZalacznik;
+        private DevExpress.XtraEditors.ButtonEdit btneZalacznik;
         private DevExpress.XtraEditors.CheckEdit checkEditWykluczZAnaliz;
         private DevExpress.XtraEditors.CheckEdit checkEditAktualizujOszczednosc;
     }

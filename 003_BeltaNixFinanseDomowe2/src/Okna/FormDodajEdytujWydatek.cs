@@ -1,4 +1,8 @@
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Controls;
 using DralaVel.FinanseDomowe2;
+using DralaVel.FinanseDomowe2.BLL;
+using DralaVel.FinanseDomowe2.BLL.Zalaczniki;
 using DralaVel.FinanseDomowe2.DAL.BazaDanych;
 using DralaVel.FinanseDomowe2.DAL.Encje;
 using DralaVel.FinanseDomowe2.DAL.Encje.Interfejsy;
@@ -7,9 +11,11 @@ using DralaVel.FinanseDomowe2.MVP.Models;
 using DralaVel.FinanseDomowe2.MVP.Presenters;
 using DralaVel.FinanseDomowe2.MVP.Views;
 using DralaVel.Wspolne;
+using DralaVel.Wspolne.OperacjeNaPlikach;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 
@@ -23,6 +29,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
     {
         private OknoDodajWydatekPrezenter prezenter;
         private readonly TrybPracyOkna _trybPracy;
+        private readonly Uzytkownik _zalogowanyUzytkownik;
 
         /// <summary>
         /// Wspólna część konstruktorów; okno wydatku z wieloma kategoriami tworzy na niej własny prezenter.
@@ -40,6 +47,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
             }
 
             _trybPracy = trybPracy;
+            _zalogowanyUzytkownik = dane.ZalogowanyUzytkownik;
             ustawKontrolki(trybPracy);
             SprawdzenieHandler = SprawdzeniePoprawnoscWydatku;
         }
@@ -133,6 +141,9 @@ namespace BeltaNix.FinanseDomowe2.Okna
             labelParagony.Text = $"{t("Paragony")}:";
             labelPojazdy.Text = $"{t("Pojazd")}:";
             labelOsobyPowiazane.Text = $"{t("Dla osób")}:";
+            labelZalacznik.Text = $"{t("Załącznik")}:";
+            btneZalacznik.Properties.NullText = $"[{t("Kliknij w przycisk Przeglądaj, aby wskazać plik")}]";
+            btneZalacznik.Properties.Buttons[0].Caption = t("Przeglądaj");
             checkedComboBoxEditNieruchomosci.Properties.NullText = $"[{t("wybierz nieruchomość")}]";
             checkedComboBoxEditParagony.Properties.NullText = $"[{t("wybierz paragon")}]";
             checkedComboBoxEditPojazdy.Properties.NullText = $"[{t("wybierz pojazdy")}]";
@@ -151,6 +162,70 @@ namespace BeltaNix.FinanseDomowe2.Okna
                 Waluta = DostepneWaluty.FirstOrDefault(w => w.IdWaluta == Oszczednosc.IdWaluta) ?? Waluta;
             }
             kontrolkaZmieniona(sender, e);
+        }
+
+        /// <summary>
+        /// Załącznik jak w oknie przychodu: przycisk 0 (Przeglądaj) wskazuje plik, gdy folder załączników jest
+        /// poprawny, zaczynając od folderu ostatnio wskazanego (albo od pulpitu) i zapamiętując folder wybranego
+        /// pliku; przycisk 1 czyści załącznik.
+        /// </summary>
+        private void btneZalacznik_ButtonClick(object sender, ButtonPressedEventArgs e)
+        {
+            if (e.Button.Index == 0)
+            {
+                string walidujFolder = walidujFolderZapisuZalacznikow();
+                if (!string.IsNullOrWhiteSpace(walidujFolder))
+                {
+                    XtraMessageBox.Show(this, walidujFolder, t("BŁĄD !!!"), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
+                }
+                using (var openFileDialog = new OpenFileDialog())
+                {
+                    var ustawienia = _zalogowanyUzytkownik.UstawieniaProgramu;
+                    openFileDialog.InitialDirectory = !string.IsNullOrWhiteSpace(ustawienia.FolderWskazywaniaZalacznikow)
+                        ? ustawienia.FolderWskazywaniaZalacznikow
+                        : Environment.GetFolderPath(Environment.SpecialFolder.Desktop);
+                    if (openFileDialog.ShowDialog(this) == DialogResult.OK)
+                    {
+                        Zalacznik = openFileDialog.FileName;
+                        ustawienia.FolderWskazywaniaZalacznikow = Path.GetDirectoryName(openFileDialog.FileName);
+                    }
+                }
+            }
+            else if (e.Button.Index == 1)
+            {
+                btneZalacznik.EditValue = null;
+            }
+        }
+
+        /// <summary>
+        /// Istniejący plik załącznika pokazuje krótką nazwę (bez dopisanego GUID).
+        /// </summary>
+        private void btneZalacznik_CustomDisplayText(object sender, CustomDisplayTextEventArgs e)
+        {
+            if (e.Value != null && Plik.SprawdzCzyIstnieje(e.Value as string))
+                e.DisplayText = ZarzadzanieZalacznikami.PobierzNazwePlikuZalacznikaDoWyswietlenia(e.Value as string);
+        }
+
+        /// <summary>
+        /// Jak w oknie przychodu: plik spoza folderu załączników jest kopiowany do niego pod nazwą z GUID
+        /// i od tej chwili załącznik wskazuje kopię. Zwraca opis błędu albo null.
+        /// </summary>
+        private string skopiujZalacznik()
+        {
+            var blad = walidujFolderZapisuZalacznikow();
+            if (!string.IsNullOrWhiteSpace(blad)) return blad;
+            if (!File.Exists(Zalacznik)) return t("Wskazany załącznik nie istnieje");
+            if (Zalacznik.StartsWithInvariantCultureIgnoreCase(Program.Ustawienia.SciezkaDoFolderuZalacznikow)) return null;
+            var nowaSciezka = Path.Combine(Program.Ustawienia.SciezkaDoFolderuZalacznikow, ZarzadzanieZalacznikami.GenerujNazwePlikuZalacznika(Zalacznik));
+            try
+            {
+                if (!Plik.Kopiuj(Zalacznik, nowaSciezka, true))
+                    return t("Wystąpił nieoczekiwany błąd podczas próby skopiowania wskazanego pliku załącznika do folderu z załącznikami");
+                Zalacznik = nowaSciezka;
+                return null;
+            }
+            catch (Exception e) { return e.Message; }
         }
 
         protected virtual void kontrolkaZmieniona(object sender, EventArgs e)
@@ -182,6 +257,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
             if (Oszczednosc == null) temp = t("Oszczędność nie jest wybrana");
             if (Waluta == null) temp = t("Waluta nie jest wybrana");
             if (KategoriaWydatkow == null) temp = t("Kategoria wydatków nie jest wybrana");
+            if (temp == null && Zalacznik != null) temp = skopiujZalacznik();
 
             return temp == null ? string.Empty : $"{przedrostek}.\n\n{temp}.";
         }
@@ -339,7 +415,11 @@ namespace BeltaNix.FinanseDomowe2.Okna
             set { textEditNumerTransakcji.EditValue = value; }
         }
 
-        public string Zalacznik { get; set; }
+        public string Zalacznik
+        {
+            get { return btneZalacznik.EditValue as string; }
+            set { btneZalacznik.EditValue = value; }
+        }
 
         public bool ZlecenieStale => _trybPracy == TrybPracyOkna.WykonajZlecenieStale;
 
