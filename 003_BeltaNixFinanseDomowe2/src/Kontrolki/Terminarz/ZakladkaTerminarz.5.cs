@@ -72,8 +72,9 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Terminarz
                     foreach (Appointment app in apps)
                     {
                         // Appointments without an id, or with an id of zero or less, have never
-                        // been saved, so they are skipped.
-                        if (app.Id != null && Convert.ToInt32(app.Id) > 0)
+                        // been saved, so they are skipped; so are generated entries (a resource id),
+                        // which are rebuilt from their own source data.
+                        if (app.Id != null && ResourceEmpty.Id.Equals(app.ResourceId) && Convert.ToInt32(app.Id) > 0)
                         {
                             Wydarzenie wydarzenie = new Wydarzenie(WydarzeniaSchedulera)
                             {
