@@ -72,7 +72,6 @@ namespace BeltaNix.FinanseDomowe2.Okna
             labelTagi.Text = $"{t("Tagi")}:";
             labelZalacznik.Text = $"{t("Załącznik")}:";
             btneZalacznik.Properties.NullText = $"[{t("Kliknij w przycisk Przeglądaj, aby wskazać plik")}]";
-            btneZalacznik.Properties.Buttons[0].Caption = t("Przeglądaj");
             SprawdzenieHandler = SprawdzeniePoprawnosciParagonu;
         }
 

@@ -381,7 +381,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
             this.btneZalacznik.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btneZalacznik.Name = "btneZalacznik";
             this.btneZalacznik.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
-            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph) { Image = global::BeltaNix.FinanseDomowe2.Properties.Resources.select_file_16x16 },
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph, "Przeglądaj") { Image = global::BeltaNix.FinanseDomowe2.Properties.Resources.select_file_16x16 },
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Clear)});
             this.btneZalacznik.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.HideTextEditor;
             this.btneZalacznik.TabIndex = 32;

@@ -143,7 +143,6 @@ namespace BeltaNix.FinanseDomowe2.Okna
             labelOsobyPowiazane.Text = $"{t("Dla osób")}:";
             labelZalacznik.Text = $"{t("Załącznik")}:";
             btneZalacznik.Properties.NullText = $"[{t("Kliknij w przycisk Przeglądaj, aby wskazać plik")}]";
-            btneZalacznik.Properties.Buttons[0].Caption = t("Przeglądaj");
             checkedComboBoxEditNieruchomosci.Properties.NullText = $"[{t("wybierz nieruchomość")}]";
             checkedComboBoxEditParagony.Properties.NullText = $"[{t("wybierz paragon")}]";
             checkedComboBoxEditPojazdy.Properties.NullText = $"[{t("wybierz pojazdy")}]";
@@ -211,7 +210,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
         /// Jak w oknie przychodu: plik spoza folderu załączników jest kopiowany do niego pod nazwą z GUID
         /// i od tej chwili załącznik wskazuje kopię. Zwraca opis błędu albo null.
         /// </summary>
-        private string skopiujZalacznik()
+        protected string skopiujZalacznik()
         {
             var blad = walidujFolderZapisuZalacznikow();
             if (!string.IsNullOrWhiteSpace(blad)) return blad;
