@@ -227,7 +227,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
             this.btneZalacznik.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.HideTextEditor;
             this.btneZalacznik.TabIndex = 18;
             this.btneZalacznik.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.btneZalacznik_ButtonClick);
-            this.btneZalacznik.CustomDisplayText += new DevExpress.XtraEditors.Controls.CustomDisplayTextEventHandler(this.btneZalacznik_CustomDisplayText);
+            this.btneZalacznik.CustomDisplayText += new DevExpress.XtraEditors.Controls.CustomDisplayTextEventHandler(this.zalacznik_CustomDisplayText);
             // 
             // FormDodajEdytujParagon
             // 

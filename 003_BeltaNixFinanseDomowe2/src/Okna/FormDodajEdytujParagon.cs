@@ -1,21 +1,15 @@
-using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DralaVel.FinanseDomowe2;
 using DralaVel.FinanseDomowe2.BLL;
-using DralaVel.FinanseDomowe2.BLL.Zalaczniki;
 using DralaVel.FinanseDomowe2.DAL.BazaDanych;
 using DralaVel.FinanseDomowe2.DAL.Encje;
 using DralaVel.FinanseDomowe2.MVP.Models;
 using DralaVel.FinanseDomowe2.MVP.Presenters;
 using DralaVel.FinanseDomowe2.MVP.Views;
-using DralaVel.Wspolne;
-using DralaVel.Wspolne.OperacjeNaPlikach;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.IO;
 using System.Linq;
-using System.Windows.Forms;
 
 namespace BeltaNix.FinanseDomowe2.Okna
 {
@@ -76,67 +70,14 @@ namespace BeltaNix.FinanseDomowe2.Okna
         }
 
         /// <summary>
-        /// Załącznik jak w oknie przychodu: przycisk 0 (Przeglądaj) wskazuje plik, gdy folder załączników jest
-        /// poprawny, zaczynając od folderu ostatnio wskazanego (albo od pulpitu) i zapamiętując folder wybranego
-        /// pliku; przycisk 1 czyści załącznik.
+        /// Załącznik jak w oknie przychodu: przycisk 0 (Przeglądaj) wskazuje plik, przycisk 1 czyści załącznik.
         /// </summary>
         private void btneZalacznik_ButtonClick(object sender, ButtonPressedEventArgs e)
         {
             if (e.Button.Index == 0)
-            {
-                string walidujFolder = walidujFolderZapisuZalacznikow();
-                if (!string.IsNullOrWhiteSpace(walidujFolder))
-                {
-                    XtraMessageBox.Show(this, walidujFolder, t("BŁĄD !!!"), MessageBoxButtons.OK, MessageBoxIcon.Error);
-                    return;
-                }
-                using (var openFileDialog = new OpenFileDialog())
-                {
-                    var ustawienia = _zalogowanyUzytkownik.UstawieniaProgramu;
-                    openFileDialog.InitialDirectory = !string.IsNullOrWhiteSpace(ustawienia.FolderWskazywaniaZalacznikow)
-                        ? ustawienia.FolderWskazywaniaZalacznikow
-                        : Environment.GetFolderPath(Environment.SpecialFolder.Desktop);
-                    if (openFileDialog.ShowDialog(this) == DialogResult.OK)
-                    {
-                        Zalacznik = openFileDialog.FileName;
-                        ustawienia.FolderWskazywaniaZalacznikow = Path.GetDirectoryName(openFileDialog.FileName);
-                    }
-                }
-            }
+                Zalacznik = wskazZalacznik(_zalogowanyUzytkownik) ?? Zalacznik;
             else if (e.Button.Index == 1)
-            {
                 btneZalacznik.EditValue = null;
-            }
-        }
-
-        /// <summary>
-        /// Istniejący plik załącznika pokazuje krótką nazwę (bez dopisanego GUID).
-        /// </summary>
-        private void btneZalacznik_CustomDisplayText(object sender, CustomDisplayTextEventArgs e)
-        {
-            if (e.Value != null && Plik.SprawdzCzyIstnieje(e.Value as string))
-                e.DisplayText = ZarzadzanieZalacznikami.PobierzNazwePlikuZalacznikaDoWyswietlenia(e.Value as string);
-        }
-
-        /// <summary>
-        /// Jak w oknie przychodu: plik spoza folderu załączników jest kopiowany do niego pod nazwą z GUID
-        /// i od tej chwili załącznik wskazuje kopię. Zwraca opis błędu albo null.
-        /// </summary>
-        private string skopiujZalacznik()
-        {
-            var blad = walidujFolderZapisuZalacznikow();
-            if (!string.IsNullOrWhiteSpace(blad)) return blad;
-            if (!File.Exists(Zalacznik)) return t("Wskazany załącznik nie istnieje");
-            if (Zalacznik.StartsWithInvariantCultureIgnoreCase(Program.Ustawienia.SciezkaDoFolderuZalacznikow)) return null;
-            var nowaSciezka = Path.Combine(Program.Ustawienia.SciezkaDoFolderuZalacznikow, ZarzadzanieZalacznikami.GenerujNazwePlikuZalacznika(Zalacznik));
-            try
-            {
-                if (!Plik.Kopiuj(Zalacznik, nowaSciezka, true))
-                    return t("Wystąpił nieoczekiwany błąd podczas próby skopiowania wskazanego pliku załącznika do folderu z załącznikami");
-                Zalacznik = nowaSciezka;
-                return null;
-            }
-            catch (Exception e) { return e.Message; }
         }
 
         private void kontrolkaZmieniona(object sender, EventArgs e)
@@ -150,7 +91,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
             string temp = null;
             if (Osoba == null) temp = t("Osoba nie jest wybrana");
             if (string.IsNullOrEmpty(Nazwa)) temp = t("Nazwa paragonu nie jest podana");
-            if (temp == null && Zalacznik != null) temp = skopiujZalacznik();
+            if (temp == null && Zalacznik != null) temp = skopiujZalacznik(Zalacznik, z => Zalacznik = z);
             return temp == null ? string.Empty : $"{t("Błąd podczas zapisu paragonu")}.\n\n{temp}.";
         }
 

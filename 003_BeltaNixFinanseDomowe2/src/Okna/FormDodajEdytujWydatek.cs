@@ -1,8 +1,6 @@
-using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DralaVel.FinanseDomowe2;
 using DralaVel.FinanseDomowe2.BLL;
-using DralaVel.FinanseDomowe2.BLL.Zalaczniki;
 using DralaVel.FinanseDomowe2.DAL.BazaDanych;
 using DralaVel.FinanseDomowe2.DAL.Encje;
 using DralaVel.FinanseDomowe2.DAL.Encje.Interfejsy;
@@ -11,11 +9,9 @@ using DralaVel.FinanseDomowe2.MVP.Models;
 using DralaVel.FinanseDomowe2.MVP.Presenters;
 using DralaVel.FinanseDomowe2.MVP.Views;
 using DralaVel.Wspolne;
-using DralaVel.Wspolne.OperacjeNaPlikach;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 
@@ -164,67 +160,14 @@ namespace BeltaNix.FinanseDomowe2.Okna
         }
 
         /// <summary>
-        /// Załącznik jak w oknie przychodu: przycisk 0 (Przeglądaj) wskazuje plik, gdy folder załączników jest
-        /// poprawny, zaczynając od folderu ostatnio wskazanego (albo od pulpitu) i zapamiętując folder wybranego
-        /// pliku; przycisk 1 czyści załącznik.
+        /// Załącznik jak w oknie przychodu: przycisk 0 (Przeglądaj) wskazuje plik, przycisk 1 czyści załącznik.
         /// </summary>
         private void btneZalacznik_ButtonClick(object sender, ButtonPressedEventArgs e)
         {
             if (e.Button.Index == 0)
-            {
-                string walidujFolder = walidujFolderZapisuZalacznikow();
-                if (!string.IsNullOrWhiteSpace(walidujFolder))
-                {
-                    XtraMessageBox.Show(this, walidujFolder, t("BŁĄD !!!"), MessageBoxButtons.OK, MessageBoxIcon.Error);
-                    return;
-                }
-                using (var openFileDialog = new OpenFileDialog())
-                {
-                    var ustawienia = _zalogowanyUzytkownik.UstawieniaProgramu;
-                    openFileDialog.InitialDirectory = !string.IsNullOrWhiteSpace(ustawienia.FolderWskazywaniaZalacznikow)
-                        ? ustawienia.FolderWskazywaniaZalacznikow
-                        : Environment.GetFolderPath(Environment.SpecialFolder.Desktop);
-                    if (openFileDialog.ShowDialog(this) == DialogResult.OK)
-                    {
-                        Zalacznik = openFileDialog.FileName;
-                        ustawienia.FolderWskazywaniaZalacznikow = Path.GetDirectoryName(openFileDialog.FileName);
-                    }
-                }
-            }
+                Zalacznik = wskazZalacznik(_zalogowanyUzytkownik) ?? Zalacznik;
             else if (e.Button.Index == 1)
-            {
                 btneZalacznik.EditValue = null;
-            }
-        }
-
-        /// <summary>
-        /// Istniejący plik załącznika pokazuje krótką nazwę (bez dopisanego GUID).
-        /// </summary>
-        private void btneZalacznik_CustomDisplayText(object sender, CustomDisplayTextEventArgs e)
-        {
-            if (e.Value != null && Plik.SprawdzCzyIstnieje(e.Value as string))
-                e.DisplayText = ZarzadzanieZalacznikami.PobierzNazwePlikuZalacznikaDoWyswietlenia(e.Value as string);
-        }
-
-        /// <summary>
-        /// Jak w oknie przychodu: plik spoza folderu załączników jest kopiowany do niego pod nazwą z GUID
-        /// i od tej chwili załącznik wskazuje kopię. Zwraca opis błędu albo null.
-        /// </summary>
-        protected string skopiujZalacznik()
-        {
-            var blad = walidujFolderZapisuZalacznikow();
-            if (!string.IsNullOrWhiteSpace(blad)) return blad;
-            if (!File.Exists(Zalacznik)) return t("Wskazany załącznik nie istnieje");
-            if (Zalacznik.StartsWithInvariantCultureIgnoreCase(Program.Ustawienia.SciezkaDoFolderuZalacznikow)) return null;
-            var nowaSciezka = Path.Combine(Program.Ustawienia.SciezkaDoFolderuZalacznikow, ZarzadzanieZalacznikami.GenerujNazwePlikuZalacznika(Zalacznik));
-            try
-            {
-                if (!Plik.Kopiuj(Zalacznik, nowaSciezka, true))
-                    return t("Wystąpił nieoczekiwany błąd podczas próby skopiowania wskazanego pliku załącznika do folderu z załącznikami");
-                Zalacznik = nowaSciezka;
-                return null;
-            }
-            catch (Exception e) { return e.Message; }
         }
 
         protected virtual void kontrolkaZmieniona(object sender, EventArgs e)
@@ -256,7 +199,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
             if (Oszczednosc == null) temp = t("Oszczędność nie jest wybrana");
             if (Waluta == null) temp = t("Waluta nie jest wybrana");
             if (KategoriaWydatkow == null) temp = t("Kategoria wydatków nie jest wybrana");
-            if (temp == null && Zalacznik != null) temp = skopiujZalacznik();
+            if (temp == null && Zalacznik != null) temp = skopiujZalacznik(Zalacznik, z => Zalacznik = z);
 
             return temp == null ? string.Empty : $"{przedrostek}.\n\n{temp}.";
         }

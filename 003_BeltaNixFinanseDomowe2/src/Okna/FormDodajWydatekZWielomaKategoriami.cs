@@ -100,6 +100,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
             if (Oszczednosc == null) temp = t("Oszczędność nie jest wybrana");
             if (Waluta == null) temp = t("Waluta nie jest wybrana");
             if (WydatkiDoDodania == null || WydatkiDoDodania.Count == 0) temp = t("Dodaj co najmniej jedną pozycję");
+            if (temp == null && Zalacznik != null) temp = skopiujZalacznik(Zalacznik, z => Zalacznik = z);
 
             return temp == null ? string.Empty : $"{t("Błąd podczas dodawania wydatku z wieloma kategoriami")}.\n\n{temp}.";
         }

@@ -159,7 +159,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Terminarz
                             wydarzenie.IdWydarzenie = (Int32)app.Id;
                             wydarzenie.RodzajModyfikacji = RodzajModyfikacji.Usunieto;
                             wydarzenia.Add(wydarzenie);
-                            vWydarzenie wyd = Wydarzenia.First(konwbanner => konwbanner.IdWydarzenie == wydarzenie.IdWydarzenie);
+                            vWydarzenie wyd = Wydarzenia.First(konwbanner => konwbanner.IdWydarzenie == wydarzenie.IdWydarzenie && konwbanner.OwnerId == null);
                             // The recycle bin entry is built from the view item before that item
                             // is removed from the list. A delete entity carries only the id and
                             // the kind of change, not the event data.

@@ -48,7 +48,7 @@ namespace DralaVel.FinanseDomowe2.DAL.Encje
                 IdZlecenieStale = zlecenieStalePrzychod.IdZlecenieStale,
                 IdWaluta = widok.Oszczednosc.IdWaluta,
                 IdOszczednosc = widok.Oszczednosc.IdOszczednosc,
-                IdMiejscePrzychodu = widok.IdMiejscePrzychodu,
+                IdMiejscePrzychodu = widok.MiejscePrzychodu?.IdMiejscePrzychodu,
                 IdOsoba = widok.Osoba.IdOsoba,
                 IdKategoriaPrzychodow = widok.KategoriaPrzychodow.IdKategoriaPrzychodow,
                 IdGrupaOsob = widok.Osoba.IdGrupaOsob,
