@@ -1,3 +1,4 @@
+using DevExpress.XtraEditors.Controls;
 using DralaVel.FinanseDomowe2;
 using DralaVel.FinanseDomowe2.BLL;
 using DralaVel.FinanseDomowe2.DAL.BazaDanych;
@@ -63,7 +64,20 @@ namespace BeltaNix.FinanseDomowe2.Okna
             labelOsoba.Text = $"{t("Osoba")}:";
             labelKomentarz.Text = $"{t("Komentarz")}:";
             labelTagi.Text = $"{t("Tagi")}:";
+            labelZalacznik.Text = $"{t("Załącznik")}:";
+            btneZalacznik.Properties.NullText = $"[{t("Kliknij w przycisk Przeglądaj, aby wskazać plik")}]";
             SprawdzenieHandler = SprawdzeniePoprawnosciParagonu;
+        }
+
+        /// <summary>
+        /// Załącznik jak w oknie przychodu: przycisk 0 (Przeglądaj) wskazuje plik, przycisk 1 czyści załącznik.
+        /// </summary>
+        private void btneZalacznik_ButtonClick(object sender, ButtonPressedEventArgs e)
+        {
+            if (e.Button.Index == 0)
+                Zalacznik = wskazZalacznik(_zalogowanyUzytkownik) ?? Zalacznik;
+            else if (e.Button.Index == 1)
+                btneZalacznik.EditValue = null;
         }
 
         private void kontrolkaZmieniona(object sender, EventArgs e)
@@ -77,6 +91,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
             string temp = null;
             if (Osoba == null) temp = t("Osoba nie jest wybrana");
             if (string.IsNullOrEmpty(Nazwa)) temp = t("Nazwa paragonu nie jest podana");
+            if (temp == null && Zalacznik != null) temp = skopiujZalacznik(Zalacznik, z => Zalacznik = z);
             return temp == null ? string.Empty : $"{t("Błąd podczas zapisu paragonu")}.\n\n{temp}.";
         }
 
@@ -134,7 +149,11 @@ namespace BeltaNix.FinanseDomowe2.Okna
             set { textEditTagi.EditValue = value; }
         }
 
-        public string Zalacznik { get; set; }
+        public string Zalacznik
+        {
+            get { return btneZalacznik.EditValue as string; }
+            set { btneZalacznik.EditValue = value; }
+        }
 
         public vOsobaUstawienia Osoba
         {

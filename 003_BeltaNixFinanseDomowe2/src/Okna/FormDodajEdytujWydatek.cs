@@ -1,4 +1,6 @@
+using DevExpress.XtraEditors.Controls;
 using DralaVel.FinanseDomowe2;
+using DralaVel.FinanseDomowe2.BLL;
 using DralaVel.FinanseDomowe2.DAL.BazaDanych;
 using DralaVel.FinanseDomowe2.DAL.Encje;
 using DralaVel.FinanseDomowe2.DAL.Encje.Interfejsy;
@@ -23,6 +25,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
     {
         private OknoDodajWydatekPrezenter prezenter;
         private readonly TrybPracyOkna _trybPracy;
+        private readonly Uzytkownik _zalogowanyUzytkownik;
 
         /// <summary>
         /// Wspólna część konstruktorów; okno wydatku z wieloma kategoriami tworzy na niej własny prezenter.
@@ -40,6 +43,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
             }
 
             _trybPracy = trybPracy;
+            _zalogowanyUzytkownik = dane.ZalogowanyUzytkownik;
             ustawKontrolki(trybPracy);
             SprawdzenieHandler = SprawdzeniePoprawnoscWydatku;
         }
@@ -133,6 +137,8 @@ namespace BeltaNix.FinanseDomowe2.Okna
             labelParagony.Text = $"{t("Paragony")}:";
             labelPojazdy.Text = $"{t("Pojazd")}:";
             labelOsobyPowiazane.Text = $"{t("Dla osób")}:";
+            labelZalacznik.Text = $"{t("Załącznik")}:";
+            btneZalacznik.Properties.NullText = $"[{t("Kliknij w przycisk Przeglądaj, aby wskazać plik")}]";
             checkedComboBoxEditNieruchomosci.Properties.NullText = $"[{t("wybierz nieruchomość")}]";
             checkedComboBoxEditParagony.Properties.NullText = $"[{t("wybierz paragon")}]";
             checkedComboBoxEditPojazdy.Properties.NullText = $"[{t("wybierz pojazdy")}]";
@@ -151,6 +157,17 @@ namespace BeltaNix.FinanseDomowe2.Okna
                 Waluta = DostepneWaluty.FirstOrDefault(w => w.IdWaluta == Oszczednosc.IdWaluta) ?? Waluta;
             }
             kontrolkaZmieniona(sender, e);
+        }
+
+        /// <summary>
+        /// Załącznik jak w oknie przychodu: przycisk 0 (Przeglądaj) wskazuje plik, przycisk 1 czyści załącznik.
+        /// </summary>
+        private void btneZalacznik_ButtonClick(object sender, ButtonPressedEventArgs e)
+        {
+            if (e.Button.Index == 0)
+                Zalacznik = wskazZalacznik(_zalogowanyUzytkownik) ?? Zalacznik;
+            else if (e.Button.Index == 1)
+                btneZalacznik.EditValue = null;
         }
 
         protected virtual void kontrolkaZmieniona(object sender, EventArgs e)
@@ -182,6 +199,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
             if (Oszczednosc == null) temp = t("Oszczędność nie jest wybrana");
             if (Waluta == null) temp = t("Waluta nie jest wybrana");
             if (KategoriaWydatkow == null) temp = t("Kategoria wydatków nie jest wybrana");
+            if (temp == null && Zalacznik != null) temp = skopiujZalacznik(Zalacznik, z => Zalacznik = z);
 
             return temp == null ? string.Empty : $"{przedrostek}.\n\n{temp}.";
         }
@@ -339,7 +357,11 @@ namespace BeltaNix.FinanseDomowe2.Okna
             set { textEditNumerTransakcji.EditValue = value; }
         }
 
-        public string Zalacznik { get; set; }
+        public string Zalacznik
+        {
+            get { return btneZalacznik.EditValue as string; }
+            set { btneZalacznik.EditValue = value; }
+        }
 
         public bool ZlecenieStale => _trybPracy == TrybPracyOkna.WykonajZlecenieStale;
 

@@ -72,8 +72,9 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Terminarz
                     foreach (Appointment app in apps)
                     {
                         // Appointments without an id, or with an id of zero or less, have never
-                        // been saved, so they are skipped.
-                        if (app.Id != null && Convert.ToInt32(app.Id) > 0)
+                        // been saved, so they are skipped; so are generated entries (a resource id),
+                        // which are rebuilt from their own source data.
+                        if (app.Id != null && ResourceEmpty.Id.Equals(app.ResourceId) && Convert.ToInt32(app.Id) > 0)
                         {
                             Wydarzenie wydarzenie = new Wydarzenie(WydarzeniaSchedulera)
                             {
@@ -89,7 +90,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Terminarz
                                 OdczytaneZBazy = true,
                                 DataModyfikacji = DateTime.UtcNow,
                                 // An edited event keeps its GUID, by which synchronisation matches it.
-                                GUID = Wydarzenia.First(wyd => wyd.IdWydarzenie == Convert.ToInt32(app.Id)).GUID
+                                GUID = Wydarzenia.First(wyd => wyd.IdWydarzenie == Convert.ToInt32(app.Id) && wyd.OwnerId == null).GUID
                             };
                             if (app.RecurrenceInfo != null)
                             {
@@ -119,10 +120,10 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Terminarz
                             wydarzenie.Typ = (Int32)app.Type;
                             wydarzenie.RodzajModyfikacji = RodzajModyfikacji.Zmieniono;
                             wydarzenia.Add(wydarzenie);
-                            // First throws if no view item has this id. The view list must hold
-                            // every saved user event, so that its item can be swapped for one
-                            // rebuilt from the saved entity.
-                            Wydarzenia.Remove(Wydarzenia.First(wyd => wyd.IdWydarzenie == wydarzenie.IdWydarzenie));
+                            // First throws if no user event (no OwnerId; plans and persons share its
+                            // ids under their own kind) has this id. The view list must hold every
+                            // saved user event, so that its item can be swapped for one rebuilt.
+                            Wydarzenia.Remove(Wydarzenia.First(wyd => wyd.IdWydarzenie == wydarzenie.IdWydarzenie && wyd.OwnerId == null));
                         }
                     }
                     // All edits are saved in one call. The view items are added back only after
@@ -158,7 +159,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Terminarz
                             wydarzenie.IdWydarzenie = (Int32)app.Id;
                             wydarzenie.RodzajModyfikacji = RodzajModyfikacji.Usunieto;
                             wydarzenia.Add(wydarzenie);
-                            vWydarzenie wyd = Wydarzenia.First(konwbanner => konwbanner.IdWydarzenie == wydarzenie.IdWydarzenie);
+                            vWydarzenie wyd = Wydarzenia.First(konwbanner => konwbanner.IdWydarzenie == wydarzenie.IdWydarzenie && konwbanner.OwnerId == null);
                             // The recycle bin entry is built from the view item before that item
                             // is removed from the list. A delete entity carries only the id and
                             // the kind of change, not the event data.
