@@ -47,5 +47,16 @@ namespace DevExpress.XtraEditors
 
         protected override object FocusedRow() { return Properties.TreeList.GetDataRecordByNode(Properties.TreeList.FocusedNode); }
         protected override void MoveFocus(bool down) { if (down) Properties.TreeList.MoveNext(); else Properties.TreeList.MovePrev(); }
+
+        /// <summary>Right (or +) expands the focused group, Left (or -) collapses it; the other keys as in any grid look-up.</summary>
+        protected override bool PopupKey(Keys key)
+        {
+            var node = Properties.TreeList.FocusedNode;
+            var k = key & Keys.KeyCode;
+            bool expand = k == Keys.Right || k == Keys.Add || k == Keys.Oemplus;
+            if (node == null || !(expand || k == Keys.Left || k == Keys.Subtract || k == Keys.OemMinus)) return base.PopupKey(key);
+            node.Expanded = expand;
+            return true;
+        }
     }
 }
