@@ -90,20 +90,41 @@ namespace DevExpress.XtraEditors
     /// <summary>Base of the editors whose value is picked from a ComboBox list.</summary>
     public class ComboBoxBasedEdit : PopupBaseEdit
     {
-        private readonly ComboBox _combo;
+        private readonly InnerComboBox _combo;
         private bool _filling;
+        private int _indexAtDropDown;
 
         protected internal ComboBoxBasedEdit(RepositoryItemPopupBase properties) : base(properties, false)
         {
-            _combo = new ComboBox { FormattingEnabled = false, IntegralHeight = false };
-            _combo.SelectedIndexChanged += (s, e) => { if (!_filling) { ReadValueFromInner(); OnSelectedIndexChanged(); } };
+            _combo = new InnerComboBox { FormattingEnabled = false, IntegralHeight = false, Klawisz = ListKey };
+            // an entry moved to in the dropped list is taken when the list closes (Enter, a click), as the real drop-down does
+            _combo.SelectedIndexChanged += (s, e) => { if (!_filling && !_combo.DroppedDown) TakeEntry(); };
             _combo.TextChanged += (s, e) => { if (!_filling) { if (_combo.DropDownStyle == ComboBoxStyle.DropDown && _combo.SelectedIndex < 0) ReadValueFromInner(); OnTextChanged(e); } };
-            _combo.DropDown += (s, e) => { if (HasOwnPopup) BeginInvoke((Action)(() => { _combo.DroppedDown = false; ShowPopup(); })); else OnInnerDropDown(true); };
-            _combo.DropDownClosed += (s, e) => { if (!HasOwnPopup) OnInnerDropDown(false); };
+            _combo.DropDown += (s, e) => { if (HasOwnPopup) BeginInvoke((Action)(() => { _combo.DroppedDown = false; ShowPopup(); })); else { _indexAtDropDown = _combo.SelectedIndex; OnInnerDropDown(true); } };
+            _combo.DropDownClosed += (s, e) => { if (HasOwnPopup) return; if (_combo.SelectedIndex != _indexAtDropDown) TakeEntry(); OnInnerDropDown(false); };
             SetInnerControl(_combo);
         }
 
         protected ComboBox ComboBox { get { return _combo; } }
+
+        private void TakeEntry() { _indexAtDropDown = _combo.SelectedIndex; ReadValueFromInner(); OnSelectedIndexChanged(); }
+
+        /// <summary>A key the dropped list got: Enter closes it taking the entry moved to, Escape closes it showing the value again.</summary>
+        private bool ListKey(Keys key)
+        {
+            if (key != Keys.Enter && key != Keys.Escape) return false;
+            if (key == Keys.Escape) WriteValueToInner(EditValue);
+            _combo.DroppedDown = false;
+            return true;
+        }
+
+        /// <summary>The inner ComboBox: while its list is dropped it takes Enter and Escape before the window does (a form or a
+        /// control that keeps these keys for itself, as the import wizard does, left the list open).</summary>
+        private sealed class InnerComboBox : ComboBox
+        {
+            internal Func<Keys, bool> Klawisz;
+            protected override bool ProcessCmdKey(ref Message msg, Keys keyData) { return DroppedDown && Klawisz(keyData) || base.ProcessCmdKey(ref msg, keyData); }
+        }
 
         public int SelectedIndex
         {
@@ -247,11 +268,37 @@ namespace DevExpress.XtraEditors
         protected internal ComboBoxEdit(RepositoryItemComboBox properties) : base(properties)
         {
             properties.Items.CollectionChanged += (s, e) => RefillList();
+            ComboBox.DrawItem += DrawEntry;
             RefillList();
         }
         public new RepositoryItemComboBox Properties { get { return (RepositoryItemComboBox)PropertiesCore; } }
         protected override IList ListItems { get { return Properties.Items; } }
         protected override bool AllowsTyping { get { return true; } }
+
+        /// <summary>A box without typing draws its own entries, so that a value not among its items still shows its text (a
+        /// list-only ComboBox shows none).</summary>
+        protected override void OnPropertiesChanged()
+        {
+            base.OnPropertiesChanged();
+            var mode = ComboBox.DropDownStyle == ComboBoxStyle.DropDownList ? DrawMode.OwnerDrawFixed : DrawMode.Normal;
+            if (ComboBox.DrawMode != mode) ComboBox.DrawMode = mode;
+        }
+
+        /// <summary>The value's display text, also for a value not among the items (which the box draws).</summary>
+        public override string Text
+        {
+            get { return ComboBox.DropDownStyle == ComboBoxStyle.DropDownList && ComboBox.SelectedIndex < 0 && EditValue != null ? Properties.GetDisplayText(EditValue) : base.Text; }
+            set { base.Text = value; }
+        }
+
+        /// <summary>Draws an entry, or in the box (no entry picked) the value's display text.</summary>
+        private void DrawEntry(object sender, DrawItemEventArgs e)
+        {
+            e.DrawBackground();
+            var text = e.Index >= 0 ? Convert.ToString(ComboBox.Items[e.Index]) : Text;
+            TextRenderer.DrawText(e.Graphics, text, e.Font, e.Bounds, e.ForeColor, TextFormatFlags.VerticalCenter | TextFormatFlags.NoPrefix);
+            e.DrawFocusRectangle();
+        }
     }
 
     /// <summary>A combo box that remembers the values entered, newest first.</summary>
