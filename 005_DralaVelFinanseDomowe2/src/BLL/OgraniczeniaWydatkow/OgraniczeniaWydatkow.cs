@@ -316,7 +316,8 @@ namespace DralaVel.FinanseDomowe2.BLL.OgraniczeniaWydatkow
                 return;
 
             List<vWydatek> wszystkie = wszystkieWydatki?.ToList() ?? new List<vWydatek>();
-            Dictionary<int, KategoriaWydatkow> kategorie = (kolekcje?.KategorieWydatkow ?? _widok?.KategorieWydatkow)?.ToDictionary(k => k.IdKategoriaWydatkow) ?? new Dictionary<int, KategoriaWydatkow>();
+            // kategorie bez id (0, niezapisane) mogą się powtarzać: pierwsza z nich wystarcza
+            Dictionary<int, KategoriaWydatkow> kategorie = (kolekcje?.KategorieWydatkow ?? _widok?.KategorieWydatkow)?.GroupBy(k => k.IdKategoriaWydatkow).ToDictionary(g => g.Key, g => g.First()) ?? new Dictionary<int, KategoriaWydatkow>();
 
             // kategoria stojąca za grupą obejmuje wydatki wszystkich kategorii tej grupy
             Func<int, HashSet<int>> kategorieObjete = idKategorii =>

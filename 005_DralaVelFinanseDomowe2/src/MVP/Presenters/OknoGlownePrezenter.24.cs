@@ -308,6 +308,8 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
         public void DodajMiejsceWydatku(IOknoDodajEdytujMiejsceWydatkuView widok, int idGrupaOsob)
         {
             var noweMiejsceWydatku = MiejsceWydatku.UtworzInstancje(widok, idGrupaOsob);
+            // Written at once, so an expense or income added next gets the place by its id.
+            _bazaDanych.InsertMiejsceWydatku(noweMiejsceWydatku);
 
             Widok.MiejscaWydatkow.Add(noweMiejsceWydatku);
         }
@@ -319,6 +321,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
         public void DodajMiejscePrzychodu(IOknoDodajEdytujMiejscePrzychoduView widok, int idGrupaOsob)
         {
             var noweMiejscePrzychodu = MiejscePrzychodu.UtworzInstancje(widok, idGrupaOsob);
+            _bazaDanych.InsertMiejscePrzychodu(noweMiejscePrzychodu);
 
             Widok.MiejscaPrzychodow.Add(noweMiejscePrzychodu);
         }
