@@ -116,8 +116,6 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki {
                 okno.UstawTytulGrupy(t("Nowa podkategoria przychodów"));
                 if (okno.ShowDialog(this) == System.Windows.Forms.DialogResult.OK) {
                     KategoriaPrzychodow kategoria = KategoriaPrzychodow.UtworzInstancje(okno, ZalogowanyUzytkownik.IdGrupaOsob);
-                    // Written at once, as a group is, so the list, the tree and the focus below get its id.
-                    BazaDanych.InsertKategoriaPrzychodow(kategoria);
 
                     // The finally block makes sure EndUpdate runs even when adding to the list
                     // throws.

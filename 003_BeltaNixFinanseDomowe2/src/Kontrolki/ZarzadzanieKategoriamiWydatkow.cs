@@ -118,8 +118,6 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki {
                 okno.UstawTytulGrupy(t("Nowa podkategoria wydatkow"));
                 if (okno.ShowDialog(this) == System.Windows.Forms.DialogResult.OK) {
                     KategoriaWydatkow kategoria = KategoriaWydatkow.UtworzInstancje(okno, ZalogowanyUzytkownik.IdGrupaOsob);
-                    // Written at once, as a group is, so the list, the tree and the focus below get its id.
-                    BazaDanych.InsertKategoriaWydatkow(kategoria);
 
                     // The finally block makes sure EndUpdate runs even when adding to the list
                     // throws.

@@ -73,9 +73,9 @@ namespace FinanseDomowe2.Tests.Okna.OknoGlowne
             var prad = dodajKategorie("Prąd");
             using (var okno = otworz())
             {
-                // lista zmieniona liczy ograniczenia wydatków od nowa (PoliczOgraniczenia)
+                // kategorie bez id (nie do dodania, więc nie zapisane); lista zmieniona liczy ograniczenia wydatków od nowa (PoliczOgraniczenia)
                 foreach (var nazwa in new[] { "Ogrod", "Garaz" })
-                    okno.KategorieWydatkow.Add(new KategoriaWydatkow { NazwaKategorii = nazwa, IdGrupaKategoriaWydatkow = prad.IdGrupaKategoriaWydatkow, IdGrupaOsob = Grupa.IdGrupaOsob, Widocznosc = true, RodzajModyfikacji = RodzajModyfikacji.Dodano });
+                    okno.KategorieWydatkow.Add(new KategoriaWydatkow { NazwaKategorii = nazwa, IdGrupaKategoriaWydatkow = prad.IdGrupaKategoriaWydatkow, IdGrupaOsob = Grupa.IdGrupaOsob, Widocznosc = true });
                 Assert.Equal(2, okno.KategorieWydatkow.Count(k => k.IdKategoriaWydatkow == 0));
             }
         }

@@ -633,6 +633,9 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
         #region KategoriePrzychodow
         private void KategoriePrzychodow_ListChanged(object sender, ListChangedEventArgs e)
         {
+            // Written at once, as a new expense category is (see KategorieWydatkow_ListChanged).
+            if (e.ListChangedType == ListChangedType.ItemAdded && Widok.KategoriePrzychodow[e.NewIndex].RodzajModyfikacji == RodzajModyfikacji.Dodano)
+                _bazaDanych.InsertKategoriaPrzychodow(Widok.KategoriePrzychodow[e.NewIndex]);
             onChange(sender, "KategoriePrzychodow", e);
         }
         #endregion
@@ -711,6 +714,10 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
         #region KategorieWydatkow
         private void KategorieWydatkow_ListChanged(object sender, ListChangedEventArgs e)
         {
+            // A new category the main window adds (Dodaj podkategorię) is written at once, so the
+            // tree, the budgets and the focus on it get its own id.
+            if (e.ListChangedType == ListChangedType.ItemAdded && Widok.KategorieWydatkow[e.NewIndex].RodzajModyfikacji == RodzajModyfikacji.Dodano)
+                _bazaDanych.InsertKategoriaWydatkow(Widok.KategorieWydatkow[e.NewIndex]);
             onChange(sender, "KategorieWydatkow", e);
             odswiezDrzewoKategoriWydatkowWOgraniczeniach();
         }
