@@ -1,4 +1,3 @@
-using System;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -73,7 +72,7 @@ namespace FinanseDomowe2.Tests.Okna.OknoGlowne
             var prad = dodajKategorie("Prąd");
             using (var okno = otworz())
             {
-                // kategorie bez id (nie do dodania, więc nie zapisane); lista zmieniona liczy ograniczenia wydatków od nowa (PoliczOgraniczenia)
+                // kategorie bez id (niezapisane): zmiana listy liczy od nowa ograniczenia wydatków (PoliczOgraniczenia)
                 foreach (var nazwa in new[] { "Ogrod", "Garaz" })
                     okno.KategorieWydatkow.Add(new KategoriaWydatkow { NazwaKategorii = nazwa, IdGrupaKategoriaWydatkow = prad.IdGrupaKategoriaWydatkow, IdGrupaOsob = Grupa.IdGrupaOsob, Widocznosc = true });
                 Assert.Equal(2, okno.KategorieWydatkow.Count(k => k.IdKategoriaWydatkow == 0));
