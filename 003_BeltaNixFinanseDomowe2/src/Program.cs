@@ -371,6 +371,9 @@ namespace BeltaNix.FinanseDomowe2
                             {
                                 managerUstawienPoczatkowych.WylaczWszystkieModuly();
                             }
+                            // Wybór modułów trafia tylko do ustawień osoby w pamięci: zapisany od razu, jak reszta kreatora,
+                            // bo po wyjściu z programu bez zamknięcia okna głównego kreator się już nie pokaże.
+                            _bazaDanych.ZapiszUstawienia(new[] { zalogowanyUzytkownik.UstawieniaProgramu });
 
                             //aby zapisać ustawienia backupowania
                             Ustawienia.TworzKopieBazyPrzyStarcie = formKreatorStartowy.TworzKopieBazyDanychPrzyStarcieProgramu;

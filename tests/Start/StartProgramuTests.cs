@@ -49,7 +49,7 @@ namespace FinanseDomowe2.Tests.Start
             var otwartePrzedStartem = Application.OpenForms.Cast<Form>().ToList(); // zostawione przez inne testy
             var widziane = new System.Collections.Generic.List<string>();
             int oszczednosci = -1, zakladki = -1, krok = 0, czekanie = 0, kategorieWydatkow = -1, kategoriePrzychodow = -1;
-            string naglowek = null;
+            string naglowek = null, modulyWPliku = null;
             Form dodawanie = null;
             EventHandler bezczynnosc = (s, e) =>
             {
@@ -111,6 +111,8 @@ namespace FinanseDomowe2.Tests.Start
                         if (krok == 0)
                         {
                             oszczednosci = g.Oszczednosci?.Count ?? -1;
+                            using (var plik = new DralaVel.FinanseDomowe2.DAL.BazaDanych.BazaDanychSQLite(Program.Ustawienia.SciezkaDoBazyDanych)) // jak po wyjściu bez zamknięcia okna
+                                modulyWPliku = plik.PobierzvOsobyUstawienia("1=1").Single().KonfiguracjaModulowXML;
                             zakladki = strony.TabPages.Count;
                             naglowek = pole<LabelControl>(pole<Control>(g, "zakladkaWydatki"), "naglowekLabelControl")?.Text;
                             pokaz("Kategorie wydatków");
@@ -157,6 +159,7 @@ namespace FinanseDomowe2.Tests.Start
                 Assert.True(File.Exists(sciezka));
                 Assert.Equal(sciezka, Program.Ustawienia.SciezkaDoBazyDanych);
                 Assert.Equal(2, oszczednosci); // gotówka i konto bankowe z kreatora
+                Assert.True(modulyWPliku?.Contains("<Wlaczony>true") == true && !modulyWPliku.Contains("<Wlaczony>false"), modulyWPliku); // "Załącz wszystkie moduły"
                 Assert.True(zakladki > 1);
                 Assert.Equal("Wydatki", naglowek); // nagłówek zakładki bez znaczników HTML
                 Assert.True(kategorieWydatkow > 0 && kategoriePrzychodow > 0, $"drzewa kategorii przy pierwszym pokazaniu: {kategorieWydatkow}, {kategoriePrzychodow}");
