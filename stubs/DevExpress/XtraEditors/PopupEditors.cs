@@ -510,6 +510,7 @@ namespace DevExpress.XtraEditors
                 if (popup.Parent != form) form.Controls.Add(popup);
                 popup.Location = form.PointToClient(PointToScreen(new Point(0, Height)));
                 popup.Width = Math.Max(popup.Width, Width); // at least as wide as its editor, as a drop-down is
+                popup.Left = Math.Max(0, Math.Min(popup.Left, form.ClientSize.Width - popup.Width)); // moved left into the window, as a drop-down stays on the screen
                 popup.OwnerEdit = this;
                 popup.BringToFront(); popup.Visible = true;
                 // as a drop-down it takes the keyboard, and a click outside it (the focus gone from it and the editor) closes it

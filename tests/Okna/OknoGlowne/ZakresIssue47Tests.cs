@@ -13,7 +13,7 @@ using Xunit;
 namespace FinanseDomowe2.Tests.Okna.OknoGlowne
 {
     /// <summary>
-    /// Issue 47: okienko "Zakres" kafelka "Szybka analiza danych" (kafelek zmaksymalizowany) pokazuje całe daty "Od" i "do", a kliknięcie poza nim je zamyka, jak listę rozwijaną.
+    /// Issue 47: okienko "Zakres" kafelka "Szybka analiza danych" leży całe w oknie, (gdy kafelek zmaksymalizowany) pokazuje całe daty "Od" i "do", a kliknięcie poza nim je zamyka, jak listę rozwijaną.
     /// </summary>
     public partial class OknoGlowneZalacznikiHistoriaPowiadomieniaTests
     {
@@ -29,6 +29,11 @@ namespace FinanseDomowe2.Tests.Okna.OknoGlowne
                 var pulpit = wszystkie(okno).OfType<ucOszczednosci>().Single().Parent.Parent;
                 pulpit.ContextMenuStrip.Show(pulpit, new Point(4, 4));
                 ((DXMenuCheckItem)menu.Items.Cast<DXMenuItem>().Single(p => p.Caption == "Szybka analiza danych")).Checked = true;
+                okno.Size = new Size(800, 900); // wąskie okno: okienko Zakresu kafelka przesunięte w lewo, całe w oknie
+                var wKafelku = pole<PopupContainerEdit>(wszystkie(okno).OfType<ucAnaliza>().Single(), "popupContainerEditZakres");
+                wKafelku.ShowPopup();
+                Assert.InRange(wKafelku.Properties.PopupControl.Right, 1, okno.ClientSize.Width);
+                wKafelku.ClosePopup();
                 okno.Size = new Size(1400, 900); // okno jak na ekranie: zmaksymalizowany kafelek jest szeroki
                 var ramka = wszystkie(okno).OfType<ucAnaliza>().Single().Parent;
                 ramka.Controls.OfType<Button>().Single(b => b.Text == "□").PerformClick();
