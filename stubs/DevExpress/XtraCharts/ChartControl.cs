@@ -174,7 +174,8 @@ namespace DevExpress.XtraCharts
         /// <summary>
         /// Draws the titles, the legend (at the right, or above when the chart is narrow: series, constant lines and trend
         /// lines, the checkable ones with a check box when the legend has them), then pie and doughnut series as slices of their points' shares, other series over their arguments
-        /// (dates and numbers in their order, dates spaced by time on a continuous or manual date scale) as bars or joined points on their Y axis, with the constant lines and
+        /// (dates and numbers in their order, dates spaced by time on a continuous or manual date scale, numbers by value on a numerical or automatic scale) as bars or joined points
+        /// on their Y axis, with the axis titles shown (Visibility True) beside them, the constant lines and
         /// trend lines (inside the plot); values when switched on (on pies unless switched off), a line's markers when switched on. A checkable item shows only while checked in the legend.
         /// </summary>
         internal void Rysuj(Graphics g, Rectangle r)
@@ -253,9 +254,24 @@ namespace DevExpress.XtraCharts
             Func<Axis2D, double, string> wartoscOsi = (o, v) => (o.Logarithmic ? Math.Pow(10, v) : v).ToString("N2");
             // z lewej miejsce na najszerszą wartość pierwszej osi Y, z prawej na drugą oś Y, gdy jakaś seria jej używa
             var pierwsza = osieY.FirstOrDefault();
-            int lewyMargines = pierwsza != null && zakresy.ContainsKey(pierwsza) && widoczna(pierwsza) ? (int)zakresy[pierwsza].Max(v => g.MeasureString(wartoscOsi(pierwsza, v), Font).Width) + 6 : 50;
-            int prawyMargines = serie.Any(s => (s.View as XYDiagramSeriesViewBase)?.AxisY is SecondaryAxisY) ? 50 : 10;
-            var obszar = Rectangle.FromLTRB(r.Left + lewyMargines, y + Font.Height + 4, Math.Max(r.Left + lewyMargines + 1, prawa - prawyMargines), Math.Max(y + Font.Height + 5, r.Bottom - 2 * Font.Height - 12));
+            // tytuł osi pokazanej, gdy program go pokazuje (Visibility True), i miejsce na niego
+            Func<Axis2D, AxisTitle> tytul = o => o != null && widoczna(o) && o.Title.Visibility == DefaultBoolean.True && !string.IsNullOrEmpty(o.Title.Text) ? o.Title : null;
+            Func<Axis2D, int> miejsceTytulu = o => tytul(o) == null ? 0 : (tytul(o).Font ?? Font).Height + 4;
+            int lewyMargines = (pierwsza != null && zakresy.ContainsKey(pierwsza) && widoczna(pierwsza) ? (int)zakresy[pierwsza].Max(v => g.MeasureString(wartoscOsi(pierwsza, v), Font).Width) + 6 : 50) + miejsceTytulu(pierwsza);
+            int prawyMargines = serie.Any(s => (s.View as XYDiagramSeriesViewBase)?.AxisY is SecondaryAxisY) ? 50 + osieY.Skip(1).Select(miejsceTytulu).DefaultIfEmpty().Max() : 10;
+            var obszar = Rectangle.FromLTRB(r.Left + lewyMargines, y + Font.Height + 4, Math.Max(r.Left + lewyMargines + 1, prawa - prawyMargines), Math.Max(y + Font.Height + 5, r.Bottom - 2 * Font.Height - 12 - miejsceTytulu(xy?.AxisX)));
+            // tytuł osi na środku swego pola; w pionowym (osi Y) czytany od dołu
+            Action<AxisTitle, RectangleF> rysujTytul = (t, pole) =>
+            {
+                var stan = g.Save();
+                g.TranslateTransform(pole.X + pole.Width / 2, pole.Y + pole.Height / 2);
+                if (pole.Height > pole.Width) g.RotateTransform(-90);
+                float dlugosc = Math.Max(pole.Width, pole.Height), grubosc = Math.Min(pole.Width, pole.Height);
+                using (var srodek = new StringFormat { Alignment = StringAlignment.Center, LineAlignment = StringAlignment.Center })
+                    g.DrawString(t.Text, t.Font ?? Font, Brushes.Black, new RectangleF(-dlugosc / 2, -grubosc / 2, dlugosc, grubosc), srodek);
+                g.Restore(stan);
+                trafienia.Add(Tuple.Create(pole, (object)t, (Series)null));
+            };
             if (kolowe.Count > 0)
             {
                 RysujKola(g, Rectangle.FromLTRB(r.Left + 4, y + 4, prawa, r.Bottom - 4), kolowe);
@@ -270,11 +286,14 @@ namespace DevExpress.XtraCharts
             var klucze = argumenty.Select(a => Convert.ToString(a)).Distinct().ToList();
             var pierwszeArgumenty = klucze.Select(k => punkty.First(p => Convert.ToString(p.Argument) == k).Argument).ToList();
             float szerokosc = (float)obszar.Width / klucze.Count;
-            // miejsce argumentu (lewy brzeg jego pola): na ciągłej (lub ręcznej) skali dat według czasu, w odstępach w proporcji do dni między datami; inne w równych odstępach
+            // miejsce argumentu (lewy brzeg jego pola): na ciągłej (lub ręcznej) skali dat według czasu, w odstępach w proporcji do dni między datami;
+            // liczby na skali liczbowej (lub automatycznej, która dla liczb jest liczbowa) według wartości; inne w równych odstępach
             var skalaDat = xy?.AxisX.DateTimeScaleOptions.ScaleMode;
-            bool wedlugCzasu = klucze.Count > 1 && pierwszeArgumenty.All(a => a is DateTime) && (skalaDat == ScaleMode.Continuous || skalaDat == ScaleMode.Manual);
-            double od = wedlugCzasu ? ((DateTime)pierwszeArgumenty[0]).Ticks : 0, okres = wedlugCzasu ? ((DateTime)pierwszeArgumenty.Last()).Ticks - od : 1;
-            Func<int, float> lewy = a => wedlugCzasu ? obszar.Left + (float)((((DateTime)pierwszeArgumenty[a]).Ticks - od) / okres * (obszar.Width - szerokosc)) : obszar.Left + a * szerokosc;
+            bool wedlugWartosci = klucze.Count > 1 && (pierwszeArgumenty.All(a => a is DateTime) && (skalaDat == ScaleMode.Continuous || skalaDat == ScaleMode.Manual)
+                || pierwszeArgumenty.All(a => Type.GetTypeCode(a.GetType()) >= TypeCode.SByte && Type.GetTypeCode(a.GetType()) <= TypeCode.Decimal) && serie.All(s => s.ArgumentScaleType == ScaleType.Numerical || s.ArgumentScaleType == ScaleType.Auto));
+            Func<int, double> wartosc = a => pierwszeArgumenty[a] is DateTime d ? d.Ticks : Convert.ToDouble(pierwszeArgumenty[a]);
+            double od = wedlugWartosci ? wartosc(0) : 0, okres = wedlugWartosci ? wartosc(klucze.Count - 1) - od : 1;
+            Func<int, float> lewy = a => wedlugWartosci ? obszar.Left + (float)((wartosc(a) - od) / okres * (obszar.Width - szerokosc)) : obszar.Left + a * szerokosc;
 
             // skala każdej osi Y z jej zakresu
             var skale = new Dictionary<Axis2D, Func<double, float>>();
@@ -297,6 +316,7 @@ namespace DevExpress.XtraCharts
                 }
                 if (przerwana) g.DrawLines(Pens.Black, new[] { new PointF(xo - 5, obszar.Bottom - 12), new PointF(xo + 5, obszar.Bottom - 16), new PointF(xo - 5, obszar.Bottom - 20), new PointF(xo + 5, obszar.Bottom - 24) });
                 trafienia.Add(Tuple.Create(new RectangleF(lewa ? r.Left : xo, obszar.Top, lewa ? xo - r.Left : 50, obszar.Height), (object)o, (Series)null));
+                if (tytul(o) != null) rysujTytul(tytul(o), new RectangleF(lewa ? r.Left : xo + 50, obszar.Top, miejsceTytulu(o), obszar.Height));
             }
             if (skale.Count == 0) return;
             Func<Series, Func<double, float>> skala = s => skale.TryGetValue(osY(s) ?? skale.Keys.First(), out var f) ? f : skale.Values.First();
@@ -304,18 +324,19 @@ namespace DevExpress.XtraCharts
             g.DrawLine(Pens.Gray, obszar.Left, obszar.Bottom, obszar.Right, obszar.Bottom);
             if (xy == null || widoczna(xy.AxisX))
             {
-                // argumenty pod ich miejscami; na skali dat pomija te, które weszłyby na poprzedni
+                // argumenty pod ich miejscami; na skali dat lub liczb pomija te, które weszłyby na poprzedni
                 float koniec = float.MinValue;
                 for (int a = 0; a < klucze.Count; a++)
                     using (var srodek = new StringFormat { Alignment = StringAlignment.Center })
                     {
                         var tekst = Argument(pierwszeArgumenty[a]);
-                        float szer = g.MeasureString(tekst, Font).Width, x = lewy(a) + szerokosc / 2, pole = wedlugCzasu ? Math.Max(szer, szerokosc) : szerokosc;
-                        if (wedlugCzasu && x - szer / 2 < koniec) continue;
+                        float szer = g.MeasureString(tekst, Font).Width, x = lewy(a) + szerokosc / 2, pole = wedlugWartosci ? Math.Max(szer, szerokosc) : szerokosc;
+                        if (wedlugWartosci && x - szer / 2 < koniec) continue;
                         g.DrawString(tekst, Font, Brushes.Black, new RectangleF(x - pole / 2, obszar.Bottom + 4, pole, Font.Height * 2), srodek);
                         koniec = x + szer / 2 + 4;
                     }
                 if (xy != null) trafienia.Add(Tuple.Create(new RectangleF(obszar.Left, obszar.Bottom, obszar.Width, 2 * Font.Height + 8), (object)xy.AxisX, (Series)null));
+                if (tytul(xy?.AxisX) != null) rysujTytul(xy.AxisX.Title, new RectangleF(obszar.Left, obszar.Bottom + 2 * Font.Height + 8, obszar.Width, miejsceTytulu(xy.AxisX)));
             }
             foreach (var o in osieY)
                 foreach (var l in o.ConstantLines.Where(l => l.Visible && (!l.CheckableInLegend || l.CheckedInLegend) && skale.ContainsKey(o)))
