@@ -1,4 +1,4 @@
-// Stand-in for DevExpress (DevExpress.XtraSplashScreen): opens a splash or wait form (shown without blocking) and closes it.
+// Stand-in for DevExpress (DevExpress.XtraSplashScreen): opens a splash or wait form (shown without blocking; given a pending time, only if still open after it) and closes it.
 using System;
 using System.Drawing;
 using System.Windows.Forms;
@@ -45,7 +45,7 @@ namespace DevExpress.XtraSplashScreen
         public static void ShowForm(Control parent, Type type, bool useFadeIn, bool useFadeOut, bool throwExceptionIfAlreadyOpened, int pendingTime)
         {
             var parentForm = parent as Form ?? parent?.FindForm();
-            if (IsSplashFormVisible)
+            if (_default != null && !_default._form.IsDisposed)
             {
                 if (throwExceptionIfAlreadyOpened) throw new InvalidOperationException("Splash form has already been opened.");
                 return;
@@ -60,8 +60,11 @@ namespace DevExpress.XtraSplashScreen
                 form.Owner = parentForm;
             }
             _default = new SplashScreenManager(form);
-            form.Show();
-            form.Refresh();
+            if (pendingTime <= 0) { form.Show(); form.Refresh(); return; }
+            // Shown only when still open after pendingTime: a form closed sooner never shows, nor takes the keyboard focus.
+            var zegar = new Timer { Interval = pendingTime };
+            zegar.Tick += (s, e) => { zegar.Dispose(); if (!form.IsDisposed) { form.Show(); form.Refresh(); } };
+            zegar.Start();
         }
 
         public static void CloseForm() { CloseForm(false); }
