@@ -482,7 +482,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki
 						// First throws if the node's category is not in Kategorie, so every tree
 						// node must have a matching entry in that list. Groups below use
 						// FirstOrDefault and fall back to null instead.
-						this._kategoria = this.Kategorie.First(w=>(w as KategoriaWydatkow).IdKategoriaWydatkow == kw.IdKategoriaWydatkow);
+						this._kategoria = this.Kategorie.First(w => w == kw);
 					}
 				}
 				else if (node.Tag is KategoriaPrzychodow)
@@ -490,7 +490,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki
 					KategoriaPrzychodow kp = node.Tag as KategoriaPrzychodow;
 					if (kp != null && this.Kategorie != null)
 					{
-						this._kategoria = this.Kategorie.First(w=>(w as KategoriaPrzychodow).IdKategoriaPrzychodow == kp.IdKategoriaPrzychodow);
+						this._kategoria = this.Kategorie.First(w => w == kp);
 					}
 				}
 				else

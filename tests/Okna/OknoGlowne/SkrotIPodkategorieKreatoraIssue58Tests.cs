@@ -1,14 +1,18 @@
 using System.Linq;
 using System.Windows.Forms;
 using BeltaNix.FinanseDomowe2.Kontrolki;
+using BeltaNix.FinanseDomowe2.Okna;
 using DevExpress.XtraEditors;
 using DevExpress.XtraTreeList.Nodes;
+using DevExpress.XtraWizard;
+using DralaVel.FinanseDomowe2.DAL.Encje;
 using Xunit;
 
 namespace FinanseDomowe2.Tests.Okna.OknoGlowne
 {
     /// <summary>
-    /// Panel kategorii: Skrót pisany litera po literze zostaje cały (issue 58).
+    /// Panel kategorii: Skrót pisany litera po literze zostaje cały (issue 58); w kreatorze startowym druga nowa
+    /// podkategoria (bez id do końca kreatora) pokazuje i zmienia swoje dane, nie pierwszej (issue 59).
     /// </summary>
     public partial class OknoGlowneZalacznikiHistoriaPowiadomieniaTests
     {
@@ -31,6 +35,29 @@ namespace FinanseDomowe2.Tests.Okna.OknoGlowne
                     Application.DoEvents();
                 }
                 Assert.Equal("Prądxyz", okno.KategorieWydatkow.Single(k => k.IdKategoriaWydatkow == prad.IdKategoriaWydatkow).Skrot);
+            }
+        }
+
+        [Fact]
+        public void DrugaNowaPodkategoriaKreatoraDostajeSwojSkrot()
+        {
+            using (var kreator = new FormKreatorStartowy(Baza, Uzytkownik))
+            {
+                kreator.Show();
+                kreator.Controls.OfType<WizardControl>().Single().PerformNext();
+                var drzewo = pole<ZarzadzanieKategoriamiWydatkow>(kreator, "zarzadzanieKatWyd").TreeList;
+                foreach (var nazwa in new[] { "Basen", "Sport" })
+                {
+                    drzewo.FocusedNode = drzewo.Nodes.Cast<TreeListNode>().Single(n => (n.Tag as GrupaKategoriaWydatkow)?.NazwaGrupy == "Dom");
+                    zOknem<FormDodajKategorie>(() => pole<SimpleButton>(kreator, "simpleButtonDodajPodKatWyd").PerformClick(), dialog =>
+                    {
+                        dialog.PodanaNazwa = nazwa;
+                        pole<SimpleButton>(dialog, "btn_OK").PerformClick();
+                    });
+                }
+                // panel nowej (zaznaczonej) podkategorii Sport
+                pole<ButtonEdit>(pole<ZarzadzanieKategoriamiWydatkow>(kreator, "zarzadzanieKatWyd"), "skrotKatTextEdit").EditValue = "s";
+                Assert.Equal(new[] { "basen dom", "s" }, new[] { "Basen", "Sport" }.Select(n => kreator.KategorieWydatkow.Single(k => k.NazwaKategorii == n).Skrot));
             }
         }
     }
