@@ -55,7 +55,7 @@ namespace DevExpress.XtraGrid
                 BackgroundColor = SystemColors.Window,
             };
             Table.CellValueNeeded += onCellValueNeeded;
-            Table.SizeChanged += (s, e) => { if (ShownView != null && Table.CurrentCell?.RowIndex != TableRowOf(ShownView.FocusedRowHandle)) ShowFocus(); };
+            Table.SizeChanged += (s, e) => { if (ShownView != null && (Table.CurrentCell?.RowIndex != TableRowOf(ShownView.FocusedRowHandle) || Table.VerticalScrollingOffset > 0)) ShowFocus(); };
             Table.CellClick += onCellClick;
             Table.CellDoubleClick += (s, e) => { cancelPendingEdit(); if (HandleAt(e.RowIndex) >= 0) OnTableDoubleClick(); };
             // a double click on a group row (off its button, whose click does it) collapses or expands it
@@ -253,6 +253,12 @@ namespace DevExpress.XtraGrid
         private void showSelection(ColumnView view)
         {
             if (view == null || Table.RowCount == 0) return;
+            // Mono's table stays scrolled down (its top rows out of sight) once grown to hold all its rows, as after being laid out small: its first row, made current anew, scrolls it back
+            if (Table.VerticalScrollingOffset > 0 && Table.Columns.Count > 0 && Table.Rows.GetRowsHeight(DataGridViewElementStates.Visible) <= Table.ClientSize.Height - (Table.ColumnHeadersVisible ? Table.ColumnHeadersHeight : 0))
+            {
+                Table.CurrentCell = null;
+                Table.CurrentCell = Table.Rows[0].Cells[0];
+            }
             Table.ClearSelection();
             foreach (int row in view.GetSelectedRows().Select(TableRowOf))
                 if (row >= 0 && row < Table.RowCount) Table.Rows[row].Selected = true;
