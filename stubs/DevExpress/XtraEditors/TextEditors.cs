@@ -201,6 +201,13 @@ namespace DevExpress.XtraEditors
         {
             if (TextBox != null) TextBox.ReadOnly = Properties.ReadOnly || Properties.TextEditStyle != TextEditStyles.Standard;
         }
+
+        /// <summary>A text that cannot be typed is never edited: it shows the value's display text (CustomDisplayText's).</summary>
+        protected override void WriteValueToInner(object value)
+        {
+            if (TextBox == null || Properties.TextEditStyle == TextEditStyles.Standard || value == null || value == DBNull.Value) base.WriteValueToInner(value);
+            else TextBox.Text = Properties.GetDisplayText(value);
+        }
     }
 
     /// <summary>A multi-line text editor.</summary>

@@ -105,7 +105,7 @@ namespace FinanseDomowe2.Tests.Okna.OknoGlowne
                 string pokazany = null;
                 zOknem<FormDodajEdytujWydatek>(() => polecenie(okno, "Wydatki", "Edytuj wydatek").PerformClick(), dialog =>
                 {
-                    pokazany = pole<ButtonEdit>(dialog, "btneZalacznik").DisplayText;
+                    pokazany = pole<ButtonEdit>(dialog, "btneZalacznik").InnerControl.Text;
                     dialog.Close();
                 });
                 Assert.Equal("faktura.pdf", pokazany);
