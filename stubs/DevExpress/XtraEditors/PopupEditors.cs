@@ -119,11 +119,14 @@ namespace DevExpress.XtraEditors
         }
 
         /// <summary>The inner ComboBox: while its list is dropped it takes Enter and Escape before the window does (a form or a
-        /// control that keeps these keys for itself, as the import wizard does, left the list open).</summary>
+        /// control that keeps these keys for itself, as the import wizard does, left the list open). A click gives it the focus,
+        /// as a click does on Windows (Mono gives it only while its window holds the focus: after the import wizard's wait form had
+        /// closed, a list there opened by a click got no keys).</summary>
         private sealed class InnerComboBox : ComboBox
         {
             internal Func<Keys, bool> Klawisz;
             protected override bool ProcessCmdKey(ref Message msg, Keys keyData) { return DroppedDown && Klawisz(keyData) || base.ProcessCmdKey(ref msg, keyData); }
+            protected override void OnMouseDown(MouseEventArgs e) { Focus(); base.OnMouseDown(e); }
         }
 
         public int SelectedIndex

@@ -24,6 +24,8 @@ namespace DevExpress.XtraEditors
         {
             _check = new CheckBox { AutoCheck = true, Text = properties.Caption };
             _check.CheckStateChanged += (s, e) => { ReadValueFromInner(); };
+            // a click gives it the focus (for Space) even where its window holds none, as the combo box's does
+            _check.MouseDown += (s, e) => _check.Focus();
             SetInnerControl(_check);
             EditValue = properties.ValueUnchecked;
             EditValueChanged += (s, e) => { UncheckGroupMates(); RaiseCheckedChanged(); };
