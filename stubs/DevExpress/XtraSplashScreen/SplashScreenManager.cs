@@ -27,6 +27,9 @@ namespace DevExpress.XtraSplashScreen
     {
         private static SplashScreenManager _default;
         private readonly Form _form;
+        // the control that held the keyboard focus when the form was asked for: it gets it back at the close (Mono gives the
+        // shown form the focus, which a form closed without a parent left nowhere, so keys after a wait reached no control)
+        private Control _fokus;
 
         private SplashScreenManager(Form form) { _form = form; }
 
@@ -60,6 +63,7 @@ namespace DevExpress.XtraSplashScreen
                 form.Owner = parentForm;
             }
             _default = new SplashScreenManager(form);
+            for (Control c = Form.ActiveForm; c is ContainerControl cc && cc.ActiveControl != null; c = cc.ActiveControl) _default._fokus = cc.ActiveControl;
             if (pendingTime <= 0) { form.Show(); form.Refresh(); return; }
             // Shown only when still open after pendingTime: a form closed sooner never shows, nor takes the keyboard focus.
             var zegar = new Timer { Interval = pendingTime };
@@ -72,7 +76,7 @@ namespace DevExpress.XtraSplashScreen
         public static void CloseForm(bool throwExceptionIfAlreadyClosed, bool waitForClose) { CloseForm(throwExceptionIfAlreadyClosed, 0, null); }
         public static void CloseForm(bool throwExceptionIfAlreadyClosed, int closingDelay, Control parent) { CloseForm(throwExceptionIfAlreadyClosed, closingDelay, parent, false); }
 
-        /// <summary>Closes the form now shown; the parent's form (when given) is activated again.</summary>
+        /// <summary>Closes the form now shown; the parent's form (when given) is activated again, the control focused before it focused.</summary>
         public static void CloseForm(bool throwExceptionIfAlreadyClosed, int closingDelay, Control parent, bool waitForClose)
         {
             var parentForm = parent as Form ?? parent?.FindForm();
@@ -87,6 +91,7 @@ namespace DevExpress.XtraSplashScreen
             current._form.Close();
             current._form.Dispose();
             if (parentForm != null && !parentForm.IsDisposed) parentForm.Activate();
+            if (current._fokus != null && !current._fokus.IsDisposed && current._fokus.CanFocus) current._fokus.Focus();
         }
 
         public void SetWaitFormCaption(string caption) { (_form as WaitForm)?.SetCaption(caption); }
