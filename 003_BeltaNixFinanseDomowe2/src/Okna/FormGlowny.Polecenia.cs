@@ -96,12 +96,15 @@ namespace BeltaNix.FinanseDomowe2.Okna
         }
 
         /// <summary>
-        /// Polecenia modułów niezałączonych są ukryte; edycja i usuwanie wymagają wybranego wiersza na zakładce.
+        /// Polecenia modułów niezałączonych są ukryte, a menu bez widocznego polecenia też; edycja i usuwanie wymagają
+        /// wybranego wiersza na zakładce.
         /// </summary>
         private void ustawWidocznoscPolecen()
         {
             foreach (var p in poleceniaModulow)
                 p.Key.Visible = ModulJestZalaczony(p.Value);
+            foreach (var menu in menuStrip.Items.OfType<ToolStripMenuItem>())
+                menu.Available = menu.DropDownItems.OfType<ToolStripMenuItem>().Any(m => m.Available);
 
             if (polecenieEdytujPrzychod != null)
                 polecenieEdytujPrzychod.Enabled = zakladkaPrzychody != null;
