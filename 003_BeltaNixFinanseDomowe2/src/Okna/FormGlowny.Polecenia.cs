@@ -103,8 +103,8 @@ namespace BeltaNix.FinanseDomowe2.Okna
         {
             foreach (var p in poleceniaModulow)
                 p.Key.Visible = ModulJestZalaczony(p.Value);
-            foreach (var menu in menuStrip.Items.OfType<ToolStripMenuItem>())
-                menu.Available = menu.DropDownItems.OfType<ToolStripMenuItem>().Any(m => m.Available);
+            foreach (var menu in new[] { poleceniaZlecenWydatkow, poleceniaZlecenPrzychodow, poleceniaZlecenPrzelewow }.Concat(menuStrip.Items.OfType<ToolStripMenuItem>()))
+                if (menu != null) menu.Available = menu.DropDownItems.OfType<ToolStripMenuItem>().Any(m => m.Available);
 
             if (polecenieEdytujPrzychod != null)
                 polecenieEdytujPrzychod.Enabled = zakladkaPrzychody != null;

@@ -7,7 +7,7 @@ using Xunit;
 namespace FinanseDomowe2.Tests.Okna.OknoGlowne
 {
     /// <summary>
-    /// Okno główne (issue 59): menu, którego wszystkie polecenia są ukryte (moduły wyłączone), jest ukryte; pokazuje się
+    /// Okno główne (issue 59): menu (i podmenu zleceń), którego wszystkie polecenia są ukryte (moduły wyłączone), jest ukryte; pokazuje się
     /// po włączeniu modułu, który je wypełnia.
     /// </summary>
     public partial class OknoGlowneZalacznikiHistoriaPowiadomieniaTests
@@ -20,6 +20,7 @@ namespace FinanseDomowe2.Tests.Okna.OknoGlowne
                 System.Func<string> menu = () => string.Join("|", pole<MenuStrip>(okno, "menuStrip").Items.Cast<ToolStripItem>().Where(m => m.Available).Select(m => m.Text));
                 Program.Ustawienia.ManagerModulow.WylaczWszystkie();
                 Assert.Equal("Program|Wydatki|Przychody|Oszczędności|Osoby|Narzędzia|Planowanie", menu());
+                Assert.False(pole<ToolStripMenuItem>(okno, "poleceniaZlecenPrzelewow").Available);
                 Program.Ustawienia.ManagerModulow.Moduly.Single(m => m.ModulWProgramie == ModulWProgramie.Pojazdy).Wlaczony = true;
                 Assert.Equal("Program|Wydatki|Przychody|Oszczędności|Osoby|Narzędzia|Planowanie|Pojazdy", menu());
             }
