@@ -35,8 +35,8 @@ namespace BeltaNix.FinanseDomowe2.Okna
             dodajPolecenie(wydatki, "Dodaj wydatek", ModulWProgramie.EwidencjaWydatkow, (s, e) => dodajWydatek());
             polecenieEdytujWydatek = dodajPolecenie(wydatki, "Edytuj wydatek", ModulWProgramie.EwidencjaWydatkow, (s, e) => edytujWydatek(WybranyWydatek));
             polecenieUsunWydatki = dodajPolecenie(wydatki, "Usuń wydatki", ModulWProgramie.EwidencjaWydatkow, (s, e) => usunWydatki());
-            dodajPolecenie(wydatki, "Dodaj wydatek z wieloma kategoriami", ModulWProgramie.EwidencjaWydatkow, (s, e) => dodajWydatekZWielomaKategoriami());
-            dodajPolecenie(wydatki, "Podziel wydatek", ModulWProgramie.EwidencjaWydatkow, (s, e) => podzielWydatek(WybranyWydatek));
+            dodajPolecenie(wydatki, "Dodaj wydatek z wieloma kategoriami", ModulWProgramie.WydatkiZWielomaKategoriami, (s, e) => dodajWydatekZWielomaKategoriami());
+            dodajPolecenie(wydatki, "Podziel wydatek", ModulWProgramie.DzielenieWydatkow, (s, e) => podzielWydatek(WybranyWydatek));
             dodajPolecenie(wydatki, "Ustaw saldo wydatku", ModulWProgramie.EwidencjaWydatkow, (s, e) => ustawSaldoWydatku(WybranyWydatek));
             dodajPolecenie(wydatki, "Zmień kategorię wydatków", ModulWProgramie.EwidencjaWydatkow, (s, e) => zmienKategorieWydatkow());
             dodajPolecenie(wydatki, "Rozbij grupę wydatków", ModulWProgramie.EwidencjaWydatkow, (s, e) => prezenter.RozbijGrupeWydatkow(WybranyWydatek?.IdGrupaWydatkow));

@@ -21,6 +21,7 @@ namespace FinanseDomowe2.Tests.Okna.OknoGlowne
                 Program.Ustawienia.ManagerModulow.WylaczWszystkie();
                 Assert.Equal("Program|Wydatki|Przychody|Oszczędności|Osoby|Narzędzia|Planowanie", menu());
                 Assert.False(pole<ToolStripMenuItem>(okno, "poleceniaZlecenPrzelewow").Available);
+                Assert.False(polecenie(okno, "Wydatki", "Podziel wydatek").Available);
                 Program.Ustawienia.ManagerModulow.Moduly.Single(m => m.ModulWProgramie == ModulWProgramie.Pojazdy).Wlaczony = true;
                 Assert.Equal("Program|Wydatki|Przychody|Oszczędności|Osoby|Narzędzia|Planowanie|Pojazdy", menu());
             }
