@@ -124,9 +124,11 @@ namespace BeltaNix.FinanseDomowe2.Okna
                 prezenter.PropertyChanged += (s, e) => { if (!zw.IsDisposed && e.PropertyName == nameof(WydatkiWyswietlane)) policzOgraniczenia(); };
                 if (OgraniczeniaWydatkow != null)
                     OgraniczeniaWydatkow.PropertyChanged += (s, e) => { if (!zw.IsDisposed) WydatkiWyswietlane?.ResetBindings(); };
-                // "Rozbij grupę wydatków" tylko dla wydatku z grupy (jednej płatności rozdzielonej na kategorie).
+                // "Rozbij grupę wydatków" tylko dla wydatku z grupy (jednej płatności rozdzielonej na kategorie); pozostałe polecenia tylko wtedy,
+                // gdy wiersz (dla zmiany kategorii i usuwania: któryś z wybranych) jest wydatkiem, a nie planowaną płatnością ani zleceniem stałym.
                 zw.GridView_OnPopupMenuShowing += (s, e) => dodajMenuKontekstowe(e, "Wydatki", new[] { "Edytuj wydatek", "Zmień kategorię wydatków", "Rozbij grupę wydatków", "Dodaj paragon do wydatku", "Usuń wydatki" }
-                    .Where(p => p != "Rozbij grupę wydatków" || WybranyWydatek?.IdGrupaWydatkow != null).ToArray());
+                    .Where(p => p != "Rozbij grupę wydatków" || WybranyWydatek?.IdGrupaWydatkow != null)
+                    .Where(p => (p == "Zmień kategorię wydatków" || p == "Usuń wydatki" ? ZwrocWydatkiWybrane().DefaultIfEmpty(WybranyWydatek) : new[] { WybranyWydatek }).Any(w => w != null && vWydatek.JestWydatkiem(w))).ToArray());
             }
             else if (kontrolka is ZakladkaPrzychody zpr)
             {

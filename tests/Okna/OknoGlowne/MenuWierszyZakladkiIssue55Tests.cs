@@ -59,9 +59,16 @@ namespace FinanseDomowe2.Tests.Okna.OknoGlowne
             Baza.InsertParagon(new Paragon { Nazwa = "Pralka", IdOsoba = Uzytkownik.IdOsoba, DataDodania = DateTime.Now, GUID = Encja.GetNewGuid(), DataModyfikacji = Teraz });
             Baza.InsertHistoriaImportow(new HistoriaImportow { IdOsoba = Uzytkownik.IdOsoba, DataDodania = Teraz, ZrodloImportowanychDanych = (DralaVel.FinanseDomowe2.BLL.ImportDanych.ZrodloImportowanychDanych)100,
                 DataRozpoczeciaImportu = Teraz, DataZakonczeniaImportu = Teraz, GUID = Encja.GetNewGuid(), DataModyfikacji = Teraz });
+            // wiersz planowanej płatności w wydatkach ma tylko polecenia, które na nim działają (issue 63)
+            Baza.InsertWydatek(new Wydatek { IdKategoriaWydatkow = oplaty.IdKategoriaWydatkow, IdOszczednosc = portfel.IdOszczednosc, IdOsoba = Uzytkownik.IdOsoba, IdWaluta = portfel.IdWaluta,
+                Kwota = 30m, DataDodania = DateTime.Today, Komentarz = "Obiad", AktualizujAutomatycznieOszczednosc = true, GUID = Encja.GetNewGuid(), DataModyfikacji = Teraz });
+            Baza.ZapiszPlanowanePlatnosci(new[] { new PlanowanyWydatek { IdKategoriaWydatkow = oplaty.IdKategoriaWydatkow, IdOszczednosc = portfel.IdOszczednosc, IdWaluta = portfel.IdWaluta, IdOsoba = Uzytkownik.IdOsoba,
+                Nazwa = "Kino", Kwota = 40m, DataDodania = DateTime.Now, PlanowanaDataWykonania = DateTime.Today, RodzajPlatnosci = RodzajPlatnosci.Wydatek, GUID = Encja.GetNewGuid(), DataModyfikacji = Teraz, RodzajModyfikacji = RodzajModyfikacji.Dodano } });
             using (var okno = otworz())
             {
                 foreach (var (strona, tekst, polecenia) in new[] {
+                    ("Wydatki", "Kino", "Edytuj planowaną płatność"),
+                    ("Wydatki", "Obiad", "Edytuj wydatek|Zmień kategorię wydatków|Dodaj paragon do wydatku|Usuń wydatki|Konwertuj wydatek na zlecenie stałe"),
                     ("Miejsca wydatków", "Lidl", "Edytuj miejsce wydatku|Usuń miejsce wydatku"),
                     ("Miejsca przychodów", "Firma", "Edytuj miejsce przychodu|Usuń miejsce przychodu"),
                     ("Nadchodzące wydatki", "Abonament", "Edytuj zlecenie stałe wydatków|Wykonaj zlecenie stałe wydatków|Pomiń zlecenie stałe wydatków|Usuń zlecenie stałe wydatków"),
