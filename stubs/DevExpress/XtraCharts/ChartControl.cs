@@ -174,7 +174,7 @@ namespace DevExpress.XtraCharts
         /// <summary>
         /// Draws the titles, the legend (at the right, or above when the chart is narrow: series, constant lines and trend
         /// lines, the checkable ones with a check box when the legend has them), then pie and doughnut series as slices of their points' shares, other series over their arguments
-        /// (dates and numbers in their order, dates spaced by time on a continuous or manual date scale, numbers by value on a numerical or automatic scale) as bars or joined points
+        /// (dates and numbers in their order, dates spaced by time on a date-time or automatic scale, numbers by value on a numerical or automatic scale) as bars or joined points
         /// on their Y axis, with the axis titles shown (Visibility True) beside them, the constant lines and
         /// trend lines (inside the plot); values when switched on (on pies unless switched off), a line's markers when switched on. A checkable item shows only while checked in the legend.
         /// </summary>
@@ -286,10 +286,9 @@ namespace DevExpress.XtraCharts
             var klucze = argumenty.Select(a => Convert.ToString(a)).Distinct().ToList();
             var pierwszeArgumenty = klucze.Select(k => punkty.First(p => Convert.ToString(p.Argument) == k).Argument).ToList();
             float szerokosc = (float)obszar.Width / klucze.Count;
-            // miejsce argumentu (lewy brzeg jego pola): na ciągłej (lub ręcznej) skali dat według czasu, w odstępach w proporcji do dni między datami;
-            // liczby na skali liczbowej (lub automatycznej, która dla liczb jest liczbowa) według wartości; inne w równych odstępach
-            var skalaDat = xy?.AxisX.DateTimeScaleOptions.ScaleMode;
-            bool wedlugWartosci = klucze.Count > 1 && (pierwszeArgumenty.All(a => a is DateTime) && (skalaDat == ScaleMode.Continuous || skalaDat == ScaleMode.Manual)
+            // miejsce argumentu (lewy brzeg jego pola): daty na skali dat (lub automatycznej, która dla dat jest skalą dat; w każdym jej trybie) według czasu, w odstępach
+            // w proporcji do dni między datami; liczby na skali liczbowej (lub automatycznej, która dla liczb jest liczbowa) według wartości; inne w równych odstępach
+            bool wedlugWartosci = klucze.Count > 1 && (pierwszeArgumenty.All(a => a is DateTime) && serie.All(s => s.ArgumentScaleType == ScaleType.DateTime || s.ArgumentScaleType == ScaleType.Auto)
                 || pierwszeArgumenty.All(a => Type.GetTypeCode(a.GetType()) >= TypeCode.SByte && Type.GetTypeCode(a.GetType()) <= TypeCode.Decimal) && serie.All(s => s.ArgumentScaleType == ScaleType.Numerical || s.ArgumentScaleType == ScaleType.Auto));
             Func<int, double> wartosc = a => pierwszeArgumenty[a] is DateTime d ? d.Ticks : Convert.ToDouble(pierwszeArgumenty[a]);
             double od = wedlugWartosci ? wartosc(0) : 0, okres = wedlugWartosci ? wartosc(klucze.Count - 1) - od : 1;
