@@ -55,7 +55,7 @@ namespace DevExpress.XtraGrid
                 BackgroundColor = SystemColors.Window,
             };
             Table.CellValueNeeded += onCellValueNeeded;
-            Table.SizeChanged += (s, e) => { if (ShownView != null && (Table.CurrentCell?.RowIndex != TableRowOf(ShownView.FocusedRowHandle) || Table.VerticalScrollingOffset > 0)) ShowFocus(); };
+            Table.SizeChanged += (s, e) => { if (ShownView != null && (Table.CurrentCell?.RowIndex != TableRowOf(ShownView.FocusedRowHandle) || Table.VerticalScrollingOffset > 0)) ShowFocus(true); };
             Table.CellClick += onCellClick;
             Table.CellDoubleClick += (s, e) => { cancelPendingEdit(); if (HandleAt(e.RowIndex) >= 0) OnTableDoubleClick(); };
             // a double click on a group row (off its button, whose click does it) collapses or expands it
@@ -250,11 +250,12 @@ namespace DevExpress.XtraGrid
             finally { _syncing = false; }
         }
 
-        private void showSelection(ColumnView view)
+        private void showSelection(ColumnView view, bool resized = false)
         {
             if (view == null || Table.RowCount == 0) return;
-            // Mono's table stays scrolled down (its top rows out of sight) once grown to hold all its rows, as after being laid out small: its first row, made current anew, scrolls it back
-            if (Table.VerticalScrollingOffset > 0 && Table.Columns.Count > 0 && Table.Rows.GetRowsHeight(DataGridViewElementStates.Visible) <= Table.ClientSize.Height - (Table.ColumnHeadersVisible ? Table.ColumnHeadersHeight : 0))
+            int focused = TableRowOf(view.FocusedRowHandle);
+            // A resized view shows from its top while its focused row lies in the first screenful, as in DevExpress (Mono's table, scrolled down to that row while laid out small, stays so once grown): its first row, made current anew, scrolls it back
+            if (resized && Table.VerticalScrollingOffset > 0 && Table.Columns.Count > 0 && focused < (Table.ClientSize.Height - (Table.ColumnHeadersVisible ? Table.ColumnHeadersHeight : 0)) / Table.Rows[0].Height)
             {
                 Table.CurrentCell = null;
                 Table.CurrentCell = Table.Rows[0].Cells[0];
@@ -262,7 +263,6 @@ namespace DevExpress.XtraGrid
             Table.ClearSelection();
             foreach (int row in view.GetSelectedRows().Select(TableRowOf))
                 if (row >= 0 && row < Table.RowCount) Table.Rows[row].Selected = true;
-            int focused = TableRowOf(view.FocusedRowHandle);
             // Mono's table scrolls to a current cell by its rows on screen and fails while none fits (not laid out yet): the focus is shown once one does.
             if (focused >= 0 && focused < Table.RowCount && Table.Columns.Count > 0 && Table.DisplayedRowCount(false) > 0)
             {
@@ -292,11 +292,11 @@ namespace DevExpress.XtraGrid
         }
 
         /// <summary>Called by the view when focus or selection moved in code.</summary>
-        internal void ShowFocus()
+        internal void ShowFocus(bool resized = false)
         {
             if (_updateCount > 0 || _syncing) return;
             _syncing = true;
-            try { showSelection(ShownView); }
+            try { showSelection(ShownView, resized); }
             finally { _syncing = false; }
         }
 

@@ -14,7 +14,7 @@ namespace FinanseDomowe2.Tests.Okna.OknoGlowne
 {
     /// <summary>
     /// Issue 58 (3): Wydatki pogrupowane po "Czym zapłacono" pokazują po ponownym otwarciu okna głównego wiersz grupy na górze tabeli
-    /// (tabela przewinięta, gdy była mała w trakcie układania okna, wraca na górę, gdy mieści wszystkie wiersze).
+    /// (tabela przewinięta, gdy była mała w trakcie układania okna, wraca na górę, gdy mieści wszystkie wiersze); issue 63 (2): także gdy ma ich więcej, niż się mieści.
     /// </summary>
     public partial class OknoGlowneZalacznikiHistoriaPowiadomieniaTests
     {
@@ -22,8 +22,10 @@ namespace FinanseDomowe2.Tests.Okna.OknoGlowne
         public void WierszGrupyWydatkowJestWidocznyPoPonownymOtwarciuOkna()
         {
             var portfel = dodajOszczednosc("Gotówka", OszczednosAlboDlug.Oszczednosc);
-            Baza.InsertWydatek(new Wydatek { IdKategoriaWydatkow = dodajKategorie("Jedzenie").IdKategoriaWydatkow, IdOszczednosc = portfel.IdOszczednosc, IdOsoba = Uzytkownik.IdOsoba,
-                IdWaluta = Uzytkownik.Waluta.IdWaluta, Kwota = 12m, DataDodania = DateTime.Today, TypWydatku = TypWydatku.Normalny, GUID = Encja.GetNewGuid(), DataModyfikacji = Teraz });
+            var jedzenie = dodajKategorie("Jedzenie");
+            for (int i = 0; i < 40; i++)
+                Baza.InsertWydatek(new Wydatek { IdKategoriaWydatkow = jedzenie.IdKategoriaWydatkow, IdOszczednosc = portfel.IdOszczednosc, IdOsoba = Uzytkownik.IdOsoba,
+                    IdWaluta = Uzytkownik.Waluta.IdWaluta, Kwota = 12m + i, DataDodania = DateTime.Today, TypWydatku = TypWydatku.Normalny, GUID = Encja.GetNewGuid(), DataModyfikacji = Teraz });
             using (var okno = otworz())
             {
                 pokazStrone(okno, "Wydatki");
@@ -35,6 +37,7 @@ namespace FinanseDomowe2.Tests.Okna.OknoGlowne
             using (var okno = PokazFormGlowny(new Uzytkownik { UstawieniaProgramu = ustawienia, GrupaOsob = Grupa, Waluta = Uzytkownik.Waluta }, new Size(1200, 900)))
             {
                 var tabela = pole<ZakladkaWydatki>(okno, "zakladkaWydatki").KontrolkaZGridem.GridControl.Controls.OfType<DataGridView>().Single();
+                Assert.True(tabela.DisplayedRowCount(false) < tabela.RowCount);
                 Assert.Equal("Czym zapłacono: Gotówka", tabela.Rows[0].Cells[0].Value);
                 Assert.Equal(0, tabela.VerticalScrollingOffset);
             }
