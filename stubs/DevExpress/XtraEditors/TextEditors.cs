@@ -24,7 +24,9 @@ namespace DevExpress.XtraEditors
         protected internal TextEdit(RepositoryItemTextEdit properties, bool createTextBox) : base(properties)
         {
             if (!createTextBox) return;
-            _box = new TextBox { BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle };
+            // At least 1x1: Mono unmaps a child laid out at no width (a button editor narrower than its buttons), and keeps it
+            // unmapped when the X server's late report of its earlier size gives it that size back before the next layout asks for it.
+            _box = new TextBox { BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle, MinimumSize = new Size(1, 1) };
             // A typed text that EditValueChanging refuses is put back with the caret where it was before the keystroke.
             _box.TextChanged += (s, e) => { var wpisany = _box.Text; var kursor = _box.SelectionStart; OnInnerTextChanged(); ReadValueFromInner(); if (_box.Text != wpisany) _box.SelectionStart = Math.Max(0, kursor - (wpisany.Length - _box.Text.Length)); };
             SetInnerControl(_box);
