@@ -57,6 +57,8 @@ namespace FinanseDomowe2.Tests.BLL
             using (var zakladka = new ZakladkaTerminarz { ZalogowanyUzytkownik = widokA.ZalogowanyUzytkownik, BazaDanych = bazaA, ManagerOkresow = prezenterA.ManagerOkresow, Widok = widokA,
                 Wydarzenia = widokA.Wydarzenia, Cyklicznosc = widokA.Cyklicznosc })
             {
+                // jak okno główne (FormGlowny.Zakladki.cs): okno oczekiwania, które terminarz pokazuje w OnLoad, zamyka gospodarz zakładki
+                zakladka.ControlLoaded += (s, e) => DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm(false);
                 forma.Controls.Add(zakladka);
                 forma.Show();
                 zakladka.UstawKontrolkiNaZakladce();

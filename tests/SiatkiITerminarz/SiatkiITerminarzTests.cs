@@ -82,6 +82,8 @@ namespace FinanseDomowe2.Tests.SiatkiITerminarz
             Program.Ustawienia.ManagerModulow.Moduly.Single(m => m.ModulWProgramie == ModulWProgramie.Planer).Wlaczony = true;
             var zakladka = new ZakladkaTerminarz { ZalogowanyUzytkownik = Uzytkownik, BazaDanych = Baza, ManagerOkresow = PrezenterGlowny.ManagerOkresow, Widok = WidokGlowny,
                 Wydarzenia = WidokGlowny.Wydarzenia, Cyklicznosc = WidokGlowny.Cyklicznosc };
+            // jak okno główne (FormGlowny.Zakladki.cs): okno oczekiwania, które terminarz pokazuje w OnLoad, zamyka gospodarz zakładki
+            zakladka.ControlLoaded += (s, e) => DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm(false);
             // jak okno główne: przesunięta planowana płatność dostaje nową datę i zostaje zapisana
             zakladka.EdytujPlanowanaPlatnosc += (s, e) =>
             {

@@ -223,7 +223,10 @@ namespace FinanseDomowe2.Tests.Okna.Kontrolki
         private ZakladkaTerminarz terminarz()
         {
             Program.Ustawienia.ManagerModulow = new ManagerModulow(WersjaProgramu.Profesjonalna, Uzytkownik);
-            return new ZakladkaTerminarz { ZalogowanyUzytkownik = Uzytkownik, BazaDanych = Baza, Widok = WidokGlowny, Wydarzenia = WidokGlowny.Wydarzenia, Cyklicznosc = WidokGlowny.Cyklicznosc };
+            var zakladka = new ZakladkaTerminarz { ZalogowanyUzytkownik = Uzytkownik, BazaDanych = Baza, Widok = WidokGlowny, Wydarzenia = WidokGlowny.Wydarzenia, Cyklicznosc = WidokGlowny.Cyklicznosc };
+            // okno oczekiwania, które terminarz pokazuje w OnLoad, zamyka gospodarz zakładki
+            zakladka.ControlLoaded += (s, e) => DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm(false);
+            return zakladka;
         }
 
         /// <summary>Menu terminarza "New Appointment" (albo otwarcie wydarzenia): okno wydarzenia wypełnione i zatwierdzone OK.</summary>

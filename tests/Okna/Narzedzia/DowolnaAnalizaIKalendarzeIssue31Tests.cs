@@ -208,6 +208,8 @@ namespace FinanseDomowe2.Tests.Okna.Narzedzia
             Program.Ustawienia.ManagerModulow.Moduly.Single(m => m.ModulWProgramie == ModulWProgramie.Planer).Wlaczony = true;
             var zakladka = new ZakladkaTerminarz { ZalogowanyUzytkownik = Uzytkownik, BazaDanych = Baza, ManagerOkresow = PrezenterGlowny.ManagerOkresow, Widok = WidokGlowny,
                 Wydarzenia = WidokGlowny.Wydarzenia, Cyklicznosc = WidokGlowny.Cyklicznosc };
+            // jak okno główne (FormGlowny.Zakladki.cs): okno oczekiwania, które terminarz pokazuje w OnLoad, zamyka gospodarz zakładki
+            zakladka.ControlLoaded += (s, e) => DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm(false);
             using (var forma = new Form { Width = 1000, Height = 700 })
             {
                 forma.Controls.Add(zakladka);

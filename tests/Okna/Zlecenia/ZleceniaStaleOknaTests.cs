@@ -241,6 +241,8 @@ namespace FinanseDomowe2.Tests.Okna.Zlecenia
             Program.Ustawienia.ManagerModulow.Moduly.Single(m => m.ModulWProgramie == ModulWProgramie.Planer).Wlaczony = true;
             var zakladka = new ZakladkaTerminarz { ZalogowanyUzytkownik = uzytkownik, BazaDanych = baza, ManagerOkresow = widokGlowny.ManagerOkresow, Widok = widokGlowny,
                 Wydarzenia = widokGlowny.Wydarzenia, Cyklicznosc = widokGlowny.Cyklicznosc };
+            // jak okno główne (FormGlowny.Zakladki.cs): okno oczekiwania, które terminarz pokazuje w OnLoad, zamyka gospodarz zakładki
+            zakladka.ControlLoaded += (s, e) => DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm(false);
             // jak okno główne: przesunięta planowana płatność dostaje nową datę i zostaje zapisana
             zakladka.EdytujPlanowanaPlatnosc += (s, e) =>
             {
