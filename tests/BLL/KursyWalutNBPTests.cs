@@ -32,12 +32,17 @@ namespace FinanseDomowe2.Tests.BLL
                 serwer.Start();
                 var watekSerwera = new Thread(() =>
                 {
-                    var kontekst = serwer.GetContext();
-                    zadanaSciezka = kontekst.Request.Url.AbsolutePath;
-                    byte[] tresc = Encoding.UTF8.GetBytes(TabelaC);
-                    kontekst.Response.ContentType = "application/json; charset=utf-8";
-                    kontekst.Response.OutputStream.Write(tresc, 0, tresc.Length);
-                    kontekst.Response.Close();
+                    // serwer zamknięty po teście bez zapytania przerywa GetContext; wyjątek na tym wątku kończyłby cały przebieg
+                    try
+                    {
+                        var kontekst = serwer.GetContext();
+                        zadanaSciezka = kontekst.Request.Url.AbsolutePath;
+                        byte[] tresc = Encoding.UTF8.GetBytes(TabelaC);
+                        kontekst.Response.ContentType = "application/json; charset=utf-8";
+                        kontekst.Response.OutputStream.Write(tresc, 0, tresc.Length);
+                        kontekst.Response.Close();
+                    }
+                    catch (Exception) { }
                 }) { IsBackground = true };
                 watekSerwera.Start();
 

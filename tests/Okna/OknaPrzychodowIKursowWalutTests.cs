@@ -269,13 +269,18 @@ namespace FinanseDomowe2.Tests.Okna
                 serwer.Start();
                 new Thread(() =>
                 {
-                    var kontekst = serwer.GetContext();
-                    zadanaSciezka = kontekst.Request.Url.AbsolutePath;
-                    byte[] tresc = Encoding.UTF8.GetBytes(@"[{""table"":""A"",""no"":""120/A/NBP/2024"",""effectiveDate"":""2024-06-21"",""rates"":[
+                    // serwer zamknięty po teście bez zapytania przerywa GetContext; wyjątek na tym wątku kończyłby cały przebieg
+                    try
+                    {
+                        var kontekst = serwer.GetContext();
+                        zadanaSciezka = kontekst.Request.Url.AbsolutePath;
+                        byte[] tresc = Encoding.UTF8.GetBytes(@"[{""table"":""A"",""no"":""120/A/NBP/2024"",""effectiveDate"":""2024-06-21"",""rates"":[
 {""currency"":""dolar amerykański"",""code"":""USD"",""mid"":4.0312},{""currency"":""euro"",""code"":""EUR"",""mid"":4.3101}]}]");
-                    kontekst.Response.ContentType = "application/json; charset=utf-8";
-                    kontekst.Response.OutputStream.Write(tresc, 0, tresc.Length);
-                    kontekst.Response.Close();
+                        kontekst.Response.ContentType = "application/json; charset=utf-8";
+                        kontekst.Response.OutputStream.Write(tresc, 0, tresc.Length);
+                        kontekst.Response.Close();
+                    }
+                    catch (Exception) { }
                 }) { IsBackground = true }.Start();
 
                 KursyWalutNBP.AdresSerweraNBP = $"http://127.0.0.1:{port}/api/";

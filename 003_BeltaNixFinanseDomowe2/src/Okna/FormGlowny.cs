@@ -157,6 +157,15 @@ namespace BeltaNix.FinanseDomowe2.Okna
             base.OnFormClosed(e);
         }
 
+        protected override void Dispose(bool disposing)
+        {
+            // Prezenter nie jest tu zwalniany (zwolniłby zalogowanego użytkownika), ale jego zegar powiadomień staje,
+            // by nie sprawdzał ich dalej dla okna, którego już nie ma (także po wylogowaniu).
+            if (disposing)
+                prezenter?.ZatrzymajPowiadomienia();
+            base.Dispose(disposing);
+        }
+
         private void wyloguj()
         {
             Program.UruchomPonownie();

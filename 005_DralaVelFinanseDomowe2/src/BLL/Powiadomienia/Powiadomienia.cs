@@ -165,6 +165,8 @@ namespace DralaVel.FinanseDomowe2.BLL.Powiadomienia
         /// </summary>
         public void Dispose()
         {
+            // A second call (the main window stops the timer before its presenter is disposed) does nothing.
+            if (timer == null) { return; }
             // Timer.Dispose doesn't wait for a callback already running; that callback sees timer
             // as null and doesn't re-arm.
             timer.Dispose();

@@ -17,6 +17,15 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
     public partial class OknoGlownePrezenter : BazowyPrezenter<IOknoGlowneView>, INotifyPropertyChanged
     {
         /// <summary>
+        /// Stops the notification timer; the main window calls it when it is disposed, since the presenter itself
+        /// is not disposed with the window.
+        /// </summary>
+        public void ZatrzymajPowiadomienia()
+        {
+            _powiadomienia?.Dispose();
+        }
+
+        /// <summary>
         /// Releases everything the presenter holds in two phases: helper objects and event hooks
         /// first, then every list on the view. When disposing is false, nothing here runs and only
         /// the base class is called.
