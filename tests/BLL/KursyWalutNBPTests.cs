@@ -1,8 +1,5 @@
 using System;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
-using System.Text;
 using System.Threading;
 using DralaVel.FinanseDomowe2.BLL.KursyWalut;
 using DralaVel.FinanseDomowe2.BLL.KursyWalut.ZrodlaKorsowWalut;
@@ -20,56 +17,24 @@ namespace FinanseDomowe2.Tests.BLL
         [Fact]
         public void TabelaC_PobranaZSerweraLokalnego_DajeKursyKupnaISprzedazy()
         {
-            var nasluch = new TcpListener(IPAddress.Loopback, 0);
-            nasluch.Start();
-            int port = ((IPEndPoint)nasluch.LocalEndpoint).Port;
-            nasluch.Stop();
-
-            string zadanaSciezka = null;
-            using (var serwer = new HttpListener())
+            using (var serwer = new SerwerNBPLokalny(TabelaC))
             {
-                serwer.Prefixes.Add($"http://127.0.0.1:{port}/");
-                serwer.Start();
-                var watekSerwera = new Thread(() =>
+                KursyWalut pobrane = null;
+                var koniec = new ManualResetEventSlim();
+                using (var kursyWalut = new KursyWalut())
                 {
-                    // serwer zamknięty po teście bez zapytania przerywa GetContext; wyjątek na tym wątku kończyłby cały przebieg
-                    try
-                    {
-                        var kontekst = serwer.GetContext();
-                        zadanaSciezka = kontekst.Request.Url.AbsolutePath;
-                        byte[] tresc = Encoding.UTF8.GetBytes(TabelaC);
-                        kontekst.Response.ContentType = "application/json; charset=utf-8";
-                        kontekst.Response.OutputStream.Write(tresc, 0, tresc.Length);
-                        kontekst.Response.Close();
-                    }
-                    catch (Exception) { }
-                }) { IsBackground = true };
-                watekSerwera.Start();
-
-                KursyWalutNBP.AdresSerweraNBP = $"http://127.0.0.1:{port}/api/";
-                try
-                {
-                    KursyWalut pobrane = null;
-                    var koniec = new ManualResetEventSlim();
-                    using (var kursyWalut = new KursyWalut())
-                    {
-                        kursyWalut.PobierzKursyWalut(ZrodloKursowWalut.NBP_C, null, k => { pobrane = k; koniec.Set(); });
-                        Assert.True(koniec.Wait(TimeSpan.FromSeconds(30)), "pobieranie nie zakończyło się");
-                    }
-
-                    Assert.Equal("/api/exchangerates/tables/c/", zadanaSciezka);
-                    Assert.NotNull(pobrane);
-                    var kursy = pobrane.Kursy.Cast<KursWalutyKupnoSprzedaz>().ToList();
-                    Assert.Equal(new[] { "USD", "EUR" }, kursy.Select(s => s.WalutaSkrot));
-                    Assert.Equal(3.9876m, kursy[0].KursKupna);
-                    Assert.Equal(4.3665m, kursy[1].KursSprzedazy);
-                    Assert.All(kursy, k => Assert.Equal(new DateTime(2024, 6, 26), k.Data));
-                    Assert.Contains("123/C/NBP/2024", pobrane.InformacjeDodatkowe);
+                    kursyWalut.PobierzKursyWalut(ZrodloKursowWalut.NBP_C, null, k => { pobrane = k; koniec.Set(); });
+                    Assert.True(koniec.Wait(TimeSpan.FromSeconds(30)), "pobieranie nie zakończyło się");
                 }
-                finally
-                {
-                    KursyWalutNBP.AdresSerweraNBP = null;
-                }
+
+                Assert.Equal("/api/exchangerates/tables/c/", serwer.ZadanaSciezka);
+                Assert.NotNull(pobrane);
+                var kursy = pobrane.Kursy.Cast<KursWalutyKupnoSprzedaz>().ToList();
+                Assert.Equal(new[] { "USD", "EUR" }, kursy.Select(s => s.WalutaSkrot));
+                Assert.Equal(3.9876m, kursy[0].KursKupna);
+                Assert.Equal(4.3665m, kursy[1].KursSprzedazy);
+                Assert.All(kursy, k => Assert.Equal(new DateTime(2024, 6, 26), k.Data));
+                Assert.Contains("123/C/NBP/2024", pobrane.InformacjeDodatkowe);
             }
         }
     }

@@ -3,10 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using System.Reflection;
-using System.Text;
 using System.Threading;
 using System.Windows.Forms;
 using BeltaNix.FinanseDomowe2;
@@ -257,56 +254,25 @@ namespace FinanseDomowe2.Tests.Okna
         [Fact]
         public void OknoKursowWalutPokazujeKursyPobraneZSerweraNBP()
         {
-            var nasluch = new TcpListener(IPAddress.Loopback, 0);
-            nasluch.Start();
-            int port = ((IPEndPoint)nasluch.LocalEndpoint).Port;
-            nasluch.Stop();
-
-            string zadanaSciezka = null;
-            using (var serwer = new HttpListener())
+            using (var serwer = new SerwerNBPLokalny(@"[{""table"":""A"",""no"":""120/A/NBP/2024"",""effectiveDate"":""2024-06-21"",""rates"":[
+{""currency"":""dolar amerykański"",""code"":""USD"",""mid"":4.0312},{""currency"":""euro"",""code"":""EUR"",""mid"":4.3101}]}]"))
             {
-                serwer.Prefixes.Add($"http://127.0.0.1:{port}/");
-                serwer.Start();
-                new Thread(() =>
+                uzytkownik.UstawieniaProgramu.ZrodloKursowWalut = ZrodloKursowWalut.NBP_A;
+                using (var okno = new FormKursyWalut(uzytkownik, prezenterGlowny, uzytkownik.Waluta))
                 {
-                    // serwer zamknięty po teście bez zapytania przerywa GetContext; wyjątek na tym wątku kończyłby cały przebieg
-                    try
+                    // przycisk pobierania w zakładce kursów; okno zamyka się, gdy kursy są na liście
+                    var czekanie = new System.Windows.Forms.Timer { Interval = 100 };
+                    czekanie.Tick += (s, e) => { if (okno.KursyWalut.Count > 0) { czekanie.Stop(); okno.Close(); } };
+                    pokaz(okno, () =>
                     {
-                        var kontekst = serwer.GetContext();
-                        zadanaSciezka = kontekst.Request.Url.AbsolutePath;
-                        byte[] tresc = Encoding.UTF8.GetBytes(@"[{""table"":""A"",""no"":""120/A/NBP/2024"",""effectiveDate"":""2024-06-21"",""rates"":[
-{""currency"":""dolar amerykański"",""code"":""USD"",""mid"":4.0312},{""currency"":""euro"",""code"":""EUR"",""mid"":4.3101}]}]");
-                        kontekst.Response.ContentType = "application/json; charset=utf-8";
-                        kontekst.Response.OutputStream.Write(tresc, 0, tresc.Length);
-                        kontekst.Response.Close();
-                    }
-                    catch (Exception) { }
-                }) { IsBackground = true }.Start();
+                        ((Button)okno.Controls.Find("simpleButtonPobierzKursyWalut", true).Single()).PerformClick();
+                        czekanie.Start();
+                    });
+                    czekanie.Dispose();
 
-                KursyWalutNBP.AdresSerweraNBP = $"http://127.0.0.1:{port}/api/";
-                try
-                {
-                    uzytkownik.UstawieniaProgramu.ZrodloKursowWalut = ZrodloKursowWalut.NBP_A;
-                    using (var okno = new FormKursyWalut(uzytkownik, prezenterGlowny, uzytkownik.Waluta))
-                    {
-                        // przycisk pobierania w zakładce kursów; okno zamyka się, gdy kursy są na liście
-                        var czekanie = new System.Windows.Forms.Timer { Interval = 100 };
-                        czekanie.Tick += (s, e) => { if (okno.KursyWalut.Count > 0) { czekanie.Stop(); okno.Close(); } };
-                        pokaz(okno, () =>
-                        {
-                            ((Button)okno.Controls.Find("simpleButtonPobierzKursyWalut", true).Single()).PerformClick();
-                            czekanie.Start();
-                        });
-                        czekanie.Dispose();
-
-                        Assert.Equal("/api/exchangerates/tables/a/", zadanaSciezka);
-                        Assert.Equal(new[] { "USD", "EUR" }, okno.KursyWalut.Select(k => k.WalutaSkrot));
-                        Assert.Equal(new[] { 4.0312m, 4.3101m }, okno.KursyWalut.Select(k => k.KursSredni));
-                    }
-                }
-                finally
-                {
-                    KursyWalutNBP.AdresSerweraNBP = null;
+                    Assert.Equal("/api/exchangerates/tables/a/", serwer.ZadanaSciezka);
+                    Assert.Equal(new[] { "USD", "EUR" }, okno.KursyWalut.Select(k => k.WalutaSkrot));
+                    Assert.Equal(new[] { 4.0312m, 4.3101m }, okno.KursyWalut.Select(k => k.KursSredni));
                 }
             }
         }
