@@ -23,8 +23,11 @@ namespace FinanseDomowe2.Tests.Okna.Nieruchomosci
         private static void kliknij(Control c, MouseButtons przycisk, System.Drawing.Point p) =>
             typeof(Control).GetMethod("OnMouseUp", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new object[] { new MouseEventArgs(przycisk, 1, p.X, p.Y, 0) });
 
-        [Fact]
-        public void LegendaIMenuWykresuLicznika()
+        /// <summary>
+        /// Wykres odczytów licznika prądu nieruchomości „Dom” na formie 900x600, z odczytami (odczyt, dni od dziś, kwota
+        /// wydatku z tego dnia albo brak), narysowany; działanie na nim, póki forma jest otwarta.
+        /// </summary>
+        private void naWykresieLicznika((decimal odczyt, int dni, decimal? kwota)[] dane, Action<ucWykresDlaOdczytowLicznikaPradu, ChartControl> dzialanie)
         {
             OtworzOknoGlowne();
             using (var okno = new FormDodajEdytujNieruchomosc(TrybPracyOkna.Dodawanie, Baza, Uzytkownik))
@@ -39,13 +42,21 @@ namespace FinanseDomowe2.Tests.Okna.Nieruchomosci
                 var licznik = new ucWykresDlaOdczytowLicznikaPradu { Dock = DockStyle.Fill, OdczytyLicznikow = odczyty };
                 forma.Controls.Add(licznik);
                 forma.Show();
-                foreach (var (odczyt, dni, kwota) in new[] { (1500m, -30, 120m), (1650m, 0, 80m) })
+                foreach (var (odczyt, dni, kwota) in dane)
                     odczyty.Add(new vNieruchomoscOdczytLicznikaPradu { IdNieruchomosc = dom.IdNieruchomosc, TypLicznika = TypLicznika.Prad, Odczyt = odczyt,
-                        DataOdczytu = DateTime.Today.AddDays(dni), WydatekKwota = kwota, WydatekDataDodania = DateTime.Today.AddDays(dni) });
+                        DataOdczytu = DateTime.Today.AddDays(dni), WydatekKwota = kwota, WydatekDataDodania = kwota.HasValue ? DateTime.Today.AddDays(dni) : (DateTime?)null });
                 Application.DoEvents();
                 var wykres = licznik.ChartControl;
                 wykres.DrawToBitmap(new System.Drawing.Bitmap(wykres.Width, wykres.Height), new System.Drawing.Rectangle(0, 0, wykres.Width, wykres.Height));
+                dzialanie(licznik, wykres);
+            }
+        }
 
+        [Fact]
+        public void LegendaIMenuWykresuLicznika()
+        {
+            naWykresieLicznika(new (decimal, int, decimal?)[] { (1500m, -30, 120m), (1650m, 0, 80m) }, (licznik, wykres) =>
+            {
                 // klik w pozycję legendy serii kwot: ta seria zmienia zaznaczenie, a kontrolka zapamiętuje to w swoich ustawieniach
                 var kwoty = wykres.Series.Cast<Series>().Single(s => s.Name == "kwota");
                 var byla = kwoty.CheckedInLegend;
@@ -60,7 +71,7 @@ namespace FinanseDomowe2.Tests.Okna.Nieruchomosci
                     .Select(w => w.Target).OfType<ContextMenuStrip>().Single(m => m.Visible && m.Items.Cast<ToolStripItem>().Any(i => i.Text == "Pokazuj znaczniki"));
                 menu.Items.Cast<ToolStripItem>().Single(i => i.Text == "Legenda").PerformClick();
                 Assert.Equal(DefaultBoolean.False, wykres.Legend.Visibility);
-            }
+            });
         }
     }
 }
