@@ -224,6 +224,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych.IloscRekordow
             // 
             // panelContener
             // 
+            this.panelContener.AutoScroll = true;
             this.panelContener.AutoSize = true;
             this.panelContener.Controls.Add(this.tableLayoutPanelKontrolki);
             this.panelContener.Size = new System.Drawing.Size(621, 910);
