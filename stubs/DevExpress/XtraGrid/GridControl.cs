@@ -353,14 +353,17 @@ namespace DevExpress.XtraGrid
             e.Handled = true;
         }
 
-        /// <summary>A group row: its expand button and text from the row's left edge across the row, its summaries at the right of their columns.</summary>
+        /// <summary>A group row: its expand button and text from the row's left edge across the row, its summaries at the right of their columns;
+        /// in the selection colours while the table has it selected (focused by a key or a click), as data rows are.</summary>
         private void onRowPrePaint(object sender, DataGridViewRowPrePaintEventArgs e)
         {
             int handle = HandleAt(e.RowIndex);
             if (handle >= 0 || !(ShownView is GridView view)) return;
             e.Handled = true;
             var row = e.RowBounds;
-            e.Graphics.FillRectangle(SystemBrushes.Control, row);
+            bool selected = (e.State & DataGridViewElementStates.Selected) != 0;
+            var fore = selected ? SystemColors.HighlightText : SystemColors.ControlText;
+            e.Graphics.FillRectangle(selected ? SystemBrushes.Highlight : SystemBrushes.Control, row);
             e.Graphics.DrawLine(SystemPens.ControlDark, row.Left, row.Bottom - 1, row.Right, row.Bottom - 1);
             if (_groupFont == null) _groupFont = new Font(Table.Font, FontStyle.Bold);
             var button = groupButton(view, e.RowIndex);
@@ -375,11 +378,11 @@ namespace DevExpress.XtraGrid
                 var cell = Table.GetCellDisplayRectangle(i, e.RowIndex, false);
                 var text = Table.Columns[i].Tag is GridColumn column ? view.GetGroupSummaryText(handle, column) : null;
                 if (cell.Width <= 0 || string.IsNullOrEmpty(text)) continue;
-                TextRenderer.DrawText(e.Graphics, text, _groupFont, cell, SystemColors.ControlText, TextFormatFlags.VerticalCenter | TextFormatFlags.Right | TextFormatFlags.SingleLine | TextFormatFlags.NoPrefix);
+                TextRenderer.DrawText(e.Graphics, text, _groupFont, cell, fore, TextFormatFlags.VerticalCenter | TextFormatFlags.Right | TextFormatFlags.SingleLine | TextFormatFlags.NoPrefix);
                 end = Math.Min(end, cell.Left);
             }
             // the text ends where the first summary begins
-            TextRenderer.DrawText(e.Graphics, view.GetGroupRowText(handle), _groupFont, new Rectangle(left, row.Top, end - left, row.Height), SystemColors.ControlText,
+            TextRenderer.DrawText(e.Graphics, view.GetGroupRowText(handle), _groupFont, new Rectangle(left, row.Top, end - left, row.Height), fore,
                 TextFormatFlags.VerticalCenter | TextFormatFlags.SingleLine | TextFormatFlags.NoPrefix | TextFormatFlags.EndEllipsis);
         }
         private Font _groupFont;
