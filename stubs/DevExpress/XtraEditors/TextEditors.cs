@@ -29,6 +29,8 @@ namespace DevExpress.XtraEditors
             _box = new TextBox { BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle, MinimumSize = new Size(1, 1) };
             // A typed text that EditValueChanging refuses is put back with the caret where it was before the keystroke.
             _box.TextChanged += (s, e) => { var wpisany = _box.Text; var kursor = _box.SelectionStart; OnInnerTextChanged(); ReadValueFromInner(); if (_box.Text != wpisany) _box.SelectionStart = Math.Max(0, kursor - (wpisany.Length - _box.Text.Length)); };
+            // A numeric mask takes the '.' key (and the keypad's decimal key) as the culture's decimal separator.
+            _box.KeyPress += (s, e) => { if (e.KeyChar == '.' && Properties.Mask.MaskType == MaskType.Numeric) e.KeyChar = CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator[0]; };
             SetInnerControl(_box);
         }
 

@@ -1,0 +1,49 @@
+using System;
+using System.Globalization;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using BeltaNix.FinanseDomowe2.Okna;
+using DevExpress.XtraEditors;
+using DralaVel.FinanseDomowe2;
+using Xunit;
+
+namespace FinanseDomowe2.Tests.Okna.OknoGlowne
+{
+    /// <summary>
+    /// Kwota Dodaj wydatek wpisana z klawiatury z kropką ("12.50") w kulturze, którą ustawia program (neutralna "pl",
+    /// przecinek dziesiętny): kropka jest przecinkiem dziesiętnym, w pliku danych jest 12,50 zł, nie 12,00 zł.
+    /// </summary>
+    public partial class OknoGlowneZalacznikiHistoriaPowiadomieniaTests
+    {
+        [Fact]
+        public void KwotaWpisanaZKropkaZachowujeGrosze()
+        {
+            dodajOszczednosc("Portfel", OszczednosAlboDlug.Oszczednosc);
+            dodajKategorie("Owoce");
+            var kultura = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("pl");
+            try
+            {
+                using (var okno = otworz())
+                {
+                    zOknem<FormDodajEdytujWydatek>(() => polecenie(okno, "Wydatki", "Dodaj wydatek").PerformClick(), dialog =>
+                    {
+                        dialog.KategoriaWydatkow = dialog.DrzewoKategoriiWydatkow.Single(k => k.NazwaKategorii == "Owoce");
+                        var pudelko = pole<CalcEdit>(dialog, "calcEditKwota").InnerControl;
+                        ((TextBox)pudelko).SelectAll();
+                        // znaki tak, jak pętla komunikatów oddaje je od X (WM_CHAR)
+                        foreach (char znak in "12.50")
+                            typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic)
+                                .Invoke(pudelko, new object[] { Message.Create(pudelko.Handle, 0x102, (IntPtr)znak, IntPtr.Zero) });
+                        pole<SimpleButton>(dialog, "btn_OK").PerformClick();
+                    });
+                    polecenie(okno, "Program", "Zapisz dane").PerformClick();
+                }
+            }
+            finally { Thread.CurrentThread.CurrentCulture = kultura; }
+            Assert.Equal(12.50m, ZPliku(b => b.PobierzvWydatki()).Single().Kwota);
+        }
+    }
+}
