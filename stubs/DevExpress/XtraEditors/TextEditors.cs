@@ -265,7 +265,12 @@ namespace DevExpress.XtraEditors
         /// <summary>The spinner parses typed text only when it loses focus: a grid posting the cell has it parsed first.</summary>
         internal override void ParseText() { _spin.Parse(); }
 
-        private sealed class SpinBox : NumericUpDown { internal void Parse() { ValidateEditText(); } }
+        private sealed class SpinBox : NumericUpDown
+        {
+            internal void Parse() { ValidateEditText(); }
+            // A numeric mask with decimals takes the '.' key (and the keypad's decimal key) as the culture's decimal separator.
+            protected override void OnTextBoxKeyPress(object source, KeyPressEventArgs e) { if (e.KeyChar == '.' && DecimalPlaces > 0) e.KeyChar = CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator[0]; base.OnTextBoxKeyPress(source, e); }
+        }
 
         protected override void WriteValueToInner(object value)
         {

@@ -4,6 +4,8 @@ using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
+using BeltaNix.FinanseDomowe2.Kontrolki.Inne;
+using BeltaNix.FinanseDomowe2.Kontrolki.Narzedzia;
 using BeltaNix.FinanseDomowe2.Okna;
 using DevExpress.XtraEditors;
 using DralaVel.FinanseDomowe2;
@@ -14,6 +16,7 @@ namespace FinanseDomowe2.Tests.Okna.OknoGlowne
     /// <summary>
     /// Kwota Dodaj wydatek wpisana z klawiatury z kropką ("12.50") w kulturze, którą ustawia program (neutralna "pl",
     /// przecinek dziesiętny): kropka jest przecinkiem dziesiętnym, w pliku danych jest 12,50 zł, nie 12,00 zł.
+    /// Tak samo oprocentowanie "1.5" kalkulatora zysku z lokaty to 1,5%, nie 15%.
     /// </summary>
     public partial class OknoGlowneZalacznikiHistoriaPowiadomieniaTests
     {
@@ -44,6 +47,31 @@ namespace FinanseDomowe2.Tests.Okna.OknoGlowne
             }
             finally { Thread.CurrentThread.CurrentCulture = kultura; }
             Assert.Equal(12.50m, ZPliku(b => b.PobierzvWydatki()).Single().Kwota);
+        }
+
+        [Fact]
+        public void OprocentowanieLokatyWpisaneZKropkaMaCzescDziesietna()
+        {
+            var kultura = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("pl");
+            try
+            {
+                using (var okno = otworz("Zysk z lokaty"))
+                {
+                    var kalkulator = pole<KalkulatorZyskuZLokaty>(pole<ZakladkaZyskZLokaty>(okno, "zakladkaZyskZLokaty"), "kalkulatorZyskuZLokaty");
+                    kalkulator.Kwota = 10000m;
+                    kalkulator.OkresWMiesiacach = 12;
+                    var pudelko = pole<SpinEdit>(kalkulator, "spinEditOprocentowanie").InnerControl.Controls.OfType<TextBox>().Single();
+                    pudelko.SelectAll();
+                    // znaki tak, jak pętla komunikatów oddaje je od X (WM_CHAR); Enter zatwierdza pole
+                    foreach (char znak in "1.5\r")
+                        typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic)
+                            .Invoke(pudelko, new object[] { Message.Create(pudelko.Handle, 0x102, (IntPtr)znak, IntPtr.Zero) });
+                    pole<SimpleButton>(kalkulator, "simpleButtonOblicz").PerformClick();
+                    Assert.Equal((1.5m, 150m), (kalkulator.OprocentowanieWSkaliRoku, kalkulator.OdsetkiBrutto));
+                }
+            }
+            finally { Thread.CurrentThread.CurrentCulture = kultura; }
         }
     }
 }
