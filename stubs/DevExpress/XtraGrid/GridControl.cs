@@ -435,6 +435,8 @@ namespace DevExpress.XtraGrid
             if (view == null || HandleAt(e.RowIndex) < 0 || _syncing) return;
             var column = e.ColumnIndex >= 0 ? Table.Columns[e.ColumnIndex].Tag as GridColumn : null;
             view.FocusedColumn = column;
+            // Mono's table raises the click before its own selection: a Ctrl+click in a multi-select view is left to the table, which adds or removes the row
+            if (view.IsMultiSelect && (ModifierKeys & Keys.Control) != 0) return;
             view.FocusedRowHandle = HandleAt(e.RowIndex);
             if (e.ColumnIndex >= 0) onCellClickEdit(HandleAt(e.RowIndex), column, _clickWasCurrent);
         }
@@ -489,7 +491,10 @@ namespace DevExpress.XtraGrid
             if (view == null || _syncing) return;
             // a group row taken by the table leaves the view's focus and selection on data rows
             var handles = Table.SelectedRows.Cast<DataGridViewRow>().Select(r => HandleAt(r.Index)).Where(h => h >= 0).ToList();
-            if (Table.CurrentCell != null && HandleAt(Table.CurrentCell.RowIndex) >= 0) view.FocusedRowHandle = HandleAt(Table.CurrentCell.RowIndex);
+            // in a multi-select view the focus follows the table's current row and the table's rows stay selected (Ctrl+click, Shift+click, Shift+Up/Down)
+            _syncing = view.IsMultiSelect;
+            try { if (Table.CurrentCell != null && HandleAt(Table.CurrentCell.RowIndex) >= 0) view.FocusedRowHandle = HandleAt(Table.CurrentCell.RowIndex); }
+            finally { _syncing = false; }
             if (view.IsMultiSelect) view.SetSelectionFromDisplay(handles);
         }
 
