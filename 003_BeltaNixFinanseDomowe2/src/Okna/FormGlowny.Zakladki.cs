@@ -188,9 +188,9 @@ namespace BeltaNix.FinanseDomowe2.Okna
             });
             dodajStrone("Szacowanie przychodów", ModulWProgramie.SzacowaniePrzychodow, () => zakladkaSzacowaniePrzychodow = new ZakladkaSzacowaniePrzychodow { SzacowanePrzychody = SzacowanePrzychody });
 
-            // Oszczędności, długi, lokaty, wierzytelności, aktywa
-            dodajStrone("Oszczędności", ModulWProgramie.EwidencjaOszczednosci, () => gridOszczednosci = utworzTabele(Oszczednosci));
-            dodajStrone("Długi", ModulWProgramie.EwidencjaDlugow, () => gridDlugi = utworzTabele(vDlugi));
+            // Oszczędności, długi, lokaty, wierzytelności, aktywa (oszczędności i długi z widocznymi kolumnami ich list na Pulpicie, ucOszczednosci i ucDlugi)
+            dodajStrone("Oszczędności", ModulWProgramie.EwidencjaOszczednosci, () => gridOszczednosci = utworzTabele(Oszczednosci, "Nazwa", "Nazwa", "KwotaAktualnaWyswietlana", "Kwota aktualna", "DataDodania", "Data dodania", "Komentarz", "Komentarz"));
+            dodajStrone("Długi", ModulWProgramie.EwidencjaDlugow, () => gridDlugi = utworzTabele(vDlugi, "Nazwa", "Nazwa", "KwotaAktualnaWyswietlana", "Kwota do zwrotu", "DataDodania", "Data dodania", "Komentarz", "Komentarz"));
             dodajStrone("Dokumenty oszczędności", ModulWProgramie.OszczednoscDokumenty, () => zakladkaDokumentyOszczednosci = new ZakladkaOszczednoscDokumenty { Dane = this, DokumentyDla = OszczednosAlboDlug.Oszczednosc });
             dodajStrone("Dokumenty długów", ModulWProgramie.DlugiDokumenty, () => zakladkaDokumentyDlugow = new ZakladkaOszczednoscDokumenty { Dane = this, DokumentyDla = OszczednosAlboDlug.Dlug });
             dodajStrone("Zlecenia stałe przelewów", ModulWProgramie.ZleceniaStalePrzelewowMiedzyOszczednosciami, () => zakladkaZleceniaStalePrzelewow = new ZakladkaZleceniaStalePrzelewow { DataSource = ZleceniaStalePrzelewow });
@@ -407,14 +407,16 @@ namespace BeltaNix.FinanseDomowe2.Okna
 
         /// <summary>
         /// Tabela dla list, które nie mają własnej kontrolki zakładki (oszczędności, długi, planowane płatności,
-        /// okresy rozliczeniowe, notatki): wiersze listy widoku, kolumny z jej właściwości.
+        /// okresy rozliczeniowe, notatki): wiersze listy widoku; kolumny podane (pole i tytuł każdej), a bez nich kolumny z jej właściwości.
         /// </summary>
-        private static GridControl utworzTabele(object lista)
+        private static GridControl utworzTabele(object lista, params string[] kolumny)
         {
             var grid = new GridControl();
             var view = new GridView(grid);
             view.OptionsBehavior.Editable = false;
             view.OptionsSelection.MultiSelect = true;
+            for (int i = 0; i + 1 < kolumny.Length; i += 2)
+                view.Columns.AddVisible(kolumny[i], kolumny[i + 1]);
             grid.DataSource = lista;
             return grid;
         }
