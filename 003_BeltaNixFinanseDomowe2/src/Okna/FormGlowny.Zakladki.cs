@@ -219,8 +219,8 @@ namespace BeltaNix.FinanseDomowe2.Okna
             dodajStrone("Grupy osób", ModulWProgramie.GrupyOsob, () => zakladkaGrupyOsob = new ZakladkaGrupyOsob { DataSource = GrupyOsob });
             dodajStrone("Dokumenty osób", ModulWProgramie.OsobaDokumenty, () => zakladkaOsobaDokumenty = new ZakladkaOsobaDokumenty { Dane = this });
 
-            // Planowanie i ewidencja
-            dodajStrone("Planowane płatności", ModulWProgramie.Planer, () => gridPlanowanePlatnosci = utworzTabele(vPlanowanePlatnosci));
+            // Planowanie i ewidencja (planowane płatności z kolumnami okna ich usuwania, FormUsunPlanowanePlatnosci)
+            dodajStrone("Planowane płatności", ModulWProgramie.Planer, () => gridPlanowanePlatnosci = utworzTabele(vPlanowanePlatnosci, "PlanowanaDataWykonania", "Planowana data", "Nazwa", "Nazwa", "KwotaWyswietlana", "Kwota"));
             dodajStrone("Okresy rozliczeniowe", null, () => gridOkresy = utworzTabele(Okresy));
             dodajStrone("Terminarz", ModulWProgramie.Terminarz, () =>
             {

@@ -1,7 +1,11 @@
+using System;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraGrid;
+using DralaVel.BazaDanych;
+using DralaVel.BazaDanych._KlasaBazowa;
 using DralaVel.FinanseDomowe2;
+using DralaVel.FinanseDomowe2.DAL.Encje;
 using Xunit;
 
 namespace FinanseDomowe2.Tests.Okna.OknoGlowne
@@ -22,6 +26,24 @@ namespace FinanseDomowe2.Tests.Okna.OknoGlowne
                 var tabela = pole<GridControl>(okno, "gridOszczednosci").Controls.OfType<DataGridView>().Single();
                 Assert.Equal(new[] { "Nazwa", "Kwota aktualna", "Data dodania", "Komentarz" }, tabela.Columns.Cast<DataGridViewColumn>().Select(c => c.HeaderText));
                 Assert.Equal("Portfel", tabela.Rows[0].Cells[0].FormattedValue);
+            }
+        }
+
+        /// <summary>Zakładka Planowane płatności: kolumny okna usuwania planowanych płatności (planowana data, nazwa, kwota).</summary>
+        [Fact]
+        public void TabelaPlanowanychPlatnosciMaKolumnyZTytulami()
+        {
+            var portfel = dodajOszczednosc("Portfel", OszczednosAlboDlug.Oszczednosc);
+            var oplaty = dodajKategorie("Opłaty");
+            Baza.ZapiszPlanowanePlatnosci(new[] { new PlanowanyWydatek { IdKategoriaWydatkow = oplaty.IdKategoriaWydatkow, IdOszczednosc = portfel.IdOszczednosc, IdWaluta = portfel.IdWaluta,
+                IdOsoba = Uzytkownik.IdOsoba, Nazwa = "Prezent", Kwota = 150m, DataDodania = DateTime.Now, PlanowanaDataWykonania = DateTime.Today.AddDays(1),
+                RodzajPlatnosci = RodzajPlatnosci.Wydatek, GUID = Encja.GetNewGuid(), DataModyfikacji = Teraz, RodzajModyfikacji = RodzajModyfikacji.Dodano } });
+            using (var okno = otworz())
+            {
+                pokazStrone(okno, "Planowane płatności");
+                var tabela = pole<GridControl>(okno, "gridPlanowanePlatnosci").Controls.OfType<DataGridView>().Single();
+                Assert.Equal(new[] { "Planowana data", "Nazwa", "Kwota" }, tabela.Columns.Cast<DataGridViewColumn>().Select(c => c.HeaderText));
+                Assert.Equal("Prezent", tabela.Rows[0].Cells[1].FormattedValue);
             }
         }
     }
