@@ -675,7 +675,16 @@ namespace DevExpress.XtraEditors
             string plain = text == null ? string.Empty : Regex.Replace(text, "<[^>]+>", string.Empty);
             LastText = plain; LastCaption = caption;
             if (Answer != null) return Answer(plain, caption, buttons);
-            return owner == null ? MessageBox.Show(plain, caption ?? string.Empty, buttons, icon, defaultButton) : MessageBox.Show(owner, plain, caption ?? string.Empty, buttons, icon, defaultButton);
+            var noIgnoreKey = new NoIgnoreKey();
+            if (buttons != MessageBoxButtons.AbortRetryIgnore) Application.AddMessageFilter(noIgnoreKey);
+            try { return owner == null ? MessageBox.Show(plain, caption ?? string.Empty, buttons, icon, defaultButton) : MessageBox.Show(owner, plain, caption ?? string.Empty, buttons, icon, defaultButton); }
+            finally { Application.RemoveMessageFilter(noIgnoreKey); }
+        }
+
+        /// <summary>Drops "i" typed into a box without an Ignore button, which the real box ignores; Mono's box takes it for its third button unchecked and fails where there is none.</summary>
+        private sealed class NoIgnoreKey : IMessageFilter
+        {
+            public bool PreFilterMessage(ref Message m) { return (m.Msg == 0x102 || m.Msg == 0x106) && char.ToUpperInvariant((char)(int)m.WParam) == 'I'; }
         }
 
         /// <summary>When set, answers in place of the user (for unattended runs).</summary>
