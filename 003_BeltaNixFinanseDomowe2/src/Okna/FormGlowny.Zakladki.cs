@@ -1,11 +1,14 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraTab;
 using DralaVel.FinanseDomowe2;
+using DralaVel.FinanseDomowe2.DAL.Encje;
+using DralaVel.Wspolne.Extensions;
 using BeltaNix.FinanseDomowe2.Kontrolki;
 using BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych;
 using BeltaNix.FinanseDomowe2.Kontrolki.Inne;
@@ -189,7 +192,13 @@ namespace BeltaNix.FinanseDomowe2.Okna
             dodajStrone("Szacowanie przychodów", ModulWProgramie.SzacowaniePrzychodow, () => zakladkaSzacowaniePrzychodow = new ZakladkaSzacowaniePrzychodow { SzacowanePrzychody = SzacowanePrzychody });
 
             // Oszczędności, długi, lokaty, wierzytelności, aktywa (oszczędności i długi z widocznymi kolumnami ich list na Pulpicie, ucOszczednosci i ucDlugi)
-            dodajStrone("Oszczędności", ModulWProgramie.EwidencjaOszczednosci, () => gridOszczednosci = utworzTabele(Oszczednosci, "Nazwa", "Nazwa", "KwotaAktualnaWyswietlana", "Kwota aktualna", "DataDodania", "Data dodania", "Komentarz", "Komentarz"));
+            // Oszczędności bez długów (te ma zakładka Długi), jak ZwrocOszczednosciWszystkie, wypełniane na nowo po każdej zmianie Oszczednosci.
+            dodajStrone("Oszczędności", ModulWProgramie.EwidencjaOszczednosci, () =>
+            {
+                var bezDlugow = new BindingList<vOszczednosc>(ZwrocOszczednosciWszystkie());
+                Oszczednosci.ListChanged += (s, e) => { bezDlugow.Clear(); bezDlugow.AddRange(ZwrocOszczednosciWszystkie()); };
+                return gridOszczednosci = utworzTabele(bezDlugow, "Nazwa", "Nazwa", "KwotaAktualnaWyswietlana", "Kwota aktualna", "DataDodania", "Data dodania", "Komentarz", "Komentarz");
+            });
             dodajStrone("Długi", ModulWProgramie.EwidencjaDlugow, () => gridDlugi = utworzTabele(vDlugi, "Nazwa", "Nazwa", "KwotaAktualnaWyswietlana", "Kwota do zwrotu", "DataDodania", "Data dodania", "Komentarz", "Komentarz"));
             dodajStrone("Dokumenty oszczędności", ModulWProgramie.OszczednoscDokumenty, () => zakladkaDokumentyOszczednosci = new ZakladkaOszczednoscDokumenty { Dane = this, DokumentyDla = OszczednosAlboDlug.Oszczednosc });
             dodajStrone("Dokumenty długów", ModulWProgramie.DlugiDokumenty, () => zakladkaDokumentyDlugow = new ZakladkaOszczednoscDokumenty { Dane = this, DokumentyDla = OszczednosAlboDlug.Dlug });

@@ -29,6 +29,19 @@ namespace FinanseDomowe2.Tests.Okna.OknoGlowne
             }
         }
 
+        /// <summary>Zakładka Oszczędności nie wymienia długów (mają zakładkę Długi), więc analiza wyświetlanych oszczędności ich nie liczy.</summary>
+        [Fact]
+        public void TabelaOszczednosciBezDlugow()
+        {
+            dodajOszczednosc("Portfel", OszczednosAlboDlug.Oszczednosc);
+            dodajOszczednosc("Pożyczka", OszczednosAlboDlug.Dlug);
+            using (var okno = otworz())
+            {
+                pokazStrone(okno, "Oszczędności");
+                Assert.Equal(new[] { "Portfel" }, okno.ZwrocOszczednosciWyswietlane().Select(o => o.Nazwa));
+            }
+        }
+
         /// <summary>Zakładka Planowane płatności: kolumny okna usuwania planowanych płatności (planowana data, nazwa, kwota).</summary>
         [Fact]
         public void TabelaPlanowanychPlatnosciMaKolumnyZTytulami()
