@@ -441,7 +441,8 @@ namespace DevExpress.XtraGrid.Views.Base
             string text;
             if (column.ColumnEdit != null) text = column.ColumnEdit.GetDisplayText(column.DisplayFormat.IsEmpty ? column.ColumnEdit.DisplayFormat : column.DisplayFormat, value);
             else if (!column.DisplayFormat.IsEmpty) text = column.DisplayFormat.GetDisplayText(value);
-            else text = FilterValues.IsNull(value) ? string.Empty : Convert.ToString(value, CultureInfo.CurrentCulture);
+            // A DateTime column without a format shows a short date, as the grid's default date editor ("d") does
+            else text = FilterValues.IsNull(value) ? string.Empty : value is DateTime date ? date.ToString("d", CultureInfo.CurrentCulture) : Convert.ToString(value, CultureInfo.CurrentCulture);
             if (CustomColumnDisplayText != null)
             {
                 var e = new CustomColumnDisplayTextEventArgs(GridControl.InvalidRowHandle, column, value, text, source);
