@@ -42,7 +42,7 @@ namespace FinanseDomowe2.Tests.Okna.OknoGlowne
             }
         }
 
-        /// <summary>Zakładka Planowane płatności: kolumny okna usuwania planowanych płatności (planowana data, nazwa, kwota).</summary>
+        /// <summary>Zakładka Planowane płatności: kolumny okna usuwania planowanych płatności (planowana data, nazwa, kwota); data bez formatu kolumny jako krótka data.</summary>
         [Fact]
         public void TabelaPlanowanychPlatnosciMaKolumnyZTytulami()
         {
@@ -57,6 +57,7 @@ namespace FinanseDomowe2.Tests.Okna.OknoGlowne
                 var tabela = pole<GridControl>(okno, "gridPlanowanePlatnosci").Controls.OfType<DataGridView>().Single();
                 Assert.Equal(new[] { "Planowana data", "Nazwa", "Kwota" }, tabela.Columns.Cast<DataGridViewColumn>().Select(c => c.HeaderText));
                 Assert.Equal("Prezent", tabela.Rows[0].Cells[1].FormattedValue);
+                Assert.Equal(DateTime.Today.AddDays(1).ToString("d"), tabela.Rows[0].Cells[0].FormattedValue);
             }
         }
     }
