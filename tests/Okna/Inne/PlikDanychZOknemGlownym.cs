@@ -135,6 +135,16 @@ namespace FinanseDomowe2.Tests.Okna.Inne
 
         protected static DateTime Teraz => DateTime.UtcNow;
 
+        /// <summary>Znaki wpisane z klawiatury w pole tekstowe (jak WM_CHAR od systemu).</summary>
+        protected static void Wpisz(TextBox pole, string tekst)
+        {
+            pole.Focus();
+            pole.SelectAll();
+            foreach (char znak in tekst)
+                typeof(TextBox).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(pole, new object[] { Message.Create(pole.Handle, 0x0102, (IntPtr)znak, IntPtr.Zero) });
+        }
+
         /// <summary>
         /// Sprawdzenie, które okno robi po kliknięciu OK (null: dane przyjęte, inaczej komunikat błędu).
         /// </summary>

@@ -50,16 +50,6 @@ namespace FinanseDomowe2.Tests.Okna.Narzedzia
             try { akcja(); } finally { zegar.Dispose(); }
         }
 
-        /// <summary>Znaki wpisane z klawiatury w pole tekstowe (jak WM_CHAR od systemu).</summary>
-        private static void wpisz(TextBox pole, string tekst)
-        {
-            pole.Focus();
-            pole.SelectAll();
-            foreach (char znak in tekst)
-                typeof(TextBox).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic)
-                    .Invoke(pole, new object[] { Message.Create(pole.Handle, 0x0102, (IntPtr)znak, IntPtr.Zero) });
-        }
-
         /// <summary>Ciemne punkty kalendarza: z numerami dni ponad tysiąc, bez nich (napis dziś, linia pod nazwami dni) około pięciuset.</summary>
         private static int ciemneDni(MonthCalendar kalendarz)
         {
@@ -182,7 +172,7 @@ namespace FinanseDomowe2.Tests.Okna.Narzedzia
                 okno.Show();
                 Application.DoEvents();
                 var data = wszystkie(okno).OfType<DateEdit>().Single(d => d.Name == "dateEditDataRozpoczecia");
-                wpisz((TextBox)data.InnerControl, wpisana.ToString("yyyy-MM-dd"));
+                Wpisz((TextBox)data.InnerControl, wpisana.ToString("yyyy-MM-dd"));
                 Assert.Equal(wpisana, okno.DataRozpoczecia);
 
                 // strzałka pola: kalendarz miesiąca daty z dniami na nim; kliknięty dzień staje się datą okresu

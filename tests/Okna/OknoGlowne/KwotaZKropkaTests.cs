@@ -1,7 +1,6 @@
 using System;
 using System.Globalization;
 using System.Linq;
-using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using BeltaNix.FinanseDomowe2.Kontrolki.Inne;
@@ -34,12 +33,7 @@ namespace FinanseDomowe2.Tests.Okna.OknoGlowne
                     zOknem<FormDodajEdytujWydatek>(() => polecenie(okno, "Wydatki", "Dodaj wydatek").PerformClick(), dialog =>
                     {
                         dialog.KategoriaWydatkow = dialog.DrzewoKategoriiWydatkow.Single(k => k.NazwaKategorii == "Owoce");
-                        var pudelko = pole<CalcEdit>(dialog, "calcEditKwota").InnerControl;
-                        ((TextBox)pudelko).SelectAll();
-                        // znaki tak, jak pętla komunikatów oddaje je od X (WM_CHAR)
-                        foreach (char znak in "12.50")
-                            typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic)
-                                .Invoke(pudelko, new object[] { Message.Create(pudelko.Handle, 0x102, (IntPtr)znak, IntPtr.Zero) });
+                        Wpisz((TextBox)pole<CalcEdit>(dialog, "calcEditKwota").InnerControl, "12.50");
                         pole<SimpleButton>(dialog, "btn_OK").PerformClick();
                     });
                     polecenie(okno, "Program", "Zapisz dane").PerformClick();
@@ -61,12 +55,8 @@ namespace FinanseDomowe2.Tests.Okna.OknoGlowne
                     var kalkulator = pole<KalkulatorZyskuZLokaty>(pole<ZakladkaZyskZLokaty>(okno, "zakladkaZyskZLokaty"), "kalkulatorZyskuZLokaty");
                     kalkulator.Kwota = 10000m;
                     kalkulator.OkresWMiesiacach = 12;
-                    var pudelko = pole<SpinEdit>(kalkulator, "spinEditOprocentowanie").InnerControl.Controls.OfType<TextBox>().Single();
-                    pudelko.SelectAll();
-                    // znaki tak, jak pętla komunikatów oddaje je od X (WM_CHAR); Enter zatwierdza pole
-                    foreach (char znak in "1.5\r")
-                        typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic)
-                            .Invoke(pudelko, new object[] { Message.Create(pudelko.Handle, 0x102, (IntPtr)znak, IntPtr.Zero) });
+                    // Enter zatwierdza pole
+                    Wpisz(pole<SpinEdit>(kalkulator, "spinEditOprocentowanie").InnerControl.Controls.OfType<TextBox>().Single(), "1.5\r");
                     pole<SimpleButton>(kalkulator, "simpleButtonOblicz").PerformClick();
                     Assert.Equal((1.5m, 150m), (kalkulator.OprocentowanieWSkaliRoku, kalkulator.OdsetkiBrutto));
                 }

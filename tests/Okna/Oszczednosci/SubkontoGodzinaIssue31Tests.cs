@@ -52,12 +52,7 @@ namespace FinanseDomowe2.Tests.Okna.Oszczednosci
                     zegar.Stop();
                     pole<ComboBoxEdit>(dialog, "comboBoxEditNazwa").EditValue = "Skarbonka";
                     // godzina wpisana z klawiatury (WM_CHAR) w pole czasu
-                    var tekst = pole<TimeEdit>(dialog, "timeEditGodzina").Controls.OfType<TextBox>().Single();
-                    tekst.Focus();
-                    tekst.SelectAll();
-                    foreach (char znak in godzina.ToString("T"))
-                        typeof(TextBox).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic)
-                            .Invoke(tekst, new object[] { Message.Create(tekst.Handle, 0x0102, (IntPtr)znak, IntPtr.Zero) });
+                    Wpisz(pole<TimeEdit>(dialog, "timeEditGodzina").Controls.OfType<TextBox>().Single(), godzina.ToString("T"));
                     // godzina nieprzyjęta: okno zamknięte bez dodawania (komunikat błędu zatrzymałby test)
                     if (dialog.Data == godzina) pole<SimpleButton>(dialog, "btn_OK").PerformClick(); else dialog.Close();
                 };
