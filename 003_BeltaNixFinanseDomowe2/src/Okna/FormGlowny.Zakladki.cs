@@ -8,6 +8,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraTab;
 using DralaVel.FinanseDomowe2;
 using DralaVel.FinanseDomowe2.DAL.Encje;
+using DralaVel.FinanseDomowe2.DAL.Encje.KlasyBazowe;
 using DralaVel.Wspolne.Extensions;
 using BeltaNix.FinanseDomowe2.Kontrolki;
 using BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych;
@@ -229,7 +230,13 @@ namespace BeltaNix.FinanseDomowe2.Okna
             dodajStrone("Dokumenty osób", ModulWProgramie.OsobaDokumenty, () => zakladkaOsobaDokumenty = new ZakladkaOsobaDokumenty { Dane = this });
 
             // Planowanie i ewidencja (planowane płatności z kolumnami okna ich usuwania, FormUsunPlanowanePlatnosci)
-            dodajStrone("Planowane płatności", ModulWProgramie.Planer, () => gridPlanowanePlatnosci = utworzTabele(vPlanowanePlatnosci, "PlanowanaDataWykonania", "Planowana data", "Nazwa", "Nazwa", "KwotaWyswietlana", "Kwota"));
+            // Tylko płatności jeszcze niewykonane, jak planowane wiersze Wydatków i Terminarz, wypełniane na nowo po każdej zmianie vPlanowanePlatnosci.
+            dodajStrone("Planowane płatności", ModulWProgramie.Planer, () =>
+            {
+                var niewykonane = new BindingList<BazowavPlanowanaPlatnosc>(vPlanowanePlatnosci.Where(p => !p.Wykonany).ToList());
+                vPlanowanePlatnosci.ListChanged += (s, e) => { niewykonane.Clear(); niewykonane.AddRange(vPlanowanePlatnosci.Where(p => !p.Wykonany)); };
+                return gridPlanowanePlatnosci = utworzTabele(niewykonane, "PlanowanaDataWykonania", "Planowana data", "Nazwa", "Nazwa", "KwotaWyswietlana", "Kwota");
+            });
             dodajStrone("Okresy rozliczeniowe", null, () => gridOkresy = utworzTabele(Okresy));
             dodajStrone("Terminarz", ModulWProgramie.Terminarz, () =>
             {

@@ -104,5 +104,23 @@ namespace FinanseDomowe2.Tests.Okna.OknoGlowne
                 Assert.Empty(ZPliku(b => b.PobierzvPrzychody()));
             }
         }
+
+        /// <summary>Wykonana planowana płatność znika z zakładki Planowane płatności, więc drugie Wykonaj nie dodaje drugiego wydatku.</summary>
+        [Fact]
+        public void WykonanaPlanowanaPlatnoscNieJestWykonywanaDrugiRaz()
+        {
+            var portfel = dodajOszczednosc("Portfel", OszczednosAlboDlug.Oszczednosc);
+            Baza.ZapiszPlanowanePlatnosci(new[] { new PlanowanyWydatek { IdKategoriaWydatkow = dodajKategorie("Kultura").IdKategoriaWydatkow, IdOszczednosc = portfel.IdOszczednosc, IdWaluta = portfel.IdWaluta,
+                IdOsoba = Uzytkownik.IdOsoba, Nazwa = "Kino", Kwota = 40m, DataDodania = DateTime.Now, PlanowanaDataWykonania = DateTime.Today,
+                RodzajPlatnosci = RodzajPlatnosci.Wydatek, GUID = Encja.GetNewGuid(), DataModyfikacji = Teraz, RodzajModyfikacji = RodzajModyfikacji.Dodano } });
+            using (var okno = otworz())
+            {
+                pokazStrone(okno, "Planowane płatności");
+                wykonaj(okno, "Planowanie", "Wykonaj planowaną płatność");
+                wykonaj(okno, "Planowanie", "Wykonaj planowaną płatność");
+                polecenie(okno, "Program", "Zapisz dane").PerformClick();
+                Assert.Equal(40m, ZPliku(b => b.PobierzvWydatki()).Single().Kwota);
+            }
+        }
     }
 }
