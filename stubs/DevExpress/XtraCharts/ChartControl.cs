@@ -20,6 +20,8 @@ namespace DevExpress.XtraCharts
         public ChartControl()
         {
             Series = new SeriesCollection(this);
+            // It draws from its whole client area, so a resize redraws it whole.
+            ResizeRedraw = true;
             // The built-in palette, as the chart's default PaletteName names it.
             PaletteRepository.Add("Default", new Palette("Default", PaletteScaleMode.Repetitive, kolory.Select(k => new PaletteEntry(k)).ToArray()));
         }
@@ -362,7 +364,8 @@ namespace DevExpress.XtraCharts
                         double v = p.Values.Length > 0 ? p.Values[0] : double.NaN;
                         if (double.IsNaN(v) || p.Argument == null) continue;
                         int a = klucze.IndexOf(Convert.ToString(p.Argument));
-                        float x = lewy(a) + szerokosc * (i + 1) / (serie.Count + 1), yp = wysokosc(v);
+                        // słupki serii obok siebie w polu argumentu, punkty linii na argumencie (pod jego etykietą)
+                        float x = lewy(a) + (slupki ? szerokosc * (i + 1) / (serie.Count + 1) : szerokosc / 2), yp = wysokosc(v);
                         if (slupki)
                         {
                             float w = Math.Max(2, szerokosc / (serie.Count + 1) - 4);

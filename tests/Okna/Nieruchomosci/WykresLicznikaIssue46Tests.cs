@@ -73,5 +73,23 @@ namespace FinanseDomowe2.Tests.Okna.Nieruchomosci
                 Assert.Equal(DefaultBoolean.False, wykres.Legend.Visibility);
             });
         }
+
+        [Fact]
+        public void PunktyZuzyciaIKwotyStojaNaDacieOdczytu()
+        {
+            naWykresieLicznika(new (decimal, int, decimal?)[] { (1500m, -10, 40m), (1650m, 0, 10m) }, (licznik, wykres) =>
+            {
+                // klik w legendę pokazuje serię kwot; środek każdego punktu: średnie x jego pola trafienia
+                var kwoty = wykres.Series.Cast<Series>().Single(s => s.Name == "kwota");
+                var punkty = Enumerable.Range(0, wykres.Width / 2).SelectMany(x => Enumerable.Range(0, wykres.Height / 2).Select(y => new System.Drawing.Point(x * 2, y * 2))).ToList();
+                if (!kwoty.CheckedInLegend) kliknij(wykres, MouseButtons.Left, punkty.First(p => wykres.HitTest(p.X, p.Y).Contains(kwoty) && wykres.CalcHitInfo(p).InLegend));
+                wykres.DrawToBitmap(new System.Drawing.Bitmap(wykres.Width, wykres.Height), new System.Drawing.Rectangle(0, 0, wykres.Width, wykres.Height));
+                var srodki = punkty.Select(p => (p.X, wykres.CalcHitInfo(p).SeriesPoint)).Where(t => t.SeriesPoint != null).GroupBy(t => t.SeriesPoint, t => t.X)
+                    .GroupBy(g => g.Key.Argument, g => g.Average()).ToList();
+                // w każdym dniu odczytu punkt zużycia i punkt kwoty w tym samym miejscu osi
+                Assert.Equal(2, srodki.Count);
+                Assert.All(srodki, d => Assert.True(d.Count() == 2 && Math.Abs(d.Max() - d.Min()) < 2, string.Join(" ", d)));
+            });
+        }
     }
 }

@@ -75,6 +75,30 @@ namespace FinanseDomowe2.Tests.Okna.OknoGlowne
         }
 
         [Fact]
+        public void WykresAnalizyPoszerzonyPoUkryciuBocznegoMenuRysujeSieCaly()
+        {
+            using (var okno = otworzZWydatkami())
+            {
+                okno.Size = new Size(1200, 900);
+                pokazStrone(okno, "Analiza szczegółowa");
+                var zakladka = pole<ZakladkaAnalizaPivot>(okno, "zakladkaAnalizaPivot");
+                zakladka.PrzekazDoAnalizy(Analizator.WydatkiNaOkresDlaPodkategorii(Uzytkownik.Waluta.Skrot), TypAnalizy.Wydatek, RodzajDanychDoAnalizy.Wszystkie);
+                for (int i = 0; i < 5; i++) Application.DoEvents();
+                var analiza = pole<Control>(zakladka, "analizaDanychControl");
+                var wykres = pole<ChartControl>(analiza, "analizaChartControl");
+                wykres.Update();
+                int szerokosc = wykres.Width;
+                var rysowane = Rectangle.Empty;
+                wykres.Paint += (s, e) => rysowane = Rectangle.Union(rysowane, e.ClipRectangle);
+                // Ustawienia → „Pokaż / ukryj boczne menu”: wykres szerszy, do narysowania cały (nie tylko dodany pas)
+                analiza.GetType().GetMethod("ukryjBoczneMenuBarButtonItem_ItemClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(analiza, new object[] { null, null });
+                wykres.Update();
+                Assert.True(wykres.Width > szerokosc, $"{szerokosc} {wykres.Width}");
+                Assert.Equal(wykres.ClientRectangle, rysowane);
+            }
+        }
+
+        [Fact]
         public void StanyOszczednosciBezLiniiTrenduDopokiNieZaznaczonaWLegendzie()
         {
             var (przed, po) = zeStanamiPortfela(w =>
