@@ -22,7 +22,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
             dodajPolecenie(oszczednosci, "Dodaj konto bankowe z kredytem odnawialnym", ModulWProgramie.EwidencjaOszczednosci, (s, e) => dodajKontoBankoweKredytOdnawialny());
             dodajPolecenie(oszczednosci, "Dodaj walutę / kryptowalutę", ModulWProgramie.EwidencjaOszczednosci, (s, e) => dodajOszczednoscWalutaKryptowaluta());
             dodajPolecenie(oszczednosci, "Edytuj oszczędność", ModulWProgramie.EwidencjaOszczednosci, (s, e) => edytujOszczednosc(WybranaOszczednosc));
-            dodajPolecenie(oszczednosci, "Usuń oszczędność", ModulWProgramie.EwidencjaOszczednosci, (s, e) => usunOszczednosc(WybranaOszczednosc));
+            dodajPolecenie(oszczednosci, "Usuń oszczędność", ModulWProgramie.EwidencjaOszczednosci, (s, e) => usunOszczednosc(wybranaOszczednoscDoZmiany));
             oszczednosci.DropDownItems.Add(new ToolStripSeparator());
             dodajPolecenie(oszczednosci, "Przelew pieniędzy", ModulWProgramie.PrzelewyMiedzyOszczednosciami, (s, e) => przelejPieniadze(OszczednosAlboDlug.Oszczednosc));
             dodajPolecenie(oszczednosci, "Edytuj przelew", ModulWProgramie.PrzelewyMiedzyOszczednosciami, (s, e) => edytujPrzelew(WybranaHistoriaPrzelewowOszczednosci));
@@ -36,11 +36,11 @@ namespace BeltaNix.FinanseDomowe2.Okna
             dodajPolecenie(oszczednosci, "Dodaj subkonto", ModulWProgramie.EwidencjaOszczednosci, (s, e) => dodajSubkonto(WybranaOszczednosc));
             var naSubkonto = dodajPolecenie(oszczednosci, "Zamień na subkonto", ModulWProgramie.EwidencjaOszczednosci, null);
             naSubkonto.DropDownItems.Add("-");
-            naSubkonto.DropDownOpening += (s, e) => podajOszczednosciNadrzedne(naSubkonto, WybranaOszczednosc);
-            dodajPolecenie(oszczednosci, "Zamień subkonto na oszczędność", ModulWProgramie.EwidencjaOszczednosci, (s, e) => { prezenter.KonwertujOszczednoscNaNieSubkonto(WybranaOszczednosc); prezenter.ZapiszDane(); });
+            naSubkonto.DropDownOpening += (s, e) => podajOszczednosciNadrzedne(naSubkonto, wybranaOszczednoscDoZmiany);
+            dodajPolecenie(oszczednosci, "Zamień subkonto na oszczędność", ModulWProgramie.EwidencjaOszczednosci, (s, e) => { prezenter.KonwertujOszczednoscNaNieSubkonto(wybranaOszczednoscDoZmiany); prezenter.ZapiszDane(); });
             dodajPolecenie(oszczednosci, "Zamień na gotówkę", ModulWProgramie.EwidencjaOszczednosci, (s, e) => konwertujOszczednosc(WybranaOszczednosc, TypZasobuFinansowego.Gotowka));
             dodajPolecenie(oszczednosci, "Zamień na konto bankowe", ModulWProgramie.EwidencjaOszczednosci, (s, e) => konwertujOszczednosc(WybranaOszczednosc, TypZasobuFinansowego.KontoBankowe));
-            dodajPolecenie(oszczednosci, "Ustaw jako domyślną oszczędność", ModulWProgramie.EwidencjaOszczednosci, (s, e) => { if (WybranaOszczednosc != null) prezenter.UstawDomyslnaOszczednosc(WybranaOszczednosc); });
+            dodajPolecenie(oszczednosci, "Ustaw jako domyślną oszczędność", ModulWProgramie.EwidencjaOszczednosci, (s, e) => { if (wybranaOszczednoscDoZmiany != null) prezenter.UstawDomyslnaOszczednosc(wybranaOszczednoscDoZmiany); });
             dodajPolecenie(oszczednosci, "Stany oszczędności w czasie", ModulWProgramie.EwidencjaOszczednosci, (s, e) => pokazStanyOszczednosci(WybranaOszczednosc));
 
             var dlugi = dodajMenu("Długi");
@@ -109,8 +109,9 @@ namespace BeltaNix.FinanseDomowe2.Okna
         private void podlaczMenuKontekstoweOszczednosci(Control kontrolka)
         {
             if (kontrolka == gridOszczednosci)
-                ((GridView)gridOszczednosci.MainView).PopupMenuShowing += (s, e) => dodajMenuKontekstowe(e, "Oszczędności", "Edytuj oszczędność", "Korekta stanu oszczędności", "Przelew pieniędzy", "Usuń oszczędność",
-                    "Dodaj subkonto", "Zamień subkonto na oszczędność", "Ustaw jako domyślną oszczędność", "Stany oszczędności w czasie");
+                // Wiersz lokat (zbudowany przez prezenter, bez zapisu w pliku) ma tylko stany w czasie; pozostałe polecenia go nie zmieniają.
+                ((GridView)gridOszczednosci.MainView).PopupMenuShowing += (s, e) => dodajMenuKontekstowe(e, "Oszczędności", new[] { "Edytuj oszczędność", "Korekta stanu oszczędności", "Przelew pieniędzy", "Usuń oszczędność",
+                    "Dodaj subkonto", "Zamień subkonto na oszczędność", "Ustaw jako domyślną oszczędność", "Stany oszczędności w czasie" }.Where(p => wybranaOszczednoscDoZmiany != null || p == "Stany oszczędności w czasie").ToArray());
             else if (kontrolka == gridDlugi)
                 ((GridView)gridDlugi.MainView).PopupMenuShowing += (s, e) => dodajMenuKontekstowe(e, "Długi", "Edytuj dług", "Spłać dług", "Usuń dług", "Stany długu w czasie");
             else if (kontrolka == zakladkaHistoriaPrzelewow)
@@ -149,6 +150,11 @@ namespace BeltaNix.FinanseDomowe2.Okna
         }
 
         #region Oszczędności
+
+        /// <summary>
+        /// Wybrana oszczędność, o ile nie jest wierszem lokat (IdOszczednosc -1, zbudowanym przez prezenter): ten, jak w listach oszczędności, nie jest edytowany wcale.
+        /// </summary>
+        private vOszczednosc wybranaOszczednoscDoZmiany => WybranaOszczednosc?.TypZasobuFinansowego == TypZasobuFinansowego.Lokata ? null : WybranaOszczednosc;
 
         private void dodajKontoBankowe()
         {
@@ -287,7 +293,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
             menu.DropDownItems.Clear();
             if (oszczednosc == null)
                 return;
-            foreach (var nadrzedna in Oszczednosci.Where(o => o != oszczednosc && o.IdOszczednoscNadrzedna == null && o.IdWaluta == oszczednosc.IdWaluta).ToList())
+            foreach (var nadrzedna in Oszczednosci.Where(o => o != oszczednosc && o.IdOszczednoscNadrzedna == null && o.IdWaluta == oszczednosc.IdWaluta && o.TypZasobuFinansowego != TypZasobuFinansowego.Lokata).ToList())
                 menu.DropDownItems.Add(nadrzedna.Nazwa, null, (s, e) => { prezenter.KonwertujOszczednoscNaSubkonto(oszczednosc, nadrzedna); prezenter.ZapiszDane(); });
         }
 

@@ -49,7 +49,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
             var oszczednosci = dodajMenu("Oszczędności");
             dodajPolecenie(oszczednosci, "Dodaj gotówkę", ModulWProgramie.EwidencjaOszczednosci, (s, e) => dodajOszczednoscGotowka());
             dodajPolecenie(oszczednosci, "Edytuj gotówkę", ModulWProgramie.EwidencjaOszczednosci, (s, e) => edytujOszczednoscGotowka(WybranaOszczednosc as vOszczednoscGotowka));
-            dodajPolecenie(oszczednosci, "Korekta stanu oszczędności", ModulWProgramie.EwidencjaOszczednosci, (s, e) => dodajKorekteOszczednosci(WybranaOszczednosc));
+            dodajPolecenie(oszczednosci, "Korekta stanu oszczędności", ModulWProgramie.EwidencjaOszczednosci, (s, e) => dodajKorekteOszczednosci(wybranaOszczednoscDoZmiany));
 
             var osoby = dodajMenu("Osoby");
             dodajPolecenie(osoby, "Dodaj grupę osób", ModulWProgramie.GrupyOsob, (s, e) => dodajGrupeOsob());
