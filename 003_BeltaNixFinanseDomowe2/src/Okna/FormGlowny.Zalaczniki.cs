@@ -123,9 +123,9 @@ namespace BeltaNix.FinanseDomowe2.Okna
 
         /// <summary>
         /// Zakładki dokumentów pokazują dokumenty oszczędności (długu) wybranej na jej zakładce, a bez niej pierwszej;
-        /// bez żadnej są puste.
+        /// bez żadnej, i przy wybranym wierszu lokat (którego się nie zmienia), są puste.
         /// </summary>
-        private vOszczednosc oszczednoscDokumentow => WybranaOszczednosc ?? Oszczednosci?.FirstOrDefault();
+        private vOszczednosc oszczednoscDokumentow => WybranaOszczednosc == null ? Oszczednosci?.FirstOrDefault() : wybranaOszczednoscDoZmiany;
         private vDlug dlugDokumentow => WybranyDlug ?? vDlugi?.FirstOrDefault();
 
         private void odswiezDokumentyOszczednosciIDlugow()

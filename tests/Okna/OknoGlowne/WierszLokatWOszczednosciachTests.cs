@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
+using BeltaNix.FinanseDomowe2.Okna;
 using DralaVel.BazaDanych;
 using DralaVel.BazaDanych._KlasaBazowa;
 using DralaVel.FinanseDomowe2;
@@ -29,10 +30,13 @@ namespace FinanseDomowe2.Tests.Okna.OknoGlowne
             {
                 var menu = menuWiersza(okno, "Oszczędności", "Roczna", "Stany oszczędności w czasie");
                 Assert.Equal("Stany oszczędności w czasie", string.Join("|", menu.Items.Cast<ToolStripItem>().Select(i => i.Text)));
-                menu.Close();
+                zOknem<FormStanyJednejOszczednosci>(() => menu.Items[0].PerformClick(), d => d.Close()); // jedyne polecenie działa na wierszu lokat
                 // kliknięty wiersz lokat jest wybrany: polecenia menu okna dla niego nie działają
                 foreach (var tytul in new[] { "Usuń oszczędność", "Korekta stanu oszczędności", "Zamień subkonto na oszczędność", "Ustaw jako domyślną oszczędność" })
                     wykonaj(okno, "Oszczędności", tytul);
+                var dokument = false;
+                zOknem<FormDodajDokument>(() => polecenie(okno, "Oszczędności", "Dodaj dokument oszczędności").PerformClick(), d => { dokument = true; d.Close(); });
+                Assert.False(dokument);
                 polecenie(okno, "Program", "Zapisz dane").PerformClick();
                 Assert.Equal(przed, stan());
             }
