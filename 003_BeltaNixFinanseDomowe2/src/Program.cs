@@ -158,9 +158,11 @@ namespace BeltaNix.FinanseDomowe2
             _tlumaczenia.JezykProgramu = Ustawienia.JezykProgramu;
 
             //Język ustawiam prze pojawieniem się okna logownia na wcześniej wybrany przez użytkownika 
-            // w pierwszym uruchomieniu
+            // w pierwszym uruchomieniu; także dla pozostałych wątków (np. zegara powiadomień), których tekst pokazują okna
             System.Threading.Thread.CurrentThread.CurrentCulture = zalogowanyUzytkownik.Jezyk.Kultura;
             System.Threading.Thread.CurrentThread.CurrentUICulture = zalogowanyUzytkownik.Jezyk.Kultura;
+            System.Globalization.CultureInfo.DefaultThreadCurrentCulture = zalogowanyUzytkownik.Jezyk.Kultura;
+            System.Globalization.CultureInfo.DefaultThreadCurrentUICulture = zalogowanyUzytkownik.Jezyk.Kultura;
 
             //poniższy warunek działa wtedy, gdy jest wykonywany pierwszy raz jeden aplikacji
             if (!Plik.SprawdzCzyIstnieje(Ustawienia.SciezkaDoBazyDanych))

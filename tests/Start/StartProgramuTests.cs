@@ -16,8 +16,11 @@ namespace FinanseDomowe2.Tests.Start
     /// Program.Main przechodzi cały start: okna dialogowe wypełnia i zatwierdza test (Application.Idle), przez ich własne kontrolki.
     /// </summary>
     [Collection("PlikDanychZOknemGlownym")] // ze stanem Program dzielonym z testami okien: nie równolegle
-    public class StartProgramuTests
+    public class StartProgramuTests : IDisposable
     {
+        /// <summary>Kultura, którą start programu ustawia wszystkim wątkom, nie zostaje dla następnych testów.</summary>
+        public void Dispose() => System.Globalization.CultureInfo.DefaultThreadCurrentCulture = System.Globalization.CultureInfo.DefaultThreadCurrentUICulture = null;
+
         private static T pole<T>(object obiekt, string nazwa) where T : class
         {
             for (var typ = obiekt.GetType(); typ != null; typ = typ.BaseType)
