@@ -54,6 +54,18 @@ namespace FinanseDomowe2.Tests.Analizy
         }
 
         [Fact]
+        public void WydatkiNaDzienPokazujaDniBezGodziny()
+        {
+            otworzOkno();
+            var zakladka = pokazStrone<ZakladkaAnalizaPivot>("Analiza szczegółowa", "zakladkaAnalizaPivot");
+            zakladka.PrzekazDoAnalizy(Analizator.WydatkiNaDzien(Uzytkownik.Waluta.Skrot), TypAnalizy.Wydatek, RodzajDanychDoAnalizy.Wszystkie);
+            Application.DoEvents();
+            // oś wykresu: dni tak, jak je pokazuje tabela, najnowszy pierwszy
+            var wykres = Pole<ChartControl>(Pole<Control>(zakladka, "analizaDanychControl"), "analizaChartControl");
+            Assert.Equal(new[] { biezacy.ToShortDateString(), poprzedni.ToShortDateString() }, wykres.Series[0].Points.Cast<SeriesPoint>().Select(p => p.Argument));
+        }
+
+        [Fact]
         public void IloscRekordowRysujeKoloIDatyWPorzadku()
         {
             var pensja = new KategoriaPrzychodow { IdGrupaOsob = Grupa.IdGrupaOsob, NazwaKategorii = "Pensja", Widocznosc = true, GUID = Encja.GetNewGuid(), DataModyfikacji = Teraz };

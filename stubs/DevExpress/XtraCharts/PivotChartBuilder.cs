@@ -30,12 +30,12 @@ namespace DevExpress.XtraCharts
             int poleWierszy = pivot.GetFieldsByArea(PivotArea.RowArea).Count, poleKolumn = pivot.GetFieldsByArea(PivotArea.ColumnArea).Count;
             var komorki = pivot.Komorki.Where(k => k.RowValues.Length == poleWierszy && k.ColumnValues.Length == poleKolumn);
             var wieleDanych = pivot.GetFieldsByArea(PivotArea.DataArea).Count > 1;
-            foreach (var grupa in komorki.GroupBy(k => Nazwa(poKolumnach ? k.ColumnValues : k.RowValues, wieleDanych || pivot.OptionsChartDataSource.ProvideDataFieldsOnSeries ? k.DataField.Caption : null)))
+            foreach (var grupa in komorki.GroupBy(k => Nazwa(pivot, poKolumnach ? PivotArea.ColumnArea : PivotArea.RowArea, poKolumnach ? k.ColumnValues : k.RowValues, wieleDanych || pivot.OptionsChartDataSource.ProvideDataFieldsOnSeries ? k.DataField.Caption : null)))
             {
                 var s = new Series { Name = grupa.Key, View = SkopiujWidok(wzor.View), Label = wzor.Label };
                 foreach (var k in grupa)
                 {
-                    var arg = Nazwa(poKolumnach ? k.RowValues : k.ColumnValues, null);
+                    var arg = Nazwa(pivot, poKolumnach ? PivotArea.RowArea : PivotArea.ColumnArea, poKolumnach ? k.RowValues : k.ColumnValues, null);
                     double v = k.Value == null ? double.NaN : Convert.ToDouble(k.Value);
                     var p = new SeriesPoint(arg, v) { Tag = new PivotChartDataSourceRowItem(arg, grupa.Key, k.Value) };
                     s.Points.Add(p);
@@ -45,9 +45,11 @@ namespace DevExpress.XtraCharts
             return wynik;
         }
 
-        static string Nazwa(object[] wartosci, string pole)
+        /// <summary>The values as the pivot grid shows them, joined (and the data field's caption).</summary>
+        static string Nazwa(PivotGridControl pivot, PivotArea obszar, object[] wartosci, string pole)
         {
-            var czesci = wartosci.Select(v => Convert.ToString(v)).ToList();
+            var pola = pivot.GetFieldsByArea(obszar);
+            var czesci = wartosci.Select((v, i) => pivot.TekstWartosci(pola[i], v)).ToList();
             if (pole != null) czesci.Add(pole);
             return string.Join(" | ", czesci);
         }

@@ -42,7 +42,8 @@ namespace DevExpress.XtraPivotGrid
         {
             Value = value;
             ValueType = valueType;
-            DisplayText = value == null ? string.Empty : Convert.ToString(value);
+            // a date grouped by day shows the day without its time
+            DisplayText = value == null ? string.Empty : value is DateTime d && field?.GroupInterval == PivotGroupInterval.Date ? d.ToShortDateString() : Convert.ToString(value);
         }
         public object Value { get; }
         public PivotGridValueType ValueType { get; }
