@@ -54,7 +54,7 @@ namespace FinanseDomowe2.Tests.Analizy
         }
 
         [Fact]
-        public void WydatkiNaDzienPokazujaDniBezGodziny()
+        public void WydatkiNaDzienINaDzienTygodniaPokazujaDniJakTabela()
         {
             otworzOkno();
             var zakladka = pokazStrone<ZakladkaAnalizaPivot>("Analiza szczegółowa", "zakladkaAnalizaPivot");
@@ -63,6 +63,16 @@ namespace FinanseDomowe2.Tests.Analizy
             // oś wykresu: dni tak, jak je pokazuje tabela, najnowszy pierwszy
             var wykres = Pole<ChartControl>(Pole<Control>(zakladka, "analizaDanychControl"), "analizaChartControl");
             Assert.Equal(new[] { biezacy.ToShortDateString(), poprzedni.ToShortDateString() }, wykres.Series[0].Points.Cast<SeriesPoint>().Select(p => p.Argument));
+            // dni tygodnia: ich nazwy w kulturze programu
+            var kultura = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("pl-PL");
+            try
+            {
+                zakladka.PrzekazDoAnalizy(Analizator.WydatkiIloscNaDzienTygodnia(Uzytkownik.Waluta.Skrot), TypAnalizy.Wydatek, RodzajDanychDoAnalizy.Wszystkie);
+                Application.DoEvents();
+                Assert.Contains(System.Threading.Thread.CurrentThread.CurrentCulture.DateTimeFormat.GetDayName(biezacy.DayOfWeek), wykres.Series[0].Points.Cast<SeriesPoint>().Select(p => p.Argument));
+            }
+            finally { System.Threading.Thread.CurrentThread.CurrentCulture = kultura; }
         }
 
         [Fact]

@@ -42,8 +42,9 @@ namespace DevExpress.XtraPivotGrid
         {
             Value = value;
             ValueType = valueType;
-            // a date grouped by day shows the day without its time
-            DisplayText = value == null ? string.Empty : value is DateTime d && field?.GroupInterval == PivotGroupInterval.Date ? d.ToShortDateString() : Convert.ToString(value);
+            // a date grouped by day shows the day without its time, a day of the week its name in the current culture
+            DisplayText = value == null ? string.Empty : value is DateTime d && field?.GroupInterval == PivotGroupInterval.Date ? d.ToShortDateString()
+                : value is DayOfWeek w ? System.Globalization.CultureInfo.CurrentCulture.DateTimeFormat.GetDayName(w) : Convert.ToString(value);
         }
         public object Value { get; }
         public PivotGridValueType ValueType { get; }
