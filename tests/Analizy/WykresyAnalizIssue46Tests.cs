@@ -5,6 +5,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych;
 using DevExpress.XtraCharts;
+using DevExpress.XtraPivotGrid;
 using DralaVel.BazaDanych._KlasaBazowa;
 using DralaVel.FinanseDomowe2;
 using DralaVel.FinanseDomowe2.BLL.Analiza;
@@ -73,6 +74,47 @@ namespace FinanseDomowe2.Tests.Analizy
                 Assert.Contains(System.Threading.Thread.CurrentThread.CurrentCulture.DateTimeFormat.GetDayName(biezacy.DayOfWeek), wykres.Series[0].Points.Cast<SeriesPoint>().Select(p => p.Argument));
             }
             finally { System.Threading.Thread.CurrentThread.CurrentCulture = kultura; }
+        }
+
+        [Fact]
+        public void WydatkiNaDzienPokazujaTylkoPolaWlaczoneWDefinicji()
+        {
+            otworzOkno();
+            var zakladka = pokazStrone<ZakladkaAnalizaPivot>("Analiza szczegółowa", "zakladkaAnalizaPivot");
+            zakladka.PrzekazDoAnalizy(Analizator.WydatkiNaDzien(Uzytkownik.Waluta.Skrot), TypAnalizy.Wydatek, RodzajDanychDoAnalizy.Wszystkie);
+            Application.DoEvents();
+            // średni, minimalny i maksymalny wydatek mają wyłączone wartości: bez kolumny i bez serii
+            var analiza = Pole<Control>(zakladka, "analizaDanychControl");
+            Assert.Equal(1, Pole<PivotGridControl>(analiza, "analizaPivotGridControl").Cells.ColumnCount);
+            Assert.Equal(new[] { "Łączne wydatki" }, Pole<ChartControl>(analiza, "analizaChartControl").Series.Cast<Series>().Select(s => s.Name));
+        }
+
+        [Fact]
+        public void AnalizaRysujeWykresSwojegoRodzaju()
+        {
+            otworzOkno();
+            var zakladka = pokazStrone<ZakladkaAnalizaPivot>("Analiza szczegółowa", "zakladkaAnalizaPivot");
+            var wykres = Pole<ChartControl>(Pole<Control>(zakladka, "analizaDanychControl"), "analizaChartControl");
+            zakladka.PrzekazDoAnalizy(Analizator.WydatkiNaDzien(Uzytkownik.Waluta.Skrot), TypAnalizy.Wydatek, RodzajDanychDoAnalizy.Wszystkie);
+            Application.DoEvents();
+            Assert.IsType<LineSeriesView>(wykres.Series[0].View);
+            zakladka.PrzekazDoAnalizy(Analizator.WydatkiUzywalnoscKategorii(Uzytkownik.Waluta.Skrot), TypAnalizy.Wydatek, RodzajDanychDoAnalizy.Wszystkie);
+            Application.DoEvents();
+            Assert.IsType<PieSeriesView>(wykres.Series[0].View);
+        }
+
+        [Fact]
+        public void StrzalkaIEnterWMenuAnalizUruchamiajaAnalize()
+        {
+            otworzOkno();
+            var analiza = Pole<Control>(pokazStrone<ZakladkaAnalizaPivot>("Analiza szczegółowa", "zakladkaAnalizaPivot"), "analizaDanychControl");
+            var menu = wszystkie(Pole<Control>(analiza, "accordionControl1")).OfType<TreeView>().Single();
+            // z „na tydzień” strzałką w dół na „na dzień”, potem Enter
+            menu.SelectedNode = menu.Nodes[0].Nodes.Cast<TreeNode>().Single(n => n.Text == "na tydzień");
+            foreach (var klawisz in new[] { Keys.Down, Keys.Enter })
+                typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(menu, new object[] { new KeyEventArgs(klawisz) });
+            Application.DoEvents();
+            Assert.Equal("Wydatki na dzień", Pole<Control>(analiza, "analizaNaglowekLabelControl").Text);
         }
 
         [Fact]

@@ -264,7 +264,8 @@ namespace DevExpress.XtraPivotGrid
         List<PivotKomorka> Licz()
         {
             var wynik = new List<PivotKomorka>();
-            var dane = GetFieldsByArea(PivotArea.DataArea);
+            // a data field with Options.ShowValues off shows no column (and so gives a bound chart no series)
+            var dane = GetFieldsByArea(PivotArea.DataArea).Where(f => f.Options.ShowValues).ToList();
             if (dataSource == null || dane.Count == 0) return wynik;
             var poWierszach = GetFieldsByArea(PivotArea.RowArea);
             var poKolumnach = GetFieldsByArea(PivotArea.ColumnArea);

@@ -110,7 +110,7 @@ namespace DevExpress.XtraBars.Navigation
         public string NullValuePrompt { get { return Properties.NullValuePrompt; } set { Properties.NullValuePrompt = value; } }
     }
 
-    /// <summary>Groups and items in a tree; clicking an item raises its Click and the control's ElementClick, and selects it.
+    /// <summary>Groups and items in a tree; clicking an item (or Enter on the one picked with the arrow keys) raises its Click and the control's ElementClick, and selects it.
     /// When an element has a content container, the elements are shown instead one under another: a header (the text without
     /// its markup, the element's header control on the right) over its container, shown while the element is expanded.</summary>
     public class AccordionControl : XtraScrollableControl, ISupportInitialize
@@ -125,6 +125,7 @@ namespace DevExpress.XtraBars.Navigation
             Elements = new AccordionElementCollection(null, this);
             Controls.Add(_tree);
             _tree.NodeMouseClick += (s, e) => OnNodeClick(e.Node);
+            _tree.KeyDown += (s, e) => { if (e.KeyCode == Keys.Enter) OnNodeClick(_tree.SelectedNode); };
             _tree.AfterExpand += (s, e) => { if (!_building && e.Node.Tag is AccordionControlElement el) el.Expanded = true; };
             _tree.AfterCollapse += (s, e) => { if (!_building && e.Node.Tag is AccordionControlElement el) el.Expanded = false; };
         }
