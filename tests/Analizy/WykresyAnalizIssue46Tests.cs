@@ -101,6 +101,9 @@ namespace FinanseDomowe2.Tests.Analizy
             zakladka.PrzekazDoAnalizy(Analizator.WydatkiUzywalnoscKategorii(Uzytkownik.Waluta.Skrot), TypAnalizy.Wydatek, RodzajDanychDoAnalizy.Wszystkie);
             Application.DoEvents();
             Assert.IsType<PieSeriesView>(wykres.Series[0].View);
+            // od koła z powrotem do słupków: bez okna błędu
+            Assert.Null(zOkna(() => zakladka.PrzekazDoAnalizy(Analizator.WydatkiNaOkresDlaKategorii(Uzytkownik.Waluta.Skrot), TypAnalizy.Wydatek, RodzajDanychDoAnalizy.Wszystkie), f => f.Text == "BŁĄD!", f => f.Text));
+            Assert.IsType<SideBySideBarSeriesView>(wykres.Series[0].View);
         }
 
         [Fact]

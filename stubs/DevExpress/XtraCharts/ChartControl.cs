@@ -20,6 +20,7 @@ namespace DevExpress.XtraCharts
         public ChartControl()
         {
             Series = new SeriesCollection(this);
+            SeriesTemplate = new SeriesBase { Wykres = this };
             // It draws from its whole client area, so a resize redraws it whole.
             ResizeRedraw = true;
             // The built-in palette, as the chart's default PaletteName names it.
@@ -28,7 +29,7 @@ namespace DevExpress.XtraCharts
 
         public SeriesCollection Series { get; }
         public Series[] SeriesSerializable { get { return Series.Cast<Series>().ToArray(); } set { Series.Clear(); if (value != null) Series.AddRange(value); } }
-        public SeriesBase SeriesTemplate { get; } = new SeriesBase();
+        public SeriesBase SeriesTemplate { get; }
         public ChartTitleCollection Titles { get; } = new ChartTitleCollection();
         public Legend Legend { get; private set; } = new Legend();
         public LegendCollection Legends { get; } = new LegendCollection();
@@ -78,7 +79,8 @@ namespace DevExpress.XtraCharts
         {
             get
             {
-                if (diagram == null && Series.Count > 0) diagram = Series[0].View is PieSeriesViewBase ? (Diagram)new SimpleDiagram() : new XYDiagram();
+                // as in DevExpress, a diagram that does not fit the series' view gives way to one that does: a pie's is simple, the others' XY
+                if (Series.Count > 0 && (diagram == null || (Series[0].View is PieSeriesViewBase) != (diagram is SimpleDiagram))) diagram = Series[0].View is PieSeriesViewBase ? (Diagram)new SimpleDiagram() : new XYDiagram();
                 return diagram;
             }
             set { diagram = value; }

@@ -52,7 +52,9 @@ namespace DevExpress.XtraCharts
         public bool CheckedInLegend { get; set; } = true;
         public SortingMode SeriesPointsSorting { get; set; }
         public SeriesPointKey SeriesPointsSortingKey { get; set; }
-        public void ChangeView(ViewType type) { View = SeriesViewFactory.Create(type); }
+        /// <summary>The chart whose SeriesTemplate this is: a new view of the template makes its bound series anew, as in DevExpress.</summary>
+        internal ChartControl Wykres;
+        public void ChangeView(ViewType type) { View = SeriesViewFactory.Create(type); Wykres?.RefreshData(); }
     }
 
     public class DataMemberCollection : List<string>
