@@ -102,7 +102,7 @@ namespace DevExpress.XtraCharts
         public bool Cancel { get; set; }
     }
 
-    // numbered as DevExpress numbers them: the analyses hand their DXViewType over as a number
+    // numbered as the program's DXViewType (005 Wyliczenia/Analiza), which the analyses hand over as a number
     public enum ViewType { Bar, StackedBar, FullStackedBar, SideBySideStackedBar, Pie = 5, Doughnut, Funnel = 8, Point, Bubble, Line, StepLine = 14, Spline, ScatterLine, Area = 18, StepArea, SplineArea, StackedArea, FullStackedArea = 23, RangeBar = 29, Gantt = 31, Radar }
     public enum ScaleType { Auto, Qualitative, Numerical, DateTime, TimeSpan }
     public enum ScaleMode { Automatic, Continuous, Manual, Interval }
