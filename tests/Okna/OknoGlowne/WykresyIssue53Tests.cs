@@ -48,18 +48,24 @@ namespace FinanseDomowe2.Tests.Okna.OknoGlowne
             return wynik;
         }
 
+        /// <summary>Analiza szczegółowa okna 1200x900 z wydatkami na okres dla podkategorii: kontrolka analizy i jej wykres.</summary>
+        private (Control, ChartControl) analizaWydatkow(FormGlowny okno)
+        {
+            okno.Size = new Size(1200, 900);
+            pokazStrone(okno, "Analiza szczegółowa");
+            var zakladka = pole<ZakladkaAnalizaPivot>(okno, "zakladkaAnalizaPivot");
+            zakladka.PrzekazDoAnalizy(Analizator.WydatkiNaOkresDlaPodkategorii(Uzytkownik.Waluta.Skrot), TypAnalizy.Wydatek, RodzajDanychDoAnalizy.Wszystkie);
+            for (int i = 0; i < 5; i++) Application.DoEvents();
+            var analiza = pole<Control>(zakladka, "analizaDanychControl");
+            return (analiza, pole<ChartControl>(analiza, "analizaChartControl"));
+        }
+
         [Fact]
         public void LinieTrenduISrednieAnalizyWidacOdRazuAKlikWLegendzieChowaSerie()
         {
             using (var okno = otworzZWydatkami())
             {
-                okno.Size = new Size(1200, 900);
-                pokazStrone(okno, "Analiza szczegółowa");
-                var zakladka = pole<ZakladkaAnalizaPivot>(okno, "zakladkaAnalizaPivot");
-                zakladka.PrzekazDoAnalizy(Analizator.WydatkiNaOkresDlaPodkategorii(Uzytkownik.Waluta.Skrot), TypAnalizy.Wydatek, RodzajDanychDoAnalizy.Wszystkie);
-                for (int i = 0; i < 5; i++) Application.DoEvents();
-                var analiza = pole<Control>(zakladka, "analizaDanychControl");
-                var wykres = pole<ChartControl>(analiza, "analizaChartControl");
+                var (analiza, wykres) = analizaWydatkow(okno);
                 int rysowania = 0;
                 wykres.Paint += (s, e) => rysowania++;
                 // Ustawienia → „Pokaż linie trendu i średnie”: wykres rysuje się od razu
@@ -79,13 +85,7 @@ namespace FinanseDomowe2.Tests.Okna.OknoGlowne
         {
             using (var okno = otworzZWydatkami())
             {
-                okno.Size = new Size(1200, 900);
-                pokazStrone(okno, "Analiza szczegółowa");
-                var zakladka = pole<ZakladkaAnalizaPivot>(okno, "zakladkaAnalizaPivot");
-                zakladka.PrzekazDoAnalizy(Analizator.WydatkiNaOkresDlaPodkategorii(Uzytkownik.Waluta.Skrot), TypAnalizy.Wydatek, RodzajDanychDoAnalizy.Wszystkie);
-                for (int i = 0; i < 5; i++) Application.DoEvents();
-                var analiza = pole<Control>(zakladka, "analizaDanychControl");
-                var wykres = pole<ChartControl>(analiza, "analizaChartControl");
+                var (analiza, wykres) = analizaWydatkow(okno);
                 wykres.Update();
                 int szerokosc = wykres.Width;
                 var rysowane = Rectangle.Empty;
