@@ -8,7 +8,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraTab;
 using DralaVel.FinanseDomowe2;
 using DralaVel.FinanseDomowe2.DAL.Encje;
-using DralaVel.FinanseDomowe2.DAL.Encje.KlasyBazowe;
 using DralaVel.Wspolne.Extensions;
 using BeltaNix.FinanseDomowe2.Kontrolki;
 using BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych;
@@ -194,12 +193,8 @@ namespace BeltaNix.FinanseDomowe2.Okna
 
             // Oszczędności, długi, lokaty, wierzytelności, aktywa (oszczędności i długi z widocznymi kolumnami ich list na Pulpicie, ucOszczednosci i ucDlugi)
             // Oszczędności bez długów (te ma zakładka Długi), jak ZwrocOszczednosciWszystkie, wypełniane na nowo po każdej zmianie Oszczednosci.
-            dodajStrone("Oszczędności", ModulWProgramie.EwidencjaOszczednosci, () =>
-            {
-                var bezDlugow = new BindingList<vOszczednosc>(ZwrocOszczednosciWszystkie());
-                Oszczednosci.ListChanged += (s, e) => { bezDlugow.Clear(); bezDlugow.AddRange(ZwrocOszczednosciWszystkie()); };
-                return gridOszczednosci = utworzTabele(bezDlugow, "Nazwa", "Nazwa", "KwotaAktualnaWyswietlana", "Kwota aktualna", "DataDodania", "Data dodania", "Komentarz", "Komentarz");
-            });
+            dodajStrone("Oszczędności", ModulWProgramie.EwidencjaOszczednosci, () => gridOszczednosci = utworzTabele(wybraneZ(Oszczednosci, ZwrocOszczednosciWszystkie),
+                "Nazwa", "Nazwa", "KwotaAktualnaWyswietlana", "Kwota aktualna", "DataDodania", "Data dodania", "Komentarz", "Komentarz"));
             dodajStrone("Długi", ModulWProgramie.EwidencjaDlugow, () => gridDlugi = utworzTabele(vDlugi, "Nazwa", "Nazwa", "KwotaAktualnaWyswietlana", "Kwota do zwrotu", "DataDodania", "Data dodania", "Komentarz", "Komentarz"));
             dodajStrone("Dokumenty oszczędności", ModulWProgramie.OszczednoscDokumenty, () => zakladkaDokumentyOszczednosci = new ZakladkaOszczednoscDokumenty { Dane = this, DokumentyDla = OszczednosAlboDlug.Oszczednosc });
             dodajStrone("Dokumenty długów", ModulWProgramie.DlugiDokumenty, () => zakladkaDokumentyDlugow = new ZakladkaOszczednoscDokumenty { Dane = this, DokumentyDla = OszczednosAlboDlug.Dlug });
@@ -231,12 +226,8 @@ namespace BeltaNix.FinanseDomowe2.Okna
 
             // Planowanie i ewidencja (planowane płatności z kolumnami okna ich usuwania, FormUsunPlanowanePlatnosci)
             // Tylko płatności jeszcze niewykonane, jak planowane wiersze Wydatków i Terminarz, wypełniane na nowo po każdej zmianie vPlanowanePlatnosci.
-            dodajStrone("Planowane płatności", ModulWProgramie.Planer, () =>
-            {
-                var niewykonane = new BindingList<BazowavPlanowanaPlatnosc>(vPlanowanePlatnosci.Where(p => !p.Wykonany).ToList());
-                vPlanowanePlatnosci.ListChanged += (s, e) => { niewykonane.Clear(); niewykonane.AddRange(vPlanowanePlatnosci.Where(p => !p.Wykonany)); };
-                return gridPlanowanePlatnosci = utworzTabele(niewykonane, "PlanowanaDataWykonania", "Planowana data", "Nazwa", "Nazwa", "KwotaWyswietlana", "Kwota");
-            });
+            dodajStrone("Planowane płatności", ModulWProgramie.Planer, () => gridPlanowanePlatnosci = utworzTabele(wybraneZ(vPlanowanePlatnosci, () => vPlanowanePlatnosci.Where(p => !p.Wykonany)),
+                "PlanowanaDataWykonania", "Planowana data", "Nazwa", "Nazwa", "KwotaWyswietlana", "Kwota"));
             dodajStrone("Okresy rozliczeniowe", null, () => gridOkresy = utworzTabele(Okresy));
             dodajStrone("Terminarz", ModulWProgramie.Terminarz, () =>
             {
@@ -419,6 +410,16 @@ namespace BeltaNix.FinanseDomowe2.Okna
                 foreach (var zakladka in s.Strona.Controls.OfType<IZakladka>())
                     zakladka.UstawKontrolkiZaleznieOdWybranychModulow();
             }
+        }
+
+        /// <summary>
+        /// Wiersze wybrane z listy widoku, wybierane na nowo po każdej jej zmianie.
+        /// </summary>
+        private static BindingList<T> wybraneZ<T>(IBindingList zrodlo, Func<IEnumerable<T>> wybierz)
+        {
+            var wybrane = new BindingList<T>(wybierz().ToList());
+            zrodlo.ListChanged += (s, e) => { wybrane.Clear(); wybrane.AddRange(wybierz()); };
+            return wybrane;
         }
 
         /// <summary>
