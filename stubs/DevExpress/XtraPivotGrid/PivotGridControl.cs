@@ -307,7 +307,8 @@ namespace DevExpress.XtraPivotGrid
         }
 
         /// <summary>
-        /// The keys of one axis: each combination of field values (sorted by each field's SortOrder), with
+        /// The keys of one axis: each combination of field values (sorted by each field's SortOrder, by its
+        /// SortBySummaryInfo.Field's totals where set), with
         /// the totals of shorter keys after their children and the grand total (empty key) last.
         /// </summary>
         List<object[]> Klucze(List<PivotGridField> pola, List<KeyValuePair<int, object>> wiersze)
@@ -323,9 +324,12 @@ namespace DevExpress.XtraPivotGrid
             {
                 var pole = pola[przedrostek.Length];
                 var grupy = wiersze.GroupBy(w => WartoscGrupy(pole, w.Value)).ToList();
+                // by the total of SortBySummaryInfo.Field over each value's rows where it is set, else by the values themselves
+                var podsumowanie = pole.SortBySummaryInfo.Field as PivotGridField;
+                Func<IGrouping<object, KeyValuePair<int, object>>, object> klucz = g => podsumowanie == null ? g.Key : Podsumuj(new PivotKomorka { Grid = this, DataField = podsumowanie, Wiersze = g.ToList() });
                 var porzadek = pole.SortOrder == PivotSortOrder.Descending
-                    ? grupy.OrderByDescending(g => g.Key, Porownanie.Instancja)
-                    : grupy.OrderBy(g => g.Key, Porownanie.Instancja);
+                    ? grupy.OrderByDescending(klucz, Porownanie.Instancja).ThenByDescending(g => g.Key, Porownanie.Instancja)
+                    : grupy.OrderBy(klucz, Porownanie.Instancja).ThenBy(g => g.Key, Porownanie.Instancja);
                 foreach (var g in porzadek)
                     Dodaj(pola, g.ToList(), przedrostek.Concat(new[] { g.Key }).ToArray(), wynik);
             }
