@@ -245,12 +245,15 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                 case nameof(_zalogowanyUzytkownik.UstawieniaProgramu.PokazujPojazdyWAktywach):
                 case nameof(Widok.Pojazdy):
                     {
-                        // Assets and savings are rebuilt only when items are added or removed.
-                        // Edits within a list, or a missing list change type, do not trigger a
+                        // Assets and savings are rebuilt when items are added or removed, and on a
+                        // reset of the deposits, which adding, editing, closing or deleting a
+                        // deposit raises. Edits within a list, other resets (the rebuild itself
+                        // resets the savings) or a missing list change type do not trigger a
                         // rebuild.
                         if (listChangedEventArgs != null && (
                             listChangedEventArgs.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded ||
-                            listChangedEventArgs.ListChangedType == System.ComponentModel.ListChangedType.ItemDeleted))
+                            listChangedEventArgs.ListChangedType == System.ComponentModel.ListChangedType.ItemDeleted ||
+                            listChangedEventArgs.ListChangedType == System.ComponentModel.ListChangedType.Reset && propertyName == nameof(Widok.Lokaty)))
                         {
                             // Deposits are merged into savings before the displayed assets are
                             // refreshed, because assets can include savings.

@@ -588,6 +588,9 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                 // control is told about the change.
                 obliczAktualneKwotyOszczednosci(false);
                 Widok.Oszczednosci.Sort(new vOszczednoscComparer(true), false);
+                // The file holds no deposits' row, so the reload dropped it: it is built again
+                // here, within the one reset below.
+                dodajLokatyDoOszczednosci();
             }
             finally
             {
