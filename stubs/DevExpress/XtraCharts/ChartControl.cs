@@ -431,7 +431,10 @@ namespace DevExpress.XtraCharts
                     double luk = 360 * p.Values[0] / suma, srodek = (kat + luk / 2) * Math.PI / 180;
                     var tekst = Argument(p.Argument) + "\n" + (p.Values[0] / suma).ToString("P2");
                     var rozmiar = g.MeasureString(tekst, Font);
-                    g.DrawString(tekst, Font, Brushes.Black, (float)(kolo.X + kolo.Width / 2 * (1 + 0.8 * Math.Cos(srodek))) - rozmiar.Width / 2, (float)(kolo.Y + kolo.Height / 2 * (1 + 0.8 * Math.Sin(srodek))) - rozmiar.Height / 2);
+                    // a label near the chart's edge is moved inside it, not cut
+                    float x = Math.Max(r.Left, Math.Min(r.Right - rozmiar.Width, (float)(kolo.X + kolo.Width / 2 * (1 + 0.8 * Math.Cos(srodek))) - rozmiar.Width / 2));
+                    float y = Math.Max(r.Top, Math.Min(r.Bottom - rozmiar.Height, (float)(kolo.Y + kolo.Height / 2 * (1 + 0.8 * Math.Sin(srodek))) - rozmiar.Height / 2));
+                    g.DrawString(tekst, Font, Brushes.Black, x, y);
                     kat += luk;
                 }
             }

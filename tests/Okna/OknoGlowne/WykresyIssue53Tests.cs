@@ -61,6 +61,29 @@ namespace FinanseDomowe2.Tests.Okna.OknoGlowne
         }
 
         [Fact]
+        public void EtykietaWycinkaKolaPrzyLewejKrawedziNieJestUcieta()
+        {
+            dodajOszczednosc("Portfel", OszczednosAlboDlug.Oszczednosc);
+            dodajKategorie("Jedzenie");
+            dodajKategorie("Bardzo długa nazwa kategorii");
+            OtworzOknoGlowne();
+            DodajWydatek("Jedzenie", 300m);
+            DodajWydatek("Bardzo długa nazwa kategorii", 100m);
+            PrezenterGlowny.ZapiszDane();
+            using (var okno = otworz())
+            {
+                okno.Size = new Size(900, 500);
+                pokazStrone(okno, "Analiza szczegółowa");
+                var zakladka = pole<ZakladkaAnalizaPivot>(okno, "zakladkaAnalizaPivot");
+                zakladka.PrzekazDoAnalizy(Analizator.WydatkiNaCoWydanoPKPosortowanePoKwocieMalejaco(Uzytkownik.Waluta.Skrot), TypAnalizy.Wydatek, RodzajDanychDoAnalizy.Wszystkie);
+                for (int i = 0; i < 5; i++) Application.DoEvents();
+                // mniejszy wycinek (25%) ma środek w lewej górnej ćwiartce koła, jego etykieta sięga za lewą krawędź wykresu
+                using (var obraz = OknoGlowneZalacznikiHistoriaPowiadomieniaTests.obraz(pole<ChartControl>(pole<Control>(zakladka, "analizaDanychControl"), "analizaChartControl")))
+                    Assert.DoesNotContain(Enumerable.Range(0, obraz.Height * 3), i => obraz.GetPixel(i % 3, i / 3).GetBrightness() < 0.3);
+            }
+        }
+
+        [Fact]
         public void LinieTrenduISrednieAnalizyWidacOdRazuAKlikWLegendzieChowaSerie()
         {
             using (var okno = otworzZWydatkami())
