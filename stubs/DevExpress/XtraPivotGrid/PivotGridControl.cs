@@ -1,5 +1,6 @@
 // Stand-in for DevExpress XtraPivotGrid: the pivot grid, which sums the rows of its data source for
-// each row and column field value, draws the cells as a table, raises the summary and cell events
+// each row and column field value, draws the cells as a table (totals where its view shows them, values
+// in their data field's cell formats), raises the summary and cell events
 // (a double click on a cell included), saves/restores its layout and shows its field list.
 using System;
 using System.Collections;
@@ -271,8 +272,8 @@ namespace DevExpress.XtraPivotGrid
             var poKolumnach = GetFieldsByArea(PivotArea.ColumnArea);
             var wiersze = Wiersze().Where(w => Prefilter.Pasuje(n => WartoscPola(w.Value, n))).ToList();
 
-            var kluczeWierszy = Klucze(poWierszach, wiersze);
-            var kluczeKolumn = Klucze(poKolumnach, wiersze);
+            var kluczeWierszy = Klucze(poWierszach, wiersze, OptionsView.ShowRowTotals, OptionsView.ShowRowGrandTotals);
+            var kluczeKolumn = Klucze(poKolumnach, wiersze, OptionsView.ShowColumnTotals, OptionsView.ShowColumnGrandTotals);
             kolejnoscKolumn = kluczeKolumn.Select(Klucz).ToList();
             foreach (var kw in kluczeWierszy)
                 foreach (var kk in kluczeKolumn)
@@ -309,16 +310,17 @@ namespace DevExpress.XtraPivotGrid
         /// <summary>
         /// The keys of one axis: each combination of field values (sorted by each field's SortOrder, by its
         /// SortBySummaryInfo.Field's totals where set), with
-        /// the totals of shorter keys after their children and the grand total (empty key) last.
+        /// the totals of shorter keys after their children and the grand total (empty key) last, each where the view shows them
+        /// (an axis without fields keeps its grand total, its only value).
         /// </summary>
-        List<object[]> Klucze(List<PivotGridField> pola, List<KeyValuePair<int, object>> wiersze)
+        List<object[]> Klucze(List<PivotGridField> pola, List<KeyValuePair<int, object>> wiersze, bool podsumowania, bool calkowite)
         {
             var wynik = new List<object[]>();
-            Dodaj(pola, wiersze, new object[0], wynik);
+            Dodaj(pola, wiersze, new object[0], wynik, podsumowania, calkowite);
             return wynik;
         }
 
-        void Dodaj(List<PivotGridField> pola, List<KeyValuePair<int, object>> wiersze, object[] przedrostek, List<object[]> wynik)
+        void Dodaj(List<PivotGridField> pola, List<KeyValuePair<int, object>> wiersze, object[] przedrostek, List<object[]> wynik, bool podsumowania, bool calkowite)
         {
             if (przedrostek.Length < pola.Count)
             {
@@ -331,9 +333,9 @@ namespace DevExpress.XtraPivotGrid
                     ? grupy.OrderByDescending(klucz, Porownanie.Instancja).ThenByDescending(g => g.Key, Porownanie.Instancja)
                     : grupy.OrderBy(klucz, Porownanie.Instancja).ThenBy(g => g.Key, Porownanie.Instancja);
                 foreach (var g in porzadek)
-                    Dodaj(pola, g.ToList(), przedrostek.Concat(new[] { g.Key }).ToArray(), wynik);
+                    Dodaj(pola, g.ToList(), przedrostek.Concat(new[] { g.Key }).ToArray(), wynik, podsumowania, calkowite);
             }
-            wynik.Add(przedrostek);
+            if (przedrostek.Length == pola.Count || (przedrostek.Length == 0 ? calkowite : podsumowania)) wynik.Add(przedrostek);
         }
 
         object Podsumuj(PivotKomorka k)
@@ -420,7 +422,11 @@ namespace DevExpress.XtraPivotGrid
                 for (int c = 0; c < kolumny.Count; c++)
                 {
                     var k = Komorka(wiersze[r], kolumny[c]);
-                    var tekst = k == null ? string.Empty : k.Value is decimal || k.Value is double ? string.Format("{0:N2}", k.Value) : Convert.ToString(k.Value);
+                    // the data field's format for a grand total, a total or a value cell, where it has a format string
+                    var format = k == null ? null : k.RowValueType == PivotGridValueType.GrandTotal || k.ColumnValueType == PivotGridValueType.GrandTotal ? k.DataField.GrandTotalCellFormat
+                        : k.RowValueType == PivotGridValueType.Total || k.ColumnValueType == PivotGridValueType.Total ? k.DataField.TotalCellFormat : k.DataField.CellFormat;
+                    var tekst = k == null ? string.Empty : format.FormatString.Length > 0 ? format.GetDisplayText(k.Value)
+                        : k.Value is decimal || k.Value is double ? string.Format("{0:N2}", k.Value) : Convert.ToString(k.Value);
                     Rysuj(e.Graphics, tekst, new Rectangle(szerokoscNaglowka + c * szerokoscKomorki, (r + 1) * h, szerokoscKomorki, h), false);
                 }
             }
