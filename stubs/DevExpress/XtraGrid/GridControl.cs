@@ -392,13 +392,19 @@ namespace DevExpress.XtraGrid
         {
             var view = ShownView;
             if (view == null || e.RowIndex < 0 || e.ColumnIndex < 0 || !(Table.Columns[e.ColumnIndex].Tag is GridColumn column) || HandleAt(e.RowIndex) < 0) return;
+            // CustomDrawCell handlers draw a data cell over its background and border, within its grid lines; a cell they mark handled stays as they drew it
+            if (view.DrawsCells && view is GridView grid)
+            {
+                paintBackground(e);
+                var cell = grid.GetViewInfo().GetGridCellInfo(HandleAt(e.RowIndex), column);
+                var bounds = new Rectangle(e.CellBounds.X, e.CellBounds.Y, e.CellBounds.Width - 1, e.CellBounds.Height - 1);
+                if (e.Handled = grid.RaiseCustomDrawCell(new RowCellCustomDrawEventArgs(new Utils.Drawing.GraphicsCache(e.Graphics), bounds, cell.Appearance, cell.RowHandle, column, cell.CellValue, e.FormattedValue as string))) return;
+            }
             if (paintCellButtons(view, column, e)) return;
             var picture = view.GetRowCellValue(HandleAt(e.RowIndex), column) as Image;
             var check = EditItemFor(view, column) as RepositoryItemCheckEdit;
             if (check == null && picture == null) return;
-            bool selected = (e.State & DataGridViewElementStates.Selected) != 0;
-            using (var back = new SolidBrush(selected ? e.CellStyle.SelectionBackColor : e.CellStyle.BackColor)) e.Graphics.FillRectangle(back, e.CellBounds);
-            e.Paint(e.ClipBounds, DataGridViewPaintParts.Border);
+            paintBackground(e);
             e.Handled = true;
             // A picture cell (its value an Image) shows the picture, scaled down to fit the cell.
             if (picture != null)
@@ -415,6 +421,13 @@ namespace DevExpress.XtraGrid
                 var box = new Rectangle(e.CellBounds.X + (e.CellBounds.Width - size) / 2, e.CellBounds.Y + (e.CellBounds.Height - size) / 2, size, size);
                 ControlPaint.DrawCheckBox(e.Graphics, box, state == CheckState.Checked ? ButtonState.Checked : state == CheckState.Indeterminate ? ButtonState.Checked | ButtonState.Inactive : ButtonState.Normal);
             }
+        }
+        /// <summary>The cell's background (in its selection colour when selected) and border.</summary>
+        private static void paintBackground(DataGridViewCellPaintingEventArgs e)
+        {
+            bool selected = (e.State & DataGridViewElementStates.Selected) != 0;
+            using (var back = new SolidBrush(selected ? e.CellStyle.SelectionBackColor : e.CellStyle.BackColor)) e.Graphics.FillRectangle(back, e.CellBounds);
+            e.Paint(e.ClipBounds, DataGridViewPaintParts.Border);
         }
         private bool _clickWasCurrent;
 

@@ -714,6 +714,8 @@ namespace DevExpress.XtraGrid.Views.Base
         }
         protected virtual void OnRowCellClick(int rowHandle, GridColumn column, MouseButtons button, int clicks, Point location) { }
         internal void RaiseDoubleClick() { RaiseDoubleClickEvent(); }
+        internal bool DrawsCells { get { return CustomDrawCell != null; } }
+        internal bool RaiseCustomDrawCell(RowCellCustomDrawEventArgs e) { CustomDrawCell(this, e); return e.Handled; }
 
         #endregion
 

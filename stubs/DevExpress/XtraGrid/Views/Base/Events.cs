@@ -107,7 +107,7 @@ namespace DevExpress.XtraGrid.Views.Base
     }
     public delegate void CustomColumnDataEventHandler(object sender, CustomColumnDataEventArgs e);
 
-    /// <summary>Drawing of a cell: the stand-in's table paints itself, handlers get the values and may mark it handled.</summary>
+    /// <summary>Drawing of a cell: handlers draw it on the table's graphics and mark it handled, or the table paints it itself.</summary>
     public class CustomDrawEventArgs : EventArgs
     {
         public CustomDrawEventArgs(GraphicsCache cache, Rectangle bounds, AppearanceObject appearance) { Cache = cache; Bounds = bounds; Appearance = appearance ?? new AppearanceObject(); }

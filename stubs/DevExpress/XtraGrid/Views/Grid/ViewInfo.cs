@@ -81,8 +81,14 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
             var table = view.GridControl?.Table;
             int row = view.GridControl?.TableRowOf(rowHandle) ?? -1;
             if (table != null && row >= 0 && row < table.RowCount)
+            {
                 for (int i = 0; i < table.Columns.Count; i++)
                     if (ReferenceEquals(table.Columns[i].Tag, column)) { info.Bounds = table.GetCellDisplayRectangle(i, row, false); break; }
+                // the colours the table paints the cell in: a selected row's, or its own where the appearance leaves them empty
+                bool selected = (table.Rows.GetRowState(row) & System.Windows.Forms.DataGridViewElementStates.Selected) != 0;
+                if (selected || info.Appearance.ForeColor.IsEmpty) info.Appearance.ForeColor = selected ? table.DefaultCellStyle.SelectionForeColor : table.DefaultCellStyle.ForeColor;
+                if (selected || info.Appearance.BackColor.IsEmpty) info.Appearance.BackColor = selected ? table.DefaultCellStyle.SelectionBackColor : table.DefaultCellStyle.BackColor;
+            }
             info.ViewInfo = new GridCellEditViewInfo(info);
             return info;
         }
