@@ -345,7 +345,7 @@ namespace FinanseDomowe2.Tests.Okna.Oszczednosci
 
             Assert.Equal("Zegarek", Assert.Single(ZPliku(b => b.PobierzvAktywa())).Nazwa);
             Assert.Equal("Zegarek", Assert.Single(WidokGlowny.Aktywa).Nazwa);
-            Assert.Equal(1, zakladka.GridView.RowCount); // zakładka Aktywa pokazuje zmianę od razu
+            Assert.Equal(2, zakladka.GridView.RowCount); // zakładka Aktywa pokazuje zmianę od razu (Zegarek i oszczędność Portfel)
             forma.Dispose();
         }
     }

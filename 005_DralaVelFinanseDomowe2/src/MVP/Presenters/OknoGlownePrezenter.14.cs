@@ -98,8 +98,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                 case nameof(_zalogowanyUzytkownik.UstawieniaProgramu.PokazujLokatyWOszczednosciach):
                 {
                     // A Reset event is built here so that onChange's asset branch, which needs a
-                    // list change type, has arguments. Reset is neither ItemAdded nor ItemDeleted,
-                    // so that branch does not run for this name.
+                    // list change type, has arguments, and builds or drops the deposits' row at once.
                     onChange(sender, propertyName, new System.ComponentModel.ListChangedEventArgs(System.ComponentModel.ListChangedType.Reset, -1));
                     break;
                 }
@@ -246,14 +245,14 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                 case nameof(Widok.Pojazdy):
                     {
                         // Assets and savings are rebuilt when items are added or removed, and on a
-                        // reset of the deposits, which adding, editing, closing or deleting a
-                        // deposit raises. Edits within a list, other resets (the rebuild itself
-                        // resets the savings) or a missing list change type do not trigger a
-                        // rebuild.
+                        // reset, which loading and every add or edit that reloads its list raise.
+                        // Edits within a list or a missing list change type do not trigger a
+                        // rebuild. The rebuild resets the savings again only when it changed the
+                        // deposits' row, so the second pass stops.
                         if (listChangedEventArgs != null && (
                             listChangedEventArgs.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded ||
                             listChangedEventArgs.ListChangedType == System.ComponentModel.ListChangedType.ItemDeleted ||
-                            listChangedEventArgs.ListChangedType == System.ComponentModel.ListChangedType.Reset && propertyName == nameof(Widok.Lokaty)))
+                            listChangedEventArgs.ListChangedType == System.ComponentModel.ListChangedType.Reset))
                         {
                             // Deposits are merged into savings before the displayed assets are
                             // refreshed, because assets can include savings.

@@ -588,14 +588,12 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                 // control is told about the change.
                 obliczAktualneKwotyOszczednosci(false);
                 Widok.Oszczednosci.Sort(new vOszczednoscComparer(true), false);
-                // The file holds no deposits' row, so the reload dropped it: it is built again
-                // here, within the one reset below.
-                dodajLokatyDoOszczednosci();
             }
             finally
             {
                 // Events are turned back on and one full reset is raised in finally, so the grid
-                // is refreshed even if loading or sorting fails.
+                // is refreshed even if loading or sorting fails. On it onChange builds again the
+                // deposits' row, which the file does not hold.
                 Widok.Oszczednosci.RaiseListChangedEvents = true;
                 Widok.Oszczednosci.ResetBindings();
             }

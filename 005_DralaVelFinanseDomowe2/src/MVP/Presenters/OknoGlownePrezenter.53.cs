@@ -260,11 +260,10 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
             // bound to the list.
             Widok.Oszczednosci.ResetBindings();
 
-            // Current savings amounts are computed before deposits are merged in by the next call.
-            // Swapping the two calls would run the calculation over a list that already holds the
-            // deposits.
+            // The reset above has merged the deposits in already (onChange). The calculation keeps
+            // the deposits' row at its own total, and its reset refreshes the displayed assets
+            // with the current balances.
             obliczAktualneKwotyOszczednosci(true);
-            dodajLokatyDoOszczednosci();
 
             // Needs the standing orders for expenses, incomes and transfers, all loaded above.
             obliczIloscDniDoWykonaniaZlecenStalych();
