@@ -28,7 +28,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
         public List<vPojazdUbezpieczenie> ZwrocUbezpieczeniaPojazdowWszystkie() => PojazdyUbezpieczenia?.ToList() ?? new List<vPojazdUbezpieczenie>();
         public List<vPojazdSerwis> ZwrocSerwisyPojazdowWszystkie() => PojazdySerwisy?.ToList() ?? new List<vPojazdSerwis>();
         public List<vPojazdPrzeglad> ZwrocPrzegladyPojazdowWszystkie() => PojazdyPrzeglady?.ToList() ?? new List<vPojazdPrzeglad>();
-        public List<vAktywo> ZwrocAktywaWszystkie() => Aktywa?.ToList() ?? new List<vAktywo>();
+        public List<vAktywo> ZwrocAktywaWszystkie() => AktywaWyswietlane?.ToList() ?? new List<vAktywo>();
         #endregion
 
         #region Wyświetlane
