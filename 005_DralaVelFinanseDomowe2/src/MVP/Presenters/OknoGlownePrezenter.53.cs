@@ -262,8 +262,9 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
 
             // The reset above has merged the deposits in already (onChange). The calculation keeps
             // the deposits' row at its own total, and its reset refreshes the displayed assets
-            // with the current balances.
+            // with the current balances; the next call then finds the deposits' row in step.
             obliczAktualneKwotyOszczednosci(true);
+            dodajLokatyDoOszczednosci();
 
             // Needs the standing orders for expenses, incomes and transfers, all loaded above.
             obliczIloscDniDoWykonaniaZlecenStalych();
