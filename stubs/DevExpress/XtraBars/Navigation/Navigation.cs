@@ -230,8 +230,10 @@ namespace DevExpress.XtraBars.Navigation
             _tree.Nodes.Clear();
             Add(_tree.Nodes, Elements);
             _tree.EndUpdate();
-            _tree.Visible = !Elements.Any(e => e.ContentContainer != null);
-            if (!_tree.Visible) RebuildHeaders();
+            // not read back from _tree.Visible: it is false while a parent (a tab page not yet shown) is hidden
+            var headerMode = Elements.Any(e => e.ContentContainer != null);
+            _tree.Visible = !headerMode;
+            if (headerMode) RebuildHeaders();
             _building = false;
         }
 
