@@ -40,6 +40,7 @@ namespace FinanseDomowe2.Tests.Analizy
         public void KwotyAnalizyWFormacieWaluty()
         {
             var pivot = Pole<PivotGridControl>(otworzAnalize("Wydatki", "na okres"), "analizaPivotGridControl");
+            pivot.AutoScrollPosition = new Point(pivot.AutoScrollMinSize.Width, 0); // tabela przewinięta do prawego brzegu
             // ostatni wiersz: suma 250 wyrównana do prawej; jej tekst szeroki jak „250,00 zł”
             int h = pivot.Font.Height + 6, y = pivot.Cells.RowCount * h + h / 2;
             using (var obraz = OknoGlowneZalacznikiHistoriaPowiadomieniaTests.obraz(pivot))

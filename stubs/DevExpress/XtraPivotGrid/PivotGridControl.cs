@@ -1,6 +1,6 @@
 // Stand-in for DevExpress XtraPivotGrid: the pivot grid, which sums the rows of its data source for
 // each row and column field value, draws the cells as a table (totals where its view shows them, values
-// in their data field's cell formats), raises the summary and cell events
+// in their data field's cell formats, columns as wide as their fields, scrolled), raises the summary and cell events
 // (a double click on a cell included), saves/restores its layout and shows its field list.
 using System;
 using System.Collections;
@@ -19,7 +19,7 @@ using DevExpress.Data.PivotGrid;
 
 namespace DevExpress.XtraPivotGrid
 {
-    public class PivotGridControl : Control, ISupportInitialize, DevExpress.XtraPrinting.IPrintable
+    public class PivotGridControl : ScrollableControl, ISupportInitialize, DevExpress.XtraPrinting.IPrintable
     {
         object dataSource;
         int blokada;
@@ -34,6 +34,7 @@ namespace DevExpress.XtraPivotGrid
             Cells = new PivotGridCells(this);
             OptionsChartDataSource = new PivotGridOptionsChartDataSource { Pivot = this };
             ResizeRedraw = true;
+            AutoScroll = true;
         }
 
         public PivotGridFieldCollection Fields { get; }
@@ -381,9 +382,14 @@ namespace DevExpress.XtraPivotGrid
 
         #region Rysowanie
 
-        /// <summary>Row headers take up to half the width, the columns share the rest.</summary>
-        int szerokoscNaglowka { get { return Math.Min(180, Width / 2); } }
-        int szerokoscKomorki { get { return Math.Max(50, (Width - szerokoscNaglowka - 1) / Math.Max(1, KolumnyTabeli().Count)); } }
+        /// <summary>The left edge of each column and the table's right edge last: row headers as wide as the row fields together
+        /// (at least up to 180, half the width), each column as wide as its data field.</summary>
+        List<int> Krawedzie(List<PivotKomorka> kolumny)
+        {
+            var x = new List<int> { Math.Max(Math.Min(180, Width / 2), GetFieldsByArea(PivotArea.RowArea).Sum(f => f.Width)) };
+            foreach (var k in kolumny) x.Add(x[x.Count - 1] + k.DataField.Width);
+            return x;
+        }
         int WysokoscWiersza { get { return Font.Height + 6; } }
         static string Klucz(object[] wartosci) { return string.Join("\u0001", wartosci); }
 
@@ -405,20 +411,36 @@ namespace DevExpress.XtraPivotGrid
             return string.Join(" | ", wartosci.Select((w, i) => TekstWartosci(pola[i], w)));
         }
 
-        /// <summary>Draws the cells as a table: column values (and data fields) across, row values down.</summary>
+        /// <summary>Draws the cells as a table, scrolled where it is larger than the control.</summary>
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);
+            e.Graphics.TranslateTransform(AutoScrollPosition.X, AutoScrollPosition.Y);
+            AutoScrollMinSize = RysujTabele(e.Graphics);
+        }
+
+        /// <summary>The whole table from its start, past the control's edges too (for printing).</summary>
+        internal Bitmap Obraz()
+        {
+            var obraz = new Bitmap(Math.Max(Width, AutoScrollMinSize.Width), Math.Max(Height, AutoScrollMinSize.Height));
+            using (var g = Graphics.FromImage(obraz)) { g.Clear(BackColor); RysujTabele(g); }
+            return obraz;
+        }
+
+        /// <summary>Draws the cells as a table: column values (and data fields) across, row values down; returns its size.</summary>
+        Size RysujTabele(Graphics g)
+        {
             var wiersze = WierszeTabeli();
             var kolumny = KolumnyTabeli();
-            int h = WysokoscWiersza, szerokoscNaglowka = this.szerokoscNaglowka, szerokoscKomorki = this.szerokoscKomorki;
+            int h = WysokoscWiersza;
+            var x = Krawedzie(kolumny);
             bool wielePol = GetFieldsByArea(PivotArea.DataArea).Count > 1;
             for (int c = 0; c < kolumny.Count; c++)
-                Rysuj(e.Graphics, Naglowek(kolumny[c].ColumnValues, PivotArea.ColumnArea) + (wielePol ? " | " + kolumny[c].DataField.Caption : ""),
-                    new Rectangle(szerokoscNaglowka + c * szerokoscKomorki, 0, szerokoscKomorki, h), true);
+                Rysuj(g, Naglowek(kolumny[c].ColumnValues, PivotArea.ColumnArea) + (wielePol ? " | " + kolumny[c].DataField.Caption : ""),
+                    new Rectangle(x[c], 0, x[c + 1] - x[c], h), true);
             for (int r = 0; r < wiersze.Count; r++)
             {
-                Rysuj(e.Graphics, Naglowek(wiersze[r], PivotArea.RowArea), new Rectangle(0, (r + 1) * h, szerokoscNaglowka, h), true);
+                Rysuj(g, Naglowek(wiersze[r], PivotArea.RowArea), new Rectangle(0, (r + 1) * h, x[0], h), true);
                 for (int c = 0; c < kolumny.Count; c++)
                 {
                     var k = Komorka(wiersze[r], kolumny[c]);
@@ -427,24 +449,26 @@ namespace DevExpress.XtraPivotGrid
                         : k.RowValueType == PivotGridValueType.Total || k.ColumnValueType == PivotGridValueType.Total ? k.DataField.TotalCellFormat : k.DataField.CellFormat;
                     var tekst = k == null ? string.Empty : format.FormatString.Length > 0 ? format.GetDisplayText(k.Value)
                         : k.Value is decimal || k.Value is double ? string.Format("{0:N2}", k.Value) : Convert.ToString(k.Value);
-                    Rysuj(e.Graphics, tekst, new Rectangle(szerokoscNaglowka + c * szerokoscKomorki, (r + 1) * h, szerokoscKomorki, h), false);
+                    Rysuj(g, tekst, new Rectangle(x[c], (r + 1) * h, x[c + 1] - x[c], h), false);
                 }
             }
+            return new Size(x[kolumny.Count] + 1, (wiersze.Count + 1) * h + 1);
         }
 
         void Rysuj(Graphics g, string tekst, Rectangle r, bool naglowek)
         {
             if (naglowek) g.FillRectangle(SystemBrushes.Control, r);
             g.DrawRectangle(SystemPens.ControlDark, r);
-            TextRenderer.DrawText(g, tekst, Font, r, ForeColor, (naglowek ? TextFormatFlags.Left : TextFormatFlags.Right) | TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis);
+            TextRenderer.DrawText(g, tekst, Font, r, ForeColor, (naglowek ? TextFormatFlags.Left : TextFormatFlags.Right) | TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis | TextFormatFlags.PreserveGraphicsTranslateTransform);
         }
 
-        /// <summary>The cell drawn at a point of the control, or null.</summary>
+        /// <summary>The cell drawn at a point of the control (as scrolled), or null.</summary>
         internal PivotKomorka KomorkaW(Point p)
         {
-            int r = p.Y / WysokoscWiersza - 1, c = p.X < szerokoscNaglowka ? -1 : (p.X - szerokoscNaglowka) / szerokoscKomorki;
             var wiersze = WierszeTabeli();
             var kolumny = KolumnyTabeli();
+            p.Offset(-AutoScrollPosition.X, -AutoScrollPosition.Y);
+            int r = p.Y / WysokoscWiersza - 1, c = Krawedzie(kolumny).FindLastIndex(x => x <= p.X);
             return r < 0 || c < 0 || r >= wiersze.Count || c >= kolumny.Count ? null : Komorka(wiersze[r], kolumny[c]);
         }
 

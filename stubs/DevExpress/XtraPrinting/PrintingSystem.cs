@@ -196,10 +196,11 @@ namespace DevExpress.XtraPrinting
             }
         }
 
-        /// <summary>A component without rows (a chart, a pivot grid) as it is drawn; null for one with rows.</summary>
+        /// <summary>A component without rows (a chart, a pivot grid) as it is drawn (a pivot grid whole, past its edges too); null for one with rows.</summary>
         Bitmap Obraz()
         {
             if (PrintingSystem.Dokument.Kolumny.Count > 0 || !(Component is Control c) || c.Width <= 0 || c.Height <= 0) return null;
+            if (c is XtraPivotGrid.PivotGridControl pivot) return pivot.Obraz();
             var obraz = new Bitmap(c.Width, c.Height);
             c.DrawToBitmap(obraz, new Rectangle(0, 0, c.Width, c.Height));
             return obraz;
