@@ -180,7 +180,7 @@ namespace DevExpress.XtraCharts
         /// lines, the checkable ones with a check box when the legend has them), then pie and doughnut series as slices of their points' shares, other series over their arguments
         /// (dates and numbers in their order, dates spaced by time on a date-time or automatic scale, numbers by value on a numerical or automatic scale) as bars or joined points
         /// on their Y axis, with the axis titles shown (Visibility True) beside them, the constant lines and
-        /// trend lines (inside the plot); values when switched on (on pies unless switched off), a line's markers when switched on. A checkable item shows only while checked in the legend.
+        /// trend lines (inside the plot); values when switched on (on pies unless switched off), a line's markers when switched on (a lone point's always: it has no line). A checkable item shows only while checked in the legend.
         /// </summary>
         internal void Rysuj(Graphics g, Rectangle r)
         {
@@ -355,7 +355,7 @@ namespace DevExpress.XtraCharts
                 }
             for (int i = 0; i < serie.Count; i++)
             {
-                bool slupki = serie[i].View is BarSeriesView, znaczniki = !(serie[i].View is LineSeriesView lw) || lw.MarkerVisibility == DefaultBoolean.True;
+                bool slupki = serie[i].View is BarSeriesView, znaczniki = !(serie[i].View is LineSeriesView lw) || lw.MarkerVisibility == DefaultBoolean.True || serie[i].Points.Count == 1;
                 var wysokosc = skala(serie[i]);
                 var polozenia = new List<PointF>(); // x punktu i jego wartość
                 PointF? poprzedni = null;
