@@ -27,7 +27,8 @@ namespace FinanseDomowe2.Tests.Okna.OknoGlowne
                 DXPopupMenu menu = null;
                 pole<WidgetView>(wszystkie(okno).OfType<RaportyUI>().Single(), "widgetView").PopupMenuShowing += (s, e) => { menu = e.Menu; e.Cancel = true; };
                 var pulpit = wszystkie(okno).OfType<ucOszczednosci>().Single().Parent.Parent;
-                pulpit.ContextMenuStrip.Show(pulpit, new Point(4, 4));
+                Cursor.Position = pulpit.Controls[0].PointToScreen(new Point(4, 4));
+                pulpit.ContextMenuStrip.Show(pulpit, pulpit.PointToClient(Cursor.Position));
                 ((DXMenuCheckItem)menu.Items.Cast<DXMenuItem>().Single(p => p.Caption == "Szybka analiza danych")).Checked = true;
                 okno.Size = new Size(800, 900); // wąskie okno: okienko Zakresu kafelka przesunięte w lewo, całe w oknie
                 var wKafelku = pole<PopupContainerEdit>(wszystkie(okno).OfType<ucAnaliza>().Single(), "popupContainerEditZakres");
