@@ -291,14 +291,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
             dodajStrone("Kosz", ModulWProgramie.Kosz, () => zakladkaKosz = new ZakladkaKosz { DataSource = Kosz });
 
             // Analizy
-            dodajStrone("Analiza szczegółowa", ModulWProgramie.AnalizaSzczegolowa, () =>
-            {
-                zakladkaAnalizaPivot = new ZakladkaAnalizaPivot { KolekcjaDanych = this, WszystkieDane = this, BazaDanych = _bazaDanych };
-                // Ostatnio wybrana analiza użytkownika, zanim strona się pokaże: analiza przekazana z innego miejsca,
-                // które otwiera stronę, uruchamia się po niej.
-                zakladkaAnalizaPivot.UstawOstatniaAnalize(ustawienia?.OstatniaAnaliza);
-                return zakladkaAnalizaPivot;
-            });
+            dodajStrone("Analiza szczegółowa", ModulWProgramie.AnalizaSzczegolowa, () => zakladkaAnalizaPivot = new ZakladkaAnalizaPivot { KolekcjaDanych = this, WszystkieDane = this, BazaDanych = _bazaDanych });
             dodajStrone("Analiza zbiorcza - łącznie", ModulWProgramie.AnalizaZbiorcza, () => zakladkaAnalizaZbiorczaLacznie = new ZakladkaAnalizaZbioczaLacznie { Dane = this });
             dodajStrone("Analiza zbiorcza - średnie", ModulWProgramie.AnalizaZbiorcza, () => zakladkaAnalizaZbiorczaSrednie = new ZakladkaAnalizaZbiorczaSrednie { Dane = this });
             dodajStrone("Analiza zbiorcza - ilość rekordów", ModulWProgramie.AnalizaZbiorcza, () => zakladkaAnalizaZbiorczaIloscRekordow = new ZakladkaAnalizaZbiorczaIloscRekordow { Dane = this });
