@@ -21,12 +21,7 @@ namespace FinanseDomowe2.Tests.Analizy
             dodajWydatek("Paliwo", 200m, biezacy);
             PrezenterGlowny.ZapiszDane();
             OtworzOknoGlowne();
-            otworzOkno();
-            var analiza = Pole<Control>(pokazStrone<Control>("Analiza szczegółowa", "zakladkaAnalizaPivot"), "analizaDanychControl");
-            var menu = wszystkie(Pole<Control>(analiza, "accordionControl1")).OfType<TreeView>().Single();
-            menu.SelectedNode = menu.Nodes[0].Nodes.Cast<TreeNode>().Single(n => n.Text == "po podkategoriach malejąco");
-            typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(menu, new object[] { new KeyEventArgs(Keys.Enter) });
-            Application.DoEvents();
+            var analiza = otworzAnalize("Wydatki", "po podkategoriach malejąco");
             // tabela: wiersze w kolejności rysowania
             var pivot = Pole<PivotGridControl>(analiza, "analizaPivotGridControl");
             var wiersze = new List<string>();
