@@ -269,6 +269,10 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
             // Needs the standing orders for expenses, incomes and transfers, all loaded above.
             obliczIloscDniDoWykonaniaZlecenStalych();
 
+            // As with the savings above, this Reset runs ZleceniaStaleWydatkow_ListChanged once over
+            // the loaded orders, which gives each its overpayments; loading raises no change itself.
+            Widok.ZleceniaStaleWydatkow.ResetBindings();
+
             // Runs only after vehicles and their fuel, service and inspection lists are loaded.
             odswiezPrzebiegiPojazdow(Widok);
 
