@@ -409,13 +409,14 @@ namespace DevExpress.XtraEditors
 
         public SplitContainerControl()
         {
-            _split = new SplitContainer { Dock = DockStyle.Fill };
+            _split = new SplitContainer { Dock = DockStyle.Fill, FixedPanel = System.Windows.Forms.FixedPanel.Panel1 };   // DevExpress keeps Panel1's size by default
             Panel1 = new SplitGroupPanel { Dock = DockStyle.Fill };
             Panel2 = new SplitGroupPanel { Dock = DockStyle.Fill };
             Panel1.Owner = this; Panel2.Owner = this;
             _split.Panel1.Controls.Add(Panel1);
             _split.Panel2.Controls.Add(Panel2);
             _split.SplitterMoved += (s, e) => SplitterPositionChanged?.Invoke(this, EventArgs.Empty);
+            _split.SplitterMoving += (s, e) => _position = -1;
             Controls.Add(_split);
             LookAndFeel = new UserLookAndFeel(this);
             Size = new Size(300, 200);
@@ -442,13 +443,28 @@ namespace DevExpress.XtraEditors
         /// <summary>Size of the fixed panel (Panel1 unless FixedPanel is Panel2).</summary>
         public int SplitterPosition
         {
-            get { return FixedPanel == SplitFixedPanel.Panel2 ? (Horizontal ? _split.Width : _split.Height) - _split.SplitterDistance - _split.SplitterWidth : _split.SplitterDistance; }
-            set
-            {
-                int total = Horizontal ? _split.Width : _split.Height;
-                int d = FixedPanel == SplitFixedPanel.Panel2 ? total - value - _split.SplitterWidth : value;
-                try { if (d > 0 && d < total) _split.SplitterDistance = d; } catch (InvalidOperationException) { }
-            }
+            get { return _position >= 0 ? _position : FixedPanel == SplitFixedPanel.Panel2 ? (Horizontal ? _split.Width : _split.Height) - _split.SplitterDistance - _split.SplitterWidth : _split.SplitterDistance; }
+            set { _position = value; takePosition(); }
+        }
+
+        // The position while the panels cannot show it yet (set before the control has its size, as designers do under
+        // SuspendLayout, or Panel1 cut down while the control is too small for it): taken again on each layout until it
+        // fits; a drag of the splitter drops it.
+        private int _position = -1;
+        private void takePosition()
+        {
+            int total = Horizontal ? _split.Width : _split.Height;
+            int d = FixedPanel == SplitFixedPanel.Panel2 ? total - _position - _split.SplitterWidth : _position;
+            try { if (d > 0) _split.SplitterDistance = d; } catch (InvalidOperationException) { }
+            if (_split.SplitterDistance == d) _position = -1;
+        }
+        protected override void OnLayout(LayoutEventArgs e)
+        {
+            base.OnLayout(e);
+            // Mono's SplitContainer lets a fixed Panel1 push Panel2 out of a control that got smaller
+            if (_position < 0 && FixedPanel == SplitFixedPanel.Panel1 && _split.SplitterDistance > (Horizontal ? _split.Width : _split.Height) - _split.SplitterWidth - _split.Panel2MinSize)
+                _position = _split.SplitterDistance;
+            if (_position >= 0) takePosition();
         }
 
         public SplitPanelVisibility PanelVisibility
