@@ -157,9 +157,9 @@ namespace FinanseDomowe2.Tests.Analizy
             var pivot = Pole<PivotGridControl>(analiza, "analizaPivotGridControl");
             // wykres obok: punkt na okres i podkategorię (bez pól kolumn)
             Assert.Equal(4, Pole<ChartControl>(analiza, "analizaChartControl").Series[0].Points.Count);
-            // ostatni wiersz tabeli (przewiniętej do prawego brzegu): suma wszystkich okresów i kategorii
+            // ostatni wiersz tabeli przy jej prawym brzegu (przewiniętej do niego, gdy jest szersza): suma wszystkich okresów i kategorii
             pivot.AutoScrollPosition = new System.Drawing.Point(pivot.AutoScrollMinSize.Width, 0);
-            var punkt = new System.Drawing.Point(pivot.Width - 5, (pivot.Cells.RowCount + 1) * (pivot.Font.Height + 6) - 3);
+            var punkt = new System.Drawing.Point(pivot.AutoScrollMinSize.Width + pivot.AutoScrollPosition.X - 5, (pivot.Cells.RowCount + 1) * (pivot.Font.Height + 6) - 3);
             var kwoty = zOkna(() => typeof(Control).GetMethod("OnMouseDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic)
                     .Invoke(pivot, new object[] { new MouseEventArgs(MouseButtons.Left, 2, punkt.X, punkt.Y, 0) }),
                 f => f is FormPokazWydatki, f => ((System.Collections.Generic.IEnumerable<vWydatek>)Pole<DevExpress.XtraGrid.GridControl>(f, "wydatkiGridControl").DataSource).Select(w => w.Kwota).OrderBy(k => k).ToList());

@@ -14,7 +14,12 @@ namespace FinanseDomowe2.Tests.Analizy
         [Fact]
         public void PodgladWydrukuWaskiejTabeliWydatkowIPrzychodowPokazujeCaleKwoty()
         {
-            var pivot = Pole<PivotGridControl>(otworzAnalize("Wydatki - przychody", "wydatki i przychody"), "analizaPivotGridControl");
+            var analiza = otworzAnalize("Wydatki - przychody", "wydatki i przychody");
+            var pivot = Pole<PivotGridControl>(analiza, "analizaPivotGridControl");
+            // wąska tabela: menu analiz rozsunięte tak, że tabeli i wykresowi zostaje 250 pikseli szerokości
+            var menu = Pole<DevExpress.XtraEditors.SplitContainerControl>(analiza, "splitContainerControl1");
+            menu.SplitterPosition = menu.Width - 250;
+            Application.DoEvents();
             using (var obraz = zOkna(() => kliknij("Program", "Podgląd wydruku"), f => f.Text == "Podgląd wydruku", f => new Bitmap(f.Controls.OfType<PictureBox>().Single().Image)))
             {
                 // wiersz Suma, pierwsza kolumna kwot: za nagłówkiem wierszy szerokim jak pole Okres (150), szeroka jak pole Bilans (100)
