@@ -1,4 +1,4 @@
-// Stand-in for DevExpress XtraGrid: reads a view's filter string ([Field] = 'x' AND ..., #dates#, Contains(...)) and tests rows against it.
+// Stand-in for DevExpress XtraGrid: reads a view's filter string (and the pivot grid's prefilter) ([Field] = 'x' AND ..., #dates#, Contains(...)) and tests rows against it.
 using System;
 using System.Collections.Generic;
 using System.Globalization;

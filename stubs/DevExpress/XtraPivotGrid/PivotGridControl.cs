@@ -1,4 +1,4 @@
-// Stand-in for DevExpress XtraPivotGrid: the pivot grid, which sums the rows of its data source for
+// Stand-in for DevExpress XtraPivotGrid: the pivot grid, which sums the rows of its data source that its prefilter selects for
 // each row and column field value, draws the cells as a table (totals where its view shows them, values
 // in their data field's cell formats, columns as wide as their fields, scrolled), raises the summary and cell events
 // (a double click on a cell included), saves/restores its layout and shows its field list.
@@ -521,13 +521,21 @@ namespace DevExpress.XtraPivotGrid
 
     public class PrefilterBase
     {
-        public string CriteriaString { get; set; }
+        string criteriaString;
+        DevExpress.XtraGrid.FilterEvaluation.FilterExpression wyrazenie;
+
+        /// <summary>A filter in the grid's criteria language ([Field] == 'x' AND [Field] IN ('a','b')); an empty string takes all rows.</summary>
+        public string CriteriaString
+        {
+            get { return criteriaString; }
+            set { wyrazenie = DevExpress.XtraGrid.FilterEvaluation.FilterExpression.Parse(value); criteriaString = value; }
+        }
         public bool Enabled { get; set; } = true;
         public DevExpress.Data.Filtering.CriteriaOperator Criteria { get; set; }
 
         internal bool Pasuje(Func<string, object> pole)
         {
-            return !Enabled || ReferenceEquals(Criteria, null) || DevExpress.Data.Filtering.CriteriaOperator.Fit(Criteria, pole);
+            return !Enabled || DevExpress.Data.Filtering.CriteriaOperator.Fit(Criteria, pole) && (wyrazenie == null || wyrazenie.Fit(pole));
         }
     }
 

@@ -1,0 +1,49 @@
+using System.Linq;
+using DevExpress.XtraCharts;
+using DevExpress.XtraPivotGrid;
+using DralaVel.FinanseDomowe2;
+using DralaVel.FinanseDomowe2.DAL.Encje;
+using DralaVel.FinanseDomowe2.MVP.Presenters;
+using DralaVel.FinanseDomowe2.MVP.Views;
+using DralaVel.FinanseDomowe2.Interfejsy;
+using DralaVel.BazaDanych;
+using DralaVel.BazaDanych._KlasaBazowa;
+using DralaVel.Wspolne;
+using FinanseDomowe2.Tests.Okna.Inne;
+using Xunit;
+
+namespace FinanseDomowe2.Tests.Analizy
+{
+    /// <summary>
+    /// Issue 73: stany oszczędności w czasie jednego konta pokazują tylko jego salda (filtr analizy w tabeli i na wykresie).
+    /// </summary>
+    public partial class AnalizyIWydrukTests
+    {
+        [Fact]
+        public void StanyJednegoKontaBezSaldInnegoKonta()
+        {
+            Baza.ZapiszOszczednosci(new[] { new Oszczednosc { Nazwa = "Konto", IdGrupaOsob = Grupa.IdGrupaOsob, IdWaluta = Uzytkownik.Waluta.IdWaluta, DataDodania = poprzedni.AddDays(-15),
+                TypZasobuFinansowego = TypZasobuFinansowego.KontoBankowe, RodzajPlatnosci = OszczednosAlboDlug.Oszczednosc, MozliwoscZaplaty = true, Aktywna = true,
+                GUID = Encja.GetNewGuid(), DataModyfikacji = Teraz, RodzajModyfikacji = RodzajModyfikacji.Dodano } });
+            OtworzOknoGlowne();
+            // wydatek 40 z Konta w innym dniu niż wydatki z Portfela
+            var widok = WidokTestowy.Utworz<IOknoDodajWydatekView>();
+            using (var dodaj = new OknoDodajWydatekPrezenter(widok, Baza, (IDaneDoDodawaniaEdycjiWydatku)WidokGlowny, (vWydatek)null))
+            {
+                widok.KategoriaWydatkow = widok.DrzewoKategoriiWydatkow.Single(k => k.NazwaKategorii == "Pieczywo");
+                widok.Oszczednosc = WidokGlowny.Oszczednosci.Single(o => o.Nazwa == "Konto");
+                widok.Kwota = 40m;
+                widok.DataDodania = poprzedni.AddDays(5);
+                PrezenterGlowny.DodajWydatek(widok, TypWydatku.Normalny);
+            }
+            PrezenterGlowny.ZapiszDane();
+            OtworzOknoGlowne();
+            var analiza = otworzAnalize("Oszczędności", "stany oszczędności w czasie", "Konto");
+            var punkty = Pole<ChartControl>(analiza, "analizaChartControl").Series.Cast<Series>().SelectMany(s => s.Points.Cast<SeriesPoint>()).ToList();
+            // tylko salda Konta: 0 przy założeniu i -40 po wydatku, bez dni Portfela
+            Assert.Equal(new[] { poprzedni.AddDays(-15), poprzedni.AddDays(5) }, punkty.Select(p => System.Convert.ToDateTime(p.Argument, System.Globalization.CultureInfo.InvariantCulture)));
+            Assert.Equal(new[] { 0d, -40d }, punkty.Select(p => p.Values[0]));
+            Assert.Equal(2, Pole<PivotGridControl>(analiza, "analizaPivotGridControl").Cells.RowCount);
+        }
+    }
+}
