@@ -1,4 +1,5 @@
 using System.Linq;
+using System.Windows.Forms;
 using DevExpress.XtraCharts;
 using DevExpress.XtraPivotGrid;
 using DralaVel.FinanseDomowe2;
@@ -44,6 +45,19 @@ namespace FinanseDomowe2.Tests.Analizy
             Assert.Equal(new[] { poprzedni.AddDays(-15), poprzedni.AddDays(5) }, punkty.Select(p => System.Convert.ToDateTime(p.Argument, System.Globalization.CultureInfo.InvariantCulture)));
             Assert.Equal(new[] { 0d, -40d }, punkty.Select(p => p.Values[0]));
             Assert.Equal(2, Pole<PivotGridControl>(analiza, "analizaPivotGridControl").Cells.RowCount);
+        }
+
+        [Fact]
+        public void HistoriaOperacjiZJednymRokiemPokazujeOperacje()
+        {
+            dodajWydatek("Pieczywo", 10m, poprzedni.AddYears(-1));
+            PrezenterGlowny.ZapiszDane();
+            OtworzOknoGlowne();
+            var analiza = otworzAnalize("Historia operacji", "kwoty operacji");
+            // wiersze historii nie mają pola roku: filtr po nim jest nieważny i nie zostaje użyty, jak w DevExpress
+            Pole<DevExpress.XtraEditors.CheckedComboBoxEdit>(analiza, "lataCheckedComboBoxEdit").EditValue = biezacy.Year.ToString();
+            Application.DoEvents();
+            Assert.NotEmpty(Pole<ChartControl>(analiza, "analizaChartControl").Series.Cast<Series>().SelectMany(s => s.Points.Cast<SeriesPoint>()));
         }
     }
 }

@@ -247,6 +247,13 @@ namespace DevExpress.XtraPivotGrid
             return p?.GetValue(wiersz);
         }
 
+        static bool MaPole(object wiersz, string nazwa)
+        {
+            if (wiersz is DataRowView drv) return drv.Row.Table.Columns.Contains(nazwa);
+            if (wiersz is DataRow dr) return dr.Table.Columns.Contains(nazwa);
+            return wiersz == null || TypeDescriptor.GetProperties(wiersz).Find(nazwa, false) != null;
+        }
+
         internal object WartoscGrupy(PivotGridFieldBase pole, object wiersz)
         {
             var w = pole.WartoscGrupy(WartoscPola(wiersz, pole.FieldName));
@@ -271,7 +278,10 @@ namespace DevExpress.XtraPivotGrid
             if (dataSource == null || dane.Count == 0) return wynik;
             var poWierszach = GetFieldsByArea(PivotArea.RowArea);
             var poKolumnach = GetFieldsByArea(PivotArea.ColumnArea);
-            var wiersze = Wiersze().Where(w => Prefilter.Pasuje(n => WartoscPola(w.Value, n))).ToList();
+            // a prefilter naming a field the rows lack is invalid and, as in DevExpress, not applied
+            bool brakPola = false;
+            var wiersze = Wiersze().Where(w => Prefilter.Pasuje(n => { brakPola |= !MaPole(w.Value, n); return WartoscPola(w.Value, n); })).ToList();
+            if (brakPola) wiersze = Wiersze();
 
             var kluczeWierszy = Klucze(poWierszach, wiersze, OptionsView.ShowRowTotals, OptionsView.ShowRowGrandTotals);
             var kluczeKolumn = Klucze(poKolumnach, wiersze, OptionsView.ShowColumnTotals, OptionsView.ShowColumnGrandTotals);
