@@ -49,6 +49,11 @@ namespace BeltaNix.FinanseDomowe2.Okna
         /// </summary>
         private bool budowanieZakladek;
 
+        /// <summary>
+        /// Ostatnia analiza użytkownika uruchamia się na stronie Analiza szczegółowa raz, przy jej pierwszym ustawieniu.
+        /// </summary>
+        private bool ostatniaAnalizaUruchomiona;
+
         #region Kontrolki zakładek
         private ZakladkaWydatki zakladkaWydatki;
         private ZakladkaKategorieWydatkow zakladkaKategorieWydatkow;
@@ -386,6 +391,16 @@ namespace BeltaNix.FinanseDomowe2.Okna
                     }));
                     return;
                 }
+            }
+
+            // Analiza szczegółowa, gdy jej kontrolki (lata, okresy, waluty) już są, uruchamia ostatnią analizę użytkownika tak
+            // jak wybraną z menu; UstawOstatniaAnalize ustawia też kontrolki zakładki. Analiza przekazana z innego miejsca,
+            // które pokazuje stronę, uruchamia się po niej.
+            if (!ostatniaAnalizaUruchomiona && zakladkaAnalizaPivot != null && strona.Controls.Contains(zakladkaAnalizaPivot))
+            {
+                ostatniaAnalizaUruchomiona = true;
+                zakladkaAnalizaPivot.UstawOstatniaAnalize(_zalogowanyUzytkownik.UstawieniaProgramu?.OstatniaAnaliza);
+                return;
             }
 
             foreach (var zakladka in strona.Controls.OfType<IZakladka>())

@@ -110,7 +110,8 @@ namespace DevExpress.XtraBars.Navigation
         public string NullValuePrompt { get { return Properties.NullValuePrompt; } set { Properties.NullValuePrompt = value; } }
     }
 
-    /// <summary>Groups and items in a tree; clicking an item (or Enter on the one picked with the arrow keys) raises its Click and the control's ElementClick, and selects it.
+    /// <summary>Groups and items in a tree; clicking an item (or Enter on the one picked with the arrow keys) raises its Click and the control's ElementClick, and selects it
+    /// (a null SelectedElement leaves no item selected).
     /// When an element has a content container, the elements are shown instead one under another: a header (the text without
     /// its markup, the element's header control on the right) over its container, shown while the element is expanded.</summary>
     public class AccordionControl : XtraScrollableControl, ISupportInitialize
@@ -160,7 +161,7 @@ namespace DevExpress.XtraBars.Navigation
         public AccordionControlElement SelectedElement
         {
             get { return _selected; }
-            set { _selected = value; var n = Find(_tree.Nodes, value); if (n != null) _tree.SelectedNode = n; SelectedElementChanged?.Invoke(this, new AccordionControlElementEventArgs(value)); }
+            set { _selected = value; var n = Find(_tree.Nodes, value); if (n != null || value == null) _tree.SelectedNode = n; SelectedElementChanged?.Invoke(this, new AccordionControlElementEventArgs(value)); }
         }
 
         public event ElementClickEventHandler ElementClick;
@@ -230,6 +231,7 @@ namespace DevExpress.XtraBars.Navigation
             _tree.Nodes.Clear();
             Add(_tree.Nodes, Elements);
             _tree.EndUpdate();
+            _tree.SelectedNode = Find(_tree.Nodes, _selected); // the selected element stays selected in the new nodes
             // not read back from _tree.Visible: it is false while a parent (a tab page not yet shown) is hidden
             var headerMode = Elements.Any(e => e.ContentContainer != null);
             _tree.Visible = !headerMode;
