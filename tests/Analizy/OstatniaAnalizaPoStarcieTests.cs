@@ -48,5 +48,30 @@ namespace FinanseDomowe2.Tests.Analizy
             Assert.Equal("Na paliwo / Auto", przekazana[0]);
             Assert.Null(przekazana[4]);
         }
+
+        [Fact]
+        public void MojaAnalizaZapisanaIUruchomionaWTejSamejSesjiPoPonownymUruchomieniu()
+        {
+            otworzOkno();
+            // Narzędzia → Dowolna analiza → Wydatki, zapisana jako „Moja”, potem otwarta z Moich analiz
+            var narzedzia = okno.MainMenuStrip.Items.OfType<ToolStripMenuItem>().First(i => i.Text == "Narzędzia");
+            var dowolna = narzedzia.DropDownItems.OfType<ToolStripMenuItem>().First(i => i.Text == "Dowolna analiza");
+            ToolStripItem polecenie(string tekst)
+            {
+                narzedzia.ShowDropDown();
+                dowolna.ShowDropDown(); // podmenu wypełnia się przy rozwinięciu
+                Application.DoEvents();
+                narzedzia.HideDropDown();
+                return dowolna.DropDownItems.Cast<ToolStripItem>().First(i => i.Text == tekst);
+            }
+            polecenie("Wydatki").PerformClick();
+            zOkna(() => polecenie("Zapisz analizę").PerformClick(), f => f is FormZapisUstawienDowolnejAnalizy,
+                f => { ((FormZapisUstawienDowolnejAnalizy)f).NazwaAnalizy = "Moja"; Pole<Button>(f, "btn_OK").PerformClick(); return 0; });
+            zOkna(() => kliknij("Narzędzia", "Moje analizy"), f => f is FormMojeAnalizy, f => f.DialogResult = DialogResult.OK);
+            var analiza = Pole<Control>(Pole<Control>(okno, "zakladkaAnalizaPivot"), "analizaDanychControl");
+            var uruchomiona = stanAnalizy(analiza);
+            Assert.StartsWith("Moja / ", uruchomiona[0]);
+            Assert.Equal(uruchomiona, stanAnalizy(analizaPoPonownymUruchomieniu()));
+        }
     }
 }

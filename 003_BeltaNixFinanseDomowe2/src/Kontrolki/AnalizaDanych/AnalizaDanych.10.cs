@@ -536,6 +536,11 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
 						vMojaDowolnaAnaliza wybranaAnaliza = fm.ZwrocMojeAnalizyWybrane().FirstOrDefault();
 						if (wybranaAnaliza != null)
 						{
+							// An analysis saved in this session gets its id only when it is
+							// written to the file, and the last-analysis setting stores that id
+							// now, so it is written first.
+							if (wybranaAnaliza.RodzajModyfikacji == RodzajModyfikacji.Dodano)
+								db.InsertMojaDowolnaAnaliza(wybranaAnaliza);
 							UruchomMojaAnalize(wybranaAnaliza);
 							// Saving is enabled only once a saved analysis has actually been
 							// started.
