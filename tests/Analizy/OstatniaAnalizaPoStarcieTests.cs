@@ -1,6 +1,7 @@
 using System.Linq;
 using System.Windows.Forms;
 using BeltaNix.FinanseDomowe2.Okna;
+using DevExpress.XtraTab;
 using DralaVel.BazaDanych._KlasaBazowa;
 using DralaVel.FinanseDomowe2.BLL;
 using DralaVel.FinanseDomowe2.DAL.Encje;
@@ -39,6 +40,10 @@ namespace FinanseDomowe2.Tests.Analizy
                 DaneZserializowane = XMLSerializer.Serializuj(parametry), DataDodania = Teraz, DataModyfikacji = Teraz, GUID = Encja.GetNewGuid() });
             var wybrana = stanAnalizy(otworzAnalize("Wydatki", "po kategoriach malejąco"));
             Assert.Contains(biezacy.Year.ToString(), wybrana[1]);
+            // Ograniczenia wydatków → Wydatki dla kategorii/podkategorii: analiza własnej kontrolki zakładki
+            var ograniczenia = pokazStrone<Control>("Ograniczenia wydatków", "zakladkaOgraniczeniaWydatkow");
+            ((TabControl)Pole<XtraTabControl>(ograniczenia, "xtraTabControlOgraniczenia")).SelectedTab = Pole<XtraTabPage>(ograniczenia, "xtraTabPageOgraniczeniaWydatkiDlaKategorii");
+            Application.DoEvents();
             var analiza = analizaPoPonownymUruchomieniu();
             Assert.Equal(wybrana, stanAnalizy(analiza));
 

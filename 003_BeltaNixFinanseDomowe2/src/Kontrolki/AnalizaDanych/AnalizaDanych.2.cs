@@ -172,7 +172,12 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
                         _kolekcjeDanych.ZalogowanyUzytkownik.UstawieniaProgramu.UstawieniaAnaliz = serializujUstawieniaKontrolki();
                     }
                     _parametry = parametry;
-                    _kolekcjeDanych.ZalogowanyUzytkownik.UstawieniaProgramu.OstatniaAnaliza = zwrocUstawieniaOstatnioWybranejAnalizy(parametry);
+                    // Only the control of the Analiza szczegółowa tab (the one given the method that
+                    // activates that tab) keeps its analysis as the user's last one; analyses shown
+                    // on other tabs and windows (Ograniczenia wydatków, a vehicle's analyses) leave
+                    // it as it is.
+                    if (metodaAktywacjiAnalizy != null)
+                        _kolekcjeDanych.ZalogowanyUzytkownik.UstawieniaProgramu.OstatniaAnaliza = zwrocUstawieniaOstatnioWybranejAnalizy(parametry);
                 }
                 if (zmianaTypuAnalizy)
                 {
