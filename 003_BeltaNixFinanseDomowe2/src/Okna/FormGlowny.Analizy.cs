@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
 using DralaVel.FinanseDomowe2.DAL.Encje;
+using DralaVel.Wspolne.Extensions;
 
 namespace BeltaNix.FinanseDomowe2.Okna
 {
@@ -13,7 +14,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
         #region Wszystkie
         public List<vOszczednosc> ZwrocOszczednosciWszystkie() => Oszczednosci?.Where(w => !(w is vDlug)).ToList() ?? new List<vOszczednosc>();
         public List<vDlug> ZwrocDlugiWszystkie() => vDlugi?.ToList() ?? new List<vDlug>();
-        public List<vHistoriaOperacji> ZwrocHistorieOperacjiWszystkie() => HistoriaOperacji?.ToList() ?? new List<vHistoriaOperacji>();
+        public List<vHistoriaOperacji> ZwrocHistorieOperacjiWszystkie() => zRodzajemOperacji(HistoriaOperacji?.ToList()) ?? new List<vHistoriaOperacji>();
         public List<vHistoriaPrzelewowOszczednosci> ZwrocHistoriePrzelewowWszystkie() => HistoriaPrzelewowOszczednosci?.ToList() ?? new List<vHistoriaPrzelewowOszczednosci>();
         public List<StanOszczednosci> ZwrocStanyOszczednosciWszystkie() => stanyOszczednosci(ZwrocOszczednosciWszystkie());
         public List<StanDlugu> ZwrocStanyDluguWszystkie() => stanyDlugow(ZwrocDlugiWszystkie());
@@ -36,7 +37,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
         public List<vPrzychod> ZwrocPrzychodyWyswietlane() => zakladkaPrzychody?.ZwrocPrzychodyWyswietlane() ?? PrzychodyWyswietlane?.ToList() ?? new List<vPrzychod>();
         public List<vOszczednosc> ZwrocOszczednosciWyswietlane() => wyswietlaneWiersze<vOszczednosc>(gridOszczednosci) ?? ZwrocOszczednosciWszystkie();
         public List<vDlug> ZwrocDlugiWyswietlane() => wyswietlaneWiersze<vDlug>(gridDlugi) ?? ZwrocDlugiWszystkie();
-        public List<vHistoriaOperacji> ZwrocHistorieOperacjiWyswietlane() => zakladkaHistoriaOperacji?.ZwrocHistorieOperacjiWyswietlane() ?? ZwrocHistorieOperacjiWszystkie();
+        public List<vHistoriaOperacji> ZwrocHistorieOperacjiWyswietlane() => zRodzajemOperacji(zakladkaHistoriaOperacji?.ZwrocHistorieOperacjiWyswietlane()) ?? ZwrocHistorieOperacjiWszystkie();
         public List<vHistoriaPrzelewowOszczednosci> ZwrocHistoriePrzelewowWyswietlane() => zakladkaHistoriaPrzelewow?.ZwrocHistoriePrzelewowWyswietlane() ?? ZwrocHistoriePrzelewowWszystkie();
         public List<StanOszczednosci> ZwrocStanyOszczednosciWyswietlane() => stanyOszczednosci(ZwrocOszczednosciWyswietlane());
         public List<StanDlugu> ZwrocStanyDluguWyswietlane() => stanyDlugow(ZwrocDlugiWyswietlane());
@@ -58,7 +59,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
         public List<vPrzychod> ZwrocPrzychodyWybrane() => zakladkaPrzychody?.ZwrocPrzychodyWybrane() ?? new List<vPrzychod>();
         public List<vOszczednosc> ZwrocOszczednosciWybrane() => wybraneWiersze<vOszczednosc>(gridOszczednosci) ?? new List<vOszczednosc>();
         public List<vDlug> ZwrocDlugiWybrane() => wybraneWiersze<vDlug>(gridDlugi) ?? new List<vDlug>();
-        public List<vHistoriaOperacji> ZwrocHistorieOperacjiWybrane() => zakladkaHistoriaOperacji?.ZwrocHistorieOperacjiWybrane() ?? new List<vHistoriaOperacji>();
+        public List<vHistoriaOperacji> ZwrocHistorieOperacjiWybrane() => zRodzajemOperacji(zakladkaHistoriaOperacji?.ZwrocHistorieOperacjiWybrane()) ?? new List<vHistoriaOperacji>();
         public List<vHistoriaPrzelewowOszczednosci> ZwrocHistoriePrzelewowWybrane() => zakladkaHistoriaPrzelewow?.ZwrocHistoriePrzelewowWybrane() ?? new List<vHistoriaPrzelewowOszczednosci>();
         public List<StanOszczednosci> ZwrocStanyOszczednosciWybrane() => stanyOszczednosci(ZwrocOszczednosciWybrane());
         public List<StanDlugu> ZwrocStanyDluguWybrane() => stanyDlugow(ZwrocDlugiWybrane());
@@ -74,6 +75,13 @@ namespace BeltaNix.FinanseDomowe2.Okna
         public List<vPojazdPrzeglad> ZwrocPrzegladyPojazdowWybrane() => zakladkaKosztyUtrzymaniaPojazdow?.ZwrocPrzegladyPojazdowWybrane() ?? new List<vPojazdPrzeglad>();
         public List<vAktywo> ZwrocAktywaWybrane() => zakladkaAktywa?.ZwrocAktywaWybrane() ?? new List<vAktywo>();
         #endregion
+
+        /// <summary>Wpisy historii z rodzajem operacji (przetłumaczony opis TypHistoriiOperacji), po którym grupują je analizy historii operacji.</summary>
+        private List<vHistoriaOperacji> zRodzajemOperacji(List<vHistoriaOperacji> wpisy)
+        {
+            wpisy?.ForEach(w => w.TypOperacjiDoAnaliz = t(w.TypOperacji.GetEnumDescription()));
+            return wpisy;
+        }
 
         private List<StanOszczednosci> stanyOszczednosci(IEnumerable<vOszczednosc> oszczednosci)
         {
