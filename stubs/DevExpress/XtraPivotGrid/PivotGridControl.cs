@@ -238,20 +238,18 @@ namespace DevExpress.XtraPivotGrid
             return wynik;
         }
 
-        internal static object WartoscPola(object wiersz, string nazwa)
-        {
-            if (wiersz == null || string.IsNullOrEmpty(nazwa)) return null;
-            if (wiersz is DataRowView drv) return drv.Row.Table.Columns.Contains(nazwa) ? drv[nazwa] : null;
-            if (wiersz is DataRow dr) return dr.Table.Columns.Contains(nazwa) ? dr[nazwa] : null;
-            var p = TypeDescriptor.GetProperties(wiersz).Find(nazwa, false);
-            return p?.GetValue(wiersz);
-        }
+        internal static object WartoscPola(object wiersz, string nazwa) { return WartoscPola(wiersz, nazwa, out _); }
 
-        static bool MaPole(object wiersz, string nazwa)
+        /// <param name="jest">whether the row has the field (a missing row counts as having it)</param>
+        static object WartoscPola(object wiersz, string nazwa, out bool jest)
         {
-            if (wiersz is DataRowView drv) return drv.Row.Table.Columns.Contains(nazwa);
-            if (wiersz is DataRow dr) return dr.Table.Columns.Contains(nazwa);
-            return wiersz == null || TypeDescriptor.GetProperties(wiersz).Find(nazwa, false) != null;
+            jest = wiersz == null;
+            if (wiersz == null || string.IsNullOrEmpty(nazwa)) return null;
+            if (wiersz is DataRowView drv) return (jest = drv.Row.Table.Columns.Contains(nazwa)) ? drv[nazwa] : null;
+            if (wiersz is DataRow dr) return (jest = dr.Table.Columns.Contains(nazwa)) ? dr[nazwa] : null;
+            var p = TypeDescriptor.GetProperties(wiersz).Find(nazwa, false);
+            jest = p != null;
+            return p?.GetValue(wiersz);
         }
 
         internal object WartoscGrupy(PivotGridFieldBase pole, object wiersz)
@@ -280,7 +278,7 @@ namespace DevExpress.XtraPivotGrid
             var poKolumnach = GetFieldsByArea(PivotArea.ColumnArea);
             // a prefilter naming a field the rows lack is invalid and, as in DevExpress, not applied
             bool brakPola = false;
-            var wiersze = Wiersze().Where(w => Prefilter.Pasuje(n => { brakPola |= !MaPole(w.Value, n); return WartoscPola(w.Value, n); })).ToList();
+            var wiersze = Wiersze().Where(w => Prefilter.Pasuje(n => { var v = WartoscPola(w.Value, n, out bool jest); brakPola |= !jest; return v; })).ToList();
             if (brakPola) wiersze = Wiersze();
 
             var kluczeWierszy = Klucze(poWierszach, wiersze, OptionsView.ShowRowTotals, OptionsView.ShowRowGrandTotals);
