@@ -57,12 +57,14 @@ namespace FinanseDomowe2.Tests.Analizy
             OtworzOknoGlowne(); // jak program uruchomiony na nowo: użytkownik zalogowany od nowa
         }
 
-        private void dodajWydatek(string kategoria, decimal kwota, DateTime data)
+        private void dodajWydatek(string kategoria, decimal kwota, DateTime data, string oszczednosc = null)
         {
             var widok = WidokTestowy.Utworz<IOknoDodajWydatekView>();
             using (var dodaj = new OknoDodajWydatekPrezenter(widok, Baza, (IDaneDoDodawaniaEdycjiWydatku)WidokGlowny, (vWydatek)null))
             {
                 widok.KategoriaWydatkow = widok.DrzewoKategoriiWydatkow.Single(k => k.NazwaKategorii == kategoria);
+                if (oszczednosc != null)
+                    widok.Oszczednosc = WidokGlowny.Oszczednosci.Single(o => o.Nazwa == oszczednosc);
                 widok.Kwota = kwota;
                 widok.DataDodania = data;
                 PrezenterGlowny.DodajWydatek(widok, TypWydatku.Normalny);

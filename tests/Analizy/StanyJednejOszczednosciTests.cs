@@ -4,13 +4,9 @@ using DevExpress.XtraCharts;
 using DevExpress.XtraPivotGrid;
 using DralaVel.FinanseDomowe2;
 using DralaVel.FinanseDomowe2.DAL.Encje;
-using DralaVel.FinanseDomowe2.MVP.Presenters;
-using DralaVel.FinanseDomowe2.MVP.Views;
-using DralaVel.FinanseDomowe2.Interfejsy;
 using DralaVel.BazaDanych;
 using DralaVel.BazaDanych._KlasaBazowa;
 using DralaVel.Wspolne;
-using FinanseDomowe2.Tests.Okna.Inne;
 using Xunit;
 
 namespace FinanseDomowe2.Tests.Analizy
@@ -28,15 +24,7 @@ namespace FinanseDomowe2.Tests.Analizy
                 GUID = Encja.GetNewGuid(), DataModyfikacji = Teraz, RodzajModyfikacji = RodzajModyfikacji.Dodano } });
             OtworzOknoGlowne();
             // wydatek 40 z Konta w innym dniu niż wydatki z Portfela
-            var widok = WidokTestowy.Utworz<IOknoDodajWydatekView>();
-            using (var dodaj = new OknoDodajWydatekPrezenter(widok, Baza, (IDaneDoDodawaniaEdycjiWydatku)WidokGlowny, (vWydatek)null))
-            {
-                widok.KategoriaWydatkow = widok.DrzewoKategoriiWydatkow.Single(k => k.NazwaKategorii == "Pieczywo");
-                widok.Oszczednosc = WidokGlowny.Oszczednosci.Single(o => o.Nazwa == "Konto");
-                widok.Kwota = 40m;
-                widok.DataDodania = poprzedni.AddDays(5);
-                PrezenterGlowny.DodajWydatek(widok, TypWydatku.Normalny);
-            }
+            dodajWydatek("Pieczywo", 40m, poprzedni.AddDays(5), "Konto");
             PrezenterGlowny.ZapiszDane();
             OtworzOknoGlowne();
             var analiza = otworzAnalize("Oszczędności", "stany oszczędności w czasie", "Konto");
