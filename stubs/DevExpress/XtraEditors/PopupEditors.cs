@@ -413,7 +413,8 @@ namespace DevExpress.XtraEditors
         {
             _list = new CheckedListBox { CheckOnClick = true, Visible = false, IntegralHeight = false, Height = 120 };
             _list.ItemCheck += (s, e) => { if (!_writingList) BeginInvokeIfCreated(SyncFromList); };
-            properties.Items.CollectionChanged += (s, e) => RefillList();
+            // as in DevExpress, the edit value (and text) follows the checks of the items added
+            properties.Items.CollectionChanged += (s, e) => { RefillList(); EditValue = JoinChecked(); };
             TextBox.ReadOnly = true;
             RefillList();
         }

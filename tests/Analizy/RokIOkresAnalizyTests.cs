@@ -1,0 +1,68 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraCharts;
+using DevExpress.XtraEditors;
+using Xunit;
+
+namespace FinanseDomowe2.Tests.Analizy
+{
+    /// <summary>
+    /// Issue 76 (2): pola Rok i Okres Analizy szczegółowej pokazują swoje zaznaczenia, a analiza bierze ich wiersze.
+    /// </summary>
+    public partial class AnalizyIWydrukTests
+    {
+        [Fact]
+        public void RokIOkresZgodneZZaznaczeniamiPoZmianieAnalizy()
+        {
+            var starszy = poprzedni.AddYears(-1);
+            dodajWydatek("Pieczywo", 60m, starszy);
+            dodajWydatek("Paliwo", 40m, starszy);
+            PrezenterGlowny.ZapiszDane();
+            var analiza = otworzAnalize("Wydatki", "na okres");
+            var menu = wszystkie(Pole<Control>(analiza, "accordionControl1")).OfType<TreeView>().Single();
+            CheckedComboBoxEdit lata = Pole<CheckedComboBoxEdit>(analiza, "lataCheckedComboBoxEdit"), okresy = Pole<CheckedComboBoxEdit>(analiza, "okresyRozliczenioweCheckedComboBoxEdit");
+            // pozycja menu analiz (grupa Wydatki) wybrana klawiszem Enter
+            void wybierz(string pozycja)
+            {
+                menu.SelectedNode = menu.Nodes.Cast<TreeNode>().Single(n => n.Text == "Wydatki").Nodes.Cast<TreeNode>().Single(n => n.Text == pozycja);
+                typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(menu, new object[] { new KeyEventArgs(Keys.Enter) });
+                Application.DoEvents();
+            }
+            // lista pola Rok rozwinięta, lata zaznaczone jak kliknięciami, lista zwinięta
+            void zaznaczLata(Func<int, bool> ktore)
+            {
+                lata.ShowPopup();
+                var lista = Pole<CheckedListBox>(lata, "_list");
+                for (int i = 0; i < lista.Items.Count; i++)
+                    if (lista.GetItemChecked(i) != ktore((int)((DevExpress.XtraEditors.Controls.CheckedListBoxItem)lista.Items[i]).Value)) { lista.SetItemChecked(i, !lista.GetItemChecked(i)); Application.DoEvents(); }
+                lata.ClosePopup();
+                Application.DoEvents();
+            }
+            // suma wierszy analizy (punkty wykresu) oraz tekst pola Okres i jego zaznaczone okresy
+            decimal suma() => (decimal)Pole<ChartControl>(analiza, "analizaChartControl").Series.Cast<Series>().SelectMany(s => s.Points.Cast<SeriesPoint>()).Sum(p => p.Values[0]);
+            void okresyZLat(params int[] rok)
+            {
+                var zaznaczone = okresy.Properties.Items.Where(o => o.Checked).Select(o => o.ToString()).ToList();
+                Assert.Equal(okresy.Properties.Items.Select(o => o.ToString()), zaznaczone);
+                Assert.Equal(rok.Distinct().OrderBy(r => r), zaznaczone.Select(o => int.Parse(o.Split(' ').Last())).Distinct().OrderBy(r => r));
+                Assert.Equal(string.Join(", ", zaznaczone), okresy.Text);
+            }
+
+            zaznaczLata(r => r == starszy.Year);
+            Assert.Equal(100m, suma());
+            Assert.Equal(starszy.Year.ToString(), lata.Text);
+            okresyZLat(starszy.Year);
+            zaznaczLata(r => true);
+            Assert.Equal(350m, suma());
+            okresyZLat(starszy.Year, poprzedni.Year, biezacy.Year);
+            wybierz("po kategoriach malejąco");
+            wybierz("na okres");
+            Assert.Equal(350m, suma());
+            zaznaczLata(r => r != starszy.Year);
+            Assert.Equal(250m, suma());
+            okresyZLat(poprzedni.Year, biezacy.Year);
+        }
+    }
+}
