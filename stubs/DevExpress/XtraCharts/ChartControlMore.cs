@@ -63,11 +63,12 @@ namespace DevExpress.XtraCharts
         public void Animate() { Invalidate(); }
         public void ClearSelection() { }
 
-        /// <summary>Writes the series (name, view, visibility, points) and titles as XML.</summary>
+        /// <summary>Writes the series template's view, the series (name, view, visibility, points) and titles as XML.</summary>
         public void SaveToStream(Stream stream)
         {
             var doc = new XElement("Chart",
                 new XAttribute("PaletteName", PaletteName ?? string.Empty),
+                new XAttribute("SeriesTemplateView", SeriesTemplate.View.GetType().Name),
                 Titles.Select(t => new XElement("Title", t.Text ?? string.Empty)),
                 Series.Cast<Series>().Select(s => new XElement("Series",
                     new XAttribute("Name", s.Name ?? string.Empty),
@@ -79,11 +80,13 @@ namespace DevExpress.XtraCharts
             doc.Save(stream);
         }
 
-        /// <summary>Reads what <see cref="SaveToStream"/> wrote, replacing the series and titles.</summary>
+        /// <summary>Reads what <see cref="SaveToStream"/> wrote, replacing the template's view (series bound later take it), the series and titles.</summary>
         public void LoadFromStream(Stream stream)
         {
             var doc = XElement.Load(stream);
             PaletteName = (string)doc.Attribute("PaletteName");
+            var wzor = typeof(SeriesViewBase).Assembly.GetType(typeof(SeriesViewBase).Namespace + "." + (string)doc.Attribute("SeriesTemplateView"));
+            if (wzor != null && !wzor.IsAbstract) SeriesTemplate.View = (SeriesViewBase)Activator.CreateInstance(wzor);
             Titles.Clear();
             foreach (var t in doc.Elements("Title")) Titles.Add(new ChartTitle { Text = t.Value });
             Series.Clear();
