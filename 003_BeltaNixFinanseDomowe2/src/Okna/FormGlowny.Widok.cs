@@ -228,7 +228,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
 
         /// <summary>
         /// Zapisuje układ tabel i ustawienia zakładek utworzonych w tej sesji (Pulpit, wydatki, przychody, nieruchomości, pojazdy,
-        /// trend oszczędzania, osoby, lokaty, aktywa, wierzytelności, historie, korekty, miejsca, zlecenia stałe, nadchodzące
+        /// trend oszczędzania, analiza szczegółowa, osoby, lokaty, aktywa, wierzytelności, historie, korekty, miejsca, zlecenia stałe, nadchodzące
         /// płatności) w ustawieniach użytkownika, a pomieszczenia
         /// i urządzenia kalkulatora zużycia energii w grupie osób (zapisywanych do bazy przez ZapiszDane).
         /// </summary>
@@ -250,6 +250,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
             ustawienia.UstawieniaKontrolkiTrendOszczedzania = zakladkaTrendOszczedzania?.UstawieniaKontrolki ?? ustawienia.UstawieniaKontrolkiTrendOszczedzania;
             ustawienia.UstawieniaKontrolkiNadchodzaceWydatki = zakladkaNadchodzaceWydatki?.UstawieniaKontrolki ?? ustawienia.UstawieniaKontrolkiNadchodzaceWydatki;
             ustawienia.UstawieniaKontrolkiNadchodzacePrzychody = zakladkaNadchodzacePrzychody?.UstawieniaKontrolki ?? ustawienia.UstawieniaKontrolkiNadchodzacePrzychody;
+            ustawienia.UstawieniaAnaliz = zakladkaAnalizaPivot?.UstawieniaAnaliz ?? ustawienia.UstawieniaAnaliz;
             ustawienia.UstawieniaTabeliOsoby = zakladkaOsoby?.UstawieniaGrida ?? ustawienia.UstawieniaTabeliOsoby;
             ustawienia.UstawieniaTabeliLokaty = zakladkaLokaty?.UstawieniaGrida ?? ustawienia.UstawieniaTabeliLokaty;
             ustawienia.UstawieniaTabeliAktywa = zakladkaAktywa?.UstawieniaGrida ?? ustawienia.UstawieniaTabeliAktywa;
