@@ -194,6 +194,17 @@ namespace DevExpress.XtraTab
             SelectedPageChanged?.Invoke(this, new TabPageChangedEventArgs(prev, page));
         }
 
+        /// <summary>Ctrl+Tab / Ctrl+PageDown and Ctrl+Shift+Tab / Ctrl+PageUp switch pages also from a control on a page, ahead of
+        /// its own use of them (a grid's Ctrl+Tab), as in DevExpress; Mono's tab control switches on them only with the focus on its headers.</summary>
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+        {
+            var klawisz = keyData & ~Keys.Shift;
+            if (TabCount == 0 || (klawisz != (Keys.Control | Keys.Tab) && klawisz != (Keys.Control | Keys.PageDown) && klawisz != (Keys.Control | Keys.PageUp)))
+                return base.ProcessCmdKey(ref msg, keyData);
+            OnKeyDown(new KeyEventArgs(keyData));
+            return true;
+        }
+
         protected override void OnControlAdded(ControlEventArgs e)
         {
             base.OnControlAdded(e);
