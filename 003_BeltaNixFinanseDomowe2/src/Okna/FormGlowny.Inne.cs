@@ -7,6 +7,7 @@ using DralaVel.FinanseDomowe2;
 using DralaVel.FinanseDomowe2.BLL.Zalaczniki;
 using DralaVel.FinanseDomowe2.DAL.Encje;
 using DralaVel.FinanseDomowe2.DAL.Encje.KlasyBazowe;
+using BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych;
 using BeltaNix.FinanseDomowe2.Kontrolki.Nieruchomosci;
 using BeltaNix.FinanseDomowe2.Kontrolki.Osoby;
 using BeltaNix.FinanseDomowe2.Kontrolki.Pojazdy;
@@ -87,9 +88,24 @@ namespace BeltaNix.FinanseDomowe2.Okna
             var narzedzia = menuGlowne("Narzędzia");
             dodajPolecenie(narzedzia, "Wyczyść historię operacji", ModulWProgramie.HistoriaOperacji, (s, e) => wyczyscHistorieOperacji());
             dodajPolecenie(narzedzia, "Graf wydatków i przychodów", ModulWProgramie.GrafWydatkowPrzychodow, (s, e) => pokazGrafWydatkowPrzychodow());
+            // Analizy zakładki Analiza szczegółowa po obszarach jej menu bocznego: menu analiz, które zakładka podaje oknu.
+            var analizaSzczegolowa = dodajPolecenie(narzedzia, "Analiza szczegółowa", ModulWProgramie.AnalizaSzczegolowa, null);
+            foreach (var (tytul, modul, menuZakladki) in new (string, ModulWProgramie?, System.Func<ZakladkaAnalizaPivot, PopupMenu>)[] {
+                ("Wydatki", null, z => z.PopupMenuWydatki), ("Przychody", null, z => z.PopupMenuPrzychody), ("Oszczędności", null, z => z.PopupMenuOszczednosci),
+                ("Długi", ModulWProgramie.EwidencjaDlugow, z => z.PopupMenuDlugi), ("Wydatki - przychody", null, z => z.PopupMenuWydatkiVsPrzychody),
+                ("Długi - oszczędności", ModulWProgramie.EwidencjaDlugow, z => z.PopupMenuOszczednosciVsDlugi), ("Historia operacji", ModulWProgramie.HistoriaOperacji, z => z.PopupMenuHistoriaOperacji),
+                ("Historia przelewów", null, z => z.PopupMenuHistoriaPrzelewow), ("Nieruchomości", ModulWProgramie.Nieruchomosci, z => z.PopupMenuNieruchomosci) })
+            {
+                var obszar = new ToolStripMenuItem(t(tytul));
+                analizaSzczegolowa.DropDownItems.Add(obszar);
+                obszar.DropDownItems.Add("-");
+                obszar.DropDownOpening += (s, e) => podajPoleceniaAnalizy(obszar, menuZakladki);
+                if (modul != null)
+                    poleceniaModulow.Add(new KeyValuePair<ToolStripMenuItem, ModulWProgramie>(obszar, modul.Value));
+            }
             var dowolnaAnaliza = dodajPolecenie(narzedzia, "Dowolna analiza", ModulWProgramie.DowolneAnalizy, null);
             dowolnaAnaliza.DropDownItems.Add("-");
-            dowolnaAnaliza.DropDownOpening += (s, e) => podajPoleceniaDowolnejAnalizy(dowolnaAnaliza);
+            dowolnaAnaliza.DropDownOpening += (s, e) => podajPoleceniaAnalizy(dowolnaAnaliza, z => z.PopupMenuDowolneAnalizy);
             dodajPolecenie(narzedzia, "Synchronizacja", null, (s, e) => pokazSynchronizacje());
         }
 
@@ -864,16 +880,32 @@ namespace BeltaNix.FinanseDomowe2.Okna
         }
 
         /// <summary>
-        /// Menu dowolnej analizy zakładki analizy szczegółowej (analizy dowolne, moje analizy, zapisz analizę), którego
-        /// nic nie pokazywało: polecenie otwiera zakładkę i podaje polecenia tego menu.
+        /// Menu zakładki analizy szczegółowej (menu dowolnej analizy: analizy dowolne, moje analizy, zapisz analizę; menu
+        /// analiz obszaru): polecenie otwiera zakładkę i podaje polecenia tego menu, zbudowane przez zakładkę przed
+        /// pokazaniem (BeforePopup: np. stany każdej oszczędności, każdego długu).
         /// </summary>
-        private void podajPoleceniaDowolnejAnalizy(ToolStripMenuItem menu)
+        private void podajPoleceniaAnalizy(ToolStripMenuItem menu, System.Func<ZakladkaAnalizaPivot, PopupMenu> menuZakladki)
         {
             if (!pokazStrone(ModulWProgramie.AnalizaSzczegolowa))
                 return;
+            var popup = menuZakladki(zakladkaAnalizaPivot);
+            popup.RaiseBeforePopup(new System.ComponentModel.CancelEventArgs());
             menu.DropDownItems.Clear();
-            foreach (var link in zakladkaAnalizaPivot.PopupMenuDowolneAnalizy.ItemLinks)
-                menu.DropDownItems.Add(new ToolStripMenuItem(link.Item.Caption, null, (s, e) => link.Item.PerformClick()) { Enabled = link.Item.Enabled });
+            dodajPoleceniaAnalizy(menu.DropDownItems, popup.ItemLinks);
+        }
+
+        /// <summary>Pozycje menu ukryte przez zakładkę są pominięte; podmenu (BarSubItem) ma swoje polecenia.</summary>
+        private static void dodajPoleceniaAnalizy(ToolStripItemCollection polecenia, IEnumerable<BarItemLink> linki)
+        {
+            foreach (var link in linki.Where(l => l.Item.Visibility != BarItemVisibility.Never))
+            {
+                var polecenie = new ToolStripMenuItem(link.Item.Caption) { Enabled = link.Item.Enabled };
+                if (link.Item is BarSubItem podmenu)
+                    dodajPoleceniaAnalizy(polecenie.DropDownItems, podmenu.ItemLinks);
+                else
+                    polecenie.Click += (s, e) => link.Item.PerformClick();
+                polecenia.Add(polecenie);
+            }
         }
 
         #endregion

@@ -387,7 +387,7 @@ namespace DevExpress.XtraBars
         private void Show(Control owner, Point screenPoint)
         {
             var before = new CancelEventArgs();
-            BeforePopup?.Invoke(this, before);
+            RaiseBeforePopup(before);
             if (before.Cancel) return;
             if (Manager != null && !Manager.QueryShow(this, owner, screenPoint)) return;
             HidePopup();
@@ -396,6 +396,9 @@ namespace DevExpress.XtraBars
             Popup?.Invoke(this, EventArgs.Empty);
             _strip.Show(screenPoint);
         }
+
+        /// <summary>Raises BeforePopup as showing the menu does: for a caller that shows the menu's links in its own menu.</summary>
+        public void RaiseBeforePopup(CancelEventArgs e) { BeforePopup?.Invoke(this, e); }
 
         public void HidePopup() { if (_strip != null && _strip.Visible) _strip.Close(); }
         /// <summary>Closes the menu with all its open sub-menus.</summary>

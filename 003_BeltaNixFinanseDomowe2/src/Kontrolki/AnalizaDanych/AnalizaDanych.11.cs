@@ -80,16 +80,15 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
             }
         }
         /// <summary>
-        /// Opens a user's custom analysis: hides the side menu, adds all fields, loads the data
-        /// wrapped in the starting currency, then restores the saved grid layout.
+        /// Opens a user's custom analysis: adds all fields, loads the data wrapped in the starting
+        /// currency (its view hides the side menu, as in UruchomDowolnaAnalize), then restores the
+        /// saved grid layout.
         /// </summary>
         public void PrzekazDoAnalizyDowolnaAnalizeUzytkownika(DralaVel.FinanseDomowe2.TypAnalizy typ, DralaVel.FinanseDomowe2.BLL.Analiza.ParametryDoAnalizy parametry)
         {
             // The starting currency is worked out once and passed to the currency decorator in
             // every branch below.
             string wc = UstalPoczatkowaWaluteDlaAnalizy(typ, RodzajDanychDoAnalizy.Wszystkie);
-
-            ukryjBoczneMenu();
 
             (parametry as DralaVel.FinanseDomowe2.BLL.Analiza.IDowolnaAnaliza).DodajWszystkiePola();
 

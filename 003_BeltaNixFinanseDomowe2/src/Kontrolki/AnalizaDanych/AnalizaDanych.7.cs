@@ -59,10 +59,11 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
         /// </summary>
         public void UruchomDowolnaAnalize(TypAnalizy typ)
         {
-            // The currency is settled before the side menu is toggled and is passed to every
-            // Analizator call below.
+            // The currency is settled once and is passed to every Analizator call below. The side
+            // menu is hidden by the analysis' own view (TylkoTabelaBezMenuBocznego) in
+            // PrzekazDoAnalizy, after the layout of the analysis shown so far is stored with its
+            // side menu.
             string skrotWaluty = UstalPoczatkowaWaluteDlaAnalizy(typ, RodzajDanychDoAnalizy.Wszystkie);
-            ukryjPokazBoczneMenu();
 
             switch (typ)
             {
