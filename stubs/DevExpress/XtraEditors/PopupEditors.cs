@@ -436,7 +436,10 @@ namespace DevExpress.XtraEditors
         private void RefillList()
         {
             _list.Items.Clear();
+            // the list takes the items' checks: no read-back of the ItemCheck that Add raises before the check is set
+            _writingList = true;
             foreach (var item in AllItems()) _list.Items.Add(item, item.CheckState == CheckState.Checked);
+            _writingList = false;
         }
 
         // A DataSource set after the editor was made (the expense window's links) fills the list at once, so the
