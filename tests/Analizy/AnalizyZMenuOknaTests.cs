@@ -49,7 +49,9 @@ namespace FinanseDomowe2.Tests.Analizy
         public void StanyJednejOszczednosciZMenuOkna()
         {
             otworzOkno();
-            // podmenu stanów oszczędności zakładka buduje przed pokazaniem menu (BeforePopup), po jednej pozycji na oszczędność
+            // podmenu stanów oszczędności zakładka buduje przed pokazaniem menu (BeforePopup), po jednej pozycji na oszczędność,
+            // za drugim razem odpinając zdarzenia pozycji z pierwszego
+            wybierz("Narzędzia", "Analiza szczegółowa", "Oszczędności", "stany oszczędności w czasie", "(wszystkie)");
             wybierz("Narzędzia", "Analiza szczegółowa", "Oszczędności", "stany oszczędności w czasie", "Portfel");
             Assert.Equal("Portfel", stanAnalizy(Pole<Control>(Pole<Control>(okno, "zakladkaAnalizaPivot"), "analizaDanychControl"))[0]);
         }
