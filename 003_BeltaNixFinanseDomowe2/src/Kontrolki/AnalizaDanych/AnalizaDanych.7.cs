@@ -328,6 +328,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
             {
                 var czyPokazywacFiltry = PivotGrid.OptionsView.ShowFilterHeaders;
                 var lata = ZwrocLataWybrane();
+                var okresy = ZwrocOkresyWybrane();
 
                 // Same reuse-or-decorate rule as for currency, applied to the checked years.
                 if (_parametry.ZmienLata(lata))
@@ -359,6 +360,11 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
                 {
                     _trwaAnaliza = false;
                 }
+
+                // The analysis above ran with the periods checked before the rebuild; when the
+                // rebuilt list checks others, they are applied as a tick in Okres applies them.
+                if (!okresy.SequenceEqual(ZwrocOkresyWybrane()))
+                    okresyRozliczenioweCheckedComboBoxEdit_EditValueChanged(sender, e);
             }
         }
 

@@ -1,0 +1,48 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraCharts;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraPivotGrid;
+using DralaVel.FinanseDomowe2.DAL.Encje;
+using Xunit;
+
+namespace FinanseDomowe2.Tests.Analizy
+{
+    /// <summary>
+    /// Issue 76 (2): okresy pola Okres odbudowane po zaznaczeniu roku w polu Rok wyznaczają wiersze analizy.
+    /// </summary>
+    public partial class AnalizyIWydrukTests
+    {
+        [Fact]
+        public void OkresyOdbudowanePoZaznaczeniuRokuWyznaczajaWierszeAnalizy()
+        {
+            var starszy = poprzedni.AddYears(-1);
+            dodajWydatek("Pieczywo", 60m, starszy);
+            dodajWydatek("Paliwo", 40m, starszy);
+            PrezenterGlowny.ZapiszDane();
+            var analiza = otworzAnalize("Wydatki", "na okres");
+            CheckedComboBoxEdit lata = Pole<CheckedComboBoxEdit>(analiza, "lataCheckedComboBoxEdit"), okresy = Pole<CheckedComboBoxEdit>(analiza, "okresyRozliczenioweCheckedComboBoxEdit");
+            var okresBiezacy = ((IEnumerable<vWydatek>)Pole<PivotGridControl>(analiza, "analizaPivotGridControl").DataSource).Single(w => w.Kwota == 50m).NazwaOkresu;
+            // lista pola rozwinięta, pozycje zaznaczone jak kliknięciami, lista zwinięta
+            void zaznacz(CheckedComboBoxEdit pole, Func<object, bool> ktore)
+            {
+                pole.ShowPopup();
+                var lista = Pole<CheckedListBox>(pole, "_list");
+                for (int i = 0; i < lista.Items.Count; i++)
+                    if (lista.GetItemChecked(i) != ktore(((CheckedListBoxItem)lista.Items[i]).Value)) { lista.SetItemChecked(i, !lista.GetItemChecked(i)); Application.DoEvents(); }
+                pole.ClosePopup();
+                Application.DoEvents();
+            }
+
+            zaznacz(okresy, o => (string)o != okresBiezacy);
+            zaznacz(lata, r => (int)r != biezacy.Year);
+            zaznacz(lata, r => true);
+            Assert.True(okresy.Properties.Items.All(o => o.Checked));
+            // wiersze wszystkich okresów, także bieżącego (50 i 70)
+            Assert.Equal(350m, (decimal)Pole<ChartControl>(analiza, "analizaChartControl").Series.Cast<Series>().SelectMany(s => s.Points.Cast<SeriesPoint>()).Sum(p => p.Values[0]));
+        }
+    }
+}
