@@ -163,9 +163,11 @@ namespace FinanseDomowe2.Tests.Okna
                 List<int> powiazane = null;
                 pokaz(okno, () =>
                 {
-                    pole<CheckedComboBoxEdit>(okno, "checkedComboBoxEditNieruchomosci").ShowPopup();
+                    var edytor = pole<CheckedComboBoxEdit>(okno, "checkedComboBoxEditNieruchomosci");
+                    edytor.ShowPopup();
                     var lista = okno.Controls.OfType<CheckedListBox>().Single(l => l.Visible);
                     lista.SetItemChecked(lista.Items.Cast<object>().Select(i => i.ToString()).ToList().IndexOf("Dom"), true);
+                    edytor.ClosePopup(); // zaznaczenia brane przy zwinięciu listy
                     Application.DoEvents();
                     powiazane = okno.NieruchomosciPowiazaneZPrzychodem;
                     okno.Close();

@@ -406,13 +406,13 @@ namespace DevExpress.XtraEditors
     public class CheckedComboBoxEdit : PopupBaseEdit
     {
         private readonly CheckedListBox _list;
-        private bool _writingList; // the list's checks follow EditValue: no read-back meanwhile
 
         public CheckedComboBoxEdit() : this(new RepositoryItemCheckedComboBoxEdit()) { }
         protected internal CheckedComboBoxEdit(RepositoryItemCheckedComboBoxEdit properties) : base(properties, true)
         {
-            _list = new CheckedListBox { CheckOnClick = true, Visible = false, IntegralHeight = false, Height = 120 };
-            _list.ItemCheck += (s, e) => { if (!_writingList) BeginInvokeIfCreated(SyncFromList); };
+            _list = new InnerList { CheckOnClick = true, Visible = false, IntegralHeight = false, Height = 120, Klawisz = ListKey };
+            // a click away closes the list taking its checks; a click on the editor gives the list the keyboard back (its drop-down button closes it)
+            _list.Leave += (s, e) => { if (MouseButtons != MouseButtons.None && RectangleToScreen(ClientRectangle).Contains(MousePosition)) BeginInvoke((Action)(() => _list.Focus())); else ClosePopup(); };
             // as in DevExpress, the edit value (and text) follows the checks of the items added
             properties.Items.CollectionChanged += (s, e) => { RefillList(); EditValue = JoinChecked(); };
             TextBox.ReadOnly = true;
@@ -422,8 +422,6 @@ namespace DevExpress.XtraEditors
         public new RepositoryItemCheckedComboBoxEdit Properties { get { return (RepositoryItemCheckedComboBoxEdit)PropertiesCore; } }
         /// <summary>Owner drawing of the list's items (the WinForms checked list draws its own items).</summary>
         public event ListBoxDrawItemEventHandler DrawListBoxItem;
-
-        private void BeginInvokeIfCreated(Action a) { if (IsHandleCreated) BeginInvoke(a); else a(); }
 
         private IList<CheckedListBoxItem> AllItems()
         {
@@ -436,20 +434,34 @@ namespace DevExpress.XtraEditors
         private void RefillList()
         {
             _list.Items.Clear();
-            // the list takes the items' checks: no read-back of the ItemCheck that Add raises before the check is set
-            _writingList = true;
             foreach (var item in AllItems()) _list.Items.Add(item, item.CheckState == CheckState.Checked);
-            _writingList = false;
         }
 
         // A DataSource set after the editor was made (the expense window's links) fills the list at once, so the
         // checked names show before the list is opened.
         protected override void OnPropertiesChanged() { if (_list != null) RefillList(); base.OnPropertiesChanged(); }
 
-        private void SyncFromList()
+        /// <summary>The list's checks read back into the items, once, as the list closes accepted (or CheckAll).</summary>
+        protected override object PopupResultValue()
         {
             for (int i = 0; i < _list.Items.Count; i++) ((CheckedListBoxItem)_list.Items[i]).CheckState = _list.GetItemCheckState(i);
-            EditValue = JoinChecked();
+            return JoinChecked();
+        }
+
+        /// <summary>A key the open list got: Enter closes it taking the checks (as a click away does), Escape without them; the list stays
+        /// open while items are ticked.</summary>
+        private bool ListKey(Keys key)
+        {
+            if (key != Keys.Enter && key != Keys.Escape) return false;
+            ClosePopup(key == Keys.Enter ? PopupCloseMode.Normal : PopupCloseMode.Cancel);
+            return true;
+        }
+
+        /// <summary>The list takes Enter and Escape before the window does (the expense window's OK button).</summary>
+        private sealed class InnerList : CheckedListBox
+        {
+            internal Func<Keys, bool> Klawisz;
+            protected override bool ProcessCmdKey(ref Message msg, Keys keyData) { return Visible && Klawisz(keyData) || base.ProcessCmdKey(ref msg, keyData); }
         }
 
         private string JoinChecked()
@@ -463,7 +475,6 @@ namespace DevExpress.XtraEditors
         {
             if (_list == null) return; // the base constructor writes the value before the list exists
             var parts = new HashSet<string>((Convert.ToString(value, CultureInfo.CurrentCulture) ?? string.Empty).Split(Properties.SeparatorChar).Select(p => p.Trim()).Where(p => p.Length > 0));
-            _writingList = true;
             for (int i = 0; i < _list.Items.Count; i++)
             {
                 var item = (CheckedListBoxItem)_list.Items[i];
@@ -471,12 +482,11 @@ namespace DevExpress.XtraEditors
                 item.CheckState = check ? CheckState.Checked : CheckState.Unchecked;
                 _list.SetItemChecked(i, check);
             }
-            _writingList = false;
             if (TextBox != null) TextBox.Text = string.Join(Properties.SeparatorChar + " ", _list.Items.Cast<CheckedListBoxItem>().Where(i => i.Checked).Select(i => i.ToString()));
         }
 
         /// <summary>Checks every item (or none).</summary>
-        public void CheckAll() { for (int i = 0; i < _list.Items.Count; i++) _list.SetItemChecked(i, true); SyncFromList(); }
+        public void CheckAll() { for (int i = 0; i < _list.Items.Count; i++) _list.SetItemChecked(i, true); EditValue = PopupResultValue(); }
         public void SetEditValue(object value) { EditValue = value; }
 
         protected override void OpenDropDown(bool open)
@@ -492,9 +502,8 @@ namespace DevExpress.XtraEditors
                 _list.Location = p;
                 if (_list.Parent != form) form.Controls.Add(_list);
                 _list.BringToFront(); _list.Visible = true; _list.Focus();
-                _list.Leave += (s, e) => ClosePopup();
             }
-            else _list.Visible = false;
+            else { if (_list.Focused) Focus(); _list.Visible = false; } // closed, it gives the editor the keyboard back
         }
     }
 
