@@ -1,10 +1,6 @@
-using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Windows.Forms;
-using DevExpress.XtraCharts;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraPivotGrid;
 using DralaVel.FinanseDomowe2.DAL.Encje;
 using Xunit;
@@ -26,23 +22,12 @@ namespace FinanseDomowe2.Tests.Analizy
             var analiza = otworzAnalize("Wydatki", "na okres");
             CheckedComboBoxEdit lata = Pole<CheckedComboBoxEdit>(analiza, "lataCheckedComboBoxEdit"), okresy = Pole<CheckedComboBoxEdit>(analiza, "okresyRozliczenioweCheckedComboBoxEdit");
             var okresBiezacy = ((IEnumerable<vWydatek>)Pole<PivotGridControl>(analiza, "analizaPivotGridControl").DataSource).Single(w => w.Kwota == 50m).NazwaOkresu;
-            // lista pola rozwinięta, pozycje zaznaczone jak kliknięciami, lista zwinięta
-            void zaznacz(CheckedComboBoxEdit pole, Func<object, bool> ktore)
-            {
-                pole.ShowPopup();
-                var lista = Pole<CheckedListBox>(pole, "_list");
-                for (int i = 0; i < lista.Items.Count; i++)
-                    if (lista.GetItemChecked(i) != ktore(((CheckedListBoxItem)lista.Items[i]).Value)) { lista.SetItemChecked(i, !lista.GetItemChecked(i)); Application.DoEvents(); }
-                pole.ClosePopup();
-                Application.DoEvents();
-            }
-
             zaznacz(okresy, o => (string)o != okresBiezacy);
             zaznacz(lata, r => (int)r != biezacy.Year);
             zaznacz(lata, r => true);
             Assert.True(okresy.Properties.Items.All(o => o.Checked));
             // wiersze wszystkich okresów, także bieżącego (50 i 70)
-            Assert.Equal(350m, (decimal)Pole<ChartControl>(analiza, "analizaChartControl").Series.Cast<Series>().SelectMany(s => s.Points.Cast<SeriesPoint>()).Sum(p => p.Values[0]));
+            Assert.Equal(350m, sumaWykresu(analiza));
         }
     }
 }

@@ -1,6 +1,5 @@
 using System.Linq;
 using System.Windows.Forms;
-using DevExpress.XtraCharts;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using Xunit;
@@ -20,9 +19,8 @@ namespace FinanseDomowe2.Tests.Analizy
             PrezenterGlowny.ZapiszDane();
             var analiza = otworzAnalize("Wydatki", "na okres");
             var lata = Pole<CheckedComboBoxEdit>(analiza, "lataCheckedComboBoxEdit");
-            decimal suma() => (decimal)Pole<ChartControl>(analiza, "analizaChartControl").Series.Cast<Series>().SelectMany(s => s.Points.Cast<SeriesPoint>()).Sum(p => p.Values[0]);
             var rok = lata.EditValue;
-            Assert.Equal(350m, suma());
+            Assert.Equal(350m, sumaWykresu(analiza));
 
             // dwa starsze lata odznaczone w jednym rozwinięciu listy, jak kliknięciami
             lata.ShowPopup();
@@ -31,11 +29,11 @@ namespace FinanseDomowe2.Tests.Analizy
                 if ((int)((CheckedListBoxItem)lista.Items[i]).Value < poprzedni.Year) { lista.SetItemChecked(i, false); Application.DoEvents(); }
             Assert.True(lista.Visible && lata.IsPopupOpen);
             Assert.Equal(rok, lata.EditValue);
-            Assert.Equal(350m, suma());
+            Assert.Equal(350m, sumaWykresu(analiza));
 
             lata.ClosePopup();
             Application.DoEvents();
-            Assert.Equal(250m, suma());
+            Assert.Equal(250m, sumaWykresu(analiza));
             Assert.Equal(string.Join(", ", new[] { poprzedni.Year, biezacy.Year }.Distinct()), lata.Text);
         }
     }

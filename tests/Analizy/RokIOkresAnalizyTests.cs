@@ -13,6 +13,20 @@ namespace FinanseDomowe2.Tests.Analizy
     /// </summary>
     public partial class AnalizyIWydrukTests
     {
+        /// <summary>Suma wierszy analizy: punkty jej wykresu.</summary>
+        private static decimal sumaWykresu(Control analiza) => (decimal)Pole<ChartControl>(analiza, "analizaChartControl").Series.Cast<Series>().SelectMany(s => s.Points.Cast<SeriesPoint>()).Sum(p => p.Values[0]);
+
+        /// <summary>Lista pola rozwinięta, pozycje zaznaczone jak kliknięciami, lista zwinięta.</summary>
+        private static void zaznacz(CheckedComboBoxEdit pole, Func<object, bool> ktore)
+        {
+            pole.ShowPopup();
+            var lista = Pole<CheckedListBox>(pole, "_list");
+            for (int i = 0; i < lista.Items.Count; i++)
+                if (lista.GetItemChecked(i) != ktore(((DevExpress.XtraEditors.Controls.CheckedListBoxItem)lista.Items[i]).Value)) { lista.SetItemChecked(i, !lista.GetItemChecked(i)); Application.DoEvents(); }
+            pole.ClosePopup();
+            Application.DoEvents();
+        }
+
         [Fact]
         public void RokIOkresZgodneZZaznaczeniamiPoZmianieAnalizy()
         {
@@ -30,18 +44,8 @@ namespace FinanseDomowe2.Tests.Analizy
                 typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(menu, new object[] { new KeyEventArgs(Keys.Enter) });
                 Application.DoEvents();
             }
-            // lista pola Rok rozwinięta, lata zaznaczone jak kliknięciami, lista zwinięta
-            void zaznaczLata(Func<int, bool> ktore)
-            {
-                lata.ShowPopup();
-                var lista = Pole<CheckedListBox>(lata, "_list");
-                for (int i = 0; i < lista.Items.Count; i++)
-                    if (lista.GetItemChecked(i) != ktore((int)((DevExpress.XtraEditors.Controls.CheckedListBoxItem)lista.Items[i]).Value)) { lista.SetItemChecked(i, !lista.GetItemChecked(i)); Application.DoEvents(); }
-                lata.ClosePopup();
-                Application.DoEvents();
-            }
-            // suma wierszy analizy (punkty wykresu) oraz tekst pola Okres i jego zaznaczone okresy
-            decimal suma() => (decimal)Pole<ChartControl>(analiza, "analizaChartControl").Series.Cast<Series>().SelectMany(s => s.Points.Cast<SeriesPoint>()).Sum(p => p.Values[0]);
+            void zaznaczLata(Func<int, bool> ktore) => zaznacz(lata, r => ktore((int)r));
+            // tekst pola Okres i jego zaznaczone okresy
             void okresyZLat(params int[] rok)
             {
                 var zaznaczone = okresy.Properties.Items.Where(o => o.Checked).Select(o => o.ToString()).ToList();
@@ -51,17 +55,17 @@ namespace FinanseDomowe2.Tests.Analizy
             }
 
             zaznaczLata(r => r == starszy.Year);
-            Assert.Equal(100m, suma());
+            Assert.Equal(100m, sumaWykresu(analiza));
             Assert.Equal(starszy.Year.ToString(), lata.Text);
             okresyZLat(starszy.Year);
             zaznaczLata(r => true);
-            Assert.Equal(350m, suma());
+            Assert.Equal(350m, sumaWykresu(analiza));
             okresyZLat(starszy.Year, poprzedni.Year, biezacy.Year);
             wybierz("po kategoriach malejąco");
             wybierz("na okres");
-            Assert.Equal(350m, suma());
+            Assert.Equal(350m, sumaWykresu(analiza));
             zaznaczLata(r => r != starszy.Year);
-            Assert.Equal(250m, suma());
+            Assert.Equal(250m, sumaWykresu(analiza));
             okresyZLat(poprzedni.Year, biezacy.Year);
         }
     }
