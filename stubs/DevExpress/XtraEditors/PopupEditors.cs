@@ -403,7 +403,7 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>A drop-down of check boxes; EditValue is the checked values joined by the separator.</summary>
-    public class CheckedComboBoxEdit : PopupBaseEdit
+    public class CheckedComboBoxEdit : PopupBaseEdit, IMessageFilter
     {
         private readonly CheckedListBox _list;
 
@@ -464,6 +464,15 @@ namespace DevExpress.XtraEditors
             protected override bool ProcessCmdKey(ref Message msg, Keys keyData) { return Visible && Klawisz(keyData) || base.ProcessCmdKey(ref msg, keyData); }
         }
 
+        /// <summary>While the list is open, a mouse-down outside it and outside the editor (a label, a title, a blank part of the window)
+        /// closes it taking the checks, as DevExpress closes a popup on a click anywhere outside it; the click goes on as well.</summary>
+        bool IMessageFilter.PreFilterMessage(ref Message m)
+        {
+            var c = FromHandle(m.HWnd);
+            if (new[] { 0x201, 0x204, 0x207, 0xA1, 0xA4, 0xA7 }.Contains(m.Msg) && c != _list && !_list.Contains(c) && c != this && !Contains(c)) ClosePopup();
+            return false;
+        }
+
         private string JoinChecked()
         {
             return string.Join(Properties.SeparatorChar + " ", _list.Items.Cast<CheckedListBoxItem>().Where(i => i.CheckState == CheckState.Checked).Select(i => Convert.ToString(i.Value, CultureInfo.CurrentCulture)));
@@ -502,8 +511,9 @@ namespace DevExpress.XtraEditors
                 _list.Location = p;
                 if (_list.Parent != form) form.Controls.Add(_list);
                 _list.BringToFront(); _list.Visible = true; _list.Focus();
+                Application.AddMessageFilter(this);
             }
-            else { if (_list.Focused) Focus(); _list.Visible = false; } // closed, it gives the editor the keyboard back
+            else { Application.RemoveMessageFilter(this); if (_list.Focused) Focus(); _list.Visible = false; } // closed, it gives the editor the keyboard back
         }
     }
 

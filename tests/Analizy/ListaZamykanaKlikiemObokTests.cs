@@ -1,0 +1,36 @@
+using System;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Controls;
+using Xunit;
+
+namespace FinanseDomowe2.Tests.Analizy
+{
+    /// <summary>
+    /// Issue 79 (5): rozwinięta lista pola Rok Analizy szczegółowej zamyka się kliknięciem w etykietę obok i bierze zaznaczenia.
+    /// </summary>
+    public partial class AnalizyIWydrukTests
+    {
+        [Fact]
+        public void ListaRokuZamknietaKlikiemWEtykiete()
+        {
+            dodajWydatek("Pieczywo", 60m, poprzedni.AddYears(-2));
+            dodajWydatek("Paliwo", 40m, poprzedni.AddYears(-1));
+            PrezenterGlowny.ZapiszDane();
+            var analiza = otworzAnalize("Wydatki", "na okres");
+            var lata = Pole<CheckedComboBoxEdit>(analiza, "lataCheckedComboBoxEdit");
+            Assert.Equal(350m, sumaWykresu(analiza));
+
+            lata.ShowPopup();
+            var lista = Pole<CheckedListBox>(lata, "_list");
+            for (int i = 0; i < lista.Items.Count; i++)
+                if ((int)((CheckedListBoxItem)lista.Items[i]).Value < poprzedni.Year) { lista.SetItemChecked(i, false); Application.DoEvents(); }
+            // wciśnięcie lewego przycisku myszy nad etykietą "Rok", podane tak, jak pętla komunikatów okna je podaje
+            var klik = Message.Create(Pole<Control>(analiza, "RokLabelControl").Handle, 0x201, IntPtr.Zero, IntPtr.Zero);
+            Application.FilterMessage(ref klik);
+            Application.DoEvents();
+            Assert.False(lista.Visible || lata.IsPopupOpen);
+            Assert.Equal(250m, sumaWykresu(analiza));
+        }
+    }
+}
