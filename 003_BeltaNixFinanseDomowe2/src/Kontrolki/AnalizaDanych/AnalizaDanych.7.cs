@@ -399,6 +399,8 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
             if (!_trwaAnaliza)
             {
                 var czyPokazywacFiltry = PivotGrid.OptionsView.ShowFilterHeaders;
+                var lata = ZwrocLataWybrane();
+                var okresy = ZwrocOkresyWybrane();
 
                 // A null radio value falls back to nominal data from the database.
                 _wybranyRodzajDoAnalizy = rodzajDanychRadioGroup.EditValue != null ? (RodzajDanychDoAnalizy)rodzajDanychRadioGroup.EditValue : RodzajDanychDoAnalizy.Wszystkie;
@@ -428,6 +430,14 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
                     {
                         _trwaAnaliza = false;
                     }
+
+                    // The analysis above ran with the years and periods checked before the
+                    // rebuild; when the rebuilt lists check others, they are applied as ticks in
+                    // Rok and Okres apply them.
+                    if (!lata.SequenceEqual(ZwrocLataWybrane()))
+                        lataCheckedComboBoxEdit_EditValueChanged(sender, e);
+                    if (!okresy.SequenceEqual(ZwrocOkresyWybrane()))
+                        okresyRozliczenioweCheckedComboBoxEdit_EditValueChanged(sender, e);
                 }
             }
         }

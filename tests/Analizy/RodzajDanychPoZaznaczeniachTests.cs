@@ -1,0 +1,45 @@
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraPivotGrid;
+using DralaVel.FinanseDomowe2.DAL.Encje;
+using Xunit;
+
+namespace FinanseDomowe2.Tests.Analizy
+{
+    /// <summary>
+    /// Issue 79 (3): po zaznaczeniach w polach Rok i Okres przełącznik Wszystkie / Tylko wyświetlane zostawia listy pól i wiersze analizy zgodne.
+    /// </summary>
+    public partial class AnalizyIWydrukTests
+    {
+        [Fact]
+        public void RodzajDanychPoZaznaczeniachRokuIOkresuStosujeOdbudowaneListy()
+        {
+            var starszy = poprzedni.AddYears(-1);
+            dodajWydatek("Pieczywo", 60m, starszy);
+            dodajWydatek("Paliwo", 40m, starszy);
+            PrezenterGlowny.ZapiszDane();
+            var analiza = otworzAnalize("Wydatki", "na okres");
+            CheckedComboBoxEdit lata = Pole<CheckedComboBoxEdit>(analiza, "lataCheckedComboBoxEdit"), okresy = Pole<CheckedComboBoxEdit>(analiza, "okresyRozliczenioweCheckedComboBoxEdit");
+            var wiersze = ((IEnumerable<vWydatek>)Pole<PivotGridControl>(analiza, "analizaPivotGridControl").DataSource).ToList();
+            // kliknięcie pozycji rodzaju danych (pierwszej o tym tekście)
+            void rodzaj(string tekst)
+            {
+                wszystkie(Pole<Control>(analiza, "rodzajDanychRadioGroup")).OfType<RadioButton>().First(b => b.Text == tekst).Checked = true;
+                Application.DoEvents();
+            }
+
+            zaznacz(lata, r => (int)r == biezacy.Year);
+            rodzaj("Tylko wyświetlane");
+            rodzaj("Wszystkie");
+            Assert.True(lata.Properties.Items.All(r => r.Checked) && okresy.Properties.Items.All(o => o.Checked));
+            Assert.Equal(350m, sumaWykresu(analiza));
+            zaznacz(okresy, o => (string)o != wiersze.Single(w => w.Kwota == 50m).NazwaOkresu);
+            rodzaj("Tylko wyświetlane");
+            rodzaj("Wszystkie");
+            // wiersze analizy: wydatki okresów zaznaczonych w polu Okres
+            Assert.Equal(wiersze.Where(w => okresy.Properties.Items.Any(o => o.Checked && (string)o.Value == w.NazwaOkresu)).Sum(w => w.Kwota), sumaWykresu(analiza));
+        }
+    }
+}
