@@ -28,8 +28,8 @@ namespace DevExpress.XtraBars.Navigation
         public HorzAlignment Alignment { get; set; }
     }
 
-    /// <summary>The panel an accordion item opens to show its controls.</summary>
-    public class AccordionContentContainer : XtraScrollableControl { }
+    /// <summary>The panel an accordion item opens to show its controls; it has no scroll bars of its own (the accordion scrolls).</summary>
+    public class AccordionContentContainer : XtraScrollableControl { public AccordionContentContainer() { AutoScroll = false; } }
 
     public class AccordionElementCollection : List<AccordionControlElement>
     {
