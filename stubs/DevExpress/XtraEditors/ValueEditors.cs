@@ -242,12 +242,13 @@ namespace DevExpress.XtraEditors
         {
             if (_panel == null) return;
             bool was = _building; _building = true;
-            foreach (var rb in _panel.Controls.OfType<RadioButton>()) rb.Checked = RepositoryItemLookUpEditBase.KeysEqual(((RadioGroupItem)rb.Tag).Value, value);
+            var first = _panel.Controls.OfType<RadioButton>().FirstOrDefault(rb => RepositoryItemLookUpEditBase.KeysEqual(((RadioGroupItem)rb.Tag).Value, value));
+            foreach (var rb in _panel.Controls.OfType<RadioButton>()) rb.Checked = rb == first;
             _building = was;
         }
 
         protected override void OnPropertiesChanged() { base.OnPropertiesChanged(); }
-        protected override void ApplyReadOnly() { if (_panel != null) foreach (Control c in _panel.Controls) c.Enabled = !Properties.ReadOnly; }
+        protected override void ApplyReadOnly() { if (_panel != null) foreach (Control c in _panel.Controls) c.Enabled = !Properties.ReadOnly && ((RadioGroupItem)c.Tag).Enabled; }
 
         internal void RaiseSelectedIndexChanged() { SelectedIndexChanged?.Invoke(this, EventArgs.Empty); Properties.RaiseSelectedIndexChanged(this, EventArgs.Empty); }
     }
