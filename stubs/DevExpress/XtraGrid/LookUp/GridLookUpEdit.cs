@@ -78,7 +78,14 @@ namespace DevExpress.XtraEditors
         private GridView _gridView;
 
         public GridLookUpEdit() : this(new RepositoryItemGridLookUpEdit()) { }
-        protected internal GridLookUpEdit(RepositoryItemGridLookUpEdit properties) : base(properties) { }
+        protected internal GridLookUpEdit(RepositoryItemGridLookUpEdit properties) : base(properties)
+        {
+            ComboBox.DrawMode = DrawMode.OwnerDrawFixed;
+            ComboBox.DrawItem += (s, e) => { e.DrawBackground(); TextRenderer.DrawText(e.Graphics, Text, e.Font, e.Bounds, e.ForeColor, TextFormatFlags.VerticalCenter | TextFormatFlags.NoPrefix); };
+        }
+
+        /// <summary>The box shows the value's display text (NullText for none, through CustomDisplayText), which it draws.</summary>
+        public override string Text { get { return Properties.GetDisplayText(EditValue); } set { base.Text = value; } }
 
         public new RepositoryItemGridLookUpEdit Properties { get { return (RepositoryItemGridLookUpEdit)PropertiesCore; } }
 
@@ -92,6 +99,7 @@ namespace DevExpress.XtraEditors
             if (!ReferenceEquals(_gridView, Properties.View))
             {
                 _gridView = Properties.View;
+                _gridView.InLookUp = true;
                 _grid.MainView = _gridView;
                 _gridView.RowCellClick += (s, e) => { if (e.Button == MouseButtons.Left) ChooseRow(_gridView.GetRow(e.RowHandle)); };
             }

@@ -91,7 +91,9 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool IsMultiSelectEnabled { get { return OptionsSelection.MultiSelect; } }
         internal override bool IsMultiSelect { get { return OptionsSelection.MultiSelect; } }
         internal override bool AllowSorting { get { return OptionsCustomization.AllowSort; } }
-        public override bool Editable { get { return OptionsBehavior.Editable && !OptionsBehavior.ReadOnly; } }
+        /// <summary>A view shown in a GridLookUpEdit's drop-down is never editable (its cells are only picked).</summary>
+        public override bool Editable { get { return OptionsBehavior.Editable && !OptionsBehavior.ReadOnly && !InLookUp; } }
+        internal bool InLookUp { get; set; }
 
         public event PopupMenuShowingEventHandler PopupMenuShowing;
         public event RowCellClickEventHandler RowCellClick;
