@@ -21,5 +21,19 @@ namespace FinanseDomowe2.Tests.Analizy
             Assert.Equal(new[] { true, false, false }, przyciski.Select(p => p.Checked));
             Assert.Equal(new[] { true, true, false }, przyciski.Select(p => p.Enabled));
         }
+
+        [Fact]
+        public void StrzalkaWPrawoWybieraTylkoWyswietlaneIPonawiaAnalize()
+        {
+            var analiza = otworzAnalize("Wydatki", "na okres");
+            var przyciski = Pole<Control>(analiza, "rodzajDanychRadioGroup").Controls[0].Controls.OfType<RadioButton>().ToList();
+            przyciski[0].Focus(); // zaznaczone Wszystkie
+            // klawisz w prawo tak, jak pętla komunikatów podaje go przyciskowi z fokusem
+            var klawisz = Message.Create(przyciski[0].Handle, 0x100 /* WM_KEYDOWN */, (System.IntPtr)(int)Keys.Right, System.IntPtr.Zero);
+            Assert.True(przyciski[0].PreProcessMessage(ref klawisz));
+            Application.DoEvents();
+            Assert.Equal(new[] { false, true, false }, przyciski.Select(p => p.Checked));
+            Assert.Equal(120m, sumaWykresu(analiza)); // tylko bieżący okres: Pieczywo 50 i Paliwo 70
+        }
     }
 }

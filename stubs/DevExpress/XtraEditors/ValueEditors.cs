@@ -250,6 +250,18 @@ namespace DevExpress.XtraEditors
         protected override void OnPropertiesChanged() { base.OnPropertiesChanged(); }
         protected override void ApplyReadOnly() { if (_panel != null) foreach (Control c in _panel.Controls) c.Enabled = !Properties.ReadOnly && ((RadioGroupItem)c.Tag).Enabled; }
 
+        /// <summary>An arrow key on an item (or on the group entered by Tab: its ticked item) chooses the next (Right, Down) or previous
+        /// (Left, Up) visible, enabled item, round the group, as .NET's radio buttons do; Mono's container would move the focus out instead.</summary>
+        protected override bool ProcessDialogKey(Keys keyData)
+        {
+            var rb = _panel.Controls.OfType<RadioButton>().FirstOrDefault(r => _panel.Focused ? r.Checked : r.Focused);
+            if (rb == null || keyData < Keys.Left || keyData > Keys.Down) return base.ProcessDialogKey(keyData);
+            var items = _panel.Controls.OfType<RadioButton>().Where(r => r.CanSelect).ToList();
+            var next = items[(items.IndexOf(rb) + (keyData > Keys.Up ? 1 : items.Count - 1)) % items.Count];
+            next.Focus(); next.Checked = true;
+            return true;
+        }
+
         internal void RaiseSelectedIndexChanged() { SelectedIndexChanged?.Invoke(this, EventArgs.Empty); Properties.RaiseSelectedIndexChanged(this, EventArgs.Empty); }
     }
 
