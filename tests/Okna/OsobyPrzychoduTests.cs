@@ -19,7 +19,7 @@ namespace FinanseDomowe2.Tests.Okna.OknoGlowne
     /// </summary>
     public partial class OknoGlowneZalacznikiHistoriaPowiadomieniaTests
     {
-        /// <summary>Rozwija pole Osoby okna, klika myszą pole Wybrano w podanych wierszach, potem Imię (to zwija listę); zwraca tekst pola.</summary>
+        /// <summary>Rozwija pole Osoby okna, klika myszą pole Wybrano w podanych wierszach, obok listy (zostaje rozwinięta), potem Imię (to zwija listę); zwraca tekst pola.</summary>
         private static string kliknijWybrano(FormDodajEdytujPrzychod dialog, params int[] wiersze)
         {
             var edytor = pole<GridLookUpEdit>(dialog, "gridLookUpEditOsoby");
@@ -27,6 +27,7 @@ namespace FinanseDomowe2.Tests.Okna.OknoGlowne
             var tabela = wszystkie(edytor.Properties.View.GridControl).OfType<DataGridView>().Single();
             foreach (var (naglowek, wiersz) in wiersze.Select(w => ("Wybrano", w)).Concat(new[] { ("Imię", 0) }))
             {
+                if (naglowek == "Imię") { typeof(ToolStripManager).GetMethod("FireAppClicked", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null); Assert.True(edytor.IsPopupOpen && tabela.TopLevelControl.Visible); }
                 var komorka = tabela.GetCellDisplayRectangle(tabela.Columns.Cast<DataGridViewColumn>().Single(c => c.HeaderText == naglowek).Index, wiersz, false);
                 kliknijMysza(tabela, new Point(komorka.X + komorka.Width / 2, komorka.Y + komorka.Height / 2));
                 for (int i = 0; i < 5; i++) Application.DoEvents();
@@ -48,7 +49,8 @@ namespace FinanseDomowe2.Tests.Okna.OknoGlowne
                 {
                     dialog.KategoriaPrzychodow = dialog.DrzewoKategoriiPrzychodow.Single(k => k.NazwaKategorii == "Pensja");
                     dialog.Kwota = 1234.56m;
-                    tekst = kliknijWybrano(dialog, 0, 1);
+                    kliknijWybrano(dialog, 0);
+                    tekst = kliknijWybrano(dialog, 1);
                     dialog.AcceptButton.PerformClick();
                 });
                 Assert.Equal(2, ZPliku(b => b.PobierzvOsobaPlatnosci()).Count(o => o.RodzajPlatnosci == RodzajPlatnosci.Przychod));

@@ -228,6 +228,8 @@ namespace DevExpress.XtraEditors
             if (_popupHost == null)
             {
                 _popupHost = new PopupHost { AutoClose = true, Padding = Padding.Empty, Klawisz = PopupKey };
+                // shut from outside (a click elsewhere), it asks QueryCloseUp first: a Cancel keeps it shown, as DevExpress does
+                _popupHost.Closing += (s, e) => { if (e.CloseReason != ToolStripDropDownCloseReason.CloseCalled) { var q = new CancelEventArgs(); Properties.RaiseQueryCloseUp(this, q); e.Cancel = q.Cancel; } };
                 _popupHost.Closed += (s, e) => { if (IsPopupOpen) ClosePopup(PopupCloseMode.Cancel); };
             }
             if (_popupHost.Items.Count == 0 || ((ToolStripControlHost)_popupHost.Items[0]).Control != content)
