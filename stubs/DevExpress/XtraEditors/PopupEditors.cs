@@ -85,6 +85,15 @@ namespace DevExpress.XtraEditors
         {
             if (button.Kind == ButtonPredefines.Combo || button.Kind == ButtonPredefines.DropDown || button.Index == Properties.ActionButtonIndex) { if (_popupOpen) ClosePopup(); else ShowPopup(); }
         }
+
+        /// <summary>F4 and Alt+Down in the text box open the drop-down or close it, as the arrow does (and before the window takes Alt+Down
+        /// as an arrow moving the focus); a ComboBox-based editor (no text box) leaves them to its inner ComboBox.</summary>
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+        {
+            if (TextBox == null || (keyData != Keys.F4 && keyData != (Keys.Alt | Keys.Down))) return base.ProcessCmdKey(ref msg, keyData);
+            if (_popupOpen) ClosePopup(); else ShowPopup();
+            return true;
+        }
     }
 
     /// <summary>Base of the editors whose value is picked from a ComboBox list.</summary>
@@ -450,12 +459,12 @@ namespace DevExpress.XtraEditors
             return JoinChecked();
         }
 
-        /// <summary>A key the open list got: Enter closes it taking the checks (as a click away does), Escape without them; the list stays
+        /// <summary>A key the open list got: Enter (F4, Alt+Down) closes it taking the checks (as a click away does), Escape without them; the list stays
         /// open while items are ticked.</summary>
         private bool ListKey(Keys key)
         {
-            if (key != Keys.Enter && key != Keys.Escape) return false;
-            ClosePopup(key == Keys.Enter ? PopupCloseMode.Normal : PopupCloseMode.Cancel);
+            if (key != Keys.Enter && key != Keys.Escape && key != Keys.F4 && key != (Keys.Alt | Keys.Down)) return false;
+            ClosePopup(key == Keys.Escape ? PopupCloseMode.Cancel : PopupCloseMode.Normal);
             return true;
         }
 
