@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.Controls;
 using Xunit;
 
 namespace FinanseDomowe2.Tests.Analizy
@@ -21,10 +20,7 @@ namespace FinanseDomowe2.Tests.Analizy
             var lata = Pole<CheckedComboBoxEdit>(analiza, "lataCheckedComboBoxEdit");
             Assert.Equal(350m, sumaWykresu(analiza));
 
-            lata.ShowPopup();
-            var lista = Pole<CheckedListBox>(lata, "_list");
-            for (int i = 0; i < lista.Items.Count; i++)
-                if ((int)((CheckedListBoxItem)lista.Items[i]).Value < poprzedni.Year) { lista.SetItemChecked(i, false); Application.DoEvents(); }
+            var lista = odznaczStarszeLataWRozwinietejLiscie(lata);
             // wciśnięcie lewego przycisku myszy nad etykietą "Rok", podane tak, jak pętla komunikatów okna je podaje
             var klik = Message.Create(Pole<Control>(analiza, "RokLabelControl").Handle, 0x201, IntPtr.Zero, IntPtr.Zero);
             Application.FilterMessage(ref klik);

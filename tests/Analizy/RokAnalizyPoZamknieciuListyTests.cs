@@ -13,6 +13,16 @@ namespace FinanseDomowe2.Tests.Analizy
     /// </summary>
     public partial class AnalizyIWydrukTests
     {
+        /// <summary>Rozwija listę pola Rok i odznacza w niej, jak kliknięciami, lata starsze niż poprzedni okres; lista zostaje rozwinięta.</summary>
+        private static CheckedListBox odznaczStarszeLataWRozwinietejLiscie(CheckedComboBoxEdit lata)
+        {
+            lata.ShowPopup();
+            var lista = Pole<CheckedListBox>(lata, "_list");
+            for (int i = 0; i < lista.Items.Count; i++)
+                if ((int)((CheckedListBoxItem)lista.Items[i]).Value < poprzedni.Year) { lista.SetItemChecked(i, false); Application.DoEvents(); }
+            return lista;
+        }
+
         [Fact]
         public void RokAnalizyZmienionyDopieroPoZamknieciuListy()
         {
@@ -24,11 +34,7 @@ namespace FinanseDomowe2.Tests.Analizy
             var rok = lata.EditValue;
             Assert.Equal(350m, sumaWykresu(analiza));
 
-            // dwa starsze lata odznaczone w jednym rozwinięciu listy, jak kliknięciami
-            lata.ShowPopup();
-            var lista = Pole<CheckedListBox>(lata, "_list");
-            for (int i = 0; i < lista.Items.Count; i++)
-                if ((int)((CheckedListBoxItem)lista.Items[i]).Value < poprzedni.Year) { lista.SetItemChecked(i, false); Application.DoEvents(); }
+            var lista = odznaczStarszeLataWRozwinietejLiscie(lata);
             Assert.True(lista.Visible && lata.IsPopupOpen);
             Assert.Equal(rok, lata.EditValue);
             Assert.Equal(350m, sumaWykresu(analiza));
