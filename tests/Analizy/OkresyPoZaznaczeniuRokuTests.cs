@@ -15,11 +15,7 @@ namespace FinanseDomowe2.Tests.Analizy
         [Fact]
         public void OkresyOdbudowanePoZaznaczeniuRokuWyznaczajaWierszeAnalizy()
         {
-            var starszy = poprzedni.AddYears(-1);
-            dodajWydatek("Pieczywo", 60m, starszy);
-            dodajWydatek("Paliwo", 40m, starszy);
-            PrezenterGlowny.ZapiszDane();
-            var analiza = otworzAnalize("Wydatki", "na okres");
+            var analiza = otworzAnalizeNaOkresZeStarszymRokiem();
             CheckedComboBoxEdit lata = Pole<CheckedComboBoxEdit>(analiza, "lataCheckedComboBoxEdit"), okresy = Pole<CheckedComboBoxEdit>(analiza, "okresyRozliczenioweCheckedComboBoxEdit");
             var okresBiezacy = ((IEnumerable<vWydatek>)Pole<PivotGridControl>(analiza, "analizaPivotGridControl").DataSource).Single(w => w.Kwota == 50m).NazwaOkresu;
             zaznacz(okresy, o => (string)o != okresBiezacy);

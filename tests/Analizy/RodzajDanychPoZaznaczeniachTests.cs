@@ -16,11 +16,7 @@ namespace FinanseDomowe2.Tests.Analizy
         [Fact]
         public void RodzajDanychPoZaznaczeniachRokuIOkresuStosujeOdbudowaneListy()
         {
-            var starszy = poprzedni.AddYears(-1);
-            dodajWydatek("Pieczywo", 60m, starszy);
-            dodajWydatek("Paliwo", 40m, starszy);
-            PrezenterGlowny.ZapiszDane();
-            var analiza = otworzAnalize("Wydatki", "na okres");
+            var analiza = otworzAnalizeNaOkresZeStarszymRokiem();
             CheckedComboBoxEdit lata = Pole<CheckedComboBoxEdit>(analiza, "lataCheckedComboBoxEdit"), okresy = Pole<CheckedComboBoxEdit>(analiza, "okresyRozliczenioweCheckedComboBoxEdit");
             var wiersze = ((IEnumerable<vWydatek>)Pole<PivotGridControl>(analiza, "analizaPivotGridControl").DataSource).ToList();
             // kliknięcie pozycji rodzaju danych (pierwszej o tym tekście)

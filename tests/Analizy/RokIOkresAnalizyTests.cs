@@ -16,6 +16,16 @@ namespace FinanseDomowe2.Tests.Analizy
         /// <summary>Suma wierszy analizy: punkty jej wykresu.</summary>
         private static decimal sumaWykresu(Control analiza) => (decimal)Pole<ChartControl>(analiza, "analizaChartControl").Series.Cast<Series>().SelectMany(s => s.Points.Cast<SeriesPoint>()).Sum(p => p.Values[0]);
 
+        /// <summary>Analiza Wydatki → na okres, gdy wydatki są z dwóch lat: 60 i 40 z roku przed poprzednim dodane i zapisane.</summary>
+        private Control otworzAnalizeNaOkresZeStarszymRokiem()
+        {
+            var starszy = poprzedni.AddYears(-1);
+            dodajWydatek("Pieczywo", 60m, starszy);
+            dodajWydatek("Paliwo", 40m, starszy);
+            PrezenterGlowny.ZapiszDane();
+            return otworzAnalize("Wydatki", "na okres");
+        }
+
         /// <summary>Lista pola rozwinięta, pozycje zaznaczone jak kliknięciami, lista zwinięta.</summary>
         private static void zaznacz(CheckedComboBoxEdit pole, Func<object, bool> ktore)
         {
@@ -30,11 +40,8 @@ namespace FinanseDomowe2.Tests.Analizy
         [Fact]
         public void RokIOkresZgodneZZaznaczeniamiPoZmianieAnalizy()
         {
+            var analiza = otworzAnalizeNaOkresZeStarszymRokiem();
             var starszy = poprzedni.AddYears(-1);
-            dodajWydatek("Pieczywo", 60m, starszy);
-            dodajWydatek("Paliwo", 40m, starszy);
-            PrezenterGlowny.ZapiszDane();
-            var analiza = otworzAnalize("Wydatki", "na okres");
             var menu = wszystkie(Pole<Control>(analiza, "accordionControl1")).OfType<TreeView>().Single();
             CheckedComboBoxEdit lata = Pole<CheckedComboBoxEdit>(analiza, "lataCheckedComboBoxEdit"), okresy = Pole<CheckedComboBoxEdit>(analiza, "okresyRozliczenioweCheckedComboBoxEdit");
             // pozycja menu analiz (grupa Wydatki) wybrana klawiszem Enter
