@@ -245,6 +245,9 @@ namespace BeltaNix.FinanseDomowe2.Okna
       set
       {
         gridLookUpEditMiejsceWydatku.EditValue = value;
+        // Raising a change here makes the form's own handler re-check whether OK may be enabled
+        // for the newly chosen place.
+        onChange("MiejsceWydatku");
       }
     }
 
