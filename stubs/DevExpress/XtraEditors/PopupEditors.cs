@@ -371,6 +371,14 @@ namespace DevExpress.XtraEditors
         }
         protected override bool AllowsTyping { get { return false; } }
 
+        /// <summary>Ctrl+Delete and Ctrl+0 clear the value when Properties.AllowNullInput is True (the drop-down closed: an open one keeps its keys).</summary>
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+        {
+            if ((keyData != (Keys.Control | Keys.Delete) && keyData != (Keys.Control | Keys.D0)) || Properties.AllowNullInput != DefaultBoolean.True || Properties.ReadOnly || IsPopupOpen) return base.ProcessCmdKey(ref msg, keyData);
+            EditValue = null;
+            return true;
+        }
+
         /// <summary>The data-source row of the current value.</summary>
         public object GetSelectedDataRow() { return Properties.GetDataSourceRowByKeyValue(EditValue); }
         public object GetColumnValue(string fieldName) { return RepositoryItemLookUpEditBase.GetMemberValue(GetSelectedDataRow(), fieldName); }

@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using BeltaNix.FinanseDomowe2.Okna;
 using DevExpress.XtraEditors;
@@ -34,8 +35,8 @@ namespace FinanseDomowe2.Tests.Okna.OknoGlowne
                 IdWaluta = portfel.IdWaluta, Kwota = 600m, DataDodania = DateTime.Today, GUID = Encja.GetNewGuid(), DataModyfikacji = Teraz });
             using (var okno = otworz())
             {
-                usunZPodmiana<FormUsunMiejsceWydatku>(okno, "Miejsca wydatków", "Lidl", "Usuń miejsce wydatku", "gridLookUpEditMiejsceWydatku");
-                usunZPodmiana<FormUsunMiejscePrzychodu>(okno, "Miejsca przychodów", "Firma B", "Usuń miejsce przychodu", "gridLookUpEditMiejscePrzychodu");
+                usunZPodmiana<FormUsunMiejsceWydatku>(okno, "Miejsca wydatków", "Lidl", "Usuń miejsce wydatku", "gridLookUpEditMiejsceWydatku", Keys.Delete);
+                usunZPodmiana<FormUsunMiejscePrzychodu>(okno, "Miejsca przychodów", "Firma B", "Usuń miejsce przychodu", "gridLookUpEditMiejscePrzychodu", Keys.D0);
             }
             Assert.Equal(sklepy[0].IdMiejsceWydatku, Assert.Single(ZPliku(b => b.PobierzvWydatki())).IdMiejsceWydatku);
             Assert.Equal("Biedronka", Assert.Single(ZPliku(b => b.PobierzMiejscaWydatkow())).Nazwa);
@@ -44,8 +45,8 @@ namespace FinanseDomowe2.Tests.Okna.OknoGlowne
         }
 
         /// <summary>Usuń miejsce z wiersza strony z "pozostaw, zmień miejsce na": wybór jedynego innego miejsca w polu (jak z jego listy)
-        /// włącza Usuń, wyczyszczenie pola je wyłącza; wybrane jeszcze raz, Usuń.</summary>
-        private static void usunZPodmiana<T>(FormGlowny okno, string strona, string miejsce, string tytul, string poleMiejsca) where T : Form
+        /// włącza Usuń, wyczyszczenie pola (Ctrl+<paramref name="czysc"/> w nim) je wyłącza; wybrane jeszcze raz, Usuń.</summary>
+        private static void usunZPodmiana<T>(FormGlowny okno, string strona, string miejsce, string tytul, string poleMiejsca, Keys czysc) where T : Form
         {
             zOknem<T>(() => menuWiersza(okno, strona, miejsce, tytul).Items.Cast<ToolStripItem>().Single(i => i.Text == tytul).PerformClick(), dialog =>
             {
@@ -56,7 +57,20 @@ namespace FinanseDomowe2.Tests.Okna.OknoGlowne
                 Assert.False(usun.Enabled);
                 wybor.EditValue = inne;
                 Assert.True(usun.Enabled, miejsce);
-                wybor.EditValue = null;
+                // Ctrl trzymany, jak go widzi Mono (stan klawiatury X), gdy pętla komunikatów oddaje klawisz kontrolce z fokusem (jej PreProcessMessage)
+                wybor.Focus();
+                var xplatUI = typeof(Control).Assembly.GetType("System.Windows.Forms.XplatUI");
+                var klawiatura = typeof(Control).Assembly.GetType("System.Windows.Forms.XplatUIX11").GetField("Keyboard", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
+                var stan = (byte[])klawiatura.GetType().GetField("key_state_table", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(klawiatura);
+                stan[(int)Keys.ControlKey] = 0x80;
+                try
+                {
+                    var fokus = (IntPtr)xplatUI.GetMethod("GetFocus", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null);
+                    var m = Message.Create(fokus, 0x100 /* WM_KEYDOWN */, (IntPtr)(int)czysc, IntPtr.Zero);
+                    Control.FromHandle(fokus).PreProcessMessage(ref m);
+                }
+                finally { stan[(int)Keys.ControlKey] = 0; }
+                Assert.Null(wybor.EditValue);
                 Assert.False(usun.Enabled);
                 wybor.EditValue = inne;
                 usun.PerformClick();
