@@ -424,7 +424,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
       // gridColumnPrzychCzymZaplacono
       // 
       this.gridColumnPrzychCzymZaplacono.Caption = "Czym zapłacono";
-      this.gridColumnPrzychCzymZaplacono.FieldName = "NazwaKategoriaOszczednosci";
+      this.gridColumnPrzychCzymZaplacono.FieldName = "NazwaOszczednosci";
       this.gridColumnPrzychCzymZaplacono.Name = "gridColumnPrzychCzymZaplacono";
       this.gridColumnPrzychCzymZaplacono.OptionsColumn.AllowEdit = false;
       this.gridColumnPrzychCzymZaplacono.OptionsColumn.ReadOnly = true;

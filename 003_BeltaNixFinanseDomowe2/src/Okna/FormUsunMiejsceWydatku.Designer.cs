@@ -427,7 +427,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
       // gridColumnWydCzymZaplacono
       // 
       this.gridColumnWydCzymZaplacono.Caption = "Czym zapłacono";
-      this.gridColumnWydCzymZaplacono.FieldName = "NazwaKategoriaOszczednosci";
+      this.gridColumnWydCzymZaplacono.FieldName = "NazwaOszczednosci";
       this.gridColumnWydCzymZaplacono.Name = "gridColumnWydCzymZaplacono";
       this.gridColumnWydCzymZaplacono.OptionsColumn.AllowEdit = false;
       this.gridColumnWydCzymZaplacono.OptionsColumn.ReadOnly = true;

@@ -5,6 +5,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using BeltaNix.FinanseDomowe2.Okna;
 using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Columns;
 using DralaVel.BazaDanych._KlasaBazowa;
 using DralaVel.FinanseDomowe2;
 using DralaVel.FinanseDomowe2.DAL.Encje;
@@ -35,8 +36,8 @@ namespace FinanseDomowe2.Tests.Okna.OknoGlowne
                 IdWaluta = portfel.IdWaluta, Kwota = 600m, DataDodania = DateTime.Today, GUID = Encja.GetNewGuid(), DataModyfikacji = Teraz });
             using (var okno = otworz())
             {
-                usunZPodmiana<FormUsunMiejsceWydatku>(okno, "Miejsca wydatków", "Lidl", "Usuń miejsce wydatku", "gridLookUpEditMiejsceWydatku", Keys.Delete);
-                usunZPodmiana<FormUsunMiejscePrzychodu>(okno, "Miejsca przychodów", "Firma B", "Usuń miejsce przychodu", "gridLookUpEditMiejscePrzychodu", Keys.D0);
+                usunZPodmiana<FormUsunMiejsceWydatku>(okno, "Miejsca wydatków", "Lidl", "Usuń miejsce wydatku", "gridLookUpEditMiejsceWydatku", "gridColumnWydCzymZaplacono", Keys.Delete);
+                usunZPodmiana<FormUsunMiejscePrzychodu>(okno, "Miejsca przychodów", "Firma B", "Usuń miejsce przychodu", "gridLookUpEditMiejscePrzychodu", "gridColumnPrzychCzymZaplacono", Keys.D0);
             }
             Assert.Equal(sklepy[0].IdMiejsceWydatku, Assert.Single(ZPliku(b => b.PobierzvWydatki())).IdMiejsceWydatku);
             Assert.Equal("Biedronka", Assert.Single(ZPliku(b => b.PobierzMiejscaWydatkow())).Nazwa);
@@ -44,12 +45,14 @@ namespace FinanseDomowe2.Tests.Okna.OknoGlowne
             Assert.Equal("Firma A", Assert.Single(ZPliku(b => b.PobierzMiejscaPrzychodow())).Nazwa);
         }
 
-        /// <summary>Usuń miejsce z wiersza strony z "pozostaw, zmień miejsce na": wybór jedynego innego miejsca w polu (jak z jego listy)
-        /// włącza Usuń, wyczyszczenie pola (Ctrl+<paramref name="czysc"/> w nim) je wyłącza; wybrane jeszcze raz, Usuń.</summary>
-        private static void usunZPodmiana<T>(FormGlowny okno, string strona, string miejsce, string tytul, string poleMiejsca, Keys czysc) where T : Form
+        /// <summary>Usuń miejsce z wiersza strony (powiązana operacja pokazuje, czym zapłacono) z "pozostaw, zmień miejsce na":
+        /// wybór jedynego innego miejsca w polu (jak z jego listy) włącza Usuń, wyczyszczenie pola (Ctrl+<paramref name="czysc"/> w nim) je wyłącza; wybrane jeszcze raz, Usuń.</summary>
+        private static void usunZPodmiana<T>(FormGlowny okno, string strona, string miejsce, string tytul, string poleMiejsca, string kolumnaCzymZaplacono, Keys czysc) where T : Form
         {
             zOknem<T>(() => menuWiersza(okno, strona, miejsce, tytul).Items.Cast<ToolStripItem>().Single(i => i.Text == tytul).PerformClick(), dialog =>
             {
+                var czymZaplacono = pole<GridColumn>(dialog, kolumnaCzymZaplacono);
+                Assert.Equal("Portfel", czymZaplacono.View.GetRowCellDisplayText(0, czymZaplacono));
                 pole<CheckEdit>(dialog, "checkEditZamienMiejsce").Checked = true;
                 var usun = pole<SimpleButton>(dialog, "btn_OK");
                 var wybor = pole<GridLookUpEdit>(dialog, poleMiejsca);
