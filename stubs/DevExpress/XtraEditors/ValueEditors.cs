@@ -23,7 +23,8 @@ namespace DevExpress.XtraEditors
         protected internal CheckEdit(RepositoryItemCheckEdit properties) : base(properties)
         {
             _check = new CheckBox { AutoCheck = true, Text = properties.Caption };
-            _check.CheckStateChanged += (s, e) => { ReadValueFromInner(); };
+            // a ticked radio-style one (RadioGroupIndex ≥ 0) stays ticked on a click or Space, as DevExpress's does: only ticking a mate unticks it
+            _check.CheckStateChanged += (s, e) => { if (Properties.RadioGroupIndex >= 0 && Checked && _check.CheckState != CheckState.Checked) RefreshEditValue(); else ReadValueFromInner(); };
             // a click gives it the focus (for Space) even where its window holds none, as the combo box's does
             _check.MouseDown += (s, e) => _check.Focus();
             SetInnerControl(_check);
