@@ -13,6 +13,16 @@ namespace FinanseDomowe2.Tests.Okna.OknoGlowne
     /// </summary>
     public partial class OknoGlowneZalacznikiHistoriaPowiadomieniaTests
     {
+        /// <summary><paramref name="akcja"/> z Ctrl trzymanym, jak go widzi Mono (stan klawiatury X).</summary>
+        private static void zTrzymanymCtrl(Action akcja)
+        {
+            var klawiatura = typeof(Control).Assembly.GetType("System.Windows.Forms.XplatUIX11").GetField("Keyboard", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
+            var stan = (byte[])klawiatura.GetType().GetField("key_state_table", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(klawiatura);
+            stan[(int)Keys.ControlKey] = 0x80;
+            try { akcja(); }
+            finally { stan[(int)Keys.ControlKey] = 0; }
+        }
+
         [Fact]
         public void CtrlTabWTabeliPrzechodziNaNastepnaStrone()
         {
@@ -21,17 +31,13 @@ namespace FinanseDomowe2.Tests.Okna.OknoGlowne
                 pokazStrone(okno, "Wydatki");
                 var tabela = wszystkie(pole<ZakladkaWydatki>(okno, "zakladkaWydatki")).OfType<DataGridView>().First();
                 tabela.Focus();
-                // Ctrl trzymany, jak go widzi Mono (stan klawiatury X), gdy pętla komunikatów oddaje tabeli Tab (najpierw jej PreProcessControlMessage)
-                var klawiatura = typeof(Control).Assembly.GetType("System.Windows.Forms.XplatUIX11").GetField("Keyboard", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
-                var stan = (byte[])klawiatura.GetType().GetField("key_state_table", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(klawiatura);
-                stan[(int)Keys.ControlKey] = 0x80;
-                try
+                // Ctrl trzymany, gdy pętla komunikatów oddaje tabeli Tab (najpierw jej PreProcessControlMessage)
+                zTrzymanymCtrl(() =>
                 {
                     var tab = Message.Create(tabela.Handle, 0x100, (IntPtr)(int)Keys.Tab, IntPtr.Zero); // WM_KEYDOWN
                     tabela.PreProcessControlMessage(ref tab);
                     for (int i = 0; i < 5; i++) Application.DoEvents();
-                }
-                finally { stan[(int)Keys.ControlKey] = 0; }
+                });
                 Assert.Equal("Kategorie wydatków", pole<XtraTabControl>(okno, "xtraTabControl").SelectedTabPage.Text);
             }
         }

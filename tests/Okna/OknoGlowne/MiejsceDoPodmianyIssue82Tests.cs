@@ -60,19 +60,14 @@ namespace FinanseDomowe2.Tests.Okna.OknoGlowne
                 Assert.False(usun.Enabled);
                 wybor.EditValue = inne;
                 Assert.True(usun.Enabled, miejsce);
-                // Ctrl trzymany, jak go widzi Mono (stan klawiatury X), gdy pętla komunikatów oddaje klawisz kontrolce z fokusem (jej PreProcessMessage)
+                // Ctrl trzymany, gdy pętla komunikatów oddaje klawisz kontrolce z fokusem (jej PreProcessMessage)
                 wybor.Focus();
-                var xplatUI = typeof(Control).Assembly.GetType("System.Windows.Forms.XplatUI");
-                var klawiatura = typeof(Control).Assembly.GetType("System.Windows.Forms.XplatUIX11").GetField("Keyboard", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
-                var stan = (byte[])klawiatura.GetType().GetField("key_state_table", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(klawiatura);
-                stan[(int)Keys.ControlKey] = 0x80;
-                try
+                zTrzymanymCtrl(() =>
                 {
-                    var fokus = (IntPtr)xplatUI.GetMethod("GetFocus", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null);
+                    var fokus = (IntPtr)typeof(Control).Assembly.GetType("System.Windows.Forms.XplatUI").GetMethod("GetFocus", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null);
                     var m = Message.Create(fokus, 0x100 /* WM_KEYDOWN */, (IntPtr)(int)czysc, IntPtr.Zero);
                     Control.FromHandle(fokus).PreProcessMessage(ref m);
-                }
-                finally { stan[(int)Keys.ControlKey] = 0; }
+                });
                 Assert.Null(wybor.EditValue);
                 Assert.False(usun.Enabled);
                 wybor.EditValue = inne;

@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using BeltaNix.FinanseDomowe2.Kontrolki.Wydatki;
 using BeltaNix.FinanseDomowe2.Okna;
@@ -36,19 +35,15 @@ namespace FinanseDomowe2.Tests.Okna.OknoGlowne
                 Func<int, Point> wiersz = i => { var r = tabela.GetCellDisplayRectangle(1, i, false); return new Point(r.X + r.Width / 2, r.Y + r.Height / 2); };
                 kliknijMysza(tabela, wiersz(0));
                 for (int i = 0; i < 5; i++) Application.DoEvents();
-                // Ctrl trzymany, jak go widzi Mono (stan klawiatury X), na czas kliknięć
-                var klawiatura = typeof(Control).Assembly.GetType("System.Windows.Forms.XplatUIX11").GetField("Keyboard", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
-                var stan = (byte[])klawiatura.GetType().GetField("key_state_table", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(klawiatura);
-                stan[(int)Keys.ControlKey] = 0x80;
-                try
+                // Ctrl trzymany na czas kliknięć
+                zTrzymanymCtrl(() =>
                 {
                     foreach (int w in new[] { 2, 3 })
                     {
                         kliknijMysza(tabela, wiersz(w));
                         for (int i = 0; i < 5; i++) Application.DoEvents();
                     }
-                }
-                finally { stan[(int)Keys.ControlKey] = 0; }
+                });
                 var klikniete = new[] { 0, 2, 3 }.Select(h => ((vWydatek)grid.GridView.GetRow(h)).IdWydatek).ToList();
                 zOknem<FormZmienKategorieWydatkow>(() => polecenie(okno, "Wydatki", "Zmień kategorię wydatków").PerformClick(), dialog =>
                 {
