@@ -91,8 +91,13 @@ namespace DralaVel.Wspolne.OperacjeNaFolderach
             if (accessRules == null)
                 return false;   // Nie można ustalić uprawnień
 
+            var biezacy = WindowsIdentity.GetCurrent ();
+
             foreach (FileSystemAccessRule rule in accessRules)
             {
+                // Only rules for the current user or one of its groups apply.
+                if (rule.IdentityReference.Equals (biezacy.User) == false && biezacy.Groups.Contains (rule.IdentityReference) == false)
+                    continue;
                 // A rule counts only if it holds every bit of Write; a rule granting just part of
                 // Write is ignored.
                 if ((FileSystemRights.Write & rule.FileSystemRights) == FileSystemRights.Write) // Można tworzyć pliki.
@@ -104,8 +109,8 @@ namespace DralaVel.Wspolne.OperacjeNaFolderach
                 }
             } // foreach
 
-            // Allowed only if some rule grants Write and no rule denies it; one Deny anywhere
-            // wins, whatever its order. No Allow at all (an empty rule list) also means false.
+            // Allowed only if some rule for the current user grants Write and none denies it; one
+            // such Deny wins, whatever its order. No Allow at all (an empty rule list) also means false.
             return isCurrAllowed && !isCurrDenyed;
         }
 
