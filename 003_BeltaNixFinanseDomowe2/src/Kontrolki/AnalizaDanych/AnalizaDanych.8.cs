@@ -174,7 +174,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
                     // From here the value is treated as a fraction of the cell width: a value of
                     // 0.4 on a 100 pixel wide bar fills 40 pixels in the front colour and leaves
                     // 60 in the back colour.
-                    if ( value >= 100 )
+                    if ( value >= 1 )
                     {
                         rectFront = new Rectangle( cellRowRectangle.X, cellRowRectangle.Y, cellRowRectangle.Width,
                             cellRowRectangle.Height );
@@ -252,7 +252,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
                     Color fontColor = Color.Transparent, backColor = Color.Transparent;
                     string txtDisplay = string.Empty;
 
-                    if ( value >= 100 )
+                    if ( value >= 1 )
                     {
                         rectFront = new Rectangle( cellRowRectangle.X, cellRowRectangle.Y, cellRowRectangle.Width,
                             cellRowRectangle.Height );
