@@ -149,7 +149,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
             // one long-term entity exists. A single long-term entity never triggers the merge.
             bool czyIstniejeDrugiLimitPoczatkowy = czyDodacStanPoczatkowy && oszczednosciDoDrugiegoLimitu.Count() > 1;
 
-            IEnumerable<StanOszczednosci> stanOszczednosci = okno.StanyOszczednosci.Where(w => w.CzyKoniecTerminuOgraniczenia && w.IdWaluta == idAnalizowanejWaluty && !oszczednosci.Any(f => f.IdWierzytelnosc == w.IdWierzytelnosc)).ToList();
+            IEnumerable<StanOszczednosci> stanOszczednosci = okno.StanyOszczednosci.Where(w => w.CzyKoniecTerminuOgraniczenia && w.IdWaluta == idAnalizowanejWaluty && oszczednosci.Any(f => f.IdWierzytelnosc == w.IdWierzytelnosc)).ToList();
 
             List<KwotaICzas> sumator;
 
@@ -234,7 +234,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
                 stanyPoczatkowe = PresenterBazowy<StanOszczednosci>.ListaRekordow.Where(f => f.DataTytulowa <= terminDo).GroupBy(f => f.DataTytulowa).Select(f => f.First()).ToList();
             }
 
-            List<StanOszczednosci> stanyWYmaganeWgTerminu = pobierzStanRelacyjnyDlaZakresuDat((DateTime)terminDo!, stanyPoczatkowe);
+            List<StanOszczednosci> stanyWYmaganeWgTerminu = terminDo != null ? pobierzStanRelacyjnyDlaZakresuDat((DateTime)terminDo, stanyPoczatkowe) : new List<StanOszczednosci>();
 
             // True only when there are more required dates than distinct title dates in doSumy.
             // Example: 5 required dates against 3 dates present gives true; 0 required always
@@ -254,7 +254,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
             // and there are at least two long-term debts.
             bool czyIstniejeDrugiLimitPoczatkowy = czyDodatkowyStanPoczatkowy && dlugiDoDrugiegoLimitu.Count() > 1;
 
-            IEnumerable<StanDlugu> stanDlugu = okno.StanyDlugu.Where(w => w.CzyKoniecTerminuOgraniczenia && w.IdWaluta == idAnalizowanejWaluty && !dlugi.Any(f => f.IdWierzytelnosc == w.IdWierzytelnosc)).ToList();
+            IEnumerable<StanDlugu> stanDlugu = okno.StanyDlugu.Where(w => w.CzyKoniecTerminuOgraniczenia && w.IdWaluta == idAnalizowanejWaluty && dlugi.Any(f => f.IdWierzytelnosc == w.IdWierzytelnosc)).ToList();
 
             List<KwotaICzas> sumator;
 
@@ -336,7 +336,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
                 stanyPoczatkowe = PresenterBazowy<StanDlugu>.ListaRekordow.Where(f => f.DataTytulowa <= terminDo).GroupBy(f => f.DataTytulowa).Select(f => f.First()).ToList();
             }
 
-            List<StanDlugu> stanyWYmaganeWgTerminu = pobierzStanRelacyjnyDlaZakresuDat((DateTime)terminDo!, stanyPoczatkowe);
+            List<StanDlugu> stanyWYmaganeWgTerminu = terminDo != null ? pobierzStanRelacyjnyDlaZakresuDat((DateTime)terminDo, stanyPoczatkowe) : new List<StanDlugu>();
 
             // An opening state is needed when the required dates outnumber the distinct title
             // dates already being summed.
