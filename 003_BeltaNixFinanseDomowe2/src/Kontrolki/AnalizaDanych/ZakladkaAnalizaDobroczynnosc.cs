@@ -88,6 +88,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
                 // currency, or null if none matches. It is assigned before the binding below, so
                 // the lookup takes it from WybranaWaluta and its EditValueChanged fills the report.
                 dobroczynnosc.WybranaWaluta = _dane.Waluty.FirstOrDefault(f => f.IdWaluta == _dane?.WybranaWaluta?.IdWaluta);
+                lookUpEditWaluty.DataBindings.Clear();
                 lookUpEditWaluty.DataBindings.Add("EditValue", dobroczynnosc, "WybranaWaluta");
 
                 GridControl.DataSource = dobroczynnosc.DaneDoRaportu;
