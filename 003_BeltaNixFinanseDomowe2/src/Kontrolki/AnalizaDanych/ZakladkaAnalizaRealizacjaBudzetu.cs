@@ -26,6 +26,8 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
 
         private IOknoGlowneView _dane;
 
+        private bool _generujPoZaladowaniu;
+
         public ZakladkaAnalizaRealizacjaBudzetu() : base()
         {
             // When the flag is false, the child control is not built here. OnLoad creates it
@@ -55,6 +57,12 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
                 InitializeComponent();
 
             ustawKontrolki();
+
+            if (_generujPoZaladowaniu)
+            {
+                _generujPoZaladowaniu = false;
+                realizacjaBudzetu?.GenerujRaport(_dane);
+            }
         }
 
 
@@ -66,6 +74,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
         {
             base.UstawKontrolkiNaZakladce();
             // Uses whatever data was last set, which may still be null.
+            _generujPoZaladowaniu = realizacjaBudzetu == null;
             realizacjaBudzetu?.GenerujRaport(_dane);
         }
     }
