@@ -26,6 +26,8 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
 
         private IOknoGlowneView _dane;
 
+        private bool _generujPoZaladowaniu;
+
         public ZakladkaRaportWydatki() : base()
         {
             // When the flag is false, building the child control waits for OnLoad.
@@ -53,6 +55,12 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
                 InitializeComponent();
 
             ustawKontrolki();
+
+            if (_generujPoZaladowaniu)
+            {
+                _generujPoZaladowaniu = false;
+                raportWydatki?.GenerujRaport(_dane);
+            }
         }
 
 
@@ -64,6 +72,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
         {
             base.UstawKontrolkiNaZakladce();
             // Generates from the last data set, which may be null.
+            _generujPoZaladowaniu = raportWydatki == null;
             raportWydatki?.GenerujRaport(_dane);
         }
     }
