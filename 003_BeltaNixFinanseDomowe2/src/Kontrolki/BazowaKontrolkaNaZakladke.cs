@@ -127,8 +127,9 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki
             if (panelControlZPrzyciskiem != null)
             {
                 // The button panel stays visible while either the close or the options button is
-                // visible.
-                panelControlZPrzyciskiem.Visible = pokazPrzyciskZamknij || pokazPrzyciskOpcjeZakladki;
+                // visible, or while its built-in buttons have been swapped for another control.
+                panelControlZPrzyciskiem.Visible = pokazPrzyciskZamknij || pokazPrzyciskOpcjeZakladki
+                    || !panelControlZPrzyciskiem.Controls.Contains(tableLayoutPanelZPrzyciskami);
                 zamknijZakladkeSimpleButton.Visible = pokazPrzyciskZamknij;
                 opcjeZakladkiSimpleButton.Visible = pokazPrzyciskOpcjeZakladki;
             }
