@@ -305,7 +305,8 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki
 							node.SetValue(treeListColumnNazwa, G.NazwaGrupy);
 							node.SetValue(treeListColumnWidocznosc, G.Widocznosc);
 							node.SetValue(treeListColumnWaga, G.Waga);
-							break;
+							if (idZmienionegoObiektu != -1)
+								break;
 						}
 						#endregion
 
@@ -451,7 +452,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki
 
 							Kategorie.Remove(K);
 
-							treeListKatPokaz.Nodes.Remove(FocusedNode);
+							treeListKatPokaz.DeleteNode(FocusedNode);
 
 							#endregion
 
@@ -581,7 +582,8 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki
 				DevExpress.XtraEditors.XtraMessageBox.Show(t("Aby zmienić widoczność wybierz kategorię lub podkategorię") + " !!!", t("BŁĄD !!!"), MessageBoxButtons.OK, MessageBoxIcon.Error);
 
 			// Reached from both branches, so the wait form opened above is always closed.
-			SplashScreenManager.CloseForm();
+			if (SplashScreenManager.Default != null)
+				SplashScreenManager.CloseForm();
 		}
 		#endregion
 
@@ -634,7 +636,8 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki
 				TrwaAktualizacjaDrzewa = false;
 				OdswiezDrzewoKategorii();					
 			}
-			SplashScreenManager.CloseForm();
+			if (SplashScreenManager.Default != null)
+				SplashScreenManager.CloseForm();
 		}
 		#endregion
 
@@ -678,7 +681,8 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki
 				TrwaAktualizacjaDrzewa = false;
 				OdswiezDrzewoKategorii();
 			}
-			SplashScreenManager.CloseForm();
+			if (SplashScreenManager.Default != null)
+				SplashScreenManager.CloseForm();
 		}
 		#endregion
 	}
