@@ -268,6 +268,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki
             finally
             {
                 TrwaAktualizacjaDrzewa = false;
+                OdswiezDrzewoKategorii();
             }
             SplashScreenManager.CloseForm(false);
         }
