@@ -198,7 +198,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki
         {
             // Outside design mode the constructor builds nothing. InitializeComponent runs later
             // in OnLoad, so GridControl and every column field stay null until the control is
-            // loaded.
+            // loaded or a public member that needs them builds them.
             if (!JestWTrybieProjektowania)
                 return;
             InitializeComponent();
@@ -454,6 +454,8 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki
                                 image = PlikGraficzny.KonwertujDoOkreslonegoRozmiaru(Resources.zlecenia_stale_przych_32x32, bounds.Height - 4, bounds.Height - 4);
                             e.Graphics.DrawImage(image, new Point(e.Bounds.Location.X + 1, e.Bounds.Location.Y + 1));
                             r = new Rectangle(bounds.X + image.Width + 4, bounds.Y + 1, bounds.Width - image.Width - 4, bounds.Height - 2);
+                            if (bounds.Height - 4 > 16)
+                                image.Dispose();
                         }
                         else if (obiekt.PlanowanaPlatnosc == true)
                         {
@@ -476,6 +478,8 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki
                             }
                             e.Graphics.DrawImage(image, new Point(e.Bounds.Location.X + 1, e.Bounds.Location.Y + 1));
                             r = new Rectangle(bounds.X + image.Width + 4, bounds.Y + 1, bounds.Width - image.Width - 4, bounds.Height - 2);
+                            if (bounds.Height - 4 > 16)
+                                image.Dispose();
                         }
                         else if (obiekt.IkonaKategorii != null)
                         {
@@ -488,6 +492,8 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki
                                 image = PlikGraficzny.KonwertujDoOkreslonegoRozmiaru(obiekt.IkonaKategorii, obiekt.IkonaKategorii.Height, obiekt.IkonaKategorii.Height);
                             e.Graphics.DrawImage(image, new Point(e.Bounds.Location.X + 1, e.Bounds.Location.Y + 1));
                             r = new Rectangle(bounds.X + image.Width + 4, bounds.Y + 1, bounds.Width - image.Width - 4, bounds.Height - 2);
+                            if (image != obiekt.IkonaKategorii)
+                                image.Dispose();
                         }
                         StringFormat drawFormat = new StringFormat();
                         drawFormat.Alignment = StringAlignment.Near;
@@ -565,6 +571,8 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki
                                 image = PlikGraficzny.KonwertujDoOkreslonegoRozmiaru(obiekt.KategoriaPrzychodowIkonaGrupy, obiekt.KategoriaPrzychodowIkonaGrupy.Height, obiekt.KategoriaPrzychodowIkonaGrupy.Height);
                             e.Graphics.DrawImage(image, new Point(e.Bounds.Location.X + 1, e.Bounds.Location.Y + 1));
                             r = new Rectangle(bounds.X + image.Width + 4, bounds.Y + 1, bounds.Width - image.Width - 4, bounds.Height - 2);
+                            if (image != obiekt.KategoriaPrzychodowIkonaGrupy)
+                                image.Dispose();
                         }
                         StringFormat drawFormat = new StringFormat();
                         drawFormat.Alignment = StringAlignment.Near;
@@ -981,6 +989,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki
 
         public void UstawKontrolkiZaleznieOdWybranychModulow()
         {
+            utworzKontrolkiJesliBrak();
             var wlasciwosciDodatkowePrzychodow =
                     Program.Ustawienia?.ManagerModulow?[ModulWProgramie.WlasciwosciDodatkowePrzychodow] == true;
             Array.ForEach(new[] { gridColumnPrzychT1, gridColumnPrzychT2, gridColumnPrzychT3, gridColumnPrzychT4,
@@ -1041,8 +1050,15 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki
             }
         }
 
+        private void utworzKontrolkiJesliBrak()
+        {
+            if (GridControl == null)
+                InitializeComponent();
+        }
+
         public void OczyscGridView()
         {
+            utworzKontrolkiJesliBrak();
             GridView.UsunGrupowanie();
             GridView.UsunSortowanie();
             GridView.UsunFiltrowanie();
