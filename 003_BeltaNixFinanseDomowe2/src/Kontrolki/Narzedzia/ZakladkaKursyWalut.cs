@@ -119,9 +119,13 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Narzedzia
                 : (ZrodloKursowWalut)lookUpEditZrodloKursowWalu.EditValue;
             set
             {
-                if (_wybraneZrodloKursowWalut != value)
+                if (WybraneZrodloKursowWalut != value)
                 {
                     _wybraneZrodloKursowWalut = value;
+                    if (lookUpEditZrodloKursowWalu != null)
+                    {
+                        lookUpEditZrodloKursowWalu.EditValue = value;
+                    }
                     ustawKontrolki();
                 }
             }
@@ -136,7 +140,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Narzedzia
             get => dataSource;
             set
             {
-                if (dataSource != null)
+                if (dataSource != null && !ReferenceEquals(dataSource, value))
                 {
                     // Detach from the old list first so that the handler is never attached to the
                     // same list twice.
