@@ -217,7 +217,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Narzedzia
         /// </summary>
         private void backgroundWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            List<Promocja> promocje = e.Result as List<Promocja>;
+            List<Promocja> promocje = e.Error == null ? e.Result as List<Promocja> : new List<Promocja>();
 
             promocjeWyswietlane.Clear();
             promocjeWyswietlane.AddRange(promocje, true);
