@@ -39,7 +39,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Nieruchomosci
             if (e.IsTotalSummary && e.SummaryProcess == CustomSummaryProcess.Finalize)
             {
                 GridView view = sender as GridView;
-                if (e.Item == gridColumnNieruchomoscSerwisKoszt.SummaryItem
+                if ((e.Item as GridColumnSummaryItem)?.Collection == gridColumnNieruchomoscSerwisKoszt.SummaryItem.Collection
                     &&
                     view != null)
                 {
@@ -56,7 +56,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Nieruchomosci
                     {
                         // Summary items without a Tag are skipped. The Tag is expected to carry
                         // the currency abbreviation compared against WydatekWalutaSkrot.
-                        if (summaryItem.Tag != null)
+                        if (ReferenceEquals(summaryItem, e.Item) && summaryItem.Tag != null)
                         {
                             string wydatekWalutaSkrot = summaryItem.Tag as string;
                             // Rows whose amount is null are left out, so a currency whose rows all
