@@ -93,6 +93,9 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki
 		{
 			// R, G, B and tolerance all share this handler; every change rebuilds the whole new
 			// colour from all three sliders.
+			if (parametryFiltru == null)
+				return;
+
 			parametryFiltru.NowyKolor = Color.FromArgb(trackBarControlR.Value, trackBarControlG.Value, trackBarControlB.Value);
 			parametryFiltru.Tolerancja = trackBarControlTolerancja.Value;
 
