@@ -575,7 +575,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Oszczednosci
                 if (hi != null && hi.InRowCell)
                 {
                     // Wywołaj zdarzenie
-                    EdytujHarmonogramLokaty(sender, new HarmonogramLokatyEventArgs(WybranyHarmonogramLokaty));
+                    EdytujHarmonogramLokaty?.Invoke(sender, new HarmonogramLokatyEventArgs(WybranyHarmonogramLokaty));
                 }
             }
         }
@@ -845,6 +845,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Oszczednosci
             this.harmonogramyLokatGridView.PopupMenuShowing += new DevExpress.XtraGrid.Views.Grid.PopupMenuShowingEventHandler(this.harmonogramyLokatGridView_PopupMenuShowing);
             this.harmonogramyLokatGridView.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.harmonogramyLokatGridView_FocusedRowChanged);
             this.harmonogramyLokatGridView.CustomColumnSort += new DevExpress.XtraGrid.Views.Base.CustomColumnSortEventHandler(this.harmonogramyLokatGridView_CustomColumnSort);
+            this.harmonogramyLokatGridView.CustomColumnDisplayText += new DevExpress.XtraGrid.Views.Base.CustomColumnDisplayTextEventHandler(this.harmonogramyLokatGridView_CustomColumnDisplayText);
             this.harmonogramyLokatGridView.KeyDown += new System.Windows.Forms.KeyEventHandler(this.harmonogramyLokatGridView_KeyDown);
             this.harmonogramyLokatGridView.DoubleClick += new System.EventHandler(this.harmonogramyLokatGridView_DoubleClick);
             this.harmonogramyLokatGridView.RowCountChanged += new System.EventHandler(this.harmonogramyLokatGridView_RowCountChanged);
