@@ -526,6 +526,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Oszczednosci
             zlecStalePrzelKwotaGridColumn.OptionsColumn.AllowEdit = false;
             zlecStalePrzelKwotaGridColumn.OptionsColumn.ReadOnly = true;
             zlecStalePrzelKwotaGridColumn.OptionsFilter.FilterPopupMode = FilterPopupMode.CheckedList;
+            zlecStalePrzelKwotaGridColumn.SortMode = ColumnSortMode.Custom;
             zlecStalePrzelKwotaGridColumn.Visible = true;
             zlecStalePrzelKwotaGridColumn.VisibleIndex = 3;
             //
