@@ -35,7 +35,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Pojazdy
             if (e.IsTotalSummary && e.SummaryProcess == DevExpress.Data.CustomSummaryProcess.Finalize)
             {
                 var view = sender as GridView;
-                if (e.Item == gridColumnPojazdPrzegladKwota.SummaryItem && view != null)
+                if (e.Item is GridColumnSummaryItem && view != null)
                 {
                     // Only the rows currently shown (after filtering) are summed, so the totals
                     // follow the visible grid contents.
@@ -44,12 +44,11 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Pojazdy
                         .Where(w => w != null)
                         .ToList();
                     // Each summary item is tied to one currency through its Tag, set in
-                    // przegladyGridView_RowCountChanged. Every matching item assigns e.TotalValue,
-                    // so the value left at the end comes from the last currency in the collection
-                    // that has any amounts.
+                    // przegladyGridView_RowCountChanged. Only the item being calculated assigns
+                    // e.TotalValue, so each line shows the total of its own currency.
                     foreach (GridColumnSummaryItem item in gridColumnPojazdPrzegladKwota.SummaryItem.Collection)
                     {
-                        if (item.Tag != null)
+                        if (item.Tag != null && item == e.Item)
                         {
                             var wydatekWalutaSkrot = item.Tag as string;
                             var pojazdPrzegladyWydatki = pojazdyPrzeglady.Where(w => w.WydatekWalutaSkrot == wydatekWalutaSkrot && w.WydatekKwota.HasValue).ToList();
