@@ -95,7 +95,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Pojazdy
 		{
 			this.kwotaPlatnoscGridColumn.Summary.Clear();
 			var view = sender as GridView;
-			var wydatki = view.PobierzUchwytyWyswietlanychWierszy().Select(s => view.GetRow(s) as ICzescWspolna_vWydatekvPrzychod).ToList();
+			var wydatki = view.PobierzUchwytyWyswietlanychWierszy().Select(s => view.GetRow(s) as ICzescWspolna_vWydatekvPrzychod).Where(w => w != null).ToList();
 
 			if (wydatki.Count > 0)
 			{
