@@ -90,7 +90,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Przychody
             TekstNaglowka = t("Nadchodzące przychody");
             PokazPrzyciskZamknij = true;
 
-            if (gridPrzychody != null)
+            if (gridPrzychody != null && ustawieniaKontrolki != null)
             {
                 _nadchodzacePrzychody = new NadchodzacePrzychody(_dane);
                 gridPrzychody.UstawUstawieniaGrida(ustawieniaKontrolki.UstawieniaGrida, ustawieniaKontrolki.UstawienieProgramu);
@@ -152,9 +152,8 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Przychody
             }
 
             // This runs on every load, so it rebinds the data source, resets the calendar to
-            // DateTime.MinValue and rebuilds the grouping each time. It needs
-            // UstawUstawieniaKontrolki to have been called first, because ustawieniaKontrolki is
-            // read without a null check.
+            // DateTime.MinValue and rebuilds the grouping each time. The grid is set up only after
+            // UstawUstawieniaKontrolki has supplied ustawieniaKontrolki.
             ustawKontrolki();
             
             // DateTime.MinValue is the marker left by ustawKontrolki: only on the first load does
@@ -263,7 +262,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Przychody
             // selected day shows its rows. With no selection the string is empty and the grid
             // shows all rows. The end is exclusive: a range from 5 to 6 of a month keeps only rows
             // dated the 5th.
-            string filter = string.Join(" OR ", calendarControl.SelectedRanges.Select(s => $"([{nameof(vPrzychod.DataDodania)}] >= #{s.StartDate.ToShortDateString()}# And [{nameof(vPrzychod.DataDodania)}] < #{s.EndDate.ToShortDateString()}#)"));
+            string filter = string.Join(" OR ", calendarControl.SelectedRanges.Select(s => $"([{nameof(vPrzychod.DataDodania)}] >= #{s.StartDate.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture)}# And [{nameof(vPrzychod.DataDodania)}] < #{s.EndDate.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture)}#)"));
 
             KontrolkaZGridem.GridView.ActiveFilterString = filter;
         }
