@@ -276,8 +276,13 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Przychody
                 szacowanePrzychodyWBiezacymRoku = new List<vSzacowanyPrzychod>();
             }
 
-            // The old panels and editors are dropped, and so are the rows their Tags pointed to.
+            // The old panels and editors are disposed, and the rows their Tags pointed to are dropped.
+            var stareKontrolki = this.flowLayoutPanelSzacowanePrzychody.Controls.Cast<Control>().ToList();
             this.flowLayoutPanelSzacowanePrzychody.Controls.Clear();
+            foreach (var staraKontrolka in stareKontrolki)
+            {
+                zwolnijKontrolkeZCzcionkami(staraKontrolka);
+            }
 
             // The helper amounts are cleared so they are not applied by mistake to a different
             // year.
@@ -462,6 +467,22 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Przychody
             {
                 this.OnOdswiezPrzychodyNaOkres?.Invoke(this, new AnalizaDanychEventArgs(this.analizaDanychSzacowanePrzychodyPrzychodyNaOkres));
             }
+        }
+
+        /// <summary>
+        /// Disposes a period panel with all its children, and the fonts created for its labels.
+        /// </summary>
+        private static void zwolnijKontrolkeZCzcionkami(Control kontrolka)
+        {
+            var czcionka = kontrolka is LabelControl ? kontrolka.Font : null;
+
+            foreach (Control dziecko in kontrolka.Controls.Cast<Control>().ToList())
+            {
+                zwolnijKontrolkeZCzcionkami(dziecko);
+            }
+
+            kontrolka.Dispose();
+            czcionka?.Dispose();
         }
 
         private void xtraTabControlSzacowanePrzychody_SelectedPageChanged(object sender, TabPageChangedEventArgs e)
