@@ -328,9 +328,8 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Terminarz
         }
 
         /// <summary>
-        /// Maps the week number from TydzienWMiesiacu to WeekOfMonth. Only 2, 3 and 4 map to
-        /// Second, Third and Fourth. Any other value, 1 and 5 included, gives Last, so the initial
-        /// First is always overwritten.
+        /// Maps the week number from TydzienWMiesiacu to WeekOfMonth. 1, 2, 3 and 4 map to
+        /// First, Second, Third and Fourth. Any other value, 5 included, gives Last.
         /// </summary>
         private WeekOfMonth _PobierzTydzienWMiesiacuDlaDaty(DateTime data)
         {
@@ -346,7 +345,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Terminarz
             } else if (tygodniowyDzisiejszejDaty == 4)
             {
                 weekOfMonth = WeekOfMonth.Fourth;
-            } else
+            } else if (tygodniowyDzisiejszejDaty != 1)
             {
                 weekOfMonth = WeekOfMonth.Last;
             }
