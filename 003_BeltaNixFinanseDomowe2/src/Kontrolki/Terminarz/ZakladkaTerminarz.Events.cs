@@ -53,8 +53,8 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Terminarz
 						Caption = t("Usuń"),
 						Shortcut = Shortcut.Del,
 						Image = Properties.Resources.delete_16x16,
-						Enabled = e.HitInfo.HitTest == GridHitTest.RowIndicator && wydarzenieDoUsuniecia != null && view.SelectedRowsCount >= 1,
-						Visible = e.HitInfo.HitTest == GridHitTest.RowIndicator && wydarzenieDoUsuniecia != null && view.SelectedRowsCount >= 1
+						Enabled = e.HitInfo.HitTest == GridHitTest.RowCell && wydarzenieDoUsuniecia != null && view.SelectedRowsCount >= 1,
+						Visible = e.HitInfo.HitTest == GridHitTest.RowCell && wydarzenieDoUsuniecia != null && view.SelectedRowsCount >= 1
 					};
 					itemUsun.Click += (sen, ev) =>
 					{
@@ -290,8 +290,8 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Terminarz
 						BeginGroup = true,
 						Caption = t("Usuń"),
 						Image = Properties.Resources.delete_16x16,
-						Enabled = e.HitInfo.HitTest == GridHitTest.RowIndicator && cyklicznoscDoUsuniecia != null && view.SelectedRowsCount >= 1,
-						Visible = e.HitInfo.HitTest == GridHitTest.RowIndicator && cyklicznoscDoUsuniecia != null && view.SelectedRowsCount >= 1
+						Enabled = e.HitInfo.HitTest == GridHitTest.RowCell && cyklicznoscDoUsuniecia != null && view.SelectedRowsCount >= 1,
+						Visible = e.HitInfo.HitTest == GridHitTest.RowCell && cyklicznoscDoUsuniecia != null && view.SelectedRowsCount >= 1
 					};
 					itemUsun.Click += (sen, ev) =>
 					{
