@@ -163,6 +163,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Wierzytelnosci
                 this.GridView.DeserializujIUstawUstawieniaGrida(this.ustawieniaGrida);
 
                 // Podsumowanie wartości poniżej grida
+                this.GridView.GroupSummary.Clear();
                 this.GridView.GroupSummary.AddRange
                 (
                     new GridSummaryItem[]
