@@ -83,6 +83,9 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Wydatki {
                             // The text moves right by the icon width plus a 4 px gap. A 16 px icon
                             // puts the text 20 px from the left.
                             rectangleTextIcon = new Rectangle(rectangle.X + imageZleceniaStale.Width + 4, rectangle.Y + 1, rectangle.Width - imageZleceniaStale.Width - 4, rectangle.Height - 2);
+                            if (rectangle.Height - 4 > 16) {
+                                imageZleceniaStale.Dispose();
+                            }
                         } else if (row.PlanowanaPlatnosc) {
                             Image imagePlanowanaPlatnosc;
                             if (rectangle.Height - 4 <= 16) {
@@ -102,6 +105,9 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Wydatki {
                             }
                             e.Graphics.DrawImage(imagePlanowanaPlatnosc, new Point(e.Bounds.Location.X + 1, e.Bounds.Location.Y + 1));
                             rectangleTextIcon = new Rectangle(rectangle.X + imagePlanowanaPlatnosc.Width + 4, rectangle.Y + 1, rectangle.Width - imagePlanowanaPlatnosc.Width - 4, rectangle.Height - 2);
+                            if (rectangle.Height - 4 > 16) {
+                                imagePlanowanaPlatnosc.Dispose();
+                            }
                         } else if (row.IkonaKategorii != null) {
                             Image imageIkonaKategorii;
                             // Only icons taller than the cell are shrunk. Smaller icons are
@@ -114,6 +120,9 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Wydatki {
                             }
                             e.Graphics.DrawImage(imageIkonaKategorii, new Point(e.Bounds.Location.X + 1, e.Bounds.Location.Y + 1));
                             rectangleTextIcon = new Rectangle(rectangle.X + imageIkonaKategorii.Width + 4, rectangle.Y + 1, rectangle.Width - imageIkonaKategorii.Width - 4, rectangle.Height - 2);
+                            if (!ReferenceEquals(imageIkonaKategorii, row.IkonaKategorii)) {
+                                imageIkonaKategorii.Dispose();
+                            }
                         }
                         using (var stringFormat = new StringFormat()) {
                             stringFormat.Alignment = StringAlignment.Near;
@@ -183,6 +192,9 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Wydatki {
                             }
                             e.Graphics.DrawImage(imageIkonaKategoriiGrupy, new Point(e.Bounds.Location.X + 1, e.Bounds.Location.Y + 1));
                             rectangleTextIcon = new Rectangle(rectangle.X + imageIkonaKategoriiGrupy.Width + 4, rectangle.Y + 1, rectangle.Width - imageIkonaKategoriiGrupy.Width - 4, rectangle.Height - 2);
+                            if (!ReferenceEquals(imageIkonaKategoriiGrupy, row.KategoriaWydatkowIkonaGrupy)) {
+                                imageIkonaKategoriiGrupy.Dispose();
+                            }
                         }
                         using (var stringFormat = new StringFormat()) {
                             stringFormat.Alignment = StringAlignment.Near;
