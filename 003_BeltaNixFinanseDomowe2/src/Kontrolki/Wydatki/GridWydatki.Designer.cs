@@ -751,6 +751,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Wydatki
             this.gridColumnPojazdSerwisPrzebieg.Caption = "Przebieg";
             this.gridColumnPojazdSerwisPrzebieg.DisplayFormat.FormatString = "{0:#,##0.###########}";
             this.gridColumnPojazdSerwisPrzebieg.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.gridColumnPojazdSerwisPrzebieg.FieldName = "Przebieg";
             this.gridColumnPojazdSerwisPrzebieg.Name = "gridColumnPojazdSerwisPrzebieg";
             this.gridColumnPojazdSerwisPrzebieg.OptionsColumn.AllowEdit = false;
             this.gridColumnPojazdSerwisPrzebieg.OptionsColumn.ReadOnly = true;
