@@ -92,8 +92,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Wydatki
         #region Ustawienia na Kontrolce
 
         /// <summary>
-        /// Requires UstawUstawieniaKontrolki to have been called first, since ustawieniaKontrolki
-        /// is dereferenced without a null check.
+        /// The grid is set up only after UstawUstawieniaKontrolki has supplied ustawieniaKontrolki.
         /// </summary>
         private void ustawKontrolki()
         {
@@ -101,7 +100,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Wydatki
             TekstNaglowka = t("Nadchodzące wydatki");
             PokazPrzyciskZamknij = true;
 
-            if (gridWydatki != null)
+            if (gridWydatki != null && ustawieniaKontrolki != null)
             {
                 _nadchodzaceWydatki = new NadchodzaceWydatki(_dane);
                 gridWydatki.UstawUstawieniaGrida(ustawieniaKontrolki.UstawieniaGrida, ustawieniaKontrolki.UstawienieProgramu);
