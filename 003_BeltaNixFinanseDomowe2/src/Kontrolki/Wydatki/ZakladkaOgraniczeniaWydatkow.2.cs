@@ -43,6 +43,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Wydatki
 
             // The panels are rebuilt from scratch on every focus change, so the previous
             // category's editors and their handlers are removed first.
+            zwolnijKontrolki(flowLayoutPanelOgraniczenia.Controls);
             flowLayoutPanelOgraniczenia.Controls.Clear();
 
             ustawKontrolkiZKwotami(ograniczenia);
@@ -248,6 +249,17 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Wydatki
             // The left editing panel is usable only for a selected category on the billing-period
             // tab.
             return KategoriaWydatkow != null && xtraTabControlOgraniczenia.SelectedTabPage == xtraTabPageOgraniczeniaOkresyRozliczeniowe;
+        }
+
+        private void zwolnijKontrolki(Control.ControlCollection kontrolki)
+        {
+            foreach (Control kontrolka in kontrolki.Cast<Control>().ToList())
+            {
+                zwolnijKontrolki(kontrolka.Controls);
+                Font czcionka = kontrolka is LabelControl ? kontrolka.Font : null;
+                kontrolka.Dispose();
+                czcionka?.Dispose();
+            }
         }
 
         private void ustawKontrolkiZKwotami(List<vOgraniczenie> ograniczenia)
