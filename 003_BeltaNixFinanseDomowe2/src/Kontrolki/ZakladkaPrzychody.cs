@@ -350,7 +350,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki
                 lookUpEditProcentUzyskaniaPrzychodowWaluty.EditValue = null;
                 lookUpEditProcentUzyskaniaPrzychodowWaluty.Properties.DataSource = null;
                 var idUzywanychWalut = DataSource.Select(s => s.IdWaluta)
-                                                 .Union(new List<int> { ustawienieProgramu.IdWaluta })
+                                                 .Union(ustawienieProgramu is null ? new List<int>() : new List<int> { ustawienieProgramu.IdWaluta })
                                                  .Distinct()
                                                  .ToList();
                 var waluty = Waluty.Where(w => idUzywanychWalut.Contains(w.IdWaluta))
@@ -359,7 +359,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki
                 lookUpEditProcentUzyskaniaPrzychodowWaluty.Properties.DataSource = waluty;
                 // The program's default currency is preferred, and otherwise the first one by
                 // short code. Each assignment raises EditValueChanged and so redraws the bar.
-                lookUpEditProcentUzyskaniaPrzychodowWaluty.EditValue = waluty.FirstOrDefault(f => f.IdWaluta == ustawienieProgramu.IdWaluta) ?? waluty.FirstOrDefault();
+                lookUpEditProcentUzyskaniaPrzychodowWaluty.EditValue = waluty.FirstOrDefault(f => f.IdWaluta == ustawienieProgramu?.IdWaluta) ?? waluty.FirstOrDefault();
                 // With a single currency there is nothing to choose, so the selector is hidden.
                 lookUpEditProcentUzyskaniaPrzychodowWaluty.Visible = waluty.Count > 1;
             }
