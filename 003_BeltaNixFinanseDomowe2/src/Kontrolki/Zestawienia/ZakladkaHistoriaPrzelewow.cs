@@ -625,7 +625,8 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Zestawienia
                 if (zaznaczoneWiersze.Length <= 1) zaznaczoneWiersze = WyswietlaneWiersze();
                 return zaznaczoneWiersze
                     .Where(w => GridView.IsValidRowHandle(w))
-                    .Select(s => GridView.GetRow(s) as vHistoriaPrzelewowOszczednosci).ToList();
+                    .Select(s => GridView.GetRow(s) as vHistoriaPrzelewowOszczednosci)
+                    .Where(w => w != null).ToList();
             }
             return new List<vHistoriaPrzelewowOszczednosci>();
         }
