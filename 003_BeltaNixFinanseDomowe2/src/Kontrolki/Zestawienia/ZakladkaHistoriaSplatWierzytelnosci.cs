@@ -381,7 +381,8 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Zestawienia
         {
             GridGroupRowInfo info = e.Info as GridGroupRowInfo;
 
-            info.GroupText = zwrocTekstDoKomorkiWierzytelnosc(info.EditValue as string);
+            if (info.Column == gridColumnHSWWierzytelnosc)
+                info.GroupText = zwrocTekstDoKomorkiWierzytelnosc(info.EditValue as string);
             e.DefaultDraw();
             e.Handled = true;
         }
