@@ -455,9 +455,9 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Zestawienia
                 if (zaznaczoneWiersze.Length <= 1)
                     zaznaczoneWiersze = WyswietlaneWiersze();
 
-                // Invalid handles are skipped before GetRow. Group rows would give null after the
-                // cast.
-                return zaznaczoneWiersze.Where(w => GridView.IsValidRowHandle(w)).Select(s => GridView.GetRow(s) as vHistoriaZlecenStalych).ToList();
+                // Invalid handles are skipped before GetRow. Group rows give null after the
+                // cast, so nulls are dropped.
+                return zaznaczoneWiersze.Where(w => GridView.IsValidRowHandle(w)).Select(s => GridView.GetRow(s) as vHistoriaZlecenStalych).Where(w => w != null).ToList();
             }
 
             return new List<vHistoriaZlecenStalych>();
