@@ -405,6 +405,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki
                         // The group link is cleared before the save so the database record no
                         // longer points at the group that is about to be deleted.
                         BazowaKategoria.WyczyscGrupeKategorii(item);
+                        item.DataModyfikacji = DateTime.UtcNow;
 
                         if (item is KategoriaWydatkow)
                         {
@@ -416,10 +417,6 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki
                         }
                         else
                             throw new NotImplementedException("Nieznana kategoria " + item.GetType().ToString());
-
-                        // DataModyfikacji is set after the database update, so the saved row keeps
-                        // its earlier timestamp and only the in-memory object gets the new one.
-                        item.DataModyfikacji = DateTime.UtcNow;
                     }
                     finally
                     {
@@ -515,6 +512,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki
                 kategoria.Usuniety = true;
 
                 BazowaKategoria.UstawGrupeKategorii(kategoria, grupa);
+                kategoria.DataModyfikacji = DateTime.UtcNow;
 
                 // An unknown type cannot reach this point, because the first branch already threw
                 // for it.
@@ -526,8 +524,6 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki
                 {
                     BazaDanych.UpdateKategoriaPrzychodow(kategoria as KategoriaPrzychodow);
                 }
-
-                kategoria.DataModyfikacji = DateTime.UtcNow;
             }
             finally
             {
