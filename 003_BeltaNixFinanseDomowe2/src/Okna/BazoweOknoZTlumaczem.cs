@@ -131,9 +131,9 @@ namespace BeltaNix.FinanseDomowe2.Okna
                 Size rozmiarTekstu = TextRenderer.MeasureText(this.CreateGraphics(), znaki, czcionka);
                 double proporcjaSzerokosci = (double)rozmiarTekstu.Width / rozmiarTekstuDefault.Width;
                 double proporcjaWysokosci = (double)rozmiarTekstu.Height / rozmiarTekstuDefault.Height;
-                // The scaled amount is added to the original size. With width 400 and a width
-                // ratio of 1.2, the result is 400 + 480 = 880.
-                return new Size(rozmiarNormalny.Width + (int)(rozmiarNormalny.Width * proporcjaSzerokosci), rozmiarNormalny.Height + (int)(rozmiarNormalny.Height * proporcjaWysokosci));
+                // The original size is multiplied by the ratios. With width 400 and a width
+                // ratio of 1.2, the result is 480.
+                return new Size((int)(rozmiarNormalny.Width * proporcjaSzerokosci), (int)(rozmiarNormalny.Height * proporcjaWysokosci));
             }
             return rozmiarNormalny;
         }
