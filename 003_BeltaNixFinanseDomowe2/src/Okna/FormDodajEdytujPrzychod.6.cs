@@ -45,6 +45,10 @@ namespace BeltaNix.FinanseDomowe2.Okna
         
 		EmbeddedOsoby _osoby = null;
 
+		ItemClickEventHandler _dodajKatHandler = null;
+
+		ItemClickEventHandler _dodajPodKatHandler = null;
+
 		
 		#endregion
                 
@@ -208,7 +212,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
 				foreach (DevExpress.XtraEditors.Controls.CheckedListBoxItem item in checkedComboBoxEditNieruchomosci.Properties.Items)
 				{
 					var pozycja = (EmbeddedDatyIczasy)item.Value;
-					if (value != null && value.Contains(pozycja._ID) && !checkedComboBoxEditNieruchomosci.EditValue.ToString().Contains(pozycja.ToString()))
+					if (value != null && value.Contains(pozycja._ID) && !Convert.ToString(checkedComboBoxEditNieruchomosci.EditValue).Contains(pozycja.ToString()))
 						checkedComboBoxEditNieruchomosci.SetEditValue(Convert.ToString(checkedComboBoxEditNieruchomosci.EditValue) + pozycja.ToString() + "; ");
 					else if (value == null || !value.Contains(pozycja._ID))
 						checkedComboBoxEditNieruchomosci.SetEditValue(Convert.ToString(checkedComboBoxEditNieruchomosci.EditValue).Replace(pozycja.ToString() + "; ", ""));
@@ -229,7 +233,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
 				foreach (DevExpress.XtraEditors.Controls.CheckedListBoxItem item in checkedComboBoxEditPojazdy.Properties.Items)
 				{
 					var pozycja = (EmbeddedDatyIczasy)item.Value;
-					if (value != null && value.Contains(pozycja._ID) && !checkedComboBoxEditPojazdy.EditValue.ToString().Contains(pozycja.ToString()))
+					if (value != null && value.Contains(pozycja._ID) && !Convert.ToString(checkedComboBoxEditPojazdy.EditValue).Contains(pozycja.ToString()))
 						checkedComboBoxEditPojazdy.SetEditValue(Convert.ToString(checkedComboBoxEditPojazdy.EditValue) + pozycja.ToString() + "; ");
 					else if (value == null || !value.Contains(pozycja._ID))
 						checkedComboBoxEditPojazdy.SetEditValue(Convert.ToString(checkedComboBoxEditPojazdy.EditValue).Replace(pozycja.ToString() + "; ", ""));
@@ -242,7 +246,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
 			get
 			{
 				if (gridLookUpEditOsoby.EditValue != null)
-					return Convert.ToInt32(((EmbeddedOsoby)gridLookUpEditOsoby.EditValue)._ID);
+					return gridLookUpEditOsoby.EditValue is EmbeddedOsoby ? Convert.ToInt32(((EmbeddedOsoby)gridLookUpEditOsoby.EditValue)._ID) : Convert.ToInt32(gridLookUpEditOsoby.EditValue);
 				else
 					return 0;
 			}
@@ -571,7 +575,8 @@ namespace BeltaNix.FinanseDomowe2.Okna
 			}
 			else if (e.Button.Index == 3 && ModifierKeys == Keys.Control)
 			{
-				dodajKatBarButtonItem.ItemClick -= async delegate (object sender1, ItemClickEventArgs e1)
+				dodajKatBarButtonItem.ItemClick -= _dodajKatHandler;
+				_dodajKatHandler = async delegate (object sender1, ItemClickEventArgs e1)
 				{
 					if (sender is TreeListLookUpEdit && treeListLookUpEditKategorie.EditValue != null)
 					{
@@ -579,15 +584,9 @@ namespace BeltaNix.FinanseDomowe2.Okna
 						await Presenter.DodajKategoriePlatnosciAsync_click(idKat);
 					}
 				};
-				dodajKatBarButtonItem.ItemClick += async delegate (object sender1, ItemClickEventArgs e1)
-				{
-					if (sender is TreeListLookUpEdit && treeListLookUpEditKategorie.EditValue != null)
-					{
-						int idKat = Convert.ToInt32(DralaVel.FinanseDomowe2.Helpers.GetRowByKeyValue(Globalne._FinanseDomowe.KategorieUzytkownika, ((TreeListLookUpEdit)sender).EditValue).Field<int>("KategoriaPrzychodowPlatnosciId"));
-						await Presenter.DodajKategoriePlatnosciAsync_click(idKat);
-					}
-				};
-				dodajPodKatBarButtonItem.ItemClick -= async delegate (object sender1, ItemClickEventArgs e1)
+				dodajKatBarButtonItem.ItemClick += _dodajKatHandler;
+				dodajPodKatBarButtonItem.ItemClick -= _dodajPodKatHandler;
+				_dodajPodKatHandler = async delegate (object sender1, ItemClickEventArgs e1)
 				{
 					if (sender is TreeListLookUpEdit && treeListLookUpEditKategorie.EditValue != null)
 					{
@@ -595,17 +594,10 @@ namespace BeltaNix.FinanseDomowe2.Okna
 						await Presenter.DodajPodKategorieWydatkowPlatnosciAsync_click(idKat);
 					}
 				};
-				dodajPodKatBarButtonItem.ItemClick += async delegate (object sender1, ItemClickEventArgs e1)
-				{
-					if (sender is TreeListLookUpEdit && treeListLookUpEditKategorie.EditValue != null)
-					{
-						int idKat = Convert.ToInt32(DralaVel.FinanseDomowe2.Helpers.GetRowByKeyValue(Globalne._FinanseDomowe.KategorieUzytkownika, ((TreeListLookUpEdit)sender).EditValue).Field<int>("KategoriaPrzychodowPlatnosciId"));
-						await Presenter.DodajPodKategorieWydatkowPlatnosciAsync_click(idKat);
-					}
-				};
-				// The save or add menu opens 8 pixels below the cursor so it does not cover the
+				dodajPodKatBarButtonItem.ItemClick += _dodajPodKatHandler;
+				// The add-category menu opens 8 pixels below the cursor so it does not cover the
 				// field's button.
-				dodajPopupMenu.ShowPopup(new Point(Cursor.Position.X, Cursor.Position.Y + 8));
+				dodajKatPopupMenu.ShowPopup(new Point(Cursor.Position.X, Cursor.Position.Y + 8));
 			}
 		}
 
