@@ -116,6 +116,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
                         {
                             var nowPath = Path.Combine(Program.Ustawienia.SciezkaDoFolderuZalacznikow,
                                                        ZarzadzanieZalacznikami.GenerujNazwePlikuZalacznika(Zalacznik));
+                            bool moznaKopiowac = true;
                             if (File.Exists(nowPath))
                             {
                                 // Answering Yes moves the existing file to the recycle bin. A
@@ -125,9 +126,14 @@ namespace BeltaNix.FinanseDomowe2.Okna
                                                       t("Uwaga"), MessageBoxButtons.YesNo,
                                                       MessageBoxIcon.Warning) == DialogResult.Yes)
                                     try { Plik.UsunDoKosza(nowPath, false); }
-                                    catch (Exception h) { temp = h.Message; }
-                                else temp = t("W folderze załączników istnieje już plik o takiej samej nazwie jak wskazany załącznik");
+                                    catch (Exception h) { temp = h.Message; moznaKopiowac = false; }
+                                else
+                                {
+                                    temp = t("W folderze załączników istnieje już plik o takiej samej nazwie jak wskazany załącznik");
+                                    moznaKopiowac = false;
+                                }
                             }
+                            if (moznaKopiowac)
                             try
                             {
                                 if (Plik.Kopiuj(Zalacznik, nowPath, true))
