@@ -863,9 +863,9 @@ namespace BeltaNix.FinanseDomowe2.Okna
 
         private List<vWydatek> zwrocWydatkiWybrane()
         {
-            // Invalid handles, such as group rows, are dropped. A row that is not a vWydatek would
-            // come back as null.
-            return wydatkiGridView.GetSelectedRows().ToList().Where(w => wydatkiGridView.IsValidRowHandle(w)).Select(w => wydatkiGridView.GetRow(w) as vWydatek).ToList();
+            // Invalid handles are dropped. Group rows and rows that are not a vWydatek come back
+            // as null and are dropped as well.
+            return wydatkiGridView.GetSelectedRows().ToList().Where(w => wydatkiGridView.IsValidRowHandle(w)).Select(w => wydatkiGridView.GetRow(w) as vWydatek).Where(w => w != null).ToList();
         }
 
         private void wydatkiGridView_PopupMenuShowing(object sender, PopupMenuShowingEventArgs e)
@@ -1462,6 +1462,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
             this.gridColumnOgraniczeniaNaRokPozostalo.Caption = "Do wykorzystania na rok";
             this.gridColumnOgraniczeniaNaRokPozostalo.FieldName = "PozostaloDoWykorzystaniaLacznieKwotaWyswietlana";
             this.gridColumnOgraniczeniaNaRokPozostalo.Name = "gridColumnOgraniczeniaNaRokPozostalo";
+            this.gridColumnOgraniczeniaNaRokPozostalo.SortMode = DevExpress.XtraGrid.ColumnSortMode.Custom;
             // 
             // zalacznikDoWydatkuRepositoryItemButtonEdit
             // 
