@@ -25,7 +25,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
         private void ustawGridViewNaStart(GridView gridView, 
             IEnumerable<GridColumn> kolumny, GridControl gridControl)
         {
-            ustawGridControlNaStart(gridControlWyborWydatkow);
+            ustawGridControlNaStart(gridControl);
 
             gridView.OptionsView.ShowGroupPanel = false;
             gridView.OptionsView.ColumnAutoWidth = false;
