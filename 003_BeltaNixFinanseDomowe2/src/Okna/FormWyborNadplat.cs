@@ -211,7 +211,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
 
             if (gridView != null)
             {
-                if (e.Column == gridColumnNadplataZuzycie)
+                if (e.Column == gridColumnNadplataZuzycie && e.ListSourceRowIndex >= 0)
                 {
                     // ListSourceRowIndex indexes the bound list, not the visible row, so the
                     // lookup stays correct after the user sorts the grid.
