@@ -103,7 +103,7 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
 			// set of totals.
 			gridColumnWierzytelnoscKwota.Summary.Clear();
 
-			var dataSource = przychodyGridControl.DataSource as IList<vWierzytelnosc>;
+			var dataSource = gridViewWierzytelnosci.GridControl.DataSource as IList<vWierzytelnosc>;
 
 			if ((dataSource != null) && (dataSource.Count > 0))
 			{
