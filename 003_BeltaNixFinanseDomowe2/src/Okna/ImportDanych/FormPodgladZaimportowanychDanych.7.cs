@@ -79,13 +79,13 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
         {
             if((dokumentyDataSource == null) && (peRodzwiazanie.Checked == false) ) return;
 
-            // The filter is applied only when the event arguments carry a non-null new value;
+            // The filter is applied only when the lookup holds a non-null value;
             // otherwise the current filter is kept.
-            if((e is ChangingEventArgs ee) && (ee.NewValue != null))
+            if(leWaluta.EditValue != null)
             {
                 // Only savings transfers whose source currency matches are kept; rows of any other
                 // type are hidden.
-                int idWaluta = Convert.ToInt32(ee.NewValue);
+                int idWaluta = Convert.ToInt32(leWaluta.EditValue);
 
                 // Filtrowanie
                 dokumentyDataSource.Filter = (w) => (w is HistoriaPrzelewowOszczednosci hpo) 
