@@ -377,7 +377,7 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
         {
           var wybranyWiersz = import.ZleceniaStalePrzychodow[e.ListSourceRowIndex];
           if (wybranyWiersz != null)
-            e.DisplayText = wybranyWiersz.Kwota <= 0 ? t("zmienna") : e.Value as string;
+            e.DisplayText = wybranyWiersz.Kwota <= 0 ? t("zmienna") : e.DisplayText;
           else
             e.DisplayText = null;
         }
