@@ -308,10 +308,12 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
 
             try
             {
-                // A false result sets Cancel, yet the message and restart below still run.
+                // A false result sets Cancel and returns, so the message and restart below are skipped.
                 if (!importer.Importuj())
                 {
                     e.Cancel = true;
+                    SplashScreenManager.CloseForm(false, true);
+                    return;
                 }
 
                 // The wait form is closed before the message box so it does not cover it.
