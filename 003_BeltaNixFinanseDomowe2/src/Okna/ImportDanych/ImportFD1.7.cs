@@ -23,9 +23,8 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
             {
                 //WYDATKI-DŁUGI
                 List<vOszczednosc> zrodlaDanychDlugowLookUpEditWydatekDlug = repositoryItemLookUpEditWydatekOszczednosc.DataSource as List<vOszczednosc>;
-                // Only enabled debts are remapped here. The repaid-debts pass below walks all
-                // debts.
-                foreach (var dlug in import.Dlugi.Where(f => f.Enabled))
+                // All debts are remapped here, as in the repaid-debts pass below.
+                foreach (var dlug in import.Dlugi)
                 {
                     // With the skip box ticked every reference is cleared. An imported debt is
                     // used as it is; otherwise the entry with the same Id is taken from the lookup
