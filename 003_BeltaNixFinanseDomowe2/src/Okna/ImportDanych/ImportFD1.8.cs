@@ -440,8 +440,34 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
 			// With no category list this does nothing, including no grid refresh.
 			if (import.KategoriePrzychodow != null)
 			{
+				BindingList<KategoriaPrzychodow> dataSourceDrzewaKatPrzych = repositoryItemTreeListLookUpEditDrzewoKatPrzych.DataSource as BindingList<KategoriaPrzychodow>;
+
 				foreach (KategoriaPrzychodowImport k in import.KategoriePrzychodow)
+				{
+					// Rows with a same-named existing category need per-row confirmation.
+					if (zaznacz && !k.Enabled)
+						continue;
+
 					k.Importuj = zaznacz;
+					if (zaznacz)
+						k.KategoriaPrzychodowZastap = null;
+
+					if (dataSourceDrzewaKatPrzych != null)
+						if (zaznacz)
+						{
+							if (!dataSourceDrzewaKatPrzych.Contains(k))
+								dataSourceDrzewaKatPrzych.Add(k);
+						}
+						else
+							dataSourceDrzewaKatPrzych.Remove(k);
+				}
+
+				foreach (KategoriaPrzychodowImport k in import.KategoriePrzychodow)
+				{
+					KategoriaPrzychodowImport zastap = k.KategoriaPrzychodowZastap as KategoriaPrzychodowImport;
+					if (zastap != null && !zastap.Importuj)
+						k.KategoriaPrzychodowZastap = null;
+				}
 
 				gridViewKategoriePrzychodow.RefreshData();
 			}
