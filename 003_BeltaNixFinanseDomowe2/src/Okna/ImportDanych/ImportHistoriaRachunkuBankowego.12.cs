@@ -70,9 +70,9 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
                         DevExpress.Utils.Menu.DXMenuItem item = new DevExpress.Utils.Menu.DXMenuItem();
                         item.BeginGroup = e.Menu.Items.Count > 0;
                         item.Caption = t("Ustaw wybranego dłużnika wszystkim wierzytelnościom gdzie dłużnik nie jest wybrany");
-                        // Unlike the other fill actions, this one is offered only when the clicked
-                        // row has no debtor yet.
-                        item.Enabled = e.HitInfo.HitTest == DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitTest.RowCell && string.IsNullOrEmpty(wybranyWiersz.KomuPozyczono);
+                        // Like the other fill actions, this one is offered only when the clicked
+                        // row has a debtor to copy.
+                        item.Enabled = e.HitInfo.HitTest == DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitTest.RowCell && !string.IsNullOrEmpty(wybranyWiersz.KomuPozyczono);
                         item.Visible = item.Enabled;
                         item.Click += new EventHandler((sen, ev) =>
                         {
