@@ -215,7 +215,7 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
                                                 }
                                             });
                                         });
-                                        importUniwersalny_OdswiezAktywnoscPrzyciskuNEXT();
+                                        importBank_OdswiezAktywnoscPrzyciskuNEXT();
                                     }, false);
                                 }
                                 #endregion
