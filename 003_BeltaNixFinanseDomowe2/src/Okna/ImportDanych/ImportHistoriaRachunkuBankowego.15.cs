@@ -25,31 +25,27 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
 				GridView widok = sender as GridView;
 				if (widok != null)
 				{
-					if (e.Item == gridColumnTOtypOperacji.SummaryItem)
+					if (e.Item is DevExpress.XtraGrid.GridColumnSummaryItem && ((DevExpress.XtraGrid.GridColumnSummaryItem)e.Item).Collection == gridColumnTOtypOperacji.SummaryItem.Collection)
 					{
 
 						BindingList<WierszZHistoriiRachunkuBankowegoDoImportu> dataSource = widok.GridControl.DataSource as BindingList<WierszZHistoriiRachunkuBankowegoDoImportu>;
-						foreach (DevExpress.XtraGrid.GridColumnSummaryItem item in gridColumnTOtypOperacji.SummaryItem.Collection)
+						DevExpress.XtraGrid.GridColumnSummaryItem item = (DevExpress.XtraGrid.GridColumnSummaryItem)e.Item;
 						{
 							RodzajImportowanejOperacji? rodzajOperacji = item.Tag as RodzajImportowanejOperacji?;
 							// Counts every row of this type, including rows not marked for import;
 							// a null tag counts rows with no operation type.
 							int ile = dataSource.Where<WierszZHistoriiRachunkuBankowegoDoImportu>(w => w.RodzajOperacji == rodzajOperacji).Count();
-							// Each pass overwrites TotalValue, so only the item whose turn it is
-							// in the Finalize call keeps its text; the loop runs once per summary
-							// item.
+							// Each summary item gets its own text, taken from its own tag.
 							e.TotalValue = $"{t(!rodzajOperacji.HasValue ? "(brak danych)" : rodzajOperacji.GetEnumDescription())}: {ile}";
 						}
 					}
 					else
-						if (e.Item == gridColumnTOimportuj.SummaryItem)
+						if (e.Item is DevExpress.XtraGrid.GridColumnSummaryItem && ((DevExpress.XtraGrid.GridColumnSummaryItem)e.Item).Collection == gridColumnTOimportuj.SummaryItem.Collection)
 					{
 						BindingList<WierszZHistoriiRachunkuBankowegoDoImportu> dataSource =
 								widok.GridControl.DataSource as BindingList<WierszZHistoriiRachunkuBankowegoDoImportu>;
-						// The tags are read from the type column's summaries, which are rebuilt in
-						// the same order as the import column's, so both columns list the same
-						// types.
-						foreach (DevExpress.XtraGrid.GridColumnSummaryItem item in gridColumnTOtypOperacji.SummaryItem.Collection)
+						// The tag is read from the import column's summary item being finalized.
+						DevExpress.XtraGrid.GridColumnSummaryItem item = (DevExpress.XtraGrid.GridColumnSummaryItem)e.Item;
 						{
 							RodzajImportowanejOperacji? rodzajOperacji = item.Tag as RodzajImportowanejOperacji?;
 							if (rodzajOperacji != null)
