@@ -62,14 +62,14 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
             else if (e.HitInfo.Column == this.komuPozyczonoWierzytelnoscGridColumn)
             {
                 {
-                    // Offered only when the clicked row has no debtor. Clicking it fills other
-                    // empty debtor fields from this row, which is itself empty.
+                    // Offered only when the clicked row has a debtor. Clicking it fills other
+                    // empty debtor fields from this row.
                     DevExpress.Utils.Menu.DXMenuItem mi = new DevExpress.Utils.Menu.DXMenuItem
                     {
                         BeginGroup = e.Menu.Items.Count > 0,
                         Caption = t("Ustaw wybranego dłużnika wszystkim wierzytelnościom gdzie dłużnik nie jest wybrany"),
-                        Enabled = e.HitInfo.HitTest == GridHitTest.RowCell && string.IsNullOrEmpty(wybranyWiersz.KomuPozyczono),
-                        Visible = e.HitInfo.HitTest == GridHitTest.RowCell && string.IsNullOrEmpty(wybranyWiersz.KomuPozyczono)
+                        Enabled = e.HitInfo.HitTest == GridHitTest.RowCell && !string.IsNullOrEmpty(wybranyWiersz.KomuPozyczono),
+                        Visible = e.HitInfo.HitTest == GridHitTest.RowCell && !string.IsNullOrEmpty(wybranyWiersz.KomuPozyczono)
                     };
 
                     mi.Click += (sen, ev) =>
