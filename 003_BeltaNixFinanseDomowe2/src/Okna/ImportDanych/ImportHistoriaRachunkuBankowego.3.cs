@@ -352,15 +352,17 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
 
                 var opcjeImportu = ustawOpcjeImportu(zrodlo);
 
-                // An importer is only built when none exists. Going back to the bank selection tab
-                // disposes it and sets it to null, so each pass through this button starts from a
-                // fresh importer for the chosen source.
-                if (importer == null)
+                // Any importer left from an earlier pass is disposed and a new one is built. Going
+                // back to the bank selection tab disposes it and sets it to null, so each pass
+                // through this button starts from a fresh importer for the chosen source.
+                if (importer != null)
                 {
-                    importer = new BLL.ImportDanych.Importer(bazaDanych,
-                                                             zrodlo,
-                                                             opcjeImportu);
+                    importer.Dispose();
                 }
+
+                importer = new BLL.ImportDanych.Importer(bazaDanych,
+                                                         zrodlo,
+                                                         opcjeImportu);
 
                 // Clears the steps of any earlier run, so the list shows only the steps of the
                 // current importer.
