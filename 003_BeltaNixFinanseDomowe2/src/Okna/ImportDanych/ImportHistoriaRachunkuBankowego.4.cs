@@ -154,17 +154,19 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
 
 			try
 			{
-				// A failed import cancels the finish step. Even so, the success message and
-				// restart still follow.
+				// A failed import cancels the finish step, and the success message and
+				// restart are skipped.
 				if (!importer.Importuj())
 				{
 					e.Cancel = true;
+					DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm(false, true);
+					return;
 				}
 
 				DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm(false, true);
 				DevExpress.XtraEditors.XtraMessageBox.Show(
 					$"{t("Dane zaimportowane")}.\n{t("Program zostanie uruchomiony ponownie.")}", t("Informacja"), MessageBoxButtons.OK, MessageBoxIcon.Information);
-				// The program is restarted after an import, whether or not it succeeded.
+				// The program is restarted after a successful import.
 				Program.UruchomPonownie();
 			}
 			catch (Exception ex)
