@@ -36,11 +36,13 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
                 GridView gv = sender as GridView;
                 if (gv == null)
                     return;
-                if (e.Item == gridColumnUTOtypOperacji.SummaryItem)
+                if (gridColumnUTOtypOperacji.Summary.Cast<object>().Contains(e.Item))
                 {
                     BindingList<WierszZHistoriiRachunkuBankowegoDoImportu> ro = gv.GridControl.DataSource as BindingList<WierszZHistoriiRachunkuBankowegoDoImportu>;
                     foreach (GridColumnSummaryItem gridSummaryItem in gridColumnUTOtypOperacji.SummaryItem.Collection)
                     {
+                        if (gridSummaryItem != e.Item)
+                            continue;
                         // A null Tag marks the extra item added ahead of the per-type items in
                         // RowCountChanged.
                         RodzajImportowanejOperacji? rodzajOperacji = gridSummaryItem.Tag == null ? (RodzajImportowanejOperacji?)null : (RodzajImportowanejOperacji?)gridSummaryItem.Tag;
@@ -50,11 +52,13 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
                         e.TotalValue = $"{t(!rodzajOperacji.HasValue ? "(brak danych)" : rodzajOperacji.Value.GetEnumDescription())}: {ilosc}";
                     }
                 }
-                else if (e.Item == gridColumnUTOimportuj.SummaryItem)
+                else if (gridColumnUTOimportuj.Summary.Cast<object>().Contains(e.Item))
                 {
                     BindingList<WierszZHistoriiRachunkuBankowegoDoImportu> ro = gv.GridControl.DataSource as BindingList<WierszZHistoriiRachunkuBankowegoDoImportu>;
                     foreach (GridColumnSummaryItem gridSummaryItem in gridColumnUTOimportuj.SummaryItem.Collection)
                     {
+                        if (gridSummaryItem != e.Item)
+                            continue;
                         RodzajImportowanejOperacji? rodzajOperacji = gridSummaryItem.Tag == null ? (RodzajImportowanejOperacji?)null : (RodzajImportowanejOperacji?)gridSummaryItem.Tag;
                         // Per-type items count only rows of that type, while the untyped item
                         // counts across every row.
