@@ -86,11 +86,9 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
                         // with no target (null IdOszczednoscNa) add only their source.
                         var ids = UzywaneZleceniaStalePrzelewow.Select(s => s.IdOszczednosc).Union(UzywaneZleceniaStalePrzelewow.Where(x => x.IdOszczednoscNa != null).Select(s => s.IdOszczednoscNa.Value)).Distinct().ToList();
 
-                        // Only accounts that appear in standing orders purely as a target
-                        // (IdOszczednoscNa) and never as a source are added here, because any
-                        // account that is the source of some order is filtered out by the second
-                        // condition.
-                        _UzywaneOszczednosciWPrzelewach.AddRange(dane.Oszczednosci.Where(w => ids.Contains(w.IdOszczednosc) && !UzywaneZleceniaStalePrzelewow.Any(a => a.IdOszczednosc == w.IdOszczednosc)), false); 
+                        // Accounts that appear in standing orders as a source or a target and are
+                        // not already in the filtered account list are added here.
+                        _UzywaneOszczednosciWPrzelewach.AddRange(dane.Oszczednosci.Where(w => ids.Contains(w.IdOszczednosc) && !UzywaneOszczednosci.Any(a => a.IdOszczednosc == w.IdOszczednosc)), false); 
                     }
                 }
                 
