@@ -50,8 +50,10 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
                     {
                         if (!odczytajZawartoscPlikuExcel(opcjeImportu.ConnString))
                         {
-                            // Reading failed, so the event is left unhandled and nothing below
-                            // runs. The finally block still closes the wait form.
+                            // Reading failed, so the event is marked handled to keep the wizard on
+                            // this page and nothing below runs. The finally block still closes the
+                            // wait form.
+                            e.Handled = true;
                             return;
                         }
 
