@@ -266,6 +266,9 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych {
                 if (!importer.Importuj()) {
                     // Cancelling keeps the wizard open on this page.
                     e.Cancel = true;
+                    DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm(false, true);
+                    XtraMessageBox.Show($"{t("Nie udało się zaimportować danych")}.", t("BŁĄD !!!"), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
                 }
 
                 // The wait form is closed before any message box, so the box is not hidden behind
