@@ -38,6 +38,7 @@ namespace BeltaNix.FinanseDomowe2.Okna.Nieruchomosci
             // ustawKontrolki is not called here. It needs TypLicznika, which works only after a
             // subclass overrides zwrocObslugiwanyTypLicznika.
             _trybPracy = trybPracy;
+            Nieruchomosc = nieruchomosc;
 
             // Subclasses supply the validation by overriding
             // SprawdzeniePoprawnosciOdczytuLicznika.
