@@ -179,10 +179,10 @@ namespace DralaVel.BazaDanych.SQL
                   IsHidden = c.Field<bool>("IsHidden"),
                   IsLong = c.Field<bool>("IsLong"),
                   IsReadOnly = c.Field<bool>("IsReadOnly"),
-                  ProviderSpecificDataType = c.Field<string>("ProviderSpecificDataType"),
-                  DefaultValue = c.Field<string>("DefaultValue"),
+                  ProviderSpecificDataType = c.Field<Type>("ProviderSpecificDataType") != null ? c.Field<Type>("ProviderSpecificDataType").ToString() : null,
+                  DefaultValue = c.Table.Columns.Contains("DefaultValue") ? c.Field<string>("DefaultValue") : null,
                   DataTypeName = c.Field<string>("DataTypeName"),
-                  CollationType = c.Field<string>("CollationType"),
+                  CollationType = c.Table.Columns.Contains("CollationType") ? c.Field<string>("CollationType") : null,
               }).ToList();
             }
 
@@ -221,7 +221,8 @@ namespace DralaVel.BazaDanych.SQL
                     // cannot be used in another command at the same time.
                     command.Parameters.AddRange(parametry.Cast<SqlParameter>().ToArray());
                     command.CommandText = query;
-                    rowsAffected = Convert.ToInt32(command.ExecuteScalar());
+                    object nowyIdentyfikator = command.ExecuteScalar();
+                    rowsAffected = (nowyIdentyfikator == null || Convert.IsDBNull(nowyIdentyfikator)) ? -1 : Convert.ToInt32(nowyIdentyfikator);
                 }
                 // Commits only when this call owns the outermost level; inside a nested
                 // transaction the caller commits.
