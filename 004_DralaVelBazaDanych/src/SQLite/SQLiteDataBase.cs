@@ -300,7 +300,7 @@ namespace DralaVel.BazaDanych.SQLite
 					cmd.Transaction = this.dbTransaction;
 					cmd.Parameters.Add(warunek as SQLiteParameter);
 					cmd.CommandText = blindSql;
-					cmd.ExecuteNonQuery();
+					ret = cmd.ExecuteNonQuery();
 				}
 
 				if (TrwaTransakcja && this.LicznikZagniezdzonychTransakcji == 0)
@@ -310,6 +310,7 @@ namespace DralaVel.BazaDanych.SQLite
 			}
 			catch (Exception ex)
 			{
+				RollBackTransaction();
 				throw new Exception(blindSql, ex);
 			}
 		}
