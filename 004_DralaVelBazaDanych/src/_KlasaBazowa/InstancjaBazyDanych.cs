@@ -291,7 +291,7 @@ namespace DralaVel.BazaDanych._KlasaBazowa
                         sb.AppendLine($"DbProviderFactory={dbProviderFactory}");
                         sb.AppendLine($"DbCommand={dbCommand}, CommandText='{dbCommand.CommandText}'");
                         sb.AppendLine($"DbTransaction={dbTransaction}");
-                        sb.AppendLine($"DbConnection={dbConnection}, State='{dbConnection.State}', ServerVersion='{dbConnection.ServerVersion}'");
+                        sb.AppendLine($"DbConnection={dbConnection}, State='{dbConnection.State}', ServerVersion='{(dbConnection.State == ConnectionState.Open ? dbConnection.ServerVersion : String.Empty)}'");
 
                         throw new Exception(sb.ToString(), ex);
                     }
@@ -333,7 +333,9 @@ namespace DralaVel.BazaDanych._KlasaBazowa
             if (listaPolecen == null || !listaPolecen.Any()) return;
 
             OpenConnection();
-            BeginTransaction();
+            bool wlasnaTransakcja = !TrwaTransakcja;
+            if (wlasnaTransakcja)
+                BeginTransaction();
 
             string commandText = String.Empty; // ze względów diagnostycznych, żeby wiedzieć które polecenie się nie powiodło
 
@@ -346,11 +348,13 @@ namespace DralaVel.BazaDanych._KlasaBazowa
                     {
                         commandText = polecenie;
                         dbCommand.CommandText = polecenie;
+                        dbCommand.Parameters.Clear();
                         if (parametry != null) foreach (var parametr in parametry) dbCommand.Parameters.Add(parametr);
                         dbCommand.ExecuteNonQuery();
                     }
                 }
-                CommitTransaction();
+                if (wlasnaTransakcja)
+                    CommitTransaction();
             }
             catch (Exception ex)
             {
@@ -377,7 +381,8 @@ namespace DralaVel.BazaDanych._KlasaBazowa
         /// </summary>
         public object ExecuteScalar(string zapytanie, IEnumerable<DbParameter> parametry = null)
         {
-            if (!TrwaTransakcja)
+            bool wlasnaTransakcja = !TrwaTransakcja;
+            if (wlasnaTransakcja)
                 BeginTransaction();
 
             using (DbCommand dbCommand = createCommand())
@@ -393,7 +398,10 @@ namespace DralaVel.BazaDanych._KlasaBazowa
 
                     try
                     {
-                        return dbCommand.ExecuteScalar();
+                        var wynik = dbCommand.ExecuteScalar();
+                        if (wlasnaTransakcja)
+                            CommitTransaction();
+                        return wynik;
                     }
                     catch (Exception ex)
                     {
