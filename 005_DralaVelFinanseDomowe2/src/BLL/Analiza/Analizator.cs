@@ -1432,15 +1432,15 @@ namespace DralaVel.FinanseDomowe2.BLL.Analiza
         }
 
         /// <summary>
-        /// The method group here resolves to the string overload, because _udekorujAnalize takes a
-        /// Func of string. So this path applies the savings item's currency and the years, but not
-        /// OszczednoscDekorator. oszczednosc must be non-null, because WalutaSkrot is read
+        /// The lambda ignores its string argument and calls the vOszczednosc overload, so this path
+        /// applies OszczednoscDekorator with the savings item's currency, and the years.
+        /// oszczednosc must be non-null, because WalutaSkrot is read
         /// directly. The period list is empty, so only the year layer is added, and only if lata is
         /// non-empty.
         /// </summary>
         public static ParametryDoAnalizy StanyOszczednosciWCzasie(vOszczednosc oszczednosc, IEnumerable<int> lata)
         {
-            return _udekorujAnalize(StanyOszczednosciWCzasie, lata, new List<string>(), oszczednosc.WalutaSkrot);
+            return _udekorujAnalize(w => StanyOszczednosciWCzasie(oszczednosc), lata, new List<string>(), oszczednosc.WalutaSkrot);
         }
 
         /// <summary>
@@ -1520,13 +1520,13 @@ namespace DralaVel.FinanseDomowe2.BLL.Analiza
         }
 
         /// <summary>
-        /// Resolves to the string overload, so only the debt's currency and the years are applied,
-        /// not DlugDekorator. dlug must not be null. The period list is empty, so no period layer
+        /// The lambda calls the vDlug overload, so DlugDekorator with the debt's currency and the
+        /// years are applied. dlug must not be null. The period list is empty, so no period layer
         /// is added.
         /// </summary>
         public static ParametryDoAnalizy StanyDluguWCzasie(vDlug dlug, IEnumerable<int> lata)
         {
-            return _udekorujAnalize(StanyDluguWCzasie, lata, new List<string>(), dlug.WalutaSkrot);
+            return _udekorujAnalize(w => StanyDluguWCzasie(dlug), lata, new List<string>(), dlug.WalutaSkrot);
         }
 
         public static ParametryDoAnalizy StanyWszystkichDlugowWCzasie(string walutaSkrot = null)
