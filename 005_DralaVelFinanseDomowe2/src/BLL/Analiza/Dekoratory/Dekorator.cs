@@ -474,8 +474,8 @@ namespace DralaVel.FinanseDomowe2.BLL.Analiza.Dekoratory
 
         /// <summary>
         /// Looks down the chain for the OkresDekorator and replaces its expression with an IN list.
-        /// An empty list removes the period filter. Returns true only when a NazwaOkresu filter
-        /// field exists somewhere in the stack.
+        /// An empty list removes the period filter. Returns true only when the stack holds an
+        /// OkresDekorator.
         /// </summary>
         public bool UstawNoweOkresy(IEnumerable<string> okresy)
         {
@@ -483,11 +483,10 @@ namespace DralaVel.FinanseDomowe2.BLL.Analiza.Dekoratory
 
             if (Filtry.FirstOrDefault(f => f.FieldName == "NazwaOkresu") != null)
             {
-                // This relies on the OkresDekorator being below this wrapper whenever the field is
-                // found. If the field comes from a plain base analysis instead, the cast gives
-                // null.
+                // The OkresDekorator is looked for below this wrapper. If the field comes from a
+                // plain base analysis instead, false is returned, so the caller adds the wrapper.
                 if (!(this is OkresDekorator))
-                    (bazoweParametry as Dekorator).UstawNoweOkresy(okresy);
+                    return (bazoweParametry as Dekorator)?.UstawNoweOkresy(okresy) == true;
                 else if (this is OkresDekorator)
                 {
                     if (okresy.Any())
@@ -512,7 +511,7 @@ namespace DralaVel.FinanseDomowe2.BLL.Analiza.Dekoratory
             if (Filtry.FirstOrDefault(f => f.FieldName == "RokZNazwyOkresu") != null)
             {
                 if (!(this is RokDekorator))
-                    (bazoweParametry as Dekorator).UstawNoweLata(lata);
+                    return (bazoweParametry as Dekorator)?.UstawNoweLata(lata) == true;
                 else if (this is RokDekorator)
                 {
                     if (lata.Any())
