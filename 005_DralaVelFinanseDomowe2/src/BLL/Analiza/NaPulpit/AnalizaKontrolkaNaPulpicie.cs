@@ -402,17 +402,15 @@ namespace DralaVel.FinanseDomowe2.BLL.Analiza.NaPulpit
             switch (grupowaniePrzychodow)
             {
                 case PodzialWyswietlanychDanych.NaOkresyRozliczeniowe:
-                    // Periods come newest first. A period is taken when its first or its last day
-                    // falls in the chosen range. For example, with a range of the 10th to the
-                    // 20th, a period from the 1st to the 31st has both ends outside, so it is left
-                    // out.
+                    // Periods come newest first. A period is taken when any of its days falls in
+                    // the chosen range. For example, with a range of the 10th to the 20th, a
+                    // period from the 1st to the 31st is taken.
                     foreach (GrupaDanych okres in this.grupowaniePrzychodow.UzywaneOkresyRozliczeniowe.OrderByDescending(o => o.Data))
                     {
                         var mojOkres = _menadzerOkresow.OkresPasujacyDoDaty(okres.Data);
                         var poczatekOkresu = mojOkres.PierwszyDzienOkresuDlaDaty(okres.Data);
                         var koniecOkresu = mojOkres.OstatniDzienOkresuDlaDaty(okres.Data);
-                        if (poczatekOkresu.Date >= poczatek.Date && poczatekOkresu.Date <= koniec.Date ||
-                            koniecOkresu.Date >= poczatek.Date && koniecOkresu.Date <= koniec.Date)
+                        if (poczatekOkresu.Date <= koniec.Date && koniecOkresu.Date >= poczatek.Date)
                         {
                             // OdswiezWidocznePrzychody reloads PrzychodyWyswietlane for this one
                             // group. The sum must be read right after it, before the next group
@@ -727,16 +725,15 @@ namespace DralaVel.FinanseDomowe2.BLL.Analiza.NaPulpit
             switch (grupowanieWydatkow)
             {
                 case PodzialWyswietlanychDanych.NaOkresyRozliczeniowe:
-                    // Periods come newest first. A period is taken when its first or its last day
-                    // falls in the chosen range. A period that starts before the range and ends
-                    // after it is left out.
+                    // Periods come newest first. A period is taken when any of its days falls in
+                    // the chosen range. A period that starts before the range and ends after it
+                    // is taken too.
                     foreach (GrupaDanych okres in this.grupowanieWydatkow.UzywaneOkresyRozliczeniowe.OrderByDescending(o => o.Data))
                     {
                         var mojOkres = _menadzerOkresow.OkresPasujacyDoDaty(okres.Data);
                         var poczatekOkresu = mojOkres.PierwszyDzienOkresuDlaDaty(okres.Data);
                         var koniecOkresu = mojOkres.OstatniDzienOkresuDlaDaty(okres.Data);
-                        if (poczatekOkresu.Date >= poczatek.Date && poczatekOkresu.Date <= koniec.Date ||
-                            koniecOkresu.Date >= poczatek.Date && koniecOkresu.Date <= koniec.Date)
+                        if (poczatekOkresu.Date <= koniec.Date && koniecOkresu.Date >= poczatek.Date)
                         {
                             // OdswiezWidoczneWydatki reloads WydatkiWyswietlane for this one
                             // group. The sum must be read right after it, before the next group
@@ -1409,8 +1406,8 @@ namespace DralaVel.FinanseDomowe2.BLL.Analiza.NaPulpit
             {
                 WierszAnalizy node = (info.Node as WierszAnalizy);
                 // A null Wiersze makes the node a leaf. This applies to every grouping except
-                // categories.
-                info.Children = node.Wiersze;
+                // categories. The root node is this list itself.
+                info.Children = node != null ? (System.Collections.IList)node.Wiersze : this;
             }
 
             public void VirtualTreeGetCellValue(VirtualTreeGetCellValueInfo info)
