@@ -509,9 +509,9 @@ namespace DralaVel.FinanseDomowe2.BLL.GrupowanieDanych
             if (kategoria != null)
             {
                 HashSet<int> idPodkategoriiWchodzacychWSkladKategorii;
-                // A category that belongs to a group pulls in every category with the same group
-                // id, itself included.
-                if (kategoria.IdGrupaKategoriaWydatkow != null) { idPodkategoriiWchodzacychWSkladKategorii = new HashSet<int>(daneGrupujaceWydatki.KategorieWydatkow.Where(w => w.IdGrupaKategoriaWydatkow != null && w.IdGrupaKategoriaWydatkow.Value == kategoria.IdGrupaKategoriaWydatkow.Value).Select(s => s.IdKategoriaWydatkow)); }
+                // A category that represents a group pulls in every category whose group id
+                // equals its IdTakiejSamejGrupy, itself included.
+                if (kategoria.IdTakiejSamejGrupy != null) { idPodkategoriiWchodzacychWSkladKategorii = new HashSet<int>(daneGrupujaceWydatki.KategorieWydatkow.Where(w => w.IdGrupaKategoriaWydatkow != null && w.IdGrupaKategoriaWydatkow.Value == kategoria.IdTakiejSamejGrupy.Value).Select(s => s.IdKategoriaWydatkow).Concat(new int[] { idKategoria })); }
                 else { idPodkategoriiWchodzacychWSkladKategorii = new HashSet<int>(new int[] { idKategoria }); }
 
                 // Standing orders are not included here.
