@@ -192,8 +192,8 @@ namespace DralaVel.FinanseDomowe2.BLL.ImportDanych.ObslugiwaneImporty
             if (PominWiersz(wiersz))
                 return false;
 
-            // Rows with fewer than 7 fields are never passed to OdczytajDaneZWiersza.
-            if (PodzielWierszZDanymi(wiersz).Length < 7)
+            // Rows with fewer than 7 fields (12 for CSV2) are never passed to OdczytajDaneZWiersza.
+            if (PodzielWierszZDanymi(wiersz).Length < (_rodzajWyciagu == RodzajWyciagu.CSV2 ? 12 : 7))
                 return false;
 
             return true;
