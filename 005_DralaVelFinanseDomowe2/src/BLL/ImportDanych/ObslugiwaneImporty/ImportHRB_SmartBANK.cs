@@ -70,9 +70,9 @@ namespace DralaVel.FinanseDomowe2.BLL.ImportDanych.ObslugiwaneImporty
             if (!PominWiersz(wiersz))
             {
                 string[] Dane = PodzielWierszZDanymi(wiersz);
-                // A transaction row has at least 7 fields, does not start with a quote and has a
+                // A transaction row has at least 8 fields, does not start with a quote and has a
                 // dd-MM-yyyy date in its first field; other lines are headers or notes.
-                zwrot = Dane.Length >= 7 && !wiersz.StartsWith("\"") && Regex.IsMatch(Dane[0], "\\d{2}-\\d{2}-\\d{4}");
+                zwrot = Dane.Length >= 8 && !wiersz.StartsWith("\"") && Regex.IsMatch(Dane[0], "\\d{2}-\\d{2}-\\d{4}");
             }
             return zwrot;
         }
