@@ -426,13 +426,13 @@ namespace DralaVel.FinanseDomowe2.BLL.ImportDanych.ObslugiwaneImporty.ImportZPli
         public Func<WydatekImport, bool> PlatnoscDoZaimportowaniaPasujeDo(WydatekImport wzorzec)
         {
             string pattern = this.SpreparujNazweKategorii(wzorzec.NazwaKategorii);
-            return new Func<WydatekImport, bool>(wydatek => wydatek.NazwaKategorii == wzorzec.NazwaKategorii || Regex.IsMatch(this.OczyscTekst(wydatek.NazwaKategorii), pattern, this.OpcjeDopasowywaniaRegex));
+            return new Func<WydatekImport, bool>(wydatek => wydatek.NazwaKategorii == wzorzec.NazwaKategorii || (!string.IsNullOrEmpty(pattern) && wydatek.NazwaKategorii != null && Regex.IsMatch(this.OczyscTekst(wydatek.NazwaKategorii), pattern, this.OpcjeDopasowywaniaRegex)));
         }
 
         public Func<PrzychodImport, bool> PlatnoscDoZaimportowaniaPasujeDo(PrzychodImport wzorzec)
         {
             string pattern = this.SpreparujNazweKategorii(wzorzec.NazwaKategorii);
-            return new Func<PrzychodImport, bool>(przychod => przychod.NazwaKategorii == wzorzec.NazwaKategorii || Regex.IsMatch(OczyscTekst(przychod.NazwaKategorii), pattern, this.OpcjeDopasowywaniaRegex));
+            return new Func<PrzychodImport, bool>(przychod => przychod.NazwaKategorii == wzorzec.NazwaKategorii || (!string.IsNullOrEmpty(pattern) && przychod.NazwaKategorii != null && Regex.IsMatch(OczyscTekst(przychod.NazwaKategorii), pattern, this.OpcjeDopasowywaniaRegex)));
         }
     }
 }
