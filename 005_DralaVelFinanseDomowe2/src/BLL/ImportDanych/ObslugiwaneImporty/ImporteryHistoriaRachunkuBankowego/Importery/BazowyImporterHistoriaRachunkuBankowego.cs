@@ -1188,9 +1188,9 @@ namespace DralaVel.FinanseDomowe2.BLL.ImportDanych.ObslugiwaneImporty.ImporteryH
             wierzytelnoscImport.Oszczednosc.BeginUpdate();
             try
             {
-                // Lending raises the account balance here while the history entry records the
-                // amount as negative.
-                wierzytelnoscImport.Oszczednosc.KwotaAktualna += wierzytelnoscImport.KwotaPozyczona;
+                // Lending lowers the account balance, and the history entry records the amount
+                // as negative.
+                wierzytelnoscImport.Oszczednosc.KwotaAktualna -= wierzytelnoscImport.KwotaPozyczona;
             }
             finally
             {
