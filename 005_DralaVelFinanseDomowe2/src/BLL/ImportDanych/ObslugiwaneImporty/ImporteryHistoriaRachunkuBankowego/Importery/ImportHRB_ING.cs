@@ -219,7 +219,7 @@ namespace DralaVel.FinanseDomowe2.BLL.ImportDanych.ObslugiwaneImporty.ImporteryH
 
             // Index 15 for WieleKont needs 16 columns, one more than the 15 the row filter
             // guarantees.
-            return wierszRozbity != null && wierszRozbity.Length >= i ? wierszRozbity[i].ToNullableDecimal() : null;
+            return wierszRozbity != null && wierszRozbity.Length > i ? wierszRozbity[i].ToNullableDecimal() : null;
         }
 
         private decimal zwrocKwoteTransakcji(string[] wierszRozbity, RodzajWyciaguING rodzajWyciagu)
