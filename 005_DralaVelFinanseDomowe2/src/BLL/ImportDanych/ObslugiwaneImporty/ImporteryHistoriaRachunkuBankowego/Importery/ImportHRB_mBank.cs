@@ -145,7 +145,7 @@ namespace DralaVel.FinanseDomowe2.BLL.ImportDanych.ObslugiwaneImporty.ImporteryH
         private decimal zwrocKwoteTransakcji(string wiersz)
         {
             string[] wierszRozbity = PodzielWierszZDanymi(wiersz);
-            if (wierszRozbity.Length <= 6)
+            if (wierszRozbity.Length < 8)
             {
                 if (wierszRozbity.Length <= 4)
                     return 0;
