@@ -41,8 +41,8 @@ namespace DralaVel.FinanseDomowe2.BLL.ImportDanych.ObslugiwaneImporty.ImporteryH
             {
                 // Rebuilds one row as an A1-style address; column numbers and row numbers are
                 // shifted by one because the helper and A1 notation count from 1. Example: left
-                // index 0, 5 columns, row 3 gives "A4:E4".
-                var wiersz = zakresZDanymi.Worksheet.Range[$"{Konwersje.NumerNaNazweKolumny(zakresZDanymi.LeftColumnIndex + 1)}{numerWiersza + 1}:{Konwersje.NumerNaNazweKolumny(zakresZDanymi.LeftColumnIndex + zakresZDanymi.ColumnCount)}{numerWiersza + 1}"];
+                // index 0, top index 0, 5 columns, row 3 gives "A4:E4".
+                var wiersz = zakresZDanymi.Worksheet.Range[$"{Konwersje.NumerNaNazweKolumny(zakresZDanymi.LeftColumnIndex + 1)}{zakresZDanymi.TopRowIndex + numerWiersza + 1}:{Konwersje.NumerNaNazweKolumny(zakresZDanymi.LeftColumnIndex + zakresZDanymi.ColumnCount)}{zakresZDanymi.TopRowIndex + numerWiersza + 1}"];
 
                 if (wierszZawieraInformacjeOTransakcji(wiersz))                
                     wiersze.Add(wyciag.OdczytajDaneZWiersza(wiersz, numerWiersza));                    
