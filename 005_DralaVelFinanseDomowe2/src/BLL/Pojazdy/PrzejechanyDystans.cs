@@ -32,6 +32,7 @@ namespace DralaVel.FinanseDomowe2.BLL.Pojazdy
                     // Starts at -1 so the first entry with a reading gets distance zero. Readings
                     // 1000, 1250 and 1600 give distances 0, 250, 350 and totals 0, 250, 600.
                     var licznikTankowanMajacychPrzebieg = -1;
+                    vPojazdTankowanie poprzednieTankowanie = null;
                     for (var i = 0; i < tankowaniaTmpLista.Count; i++)
                     {
                         // Entries without a reading get null distance and total, and they don't
@@ -44,7 +45,8 @@ namespace DralaVel.FinanseDomowe2.BLL.Pojazdy
                         }
 
                         licznikTankowanMajacychPrzebieg += 1;
-                        var aktualnyDystans = licznikTankowanMajacychPrzebieg != 0 ? (tankowaniaTmpLista[i].IsPrzebiegPusty || tankowaniaTmpLista[i - 1].IsPrzebiegPusty ? (decimal?)null : tankowaniaTmpLista[i].Przebieg.Value - tankowaniaTmpLista[i - 1].Przebieg.Value) : decimal.Zero;
+                        var aktualnyDystans = licznikTankowanMajacychPrzebieg != 0 ? (tankowaniaTmpLista[i].IsPrzebiegPusty || poprzednieTankowanie.IsPrzebiegPusty ? (decimal?)null : tankowaniaTmpLista[i].Przebieg.Value - poprzednieTankowanie.Przebieg.Value) : decimal.Zero;
+                        poprzednieTankowanie = tankowaniaTmpLista[i];
                         tankowaniaTmpLista[i].UstawDystand(aktualnyDystans);
                         // A null distance leaves the running total unchanged and gives this entry
                         // a null total.
