@@ -24,7 +24,7 @@ namespace DralaVel.FinanseDomowe2.BLL.Synchronizacja.Encje
         public string IdKategorii { get; set; }
         [JsonIgnore] public string NazwaKategorii { get; set; }
         /// <summary>
-        /// Not set by the constructor, so it serializes as 0 unless assigned elsewhere.
+        /// Set by the constructor from the matched currency.
         /// </summary>
         public int IdWaluta { get; set; }
         [JsonIgnore] public string WalutaNazwaKultury { get; set; }
@@ -74,6 +74,7 @@ namespace DralaVel.FinanseDomowe2.BLL.Synchronizacja.Encje
             NazwaKategorii = kategoria.NazwaKategorii;
 
             var waluta = wszystkieDane.Waluty.FirstOrDefault(f => f.IdWaluta == historia.IdWaluta);
+            IdWaluta = waluta.IdWaluta;
             WalutaNazwaKultury = waluta.NazwaKultury;
             WalutaSkrot = waluta.Skrot;
         }
