@@ -30,8 +30,8 @@ namespace DralaVel.FinanseDomowe2.BLL.Synchronizacja.Encje
         public string IdKategorii { get; set; }
         [JsonIgnore] public string NazwaKategorii { get; set; }
         /// <summary>
-        /// Currency travels as the raw numeric id, not a GUID; the constructor never assigns it, so
-        /// it stays 0 here.
+        /// Currency travels as the raw numeric id, not a GUID; the constructor copies it from the
+        /// matched currency.
         /// </summary>
         public int IdWaluta { get; set; }
         [JsonIgnore] public string WalutaNazwaKultury { get; set; }
@@ -81,6 +81,7 @@ namespace DralaVel.FinanseDomowe2.BLL.Synchronizacja.Encje
             NazwaKategorii = kategoria.NazwaKategorii;
 
             var waluta = wszystkieDane.Waluty.FirstOrDefault(f => f.IdWaluta == historia.IdWaluta);
+            IdWaluta = waluta.IdWaluta;
             WalutaNazwaKultury = waluta.NazwaKultury;
             WalutaSkrot = waluta.Skrot;
 
