@@ -62,6 +62,7 @@ namespace DralaVel.FinanseDomowe2.BLL.Synchronizacja.Encje
             NazwaOszczednosci = oszczednosc.Nazwa;
 
             var waluta = wszystkieDane.Waluty.FirstOrDefault(f => f.IdWaluta == korekta.IdWaluta);
+            IdWaluta = waluta.IdWaluta;
             WalutaNazwaKultury = waluta.NazwaKultury;
             WalutaSkrot = waluta.Skrot;
 
