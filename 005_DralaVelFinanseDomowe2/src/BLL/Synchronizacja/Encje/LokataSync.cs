@@ -94,8 +94,9 @@ namespace DralaVel.FinanseDomowe2.BLL.Synchronizacja.Encje
             this.DataZakonczenia = lokata.DataZakonczenia;
             this.DataModyfikacji = lokata.DataModyfikacji;
 
-            // The schedule may be absent. Only its bank name is copied, as display text.
+            // The schedule may be absent. Its GUID is copied, and its bank name as display text.
             var harmonogram = wszystkieDane.HarmonogramyLokat.FirstOrDefault(f => f.IdHarmonogramLokaty == lokata.IdHarmonogramLokaty);
+            this.IdHarmonogramLokaty = harmonogram?.GUID;
             this.HarmonogramLokatyNazwa = harmonogram?.BankNazwa;
 
             // The linked person must exist in wszystkieDane. With no match, the GUID read on the
@@ -147,6 +148,7 @@ namespace DralaVel.FinanseDomowe2.BLL.Synchronizacja.Encje
                 DataZakonczenia = this.DataZakonczenia,
                 DataModyfikacji = this.DataModyfikacji,
 
+                IdHarmonogramLokaty = harmonogram?.IdHarmonogramLokaty,
                 HarmonogramLokatyNazwa = harmonogram?.BankNazwa,
                 HarmonogramLokatyBank = harmonogram?.Bank,
                 HarmonogramLokatyJednostkaDepozytu = harmonogram?.JednostkaDepozytu,
