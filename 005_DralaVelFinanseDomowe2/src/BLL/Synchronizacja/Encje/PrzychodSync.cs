@@ -324,8 +324,8 @@ namespace DralaVel.FinanseDomowe2.BLL.Synchronizacja.Encje
 
                 IdMiejscePrzychodu = miejscePrzychodu?.IdMiejscePrzychodu,
                 NazwaMiejscaPrzychodu = miejscePrzychodu?.Nazwa,
-                NazwaKultury = waluta.NazwaKultury,
-                WalutaSkrot = waluta.Skrot,
+                NazwaKultury = waluta?.NazwaKultury,
+                WalutaSkrot = waluta?.Skrot,
                 IdHistoriaImportu = import?.IdHistoriaImportu,
 
                 ParagonyPowiazaneZPrzychodem = paragony.Select(s => s.IdParagon).ToList(),
