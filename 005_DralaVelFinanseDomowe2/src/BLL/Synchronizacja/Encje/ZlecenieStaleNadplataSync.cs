@@ -28,6 +28,7 @@ namespace DralaVel.FinanseDomowe2.BLL.Synchronizacja.Encje
 		{
 			Id = nadplata.GUID;
 			Kwota = nadplata.Kwota;
+			IdWaluta = nadplata.IdWaluta;
 			DataDodania = nadplata.DataDodania;
 			Komentarz = nadplata.Komentarz;
 			Zuzycie = nadplata.Zuzycie;
