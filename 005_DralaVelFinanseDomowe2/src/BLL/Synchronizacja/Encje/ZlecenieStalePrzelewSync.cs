@@ -269,7 +269,7 @@ namespace DralaVel.FinanseDomowe2.BLL.Synchronizacja.Encje
                 WalutaSkrot = oszczedZ?.WalutaSkrot ?? wszystkieDane.Waluty[0].Skrot,
                 NazwaKultury = oszczedZ?.NazwaKultury ?? wszystkieDane.Waluty[0].NazwaKultury,
 
-                IdOszczednoscNa = (int?)(oszczedNa?.IdOszczednosc ?? -1),
+                IdOszczednoscNa = (int?)(oszczedNa?.IdOszczednosc),
                 NazwaOszczednosciNa = oszczedNa?.Nazwa,
                 IdWalutaNa = (int)(oszczedNa?.IdWaluta ?? wszystkieDane.Waluty[0].IdWaluta),
                 WalutaNaSkrot = oszczedNa?.WalutaSkrot ?? wszystkieDane.Waluty[0].Skrot,
