@@ -54,6 +54,7 @@ namespace DralaVel.FinanseDomowe2.BLL.SynchronizacjaTerminarza.KalendarzGoogle
             //
             UserCredential credential = null;
             Exception exception = null;
+            CancellationTokenSource cts = new CancellationTokenSource();
 
             // Sign-in blocks on .Result on its own thread, and the caller waits at most TIME_OUT
             // for it. Errors are passed back through exception rather than thrown across threads.
@@ -68,7 +69,7 @@ namespace DralaVel.FinanseDomowe2.BLL.SynchronizacjaTerminarza.KalendarzGoogle
                         Properties.Resources.gcs.DekodujZBase64String().ToStream(),
                         scopes: uprawnienia,
                         user: uzytkownik,
-                        taskCancellationToken: CancellationToken.None).Result;
+                        taskCancellationToken: cts.Token).Result;
                 }
                 catch (Exception ex)
                 {
@@ -79,12 +80,16 @@ namespace DralaVel.FinanseDomowe2.BLL.SynchronizacjaTerminarza.KalendarzGoogle
                 }
             })
             {
-                IsBackground = false,
+                IsBackground = true,
             };
             //
             t.Start();
             //
-            if (!t.Join(TimeSpan.FromMinutes(TIME_OUT))) throw new Exception("Przekroczono maksymalny czas na zalogowanie się.\nOperacja przerwana.");
+            if (!t.Join(TimeSpan.FromMinutes(TIME_OUT)))
+            {
+                cts.Cancel();
+                throw new Exception("Przekroczono maksymalny czas na zalogowanie się.\nOperacja przerwana.");
+            }
             //
             if (credential != null)
             {
