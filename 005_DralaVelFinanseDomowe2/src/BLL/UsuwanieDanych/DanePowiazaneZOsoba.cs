@@ -371,6 +371,7 @@ namespace DralaVel.FinanseDomowe2.BLL.UsuwanieDanych
                 this.HistoriaOperacji != null ? this.HistoriaOperacji.Count() : 0,
                 this.Wydarzenia != null ? this.Wydarzenia.Count() : 0,
                 this.Paragony != null ? this.Paragony.Count() : 0,
+                this.ParagonyPlatnosci != null ? this.ParagonyPlatnosci.Count() : 0,
                 this.KorektyOszczednosci != null ? this.KorektyOszczednosci.Count() : 0,
                 this.Wierzytelnosci != null ? this.Wierzytelnosci.Count() : 0,
                 this.HistoriaSplatWierzytelnosci != null ? this.HistoriaSplatWierzytelnosci.Count() : 0,
