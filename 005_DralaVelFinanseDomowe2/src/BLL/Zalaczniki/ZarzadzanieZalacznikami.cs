@@ -399,8 +399,9 @@ namespace DralaVel.FinanseDomowe2.BLL.Zalaczniki
 				if (Plik.Kopiuj(sciezkaDoPliku, nowaSciezka, true))
 				{
 					Plik.UsunDoKosza(sciezkaDoPliku, false);
+					return nowaSciezka;
 				}
-				return nowaSciezka;
+				return sciezkaDoPliku;
 			}
 			else
 			{
