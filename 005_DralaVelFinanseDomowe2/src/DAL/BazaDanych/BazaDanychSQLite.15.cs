@@ -28,7 +28,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
                 // of the other writes for this table.
                 var listaParametrow = utworzKolekcjeParametrowDlaOsobaGrupaOsob(osobaGrupaOsob);
                 //wprowadzanie zmiany
-                _baza.ZmienWBazie("OsobaGrupaOsob", listaParametrow, new SQLiteParameter("@IdOsobaGrupaOsob", osobaGrupaOsob.IdGrupaOsob));
+                _baza.ZmienWBazie("OsobaGrupaOsob", listaParametrow, new SQLiteParameter("@IdOsobaGrupaOsob", osobaGrupaOsob.IdOsobaGrupaOsob));
                 // The row is marked Ok right after the update call, so later saves treat it as
                 // unchanged.
                 osobaGrupaOsob.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
