@@ -449,7 +449,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
             sql += @"""DataModyfikacji"" INTEGER(4) NOT NULL, ";
             sql += @"""GUID"" VARCHAR NOT NULL,";
             sql += @"CONSTRAINT ""IdGrupaKategoriaPrzychodow"" FOREIGN KEY (""IdGrupaKategoriaPrzychodow"") ";
-            sql += @"REFERENCES ""GrupaKategoriaPrzychodow"" (""IdGrupaKategoriaPrzychod"") ON DELETE CASCADE ON UPDATE CASCADE,";
+            sql += @"REFERENCES ""GrupaKategoriaPrzychodow"" (""IdGrupaKategoriaPrzychodow"") ON DELETE CASCADE ON UPDATE CASCADE,";
             sql += @"CONSTRAINT ""IdGrupaOsob"" FOREIGN KEY (""IdGrupaOsob"") REFERENCES ""GrupaOsob"" (""IdGrupaOsob"") ON DELETE CASCADE ON UPDATE CASCADE);";
 
             listaPolecen.Add(sql);
@@ -1073,9 +1073,9 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
             sql += @"""DataModyfikacji"" INTEGER(4) NOT NULL, ";
             sql += @"""GUID"" VARCHAR NOT NULL,";
             sql += @"CONSTRAINT ""IdOszczednosc"" FOREIGN KEY (""IdOszczednosc"") REFERENCES ""Oszczednosc"" (""IdOszczednosc"") ON DELETE CASCADE ON UPDATE CASCADE, ";
-            sql += @"CONSTRAINT ""IdOszczednoscNa"" FOREIGN KEY (""IdOszczednoscNa"") REFERENCES ""Oszczednosc"" (""IdOszczednoscNa"") ON DELETE CASCADE ON UPDATE CASCADE, ";
+            sql += @"CONSTRAINT ""IdOszczednoscNa"" FOREIGN KEY (""IdOszczednoscNa"") REFERENCES ""Oszczednosc"" (""IdOszczednosc"") ON DELETE CASCADE ON UPDATE CASCADE, ";
             sql += @"CONSTRAINT ""IdOsoba"" FOREIGN KEY (""IdOsoba"") REFERENCES ""Osoba"" (""IdOsoba"") ON DELETE CASCADE ON UPDATE CASCADE, ";
-            sql += @"CONSTRAINT ""IdDlugSplacany"" FOREIGN KEY (""IdDlugSplacany"") REFERENCES ""Dlug"" (""IdDlug"") ON DELETE CASCADE ON UPDATE CASCADE);";
+            sql += @"CONSTRAINT ""IdDlugSplacany"" FOREIGN KEY (""IdDlugSplacany"") REFERENCES ""Oszczednosc"" (""IdOszczednosc"") ON DELETE CASCADE ON UPDATE CASCADE);";
 
             listaPolecen.Add(sql);
 
