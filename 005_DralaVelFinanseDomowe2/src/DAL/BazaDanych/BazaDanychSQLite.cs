@@ -476,7 +476,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
                                             IdOsoba = Convert.ToInt32(c["IdOsoba"]),
                                             DataDodania = c.Field<DateTime>("DataDodania"),
                                             Tresc = ZIP.DekompresujString((Convert.IsDBNull(c["Tresc"])) ? null : (Byte[])c["Tresc"]),
-                                            PokazWTerminarzu = c.Field<Boolean>("InformujGdyData"),
+                                            PokazWTerminarzu = c.Field<Boolean>("PokazWTerminarzu"),
                                             DataDoTerminarza = (Convert.IsDBNull(c["DataDoTerminarza"])) ? (DateTime?)null : Convert.ToDateTime(c["DataDoTerminarza"]),
                                             InformujGdyData = c.Field<Boolean>("InformujGdyData"),
                                             Prywatna = c.Field<Boolean>("Prywatna"),
