@@ -265,7 +265,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
 			if (pojazdPlatnosc != null)
 			{
 				List<SQLiteParameter> parameters = utworzKolekcjeParametrowDlaPlatnosci(pojazdPlatnosc);
-				_baza.ZmienWBazie("PojazdPlatnosc", parameters, new SQLiteParameter("@IdPlatnosc", pojazdPlatnosc.IdPojazdPlatnosc));
+				_baza.ZmienWBazie("PojazdPlatnosc", parameters, new SQLiteParameter("@IdPojazdPlatnosc", pojazdPlatnosc.IdPojazdPlatnosc));
 				// The modification state is cleared without checking what ZmienWBazie did, so the
 				// payment link counts as saved once this call returns.
 				pojazdPlatnosc.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
