@@ -121,9 +121,9 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
                 .Select(w => w.IdOsoba)
                 .ToList();
 
-            List<int> idOsobaListaHarmonogramyLokat = OsobaGrupaOsob
+            List<int> idOsobaListaHarmonogramyLokat = HarmonogramyLokat
                 .Where(w => w.IdGrupaOsob == grupaOsob.IdGrupaOsob)
-                .Select(w => w.IdOsoba)
+                .Select(w => w.IdHarmonogramLokaty)
                 .ToList();
 
             for (int iterator = 1; iterator <= IloscLokatDlaGrupyOsob; iterator++)
