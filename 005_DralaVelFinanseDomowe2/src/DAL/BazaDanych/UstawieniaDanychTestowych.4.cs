@@ -22,8 +22,8 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
             List<int> idOsoba = OsobaGrupaOsob.Where(w => w.IdGrupaOsob == grupaOsob.IdGrupaOsob).Select(w => w.IdOsoba).ToList();
 
             // Transfers are only generated when the group has a payable savings account to send
-            // from and more than one savings record exists overall.
-            if (idOszczednosci.Count > 0 && Oszczednosci.Count > 1)
+            // from and the group has more than one savings record.
+            if (idOszczednosci.Count > 0 && Oszczednosci.Count(w => w.IdGrupaOsob == grupaOsob.IdGrupaOsob && w.RodzajPlatnosci == OszczednosAlboDlug.Oszczednosc) > 1)
             {
                 for (int i = 0; i < IloscZlecenStalychPrzelewowDlaGrupyOsob; i++)
                 {
