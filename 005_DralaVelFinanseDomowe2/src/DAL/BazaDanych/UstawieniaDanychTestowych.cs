@@ -201,6 +201,7 @@ var idOsobWGrupie = OsobaGrupaOsob.Where(w => w.IdGrupaOsob == grupaOsob.IdGrupa
         {
             var idOsobWGrupie = OsobaGrupaOsob.Where(w => w.IdGrupaOsob == grupaOsob.IdGrupaOsob).Select(w => w.IdOsoba).ToList();
 
+            int liczbaNieruchomosciPrzed = Nieruchomosci.Count;
             for (int i = 0; i < IloscNieruchomosciDlaGrupyOsob; i++)
             {
                 var idOsoby = idOsobWGrupie.Skip(random.Next(idOsobWGrupie.Count - 1)).First();
@@ -242,7 +243,7 @@ PosiadaLicznikCiepla = true,
             // records created next.
             _bazaDanych.ZapiszNieruchomosci(Nieruchomosci);
 
-            utworzDaneDlaNieruchomosci(Nieruchomosci, grupaOsob);
+            utworzDaneDlaNieruchomosci(Nieruchomosci.Skip(liczbaNieruchomosciPrzed).ToList(), grupaOsob);
         }
 
         private void utworzDaneDlaNieruchomosci(IEnumerable<DAL.Encje.Nieruchomosc> nieruchomosc, GrupaOsob grupaOsob)
