@@ -39,7 +39,7 @@ namespace DralaVel.FinanseDomowe2.DAL.Encje
 				Periodicity = 0,
 				Range = zlecenie.DataZakonczenia != null ? CyklicznoscZasieg.EndByDate : (zlecenie.LiczbaPowtorzenZleceniaStalego != null ? CyklicznoscZasieg.OccurrenceCount : CyklicznoscZasieg.NoEndDate),
 				Start = zlecenie.DataRozpoczecia,
-				End = zlecenie.DataRozpoczecia,
+				End = zlecenie.DataZakonczenia != null ? (DateTime)zlecenie.DataZakonczenia : zlecenie.DataRozpoczecia,
 				Type = CyklicznoscTyp.OkreslonyDzienOkresu,
 				WeekDays = DniTygodnia.EveryDay,
 				WeekOfMonth = TydzienMiesiaca.None,
