@@ -319,6 +319,7 @@ namespace DralaVel.FinanseDomowe2.DAL.Encje.KlasyBazowe
                 if (_Zalacznik != value)
                 {
                     _Zalacznik = value;
+                    nazwaPlikuZalacznikaWyswietlana = null;
                     onPropertyChangedPlusModyfikacja("Zalacznik");
                 }
             }
@@ -331,8 +332,8 @@ namespace DralaVel.FinanseDomowe2.DAL.Encje.KlasyBazowe
             {
                 if (nazwaPlikuZalacznikaWyswietlana == null)
                 {
-                    // Built once from Zalacznik and cached. Changing Zalacznik afterwards does not
-                    // clear this field, so the old name keeps being shown.
+                    // Built once from Zalacznik and cached. Changing Zalacznik clears this field,
+                    // so the name is built again on the next read.
                     nazwaPlikuZalacznikaWyswietlana = ZarzadzanieZalacznikami.PobierzNazwePlikuZalacznikaDoWyswietlenia(Zalacznik);
                 }
 
