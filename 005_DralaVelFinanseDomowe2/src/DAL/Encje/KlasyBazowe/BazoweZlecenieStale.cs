@@ -692,10 +692,10 @@ namespace DralaVel.FinanseDomowe2.DAL.Encje.KlasyBazowe
             // day count falls back to 1. Example: a period starting on the 10th with day 5 gives
             // the 14th.
             DateTime kalendarioweJakPowinnoWykonacSieZlecenieStale = poczatekOkresuKtoregoDniemJestZlecenieStale.AddDays((zlecenieStale?.DzienOkresuRozliczeniowego ?? 1) - 1);
-            // If the target day in the current period already lies before the last run, this
+            // If the target day in the current period already lies on or before the last run, this
             // period's run is over, so the result moves to the next period, which starts at Item2
             // of the range.
-            if (kalendarioweJakPowinnoWykonacSieZlecenieStale < dataWykonaniaOstatniegoZlecenieTegoTypu)
+            if (kalendarioweJakPowinnoWykonacSieZlecenieStale <= dataWykonaniaOstatniegoZlecenieTegoTypu)
             {
                 poczatekOkresuKtoregoDniemJestZlecenieStale = przedzialOkresuDlaDaty.Item2;
                 return poczatekOkresuKtoregoDniemJestZlecenieStale.AddDays(zlecenieStale?.DzienOkresuRozliczeniowego ?? 1);
