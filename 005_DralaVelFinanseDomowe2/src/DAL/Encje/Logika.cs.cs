@@ -157,7 +157,7 @@ namespace DralaVel.FinanseDomowe2.DAL.Encje
                 case FinanseDomowe2.RodzajPaliwa.LPG:
                     if (this.RodzajPaliwa == FinanseDomowe2.RodzajPaliwa.LPG)
                         return Tankowanie1;
-                    else if (this.RodzajPaliwa == FinanseDomowe2.RodzajPaliwa.BenzynaLPG)
+                    else if (this.RodzajPaliwa == FinanseDomowe2.RodzajPaliwa.BenzynaLPG || this.RodzajPaliwa == FinanseDomowe2.RodzajPaliwa.BenzynaLPGPrad)
                         return Tankowanie2;
                     return null;
                 case FinanseDomowe2.RodzajPaliwa.CNG:
@@ -180,8 +180,13 @@ namespace DralaVel.FinanseDomowe2.DAL.Encje
                     return null;
                 case FinanseDomowe2.RodzajPaliwa.Nafta:
                     return Tankowanie1;
-                // AdBlue has no case here, so asking for it throws, although PasujeDoPaliwa
-                // accepts it.
+                // AdBlue can be the only fuel or the second fuel next to diesel.
+                case FinanseDomowe2.RodzajPaliwa.AdBlue:
+                    if (this.RodzajPaliwa == FinanseDomowe2.RodzajPaliwa.AdBlue)
+                        return Tankowanie1;
+                    else if (this.RodzajPaliwa == FinanseDomowe2.RodzajPaliwa.OlejNapedowyAdBlue)
+                        return Tankowanie2;
+                    return null;
                 default: throw new NotSupportedException(String.Format("Nieobsługiwany rodzaj paliwa '{0}'", rodzajPaliwa));
             }
         }
