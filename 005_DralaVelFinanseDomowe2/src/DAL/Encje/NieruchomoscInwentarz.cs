@@ -79,7 +79,7 @@ namespace DralaVel.FinanseDomowe2.DAL.Encje
 				Komentarz = widok.Komentarz,
 				IdWaluta = widok.Kwota != null ? widok.IdWaluta : null,
 				Kwota = widok.Kwota,
-				ZdjecieBinarnie = (widok.Zdjecie != null && widok.Zdjecie != Properties.Resources.empty_img_150x150) ? Konwersje.ImageToByteArray(widok.Zdjecie) : null,
+				ZdjecieBinarnie = (widok.Zdjecie != null && !Konwersje.ImageToByteArray(widok.Zdjecie).SequenceEqual(Konwersje.ImageToByteArray(Properties.Resources.empty_img_150x150))) ? Konwersje.ImageToByteArray(widok.Zdjecie) : null,
 				WykluczZAnaliz = widok.WykluczZAnaliz,
 				IdWydatek = widok.IdWydatek,
 				ZalacznikiPodzielone = widok.Zalaczniki,
