@@ -148,11 +148,15 @@ namespace DralaVel.FinanseDomowe2.DAL.Encje
                 return _End;
             }
 
-            // Unlike the other setters, this one neither compares the value nor raises a change
-            // notification, so changing only the end time does not mark the event as modified.
+            // Like the other setters, this one raises a change notification and marks the event
+            // as modified only when the value differs.
             set
             {
-                _End = value;
+                if (_End != value)
+                {
+                    _End = value;
+                    onPropertyChangedPlusModyfikacja("EndTime");
+                }
             }
         }
 
