@@ -210,13 +210,15 @@ namespace DralaVel.FinanseDomowe2.DAL.Encje
             // stores an empty schedule.
             set
             {
+                var kopia = value?.ToList();
+
                 if (harmonogram != null)
                     harmonogram.Clear();
                 else harmonogram = new List<RataKredytu>();
 
-                if (value != null)
+                if (kopia != null)
                 {
-                    harmonogram.AddRange(value);
+                    harmonogram.AddRange(kopia);
                 }
 
                 KolumnaString3 = XMLSerializer.Serializuj(harmonogram);
