@@ -10,7 +10,7 @@ namespace DralaVel.FinanseDomowe2.DAL.Encje
     {
         protected override TypPojazdu zwrocTypPojazdu()
         {
-            return TypPojazdu.CiagnikRolniczy;
+            return TypPojazdu.CiagnikSamochodowy;
         }
     }
 }
