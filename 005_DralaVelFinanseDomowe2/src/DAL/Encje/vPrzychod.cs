@@ -658,15 +658,15 @@ namespace DralaVel.FinanseDomowe2.DAL.Encje
             saDanePowiazane = true;
             // People are kept in every edition. An empty collection is stored as null rather than
             // as an empty list.
-            Osoby = dane.Osoby.Any() == true ? dane.Osoby.ToList() : null;
+            Osoby = dane.Osoby?.Any() == true ? dane.Osoby.ToList() : null;
 
             // Receipts, properties and vehicles are only attached in the professional edition. In
             // other editions they stay as they were before the call.
             if (wszystkieDane.ProgramJestWWersji(WersjaProgramu.Profesjonalna) == true)
             {
-                Paragony = dane.Paragony.Any() ? dane.Paragony.ToList() : null;
-                Nieruchomosci = dane.Nieruchomosci.Any() ? dane.Nieruchomosci.ToList() : null;
-                Pojazdy = dane.Pojazdy.Any() ? dane.Pojazdy.ToList() : null;
+                Paragony = dane.Paragony?.Any() == true ? dane.Paragony.ToList() : null;
+                Nieruchomosci = dane.Nieruchomosci?.Any() == true ? dane.Nieruchomosci.ToList() : null;
+                Pojazdy = dane.Pojazdy?.Any() == true ? dane.Pojazdy.ToList() : null;
             }
         }
 
