@@ -284,6 +284,7 @@ namespace DralaVel.FinanseDomowe2.DAL.Encje
                     // forms are refreshed too.
                     onPropertyChanged("KwotaPozostalaDoZwrotu");
                     onPropertyChanged("KwotaPozostalaDoZwrotuWyswietlana");
+                    onPropertyChanged("KwotaZwroconaWyswietlana");
                 }
             }
         }
