@@ -77,7 +77,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Models
         public List<vOszczednosc> PobierzvOszczednosciDlaGrupyOsob(int idGrupaOsob, bool tylkoZMozliwosciaZaplaty)
         {
             List<vOszczednosc> wszystkieOszczednosc = this.PobierzvOszczednosciDlaGrupyOsob(idGrupaOsob);
-            return wszystkieOszczednosc.Where(w => { return tylkoZMozliwosciaZaplaty ? w.OszczednoscMaMozliwoscZaplaty() : false; }).ToList();
+            return wszystkieOszczednosc.Where(w => { return tylkoZMozliwosciaZaplaty ? w.OszczednoscMaMozliwoscZaplaty() : true; }).ToList();
         }
 
 
