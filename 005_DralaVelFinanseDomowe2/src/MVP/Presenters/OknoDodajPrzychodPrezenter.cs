@@ -287,11 +287,14 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
             if (_daneDoDodawaniaEdycjiPrzychodu.ZalogowanyUzytkownik.UstawieniaProgramu.UstawieniaOknaPrzychody
                     ?.DomyslnaOszczednosc != null)
             {
-                // An unknown default account gives a null account here. The currency chosen for
-                // the first account is not recomputed.
+                // An unknown default account gives a null account here. The currency follows the
+                // chosen account.
                 Widok.Oszczednosc = Widok.DostepneOszczednosci?.FirstOrDefault(f =>
                     f.IdOszczednosc == _daneDoDodawaniaEdycjiPrzychodu.ZalogowanyUzytkownik.UstawieniaProgramu
                         .UstawieniaOknaPrzychody.DomyslnaOszczednosc);
+                Widok.Waluta = Widok.Oszczednosc != null
+                    ? Widok.DostepneWaluty?.FirstOrDefault(w => w.IdWaluta == Widok.Oszczednosc.IdWaluta)
+                    : null;
             }
 
             // By default only the date part is used. This setting keeps the current time as well.
