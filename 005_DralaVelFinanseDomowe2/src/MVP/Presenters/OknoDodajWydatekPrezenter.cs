@@ -484,6 +484,9 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
             if (id.HasValue)
             {
                 Widok.Oszczednosc = Widok.DostepneOszczednosci?.FirstOrDefault(f => f.IdOszczednosc == id.Value);
+                Widok.Waluta = Widok.Oszczednosc != null && Widok.DostepneWaluty != null
+                    ? Widok.DostepneWaluty.FirstOrDefault(w => w.IdWaluta == Widok.Oszczednosc.IdWaluta)
+                    : null;
             }
 
             #endregion
