@@ -149,8 +149,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
             Widok.WydatkiDoDodania.ListChanged += WydatkiDoDodania_ListChanged;
 
             // The first account is a fallback; a default account from the settings, or the account
-            // of an edited entry, replaces it later, though the currency chosen here is not
-            // updated by the default account.
+            // of an edited entry, replaces it later together with the currency chosen here.
             Widok.Oszczednosc = Widok.DostepneOszczednosci != null ? Widok.DostepneOszczednosci.FirstOrDefault() : null;
             Widok.Waluta = !(Widok.Oszczednosc is null) && Widok.DostepneWaluty != null
                 ? Widok.DostepneWaluty.FirstOrDefault(w => w.IdWaluta == Widok.Oszczednosc.IdWaluta)
@@ -188,6 +187,9 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                 // selected, which keeps OK disabled until one is picked.
                 Widok.Oszczednosc = Widok.DostepneOszczednosci != null
                     ? Widok.DostepneOszczednosci.FirstOrDefault(f => f.IdOszczednosc == idOszczednosci)
+                    : null;
+                Widok.Waluta = !(Widok.Oszczednosc is null) && Widok.DostepneWaluty != null
+                    ? Widok.DostepneWaluty.FirstOrDefault(w => w.IdWaluta == Widok.Oszczednosc.IdWaluta)
                     : null;
             }
 
