@@ -68,9 +68,9 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                     {
                         DodajWydatek(wydatek, false);
                     });
-                    // usunDanePowiazane is true, so if the split expense was linked to a planned
-                    // expense, that planned expense is set back to not done.
-                    usunKolekcjeWydatkow(new List<vWydatek>() { wydatekDoPodzielenia }, false, false, true);
+                    // usunDanePowiazane is false, so a planned expense or standing-order history
+                    // entry linked to the split expense is left as it is.
+                    usunKolekcjeWydatkow(new List<vWydatek>() { wydatekDoPodzielenia }, false, false, false);
                     dodajWydatekDoKosza(wydatekDoPodzielenia, true);
                 }
             }
