@@ -86,7 +86,9 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
 							// Related rows must be moved to the replacement category before the
 							// group's categories are deleted, so none of them is left pointing at
 							// a deleted category. If no replacement is chosen, nothing is moved
-							// but the categories are still deleted.
+							// or deleted and the operation throws.
+							if (widok.KategoriaPrzychodowDoPodmiany == null)
+								throw new InvalidOperationException("Nie wybrano kategorii do podmiany");
 							ustawGrupeKatPrzychodowEncjomPowiazanym(widok);
 							usunKolekcjeKategoriiPrzychodow(widok.KategorieWWybranejGrupie);
 
