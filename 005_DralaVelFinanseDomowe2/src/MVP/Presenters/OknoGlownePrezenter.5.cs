@@ -124,7 +124,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
 
         /// <summary>
         /// Moves an income category to the recycle bin. Unlike the expense variant, the replace
-        /// mode also returns early here, so linked data exists only in the Usun branch. It also has
+        /// mode bins no linked records here, so linked data is binned only in the Usun branch. It also has
         /// no limits to bin.
         /// </summary>
         private void przeniesDoKosza(IOknoUsunKategoriePrzychodowView widok)
@@ -136,9 +136,8 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                 switch (widok.TrybUsuwaniaKategorii)
                 {
                     case TrybUsuwaniaKategorii.ZmienWidocznosc: return;
-                    // Returns the same way as ZmienWidocznosc: neither linked records nor the
-                    // category are binned, and dodajDoKosza is not called.
-                    case TrybUsuwaniaKategorii.ZamienUsuwanaKategorieNaInna: return;
+                    // Linked incomes stay in place; only the category is binned below.
+                    case TrybUsuwaniaKategorii.ZamienUsuwanaKategorieNaInna: break;
                     case TrybUsuwaniaKategorii.Usun:
                         skasowane.AddRange(przychodyNaKosz(widok.PrzychodyPowiazaneZKategoria));
                         skasowane.AddRange(planowanePrzychodyNaKosz(widok.PlanowanePrzychodyPowiazaneZKategoria));
