@@ -93,8 +93,9 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                         _bazaDanych.UpdateHistorieOperacji(dane);
                         (platnoscDaneSzczegolowe as IDaneZHistoriiOperacji).UstawDaneZHistoriiOperacji(dane);
                     }
-                    // This runs once after the loop, so the income list is redrawn a single time
-                    // for all changes.
+                    // This runs once after the loop, so the expense and income lists are redrawn
+                    // a single time for all changes.
+                    Widok.vWydatki.ResetBindings();
                     Widok.vPrzychody.ResetBindings();
                 }
             }
