@@ -81,7 +81,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                 // debt get the new name.
                 if (daneZwiazaneZDlugiem.HistoriaZlecenStalych != null && daneZwiazaneZDlugiem.HistoriaZlecenStalych.Any())
                 {
-                    foreach (vHistoriaZlecenStalychWydatkow item in daneZwiazaneZDlugiem.HistoriaZlecenStalych)
+                    foreach (vHistoriaZlecenStalychWydatkow item in daneZwiazaneZDlugiem.HistoriaZlecenStalych.OfType<vHistoriaZlecenStalychWydatkow>())
                     {
                         if (item.IdDlugSplacany == dlugPoEdycji.IdDlug)
                         {
@@ -113,7 +113,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
 
                 if (daneZwiazaneZDlugiem.Wydatki != null && daneZwiazaneZDlugiem.Wydatki.Count() > 0)
                 {
-                    foreach (vWydatek item in daneZwiazaneZDlugiem.Wydatki)
+                    foreach (vWydatek item in daneZwiazaneZDlugiem.Wydatki.Where(w => w.IdDlugSplacany == dlugPoEdycji.IdDlug))
                     {
                         RodzajModyfikacji aktualnyRodzajModyfikacji = item.RodzajModyfikacji;
 
