@@ -78,6 +78,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                     Widok.vWydatki.RaiseListChangedEvents = true;
 
                     Widok.vWydatki.ResetBindings();
+                    Widok.WydatkiWyswietlane.ResetBindings();
                 }
             }
         }
