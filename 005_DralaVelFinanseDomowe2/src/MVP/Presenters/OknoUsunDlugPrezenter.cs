@@ -246,6 +246,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                 || SaKorektyPowiazaneZDlugiem()
                 || SaWierzytelnosciPowiazaneZDlugiem()
                 || SaHistorieSplatwierzytelnosci()
+                || (Widok.SubkontaPowiazaneZDlugiem != null && Widok.SubkontaPowiazaneZDlugiem.Any())
                 || SaZleceniaPomijaneZwiekszajaceDlug();
         }
     }
