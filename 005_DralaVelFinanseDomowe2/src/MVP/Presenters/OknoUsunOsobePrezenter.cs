@@ -413,7 +413,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
         {
             // True as soon as any listed category has a row. The || evaluation stops at the first
             // non-empty one.
-            return SaWydatkiPowiazaneZOsoba() || SaPrzychodyPowiazaneZOsoba() || SaPlanowaneWydatkiPowiazaneZOsoba() || SaPlanowanePrzychodyPowiazaneZOsoba() || SaPrzelewyMiedzyOszczednosciamiPowiazaneZOsoba() || SaZleceniaStaleWydatkowPowiazaneZOsoba() || SaZleceniaStalePrzychodowPowiazaneZOsoba() || SaHistorieZlecenStalychPowiazaneZOsoba() || 
+            return SaWydatkiPowiazaneZOsoba() || SaPrzychodyPowiazaneZOsoba() || SaPlanowaneWydatkiPowiazaneZOsoba() || SaPlanowanePrzychodyPowiazaneZOsoba() || SaPrzelewyMiedzyOszczednosciamiPowiazaneZOsoba() || SaZleceniaStaleWydatkowPowiazaneZOsoba() || SaZleceniaStalePrzychodowPowiazaneZOsoba() || SaZleceniaStalePrzelewowPowiazaneZOsoba() || SaHistorieZlecenStalychPowiazaneZOsoba() || 
                 SaLokatyPowiazaneZOsoba() || SaHistorieOperacjiPowiazaneZOsoba() || SaWydarzeniaPowiazaneZOsoba() || SaParagonyPowiazaneZOsoba() || SaKorektyOszczednosciPowiazaneZOsoba() || SaWierzytelnosciPowiazaneZOsoba() || SaHistorieSplatwierzytelnosci() ||
                 SaAktywaPowiazaneZOsoba() || SaNieruchomosciPowiazaneZOsoba() || SaInwentarzeNieruchomosciPowiazanychZOsoba() || SaOdczytyLicznikowNieruchomosciPowiazanychZOsoba() || SaRemontyNieruchomosciPowiazanychZOsoba() || SaUbezpieczeniaNieruchomosciPowiazanychZOsoba() ||
                 SaPojazdyPowiazaneZOsoba() || SaPojazdyTankowaniaPowiazaneZOsoba() || SaPojazdySerwisyPowiazaneZOsoba() || SaPojazdyUbezpieczeniaPowiazaneZOsoba() || SaPojazdyPrzegladyPowiazaneZOsoba() || SaNotatkiPowiazaneZOsoba();
