@@ -147,6 +147,9 @@ namespace DralaVel.Okna.ObslugaXtraGrida
         {
             if (sortTree.FocusedNode != null)
             {
+                object column = sortTree.FocusedNode["Column"];
+                if (column != null && !repositoryItemComboBox1.Items.Contains(column))
+                    repositoryItemComboBox1.Items.Add(column);
                 sortTree.DeleteNode(sortTree.FocusedNode);
             }
         }
@@ -158,10 +161,16 @@ namespace DralaVel.Okna.ObslugaXtraGrida
         private void onColumnChanged(object sender, EventArgs e)
         {
             object value = (sender as ComboBoxEdit).EditValue;
+            object previous = sortTree.FocusedNode != null ? sortTree.FocusedNode["Column"] : null;
             if (repositoryItemComboBox1.Items.Contains(value))
             {
                 repositoryItemComboBox1.Items.Remove(value);
             }
+            if (previous != null && previous != value && !repositoryItemComboBox1.Items.Contains(previous))
+            {
+                repositoryItemComboBox1.Items.Add(previous);
+            }
+            sortTree.PostEditor();
         }
 
         private void onMoveUp(object sender, EventArgs e)
