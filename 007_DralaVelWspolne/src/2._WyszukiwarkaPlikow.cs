@@ -111,8 +111,10 @@ namespace DralaVel.Wspolne
         /// <param name="przeszukujPodfoldery">czy podfoldery mają być przeszukane</param>
         public void Znajdz(string folder, List<string> maski, bool przeszukujPodfoldery)
         {
-            // _paryFolderMaski is not cleared here, so pairs from an earlier call are searched
-            // again alongside this folder.
+            // Pairs from an earlier call are dropped when a folder is given; the pair overloads
+            // pass a null folder and keep their pairs.
+            if (folder != null)
+                _paryFolderMaski = null;
             _folder = folder;
             // The caller's list is stored by reference, so Dispose clears it.
             _maski = maski;
