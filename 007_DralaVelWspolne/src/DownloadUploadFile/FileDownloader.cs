@@ -81,7 +81,7 @@ namespace DralaVel.Wspolne.DownloadUploadFile
                 {
                     var value = QueryString.Get("" + key);
 
-                    data += Uri.EscapeUriString(key+"") + "=" + Uri.EscapeUriString(value) + "&";
+                    data += Uri.EscapeDataString(key+"") + "=" + Uri.EscapeDataString(value ?? "") + "&";
                 }
 
                 data = data.TrimEnd('&').TrimEnd('?');
