@@ -151,8 +151,18 @@ namespace DralaVel.Wspolne.OperacjeNaPlikach
                 {
                     // The whole content is held in one buffer and written in one call.
                     var _data = new byte[zawartosc.Length];
-                    zawartosc.Read(_data, 0, _data.Length);
-                    fs.Write(_data, 0, _data.Length);
+                    zawartosc.Position = 0;
+                    int _odczytane = 0;
+                    while (_odczytane < _data.Length)
+                    {
+                        int _n = zawartosc.Read(_data, _odczytane, _data.Length - _odczytane);
+                        if (_n == 0)
+                        {
+                            break;
+                        }
+                        _odczytane += _n;
+                    }
+                    fs.Write(_data, 0, _odczytane);
                     return true;
                 }
             }
