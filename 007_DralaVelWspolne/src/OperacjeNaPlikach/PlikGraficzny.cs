@@ -34,7 +34,7 @@ namespace DralaVel.Wspolne.OperacjeNaPlikach
 				}
 				try
 				{
-					Image img = Image.FromFile(sciezkaDoPliku);
+					using (Image img = Image.FromFile(sciezkaDoPliku))
 					if (img != null)
 					{
                         // Shrinks only when a side is too large. A picture that already fits is
