@@ -163,7 +163,7 @@ namespace DralaVel.Wspolne.WlasciwosciPlikow
 
 				// Any existing entry with the same path, compared without regard to case, is
 				// removed first, so the add replaces it instead of throwing on a duplicate.
-				ZipEntry zawartoscArchiwumZip = archiwumZip.Entries.FirstOrDefault(w => w.IsDirectory == false && string.Compare(w.FileName, Path.Combine(podfolderWArchiwum ?? string.Empty, nazwaPliku), true) == 0);
+				ZipEntry zawartoscArchiwumZip = archiwumZip.Entries.FirstOrDefault(w => w.IsDirectory == false && string.Compare(w.FileName, Path.Combine(podfolderWArchiwum ?? string.Empty, nazwaPliku).Replace('\\', '/'), true) == 0);
 
 				if(zawartoscArchiwumZip != null)
 				{
