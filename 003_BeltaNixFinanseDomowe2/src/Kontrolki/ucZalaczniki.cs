@@ -201,13 +201,14 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki
                                         {
                                             // The existing file is removed before the copy, which
                                             // asks Plik.Kopiuj to overwrite anyway. If removal
-                                            // throws, the error is recorded but the copy is still
-                                            // attempted.
+                                            // throws, the error is recorded and this file is not
+                                            // copied.
                                             Plik.UsunDoKosza(nowaScieka, false);
                                         }
                                         catch (Exception e)
                                         {
                                             blad = e.Message;
+                                            continue;
                                         }
                                     }
                                     else
