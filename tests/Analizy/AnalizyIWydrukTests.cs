@@ -169,6 +169,45 @@ namespace FinanseDomowe2.Tests.Analizy
         }
 
         [Fact]
+        public void WydatkiKomorkiAnalizySortowanePoKwocieDoWykorzystaniaNaRokJakLiczby()
+        {
+            // ograniczenia bieżącego okresu: Pieczywo 2000 zł, Paliwo 300 zł; na rok zostaje ponad 1000 zł i mniej niż 300 zł
+            using (var ograniczenia = new DralaVel.FinanseDomowe2.BLL.OgraniczeniaWydatkow.OgraniczeniaWydatkow(Baza, Grupa))
+                foreach (var limit in new[] { Tuple.Create("Pieczywo", 2000m), Tuple.Create("Paliwo", 300m) })
+                {
+                    var okres = ograniczenia.PobierzOgraniczeniaDlaKategoriiWRoku(WidokGlowny.KategorieWydatkow.Single(k => k.NazwaKategorii == limit.Item1).IdKategoriaWydatkow,
+                        biezacy.Year, Grupa, new[] { Uzytkownik.Waluta }).Single(o => o.OkresRozliczeniowyDataPoczatkowa <= biezacy && biezacy <= o.OkresRozliczeniowyDataKoncowa);
+                    okres.KwotaOgraniczenia = limit.Item2;
+                    ograniczenia.ZapiszOgraniczenie(okres);
+                }
+            otworzOkno();
+            var zakladka = pokazStrone<ZakladkaAnalizaPivot>("Analiza szczegółowa", "zakladkaAnalizaPivot");
+            zakladka.PrzekazDoAnalizy(Analizator.WydatkiNaOkresDlaPodkategorii(Uzytkownik.Waluta.Skrot), TypAnalizy.Wydatek, RodzajDanychDoAnalizy.Wszystkie);
+            Application.DoEvents();
+            var pivot = Pole<PivotGridControl>(Pole<Control>(zakladka, "analizaDanychControl"), "analizaPivotGridControl");
+            pivot.AutoScrollPosition = new System.Drawing.Point(pivot.AutoScrollMinSize.Width, 0);
+            var punkt = new System.Drawing.Point(pivot.AutoScrollMinSize.Width + pivot.AutoScrollPosition.X - 5, (pivot.Cells.RowCount + 1) * (pivot.Font.Height + 6) - 3);
+            // w oknie wydatków kolumna „Do wykorzystania na rok” pokazana i jej nagłówek kliknięty: rosnąco
+            var pozostalo = zOkna(() => typeof(Control).GetMethod("OnMouseDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(pivot, new object[] { new MouseEventArgs(MouseButtons.Left, 2, punkt.X, punkt.Y, 0) }),
+                f => f is FormPokazWydatki, f =>
+                {
+                    var grid = Pole<DevExpress.XtraGrid.GridControl>(f, "wydatkiGridControl");
+                    var widok = (DevExpress.XtraGrid.Views.Grid.GridView)grid.MainView;
+                    widok.Columns.ColumnByFieldName("PozostaloDoWykorzystaniaLacznieKwotaWyswietlana").Visible = true;
+                    Application.DoEvents();
+                    var tabela = grid.Controls.OfType<DataGridView>().Single();
+                    int kolumna = tabela.Columns.Cast<DataGridViewColumn>().Single(c => ((DevExpress.XtraGrid.Columns.GridColumn)c.Tag).Caption == "Do wykorzystania na rok").Index;
+                    typeof(DataGridView).GetMethod("OnColumnHeaderMouseClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tabela,
+                        new object[] { new DataGridViewCellMouseEventArgs(kolumna, -1, 5, 5, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)) });
+                    Application.DoEvents();
+                    return Enumerable.Range(0, widok.RowCount).Select(i => ((vWydatek)widok.GetRow(i)).PozostaloDoWykorzystaniaLacznie).Where(k => k.HasValue).Select(k => k.Value).ToList();
+                });
+            Assert.Equal(2, pozostalo.Count); // wydatki bieżącego okresu
+            Assert.Equal(pozostalo.OrderBy(k => k), pozostalo);
+        }
+
+        [Fact]
         public void TrendOszczedzaniaRysujeSwojaSerie()
         {
             otworzOkno();
