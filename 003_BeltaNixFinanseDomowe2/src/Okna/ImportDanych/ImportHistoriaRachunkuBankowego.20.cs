@@ -83,7 +83,7 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
                         }
 
                         view.RefreshData();
-                        importUniwersalny_OdswiezAktywnoscPrzyciskuNEXT();
+                        importBank_OdswiezAktywnoscPrzyciskuNEXT();
                     };
 
                     e.Menu.Items.Add(mi);
@@ -111,7 +111,7 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
                         }
 
                         view.RefreshData();
-                        importUniwersalny_OdswiezAktywnoscPrzyciskuNEXT();
+                        importBank_OdswiezAktywnoscPrzyciskuNEXT();
                     };
 
                     e.Menu.Items.Add(mi);
@@ -133,7 +133,7 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
                         wybranyWiersz.KomuPozyczono = null;
 
                         view.RefreshData();
-                        importUniwersalny_OdswiezAktywnoscPrzyciskuNEXT();
+                        importBank_OdswiezAktywnoscPrzyciskuNEXT();
                     };
 
                     e.Menu.Items.Add(mi);
