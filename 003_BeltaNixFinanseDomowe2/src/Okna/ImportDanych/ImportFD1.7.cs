@@ -348,10 +348,27 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
         {
             if (import.KategorieWydatkow != null)
             {
+                BindingList<KategoriaWydatkow> dataSourceDrzewaKatWyd = repositoryItemTreeListLookUpEditDrzewoKatWyd.DataSource as BindingList<KategoriaWydatkow>;
                 foreach (var kategoria in import.KategorieWydatkow)
                 {
-                    // Sets every category, including rows locked by a name match.
+                    // Rows locked by a name match need per-row confirmation.
+                    if (zaznacz && !kategoria.Enabled)
+                        continue;
                     kategoria.Importuj = zaznacz;
+                    if (zaznacz)
+                        kategoria.KategoriaWydatkowZastap = null;
+                    if (dataSourceDrzewaKatWyd != null)
+                    {
+                        if (!zaznacz)
+                            dataSourceDrzewaKatWyd.Remove(kategoria);
+                        else if (!dataSourceDrzewaKatWyd.Contains(kategoria))
+                            dataSourceDrzewaKatWyd.Add(kategoria);
+                    }
+                }
+                foreach (var kategoria in import.KategorieWydatkow)
+                {
+                    if ((kategoria.KategoriaWydatkowZastap as KategoriaWydatkowImport)?.Importuj == false)
+                        kategoria.KategoriaWydatkowZastap = null;
                 }
                 gridViewKategorieWydatkow.RefreshData();
             }
