@@ -145,7 +145,12 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych.Lacznie
         {
             // Removing the old currency panels here keeps a refresh from stacking a second set
             // under the first.
+            var starePanele = xtraScrollableControlDaneDlaWaluty.Controls.OfType<LaczneWydVsPrzychDlaWaluty>().ToList();
             xtraScrollableControlDaneDlaWaluty.Controls.Clear();
+            foreach (var panel in starePanele)
+            {
+                panel.Dispose();
+            }
             lbl_DataOd.Text = " ";
             lbl_DataDo.Text = " ";
 
