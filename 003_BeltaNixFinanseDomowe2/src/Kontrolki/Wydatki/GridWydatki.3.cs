@@ -357,6 +357,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Wydatki
         /// </summary>
         public void UstawKontrolkiZaleznieOdWybranychModulow()
         {
+            utworzKontrolkiJesliBrak();
             // Without settings or a module manager the module counts as disabled.
             bool wlasciwosciDodatkoweWydatkow = Program.Ustawienia?.ManagerModulow?[ModulWProgramie.WlasciwosciDodatkoweWydatkow] ?? false;
             Array.ForEach(new[]
@@ -486,11 +487,18 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Wydatki
             }
         }
 
+        private void utworzKontrolkiJesliBrak()
+        {
+            if (GridControl == null)
+                InitializeComponent();
+        }
+
         /// <summary>
         /// Metoda służy do wyczyszczenia grida ze wszystkich ustawień.
         /// </summary>
         public void OczyscGridView()
         {
+            utworzKontrolkiJesliBrak();
             GridView.UsunGrupowanie();
             GridView.UsunSortowanie();
             GridView.UsunFiltrowanie();
