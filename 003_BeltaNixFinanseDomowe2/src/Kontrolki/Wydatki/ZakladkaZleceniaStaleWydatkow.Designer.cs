@@ -123,6 +123,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Wydatki
 			this.gridColumnNadplatyKwota.Name = "gridColumnNadplatyKwota";
 			this.gridColumnNadplatyKwota.OptionsColumn.AllowEdit = false;
 			this.gridColumnNadplatyKwota.OptionsColumn.ReadOnly = true;
+			this.gridColumnNadplatyKwota.SortMode = DevExpress.XtraGrid.ColumnSortMode.Custom;
 			this.gridColumnNadplatyKwota.Visible = true;
 			this.gridColumnNadplatyKwota.VisibleIndex = 1;
 			// 
@@ -639,6 +640,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Wydatki
 			this.gridColumnRozliczenieNadplatyKwota.Name = "gridColumnRozliczenieNadplatyKwota";
 			this.gridColumnRozliczenieNadplatyKwota.OptionsColumn.AllowEdit = false;
 			this.gridColumnRozliczenieNadplatyKwota.OptionsColumn.ReadOnly = true;
+			this.gridColumnRozliczenieNadplatyKwota.SortMode = DevExpress.XtraGrid.ColumnSortMode.Custom;
 			this.gridColumnRozliczenieNadplatyKwota.Visible = true;
 			this.gridColumnRozliczenieNadplatyKwota.VisibleIndex = 0;
 			// 
