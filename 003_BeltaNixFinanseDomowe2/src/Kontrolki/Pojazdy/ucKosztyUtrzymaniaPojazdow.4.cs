@@ -373,18 +373,18 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Pojazdy
             if (e.IsTotalSummary && e.SummaryProcess == DevExpress.Data.CustomSummaryProcess.Finalize)
             {
                 DevExpress.XtraGrid.Views.Grid.GridView view = sender as DevExpress.XtraGrid.Views.Grid.GridView;
-                if (e.Item == gridColumnPojazdTankowanieKwota.SummaryItem && view != null)
+                if (e.Item is DevExpress.XtraGrid.GridColumnSummaryItem && view != null)
                 {
 
                     // Only rows the view currently shows are used, so filtering changes the
                     // totals.
                     List<vPojazdTankowanie> wiersze = view.PobierzUchwytyWyswietlanychWierszy().Select(s => view.GetRow(s) as vPojazdTankowanie).Where(w => w != null).ToList();
-                    // Each pass of this loop overwrites TotalValue, so the value left at the end
-                    // belongs to the last tagged item that had matching rows. The footer text per
-                    // currency is set separately in CustomDrawFooterCell.
+                    // Only the item being calculated sets TotalValue, to the total of its own
+                    // currency. The footer text per currency is set separately in
+                    // CustomDrawFooterCell.
                     foreach (DevExpress.XtraGrid.GridColumnSummaryItem S in gridColumnPojazdTankowanieKwota.SummaryItem.Collection)
                     {
-                        if (S.Tag != null)
+                        if (S.Tag != null && S == e.Item)
                         {
                             string walutaSkrot = S.Tag as string;
                             List<vPojazdTankowanie> W = wiersze.Where(w => w.LacznaWalutaSkrot == walutaSkrot && w.LacznaKwotaWydatkow.HasValue).ToList();
