@@ -293,8 +293,8 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Pojazdy
         }
 
         /// <summary>
-        /// Computes the custom total for the cost column. Every tagged item is visited, so when
-        /// there is more than one currency the last currency with amounts sets TotalValue. The
+        /// Computes the custom total for the cost column. Each tagged item gets the total of its
+        /// own currency as TotalValue. The
         /// visible per-currency text is set in CustomDrawFooterCell.
         /// </summary>
         private void serwisyGridView_CustomSummaryCalculate(object sender, DevExpress.Data.CustomSummaryEventArgs e)
@@ -302,12 +302,12 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Pojazdy
             if (e.IsTotalSummary && e.SummaryProcess == DevExpress.Data.CustomSummaryProcess.Calculate)
             {
                 var view = sender as GridView;
-                if (e.Item == gridColumnPojazdSerwisKoszt.SummaryItem && view != null)
+                if (e.Item is GridColumnSummaryItem && view != null)
                 {
                     var serwisyWSuwaku = view.PobierzUchwytyWyswietlanychWierszy().Select(s => view.GetRow(s) as vPojazdSerwis).Where(w => w != null).ToList();
                     foreach (GridColumnSummaryItem summary in gridColumnPojazdSerwisKoszt.SummaryItem.Collection)
                     {
-                        if (summary.Tag != null)
+                        if (summary.Tag != null && summary == e.Item)
                         {
                             var wydatekWalutaSkrot = summary.Tag as string;
                             var serwisy = serwisyWSuwaku.Where(w => w.WydatekWalutaSkrot == wydatekWalutaSkrot && w.WydatekKwota.HasValue).ToList();
