@@ -203,7 +203,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Pojazdy
             {
                 var view = sender as GridView;
 
-                if (e.Item == gridColumnPojazdUbezpieczenieKwota.SummaryItem && view != null)
+                if (e.Item is GridColumnSummaryItem && view != null)
                 {
                     var pozycje = view.PobierzUchwytyWyswietlanychWierszy()
                         .Select(s => view.GetRow(s) as vPojazdUbezpieczenie)
@@ -214,7 +214,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Pojazdy
                     foreach (GridColumnSummaryItem summaryItem in gridColumnPojazdUbezpieczenieKwota.SummaryItem
                         .Collection)
                     {
-                        if (summaryItem.Tag != null)
+                        if (summaryItem.Tag != null && summaryItem == e.Item)
                         {
                             var wydatekWalutaSkrot = summaryItem.Tag as string;
                             var zgodneZFormatem = pozycje.Where(w =>
