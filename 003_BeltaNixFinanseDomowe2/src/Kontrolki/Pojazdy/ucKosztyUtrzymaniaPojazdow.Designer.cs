@@ -65,13 +65,13 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Pojazdy
 			if (e.IsTotalSummary && e.SummaryProcess == CustomSummaryProcess.Finalize)
 			{
 				var view = sender as GridView;
-				if (e.Item == this.kwotaPlatnoscGridColumn.SummaryItem && view != null)
+				if (e.Item is GridColumnSummaryItem && view != null)
 				{
 					var listaWydatkow = view.PobierzUchwytyWyswietlanychWierszy().Select(s => view.GetRow(s) as ICzescWspolna_vWydatekvPrzychod).Where(w => w != null).ToList();
 
 					foreach (GridColumnSummaryItem summaryItem in this.kwotaPlatnoscGridColumn.SummaryItem.Collection)
 					{
-						if (summaryItem.Tag != null)
+						if (summaryItem.Tag != null && summaryItem == e.Item)
 						{
 							object[] parametryZTag = summaryItem.Tag as object[];
 							int idWaluta = (int)parametryZTag[0];
