@@ -166,12 +166,12 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Nieruchomosci
             if (e.IsTotalSummary && e.SummaryProcess == DevExpress.Data.CustomSummaryProcess.Finalize)
             {
                 GridView view = sender as GridView;
-                if (e.Item == gridColumnNieruchomoscUbezpieczenieKwota.SummaryItem && view != null)
+                if ((e.Item as GridColumnSummaryItem)?.Collection == gridColumnNieruchomoscUbezpieczenieKwota.SummaryItem.Collection && view != null)
                 {
                     var selectedRows = view.PobierzUchwytyWyswietlanychWierszy().Select(s => view.GetRow(s) as vNieruchomoscUbezpieczenie).Where(w => w != null).ToList();
                     foreach (GridColumnSummaryItem gcsi in gridColumnNieruchomoscUbezpieczenieKwota.SummaryItem.Collection)
                     {
-                        if (gcsi.Tag != null)
+                        if (ReferenceEquals(gcsi, e.Item) && gcsi.Tag != null)
                         {
                             var wydatekWalutaSkrot = gcsi.Tag as string;
                             var specifiedRows = selectedRows.Where(w => w.WydatekWalutaSkrot == wydatekWalutaSkrot && w.WydatekKwota != null).ToList();
