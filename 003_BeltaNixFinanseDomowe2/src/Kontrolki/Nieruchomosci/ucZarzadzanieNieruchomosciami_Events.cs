@@ -292,16 +292,16 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Nieruchomosci
 
         private void gridViewInwentaryzacja_CustomSummaryCalculate(object sender, DevExpress.Data.CustomSummaryEventArgs e)
         {
-            // Work is done only at the Finalize step of a total summary. All custom items are
-            // handled in one pass, and each one overwrites TotalValue.
+            // Work is done only at the Finalize step of a total summary. Each custom item gets
+            // the total of its own currency.
             if (e.IsTotalSummary && e.SummaryProcess == DevExpress.Data.CustomSummaryProcess.Finalize)
             {
-                if (sender is GridView view && e.Item == gridColumnInwKwota.SummaryItem)
+                if (sender is GridView view && (e.Item as GridColumnSummaryItem)?.Collection == gridColumnInwKwota.SummaryItem.Collection)
                 {
                     var pozycje = view.PobierzUchwytyWyswietlanychWierszy().Select(s => view.GetRow(s) as vNieruchomoscInwentarz).Where(w => w != null).ToList();
                     foreach (GridColumnSummaryItem item in gridColumnInwKwota.SummaryItem.Collection)
                     {
-                        if (item.Tag != null)
+                        if (ReferenceEquals(item, e.Item) && item.Tag != null)
                         {
                             int idWaluta = (int)item.Tag;
                             var pozycjePokaz = pozycje.Where(w =>
