@@ -151,23 +151,23 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Nieruchomosci
         }
 
         /// <summary>
-        /// Totals are computed only in the Finalize step of the amount column's own summary item;
-        /// the other summary items in that column read their text from the footer draw handler.
+        /// Totals are computed only in the Finalize step, each summary item of the amount column
+        /// getting the total of its own currency and payment type.
         /// </summary>
         private void gridViewPlatnosci_CustomSummaryCalculate(object sender, CustomSummaryEventArgs e)
         {
             if (e.IsTotalSummary && e.SummaryProcess == CustomSummaryProcess.Finalize)
             {
                 var view = sender as GridView;
-                if (e.Item == kwotaPlatnoscGridColumn.SummaryItem && view != null)
+                if ((e.Item as GridColumnSummaryItem)?.Collection == kwotaPlatnoscGridColumn.SummaryItem.Collection && view != null)
                 {
                     var wiersze = view.PobierzUchwytyWyswietlanychWierszy()
                         .Select(s => view.GetRow(s) as ICzescWspolna_vWydatekvPrzychod).Where(w => w != null).ToList();
-                    // Every tagged item writes into the same TotalValue, so after the loop it
-                    // holds the text of the last group that has rows, not a combined total.
+                    // Only the item being calculated writes TotalValue, so each item holds the
+                    // text of its own group, not a combined total.
                     foreach (GridColumnSummaryItem si in kwotaPlatnoscGridColumn.SummaryItem.Collection)
                     {
-                        if (si.Tag != null)
+                        if (ReferenceEquals(si, e.Item) && si.Tag != null)
                         {
                             object[] informacje = si.Tag as object[];
                             var idWaluta = (int) informacje[0];
@@ -195,7 +195,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Nieruchomosci
             kwotaPlatnoscGridColumn.Summary.Clear();
             var view = sender as GridView;
             var wiersze = view.PobierzUchwytyWyswietlanychWierszy()
-                .Select(s => view.GetRow(s) as ICzescWspolna_vWydatekvPrzychod).ToList();
+                .Select(s => view.GetRow(s) as ICzescWspolna_vWydatekvPrzychod).Where(w => w != null).ToList();
             if (wiersze.Count > 0)
             {
                 // Grouping on an anonymous type compares by value, so rows with the same currency
