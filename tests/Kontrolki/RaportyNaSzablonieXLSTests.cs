@@ -117,6 +117,21 @@ namespace FinanseDomowe2.Tests.Kontrolki
         }
 
         [Fact]
+        public void ZakladkaRaportuWydatkowUstawionaPrzedWczytaniemGenerujeRaportPoWczytaniu()
+        {
+            // zakładka z danymi okna ustawia swoje kontrolki, zanim się wczyta (jej raport jeszcze nie istnieje)
+            var zakladka = new ZakladkaRaportWydatki { Dane = widok, Dock = DockStyle.Fill };
+            zakladka.UstawKontrolkiNaZakladce();
+            forma.Controls.Add(zakladka);
+            forma.Show();
+            Application.DoEvents();
+
+            var arkusz = Assert.IsType<SpreadsheetControl>(zakladka.KontrolkaDoWydruku).Document.Worksheets.Single();
+            Assert.Equal(3d, arkusz.Cells["H4"].Value.NumericValue);
+            Assert.Equal(250d, arkusz.Cells["H7"].Value.NumericValue);
+        }
+
+        [Fact]
         public void ZakladkaRealizacjiBudzetuGenerujeRaportDlaBiezacegoOkresu()
         {
             // jak strona okna głównego: zakładka z danymi okna, pokazana, potem ustawia swoje kontrolki
