@@ -225,9 +225,8 @@ namespace DralaVel.FinanseDomowe2.BLL.Synchronizacja.Encje
             var dlug = wszystkieDane.Oszczednosci.FirstOrDefault(f => f.GUID == IdDlugSplacany) as vDlug;
             var mw = wszystkieDane.MiejscaWydatkow.FirstOrDefault(f => f.GUID == IdMiejsceWydatku);
             var his = wszystkieDane.HistoriaImportow.FirstOrDefault(f => f.GUID == IdHistoriaImportu);
-            // waluta is read without a null check below, so an IdWaluta not present locally makes
-            // this method throw; the currency is matched by its numeric id, not by a global
-            // identifier.
+            // An IdWaluta not present locally leaves both currency names null; the currency is
+            // matched by its numeric id, not by a global identifier.
             var waluta = wszystkieDane.Waluty.FirstOrDefault(f => f.IdWaluta == IdWaluta);
 
             //============================================================
@@ -321,8 +320,8 @@ namespace DralaVel.FinanseDomowe2.BLL.Synchronizacja.Encje
                 NazwaDlugu = dlug?.Nazwa,
                 IdMiejsceWydatku = mw?.IdMiejsceWydatku,
                 NazwaMiejscaWydatku = mw?.Nazwa,
-                NazwaKultury = waluta.NazwaKultury,
-                WalutaSkrot = waluta.Skrot,
+                NazwaKultury = waluta?.NazwaKultury,
+                WalutaSkrot = waluta?.Skrot,
                 IdHistoriaImportu = his?.IdHistoriaImportu,
                 ParagonyPowiazaneZWydatkiem = paragony.Select(s => s.IdParagon).ToList(),
                 NieruchomosciPowiazaneZWydatkiem = nieruchomosci.Select(s => s.IdNieruchomosc).ToList(),
