@@ -135,7 +135,7 @@ namespace DralaVel.FinanseDomowe2.BLL.ImportDanych.ObslugiwaneImporty.ImporteryH
             {
                 case RodzajWyciagu.CSV1:
                     // Only CSV1 carries a balance column; CSV2 rows always get a null balance.
-                    return wierszRozbity[11].ToNullableDecimal();
+                    return wierszRozbity.Length > 11 ? wierszRozbity[11].ToNullableDecimal() : null;
                 case RodzajWyciagu.CSV2:
                     return null;
                 default:
