@@ -1294,14 +1294,14 @@ namespace DralaVel.FinanseDomowe2.BLL.ImportDanych.ObslugiwaneImporty.ImporteryH
 
             // A row matches when its title equals the sample title or its cleaned title fits the
             // pattern built from the sample, ignoring case; the pattern is built once per call.
-            return (wiersz) => wiersz.Tytul == wzorzec.Tytul || Regex.IsMatch(OczyscTekst(wiersz.Tytul), wzorzecPasowania, OpcjeDopasowywaniaRegex);
+            return (wiersz) => wiersz.Tytul == wzorzec.Tytul || (!string.IsNullOrEmpty(wzorzecPasowania) && wiersz.Tytul != null && Regex.IsMatch(OczyscTekst(wiersz.Tytul), wzorzecPasowania, OpcjeDopasowywaniaRegex));
         }
 
         public Func<IPlatnoscImport, bool> PlatnoscDoZaimportowaniaPasujeDo(IPlatnoscImport wzorzec)
         {
             string wzorzecPasowania = SpreparujTytulOperacji(wzorzec.Tytul);
 
-            return (wiersz) => wiersz.Tytul == wzorzec.Tytul || Regex.IsMatch(OczyscTekst(wiersz.Tytul), wzorzecPasowania, OpcjeDopasowywaniaRegex);
+            return (wiersz) => wiersz.Tytul == wzorzec.Tytul || (!string.IsNullOrEmpty(wzorzecPasowania) && wiersz.Tytul != null && Regex.IsMatch(OczyscTekst(wiersz.Tytul), wzorzecPasowania, OpcjeDopasowywaniaRegex));
         }
     }
 }
