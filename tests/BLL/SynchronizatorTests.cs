@@ -211,6 +211,52 @@ namespace FinanseDomowe2.Tests.BLL
             Assert.Single(widokB.Pojazdy);
         }
 
+        private void wyslijZAOdbierzWB()
+        {
+            synchronizator("A.db", "AAAA-1", "haslo A", urzadzenie("BBBB-2", "haslo B"), out _, out _).WyslijDane(null).Wait();
+            synchronizator("B.db", "BBBB-2", "haslo B", urzadzenie("AAAA-1", "haslo A"), out _, out _).PobierzDane(null).Wait();
+        }
+
+        [Fact]
+        public void LokataZalozonaNaOfercieBankuMaTeOferteWB()
+        {
+            using (var zapis = new BazaDanychSQLite(Path.Combine(folder, "A.db")))
+            {
+                var teraz = DateTime.UtcNow;
+                var oferta = new HarmonogramLokaty { Nazwa = "Lokata 3M", Bank = "Bank Testowy", OkresDepozytu = 3, JednostkaDepozytu = JednostkaDepozytu.Miesiac, OprocentowanieWSkaliRoku = 5m,
+                    IdGrupaOsob = zapis.PobierzGrupyOsob().Single().IdGrupaOsob, Widocznosc = true, DataDodania = DateTime.Now, GUID = Encja.GetNewGuid(), DataModyfikacji = teraz, RodzajModyfikacji = RodzajModyfikacji.Dodano };
+                zapis.InsertHarmonogramLokaty(oferta);
+                zapis.InsertLokata(new Lokata { Nazwa = "Na wakacje", Kwota = 1000m, OkresLokaty = 3, JednostkaDepozytu = JednostkaDepozytu.Miesiac, DataRozpoczecia = DateTime.Today, Aktywna = true,
+                    IdHarmonogramLokaty = oferta.IdHarmonogramLokaty, IdOsoba = zapis.PobierzOsoby().Single().IdOsoba, IdOszczednosc = zapis.PobierzvOszczednosci().Single().IdOszczednosc,
+                    GUID = Encja.GetNewGuid(), DataModyfikacji = teraz, RodzajModyfikacji = RodzajModyfikacji.Dodano });
+            }
+            wyslijZAOdbierzWB();
+
+            using (var odczyt = new BazaDanychSQLite(Path.Combine(folder, "B.db")))
+                Assert.Equal("Bank Testowy", Assert.Single(odczyt.PobierzLokaty()).HarmonogramLokatyBank);
+        }
+
+        [Fact]
+        public void KorektaStanuKontaZAJestWBWWalucieKonta()
+        {
+            string waluta;
+            using (var zapis = new BazaDanychSQLite(Path.Combine(folder, "A.db")))
+            {
+                var konto = zapis.PobierzvOszczednosci().Single();
+                waluta = konto.WalutaSkrot;
+                zapis.InsertKorekta(new Korekta { IdOszczednosc = konto.IdOszczednosc, IdWaluta = konto.IdWaluta, IdOsoba = zapis.PobierzOsoby().Single().IdOsoba, WielkoscKorekty = 25m,
+                    DataDodania = DateTime.Now, GUID = Encja.GetNewGuid(), DataModyfikacji = DateTime.UtcNow, RodzajModyfikacji = RodzajModyfikacji.Dodano });
+            }
+            wyslijZAOdbierzWB();
+
+            using (var odczyt = new BazaDanychSQLite(Path.Combine(folder, "B.db")))
+            {
+                var korekta = Assert.Single(odczyt.PobierzvKorektyOszczednosci());
+                Assert.Equal(25m, korekta.WielkoscKorekty);
+                Assert.Equal(waluta, korekta.WalutaSkrot);
+            }
+        }
+
         [Fact]
         public void DaneZaszyfrowaneInnymHaslemSaOdrzucane()
         {
