@@ -139,7 +139,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
 
                 if (daneZwiazaneZDlugiem.ZleceniaStaleWydatkow != null && daneZwiazaneZDlugiem.ZleceniaStaleWydatkow.Count() > 0)
                 {
-                    foreach (vZlecenieStaleWydatek item in daneZwiazaneZDlugiem.ZleceniaStaleWydatkow)
+                    foreach (vZlecenieStaleWydatek item in daneZwiazaneZDlugiem.ZleceniaStaleWydatkow.Where(w => w.IdDlugSplacany == dlugPoEdycji.IdDlug))
                     {
                         RodzajModyfikacji aktualnyRodzajModyfikacji = item.RodzajModyfikacji;
 
