@@ -185,8 +185,10 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                     (platnoscEncja as DAL.Interfejsy.IDaneZHistoriiOperacji).UstawDaneZHistoriiOperacji(historiaOperacjiPowiazanaZWydatkiem);
                 }
 
-                // The grid is reset once after all payments are updated, not once per item.
+                // The expense and income lists are reset once after all payments are updated, not
+                // once per item.
                 Widok.vWydatki.ResetBindings();
+                Widok.vPrzychody.ResetBindings();
             }
         }
 
