@@ -220,7 +220,8 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                 SaPlanowanePrzychodyPowiazaneZOszczednoscia() || SaPrzelewyWychodzacePowiazaneZOszczednoscia() || SaPrzelewyPrzychodzacePowiazaneZOszczednoscia() ||
                 SaZleceniaStaleWydatkowPowiazaneZOszczednoscia() || SaZleceniaStalePrzychodowPowiazaneZOszczednoscia() || SaZleceniaStalePrzelewowPowiazaneZOszczednoscia() ||
                 SaHistorieZlecenStalychPowiazaneZOszczednoscia() || SaHistorieOperacjiPowiazaneZOszczednoscia() || SaLokatyPowiazaneZOszczednoscia() ||
-                SaKorektyOszczednosciPowiazaneZOszczednoscia() || SaWierzytelnosciPowiazaneZOszczednoscia() || SaHistorieSplatwierzytelnosci();
+                SaKorektyOszczednosciPowiazaneZOszczednoscia() || SaWierzytelnosciPowiazaneZOszczednoscia() || SaHistorieSplatwierzytelnosci() ||
+                (Widok.SubkontaPowiazaneZOszczednoscia != null && Widok.SubkontaPowiazaneZOszczednoscia.Any());
         }
     }
 }
