@@ -96,7 +96,10 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                         case TrybUsuwaniaKategorii.ZamienUsuwanaKategorieNaInna:
                             // Linked entries must be moved to the replacement category before the
                             // old categories and limits are deleted; deleting first would leave
-                            // entries pointing at removed categories.
+                            // entries pointing at removed categories. Without a replacement nothing is
+                            // moved or deleted and the operation throws.
+                            if (widok.KategoriaWydatkowDoPodmiany == null)
+                                throw new InvalidOperationException("Nie wybrano kategorii do podmiany");
                             ustawGrupeKatWydatkowEncjomPowiazanym(widok);
                             // Limits are deleted, not moved, in the replace mode as well.
                             usunKolekcjeOgraniczen(widok.OgraniczeniaPowiazaneZGrupa);
