@@ -245,6 +245,36 @@ namespace FinanseDomowe2.Tests.Okna.Oszczednosci
             Assert.Empty(ZPliku(b => b.PobierzvDlugi()));
         }
 
+        /// <summary>
+        /// Dług i konto, z którymi powiązane są tylko ich subkonta: po usunięciu subkonta zostają na liście oszczędności.
+        /// </summary>
+        [Fact]
+        public void UsunietyDlugIKontoZostawiajaSwojeSubkontaNaLiscie()
+        {
+            using (var okno = new FormDodajEdytujDlug(TrybPracyOkna.Dodawanie, Baza, WidokGlowny.vDlugi, WidokGlowny.Oszczednosci, Uzytkownik))
+            {
+                okno.Nazwa = "Pożyczka od brata";
+                okno.KwotaCalegoDlugu = 600m;
+                Assert.Null(ZatwierdzOkno(okno));
+                PrezenterGlowny.DodajDlug(okno, Uzytkownik.IdGrupaOsob);
+            }
+            dodajKontoBankowe("Konto", 0m);
+            dodajKontoBankowe("Subkonto długu", 0m);
+            dodajKontoBankowe("Subkonto konta", 0m);
+            var dlug = WidokGlowny.vDlugi.Single();
+            PrezenterGlowny.KonwertujOszczednoscNaSubkonto(oszczednosc("Subkonto długu"), oszczednosc("Pożyczka od brata"));
+            PrezenterGlowny.KonwertujOszczednoscNaSubkonto(oszczednosc("Subkonto konta"), oszczednosc("Konto"));
+            PrezenterGlowny.ZapiszDane();
+
+            using (var okno = new FormUsunDlug(PrezenterGlowny.ZwrocDanePowiazaneZDlugiem(dlug), dlug))
+                PrezenterGlowny.UsunDlug(okno);
+            using (var okno = new FormUsunOszczednosc(PrezenterGlowny.ZwrocDanePowiazaneZOszczednoscia(oszczednosc("Konto")), oszczednosc("Konto")))
+                PrezenterGlowny.UsunOszczednosc(okno);
+
+            Assert.Equal(new[] { "Portfel", "Subkonto długu", "Subkonto konta" }, WidokGlowny.OszczednosciWyswietlane.Select(o => o.Nazwa).OrderBy(n => n));
+            Assert.All(ZPliku(b => b.PobierzvOszczednosci()), o => Assert.Null(o.IdOszczednoscNadrzedna));
+        }
+
         [Fact]
         public void WierzytelnoscZwroconaCzesciowoIUsunieta()
         {
