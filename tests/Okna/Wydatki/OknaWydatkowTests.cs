@@ -290,6 +290,38 @@ namespace FinanseDomowe2.Tests.Okna.Wydatki
                 Assert.Equal("Mleko", Assert.Single(okno.WydatkiDoDodania).NazwaKategorii);
         }
 
+        /// <summary>
+        /// Wydatek wykonanego planu podzielony na dwie kategorie: plan zostaje wykonany, w pliku są obie części.
+        /// </summary>
+        [Fact]
+        public void PodzielonyWydatekPlanuZostawiaPlanWykonany()
+        {
+            using (var okno = new FormDodajEdytujPlanowanyWydatek(TrybPracyOkna.Dodawanie, baza, dane))
+            {
+                okno.Nazwa = "Zakupy";
+                okno.Kwota = 13m;
+                okno.PlanowanaDataWykonania = DateTime.Today;
+                prezenterGlowny.DodajPlanowanyWydatek(okno);
+            }
+            var plan = Assert.Single(widokGlowny.vPlanowaneWydatki);
+            using (var okno = new FormDodajEdytujWydatek(TrybPracyOkna.Dodawanie, baza, dane, plan))
+                prezenterGlowny.WykonajPlanowanyWydatek(okno, plan);
+            var wydatek = Assert.Single(widokGlowny.vWydatki);
+
+            using (var okno = new FormDodajWydatekZWielomaKategoriami(TrybPracyOkna.DzielenieWydatku, baza, dane, wydatek))
+            {
+                var mleko = okno.DrzewoKategoriiWydatkow.Single(k => k.NazwaKategorii == "Mleko");
+                okno.WydatkiDoDodania.Single().Kwota = 8m;
+                okno.WydatkiDoDodania.Add(new vWydatek { IdKategoriaWydatkow = mleko.IdKategoriaWydatkow, NazwaKategorii = mleko.NazwaKategorii, Kwota = 5m });
+                prezenterGlowny.PodzielWydatek(okno, wydatek.IdWydatek);
+            }
+            prezenterGlowny.ZapiszDane();
+
+            Assert.Equal(new[] { 5m, 8m }, wydatkiWPliku().Select(w => w.Kwota).OrderBy(k => k));
+            using (var odczyt = new BazaDanychSQLite(plik))
+                Assert.True(((vPlanowanyWydatek)Assert.Single(odczyt.PobierzvPlanowanePlatnosci())).Wykonany);
+        }
+
         [Fact]
         public void UsunieteMiejsceWydatkuZnikaZPliku()
         {
