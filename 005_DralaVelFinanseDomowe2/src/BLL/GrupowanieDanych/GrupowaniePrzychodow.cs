@@ -487,20 +487,21 @@ namespace DralaVel.FinanseDomowe2.BLL.GrupowanieDanych {
 
 
         /// <summary>
-        /// Selecting a category shows all categories that share its group id. A category without a
-        /// group shows only itself. Recurring orders are never included here.
+        /// Selecting a category that represents a group shows every category whose group id equals
+        /// its IdTakiejSamejGrupy, itself included. Any other category shows only itself. Recurring
+        /// orders are never included here.
         /// </summary>
         List<vPrzychod> wybierzDaneDlaKategorii(int idKategoria) {
             List<vPrzychod> wynik = new List<vPrzychod>();
             var kategoria = daneGrupujacePrzychody.KategoriePrzychodow.FirstOrDefault(s => s.IdKategoriaPrzychodow == idKategoria);
             if (kategoria != null) {
                 HashSet<int> idPodkategoriiWchodzacychWSkladKategorii;
-                if (kategoria.IdGrupaKategoriaPrzychodow.HasValue) {
-                    // Example: if categories 5, 7 and 9 all have group 2, selecting 5 shows
-                    // incomes from 5, 7 and 9.
+                if (kategoria.IdTakiejSamejGrupy.HasValue) {
+                    // Example: if categories 5, 7 and 9 all have group 2 and 5 has
+                    // IdTakiejSamejGrupy 2, selecting 5 shows incomes from 5, 7 and 9.
                     idPodkategoriiWchodzacychWSkladKategorii = new HashSet<int>(daneGrupujacePrzychody.KategoriePrzychodow
-                        .Where(w => w.IdGrupaKategoriaPrzychodow.HasValue && w.IdGrupaKategoriaPrzychodow.Value == kategoria.IdGrupaKategoriaPrzychodow.Value)
-                        .Select(s => s.IdKategoriaPrzychodow));
+                        .Where(w => w.IdGrupaKategoriaPrzychodow.HasValue && w.IdGrupaKategoriaPrzychodow.Value == kategoria.IdTakiejSamejGrupy.Value)
+                        .Select(s => s.IdKategoriaPrzychodow).Concat(new[] { idKategoria }));
                 }
                 else {
                     idPodkategoriiWchodzacychWSkladKategorii = new HashSet<int>(new[] { idKategoria });
