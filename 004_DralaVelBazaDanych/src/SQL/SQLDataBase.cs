@@ -309,7 +309,7 @@ namespace DralaVel.BazaDanych.SQL
                     command.Transaction = dbTransaction;                    
                     command.Parameters.Add(warunek as SqlParameter);
                     command.CommandText = query;
-                    command.ExecuteNonQuery();
+                    rowsAffected = command.ExecuteNonQuery();
                 }
                 if (TrwaTransakcja && LicznikZagniezdzonychTransakcji == 0)
                 {
