@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -6,6 +7,8 @@ using BeltaNix.FinanseDomowe2.Kontrolki.Pojazdy;
 using BeltaNix.FinanseDomowe2.Okna;
 using DevExpress.XtraCharts;
 using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using DralaVel.FinanseDomowe2.DAL.Encje;
 using Xunit;
 
 namespace FinanseDomowe2.Tests.Okna.OknoGlowne
@@ -51,6 +54,20 @@ namespace FinanseDomowe2.Tests.Okna.OknoGlowne
             Assert.Equal(40m, ZPliku(b => b.PobierzTankowaniaPojazdow()).Single().Tankowanie1);
             Assert.Equal("Olej", ZPliku(b => b.PobierzSerwisyPojazdow()).Single().OpisNaprawy);
             Assert.Equal("P-1", ZPliku(b => b.PobierzUbezpieczeniaPojazdow()).Single().NumerPolisy);
+        }
+
+        [Fact]
+        public void DystansTankowaniaLiczonyOdOstatniegoPrzebieguMimoTankowaniaBezPrzebiegu()
+        {
+            using (var okno = otworzZSamochodem())
+            {
+                foreach (var (przebieg, dni) in new[] { ((decimal?)10500m, -20), (null, -10), (11100m, 0) })
+                    zOknemIOK<FormDodajEdytujPojazdTankowanie>(() => polecenie(okno, "Pojazdy", "Dodaj tankowanie").PerformClick(),
+                        d => { d.Tankowanie1 = 40m; d.Przebieg = przebieg; d.DataDodania = DateTime.Today.AddDays(dni); });
+                // lista od najnowszego: 11 100 km to 600 km od 10 500 km; tankowanie bez przebiegu nie ma dystansu
+                var tankowania = (IEnumerable<vPojazdTankowanie>)pole<GridControl>(kosztyPojazdow(okno), "tankowaniaGridControl").DataSource;
+                Assert.Equal(new decimal?[] { 600m, null, 0m }, tankowania.Select(t => t.Dystans));
+            }
         }
 
         [Fact]
