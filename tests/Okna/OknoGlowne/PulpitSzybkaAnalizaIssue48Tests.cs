@@ -47,6 +47,22 @@ namespace FinanseDomowe2.Tests.Okna.OknoGlowne
             });
         }
 
+        /// <summary>Zakres wewnątrz jednego okresu rozliczeniowego (sam dzisiejszy dzień) przy podziale wydatków na okresy: okres z wydatkami zakresu jest w analizie.</summary>
+        [Fact]
+        public void SzybkaAnalizaNaOkresyBierzeOkresObejmujacyZakres()
+        {
+            wSzybkiejAnalizie(analiza =>
+            {
+                var zakres = pole<PopupContainerEdit>(analiza, "popupContainerEditZakres");
+                zakres.ShowPopup();
+                pole<DateEdit>(analiza, "dateEditPoczatek").EditValue = DateTime.Today;
+                pole<DateEdit>(analiza, "dateEditKoniec").EditValue = DateTime.Today;
+                pole<LookUpEdit>(analiza, "lookUpEditPodzialDanych").EditValue = PodzialWyswietlanychDanych.NaOkresyRozliczeniowe;
+                zakres.ClosePopup();
+                Assert.Equal(new[] { 650m }, ((IEnumerable<WierszAnalizy>)pole<TreeList>(analiza, "treeListWydatki").DataSource).Select(w => w.Kwota));
+            });
+        }
+
         /// <summary>Issue 48: udział kategorii (kolumna z paskiem postępu) pokazany wg DisplayFormat paska, nie jako surowa liczba.</summary>
         [Fact]
         public void SzybkaAnalizaPokazujeUdzialWgPaska()
