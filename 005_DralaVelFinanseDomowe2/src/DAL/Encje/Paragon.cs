@@ -51,12 +51,12 @@ namespace DralaVel.FinanseDomowe2.DAL.Encje
 		public string Tagi { get { return _Tagi; } set { if (_Tagi != value) { _Tagi = value; this.onPropertyChangedPlusModyfikacja("Tagi"); } } }
 
 		private string _Zalacznik;
-		public string Zalacznik { get { return _Zalacznik; } set { if (_Zalacznik != value) { _Zalacznik = value; this.onPropertyChangedPlusModyfikacja("Zalacznik"); } } }
+		public string Zalacznik { get { return _Zalacznik; } set { if (_Zalacznik != value) { _Zalacznik = value; this.nazwaPlikuZalacznikaWyswietlana = null; this.onPropertyChangedPlusModyfikacja("Zalacznik"); } } }
 
 		private string nazwaPlikuZalacznikaWyswietlana;
 		/// <summary>
-		/// The display name is computed once and cached; changing Zalacznik later does not refresh
-		/// it.
+		/// The display name is computed once and cached; changing Zalacznik clears it, so it is
+		/// built again on the next read.
 		/// </summary>
 		public string NazwaPlikuZalacznikaWyswietlana
 		{
