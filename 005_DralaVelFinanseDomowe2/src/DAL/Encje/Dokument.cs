@@ -91,6 +91,7 @@ namespace DralaVel.FinanseDomowe2.DAL.Encje
                 if (_Zalacznik != value)
                 {
                     _Zalacznik = value;
+                    nazwaPlikuZalacznikaWyswietlana = null;
                     onPropertyChangedPlusModyfikacja();
                 }
             }
@@ -102,8 +103,7 @@ namespace DralaVel.FinanseDomowe2.DAL.Encje
         {
             get
             {
-                // The cache is never cleared, so after Zalacznik is changed this still returns the
-                // name derived from the old path until a new instance is loaded.
+                // Changing Zalacznik clears the cache, so the name is built again from the new path.
                 if (nazwaPlikuZalacznikaWyswietlana == null)
                     nazwaPlikuZalacznikaWyswietlana = ZarzadzanieZalacznikami.PobierzNazwePlikuZalacznikaDoWyswietlenia(Zalacznik);
                 return nazwaPlikuZalacznikaWyswietlana;
