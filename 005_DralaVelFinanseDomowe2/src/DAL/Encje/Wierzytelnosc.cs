@@ -209,15 +209,15 @@ namespace DralaVel.FinanseDomowe2.DAL.Encje
                 if (_Zalacznik != value)
                 {
                     _Zalacznik = value;
+                    nazwaPlikuZalacznikaWyswietlana = null;
                     onPropertyChangedPlusModyfikacja(NazwaPropertisa<Wierzytelnosc>.Get(x => x.Zalacznik));
                 }
             }
         }
 
         /// <summary>
-        /// Computed on first read and then kept for the lifetime of the object. The Zalacznik
-        /// setter does not clear this cache. If the helper returns null, the value is looked up
-        /// again on every read.
+        /// Computed on first read and then kept until the Zalacznik setter clears it. If the
+        /// helper returns null, the value is looked up again on every read.
         /// </summary>
         public string NazwaPlikuZalacznikaWyswietlana
         {
