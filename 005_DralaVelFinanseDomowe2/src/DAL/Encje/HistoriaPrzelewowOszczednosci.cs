@@ -238,6 +238,7 @@ namespace DralaVel.FinanseDomowe2.DAL.Encje
                 if (_Zalacznik != value)
                 {
                     _Zalacznik = value;
+                    nazwaPlikuZalacznikaWyswietlana = null;
 
                     onPropertyChangedPlusModyfikacja("Zalacznik");
                 }
