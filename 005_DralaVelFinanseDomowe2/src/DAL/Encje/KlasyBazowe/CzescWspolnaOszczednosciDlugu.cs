@@ -523,13 +523,14 @@ namespace DralaVel.FinanseDomowe2.DAL.Encje.KlasyBazowe
                 if (_Zalacznik != value)
                 {
                     _Zalacznik = value;
+                    nazwaPlikuZalacznikaWyswietlana = null;
                     onPropertyChangedPlusModyfikacja();
                 }
             }
         }
 
         /// <summary>
-        /// This cached display name is computed once, on first read.
+        /// This cached display name is computed on first read and cleared when Zalacznik changes.
         /// </summary>
         private string nazwaPlikuZalacznikaWyswietlana;
 
@@ -540,8 +541,8 @@ namespace DralaVel.FinanseDomowe2.DAL.Encje.KlasyBazowe
         {
             get
             {
-                // The name is derived from Zalacznik the first time it is read and then kept.
-                // Later changes to Zalacznik do not update it on the same instance.
+                // The name is derived from Zalacznik the first time it is read and then kept
+                // until Zalacznik changes.
                 if (nazwaPlikuZalacznikaWyswietlana == null)
                     nazwaPlikuZalacznikaWyswietlana = ZarzadzanieZalacznikami.PobierzNazwePlikuZalacznikaDoWyswietlenia(Zalacznik);
                 return nazwaPlikuZalacznikaWyswietlana;
