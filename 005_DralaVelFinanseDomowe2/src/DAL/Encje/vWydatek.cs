@@ -782,21 +782,21 @@ namespace DralaVel.FinanseDomowe2.DAL.Encje
                 return;
 
             saDanePowiazane = true;
-            Osoby = dane.Osoby.Any() ? dane.Osoby.ToList() : null;
+            Osoby = dane.Osoby?.Any() == true ? dane.Osoby.ToList() : null;
 
             if (wszystkieDane.ProgramJestWWersji(WersjaProgramu.Profesjonalna) == true)
             {
-                Paragony = dane.Paragony.Any() ? dane.Paragony.ToList() : null;
-                Pojazdy = dane.Pojazdy.Any() ? dane.Pojazdy.ToList() : null;
-                PojazdyTankowania = dane.PojazdyTankowania.Any() ? dane.PojazdyTankowania.ToList() : null;
-                PojazdyUbezpieczenia = dane.PojazdyUbezpieczenia.Any() ? dane.PojazdyUbezpieczenia.ToList() : null;
-                PojazdySerwisy = dane.PojazdySerwisy.Any() ? dane.PojazdySerwisy.ToList() : null;
-                PojazdyPrzeglady = dane.PojazdyPrzeglady.Any() ? dane.PojazdyPrzeglady.ToList() : null;
-                Nieruchomosci = dane.Nieruchomosci.Any() ? dane.Nieruchomosci.ToList() : null;
-                NieruchomosciInwentarz = dane.NieruchomosciInwentarze.Any() ? dane.NieruchomosciInwentarze.ToList() : null;
-                NieruchomosciOdczytyLicznikow = dane.NieruchomosciOdczytyLicznikow.Any() ? dane.NieruchomosciOdczytyLicznikow.ToList() : null;
-                NieruchomosciRemonty = dane.NieruchomosciRemonty.Any() ? dane.NieruchomosciRemonty.ToList() : null;
-                NieruchomosciUbezpieczenia = dane.NieruchomosciUbezpieczenia.Any() ? dane.NieruchomosciUbezpieczenia.ToList() : null;
+                Paragony = dane.Paragony?.Any() == true ? dane.Paragony.ToList() : null;
+                Pojazdy = dane.Pojazdy?.Any() == true ? dane.Pojazdy.ToList() : null;
+                PojazdyTankowania = dane.PojazdyTankowania?.Any() == true ? dane.PojazdyTankowania.ToList() : null;
+                PojazdyUbezpieczenia = dane.PojazdyUbezpieczenia?.Any() == true ? dane.PojazdyUbezpieczenia.ToList() : null;
+                PojazdySerwisy = dane.PojazdySerwisy?.Any() == true ? dane.PojazdySerwisy.ToList() : null;
+                PojazdyPrzeglady = dane.PojazdyPrzeglady?.Any() == true ? dane.PojazdyPrzeglady.ToList() : null;
+                Nieruchomosci = dane.Nieruchomosci?.Any() == true ? dane.Nieruchomosci.ToList() : null;
+                NieruchomosciInwentarz = dane.NieruchomosciInwentarze?.Any() == true ? dane.NieruchomosciInwentarze.ToList() : null;
+                NieruchomosciOdczytyLicznikow = dane.NieruchomosciOdczytyLicznikow?.Any() == true ? dane.NieruchomosciOdczytyLicznikow.ToList() : null;
+                NieruchomosciRemonty = dane.NieruchomosciRemonty?.Any() == true ? dane.NieruchomosciRemonty.ToList() : null;
+                NieruchomosciUbezpieczenia = dane.NieruchomosciUbezpieczenia?.Any() == true ? dane.NieruchomosciUbezpieczenia.ToList() : null;
             }
         }
 
