@@ -105,5 +105,33 @@ namespace FinanseDomowe2.Tests.DAL
                 Assert.Empty(baza.PobierzvPrzychody("IdGrupaOsob=" + (grupa.IdGrupaOsob + 1)));
             }
         }
+
+        [Fact]
+        public void NotatkaWracaZPlikuZeZnacznikiemTerminarzaNiezaleznymOdPrzypomnienia()
+        {
+            var plik = nowyPlik();
+            var teraz = DateTime.UtcNow;
+            using (var baza = new BazaDanychSQLite(plik))
+            {
+                var grupa = new GrupaOsob { NazwaGrupy = "Dom", GUID = Encja.GetNewGuid(), DataModyfikacji = teraz };
+                baza.InsertGrupaOsob(grupa);
+                var osoba = new Osoba { Imie = "Anna", Nazwisko = "Nowak", Haslo = "-", DataDodania = teraz, GUID = Encja.GetNewGuid(), DataModyfikacji = teraz };
+                baza.InsertOsobaDoGrupyOsob(osoba, grupa.IdGrupaOsob);
+                // jedna notatka w terminarzu bez przypomnienia, druga z przypomnieniem, ale poza terminarzem
+                baza.InsertNotatka(new Notatka { IdOsoba = osoba.IdOsoba, Tytul = "Przegląd", Tresc = "w maju", DataDodania = teraz, PokazWTerminarzu = true, InformujGdyData = false,
+                    DataDoTerminarza = new DateTime(2025, 5, 12), GUID = Encja.GetNewGuid(), DataModyfikacji = teraz });
+                baza.InsertNotatka(new Notatka { IdOsoba = osoba.IdOsoba, Tytul = "Ubezpieczenie", Tresc = "polisa", DataDodania = teraz, PokazWTerminarzu = false, InformujGdyData = true,
+                    DataDoTerminarza = new DateTime(2025, 6, 30), GUID = Encja.GetNewGuid(), DataModyfikacji = teraz });
+            }
+
+            using (var baza = new BazaDanychSQLite(plik))
+            {
+                var notatki = baza.PobierzNotatki().ToDictionary(n => n.Tytul);
+                Assert.True(notatki["Przegląd"].PokazWTerminarzu);
+                Assert.False(notatki["Przegląd"].InformujGdyData);
+                Assert.False(notatki["Ubezpieczenie"].PokazWTerminarzu);
+                Assert.True(notatki["Ubezpieczenie"].InformujGdyData);
+            }
+        }
     }
 }
