@@ -66,6 +66,44 @@ namespace FinanseDomowe2.Tests.Okna.Inne
         }
 
         [Fact]
+        public void WydatekIDokumentPokazujaNowaNazweZalacznikaPoZmianie()
+        {
+            var folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName;
+            Func<string, string> nowyPlik = nazwa =>
+            {
+                var sciezka = Path.Combine(folder, ZarzadzanieZalacznikami.GenerujNazwePlikuZalacznika(nazwa));
+                File.WriteAllText(sciezka, nazwa);
+                return sciezka;
+            };
+            var portfel = new Oszczednosc { Nazwa = "Portfel", IdGrupaOsob = Grupa.IdGrupaOsob, IdWaluta = Uzytkownik.Waluta.IdWaluta, DataDodania = DateTime.Now, TypZasobuFinansowego = TypZasobuFinansowego.Gotowka,
+                RodzajPlatnosci = OszczednosAlboDlug.Oszczednosc, MozliwoscZaplaty = true, Aktywna = true, GUID = Encja.GetNewGuid(), DataModyfikacji = Teraz };
+            Baza.InsertOszczednosc(portfel);
+            var zakupy = new KategoriaWydatkow { IdGrupaOsob = Grupa.IdGrupaOsob, NazwaKategorii = "Zakupy", Widocznosc = true, GUID = Encja.GetNewGuid(), DataModyfikacji = Teraz };
+            Baza.InsertKategoriaWydatkow(zakupy);
+            Baza.InsertWydatek(new Wydatek { IdKategoriaWydatkow = zakupy.IdKategoriaWydatkow, IdOszczednosc = portfel.IdOszczednosc, IdOsoba = Uzytkownik.IdOsoba, IdWaluta = portfel.IdWaluta,
+                Kwota = 30m, DataDodania = DateTime.Today, Zalacznik = nowyPlik("paragon.txt"), GUID = Encja.GetNewGuid(), DataModyfikacji = Teraz });
+            Baza.InsertDokument(new Dokument { Nazwa = "Umowa", IdGrupaOsob = Grupa.IdGrupaOsob, TypEncjiPowiazanej = TypEncjiPowiazanejZDokumentem.Osoba, Zalacznik = nowyPlik("umowa.txt"),
+                IdEncjaPowiazana = Uzytkownik.IdOsoba, DataDodania = DateTime.Now, GUID = Encja.GetNewGuid(), DataModyfikacji = Teraz, RodzajModyfikacji = RodzajModyfikacji.Dodano });
+            OtworzOknoGlowne();
+
+            // nazwy, które kolumny Załącznik wydatków i dokumentów już pokazały
+            var wydatek = WidokGlowny.vWydatki.Single();
+            var dokument = WidokGlowny.Dokumenty.Single();
+            Assert.Equal("paragon.txt", wydatek.NazwaPlikuZalacznikaWyswietlana);
+            Assert.Equal("umowa.txt", dokument.NazwaPlikuZalacznikaWyswietlana);
+            // nazwy zmienione w zakładce Załączniki
+            using (var encje = new EncjeZZalacznikami(WidokGlowny))
+            using (var zalaczniki = new ZarzadzanieZalacznikami(WidokGlowny))
+            {
+                zalaczniki.ZmienNazwe("Paragon maj", encje.Encje.Single(e => e.NazwaPlikuZalacznikaWyswietlana == "paragon.txt"));
+                zalaczniki.ZmienNazwe("Umowa najmu", encje.Encje.Single(e => e.NazwaPlikuZalacznikaWyswietlana == "umowa.txt"));
+            }
+
+            Assert.Equal("Paragon maj.txt", wydatek.NazwaPlikuZalacznikaWyswietlana);
+            Assert.Equal("Umowa najmu.txt", dokument.NazwaPlikuZalacznikaWyswietlana);
+        }
+
+        [Fact]
         public void NazwaKolumnyInwentarzaZmienionaZMenuNaglowkaZostajeWUstawieniach()
         {
             string ustawienia;
