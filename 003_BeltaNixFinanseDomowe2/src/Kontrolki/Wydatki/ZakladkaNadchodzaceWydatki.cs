@@ -261,7 +261,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Wydatki
 
             // Each selected range becomes one clause with an exclusive end, and clauses are joined
             // with OR; an empty selection produces an empty string and so no filter.
-            var filtrDat = string.Join(" OR ", this.calendarControl.SelectedRanges.Select(s => $"([DataDodania] >= #{s.StartDate.ToShortDateString()}# And [DataDodania] < #{s.EndDate.ToShortDateString()}#)"));
+            var filtrDat = string.Join(" OR ", this.calendarControl.SelectedRanges.Select(s => $"([DataDodania] >= #{s.StartDate.ToString("yyyy-MM-dd", System.Globalization.CultureInfo.InvariantCulture)}# And [DataDodania] < #{s.EndDate.ToString("yyyy-MM-dd", System.Globalization.CultureInfo.InvariantCulture)}#)"));
             KontrolkaZGridem.GridView.ActiveFilterString = filtrDat;
         }
 
