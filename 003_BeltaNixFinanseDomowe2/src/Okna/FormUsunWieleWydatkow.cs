@@ -190,6 +190,10 @@ namespace BeltaNix.FinanseDomowe2.Okna
                         // rectangle then moves right by the icon width plus 4 px.
                         e.Graphics.DrawImage(img, new Point(e.Bounds.Location.X + 1, e.Bounds.Location.Y + 1));
                         rText = new Rectangle(rBackground.X + img.Width + 4, rBackground.Y + 1, rBackground.Width - img.Width - 4, rBackground.Height - 2);
+                        if ((rBackground.Height - 4) > 16)
+                        {
+                            img.Dispose();
+                        }
                     }
                     else if (wyd.PlanowanaPlatnosc)
                     {
@@ -222,6 +226,10 @@ namespace BeltaNix.FinanseDomowe2.Okna
 
                         e.Graphics.DrawImage(img, new Point(e.Bounds.Location.X + 1, e.Bounds.Location.Y + 1));
                         rText = new Rectangle(rBackground.X + img.Width + 4, rBackground.Y + 1, rBackground.Width - img.Width - 4, rBackground.Height - 2);
+                        if ((rBackground.Height - 4) > 16)
+                        {
+                            img.Dispose();
+                        }
                     }
                     else if (wyd.IkonaKategorii != null)
                     {
@@ -241,6 +249,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
 
                         e.Graphics.DrawImage(img, new Point(e.Bounds.Location.X + 1, e.Bounds.Location.Y + 1));
                         rText = new Rectangle(rBackground.X + img.Width + 4, rBackground.Y + 1, rBackground.Width - img.Width - 4, rBackground.Height - 2);
+                        img.Dispose();
                     }
                     #endregion Ikona
 
@@ -366,6 +375,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
 
                         e.Graphics.DrawImage(img, new Point(e.Bounds.Location.X + 1, e.Bounds.Location.Y + 1));
                         rText = new Rectangle(rBackground.X + img.Width + 4, rBackground.Y + 1, rBackground.Width - img.Width - 4, rBackground.Height - 2);
+                        img.Dispose();
                     }
                     #endregion Ikona
 
