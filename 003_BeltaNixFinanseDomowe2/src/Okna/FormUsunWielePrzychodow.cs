@@ -173,6 +173,10 @@ namespace BeltaNix.FinanseDomowe2.Okna
                             }
                             e.Graphics.DrawImage(imgz, new Point(e.Bounds.Location.X + 1, e.Bounds.Location.Y + 1));
                             cb = new Rectangle(r.X + imgz.Width + 4, r.Y + 1, r.Width - imgz.Width - 4, r.Height - 2);
+                            if (r.Height - 4 > 16)
+                            {
+                                imgz.Dispose();
+                            }
                         }
                         else if (obj.PlanowanaPlatnosc)  //ustawiam ikonę planowanej płatności
                         {
@@ -203,6 +207,10 @@ namespace BeltaNix.FinanseDomowe2.Okna
                             }
                             e.Graphics.DrawImage(imp, new Point(e.Bounds.Location.X + 1, e.Bounds.Location.Y + 1));
                             cb = new Rectangle(r.X + imp.Width + 4, r.Y + 1, r.Width - imp.Width - 4, r.Height - 2);
+                            if (r.Height - 4 > 16)
+                            {
+                                imp.Dispose();
+                            }
                         }
                         else if (obj.IkonaKategorii != null)
                         {
@@ -220,6 +228,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
                             }
                             e.Graphics.DrawImage(img, new Point(e.Bounds.Location.X + 1, e.Bounds.Location.Y + 1));
                             cb = new Rectangle(r.X + img.Width + 4, r.Y + 1, r.Width - img.Width - 4, r.Height - 2);
+                            img.Dispose();
                         }
 
                         using (var stringFormat = new StringFormat())
@@ -322,6 +331,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
                             }
                             e.Graphics.DrawImage(img, new Point(e.Bounds.Location.X + 1, e.Bounds.Location.Y + 1));
                             cb = new Rectangle(r.X + img.Width + 4, r.Y + 1, r.Width - img.Width - 4, r.Height - 2);
+                            img.Dispose();
                         }
 
                         using (var stringFormat = new StringFormat())
