@@ -1,9 +1,13 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
+using BeltaNix.FinanseDomowe2.Kontrolki.Przychody;
 using BeltaNix.FinanseDomowe2.Kontrolki.Terminarz;
+using BeltaNix.FinanseDomowe2.Kontrolki.Wydatki;
 using BeltaNix.FinanseDomowe2.Kontrolki.Wierzytelnosci;
 using BeltaNix.FinanseDomowe2.Okna;
 using DevExpress.XtraEditors;
@@ -12,6 +16,7 @@ using DralaVel.BazaDanych;
 using DralaVel.BazaDanych._KlasaBazowa;
 using DralaVel.FinanseDomowe2;
 using DralaVel.FinanseDomowe2.DAL.Encje;
+using DralaVel.FinanseDomowe2.DAL.Encje.KlasyBazowe;
 using DralaVel.FinanseDomowe2.Wyliczenia.Scheduler;
 using Xunit;
 
@@ -144,6 +149,50 @@ namespace FinanseDomowe2.Tests.Okna.OknoGlowne
                     pole<SimpleButton>(dialog, "btn_OK").PerformClick();
                 });
                 Assert.Equal(1, pole<ZakladkaWierzytelnosci>(okno, "zakladkaWierzytelnosci").GridView.RowCount);
+            }
+        }
+
+        [Fact]
+        public void DzienWybranyWKalendarzuNadchodzacychPlatnosciPokazujeJegoPlatnosciWPolskiejKulturze()
+        {
+            // dzień w przyszłym miesiącu, którego data "dd.MM.yyyy" czytana jako miesiąc.dzień wypada poza nim
+            var miesiac = DateTime.Today.AddMonths(1);
+            var dzien = new DateTime(miesiac.Year, miesiac.Month, miesiac.Month == 12 ? 1 : 12);
+            var portfel = dodajOszczednosc("Portfel", OszczednosAlboDlug.Oszczednosc);
+            var praca = new GrupaKategoriaPrzychodow { NazwaGrupy = "Praca", IdGrupaOsob = Grupa.IdGrupaOsob, Widocznosc = true, MoznaDodacPlatnosc = true, GUID = Encja.GetNewGuid(), DataModyfikacji = Teraz, RodzajModyfikacji = RodzajModyfikacji.Dodano };
+            Baza.ZapiszGrupyKategoriiPrzychodow(new[] { praca });
+            var pensja = new KategoriaPrzychodow { NazwaKategorii = "Pensja", IdGrupaKategoriaPrzychodow = praca.IdGrupaKategoriaPrzychodow, IdGrupaOsob = Grupa.IdGrupaOsob,
+                Widocznosc = true, MoznaDodacPlatnosc = true, GUID = Encja.GetNewGuid(), DataModyfikacji = Teraz, RodzajModyfikacji = RodzajModyfikacji.Dodano };
+            Baza.ZapiszKategoriePrzychodow(new[] { pensja });
+            Baza.ZapiszPlanowanePlatnosci(new BazowaPlanowanaPlatnosc[] {
+                new PlanowanyPrzychod { IdKategoriaPrzychodow = pensja.IdKategoriaPrzychodow, IdOszczednosc = portfel.IdOszczednosc, IdWaluta = portfel.IdWaluta, IdOsoba = Uzytkownik.IdOsoba,
+                    Nazwa = "Premia", Kwota = 500m, DataDodania = DateTime.Now, PlanowanaDataWykonania = dzien, RodzajPlatnosci = RodzajPlatnosci.Przychod, GUID = Encja.GetNewGuid(), DataModyfikacji = Teraz, RodzajModyfikacji = RodzajModyfikacji.Dodano },
+                new PlanowanyWydatek { IdKategoriaWydatkow = dodajKategorie("Kultura").IdKategoriaWydatkow, IdOszczednosc = portfel.IdOszczednosc, IdWaluta = portfel.IdWaluta, IdOsoba = Uzytkownik.IdOsoba,
+                    Nazwa = "Kino", Kwota = 40m, DataDodania = DateTime.Now, PlanowanaDataWykonania = dzien, RodzajPlatnosci = RodzajPlatnosci.Wydatek, GUID = Encja.GetNewGuid(), DataModyfikacji = Teraz, RodzajModyfikacji = RodzajModyfikacji.Dodano } });
+            var kultura = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("pl-PL"); // jak program z językiem polskim
+            try
+            {
+                using (var okno = otworz())
+                {
+                    // kliknięcie dnia w kalendarzu zakładki; tabela pokazuje płatności tego dnia
+                    Func<Control, DevExpress.XtraGrid.Views.Grid.GridView, decimal[]> kwotyDnia = (kalendarz, view) =>
+                    {
+                        wszystkie(kalendarz).OfType<MonthCalendar>().Single().SetDate(dzien);
+                        Application.DoEvents();
+                        return Enumerable.Range(0, view.DataRowCount).Select(view.GetRow).OfType<BazowaPlatnosc>().Select(p => p.Kwota).ToArray();
+                    };
+                    pokazStrone(okno, "Nadchodzące przychody");
+                    var przychody = pole<ZakladkaNadchodzacePrzychody>(okno, "zakladkaNadchodzacePrzychody");
+                    Assert.Equal(new[] { 500m }, kwotyDnia(przychody.CalendarControl, przychody.KontrolkaZGridem.GridView));
+                    pokazStrone(okno, "Nadchodzące wydatki");
+                    var wydatki = pole<ZakladkaNadchodzaceWydatki>(okno, "zakladkaNadchodzaceWydatki");
+                    Assert.Equal(new[] { 40m }, kwotyDnia(wydatki.CalendarControl, wydatki.KontrolkaZGridem.GridView));
+                }
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = kultura;
             }
         }
     }
