@@ -107,5 +107,35 @@ namespace FinanseDomowe2.Tests.Okna.OknoGlowne
                 Assert.Equal(miejsca.Single(m => m.Nazwa == "Firma B").IdMiejscePrzychodu, ZPliku(b => b.PobierzvPrzychody()).Single().IdMiejscePrzychodu);
             }
         }
+
+        [Fact]
+        public void PodkategoriaZamienionaNaKategorieIKategoriaNaPodkategorieMajaWPlikuNowaDateModyfikacji()
+        {
+            dodajOszczednosc("Portfel", OszczednosAlboDlug.Oszczednosc);
+            var prad = dodajKategorie("Prąd");
+            var woda = dodajKategorie("Woda");
+            foreach (var kategoria in new[] { prad, woda })
+            {
+                kategoria.DataModyfikacji = Teraz.AddDays(-2);
+                Baza.UpdateKategoriaWydatkow(kategoria);
+            }
+            using (var okno = otworz())
+            {
+                pokazStrone(okno, "Kategorie wydatków");
+                var drzewo = pole<TreeList>(wszystkie(okno).OfType<ZarzadzanieKategoriamiWydatkow>().Single(), "treeListKatPokaz");
+                DXPopupMenu menu = null;
+                drzewo.PopupMenuShowing += (s, e) => { menu = e.Menu; e.Allow = false; };
+                foreach (var (kategoria, wezel, polecenieMenu) in new (KategoriaWydatkow, System.Func<TreeListNode, bool>, string)[] {
+                    (prad, n => (n.Tag as KategoriaWydatkow)?.IdKategoriaWydatkow == prad.IdKategoriaWydatkow, "Zamień na kategorię"),
+                    (woda, n => (n.Tag as GrupaKategoriaWydatkow)?.IdGrupaKategoriaWydatkow == woda.IdGrupaKategoriaWydatkow, "Zamień na podkategorię") })
+                {
+                    // prawy przycisk na węźle → zamiana; kategoria trafia do pliku od razu, z datą tej zmiany
+                    drzewo.SetFocusedNode(drzewo.Nodes.Cast<TreeListNode>().SelectMany(n => new[] { n }.Concat(n.Nodes.Cast<TreeListNode>())).Single(wezel));
+                    typeof(Control).GetMethod("OnMouseUp", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(drzewo, new object[] { new MouseEventArgs(MouseButtons.Right, 1, 5, 5, 0) });
+                    menu.Items.Cast<DXMenuItem>().Single(p => p.Caption == polecenieMenu).GenerateClickEvent();
+                    Assert.True(ZPliku(b => b.PobierzKategorieWydatkow()).Single(k => k.IdKategoriaWydatkow == kategoria.IdKategoriaWydatkow).DataModyfikacji > Teraz.AddDays(-1), polecenieMenu);
+                }
+            }
+        }
     }
 }
