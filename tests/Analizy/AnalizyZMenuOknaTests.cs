@@ -7,7 +7,7 @@ using Xunit;
 namespace FinanseDomowe2.Tests.Analizy
 {
     /// <summary>
-    /// Issue 76: po dowolnej analizie (też otwartej znów po ponownym uruchomieniu) analizy zakładki Analiza szczegółowa są
+    /// Po dowolnej analizie (też otwartej znów po ponownym uruchomieniu) analizy zakładki Analiza szczegółowa są
     /// w menu okna (Narzędzia → Analiza szczegółowa → obszar → analiza), a wybrana wraca z menu bocznym.
     /// </summary>
     public partial class AnalizyIWydrukTests

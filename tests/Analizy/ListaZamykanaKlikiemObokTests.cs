@@ -6,7 +6,7 @@ using Xunit;
 namespace FinanseDomowe2.Tests.Analizy
 {
     /// <summary>
-    /// Issue 79 (5): rozwinięta lista pola Rok Analizy szczegółowej zamyka się kliknięciem w etykietę obok i bierze zaznaczenia.
+    /// Rozwinięta lista pola Rok Analizy szczegółowej zamyka się kliknięciem w etykietę obok i bierze zaznaczenia.
     /// </summary>
     public partial class AnalizyIWydrukTests
     {

@@ -8,7 +8,7 @@ using Xunit;
 namespace FinanseDomowe2.Tests.Analizy
 {
     /// <summary>
-    /// Issue 76 (2): okresy pola Okres odbudowane po zaznaczeniu roku w polu Rok wyznaczają wiersze analizy.
+    /// Okresy pola Okres odbudowane po zaznaczeniu roku w polu Rok wyznaczają wiersze analizy.
     /// </summary>
     public partial class AnalizyIWydrukTests
     {

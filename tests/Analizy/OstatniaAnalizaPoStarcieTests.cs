@@ -11,7 +11,7 @@ using Xunit;
 namespace FinanseDomowe2.Tests.Analizy
 {
     /// <summary>
-    /// Issue 73: Analiza szczegółowa otwarta po ponownym uruchomieniu programu uruchamia ostatnią analizę.
+    /// Analiza szczegółowa otwarta po ponownym uruchomieniu programu uruchamia ostatnią analizę.
     /// </summary>
     public partial class AnalizyIWydrukTests
     {

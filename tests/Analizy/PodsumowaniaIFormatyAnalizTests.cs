@@ -10,7 +10,7 @@ using Xunit;
 namespace FinanseDomowe2.Tests.Analizy
 {
     /// <summary>
-    /// Issue 70: tabela analizy pomija podsumowania wyłączone w definicji analizy i pokazuje kwoty w formacie waluty.
+    /// Tabela analizy pomija podsumowania wyłączone w definicji analizy i pokazuje kwoty w formacie waluty.
     /// </summary>
     public partial class AnalizyIWydrukTests
     {

@@ -9,7 +9,7 @@ using Xunit;
 namespace FinanseDomowe2.Tests.Analizy
 {
     /// <summary>
-    /// Issue 79 (3): po zaznaczeniach w polach Rok i Okres przełącznik Wszystkie / Tylko wyświetlane zostawia listy pól i wiersze analizy zgodne.
+    /// Po zaznaczeniach w polach Rok i Okres przełącznik Wszystkie / Tylko wyświetlane zostawia listy pól i wiersze analizy zgodne.
     /// </summary>
     public partial class AnalizyIWydrukTests
     {

@@ -9,7 +9,7 @@ using Xunit;
 namespace FinanseDomowe2.Tests.Analizy
 {
     /// <summary>
-    /// Issue 76 (2): pola Rok i Okres Analizy szczegółowej pokazują swoje zaznaczenia, a analiza bierze ich wiersze.
+    /// Pola Rok i Okres Analizy szczegółowej pokazują swoje zaznaczenia, a analiza bierze ich wiersze.
     /// </summary>
     public partial class AnalizyIWydrukTests
     {

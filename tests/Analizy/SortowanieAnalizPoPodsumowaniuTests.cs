@@ -10,7 +10,7 @@ using Xunit;
 namespace FinanseDomowe2.Tests.Analizy
 {
     /// <summary>
-    /// Issue 70: analizy posortowane „malejąco” / „rosnąco” układają wiersze według swoich kwot, nie nazw.
+    /// Analizy posortowane „malejąco” / „rosnąco” układają wiersze według swoich kwot, nie nazw.
     /// </summary>
     public partial class AnalizyIWydrukTests
     {

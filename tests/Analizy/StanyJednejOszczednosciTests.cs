@@ -12,7 +12,7 @@ using Xunit;
 namespace FinanseDomowe2.Tests.Analizy
 {
     /// <summary>
-    /// Issue 73: stany oszczędności w czasie jednego konta pokazują tylko jego salda (filtr analizy w tabeli i na wykresie).
+    /// Stany oszczędności w czasie jednego konta pokazują tylko jego salda (filtr analizy w tabeli i na wykresie).
     /// </summary>
     public partial class AnalizyIWydrukTests
     {

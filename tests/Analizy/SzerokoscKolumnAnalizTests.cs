@@ -7,7 +7,7 @@ using Xunit;
 namespace FinanseDomowe2.Tests.Analizy
 {
     /// <summary>
-    /// Issue 70: kolumny tabeli analizy są szerokie jak ich pola (wąski panel je przewija), a wydruk pokazuje całą tabelę.
+    /// Kolumny tabeli analizy są szerokie jak ich pola (wąski panel je przewija), a wydruk pokazuje całą tabelę.
     /// </summary>
     public partial class AnalizyIWydrukTests
     {

@@ -6,7 +6,7 @@ using Xunit;
 namespace FinanseDomowe2.Tests.Analizy
 {
     /// <summary>
-    /// Issue 76: układ analizy pokazanej przy zamknięciu programu jest po ponownym uruchomieniu.
+    /// Układ analizy pokazanej przy zamknięciu programu jest po ponownym uruchomieniu.
     /// </summary>
     public partial class AnalizyIWydrukTests
     {

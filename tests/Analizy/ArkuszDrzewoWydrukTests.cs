@@ -20,16 +20,16 @@ using Xunit;
 namespace FinanseDomowe2.Tests.Analizy
 {
     /// <summary>
-    /// Okno główne (issue 31): Realizacja budżetu liczy swoje formuły, drzewo kategorii Promocji jest zagnieżdżone po
+    /// Okno główne: Realizacja budżetu liczy swoje formuły, drzewo kategorii Promocji jest zagnieżdżone po
     /// pierwszym pobraniu, Program → Drukuj bez drukarki zapisuje strony do pliku. Dane: dwie kategorie bez grupy
     /// (Jedzenie z ograniczeniem 500 i wydatkiem 150,50, Paliwo z ograniczeniem 300 i wydatkiem 200), przychód 4250.
     /// </summary>
     [Collection(nameof(PlikDanychZOknemGlownym))]
-    public class ArkuszDrzewoWydrukIssue31Tests : PlikDanychZOknemGlownym, IDisposable
+    public class ArkuszDrzewoWydrukTests : PlikDanychZOknemGlownym, IDisposable
     {
         private FormGlowny okno;
 
-        public ArkuszDrzewoWydrukIssue31Tests()
+        public ArkuszDrzewoWydrukTests()
         {
             var portfel = new Oszczednosc { Nazwa = "Portfel", IdGrupaOsob = Grupa.IdGrupaOsob, IdWaluta = Uzytkownik.Waluta.IdWaluta, DataDodania = DateTime.Today.AddYears(-1),
                 TypZasobuFinansowego = TypZasobuFinansowego.Gotowka, RodzajPlatnosci = OszczednosAlboDlug.Oszczednosc, MozliwoscZaplaty = true, Domyslna = true, Aktywna = true,

@@ -16,7 +16,7 @@ using Xunit;
 namespace FinanseDomowe2.Tests.Analizy
 {
     /// <summary>
-    /// Issue 46: wykresy analiz (linia trendu, opcje wykresu analizy, koło i daty w porządku).
+    /// Wykresy analiz (linia trendu, opcje wykresu analizy, koło i daty w porządku).
     /// </summary>
     public partial class AnalizyIWydrukTests
     {
