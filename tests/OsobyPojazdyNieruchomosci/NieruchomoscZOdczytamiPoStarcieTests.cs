@@ -15,7 +15,7 @@ using Xunit;
 namespace FinanseDomowe2.Tests.OsobyPojazdyNieruchomosci
 {
     /// <summary>
-    /// Issue 79: nieruchomość z odczytami liczników zapisanymi przed otwarciem zakładki Nieruchomości (jak po ponownym
+    /// Nieruchomość z odczytami liczników zapisanymi przed otwarciem zakładki Nieruchomości (jak po ponownym
     /// starcie programu) kliknięta na liście pokazuje wykresy odczytów, także po kliknięciu innej i powrocie.
     /// </summary>
     [Collection(nameof(PlikDanychZOknemGlownym))]

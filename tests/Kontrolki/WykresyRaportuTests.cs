@@ -8,7 +8,7 @@ using Xunit;
 namespace FinanseDomowe2.Tests.Kontrolki
 {
     /// <summary>
-    /// Issue 46: wykresy arkusza Raportu wydatków (koła „Czym zapłacono” i „Kto”) są rysowane w ramce swoich komórek.
+    /// Wykresy arkusza Raportu wydatków (koła „Czym zapłacono” i „Kto”) są rysowane w ramce swoich komórek.
     /// </summary>
     public partial class RaportyNaSzablonieXLSTests
     {
