@@ -14,7 +14,7 @@ using Xunit;
 namespace FinanseDomowe2.Tests.Okna.OknoGlowne
 {
     /// <summary>
-    /// Osoby przychodu (issue 79, 2): pola Wybrano klikane myszą w rozwiniętym polu "Osoby" okna przychodu zaznacza i
+    /// Osoby przychodu: pola Wybrano klikane myszą w rozwiniętym polu "Osoby" okna przychodu zaznacza i
     /// odznacza samo okno; zaznaczone osoby są w polu i w pliku, a Ctrl+E pokazuje je zaznaczone.
     /// </summary>
     public partial class OknoGlowneZalacznikiHistoriaPowiadomieniaTests

@@ -40,7 +40,7 @@ using Xunit;
 namespace FinanseDomowe2.Tests.Okna.Kontrolki
 {
     /// <summary>
-    /// Okna programu na kontrolkach zastępczych DevExpress: błędy spotkane w użyciu (issue 21).
+    /// Okna programu na kontrolkach zastępczych DevExpress: błędy spotkane w użyciu.
     /// </summary>
     [Collection(nameof(PlikDanychZOknemGlownym))]
     public class KontrolkiWUzyciuTests : PlikDanychZOknemGlownym

@@ -13,7 +13,7 @@ using Xunit;
 namespace FinanseDomowe2.Tests.Okna.Oszczednosci
 {
     /// <summary>
-    /// Okna oszczędności, długów, lokat, wierzytelności i aktywów (issue 15) z ich prezenterami i prezenterem
+    /// Okna oszczędności, długów, lokat, wierzytelności i aktywów z ich prezenterami i prezenterem
     /// okna głównego, nad plikiem danych z portfelem (1000) w folderze tymczasowym.
     /// </summary>
     [Collection(nameof(PlikDanychZOknemGlownym))]

@@ -13,7 +13,7 @@ using Xunit;
 namespace FinanseDomowe2.Tests.Okna.Oszczednosci
 {
     /// <summary>
-    /// Operacje oszczędności, długów, wierzytelności i lokat dołączone do okna głównego (issue 24): okna, które otwiera
+    /// Operacje oszczędności, długów, wierzytelności i lokat dołączone do okna głównego: okna, które otwiera
     /// okno główne, oddają wynik prezenterowi okna głównego nad plikiem danych z portfelem (1000) i kontem (2000).
     /// </summary>
     [Collection(nameof(PlikDanychZOknemGlownym))]

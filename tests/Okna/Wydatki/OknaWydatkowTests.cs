@@ -22,7 +22,7 @@ using Xunit;
 namespace FinanseDomowe2.Tests.Okna.Wydatki
 {
     /// <summary>
-    /// Okna wydatków (issue 14) z ich prezenterami i prezenterem okna głównego, nad plikiem danych w folderze tymczasowym.
+    /// Okna wydatków z ich prezenterami i prezenterem okna głównego, nad plikiem danych w folderze tymczasowym.
     /// </summary>
     public class OknaWydatkowTests : IDisposable
     {

@@ -14,7 +14,7 @@ using Xunit;
 namespace FinanseDomowe2.Tests.Okna.Wydatki
 {
     /// <summary>
-    /// Zadania wydatków, które okno główne łączy (issue 22): zmiana kategorii wydatków, przepisanie ograniczeń
+    /// Zadania wydatków, które okno główne łączy: zmiana kategorii wydatków, przepisanie ograniczeń
     /// i szacowanych przychodów na inny rok, okresy rozliczeniowe, paragon do wydatku, rozbicie grupy wydatków;
     /// okna z prezenterem okna głównego nad plikiem danych.
     /// </summary>

@@ -27,7 +27,7 @@ using Xunit;
 namespace FinanseDomowe2.Tests.Okna.Zlecenia
 {
     /// <summary>
-    /// Zlecenia stałe i planowane płatności (issue 23): okna, które okno główne otwiera z menu zleceń, z prezenterem
+    /// Zlecenia stałe i planowane płatności: okna, które okno główne otwiera z menu zleceń, z prezenterem
     /// okna głównego nad plikiem danych w folderze tymczasowym.
     /// </summary>
     [Collection(nameof(UstawieniaProcesu))]

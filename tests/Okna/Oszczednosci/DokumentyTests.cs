@@ -5,7 +5,7 @@ using Xunit;
 namespace FinanseDomowe2.Tests.Okna.OknoGlowne
 {
     /// <summary>
-    /// Zakładki dokumentów oszczędności i długów (issue 50): bez żadnej oszczędności (długu) są puste, z samym
+    /// Zakładki dokumentów oszczędności i długów: bez żadnej oszczędności (długu) są puste, z samym
     /// nagłówkiem "Dokumenty powiązane".
     /// </summary>
     public partial class OknoGlowneZalacznikiHistoriaPowiadomieniaTests

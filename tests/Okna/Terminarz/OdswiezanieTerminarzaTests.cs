@@ -16,7 +16,7 @@ using Xunit;
 namespace FinanseDomowe2.Tests.Okna.OknoGlowne
 {
     /// <summary>
-    /// Terminarz od startu programu (issue 50): zmiana w oknie danych, które terminarz pokazuje, jest w nim od razu.
+    /// Terminarz od startu programu: zmiana w oknie danych, które terminarz pokazuje, jest w nim od razu.
     /// </summary>
     public partial class OknoGlowneZalacznikiHistoriaPowiadomieniaTests
     {

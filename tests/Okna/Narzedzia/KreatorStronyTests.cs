@@ -8,7 +8,7 @@ namespace FinanseDomowe2.Tests.Okna.OknoGlowne
 {
     /// <summary>
     /// Strona powitalna kreatora synchronizacji (Narzędzia → Synchronizacja) pokazuje swój tytuł, ostrzeżenie
-    /// o skopiowaniu pliku danych (bez znaczników) i tekst o przejściu dalej (issue 38).
+    /// o skopiowaniu pliku danych (bez znaczników) i tekst o przejściu dalej.
     /// </summary>
     public partial class OknoGlowneZalacznikiHistoriaPowiadomieniaTests
     {

@@ -7,7 +7,7 @@ using Xunit;
 namespace FinanseDomowe2.Tests.Okna.OknoGlowne
 {
     /// <summary>
-    /// Issue 58: wykres spalania samochodu z tankowaniami przy 10 500, 11 100, 11 800 i 12 200 km stawia punkty według przebytej drogi
+    /// Wykres spalania samochodu z tankowaniami przy 10 500, 11 100, 11 800 i 12 200 km stawia punkty według przebytej drogi
     /// i pokazuje tytuł jej osi.
     /// </summary>
     public partial class OknoGlowneZalacznikiHistoriaPowiadomieniaTests

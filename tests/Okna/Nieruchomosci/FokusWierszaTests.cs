@@ -10,7 +10,7 @@ using Xunit;
 namespace FinanseDomowe2.Tests.Okna.OknoGlowne
 {
     /// <summary>
-    /// Okno główne (issue 38): fokus siatki urządzeń kalkulatora zużycia energii po edycji komórki i lista rozwijana
+    /// Okno główne: fokus siatki urządzeń kalkulatora zużycia energii po edycji komórki i lista rozwijana
     /// wydatków okna serwisu pojazdu zamykana razem z oknem.
     /// </summary>
     public partial class OknoGlowneZalacznikiHistoriaPowiadomieniaTests

@@ -15,7 +15,7 @@ using Xunit;
 namespace FinanseDomowe2.Tests.Okna.Nieruchomosci
 {
     /// <summary>
-    /// Issue 46: wykres odczytów licznika prądu: klik w legendę odznacza serię kwot (program czyta to przez CalcHitInfo),
+    /// Wykres odczytów licznika prądu: klik w legendę odznacza serię kwot (program czyta to przez CalcHitInfo),
     /// prawy klik na wykresie otwiera jego menu, a jego pozycja zmienia wykres.
     /// </summary>
     public partial class PodsumowanieIWykresyLicznikowTests

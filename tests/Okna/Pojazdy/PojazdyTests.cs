@@ -11,7 +11,7 @@ using Xunit;
 namespace FinanseDomowe2.Tests.Okna.OknoGlowne
 {
     /// <summary>
-    /// Zakładka Pojazdy (issue 50): przyciski "Dodaj" nad listą pojazdów otwierają swoje okna, a strona Informacje
+    /// Zakładka Pojazdy: przyciski "Dodaj" nad listą pojazdów otwierają swoje okna, a strona Informacje
     /// pokazuje wykres spalania (punkt na każdy odcinek między tankowaniami) i otwiera go w osobnym oknie.
     /// </summary>
     public partial class OknoGlowneZalacznikiHistoriaPowiadomieniaTests

@@ -18,10 +18,10 @@ using Xunit;
 namespace FinanseDomowe2.Tests.Okna.Oszczednosci
 {
     /// <summary>
-    /// Oszczędności → Dodaj subkonto z okna głównego: godzina wpisana z klawiatury, późniejsza niż dodanie gotówki nadrzędnej (issue 31).
+    /// Oszczędności → Dodaj subkonto z okna głównego: godzina wpisana z klawiatury, późniejsza niż dodanie gotówki nadrzędnej.
     /// </summary>
     [Collection(nameof(PlikDanychZOknemGlownym))]
-    public class SubkontoGodzinaIssue31Tests : PlikDanychZOknemGlownym
+    public class SubkontoGodzinaTests : PlikDanychZOknemGlownym
     {
         private static T pole<T>(object obiekt, string nazwa) where T : class =>
             obiekt.GetType().GetField(nazwa, BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(obiekt) as T

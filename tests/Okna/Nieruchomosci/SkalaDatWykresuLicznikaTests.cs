@@ -4,7 +4,7 @@ using Xunit;
 namespace FinanseDomowe2.Tests.Okna.Nieruchomosci
 {
     /// <summary>
-    /// Issue 63: wykres odczytów licznika prądu (skala dat bez ustawionego trybu) stawia odczyty według dat.
+    /// Wykres odczytów licznika prądu (skala dat bez ustawionego trybu) stawia odczyty według dat.
     /// </summary>
     public partial class PodsumowanieIWykresyLicznikowTests
     {

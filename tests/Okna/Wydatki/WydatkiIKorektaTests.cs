@@ -14,14 +14,14 @@ using Xunit;
 namespace FinanseDomowe2.Tests.Okna.Wydatki
 {
     /// <summary>
-    /// Issue 33: OK zmiany kategorii idzie za wybraną kategorią; okno wydatku wiąże wydatek z istniejącym paragonem,
+    /// OK zmiany kategorii idzie za wybraną kategorią; okno wydatku wiąże wydatek z istniejącym paragonem,
     /// nieruchomością i pojazdem i pokazuje te powiązania w edycji; edycja korekty otwiera się na jej wielkości.
     /// Plik danych z trzema kategoriami, portfelem (1000), nieruchomością, pojazdem i paragonem.
     /// </summary>
     [Collection(nameof(PlikDanychZOknemGlownym))]
-    public class WydatkiIKorektaIssue33Tests : PlikDanychZOknemGlownym
+    public class WydatkiIKorektaTests : PlikDanychZOknemGlownym
     {
-        public WydatkiIKorektaIssue33Tests()
+        public WydatkiIKorektaTests()
         {
             var zywnosc = nowa(new GrupaKategoriaWydatkow { NazwaGrupy = "Żywność", IdGrupaOsob = Grupa.IdGrupaOsob, Widocznosc = true, MoznaDodacPlatnosc = true });
             Baza.ZapiszGrupyKategoriiWydatkow(new[] { zywnosc });

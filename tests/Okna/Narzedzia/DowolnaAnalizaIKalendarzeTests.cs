@@ -28,10 +28,10 @@ namespace FinanseDomowe2.Tests.Okna.Narzedzia
 {
     /// <summary>
     /// Dowolna analiza ułożona listą pól, zapisana i otwarta z Moich analiz; data okresu rozliczeniowego wpisana i wybrana
-    /// z kalendarza; kalendarz Terminarza na dacie terminarza (issue 31).
+    /// z kalendarza; kalendarz Terminarza na dacie terminarza.
     /// </summary>
     [Collection(nameof(PlikDanychZOknemGlownym))]
-    public class DowolnaAnalizaIKalendarzeIssue31Tests : PlikDanychZOknemGlownym
+    public class DowolnaAnalizaIKalendarzeTests : PlikDanychZOknemGlownym
     {
         private static IEnumerable<Control> wszystkie(Control c) => new[] { c }.Concat(c.Controls.Cast<Control>().SelectMany(wszystkie));
 
