@@ -115,18 +115,17 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Wydatki
                 if (e?.Item != null && view != null)
                 {
                     // Suma kwoty wydatków
-                    if (e.Item == gridColumnWydKwota?.SummaryItem)
+                    if (e.Item is GridColumnSummaryItem)
                     {
                         // Rows that are not vWydatek, such as group rows, are dropped before
                         // summing.
                         var widoczneWiersze = WyswietlaneWiersze().Select(s => view.GetRow(s) as vWydatek).Where(w => w != null).ToList() ?? new List<vWydatek>();
 
-                        // Every per-currency item is walked, and each match overwrites TotalValue,
-                        // so the value set last wins for this item; the footer drawing recomputes
-                        // its own text per item.
+                        // Only the item being calculated sets TotalValue, to the total of its own
+                        // currency; the footer drawing recomputes its own text per item.
                         foreach (GridColumnSummaryItem summaryItem in gridColumnWydKwota.SummaryItem.Collection)
                         {
-                            if (summaryItem.Tag != null && summaryItem.Tag is int)
+                            if (summaryItem.Tag != null && summaryItem.Tag is int && summaryItem == e.Item)
                             {
                                 int idWaluta = (int)summaryItem.Tag;
                                 var wydatki = widoczneWiersze.Where(w => w.IdWaluta == idWaluta).ToList();
