@@ -731,15 +731,15 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki
                 GridView view = sender as GridView;
                 if (e?.Item != null && view != null)
                 {
-                    if (e.Item == gridColumnPrzychKwota?.SummaryItem)
+                    if (e.Item is GridColumnSummaryItem)
                     {
                         var wyswietlaneObiekty = (WyswietlaneWiersze().Select(s => view.GetRow(s) as vPrzychod).Where(w => w != null).ToList()) ?? new System.Collections.Generic.List<vPrzychod>();
-                        // Each pass overwrites TotalValue, so only the last currency with matching
-                        // rows is kept. The footer drawing code rebuilds the text for each
-                        // currency item itself.
+                        // Only the item being calculated sets TotalValue, to the total of its own
+                        // currency. The footer drawing code rebuilds the text for each currency
+                        // item itself.
                         foreach (GridColumnSummaryItem item in gridColumnPrzychKwota.SummaryItem.Collection)
                         {
-                            if (item.Tag != null && (item.Tag is Int32))
+                            if (item.Tag != null && (item.Tag is Int32) && item == e.Item)
                             {
                                 int idWaluta = (int)item.Tag;
                                 var obiektyDanejWaluty = wyswietlaneObiekty.Where(w => w.IdWaluta == idWaluta).ToList();
