@@ -389,16 +389,16 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Oszczednosci
             if (e.IsTotalSummary && e.SummaryProcess == CustomSummaryProcess.Finalize)
             {
                 GridView view = sender as GridView;
-                if (e.Item == this.gridColumnAktywoKwota.SummaryItem && view != null)
+                if (e.Item is GridColumnSummaryItem && view != null)
                 {
                     var widoki = view.PobierzUchwytyWyswietlanychWierszy().Select(s => view.GetRow(s) as vAktywo)
                         .Where(w => w != null).ToList() ?? new List<vAktywo>();
-                    // TotalValue is overwritten on each tagged item, so after the loop it holds
-                    // the last currency's total with a trailing newline; the visible per-currency
-                    // text comes from CustomDrawFooterCell.
+                    // Only the item being calculated gets TotalValue, its own currency's total
+                    // with a trailing newline; the visible per-currency text comes from
+                    // CustomDrawFooterCell.
                     foreach (GridColumnSummaryItem sumaKolumny in this.gridColumnAktywoKwota.SummaryItem.Collection)
                     {
-                        if (sumaKolumny.Tag != null)
+                        if (sumaKolumny.Tag != null && sumaKolumny == e.Item)
                         {
                             int idWaluta = (int)sumaKolumny.Tag;
                             var wszystkieKwoty = widoki.Where(w => w.IdWaluta == idWaluta || (idWaluta == -1 && w.IdWaluta == null)).ToList();
