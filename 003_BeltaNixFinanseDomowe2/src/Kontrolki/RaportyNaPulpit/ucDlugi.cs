@@ -121,13 +121,13 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.RaportyNaPulpit
             if (e.IsTotalSummary && e.SummaryProcess == DevExpress.Data.CustomSummaryProcess.Finalize)
             {
                 GridView view = sender as GridView;
-                if (e.Item == gridColumnDlugKwotaAktualna.SummaryItem && view != null)
+                if (e.Item is GridColumnSummaryItem && view != null)
                 {
                     List<vDlug> dane = view.PobierzUchwytyWyswietlanychWierszy().Select(s => view.GetRow(s) as vDlug)
                         .Where(w => w != null).ToList();
                     foreach (GridColumnSummaryItem summary in gridColumnDlugKwotaAktualna.SummaryItem.Collection)
                     {
-                        if (summary.Tag != null)
+                        if (summary.Tag != null && summary == e.Item)
                         {
                             int idWaluta = (int)summary.Tag;
                             var daneDostepne = dane.Where(w => w.IdWaluta == idWaluta).ToList();
