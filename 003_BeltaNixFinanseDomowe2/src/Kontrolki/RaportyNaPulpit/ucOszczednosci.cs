@@ -216,7 +216,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.RaportyNaPulpit
                 DevExpress.XtraGrid.Columns.GridColumn col = view?.Columns.FirstOrDefault(f => f.FieldName == "KwotaAktualnaWyswietlana");
                 if (col?.SummaryItem != null)
                 {
-                    if (col.SummaryItem == e.Item)
+                    if (e.Item is GridColumnSummaryItem)
                     {
                         List<vOszczednosc> wszystkieOszczednosci = view.PobierzUchwytyWyswietlanychWierszy().
                             Select((int s) => view.GetRow(s) as vOszczednosc).
@@ -225,11 +225,11 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.RaportyNaPulpit
                                 (vOszczednosc w) => w != null
                             ).ToList();
 
-                        // e.TotalValue is assigned once for each currency that has rows, so the
-                        // last matching item in the collection decides the value that is kept.
+                        // e.TotalValue is assigned only for the item being calculated, so each
+                        // item keeps the total of its own currency.
                         foreach (GridColumnSummaryItem summaryItemGlowna in col.SummaryItem.Collection)
                         {
-                            if (summaryItemGlowna.Tag == null) continue;
+                            if (summaryItemGlowna.Tag == null || summaryItemGlowna != e.Item) continue;
 
                             int idWaluta = (int)summaryItemGlowna.Tag;
 
