@@ -113,7 +113,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
                 {
                     var view = sender as DevExpress.XtraGrid.Views.Grid.GridView;
 
-                    if (e.Item == gridColumnDlugKwotaAktualna.SummaryItem)
+                    if (e.Item is GridColumnSummaryItem)
                     {
                         if (view != null)
                         {
@@ -124,11 +124,11 @@ namespace BeltaNix.FinanseDomowe2.Okna
                                     .Where(w => w != null).ToList();
 
                             // Every item in the column's summary collection is visited, but
-                            // TotalValue is reassigned each time. The result that remains comes
-                            // from the last currency that has visible rows.
+                            // only the item being calculated gets TotalValue, the total of its
+                            // own currency's visible rows.
                             foreach (GridColumnSummaryItem s in gridColumnDlugKwotaAktualna.SummaryItem.Collection)
                             {
-                                if (s.Tag != null)
+                                if (s.Tag != null && s == e.Item)
                                 {
                                     int idWaluta = (int)s.Tag;
 
