@@ -519,13 +519,13 @@ namespace BeltaNix.FinanseDomowe2.Okna
             {
                 GridView view = sender as GridView;
 
-                if (e.Item == gridColumnWydKwota.SummaryItem && view != null)
+                if (e.Item is GridColumnSummaryItem && view != null)
                 {
                     List<vWydatek> lista = view.PobierzUchwytyWyswietlanychWierszy().Select(s => view.GetRow(s) as vWydatek).Where(w => w != null).ToList();
 
                     foreach (GridColumnSummaryItem sditem in gridColumnWydKwota.SummaryItem.Collection)
                     {
-                        if (sditem.Tag != null)
+                        if (sditem.Tag != null && sditem == e.Item)
                         {
                             int idWaluta = (int)sditem.Tag;
 
