@@ -319,20 +319,19 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Zestawienia
             {
                 var gridView = sender as GridView;
 
-                if (e.Item == gridColumnHZSkwota.SummaryItem && gridView != null)
+                if (e.Item is GridColumnSummaryItem && gridView != null)
                 {
                     var punkty = gridView.PobierzUchwytyWyswietlanychWierszy().Select(s => gridView.GetRow(s) as vHistoriaZlecenStalych).Where(w => w != null).ToList();
 
                     foreach (GridColumnSummaryItem item in gridColumnHZSkwota.SummaryItem.Collection)
                     {
-                        if (item.Tag != null)
+                        if (item.Tag != null && item == e.Item)
                         {
                             var tag = item.Tag as Tuple<int, TypZleceniaStalego>;
                             var pktFiltr = punkty.Where(w => w.IdWaluta == tag.Item1 && w.TypZleceniaStalego == tag.Item2).ToList();
 
-                            // When several pairs match, each one overwrites TotalValue, so the
-                            // value left is from the last pair that had rows. The footer text
-                            // itself comes from CustomDrawFooterCell.
+                            // Only the item being calculated gets TotalValue, the total of its
+                            // own pair. The footer text itself comes from CustomDrawFooterCell.
                             if (pktFiltr.Count > 0)
                                 e.TotalValue = string.Format(pktFiltr.First().CultureInfo, "{0} {1:C}", tag.Item2 == TypZleceniaStalego.Wydatek ? "-" : tag.Item2 == TypZleceniaStalego.Przychod ? "+" : "", pktFiltr.Sum(w => w.Kwota));
                         }
