@@ -673,13 +673,13 @@ namespace BeltaNix.FinanseDomowe2.Okna
                 // All per-currency items share the same FieldName, so the total is recomputed here
                 // for each of them. The value assigned to TotalValue is what the grid keeps for
                 // this item, and the footer text itself is set in CustomDrawFooterCell.
-                if (e.Item == gridColumnWydKwota.SummaryItem && view != null)
+                if (e.Item is GridColumnSummaryItem && view != null)
                 {
                     var wydatkiDlaWalut = view.PobierzUchwytyWyswietlanychWierszy().Select(s => view.GetRow(s) as vWydatek).Where(w => w != null).ToList();
 
                     foreach (GridColumnSummaryItem gridColumnSummary in gridColumnWydKwota.SummaryItem.Collection)
                     {
-                        if (gridColumnSummary.Tag != null)
+                        if (gridColumnSummary.Tag != null && gridColumnSummary == e.Item)
                         {
                             var idWaluta = (int)gridColumnSummary.Tag;
 
