@@ -442,13 +442,13 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Wierzytelnosci
             {
                 if (!(sender is DevExpress.XtraGrid.Views.Grid.GridView view)) return;
 
-                if (e.Item == this.gridColumnWierzytelnoscKwota.SummaryItem) // sumujemy według grupy waluty
+                if (e.Item is GridColumnSummaryItem) // sumujemy według grupy waluty
                 {
                     // Tworzy sumę dla każdej waluty.
                     List<DralaVel.FinanseDomowe2.DAL.Encje.vWierzytelnosc> wierszeGrida = this.WyswietlaneWiersze().Select(s => view.GetRow(s) as DralaVel.FinanseDomowe2.DAL.Encje.vWierzytelnosc).Where(w => w != null).ToList();
                     foreach (GridColumnSummaryItem summaryItem in this.gridColumnWierzytelnoscKwota.SummaryItem.Collection)
                     {
-                        if (summaryItem.Tag != null) // suma dla pojedyńczej waluty
+                        if (summaryItem.Tag != null && summaryItem == e.Item) // suma dla pojedyńczej waluty
                         {
                             int idWaluta = (int)summaryItem.Tag;
                             var pozycjeZWalutaPodsumowania = wierszeGrida.Where(w => idWaluta != -1 ? w.IdWaluta == idWaluta : w.IdWaluta == null).ToList();
