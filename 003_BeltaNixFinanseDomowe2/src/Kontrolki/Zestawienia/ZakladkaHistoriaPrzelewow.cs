@@ -349,7 +349,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Zestawienia
             // rows.
             if (e.IsTotalSummary && e.SummaryProcess == CustomSummaryProcess.Finalize)
             {
-                if (e.Item == kwotaHistPrzelewowGridColumn.SummaryItem && sender is GridView view)
+                if (e.Item is GridColumnSummaryItem && sender is GridView view)
                 {
                     List<vHistoriaPrzelewowOszczednosci> dane = view.PobierzUchwytyWyswietlanychWierszy()
                         .Select(s => view.GetRow(s) as vHistoriaPrzelewowOszczednosci)
@@ -359,7 +359,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Zestawienia
                     // source currency matches the item's Tag. Items without a Tag are skipped.
                     foreach (GridColumnSummaryItem suma in kwotaHistPrzelewowGridColumn.SummaryItem.Collection)
                     {
-                        if (suma.Tag != null)
+                        if (suma.Tag != null && suma == e.Item)
                         {
                             int idWaluta = (int)suma.Tag;
                             List<vHistoriaPrzelewowOszczednosci> pobierzHistorie = dane.Where(w => w.IdWalutaZ == idWaluta).ToList();
