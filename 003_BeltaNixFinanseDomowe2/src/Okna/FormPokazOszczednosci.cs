@@ -180,7 +180,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
             {
                 var view = sender as GridView;
                 var kolumna = view?.Columns.FirstOrDefault(f => f.FieldName == "KwotaAktualnaWyswietlana");
-                if (kolumna != null && kolumna.SummaryItem != null && kolumna.SummaryItem == e.Item)
+                if (kolumna != null && kolumna.SummaryItem != null && e.Item is GridColumnSummaryItem)
                 {
                     var wyswietloneZasoby = view.PobierzUchwytyWyswietlanychWierszy()
                         .Select(s => view.GetRow(s) as vOszczednosc)
@@ -188,15 +188,15 @@ namespace BeltaNix.FinanseDomowe2.Okna
 
                     foreach (GridColumnSummaryItem item in kolumna.SummaryItem.Collection)
                     {
-                        if (item.Tag != null)
+                        if (item.Tag != null && item == e.Item)
                         {
                             var idWaluta = (int)item.Tag;
                             var wyswietloneWaluty = wyswietloneZasoby.Where(w => w.IdWaluta == idWaluta).ToList();
                             if (wyswietloneWaluty.Count > 0)
                             {
-                                // Each tagged item overwrites TotalValue, so the value kept comes
-                                // from the last matching currency; the footer text itself is set
-                                // per item in CustomDrawFooterCell.
+                                // Only the item being calculated gets TotalValue, its own
+                                // currency's total; the footer text itself is set per item in
+                                // CustomDrawFooterCell.
                                 e.TotalValue = string.Format(wyswietloneWaluty.First().CultureInfo, "{0:C}\n",
                                     wyswietloneWaluty.Sum(w => w.KwotaAktualna));
                             }
