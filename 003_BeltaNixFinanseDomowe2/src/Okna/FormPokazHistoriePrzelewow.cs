@@ -237,13 +237,12 @@ namespace BeltaNix.FinanseDomowe2.Okna
                 // Określa GridView.
                 var gridView = sender as GridView;
                 // Only the Finalize step of a total summary is handled; the Start and Calculate
-                // steps leave TotalValue untouched. Each pass of the loop below overwrites
-                // e.TotalValue, so after it ends the value comes from the last tagged item that
-                // has matching rows, whichever item triggered the call.
+                // steps leave TotalValue untouched. Only the pass of the loop below for the item
+                // that triggered the call sets e.TotalValue, to the total of that item's currency.
                 var kolumna = GridView.PobierzKolumneDlaWlasciwosci(nameof(vHistoriaPrzelewowOszczednosci.KwotaWyswietlana));
 
                 // Jeżeli sumowanie ma być na jednolitą walutę i generację informacji o sumie całkowitej dla pojedynczej waluty.
-                if (e.Item == kolumna.SummaryItem && gridView != null)
+                if (e.Item is GridColumnSummaryItem && gridView != null)
                 {
                     // Pobiera kolekcję wszystkich wierszy (w formie kolekcji obiektów).
                     var wiersze =
@@ -256,7 +255,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
                     {
                         // Pobiera tag.
                         var tag = element.Tag;
-                        if (tag != null)
+                        if (tag != null && element == e.Item)
                         {
                             // OKreśla waluta.
                             int idWaluta = (int)tag;
