@@ -414,8 +414,8 @@ namespace BeltaNix.FinanseDomowe2.Okna
         }
 
         /// <summary>
-        /// Runs only at the final step of a total summary for the Kwota item. It recomputes the sum
-        /// per currency over the displayed rows.
+        /// Runs only at the final step of a total summary for each Kwota item. It recomputes the
+        /// sum of the item's currency over the displayed rows.
         /// </summary>
         private void przychodyGridView_CustomSummaryCalculate(object sender, CustomSummaryEventArgs e)
         {
@@ -423,7 +423,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
             {
                 GridView view = sender as GridView;
 
-                if (e.Item == gridColumnPrzychKwota.SummaryItem && view != null)
+                if (e.Item is GridColumnSummaryItem && view != null)
                 {
                     var selected = view.PobierzUchwytyWyswietlanychWierszy()
                         .Select(s => view.GetRow(s) as vPrzychod)
@@ -432,15 +432,14 @@ namespace BeltaNix.FinanseDomowe2.Okna
 
                     foreach (GridColumnSummaryItem item in gridColumnPrzychKwota.SummaryItem.Collection)
                     {
-                        if (item.Tag != null)
+                        if (item.Tag != null && item == e.Item)
                         {
                             int idWaluta = (int)item.Tag;
                             var filteredPrzychody = selected.Where(w => w.IdWaluta == idWaluta).ToList();
                             if (filteredPrzychody.Count > 0)
                             {
-                                // TotalValue keeps the text of the last currency in the collection
-                                // that has rows. The text shown for each item is set in
-                                // CustomDrawFooterCell.
+                                // TotalValue keeps the text of the item's own currency. The text
+                                // shown for each item is set in CustomDrawFooterCell.
                                 e.TotalValue = String.Format(filteredPrzychody.First().CultureInfo, "{0:C}\n", filteredPrzychody.Sum(w => w.Kwota));
                             }
                         }
