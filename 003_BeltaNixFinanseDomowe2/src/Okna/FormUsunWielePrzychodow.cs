@@ -451,7 +451,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
             if ((e.IsTotalSummary) && (e.SummaryProcess == CustomSummaryProcess.Finalize))
             {
                 var view = sender as GridView;
-                if (e.Item == gridColumnPrzychKwota.SummaryItem && view != null)
+                if (e.Item is GridColumnSummaryItem && view != null)
                 {
 
                     // Built from displayed row handles, so rows hidden by a filter are left out of
@@ -459,7 +459,7 @@ namespace BeltaNix.FinanseDomowe2.Okna
                     var trans = (from s in view.PobierzUchwytyWyswietlanychWierszy() select view.GetRow(s) as vPrzychod into w where w != null select w).ToList();
                     foreach (GridColumnSummaryItem i in gridColumnPrzychKwota.SummaryItem.Collection)
                     {
-                        if (i.Tag != null)
+                        if (i.Tag != null && i == e.Item)
                         {
                             int idWaluta = (int)i.Tag;
                             List<vPrzychod> lst;
