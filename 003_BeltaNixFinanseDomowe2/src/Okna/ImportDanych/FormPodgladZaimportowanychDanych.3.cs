@@ -86,17 +86,17 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
             if (e.IsTotalSummary && e.SummaryProcess == CustomSummaryProcess.Finalize)
                 {
                 GridView view = sender as GridView;
-                if (e.Item == gridColumnWydKwota.SummaryItem && view != null)
+                if (e.Item is GridColumnSummaryItem && view != null)
                     {
                     var uchwyty = view.PobierzUchwytyWyswietlanychWierszy();
                     List<vWydatek> wydatki =
                         uchwyty.Select(s => view.GetRow(s) as vWydatek).Where(w => w != null).ToList();
-                    // Every currency item is visited, yet one TotalValue is set per call, so the
-                    // last currency with displayed rows wins; the footer drawing above sets each
+                    // Every currency item is visited, but only the item being calculated sets
+                    // TotalValue, to its own currency's total; the footer drawing above sets each
                     // cell's text itself.
                     foreach (GridColumnSummaryItem si in gridColumnWydKwota.SummaryItem.Collection)
                         {
-                        if (si.Tag != null)
+                        if (si.Tag != null && si == e.Item)
                             {
                             int idWaluta = (int)si.Tag;
                             var fValues = wydatki.Where(w => w.IdWaluta == idWaluta).ToList();
