@@ -261,7 +261,7 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
             if (e.IsTotalSummary && e.SummaryProcess == DevExpress.Data.CustomSummaryProcess.Finalize)
             {
                 var View = sender as GridView;
-                if (e.Item == gridColumnPrzychKwota.SummaryItem && View != null)
+                if (e.Item is GridColumnSummaryItem && View != null)
                 {
                     List<vPrzychod> listaWszystkichPrzychodow = new List<vPrzychod>();
                     int[] uchwytyWyswietlanych = View.PobierzUchwytyWyswietlanychWierszy();
@@ -270,12 +270,12 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
                         listaWszystkichPrzychodow.Add(przychod);
                     }
 
-                    // Each pass over a currency that has rows overwrites TotalValue, so the value
-                    // left behind is the last such currency. The text shown per currency comes
-                    // from the footer-cell handler.
+                    // Only the pass over the item being calculated sets TotalValue, to the total
+                    // of its own currency. The text shown per currency comes from the footer-cell
+                    // handler.
                     foreach (DevExpress.XtraGrid.GridColumnSummaryItem item in gridColumnPrzychKwota.SummaryItem.Collection)
                     {
-                        if (item.Tag != null)
+                        if (item.Tag != null && item == e.Item)
                         {
                             int idWaluta = (int)item.Tag;
                             var lWal = listaWszystkichPrzychodow.Where(w => w.IdWaluta == idWaluta).ToList();
