@@ -280,7 +280,7 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
 			{
 				DevExpress.XtraGrid.Views.Grid.GridView view = sender as DevExpress.XtraGrid.Views.Grid.GridView;
 
-				if (e.Item == gridColumnWierzytelnoscKwota.SummaryItem)
+				if (e.Item is GridColumnSummaryItem)
 				{
 					if (view != null)
 					{
@@ -293,7 +293,7 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
 
 						foreach (GridColumnSummaryItem summaryItem in gridColumnWierzytelnoscKwota.SummaryItem.Collection)
 						{
-							if (summaryItem.Tag != null)
+							if (summaryItem.Tag != null && summaryItem == e.Item)
 							{
 								int idWaluta = (int)summaryItem.Tag;
 
