@@ -254,7 +254,7 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
          {
             GridView view = sender as GridView;
 
-            if (e.Item == this.kwotaHistPrzelewowGridColumn.SummaryItem &&
+            if (e.Item is GridColumnSummaryItem &&
                 view != null)
             {
                // Only the rows currently displayed take part, so the totals follow filtering. Null
@@ -268,7 +268,7 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
                {
                   // Summaries without a tag do not belong to a currency and are skipped. The cast
                   // assumes that every tag is an int currency id.
-                  if (gridSumary.Tag != null)
+                  if (gridSumary.Tag != null && gridSumary == e.Item)
                   {
                      var idWaluta = (int) gridSumary.Tag;
 
