@@ -73,14 +73,14 @@ namespace DralaVel.FinanseDomowe2.DAL.Encje
             switch (sortowanieKategorii)
             {
                 case SortowanieKategorii.Alfabetycznie:
-                    List<KeyValuePair<DralaVel.BazaDanych._KlasaBazowa.Encja, string>> aaa = new List<KeyValuePair<DralaVel.BazaDanych._KlasaBazowa.Encja, string>>();
+                    List<KeyValuePair<DralaVel.BazaDanych._KlasaBazowa.Encja, string>> alfabetycznie = new List<KeyValuePair<DralaVel.BazaDanych._KlasaBazowa.Encja, string>>();
                     if (grupy != null)
                     {
                         // Groups are filtered only by visibility, and only when
                         // uwzglednijWidocznosc is true. There is no deleted check for groups.
                         foreach (var item in grupy.Where(w => (uwzglednijWidocznosc) ? w.Widocznosc : true))
                         {
-                            aaa.Add(new KeyValuePair<DralaVel.BazaDanych._KlasaBazowa.Encja,string>(item, item.NazwaGrupy));
+                            alfabetycznie.Add(new KeyValuePair<DralaVel.BazaDanych._KlasaBazowa.Encja,string>(item, item.NazwaGrupy));
                         }
                     }
                     if (wszystkieKategorie != null)
@@ -90,13 +90,13 @@ namespace DralaVel.FinanseDomowe2.DAL.Encje
                         foreach (var item in wszystkieKategorie.Where(w => w.Usuniety == false &&
                             ((uwzglednijWidocznosc) ? w.Widocznosc : true) && w.IdGrupaKategoriaPrzychodow == null))
                         {
-                            aaa.Add(new KeyValuePair<DralaVel.BazaDanych._KlasaBazowa.Encja, string>(item, item.NazwaKategorii));
+                            alfabetycznie.Add(new KeyValuePair<DralaVel.BazaDanych._KlasaBazowa.Encja, string>(item, item.NazwaKategorii));
                         }
                     }
                     // Groups and ungrouped categories are sorted together by displayed name.
                     // OrderBy is stable, so equal names keep insertion order, with groups before
                     // categories.
-                    foreach (var item in aaa.OrderBy(w => w.Value))
+                    foreach (var item in alfabetycznie.OrderBy(w => w.Value))
                     {
                         var nodeGrupa = item.Key as GrupaKategoriaPrzychodow;
                         if (nodeGrupa != null)
@@ -152,12 +152,12 @@ namespace DralaVel.FinanseDomowe2.DAL.Encje
                     }
                     break;
                 case SortowanieKategorii.PoWadze:
-                    List<KeyValuePair<DralaVel.BazaDanych._KlasaBazowa.Encja, int>> bbb = new List<KeyValuePair<DralaVel.BazaDanych._KlasaBazowa.Encja, int>>();
+                    List<KeyValuePair<DralaVel.BazaDanych._KlasaBazowa.Encja, int>> poWadze = new List<KeyValuePair<DralaVel.BazaDanych._KlasaBazowa.Encja, int>>();
                     if (grupy != null)
                     {
                         foreach (var item in grupy.Where(w => (uwzglednijWidocznosc) ? w.Widocznosc : true))
                         {
-                            bbb.Add(new KeyValuePair<DralaVel.BazaDanych._KlasaBazowa.Encja, int>(item, item.Waga));
+                            poWadze.Add(new KeyValuePair<DralaVel.BazaDanych._KlasaBazowa.Encja, int>(item, item.Waga));
                         }
                     }
                     if (wszystkieKategorie != null)
@@ -165,12 +165,12 @@ namespace DralaVel.FinanseDomowe2.DAL.Encje
                         foreach (var item in wszystkieKategorie.Where(w => w.Usuniety == false &&
                             ((uwzglednijWidocznosc) ? w.Widocznosc : true) && w.IdGrupaKategoriaPrzychodow == null))
                         {
-                            bbb.Add(new KeyValuePair<DralaVel.BazaDanych._KlasaBazowa.Encja, int>(item, item.Waga));
+                            poWadze.Add(new KeyValuePair<DralaVel.BazaDanych._KlasaBazowa.Encja, int>(item, item.Waga));
                         }
                     }
                     // Roots are ordered by weight alone. On equal weights, groups come before
                     // ungrouped categories, each in their input order.
-                    foreach (var item in bbb.OrderBy(w => w.Value))
+                    foreach (var item in poWadze.OrderBy(w => w.Value))
                     {
                         var nodeGrupa = item.Key as GrupaKategoriaPrzychodow;
                         if (nodeGrupa != null)
