@@ -92,11 +92,11 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych.Raporty
 
                 // Obramowania komórki.
                 nazwaRegionuKomorki = string.Format("B{0}:Y{0}", nrWiersza);
-                DevExpress.Spreadsheet.Borders bbb = worksheet.Range[nazwaRegionuKomorki].Borders;
-                bbb.LeftBorder.LineStyle = DevExpress.Spreadsheet.BorderLineStyle.Thin;
-                bbb.TopBorder.LineStyle = DevExpress.Spreadsheet.BorderLineStyle.Thin;
-                bbb.RightBorder.LineStyle = DevExpress.Spreadsheet.BorderLineStyle.Thin;
-                bbb.InsideVerticalBorders.LineStyle = DevExpress.Spreadsheet.BorderLineStyle.Thin;
+                DevExpress.Spreadsheet.Borders obramowania = worksheet.Range[nazwaRegionuKomorki].Borders;
+                obramowania.LeftBorder.LineStyle = DevExpress.Spreadsheet.BorderLineStyle.Thin;
+                obramowania.TopBorder.LineStyle = DevExpress.Spreadsheet.BorderLineStyle.Thin;
+                obramowania.RightBorder.LineStyle = DevExpress.Spreadsheet.BorderLineStyle.Thin;
+                obramowania.InsideVerticalBorders.LineStyle = DevExpress.Spreadsheet.BorderLineStyle.Thin;
 
                 // Podkategorie.
                 if (przychod.Count > 0)
@@ -476,11 +476,11 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych.Raporty
 
                     // Obramowania komórki.
                     nazwaRegionuKomorki = string.Format("B{0}:Y{0}", nrWiersza);
-                    DevExpress.Spreadsheet.Borders bbb = worksheet.Range[nazwaRegionuKomorki].Borders;
-                    bbb.LeftBorder.LineStyle = DevExpress.Spreadsheet.BorderLineStyle.Thin;
-                    bbb.TopBorder.LineStyle = DevExpress.Spreadsheet.BorderLineStyle.Thin;
-                    bbb.RightBorder.LineStyle = DevExpress.Spreadsheet.BorderLineStyle.Thin;
-                    bbb.InsideVerticalBorders.LineStyle = DevExpress.Spreadsheet.BorderLineStyle.Thin;
+                    DevExpress.Spreadsheet.Borders obramowania = worksheet.Range[nazwaRegionuKomorki].Borders;
+                    obramowania.LeftBorder.LineStyle = DevExpress.Spreadsheet.BorderLineStyle.Thin;
+                    obramowania.TopBorder.LineStyle = DevExpress.Spreadsheet.BorderLineStyle.Thin;
+                    obramowania.RightBorder.LineStyle = DevExpress.Spreadsheet.BorderLineStyle.Thin;
+                    obramowania.InsideVerticalBorders.LineStyle = DevExpress.Spreadsheet.BorderLineStyle.Thin;
 
                     // Obramowania komórki.
                     nazwaRegionuKomorki = string.Format("B{0}:Y{0}", nrWiersza);
