@@ -18,7 +18,6 @@ using DralaVel.FinanseDomowe2.Klasy;
 using DralaVel.FinanseDomowe2.Wyliczenia;
 using DralaVel.FinanseDomowe2.Wyliczenia.Scheduler;
 using DralaVel.Wspolne.Extensions;
-using ModulPlikowy = DralaVel.FinanseDomowe2.ModulWProgramie;
 
 namespace BeltaNix.FinanseDomowe2.Kontrolki.Terminarz
 {
@@ -46,37 +45,37 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Terminarz
             // user's setting.
             var zasobTerminarzaZWirtualnegoKonta = new ZasobTerminarza(RodzajWydarzenia.ZwrotWierzytelnosci,
 																  t(RodzajWydarzenia.ZwrotWierzytelnosci.GetEnumDescription()));
-            if (Program.Ustawienia.ManagerModulow[ModulPlikowy.Wierzytelnosci] && ZalogowanyUzytkownik.UstawieniaProgramu.PokazujZwrotWierzytelnosciWTerminarzu)
+            if (Program.Ustawienia.ManagerModulow[ModulWProgramie.Wierzytelnosci] && ZalogowanyUzytkownik.UstawieniaProgramu.PokazujZwrotWierzytelnosciWTerminarzu)
                 listaZasobow.Add(zasobTerminarzaZWirtualnegoKonta);
 
 	        var zasobTerminarzaZLokat = new ZasobTerminarza(RodzajWydarzenia.ZakonczenieLokaty,
 																  t(RodzajWydarzenia.ZakonczenieLokaty.GetEnumDescription()));
-	        if (Program.Ustawienia.ManagerModulow[ModulPlikowy.Lokaty] && ZalogowanyUzytkownik.UstawieniaProgramu.PokazujKoniecLokatyWTerminarzu)
+	        if (Program.Ustawienia.ManagerModulow[ModulWProgramie.Lokaty] && ZalogowanyUzytkownik.UstawieniaProgramu.PokazujKoniecLokatyWTerminarzu)
                 listaZasobow.Add(zasobTerminarzaZLokat);
             
             var zasobTerminarzaZKalendarza = new ZasobTerminarza(RodzajWydarzenia.PlanowanyWydatek,
 																  t(RodzajWydarzenia.PlanowanyWydatek.GetEnumDescription()));
-            if (Program.Ustawienia.ManagerModulow[ModulPlikowy.Planer] && ZalogowanyUzytkownik.UstawieniaProgramu.PokazujPlanowaneWydatkiWTerminarzu)
+            if (Program.Ustawienia.ManagerModulow[ModulWProgramie.Planer] && ZalogowanyUzytkownik.UstawieniaProgramu.PokazujPlanowaneWydatkiWTerminarzu)
                 listaZasobow.Add(zasobTerminarzaZKalendarza);
 
 			var zasobTerminarzaZKalendarzaPrzychod = new ZasobTerminarza(RodzajWydarzenia.PlanowanyPrzychod,
 																  t(RodzajWydarzenia.PlanowanyPrzychod.GetEnumDescription()));
-			if (Program.Ustawienia.ManagerModulow[ModulPlikowy.Planer] && ZalogowanyUzytkownik.UstawieniaProgramu.PokazujPlanowanePrzychodyWTerminarzu)
+			if (Program.Ustawienia.ManagerModulow[ModulWProgramie.Planer] && ZalogowanyUzytkownik.UstawieniaProgramu.PokazujPlanowanePrzychodyWTerminarzu)
 				listaZasobow.Add(zasobTerminarzaZKalendarzaPrzychod);
 
 			var zasobTerminarzaZOszczednosci = new ZasobTerminarza(RodzajWydarzenia.ZlecenieStalePrzelewu,
 																  t(RodzajWydarzenia.ZlecenieStalePrzelewu.GetEnumDescription()));
-            if (Program.Ustawienia.ManagerModulow[ModulPlikowy.ZleceniaStalePrzelewowMiedzyOszczednosciami] && ZalogowanyUzytkownik.UstawieniaProgramu.PokazujZleceniaStalePrzelewowOszczednosciWTerminarzu)
+            if (Program.Ustawienia.ManagerModulow[ModulWProgramie.ZleceniaStalePrzelewowMiedzyOszczednosciami] && ZalogowanyUzytkownik.UstawieniaProgramu.PokazujZleceniaStalePrzelewowOszczednosciWTerminarzu)
                 listaZasobow.Add(zasobTerminarzaZOszczednosci);
 
             var zasobTerminarzaZPrzychodow = new ZasobTerminarza(RodzajWydarzenia.ZlecenieStalePrzychodu,
 																  t(RodzajWydarzenia.ZlecenieStalePrzychodu.GetEnumDescription()));
-            if (Program.Ustawienia.ManagerModulow[ModulPlikowy.ZleceniaStalePrzychodow] && ZalogowanyUzytkownik.UstawieniaProgramu.PokazujZleceniaStalePrzychodowWTerminarzu)
+            if (Program.Ustawienia.ManagerModulow[ModulWProgramie.ZleceniaStalePrzychodow] && ZalogowanyUzytkownik.UstawieniaProgramu.PokazujZleceniaStalePrzychodowWTerminarzu)
                 listaZasobow.Add(zasobTerminarzaZPrzychodow);
 
             var zasobTerminarzaZWydatkow = new ZasobTerminarza(RodzajWydarzenia.ZlecenieStaleWydatku,
 																  t(RodzajWydarzenia.ZlecenieStaleWydatku.GetEnumDescription()));
-            if (Program.Ustawienia.ManagerModulow[ModulPlikowy.ZleceniaStaleWydatkow] && ZalogowanyUzytkownik.UstawieniaProgramu.PokazujZleceniaStaleWydatkowWTerminarzu)
+            if (Program.Ustawienia.ManagerModulow[ModulWProgramie.ZleceniaStaleWydatkow] && ZalogowanyUzytkownik.UstawieniaProgramu.PokazujZleceniaStaleWydatkowWTerminarzu)
                 listaZasobow.Add(zasobTerminarzaZWydatkow);
             
             var zasobTerminarzaZFinansowychPlanowTygodniowych = new ZasobTerminarza(RodzajWydarzenia.PlanowanyWydatek,
@@ -93,7 +92,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Terminarz
 				t(RodzajWydarzenia.PlanowanyPrzychod.GetEnumDescription()));
             // Plan period ends depend only on the module, with no per-user setting. All six kinds,
             // expense and income for week, month and year, appear or disappear together.
-            if ((Program.Ustawienia.ManagerModulow[ModulPlikowy.RealizacjaBudzetu]))
+            if ((Program.Ustawienia.ManagerModulow[ModulWProgramie.RealizacjaBudzetu]))
             {
 				listaZasobow.Add(zasobTerminarzaZFinansowychPlanowTygodniowych);
 				listaZasobow.Add(zasobTerminarzaZFinansowychPlanowMiesiecznych);
@@ -112,7 +111,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Terminarz
 
             // Vehicle kinds need the module to be enabled and then each kind's own setting. With
             // the module on and all three settings off, no vehicle resource is added.
-            if (Program.Ustawienia.ManagerModulow[ModulPlikowy.Pojazdy])
+            if (Program.Ustawienia.ManagerModulow[ModulWProgramie.Pojazdy])
             {
                 if (ZalogowanyUzytkownik.UstawieniaProgramu.PokazujKoniecPrzegladuPojazduWTerminarzu)
                     listaZasobow.Add(przegladPojazduZPojazdow);
@@ -129,7 +128,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Terminarz
 
             // Property kinds follow the same rule as vehicles: the module gates both, and each has
             // its own setting.
-            if (Program.Ustawienia.ManagerModulow[ModulPlikowy.Nieruchomosci])
+            if (Program.Ustawienia.ManagerModulow[ModulWProgramie.Nieruchomosci])
             {
                 if (ZalogowanyUzytkownik.UstawieniaProgramu.PokazujKoniecUbezpieczeniaNieruchomosciWTerminarzu)
                     listaZasobow.Add(ubezpieczenieNieruchomosciZNieruchomosci);
