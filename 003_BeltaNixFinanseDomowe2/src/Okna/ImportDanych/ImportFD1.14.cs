@@ -199,7 +199,7 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
                 GridHitInfo info = planowanePrzychodyGridView.CalcHitInfo(p);
                 planowanePrzychodyGridView_PopupMenuShowing(planowanePrzychodyGridView, new PopupMenuShowingEventArgs(menu, info));
                 // The menu is shown only when at least one item was added for the hit cell.
-                if (((DXSubMenuItem)menu).Items.Count > 0) ((GridViewMenu)menu).Show(p);
+                if (menu.Items.Count > 0) menu.Show(p);
             }
         }
         #endregion
