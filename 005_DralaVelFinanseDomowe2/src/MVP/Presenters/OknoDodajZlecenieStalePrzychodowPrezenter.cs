@@ -275,7 +275,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
             // duplicate key.
             foreach (System.Enum b in Enum.GetValues(typeof(Czestotliwosc)))
             {
-                wynik.Add((Czestotliwosc)b, ((System.Enum)b).GetEnumDescription());
+                wynik.Add((Czestotliwosc)b, b.GetEnumDescription());
             }
 
             return wynik;
