@@ -58,7 +58,7 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
 
                // Values of 100 or more fill the whole bar with the repaid colour. Exactly 0 leaves
                // only the cost colour. Values in between split the bar.
-               if (wierzytelnosc.ProcentSplaty >= 100)
+               if (wierzytelnosc.ProcentSplaty >= DOKLADNOSC_PROCENTU)
                {
                   rect1 = new Rectangle(cellBounds.X, cellBounds.Y, cellBounds.Width, cellBounds.Height);
                   rect2 = new Rectangle(0, 0, 0, 0);
@@ -96,7 +96,7 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
                // ProcentSplaty is on a 0–100 scale, but "P1" expects a fraction, so it is divided
                // by 100 first. For example, 37.5 becomes 0.375 and prints as 37.5 % with one
                // decimal, spaced according to the current culture.
-               textCell = (wierzytelnosc.ProcentSplaty.Value / 100).ToString("P1");
+               textCell = (wierzytelnosc.ProcentSplaty.Value / DOKLADNOSC_PROCENTU).ToString("P1");
 
                #endregion
             }
