@@ -242,7 +242,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
                         tytul = $"{t(_parametry.TytulAnalizy())}";
                         opis = String.Empty;
                     }
-                    analizaNaglowekLabelControl.Text = $"<size=+{2}><b>{tytul}</b></size>";
+                    analizaNaglowekLabelControl.Text = $"<size=+{BazowaKontrolkaNaZakladke.ROZMIAR_CZCIONKI_NAGLOWKA}><b>{tytul}</b></size>";
                     analizaNaglowekLabelControl.Tag = tytul;
                     analizaNaglowekLabelControl.ToolTip = opis;
                     // Shows loaded rows against all rows for this analysis type, for example
