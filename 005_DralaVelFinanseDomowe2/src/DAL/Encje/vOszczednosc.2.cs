@@ -55,7 +55,7 @@ namespace DralaVel.FinanseDomowe2.DAL.Encje
 				return TypZasobuFinansowego != TypZasobuFinansowego.KartaKredytowa &&
 					   TypZasobuFinansowego != TypZasobuFinansowego.Dlug
 					   && TypZasobuFinansowego != TypZasobuFinansowego.Kredyt;
-				//nie pokazujemy oszczędności w przypadku Kredytu, mimo że jest oszczędnością która może być używana przy pisaniu raportu #718
+				//nie pokazujemy oszczędności w przypadku Kredytu, mimo że jest oszczędnością która może być używana przy pisaniu raportu
 			}
 		}
 		
