@@ -762,7 +762,7 @@ namespace DralaVel.FinanseDomowe2.DAL.Encje.KlasyBazowe
             }
             return kolejnaData;
         }
-        //wymgania:O1494 :Wydatki/Przychody - Zlecenia stałe-wykonaj co N dni
+        //Wydatki/Przychody - Zlecenia stałe-wykonaj co N dni
         private DateTime dataWykonaniaNastepnegoZleceniaCzestotliwoscCoOkreslonaLiczbeDni(BazoweZlecenieStale zlecenieStale, DateTime dataWykonaniaOstatniegoZlecenieTegoTypu)
         {
             // For this frequency DzienOkresuRozliczeniowego holds the interval in days. A null
