@@ -195,10 +195,10 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
 		{
 			// True when at least one value is non-empty. Null or all-empty data hides the column.
 			// A column that becomes visible without a position is placed at the end.
-			bool czyWszystkieWartosciPuste = daneDoSprawdzenia != null && daneDoSprawdzenia.Any(c => !string.IsNullOrEmpty(c));
-			gridColumn.Visible = czyWszystkieWartosciPuste;
+			bool czyJestNiepustaWartosc = daneDoSprawdzenia != null && daneDoSprawdzenia.Any(c => !string.IsNullOrEmpty(c));
+			gridColumn.Visible = czyJestNiepustaWartosc;
 
-			if (czyWszystkieWartosciPuste)
+			if (czyJestNiepustaWartosc)
 			{
 				if (gridColumn.VisibleIndex == -1)
 				{
