@@ -42,10 +42,10 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Terminarz
 				// Any() is true as soon as one selected row is a user event without a Rodzaj, so
 				// the menu appears for a mixed selection; deletion later acts only on the rows
 				// without a kind.
-				var czyWszystkieZaznaczoneWydarzeniaSaNieuzytkownika = wydarzeniaGridView.GetSelectedRows().Select(w => wydarzeniaGridView.GetRow(w) as vWydarzenie)
+				var czyZaznaczonoWydarzenieUzytkownika = wydarzeniaGridView.GetSelectedRows().Select(w => wydarzeniaGridView.GetRow(w) as vWydarzenie)
 					.Where(c => c != null && !c.Rodzaj.HasValue).Any();
 
-				if (czyWszystkieZaznaczoneWydarzeniaSaNieuzytkownika)
+				if (czyZaznaczonoWydarzenieUzytkownika)
 				{
 					var itemUsun = new DevExpress.Utils.Menu.DXMenuItem
 					{
@@ -281,9 +281,9 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Terminarz
 			{
 				var cyklicznoscDoUsuniecia = view.GetRow(e.HitInfo.RowHandle) as Cyklicznosc;
 				if (cyklicznoscDoUsuniecia == null) return;
-				var czyWszystkieZaznaczoneCykleSaNieuzytkownika = cyklicznoscGridView.GetSelectedRows().Select(w => cyklicznoscGridView.GetRow(w) as Cyklicznosc)
+				var czyZaznaczonoCyklUzytkownika = cyklicznoscGridView.GetSelectedRows().Select(w => cyklicznoscGridView.GetRow(w) as Cyklicznosc)
 					.Where(c => c != null && !c.RodzajWydarzenia.HasValue).Any();
-				if (czyWszystkieZaznaczoneCykleSaNieuzytkownika)
+				if (czyZaznaczonoCyklUzytkownika)
 				{
 					var itemUsun = new DevExpress.Utils.Menu.DXMenuItem
 					{
