@@ -288,7 +288,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.RaportyNaPulpit
 
         private void gridViewWierzytelnosci_CustomDrawCell(object sender, RowCellCustomDrawEventArgs e)
         {
-            const int width = 100;
+            const int DOKLADNOSC_PROCENTU = 100;
 
             var view = sender as GridView;
             var row = (view.GetRow(e.RowHandle)) as vWierzytelnosc;
@@ -315,7 +315,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.RaportyNaPulpit
                 {
                     // Any value of 100 or more fills the whole bar. Without this branch, an
                     // overpayment such as 120 % would make the remaining width negative.
-                    if (row.ProcentSplaty >= 100)
+                    if (row.ProcentSplaty >= DOKLADNOSC_PROCENTU)
                     {
                         //100 i wiecej - same zielone tlo
                         doRejonRectangle = new Rectangle(rect.X, rect.Y, rect.Width, rect.Height);
@@ -332,7 +332,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.RaportyNaPulpit
                         //Wielkosc wykrasowanego podelowiska
                         //50% -> width = rect.Width / 2
 
-                        int doRejonWidth = (int)((decimal)rect.Width * row.ProcentSplaty / width);
+                        int doRejonWidth = (int)((decimal)rect.Width * row.ProcentSplaty / DOKLADNOSC_PROCENTU);
 
                         //Pozostale tlo
                         int poRejonWidth = rect.Width - doRejonWidth;
@@ -347,7 +347,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.RaportyNaPulpit
                     poRejonColor = vWydatek.ProcentToBackColor(row.ProcentSplaty, true);
 
                     //Tekst
-                    calyTekst = string.Format("{0:P1}", (row.ProcentSplaty.Value / 100));
+                    calyTekst = string.Format("{0:P1}", (row.ProcentSplaty.Value / DOKLADNOSC_PROCENTU));
                 }
 
                 //Wypelnianie obszaru
