@@ -8,7 +8,7 @@ using DevExpress.XtraTab;
 using FinanseDomowe2.Tests.Okna.Inne;
 using Xunit;
 
-namespace FinanseDomowe2.Tests.Okna.s4resz
+namespace FinanseDomowe2.Tests.Analizy
 {
     /// <summary>
     /// Podzakładka "Przychody na okres rozliczeniowy" zakładki Szacowanie przychodów: analiza pokazuje samą tabelę, bez menu bocznego.
