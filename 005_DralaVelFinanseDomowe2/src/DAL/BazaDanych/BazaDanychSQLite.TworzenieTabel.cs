@@ -1216,7 +1216,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
             sql += @"CONSTRAINT ""IdOszczednosc"" FOREIGN KEY (""IdOszczednosc"") REFERENCES ""Oszczednosc"" (""IdOszczednosc"") ON DELETE CASCADE ON UPDATE CASCADE, ";
             // Deleting a debt keeps the expense and only clears this link. Deleting its category,
             // savings record, currency or person deletes the expense.
-            sql += @"CONSTRAINT ""IdDlugSplacany"" FOREIGN KEY (""IdDlugSplacany"") REFERENCES ""Dlug"" (""IdDlug"") ON DELETE SET NULL, ";
+            sql += @"CONSTRAINT ""IdDlugSplacany"" FOREIGN KEY (""IdDlugSplacany"") REFERENCES ""Oszczednosc"" (""IdOszczednosc"") ON DELETE SET NULL, ";
             sql += @"CONSTRAINT ""IdOsoba"" FOREIGN KEY (""IdOsoba"") REFERENCES ""Osoba"" (""IdOsoba"") ON DELETE CASCADE ON UPDATE CASCADE, ";
             // Deleting a place or an import record keeps the expense and clears the link.
             sql += @"CONSTRAINT ""IdMiejsceWydatku"" FOREIGN KEY (""IdMiejsceWydatku"") REFERENCES ""MiejsceWydatku"" (""IdMiejsceWydatku"") ON DELETE SET NULL, ";
