@@ -51,6 +51,17 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
         }
 
         /// <summary>
+        /// Removes the per-currency panels from the container and releases them, so a refresh does
+        /// not stack a second set under the first.
+        /// </summary>
+        protected static void usunPaneleWalut(System.Windows.Forms.Control kontener)
+        {
+            var usuwaneKontrolki = kontener.Controls.Cast<System.Windows.Forms.Control>().ToList();
+            kontener.Controls.Clear();
+            foreach (var usuwana in usuwaneKontrolki) usuwana.Dispose();
+        }
+
+        /// <summary>
         /// Derived classes override this to call ustawPrzedzialDat with their own dates. The base
         /// version only clears the range.
         /// </summary>

@@ -104,9 +104,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych.Lacznie
         {
             // Per-currency panels are removed here, so each refresh must be preceded by this clear
             // or panels stack up.
-            var usuwaneKontrolki = xtraScrollableControlDaneDlaWaluty.Controls.Cast<Control>().ToList();
-            xtraScrollableControlDaneDlaWaluty.Controls.Clear();
-            foreach (var usuwana in usuwaneKontrolki) usuwana.Dispose();
+            usunPaneleWalut(xtraScrollableControlDaneDlaWaluty);
 
             lbl_DataOd.Text = " ";
             lbl_DataDo.Text = " ";

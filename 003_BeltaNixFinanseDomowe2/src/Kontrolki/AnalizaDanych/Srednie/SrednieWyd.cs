@@ -79,9 +79,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych.Srednie
         {
             // Removes the per-currency panels added by pokazDaneDlaWaluty, so a refresh does not
             // stack them.
-            var usuwaneKontrolki = xtraScrollableControlDaneDlaWaluty.Controls.Cast<System.Windows.Forms.Control>().ToList();
-            xtraScrollableControlDaneDlaWaluty.Controls.Clear();
-            foreach (var usuwana in usuwaneKontrolki) usuwana.Dispose();
+            usunPaneleWalut(xtraScrollableControlDaneDlaWaluty);
             lbl_DataOd.Text = " ";
             lbl_DataDo.Text = " ";
             lbl_IleWyd.Text = " ";

@@ -145,12 +145,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych.Srednie
         {
             // Removing the old currency panels here keeps a refresh from stacking a second set
             // under the first.
-            var starePanele = xtraScrollableControlDaneDlaWaluty.Controls.OfType<SrednieWydVsPrzychDlaWaluty>().ToList();
-            xtraScrollableControlDaneDlaWaluty.Controls.Clear();
-            foreach (var panel in starePanele)
-            {
-                panel.Dispose();
-            }
+            usunPaneleWalut(xtraScrollableControlDaneDlaWaluty);
             lbl_DataOd.Text = " ";
             lbl_DataDo.Text = " ";
 
