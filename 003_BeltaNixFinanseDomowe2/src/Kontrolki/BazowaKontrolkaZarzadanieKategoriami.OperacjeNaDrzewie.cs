@@ -582,8 +582,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki
 				DevExpress.XtraEditors.XtraMessageBox.Show(t("Aby zmienić widoczność wybierz kategorię lub podkategorię") + " !!!", t("BŁĄD !!!"), MessageBoxButtons.OK, MessageBoxIcon.Error);
 
 			// Reached from both branches, so the wait form opened above is always closed.
-			if (SplashScreenManager.Default != null)
-				SplashScreenManager.CloseForm();
+			SplashScreenManager.CloseForm(false);
 		}
 		#endregion
 
@@ -636,8 +635,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki
 				TrwaAktualizacjaDrzewa = false;
 				OdswiezDrzewoKategorii();					
 			}
-			if (SplashScreenManager.Default != null)
-				SplashScreenManager.CloseForm();
+			SplashScreenManager.CloseForm(false);
 		}
 		#endregion
 
@@ -681,8 +679,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki
 				TrwaAktualizacjaDrzewa = false;
 				OdswiezDrzewoKategorii();
 			}
-			if (SplashScreenManager.Default != null)
-				SplashScreenManager.CloseForm();
+			SplashScreenManager.CloseForm(false);
 		}
 		#endregion
 	}
