@@ -149,20 +149,9 @@ namespace DralaVel.Wspolne.OperacjeNaPlikach
                 }
                 using (var fs = File.Create(sciezkaDoPliku, (int)zawartosc.Length))
                 {
-                    // The whole content is held in one buffer and written in one call.
-                    var _data = new byte[zawartosc.Length];
+                    // The whole stream is written from its start, however many reads that takes.
                     zawartosc.Position = 0;
-                    int _odczytane = 0;
-                    while (_odczytane < _data.Length)
-                    {
-                        int _n = zawartosc.Read(_data, _odczytane, _data.Length - _odczytane);
-                        if (_n == 0)
-                        {
-                            break;
-                        }
-                        _odczytane += _n;
-                    }
-                    fs.Write(_data, 0, _odczytane);
+                    zawartosc.CopyTo(fs);
                     return true;
                 }
             }
