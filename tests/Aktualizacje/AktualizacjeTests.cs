@@ -108,6 +108,40 @@ namespace FinanseDomowe2.Tests.Aktualizacje
             }
         }
 
+        private class WidokAktualizacji : DralaVel.FinanseDomowe2.MVP.Views.IOknoAktualizacjiView
+        {
+            public string DostepnaWersjaProgramu { get; set; }
+            public string URLDoPlikuZIPDoSciagniecia { get; set; }
+            public void UstawBindowania(DralaVel.FinanseDomowe2.MVP.Models.IModel model = null) { }
+        }
+
+        [Fact]
+        public void OknoAktualizacji_PobieraArchiwumZAdresuPodanegoWKanale()
+        {
+            var folder = folderTymczasowy();
+            var poprzedni = DralaVel.Wspolne.Aktualizacje.Aktualizacje.AdresKanaluRSS;
+            DralaVel.Wspolne.Aktualizacje.Aktualizacje.AdresKanaluRSS = kanalRSS(folder,
+                "<title>FinanseDomowe2</title><link>http://127.0.0.1/fd2</link><description>&lt;div&gt;Wersja:2.0.1.0&lt;/div&gt;&lt;div&gt;Program:http://127.0.0.1/fd2-2.0.1.0.zip&lt;/div&gt;</description>");
+            try
+            {
+                using (var aktualizacje = new DralaVel.Wspolne.Aktualizacje.Aktualizacje(typeof(FormGlowny).Assembly.Location, null))
+                {
+                    aktualizacje.SprawdzCzyDostepnaJestNowaWersja(0);
+                    for (int i = 0; i < 300 && aktualizacje.TrwaSprawdzanieAktualizacji; i++)
+                        Thread.Sleep(100);
+                    var widok = new WidokAktualizacji();
+
+                    using (new DralaVel.FinanseDomowe2.MVP.Presenters.OknoAktualizacjiPrezenter(widok, null, aktualizacje.SprawdzanyProgram))
+                        Assert.Equal("http://127.0.0.1/fd2-2.0.1.0.zip", widok.URLDoPlikuZIPDoSciagniecia);
+                }
+            }
+            finally
+            {
+                DralaVel.Wspolne.Aktualizacje.Aktualizacje.AdresKanaluRSS = poprzedni;
+                Directory.Delete(folder, true);
+            }
+        }
+
         [Fact]
         public void KanalPromocji_ZPlikuLokalnego_PomijaPromocjeWygasla()
         {

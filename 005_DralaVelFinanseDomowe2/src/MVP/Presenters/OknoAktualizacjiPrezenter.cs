@@ -13,7 +13,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
         private static string _adresArchiwum;
 
         /// <summary>
-        /// Adres archiwum z nową wersją programu; domyślnie z appSettings "AdresArchiwumAktualizacji".
+        /// Adres archiwum z nową wersją programu, gdy informacje o programie nie podają go; domyślnie z appSettings "AdresArchiwumAktualizacji".
         /// </summary>
         public static string AdresArchiwum
         {
@@ -42,9 +42,9 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
             {
                 this.Widok.DostepnaWersjaProgramu = _informacjeOAktualizowanymProgramie.DostepnaWersja.Wersja;
                 this.Widok.URLDoPlikuZIPDoSciagniecia = _informacjeOAktualizowanymProgramie.URLDoArchiwum;
-                // This second assignment replaces the address set on the line above, so the view
-                // always gets the address of the setting.
-                this.Widok.URLDoPlikuZIPDoSciagniecia = AdresArchiwum;
+                // The address of the setting only when the update information names no archive.
+                if (string.IsNullOrWhiteSpace(_informacjeOAktualizowanymProgramie.URLDoArchiwum))
+                    this.Widok.URLDoPlikuZIPDoSciagniecia = AdresArchiwum;
             }
             else
             {
