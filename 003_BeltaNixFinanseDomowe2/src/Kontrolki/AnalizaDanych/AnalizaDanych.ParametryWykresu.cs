@@ -125,10 +125,9 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
 
         private void _ustawParametryPivotGrida()
         {
-            this.PivotGrid.OptionsView.ShowFilterHeaders = _parametry.PokazObszarFiltrow;
-            
             if (_parametry != null)
             {
+                this.PivotGrid.OptionsView.ShowFilterHeaders = _parametry.PokazObszarFiltrow;
                 analizaPivotGridControl.OptionsView.ShowRowTotals = _parametry.PokazPodsumowaniaWierszy;
                 analizaPivotGridControl.OptionsView.ShowColumnTotals = _parametry.PokazPodsumowaniaKolumn;
                 analizaPivotGridControl.OptionsView.ShowRowGrandTotals = _parametry.PokazCalkowitePodsumowaniaWierszy;
