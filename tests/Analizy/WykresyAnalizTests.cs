@@ -4,6 +4,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych;
+using BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych.IloscRekordow;
 using DevExpress.XtraCharts;
 using DevExpress.XtraPivotGrid;
 using DralaVel.BazaDanych._KlasaBazowa;
@@ -148,6 +149,17 @@ namespace FinanseDomowe2.Tests.Analizy
             var kolory = kolo.GetPaletteEntries(2);
             Assert.All(kolo.Series[0].Points.Cast<SeriesPoint>().Select((p, i) => p.Color.IsEmpty ? kolory[i].Color : p.Color),
                 k => Assert.True(OknoGlowneZalacznikiHistoriaPowiadomieniaTests.punktyWKolorze(kolo, k) > 300));
+        }
+
+        [Fact]
+        public void IloscRekordowBezDanychOknaPokazujeTytulWykresu()
+        {
+            // strony analizy zbiorczej pokazane, zanim dostaną dane okna (jak w projektancie)
+            var strony = new _BazaAnalizyProcentowe[] { new IloscRekordowOszczVsDlugi(), new IloscRekordowMiejsca(), new IloscRekordowZlecenia() };
+            forma.Controls.AddRange(strony);
+            forma.Show();
+            Application.DoEvents();
+            Assert.All(strony, s => Assert.Single(Pole<ChartControl>(s, "chartControlProcent").Titles));
         }
     }
 }

@@ -28,11 +28,11 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych.IloscRekordow
         #region Metody: Overrided
         protected override void odswiezDane(IOknoGlowneView dane)
         {
-            // These calls dereference dane without the null-conditional used below, so dane must
-            // not be null here.
-            bool modulWydatki = dane.ModulJestZalaczony(ModulWProgramie.ZleceniaStaleWydatkow);
-            bool modulPrzychody = dane.ModulJestZalaczony(ModulWProgramie.ZleceniaStalePrzychodow);
-            bool modulPrzelewy = dane.ModulJestZalaczony(ModulWProgramie.ZleceniaStalePrzelewowMiedzyOszczednosciami);
+            // Without data (dane null) every module counts as switched off, so only the title is
+            // added.
+            bool modulWydatki = dane?.ModulJestZalaczony(ModulWProgramie.ZleceniaStaleWydatkow) == true;
+            bool modulPrzychody = dane?.ModulJestZalaczony(ModulWProgramie.ZleceniaStalePrzychodow) == true;
+            bool modulPrzelewy = dane?.ModulJestZalaczony(ModulWProgramie.ZleceniaStalePrzelewowMiedzyOszczednosciami) == true;
 
             // A slice is added only when its module is enabled, so the chart holds between zero
             // and three points.

@@ -18,8 +18,8 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych.IloscRekordow
         protected override void odswiezDane( IOknoGlowneView dane )
         {
             // wykres
-            bool jestModulWydatkow = dane.ModulJestZalaczony( ModulWProgramie.MiejscaWydatkow );
-            bool jestModulPrzychodow = dane.ModulJestZalaczony( ModulWProgramie.MiejscaPrzychodow );
+            bool jestModulWydatkow = dane?.ModulJestZalaczony( ModulWProgramie.MiejscaWydatkow ) == true;
+            bool jestModulPrzychodow = dane?.ModulJestZalaczony( ModulWProgramie.MiejscaPrzychodow ) == true;
 
             if( jestModulWydatkow )
             {

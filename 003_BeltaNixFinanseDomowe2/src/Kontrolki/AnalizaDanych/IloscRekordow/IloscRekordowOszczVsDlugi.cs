@@ -33,8 +33,8 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych.IloscRekordow
 
             string tytulWyres = t( "Ilość oszczędności" );
 
-            // This call dereferences dane directly, unlike the null-conditional reads around it.
-            if( dane.ModulJestZalaczony( ModulWProgramie.EwidencjaDlugow ) )
+            // Without data (dane null) the debts slice is left out, as with the module switched off.
+            if( dane?.ModulJestZalaczony( ModulWProgramie.EwidencjaDlugow ) == true )
             {
                 { // Długi
                     string nazwaDanych = t( "Długi" );
