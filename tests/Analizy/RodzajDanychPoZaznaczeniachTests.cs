@@ -3,6 +3,10 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraPivotGrid;
+using BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych;
+using DralaVel.FinanseDomowe2;
+using DralaVel.FinanseDomowe2.BLL.Analiza;
+using DralaVel.FinanseDomowe2.BLL.Interfejsy;
 using DralaVel.FinanseDomowe2.DAL.Encje;
 using Xunit;
 
@@ -36,6 +40,15 @@ namespace FinanseDomowe2.Tests.Analizy
             rodzaj("Wszystkie");
             // wiersze analizy: wydatki okresów zaznaczonych w polu Okres
             Assert.Equal(wiersze.Where(w => okresy.Properties.Items.Any(o => o.Checked && (string)o.Value == w.NazwaOkresu)).Sum(w => w.Kwota), sumaWykresu(analiza));
+        }
+
+        [Fact]
+        public void NiesplaconeWierzytelnosciWybraneBezZaznaczenPrzechodzaJakBrakDanych()
+        {
+            // źródło, które bez zaznaczenia nie podaje listy wybranych wierzytelności (null), bez menedżera okresów: jak w obu rodzajach analizy wierzytelności, brak danych
+            var zrodlo = WidokTestowy.Utworz<IKolekcjeDoAnalizy>();
+            foreach (var typ in new[] { TypAnalizy.Wierzytelnosc, TypAnalizy.WierzytelnoscNiesplacona })
+                Assert.Null(new PrzygotowanieDanychDoAnalizy(Analizator.WierzytelnosciNajwiekszeNiesplaconePozyczki(), zrodlo, typ, RodzajDanychDoAnalizy.WybraneDoAnalizy, null, null).PrzygotujKolekcje(false));
         }
     }
 }

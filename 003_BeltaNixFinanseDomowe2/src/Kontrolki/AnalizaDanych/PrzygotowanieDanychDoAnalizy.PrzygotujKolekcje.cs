@@ -333,7 +333,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
                             return
                                 uzupelnijNazwyOkresowDlaWierzytelnosci
                                 (
-                                    Kolekcje?.ZwrocWierzytelnosciWybrane()
+                                    Kolekcje?.ZwrocWierzytelnosciWybrane()?
                                     .Where(w => !w.DataOddania.HasValue && w.Status != StatusWierzytelnosci.Oddana)
                                     .ToList()
                                 );
