@@ -161,5 +161,13 @@ namespace FinanseDomowe2.Tests.Analizy
             Application.DoEvents();
             Assert.All(strony, s => Assert.Single(Pole<ChartControl>(s, "chartControlProcent").Titles));
         }
+
+        [Fact]
+        public void DlugiVsOszczednosciRozniceLiczaUjemneSaldoJakDlug()
+        {
+            // Portfel na minusie po wydatkach (-250 w bieżącym okresie), bez długów: różnica długów i oszczędności +250
+            var punkty = Pole<ChartControl>(otworzAnalize("Długi - oszczędności", "różnice"), "analizaChartControl").Series.Cast<Series>().SelectMany(s => s.Points.Cast<SeriesPoint>());
+            Assert.Contains(250d, punkty.Select(p => p.Values[0]));
+        }
     }
 }

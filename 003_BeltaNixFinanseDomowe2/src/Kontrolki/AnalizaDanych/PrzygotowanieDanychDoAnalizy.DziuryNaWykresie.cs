@@ -145,9 +145,10 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
                         // ignored.
                         foreach (var oszczednoscZasobu in stanyPoOkresie.Where(o => o.Rodzaj == OszczednosAlboDlug.Oszczednosc).GroupBy(g => g.IdZasobFinansowy))
                         {
-                            // Savings are taken as absolute values, so a negative savings balance
-                            // still lowers the difference. Example: savings 500 and -200 give 700.
-                            sumaOszczednosci += Math.Abs(oszczednoscZasobu.OrderBy(d => d.DataDodania).Last().SaldoPoOperacji);
+                            // Savings balances are summed with their sign, as debts are below, so an
+                            // overdrawn account raises the difference. Example: savings 500 and -200
+                            // give 300.
+                            sumaOszczednosci += oszczednoscZasobu.OrderBy(d => d.DataDodania).Last().SaldoPoOperacji;
                         }
 
                         decimal sumaDlugu = 0;
@@ -161,7 +162,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
                         // Labels, currency and date come from the first record of the period;
                         // Rodzaj is always set to savings whatever the mix of records.
                         var pierwszyRekordZOkresu = stanyPoOkresie.First();
-                        var sumaRozniciOszczednosciIDlugow = sumaDlugu - Math.Abs(sumaOszczednosci);
+                        var sumaRozniciOszczednosciIDlugow = sumaDlugu - sumaOszczednosci;
 
                         wyniki.Add(new KwotaICzas
                         {
