@@ -169,5 +169,13 @@ namespace FinanseDomowe2.Tests.Analizy
             var punkty = Pole<ChartControl>(otworzAnalize("Długi - oszczędności", "różnice"), "analizaChartControl").Series.Cast<Series>().SelectMany(s => s.Points.Cast<SeriesPoint>());
             Assert.Contains(250d, punkty.Select(p => p.Values[0]));
         }
+
+        [Fact]
+        public void DlugiVsOszczednosciSrednieMajaSerieOszczednosci()
+        {
+            // same oszczędności (Portfel), bez długów: jedna seria, oszczędności
+            var serie = Pole<ChartControl>(otworzAnalize("Długi - oszczędności", "średnie na dzień"), "analizaChartControl").Series.Cast<Series>().Select(s => s.Name);
+            Assert.Equal(new[] { "Oszczednosc | Kwota" }, serie);
+        }
     }
 }

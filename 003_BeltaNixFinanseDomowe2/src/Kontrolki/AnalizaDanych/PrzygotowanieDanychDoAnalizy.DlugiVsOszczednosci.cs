@@ -52,7 +52,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
                         BazowyStan ostatniaOszczednosc = oszczWalutaOkres.OrderBy(o => o.DataDodania).Last();
                         licznikOszczTRoku++;
                         srednieSaldoOszczednosci = (srednieSaldoOszczednosci + ostatniaOszczednosc.SaldoPoOperacji) / licznikOszczTRoku;
-                        oszczednosci.Add(new KwotaICzas() { RokZNazwyOkresu = ostatniaOszczednosc.RokZNazwyOkresu, RodzajPlatnosciStr = t(TypEncjiPowiazanej.Dlug.GetEnumDescription()), NazwaOkresu = oszczWalutaOkres.Key, WalutaSkrot = ostatniaOszczednosc.WalutaSkrot, Rodzaj = TypEncjiPowiazanej.Dlug, Data = ostatniaOszczednosc.DataDodania, Kwota = srednieSaldoOszczednosci });
+                        oszczednosci.Add(new KwotaICzas() { RokZNazwyOkresu = ostatniaOszczednosc.RokZNazwyOkresu, RodzajPlatnosciStr = t(TypEncjiPowiazanej.Oszczednosc.GetEnumDescription()), NazwaOkresu = oszczWalutaOkres.Key, WalutaSkrot = ostatniaOszczednosc.WalutaSkrot, Rodzaj = TypEncjiPowiazanej.Oszczednosc, Data = ostatniaOszczednosc.DataDodania, Kwota = srednieSaldoOszczednosci });
                     }
 
                     // Union drops entries equal under the default comparer, and the merged debt
