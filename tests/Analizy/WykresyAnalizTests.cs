@@ -10,6 +10,8 @@ using DevExpress.XtraPivotGrid;
 using DralaVel.BazaDanych._KlasaBazowa;
 using DralaVel.FinanseDomowe2;
 using DralaVel.FinanseDomowe2.BLL.Analiza;
+using DralaVel.FinanseDomowe2.BLL.Analiza.WydatkiVsPrzychody;
+using DralaVel.FinanseDomowe2.BLL.Interfejsy;
 using DralaVel.FinanseDomowe2.DAL.Encje;
 using FinanseDomowe2.Tests.Okna.OknoGlowne;
 using Xunit;
@@ -176,6 +178,23 @@ namespace FinanseDomowe2.Tests.Analizy
             // same oszczędności (Portfel), bez długów: jedna seria, oszczędności
             var serie = Pole<ChartControl>(otworzAnalize("Długi - oszczędności", "średnie na dzień"), "analizaChartControl").Series.Cast<Series>().Select(s => s.Name);
             Assert.Equal(new[] { "Oszczednosc | Kwota" }, serie);
+        }
+
+        [Fact]
+        public void DlugiVsOszczednosciSrednieSumujaSaldaKont()
+        {
+            // dwa konta jednej waluty, każde z jednym saldem w tym samym okresie: oszczędności okresu to ich suma
+            var dzien = new DateTime(biezacy.Year, biezacy.Month, 1);
+            var zrodlo = WidokTestowy.Utworz<IKolekcjeDoAnalizy>(new System.Collections.Generic.Dictionary<string, object>
+            {
+                { nameof(IKolekcjeDoAnalizy.ZwrocOszczednosciWszystkie), new System.Collections.Generic.List<vOszczednosc> { new vOszczednoscGotowka { IdOszczednosc = 1 }, new vOszczednoscGotowka { IdOszczednosc = 2 } } },
+                { nameof(IKolekcjeDoAnalizy.ZwrocStanyOszczednosciWszystkie), new System.Collections.Generic.List<StanOszczednosci> {
+                    new StanOszczednosci { IdOszczednosc = 1, SaldoPoOperacji = 100m, DataDodania = dzien, WalutaSkrot = Uzytkownik.Waluta.Skrot },
+                    new StanOszczednosci { IdOszczednosc = 2, SaldoPoOperacji = 50m, DataDodania = dzien.AddDays(1), WalutaSkrot = Uzytkownik.Waluta.Skrot } } },
+            });
+            var dane = (System.Collections.Generic.IEnumerable<KwotaICzas>)new PrzygotowanieDanychDoAnalizy(Analizator.DlugiVsOszczednosciSredniaNaDzien(), zrodlo,
+                TypAnalizy.DlugVsOszczednosc_SredniaNaOkres, RodzajDanychDoAnalizy.Wszystkie, null, null).PrzygotujKolekcje(false);
+            Assert.Equal(new[] { 150m }, dane.Select(k => k.Kwota));
         }
     }
 }

@@ -33,15 +33,16 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
                     // set lets every year through.
                     foreach (IGrouping<string, BazowyStan> dlugiWalutaOkres in dlugiIOszczednosciWalutaPogrupowane.Where(w => w.Rodzaj == OszczednosAlboDlug.Dlug && (lata.Any() ? lata.Contains(w.RokZNazwyOkresu) : true)).GroupBy(w => w.NazwaOkresuDoAnaliz).OrderBy(w => w.Key).ToList())
                     {
-                        // Only the latest state in each period by date added counts; Last on an
-                        // ordered group is never empty here, because GroupBy yields no empty
-                        // groups.
+                        // Each debt counts with its latest state in the period by date added, summed
+                        // over the debts; the row takes its date from the latest state of the
+                        // period. Last on an ordered group is never empty here, because GroupBy
+                        // yields no empty groups.
                         BazowyStan ostatniDlug = dlugiWalutaOkres.OrderBy(o => o.DataDodania).Last();
                         licznikDlugowTRoku++;
                         // The previous result is added to the new balance and the sum is divided
                         // by the count so far, so earlier periods weigh less each step. Example:
                         // balances 100, 200, 300 give 100, (100+200)/2=150, (150+300)/3=150.
-                        srednieSaldoDlugow = (srednieSaldoDlugow + ostatniDlug.SaldoPoOperacji) / licznikDlugowTRoku;
+                        srednieSaldoDlugow = (srednieSaldoDlugow + dlugiWalutaOkres.GroupBy(g => g.IdZasobFinansowy).Sum(g => g.OrderBy(o => o.DataDodania).Last().SaldoPoOperacji)) / licznikDlugowTRoku;
                         dlugi.Add(new KwotaICzas() { RokZNazwyOkresu = ostatniDlug.RokZNazwyOkresu, RodzajPlatnosciStr = t(TypEncjiPowiazanej.Dlug.GetEnumDescription()), NazwaOkresu = dlugiWalutaOkres.Key, WalutaSkrot = ostatniDlug.WalutaSkrot, Rodzaj = TypEncjiPowiazanej.Dlug, Data = ostatniDlug.DataDodania, Kwota = srednieSaldoDlugow });
                     }
 
@@ -51,7 +52,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych
                     {
                         BazowyStan ostatniaOszczednosc = oszczWalutaOkres.OrderBy(o => o.DataDodania).Last();
                         licznikOszczTRoku++;
-                        srednieSaldoOszczednosci = (srednieSaldoOszczednosci + ostatniaOszczednosc.SaldoPoOperacji) / licznikOszczTRoku;
+                        srednieSaldoOszczednosci = (srednieSaldoOszczednosci + oszczWalutaOkres.GroupBy(g => g.IdZasobFinansowy).Sum(g => g.OrderBy(o => o.DataDodania).Last().SaldoPoOperacji)) / licznikOszczTRoku;
                         oszczednosci.Add(new KwotaICzas() { RokZNazwyOkresu = ostatniaOszczednosc.RokZNazwyOkresu, RodzajPlatnosciStr = t(TypEncjiPowiazanej.Oszczednosc.GetEnumDescription()), NazwaOkresu = oszczWalutaOkres.Key, WalutaSkrot = ostatniaOszczednosc.WalutaSkrot, Rodzaj = TypEncjiPowiazanej.Oszczednosc, Data = ostatniaOszczednosc.DataDodania, Kwota = srednieSaldoOszczednosci });
                     }
 
