@@ -4,11 +4,14 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych;
+using BeltaNix.FinanseDomowe2.Kontrolki.AnalizaDanych.IloscRekordow;
 using DevExpress.XtraCharts;
 using DevExpress.XtraPivotGrid;
 using DralaVel.BazaDanych._KlasaBazowa;
 using DralaVel.FinanseDomowe2;
 using DralaVel.FinanseDomowe2.BLL.Analiza;
+using DralaVel.FinanseDomowe2.BLL.Analiza.WydatkiVsPrzychody;
+using DralaVel.FinanseDomowe2.BLL.Interfejsy;
 using DralaVel.FinanseDomowe2.DAL.Encje;
 using FinanseDomowe2.Tests.Okna.OknoGlowne;
 using Xunit;
@@ -148,6 +151,50 @@ namespace FinanseDomowe2.Tests.Analizy
             var kolory = kolo.GetPaletteEntries(2);
             Assert.All(kolo.Series[0].Points.Cast<SeriesPoint>().Select((p, i) => p.Color.IsEmpty ? kolory[i].Color : p.Color),
                 k => Assert.True(OknoGlowneZalacznikiHistoriaPowiadomieniaTests.punktyWKolorze(kolo, k) > 300));
+        }
+
+        [Fact]
+        public void IloscRekordowBezDanychOknaPokazujeTytulWykresu()
+        {
+            // strony analizy zbiorczej pokazane, zanim dostaną dane okna (jak w projektancie)
+            var strony = new _BazaAnalizyProcentowe[] { new IloscRekordowOszczVsDlugi(), new IloscRekordowMiejsca(), new IloscRekordowZlecenia() };
+            forma.Controls.AddRange(strony);
+            forma.Show();
+            Application.DoEvents();
+            Assert.All(strony, s => Assert.Single(Pole<ChartControl>(s, "chartControlProcent").Titles));
+        }
+
+        [Fact]
+        public void DlugiVsOszczednosciRozniceLiczaUjemneSaldoJakDlug()
+        {
+            // Portfel na minusie po wydatkach (-250 w bieżącym okresie), bez długów: różnica długów i oszczędności +250
+            var punkty = Pole<ChartControl>(otworzAnalize("Długi - oszczędności", "różnice"), "analizaChartControl").Series.Cast<Series>().SelectMany(s => s.Points.Cast<SeriesPoint>());
+            Assert.Contains(250d, punkty.Select(p => p.Values[0]));
+        }
+
+        [Fact]
+        public void DlugiVsOszczednosciSrednieMajaSerieOszczednosci()
+        {
+            // same oszczędności (Portfel), bez długów: jedna seria, oszczędności
+            var serie = Pole<ChartControl>(otworzAnalize("Długi - oszczędności", "średnie na dzień"), "analizaChartControl").Series.Cast<Series>().Select(s => s.Name);
+            Assert.Equal(new[] { "Oszczednosc | Kwota" }, serie);
+        }
+
+        [Fact]
+        public void DlugiVsOszczednosciSrednieSumujaSaldaKont()
+        {
+            // dwa konta jednej waluty, każde z jednym saldem w tym samym okresie: oszczędności okresu to ich suma
+            var dzien = new DateTime(biezacy.Year, biezacy.Month, 1);
+            var zrodlo = WidokTestowy.Utworz<IKolekcjeDoAnalizy>(new System.Collections.Generic.Dictionary<string, object>
+            {
+                { nameof(IKolekcjeDoAnalizy.ZwrocOszczednosciWszystkie), new System.Collections.Generic.List<vOszczednosc> { new vOszczednoscGotowka { IdOszczednosc = 1 }, new vOszczednoscGotowka { IdOszczednosc = 2 } } },
+                { nameof(IKolekcjeDoAnalizy.ZwrocStanyOszczednosciWszystkie), new System.Collections.Generic.List<StanOszczednosci> {
+                    new StanOszczednosci { IdOszczednosc = 1, SaldoPoOperacji = 100m, DataDodania = dzien, WalutaSkrot = Uzytkownik.Waluta.Skrot },
+                    new StanOszczednosci { IdOszczednosc = 2, SaldoPoOperacji = 50m, DataDodania = dzien.AddDays(1), WalutaSkrot = Uzytkownik.Waluta.Skrot } } },
+            });
+            var dane = (System.Collections.Generic.IEnumerable<KwotaICzas>)new PrzygotowanieDanychDoAnalizy(Analizator.DlugiVsOszczednosciSredniaNaDzien(), zrodlo,
+                TypAnalizy.DlugVsOszczednosc_SredniaNaOkres, RodzajDanychDoAnalizy.Wszystkie, null, null).PrzygotujKolekcje(false);
+            Assert.Equal(new[] { 150m }, dane.Select(k => k.Kwota));
         }
     }
 }
