@@ -15,7 +15,8 @@ namespace FinanseDomowe2.Tests.Okna.Wydatki
 {
     /// <summary>
     /// OK zmiany kategorii idzie za wybraną kategorią; okno wydatku wiąże wydatek z istniejącym paragonem,
-    /// nieruchomością i pojazdem i pokazuje te powiązania w edycji; edycja korekty otwiera się na jej wielkości.
+    /// nieruchomością i pojazdem i pokazuje te powiązania w edycji; edycja korekty otwiera się na jej wielkości;
+    /// saldo późniejszego wydatku przeliczone od salda wcześniejszego.
     /// Plik danych z trzema kategoriami, portfelem (1000), nieruchomością, pojazdem i paragonem.
     /// </summary>
     [Collection(nameof(PlikDanychZOknemGlownym))]
@@ -82,6 +83,24 @@ namespace FinanseDomowe2.Tests.Okna.Wydatki
 
             using (var okno = new FormDodajEdytujWydatek(TrybPracyOkna.Edycja, Baza, (IDaneDoDodawaniaEdycjiWydatku)WidokGlowny, wydatek))
                 Assert.Equal(new[] { "Dom", "Lodówka", "Skoda" }, new[] { "Nieruchomosci", "Paragony", "Pojazdy" }.Select(n => pole<Control>(okno, "checkedComboBoxEdit" + n).Text));
+        }
+
+        [Fact]
+        public void PrzeliczoneSaldoPozniejszegoWydatkuJestPomniejszoneOJegoKwote()
+        {
+            var wczesniejszy = DodajWydatek("Pieczywo", 40m, okno => okno.DataDodania = DateTime.Today.AddDays(-3));
+            var pozniejszy = DodajWydatek("Mleko", 25m, okno => okno.DataDodania = DateTime.Today.AddDays(-1));
+            Assert.Equal(new decimal?[] { 960m, 935m }, new[] { wczesniejszy.HistoriaOperacjiSaldo, pozniejszy.HistoriaOperacjiSaldo });
+
+            using (var okno = new FormUstawSaldoWydatku(wczesniejszy, WidokGlowny))
+            {
+                pole<RadioGroup>(okno, "radioGroupSposob").EditValue = 2; // przelicz ponownie saldo wybranych płatności
+                Assert.Equal(935m, okno.Platnosci.Single(p => p.IdEncja == pozniejszy.IdWydatek).HistoriaOperacjiSaldoNowe);
+                Assert.Null(ZatwierdzOkno(okno));
+                PrezenterGlowny.UstawSaldoWydatkom(okno);
+            }
+
+            Assert.Equal(935m, ZPliku(b => b.PobierzHistorieOperacji()).Single(h => h.IdEncjaPowiazana == pozniejszy.IdWydatek).Saldo);
         }
 
         [Fact]

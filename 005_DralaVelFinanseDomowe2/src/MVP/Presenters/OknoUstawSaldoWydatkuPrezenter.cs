@@ -147,10 +147,10 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                         stanyDoUwzglednienia.AddRange(stany.Where(w => w.TypEncjiPowiazanejZeStanem == TypEncjiPowiazanej.Przychod && w.DataDodania >= edytowanaPlatnosc.DataDodania && w.DataDodania <= platnosc.DataDodania //Dodanie kwot przychodów
                             && w.IdEncja != platnosc.IdEncja));
                         stanyDoUwzglednienia.AddRange(stany.Where(w => w.TypEncjiPowiazanejZeStanem != TypEncjiPowiazanej.Wydatek && w.TypEncjiPowiazanejZeStanem != TypEncjiPowiazanej.Przychod && w.DataDodania >= edytowanaPlatnosc.DataDodania && w.DataDodania <= platnosc.DataDodania));//Dezaktywacja kwot innych wydatków
-                        // The payment's own amount is then applied with an inverted sign for
-                        // incomes. For example, start 100, expense 20 gives 120, and income 20
-                        // gives 80.
-                        platnosc.HistoriaOperacjiSaldoNowe = mszf.PrzeliczKwoteUwzgledniajacStany(edytowanaPlatnosc.HistoriaOperacjiSaldoNowe.Value, stanyDoUwzglednienia) + platnosc.Kwota * (platnosc.RodzajPlatnosci == RodzajPlatnosci.Przychod ? -1 : 1);
+                        // The payment's own amount is then applied: an expense subtracts it and
+                        // an income adds it. For example, start 100, expense 20 gives 80, and
+                        // income 20 gives 120.
+                        platnosc.HistoriaOperacjiSaldoNowe = mszf.PrzeliczKwoteUwzgledniajacStany(edytowanaPlatnosc.HistoriaOperacjiSaldoNowe.Value, stanyDoUwzglednienia) + platnosc.Kwota * (platnosc.RodzajPlatnosci == RodzajPlatnosci.Przychod ? 1 : -1);
                     }
                     else
                     {
