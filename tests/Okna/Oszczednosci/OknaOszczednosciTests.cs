@@ -173,6 +173,34 @@ namespace FinanseDomowe2.Tests.Okna.Oszczednosci
         }
 
         [Fact]
+        public void NowaNazwaPortfelaOdswiezaListyPrzychodowIKorekt()
+        {
+            Baza.InsertPrzychod(new Przychod { IdKategoriaPrzychodow = WidokGlowny.KategoriePrzychodow.Single(k => k.NazwaKategorii == "Odsetki").IdKategoriaPrzychodow, IdOszczednosc = oszczednosc("Portfel").IdOszczednosc,
+                IdOsoba = Uzytkownik.IdOsoba, IdWaluta = Uzytkownik.Waluta.IdWaluta, Kwota = 20m, DataDodania = DateTime.Now, GUID = Encja.GetNewGuid(), DataModyfikacji = Teraz });
+            OtworzOknoGlowne();
+            var portfel = (vOszczednoscGotowka)oszczednosc("Portfel");
+            using (var okno = new FormDodajEdytujKorekte(TrybPracyOkna.Dodawanie, Baza, Uzytkownik, portfel, WidokGlowny.Oszczednosci))
+            {
+                okno.Kwota = 1200m;
+                Assert.Null(ZatwierdzOkno(okno));
+                PrezenterGlowny.DodajKorekteOszczednosci(okno);
+            }
+            var odswiezone = new List<string>();
+            WidokGlowny.vPrzychody.ListChanged += (s, e) => { if (e.ListChangedType == System.ComponentModel.ListChangedType.Reset) odswiezone.Add("przychody"); };
+            WidokGlowny.KorektyOszczednosci.ListChanged += (s, e) => { if (e.ListChangedType == System.ComponentModel.ListChangedType.Reset) odswiezone.Add("korekty"); };
+
+            using (var okno = new FormDodajEdytujOszczednoscWGotowce(TrybPracyOkna.Edycja, Baza, Uzytkownik, portfel))
+            {
+                okno.Nazwa = "Skarbonka";
+                Assert.Null(ZatwierdzOkno(okno));
+                PrezenterGlowny.EdytujOszczednoscWGotowce(portfel, okno);
+            }
+
+            Assert.Equal("Skarbonka", WidokGlowny.vPrzychody.Single().NazwaOszczednosci);
+            Assert.Equal(new[] { "korekty", "przychody" }, odswiezone.Distinct().OrderBy(n => n));
+        }
+
+        [Fact]
         public void LokataZHarmonogramemOtwartaIZakonczona()
         {
             using (var okno = new FormDodajEdytujHarmonogramLokaty(TrybPracyOkna.Dodawanie, Baza, Uzytkownik))

@@ -396,7 +396,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
 
                         #endregion
                     }
-                    Widok.HistoriaPrzelewowOszczednosci.ResetBindings();
+                    Widok.vPrzychody.ResetBindings();
                 }
 
                 if (oszczednosciPowiazane.Wydatki != null && oszczednosciPowiazane.Wydatki.Count() > 0)
@@ -522,7 +522,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
 
                         #endregion
                     }
-                    Widok.ZleceniaStaleWydatkow.ResetBindings();
+                    Widok.KorektyOszczednosci.ResetBindings();
                 }
                 #endregion
             }
