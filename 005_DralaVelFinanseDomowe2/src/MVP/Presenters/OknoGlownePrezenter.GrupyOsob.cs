@@ -460,6 +460,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                                 // read separately so that an untouched person there also stays
                                 // untouched.
                                 rodzajModyfikacji = osobaIsniejaca.RodzajModyfikacji;
+                                osobaIsniejaca.BeginUpdate();
                                 try
                                 {
                                     osobaIsniejaca.NazwaGrupyOsob = grupaOsobPoEdycji.NazwaGrupy;
@@ -471,7 +472,7 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                                 }
                                 finally
                                 {
-                                    osoba.EndUpdate(false);
+                                    osobaIsniejaca.EndUpdate(false);
                                 }
                             }
                         }
