@@ -139,6 +139,26 @@ namespace FinanseDomowe2.Tests.Okna.ImportDanych
         }
 
         [Fact]
+        public void ImportHistoriiRachunkuZSaldemNiePozwalaIscDalejBezKolumnySalda()
+        {
+            bool? dalejBezKolumny = null, dalejZKolumna = null;
+            importUniwersalnyZKontami((import, kreator) =>
+            {
+                var kolumny = (List<KolumnaWPliku>)pole<LookUpEdit>(import, "lookUpEditData").Properties.DataSource;
+                foreach (var pk in new[] { Tuple.Create("lookUpEditData", 0), Tuple.Create("lookUpEditOpisTransakcji", 1), Tuple.Create("lookUpEditKategoria", 1), Tuple.Create("lookUpEditKwota", 2) })
+                    pole<LookUpEdit>(import, pk.Item1).EditValue = kolumny[pk.Item2];
+                pole<LookUpEdit>(import, "lookUpEditUOszczednosc").EditValue = import.UzywaneOszczednosci.Single(o => o.Nazwa == "Portfel");
+                // saldo zaznaczone, kolumna salda jeszcze nie wskazana
+                pole<CheckEdit>(import, "checkEditImportujSaldo").Checked = true;
+                dalejBezKolumny = kreator.SelectedPage.AllowNext;
+                pole<LookUpEdit>(import, "lookUpEditSaldo").EditValue = kolumny[2];
+                dalejZKolumna = kreator.SelectedPage.AllowNext;
+            });
+            Assert.False(dalejBezKolumny);
+            Assert.True(dalejZKolumna);
+        }
+
+        [Fact]
         public void ImportZPlikuNiePozwalaIscDalejBezWybranychKolumn()
         {
             // listy okna głównego (z prezentera) i podpisy kolumn wydatków i przychodów (tu domyślne), jak w FormGlowny

@@ -41,7 +41,7 @@ namespace BeltaNix.FinanseDomowe2.Okna.ImportDanych
 														lookUpEditUOszczednosc.EditValue != null &&
 														lookUpEditUOsoba.EditValue != null &&
 														(checkEditImportujKomentarz.Checked ? (lookUpEditKomentarz.EditValue != null) : true) &&
-														(checkEditImportujSaldo.Checked ? (lookUpEditKwota.EditValue != null) : true) &&
+														(checkEditImportujSaldo.Checked ? (lookUpEditSaldo.EditValue != null) : true) &&
 														(checkEditImportujZnaczniki.Checked ? (lookUpEditZnaczniki.EditValue != null) : true) &&
 														(checkEditImportujNazweKonta.Checked ? (lookUpEditNazwaKonta.EditValue != null) : true) &&
 														(checkEditImportujNumerTransakcji.Checked ? (lookUpEditNumerTransakcji.EditValue != null) : true)
