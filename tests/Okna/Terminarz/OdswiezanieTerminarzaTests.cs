@@ -95,6 +95,25 @@ namespace FinanseDomowe2.Tests.Okna.OknoGlowne
         }
 
         [Fact]
+        public void ZlecenieStaleCoTydzienJestWTerminarzuRazWTygodniuWDniuRozpoczecia()
+        {
+            var portfel = dodajOszczednosc("Portfel", OszczednosAlboDlug.Oszczednosc);
+            var start = DateTime.Today.AddDays(2);
+            Baza.InsertZlecenieStale(new ZlecenieStaleWydatek { Nazwa = "Basen", Kwota = 30m, IdKategoriaWydatkow = dodajKategorie("Sport").IdKategoriaWydatkow, IdOszczednosc = portfel.IdOszczednosc,
+                IdWaluta = portfel.IdWaluta, IdOsoba = Uzytkownik.IdOsoba, Aktywne = true, Czestotliwosc = Czestotliwosc.CoTydzien, DataRozpoczecia = start,
+                GUID = Encja.GetNewGuid(), DataModyfikacji = Teraz, RodzajModyfikacji = RodzajModyfikacji.Dodano });
+            using (var okno = otworz())
+            {
+                pokazStrone(okno, "Terminarz");
+                var terminarz = pole<ZakladkaTerminarz>(okno, "zakladkaTerminarz");
+                // lista cykliczności: jeden dzień tygodnia, ten z daty rozpoczęcia
+                Assert.Equal((DniTygodnia)(1 << (int)start.DayOfWeek), terminarz.Cyklicznosc.Single(c => c.Tytul.StartsWith("Basen")).WeekDays);
+                var wzorzec = terminarz.SchedulerControl.Storage.Appointments.Items.Single(a => a.Subject.StartsWith("Basen"));
+                Assert.Equal(start.AddDays(7).Date, wzorzec.GetOccurrence(1).Start.Date);
+            }
+        }
+
+        [Fact]
         public void LokataZmienionaZTerminarzemMaWNimNowaKwote()
         {
             var portfel = dodajOszczednosc("Portfel", OszczednosAlboDlug.Oszczednosc);

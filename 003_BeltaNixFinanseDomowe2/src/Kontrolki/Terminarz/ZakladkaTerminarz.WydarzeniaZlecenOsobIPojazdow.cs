@@ -168,10 +168,13 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Terminarz {
                     case Czestotliwosc.CoTydzien:
                         recurrence.Type = RecurrenceType.Weekly;
                         recurrence.Periodicity = 1;
+                        // A weekly series repeats only on the weekday of the start date.
+                        recurrence.WeekDays = (WeekDays)(1 << (int)recurrence.Start.DayOfWeek);
                         break;
                     case Czestotliwosc.CoDwaTygodnie:
                         recurrence.Type = RecurrenceType.Weekly;
                         recurrence.Periodicity = 2;
+                        recurrence.WeekDays = (WeekDays)(1 << (int)recurrence.Start.DayOfWeek);
                         break;
                     case Czestotliwosc.CoMiesiac:
                         recurrence.Type = RecurrenceType.Monthly;
