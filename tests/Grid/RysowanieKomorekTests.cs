@@ -46,5 +46,19 @@ namespace FinanseDomowe2.Tests.Okna.OknoGlowne
                 }
             }
         }
+
+        [Fact]
+        public void RemontWSzczegolachWydatkuMaWKolumnieDataDateRemontu()
+        {
+            var remont = new vNieruchomoscRemont { OpisRemontu = "Dach", Wykonawca = "Dekarz", DataDodania = new DateTime(2026, 3, 14) };
+            using (var okno = PokazFormGlowny())
+            {
+                pokazStrone(okno, "Wydatki");
+                var grid = (GridWydatki)pole<ZakladkaWydatki>(okno, "zakladkaWydatki").KontrolkaZGridem;
+                var data = pole<DevExpress.XtraGrid.Views.Grid.GridView>(grid, "gridViewWydatekNieruchomosciRemonty").Columns.Cast<DevExpress.XtraGrid.Columns.GridColumn>().Single(c => c.Caption == "Data");
+                // kolumna „Data” szczegółów remontu pokazuje pole remontu, które ma jego datę
+                Assert.Equal(remont.DataDodania, typeof(vNieruchomoscRemont).GetProperty(data.FieldName)?.GetValue(remont));
+            }
+        }
     }
 }

@@ -1109,6 +1109,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Wydatki
             this.gridColumnNieruchomoscSerwisData.AppearanceCell.Options.UseTextOptions = true;
             this.gridColumnNieruchomoscSerwisData.AppearanceCell.TextOptions.VAlignment = DevExpress.Utils.VertAlignment.Top;
             this.gridColumnNieruchomoscSerwisData.Caption = "Data";
+            this.gridColumnNieruchomoscSerwisData.FieldName = "DataDodania";
             this.gridColumnNieruchomoscSerwisData.Name = "gridColumnNieruchomoscSerwisData";
             this.gridColumnNieruchomoscSerwisData.OptionsColumn.AllowEdit = false;
             this.gridColumnNieruchomoscSerwisData.OptionsColumn.ReadOnly = true;
