@@ -40,6 +40,7 @@ namespace Google.Apis.Calendar.v3.Data
         [JsonProperty("recurringEventId")] public virtual string RecurringEventId { get; set; }
         [JsonProperty("htmlLink")] public virtual string HtmlLink { get; set; }
         [JsonProperty("sequence")] public virtual int? Sequence { get; set; }
+        [JsonProperty("originalStartTime")] public virtual EventDateTime OriginalStartTime { get; set; }
     }
 
     /// <summary>Strona wydarzeń jednego kalendarza.</summary>

@@ -122,5 +122,43 @@ namespace FinanseDomowe2.Tests.Okna.Terminarz
                 LokalnyMagazynKalendarzy.SciezkaDomyslna = null;
             }
         }
+
+        [Fact]
+        public void ImportPrzeniesionegoWystapieniaSeriiDajeWyjatekZNowymCzasem()
+        {
+            LokalnyMagazynKalendarzy.SciezkaDomyslna = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName(), "KalendarzGoogle.json");
+            try
+            {
+                var magazyn = new LokalnyMagazynKalendarzy(LokalnyMagazynKalendarzy.SciezkaDomyslna);
+                var stan = magazyn.Odczytaj();
+                stan.Kalendarze[0].Wydarzenia.AddRange(new[]
+                {
+                    new Event { Id = "c", Summary = "Joga", Start = new EventDateTime { DateTime = new DateTime(2026, 12, 16, 18, 0, 0) }, End = new EventDateTime { DateTime = new DateTime(2026, 12, 16, 19, 0, 0) },
+                        Recurrence = new[] { "RRULE:FREQ=WEEKLY;COUNT=3;BYDAY=WE" } },
+                    // drugie wystąpienie (środa 23.12, 18:00) przeniesione w kalendarzu na czwartek 24.12, 20:00
+                    new Event { Id = "c_20261223T170000Z", RecurringEventId = "c", Sequence = 1, Summary = "Joga", OriginalStartTime = new EventDateTime { DateTime = new DateTime(2026, 12, 23, 18, 0, 0) },
+                        Start = new EventDateTime { DateTime = new DateTime(2026, 12, 24, 20, 0, 0) }, End = new EventDateTime { DateTime = new DateTime(2026, 12, 24, 21, 0, 0) } },
+                });
+                magazyn.Zapisz(stan);
+
+                var terminarz = new SchedulerStorage();
+                using (var okno = new FormImportZKalendarzaGoogle(wydarzenia))
+                {
+                    typeof(FormImportZKalendarzaGoogle).GetMethod("simpleButtonPolacz_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(okno, new object[] { null, EventArgs.Empty });
+                    using (var importer = ImporterDoTerminarzaFactory.ZwrocObiektImportera(RodzajSynchronizatoraTerminarza.GoogleCalendar, terminarz))
+                        importer.Importuj(okno.WydarzeniaDoImportu);
+                }
+
+                var wyjatek = terminarz.Appointments.Items.Single(a => a.Subject == "Joga").GetExceptions().Single();
+                Assert.Equal(AppointmentType.ChangedOccurrence, wyjatek.Type);
+                Assert.Equal(1, wyjatek.RecurrenceIndex);
+                Assert.Equal(new DateTime(2026, 12, 24, 20, 0, 0), wyjatek.Start);
+                Assert.Equal(new DateTime(2026, 12, 24, 21, 0, 0), wyjatek.End);
+            }
+            finally
+            {
+                LokalnyMagazynKalendarzy.SciezkaDomyslna = null;
+            }
+        }
     }
 }

@@ -131,9 +131,9 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Terminarz.Importery
             msg.AppendLine();
             try
             {
-                // Finds the occurrence by its start time within the pattern's series, using the
-                // same lookup the parser uses for EXDATE values.
-                int correctedIndex = CalculateOccurrenceIndex(pattern, occurrenceEvent.StartTime);
+                // Finds the occurrence by its original start time within the pattern's series, using
+                // the same lookup the parser uses for EXDATE values.
+                int correctedIndex = CalculateOccurrenceIndex(pattern, GoogleCalendarUtils.ConvertDateTime(occurrenceEvent.OriginalStartTime));
                 msg.AppendLine("indx: " + correctedIndex.ToString());
                 Appointment newOccurrence = pattern.CreateException(AppointmentType.ChangedOccurrence, correctedIndex);
                 // The exception starts from the pattern's slot at that index, then takes the
@@ -164,7 +164,7 @@ namespace BeltaNix.FinanseDomowe2.Kontrolki.Terminarz.Importery
             msg.AppendLine();
             try
             {
-                int correctedIndex = CalculateOccurrenceIndex(pattern, occurrenceEvent.StartTime);
+                int correctedIndex = CalculateOccurrenceIndex(pattern, GoogleCalendarUtils.ConvertDateTime(occurrenceEvent.OriginalStartTime));
                 msg.AppendLine("indx: " + correctedIndex.ToString());
                 Appointment exception = pattern.CreateException(AppointmentType.DeletedOccurrence, correctedIndex);
                 msg.AppendLine("exception.Start: " + exception.Start.ToString("yyyy-MM-dd HH:mm:ss"));

@@ -36,6 +36,7 @@ namespace DralaVel.FinanseDomowe2.BLL.SynchronizacjaTerminarza.KalendarzGoogle
         public int? Sequence { get; set; }
         public EventDateTime Start { get; set; }
         public EventDateTime End { get; set; }
+        public EventDateTime OriginalStartTime { get; set; }
 
         /// <summary>
         /// Built from an event read from a calendar. It starts ticked and is unticked later if the
@@ -65,6 +66,7 @@ namespace DralaVel.FinanseDomowe2.BLL.SynchronizacjaTerminarza.KalendarzGoogle
             RecurringEventId = @event.RecurringEventId;
             Recurrence = @event.Recurrence;
             Sequence = @event.Sequence;
+            OriginalStartTime = @event.OriginalStartTime;
         }
 
         /// <summary>
