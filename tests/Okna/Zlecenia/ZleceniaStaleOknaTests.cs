@@ -22,6 +22,7 @@ using DralaVel.FinanseDomowe2.DAL.Encje;
 using DralaVel.FinanseDomowe2.Interfejsy;
 using DralaVel.FinanseDomowe2.MVP.Presenters;
 using DralaVel.FinanseDomowe2.MVP.Views;
+using DralaVel.Wspolne.Extensions;
 using Xunit;
 
 namespace FinanseDomowe2.Tests.Okna.Zlecenia
@@ -301,6 +302,26 @@ namespace FinanseDomowe2.Tests.Okna.Zlecenia
             var wiersze = widokGlowny.WydatkiWyswietlane;
             Assert.Same(czynsz, prezenter.ZwrocZlecenieStaleWydatekPowiazaneZWyswietlanymvWydatkiem(wiersze.Single(w => w.ZlecenieStale)));
             Assert.Equal("Prezent", prezenter.ZwrocPlanowanyWydatekPowiazanyZWyswietlanymvWydatkiem(wiersze.Single(w => w.PlanowanaPlatnosc)).Nazwa);
+        }
+
+        [Fact]
+        public void SortowanieZlecenRownychWgTerminuIKwotyRozstrzygaNazwa()
+        {
+            // sortowanie listy woła porównanie przez IComparer typu wiersza, jak prezenter okna głównego
+            var przychody = new BindingList<vZlecenieStalePrzychod> { new vZlecenieStalePrzychod { NazwaKategorii = "Wynagrodzenie", Kwota = 100m },
+                new vZlecenieStalePrzychod { NazwaKategorii = "Emerytura", Kwota = 100m } };
+            var wydatki = new BindingList<vZlecenieStaleWydatek> { new vZlecenieStaleWydatek { NazwaKategorii = "Prąd", Kwota = 100m },
+                new vZlecenieStaleWydatek { NazwaKategorii = "Czynsz", Kwota = 100m } };
+            var przelewy = new BindingList<vZlecenieStalePrzelewu> { new vZlecenieStalePrzelewu { NazwaOszczednosci = "Portfel", Kwota = 100m },
+                new vZlecenieStalePrzelewu { NazwaOszczednosci = "Konto", Kwota = 100m } };
+
+            przychody.Sort(new vZlecenieStalePrzychodComparer(), false);
+            wydatki.Sort(new vZlecenieStaleWydatekComparer(), false);
+            przelewy.Sort(new vZlecenieStalePrzelewComparer(), false);
+
+            Assert.Equal(new[] { "Emerytura", "Wynagrodzenie" }, przychody.Select(z => z.NazwaKategorii));
+            Assert.Equal(new[] { "Czynsz", "Prąd" }, wydatki.Select(z => z.NazwaKategorii));
+            Assert.Equal(new[] { "Konto", "Portfel" }, przelewy.Select(z => z.NazwaOszczednosci));
         }
     }
 }

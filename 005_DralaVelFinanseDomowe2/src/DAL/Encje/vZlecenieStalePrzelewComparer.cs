@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using DralaVel.FinanseDomowe2.DAL.Encje.KlasyBazowe;
 
 namespace DralaVel.FinanseDomowe2.DAL.Encje
@@ -8,7 +9,7 @@ namespace DralaVel.FinanseDomowe2.DAL.Encje
     /// Lista zwrócona jest posortowana - najpierw zlecenia na najwcześniejszy termin.
     /// Przy porówaniu daty najwcześniejsze ma mniejszy indeks i jest ustawiane przez algorytm sortowania na górze.
     /// </summary>
-    public class vZlecenieStalePrzelewComparer : BazoweZlecenieStaleComparer
+    public class vZlecenieStalePrzelewComparer : BazoweZlecenieStaleComparer, IComparer<vZlecenieStalePrzelewu>
     {
         /// <summary>
         /// Ties on the base ordering are broken by source savings name, then by target savings

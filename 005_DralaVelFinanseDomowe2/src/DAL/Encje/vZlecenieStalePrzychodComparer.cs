@@ -1,8 +1,9 @@
 using System;
+using System.Collections.Generic;
 
 namespace DralaVel.FinanseDomowe2.DAL.Encje
 {
-    public class vZlecenieStalePrzychodComparer : KlasyBazowe.BazoweZlecenieStaleComparer
+    public class vZlecenieStalePrzychodComparer : KlasyBazowe.BazoweZlecenieStaleComparer, IComparer<vZlecenieStalePrzychod>
     {
         /// <summary>
         /// Ties on the base ordering are broken by category name, then by category group name,

@@ -398,12 +398,13 @@ namespace DralaVel.FinanseDomowe2.DAL.Encje
     /// Orders first by the base order rules, then by category name and then by group name, both
     /// ignoring case.
     /// </summary>
-    public class vZlecenieStaleWydatekComparer : BazoweZlecenieStaleComparer
+    public class vZlecenieStaleWydatekComparer : BazoweZlecenieStaleComparer, IComparer<vZlecenieStaleWydatek>
     {
         /// <summary>
-        /// Called with these concrete types, this overload is chosen; through a base-typed
-        /// reference, only the base comparison runs. Nulls are passed straight to the base and then
-        /// dereferenced here when the base returns 0.
+        /// Called with these concrete types, or through IComparer&lt;vZlecenieStaleWydatek&gt; as
+        /// a sort does, this overload is chosen; through a base-typed reference, only the base
+        /// comparison runs. Nulls are passed straight to the base and then dereferenced here when
+        /// the base returns 0.
         /// </summary>
         public int Compare(vZlecenieStaleWydatek x, vZlecenieStaleWydatek y)
         {
