@@ -146,6 +146,23 @@ namespace FinanseDomowe2.Tests.Okna.Inne
             Assert.Equal(125m, Assert.Single(ZPliku(b => b.PobierzvNieruchomoscOdczytyLicznikow())).Odczyt);
         }
 
+        [Fact]
+        public void JednostkaLicznikaZmienionaPoPrzeladowaniuListyJestWUstawieniachNieruchomosci()
+        {
+            dodajNieruchomosc("Mieszkanie");
+            // dodanie drugiej wczytuje listę nieruchomości na nowo
+            dodajNieruchomosc("Dom");
+            var mieszkanie = WidokGlowny.Nieruchomosci.Single(n => n.Nazwa == "Mieszkanie");
+            using (var okno = new FormDodajEdytujNieruchomosc(TrybPracyOkna.Edycja, Baza, Uzytkownik, mieszkanie))
+            {
+                okno.JednostkaPomiaruWody = "l";
+                PrezenterGlowny.EdytujNieruchomosc(mieszkanie, okno);
+            }
+            mieszkanie = WidokGlowny.Nieruchomosci.Single(n => n.Nazwa == "Mieszkanie");
+            Assert.Equal("l", mieszkanie.UstawieniaNieruchomosci.JednostkaPomiaruWody);
+            Assert.Equal("l", Nieruchomosc.UstawieniaWszystkichNieruchomosci[mieszkanie.IdNieruchomosc].JednostkaPomiaruWody);
+        }
+
         private T nowy<T>(vNieruchomosc nieruchomosc, T wpis) where T : Encja
         {
             wpis.GetType().GetProperty("IdNieruchomosc").SetValue(wpis, nieruchomosc.IdNieruchomosc);

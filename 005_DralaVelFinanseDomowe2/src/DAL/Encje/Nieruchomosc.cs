@@ -125,12 +125,11 @@ namespace DralaVel.FinanseDomowe2.DAL.Encje
                 {
                     _IdNieruchomosc = value;
 
-                    // The static registry is filled only for an id not seen before, so the first
-                    // instance given an id keeps its settings object there, and later instances
-                    // with the same id do not replace it. The registered object is this instance's
-                    // live settings, so later edits show through the dictionary as well.
-                    if (!_UstawieniaWszystkichNieruchomosci.ContainsKey(value))
-                        _UstawieniaWszystkichNieruchomosci[value] = _UstawieniaNieruchomosci;
+                    // The static registry takes this instance's settings object, replacing one
+                    // left by an earlier instance with the same id, such as one from before the
+                    // list was reloaded. The registered object is this instance's live settings, so
+                    // later edits show through the dictionary as well.
+                    _UstawieniaWszystkichNieruchomosci[value] = _UstawieniaNieruchomosci;
 
                     onPropertyChangedPlusModyfikacja(nameof(IdNieruchomosc));
                 }

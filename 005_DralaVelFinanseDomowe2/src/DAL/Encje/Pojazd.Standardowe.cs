@@ -79,11 +79,11 @@ namespace DralaVel.FinanseDomowe2.DAL.Encje
                                 if (_IdPojazd != value)
                                     {
                                     // Assigning a new id also registers this instance's settings
-                                    // object under that id in the shared static dictionary, but
-                                    // only if no entry exists yet; an entry left by another Pojazd
-                                    // with the same id wins and is never replaced here.
+                                    // object under that id in the shared static dictionary,
+                                    // replacing an entry left by another Pojazd with the same id,
+                                    // such as one from before the list was reloaded.
                                     _IdPojazd = value;
-                                            { if (!_UstawieniaWszystkichPojazdow.ContainsKey(value)) _UstawieniaWszystkichPojazdow[value] = _UstawieniaPojazdu; } // 2.888 wpisuję ustawienia pojazdu do słownika, jeśli jeszcze ich tam nie ma
+                                            { _UstawieniaWszystkichPojazdow[value] = _UstawieniaPojazdu; } // 2.888 wpisuję ustawienia pojazdu do słownika
                                     // The event fires after the dictionary step, so handlers that
                                     // look up the new id already find an entry.
                                     onPropertyChangedPlusModyfikacja("IdPojazd");
