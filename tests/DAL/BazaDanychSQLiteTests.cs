@@ -133,5 +133,24 @@ namespace FinanseDomowe2.Tests.DAL
                 Assert.True(notatki["Ubezpieczenie"].InformujGdyData);
             }
         }
+
+        [Fact]
+        public void DrzewoIdKategoriiTrzymaGrupeIKategorieBezGrupyOTymSamymNumerze()
+        {
+            // grupa Dom ma id 1 jak kategoria Prezenty bez grupy
+            var dom = new GrupaKategoriaWydatkow { IdGrupaKategoriaWydatkow = 1, NazwaGrupy = "Dom", Widocznosc = true };
+            var kategorie = new[]
+            {
+                new KategoriaWydatkow { IdKategoriaWydatkow = 5, IdGrupaKategoriaWydatkow = 1, IdTakiejSamejGrupy = 1, NazwaKategorii = "Dom", Widocznosc = true },
+                new KategoriaWydatkow { IdKategoriaWydatkow = 6, IdGrupaKategoriaWydatkow = 1, NazwaKategorii = "Czynsz", Widocznosc = true },
+                new KategoriaWydatkow { IdKategoriaWydatkow = 1, NazwaKategorii = "Prezenty", Widocznosc = true },
+            };
+
+            var drzewo = KategoriaWydatkow.UtworzDrzewoInt(new[] { dom }, kategorie);
+
+            Assert.Equal(2, drzewo.Count);
+            Assert.Equal(new[] { 5, 6 }, drzewo[5]);
+            Assert.Equal(new[] { 1 }, drzewo[1]);
+        }
     }
 }

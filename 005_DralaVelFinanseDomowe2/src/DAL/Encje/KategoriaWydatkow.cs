@@ -232,9 +232,11 @@ namespace DralaVel.FinanseDomowe2.DAL.Encje
         /// <returns></returns>
         public static Dictionary<int, List<int>> UtworzDrzewoInt(IEnumerable<GrupaKategoriaWydatkow> grupy, IEnumerable<KategoriaWydatkow> wszystkieKategorie, SortowanieKategorii sortowanieKategorii = SortowanieKategorii.Alfabetycznie)
         {
-            // Maps the tree to database ids. A grouped category is listed under its group id, in
-            // tree order, including the group's representative category. An ungrouped category is
-            // keyed by its own id and maps to a one-element list of itself.
+            // Maps the tree to database ids. A grouped category is listed under the id of its
+            // group's representative category, in tree order, that category first; keying by a
+            // category id, not the group id, keeps a group apart from an ungrouped category with
+            // the same number. An ungrouped category is keyed by its own id and maps to a
+            // one-element list of itself.
             Dictionary<int, List<int>> res = new Dictionary<int, List<int>>();
 
             // The tree is built with the default uwzglednijWidocznosc = true, so hidden groups and
@@ -244,7 +246,7 @@ namespace DralaVel.FinanseDomowe2.DAL.Encje
                 // A null key collects the categories without a group. Each one becomes its own
                 // entry.
                 if (g.Key != null)
-                    res[g.Key.Value] = g.Select(w => w.IdKategoriaWydatkow).ToList();
+                    res[g.First().IdKategoriaWydatkow] = g.Select(w => w.IdKategoriaWydatkow).ToList();
                 else
                     foreach (var id in g)
                         res[id.IdKategoriaWydatkow] = new List<int>() { id.IdKategoriaWydatkow };
