@@ -80,6 +80,17 @@ namespace FinanseDomowe2.Tests.Okna.Inne
             public event PropertyChangedEventHandler PropertyChanged { add { } remove { } }
         }
 
+        /// <summary>
+        /// Kontekst, który wykonuje zgłoszenia w wątku okna (przez jego kolejkę komunikatów).
+        /// </summary>
+        private sealed class KontekstOkna : System.Threading.SynchronizationContext
+        {
+            private readonly Control okno;
+            public KontekstOkna(Control okno) { this.okno = okno; }
+            public override void Post(System.Threading.SendOrPostCallback d, object state) { okno.BeginInvoke(d, state); }
+            public override void Send(System.Threading.SendOrPostCallback d, object state) { okno.Invoke(d, state); }
+        }
+
         [Fact]
         public void KazdeWydarzenieIdzieDoSynchronizatoraAOknoZamykaSiePoOstatnim()
         {
@@ -89,14 +100,17 @@ namespace FinanseDomowe2.Tests.Okna.Inne
                 Synchronizator = synchronizator,
                 WydarzeniaDoEksportu = new[] { new Wydarzenie { Subject = "Przegląd" }, new Wydarzenie { Subject = "Ubezpieczenie" } },
             };
-            // as in the program, the window's background work reports to the window's own thread
-            // (xunit's context would run those reports elsewhere)
+            // as in the program, the window's background work reports to the window's own thread. Mono's
+            // WindowsFormsSynchronizationContext posts to the thread of the first one made, which need not be
+            // this test's thread, so the reports go through the window itself.
             var kontekst = System.Threading.SynchronizationContext.Current;
-            System.Threading.SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+            bool autoInstall = WindowsFormsSynchronizationContext.AutoInstall;
+            WindowsFormsSynchronizationContext.AutoInstall = false;
             try
             {
                 using (var okno = new FormProgressEksportuZTerminarza(widok))
                 {
+                    System.Threading.SynchronizationContext.SetSynchronizationContext(new KontekstOkna(okno));
                     // okno wysyła wydarzenia w tle po pokazaniu i samo się zamyka
                     Assert.Equal(DialogResult.OK, okno.ShowDialog());
                     Assert.Equal(2, okno.Wyeksportowane);
@@ -104,6 +118,7 @@ namespace FinanseDomowe2.Tests.Okna.Inne
             }
             finally
             {
+                WindowsFormsSynchronizationContext.AutoInstall = autoInstall;
                 System.Threading.SynchronizationContext.SetSynchronizationContext(kontekst);
             }
             Assert.Equal(new[] { "Przegląd", "Ubezpieczenie" }, synchronizator.Wyslane.Select(w => w.Subject));
