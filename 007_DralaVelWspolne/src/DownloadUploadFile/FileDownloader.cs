@@ -168,7 +168,7 @@ namespace DralaVel.Wspolne.DownloadUploadFile
                     myRequestState.totalBytes = myRequestState.response.ContentLength;
                     contentLength = myRequestState.response.ContentLength.ToString();
 
-                    MyDownload.FileContent = new byte[myRequestState.totalBytes];
+                    MyDownload.FileContent = new byte[Math.Max(myRequestState.totalBytes, 0)]; // -1: no length given (e.g. a chunked reply), AddToFileContent grows the array
                 }
                 else if (myRequestState.fileURI.Scheme == Uri.UriSchemeFtp && myRequestState.FTPMethod == WebRequestMethods.Ftp.GetFileSize)
                 {
@@ -254,6 +254,12 @@ namespace DralaVel.Wspolne.DownloadUploadFile
                 {
                     myResponseStream.Close();
                     myRequestState.response.Close();
+                    if (myRequestState.totalBytes < 0) // grown ahead of the data while the length was unknown: keep what came
+                    {
+                        byte[] content = MyDownload.FileContent;
+                        Array.Resize(ref content, myRequestState.bytesRead);
+                        MyDownload.FileContent = content;
+                    }
 
                     if (myRequestState?.onDone != null)
                         myRequestState.onDone(myRequestState.WebFile, Encoding.UTF8.GetString((myRequestState.bufferRead)).Trim('\0'));

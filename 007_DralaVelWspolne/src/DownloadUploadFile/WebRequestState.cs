@@ -53,10 +53,17 @@ namespace DralaVel.Wspolne.DownloadUploadFile
         public string Password { get; set; }
 
         /// <summary>
-        /// Copies count bytes of the buffer into FileContent at the given offset.
+        /// Copies count bytes of the buffer into FileContent at the given offset; where they do not fit (the length
+        /// was not known ahead), FileContent first grows to at least twice its size.
         /// </summary>
         public void AddToFileContent(byte[] buffer, int offset, int count)
         {
+            if (offset + count > FileContent.Length)
+            {
+                byte[] larger = new byte[Math.Max(offset + count, 2 * FileContent.Length)];
+                Buffer.BlockCopy(FileContent, 0, larger, 0, offset);
+                FileContent = larger;
+            }
             Buffer.BlockCopy(buffer, 0, FileContent, offset, count);
         }
     }
