@@ -205,6 +205,26 @@ namespace FinanseDomowe2.Tests.Okna.Zlecenia
         }
 
         [Fact]
+        public void NadplataUsunietegoZleceniaTrafiaDoKoszaJakoNadplata()
+        {
+            var czynsz = dodajZlecenieWydatkow("Czynsz", 1200m);
+            using (var okno = new FormDodajEdytujZlecenieStaleNadplata(TrybPracyOkna.Dodawanie, uzytkownik, uzytkownik.Waluta))
+            using (var oknoZlecenia = new FormDodajEdytujZlecenieStaleWydatkow(TrybPracyOkna.Edycja, baza, dane, czynsz))
+            {
+                okno.Kwota = 100m;
+                oknoZlecenia.Nadplaty.Add(vZlecenieStaleNadplata.UtworzInstancje(okno));
+                prezenter.EdytujZlecenieStaleWydatkow(czynsz, oknoZlecenia);
+            }
+
+            using (var okno = new FormUsunZlecenieStaleWydatkow(prezenter.ZwrocDanePowiazaneZeZleceniemStalymWydatkow(czynsz), czynsz))
+                prezenter.UsunZlecenieStaleWydatkow(okno);
+            // wpis kosza z nadpłatą ma jej typ i z niego odtwarza się nadpłata
+            var wpis = Assert.Single(widokGlowny.Kosz, k => k.TypEncji != TypEncji.ZlecenieStaleWydatkow);
+            Assert.Equal(TypEncji.ZlecenieStaleNadplata, wpis.TypEncji);
+            Assert.IsType<DralaVel.FinanseDomowe2.BLL.Synchronizacja.Encje.ZlecenieStaleNadplataSync>(wpis.Deserializuj());
+        }
+
+        [Fact]
         public void ZlecenieStalePrzelewuUsunieteZHistoria()
         {
             using (var okno = new FormDodajEdytujZlecenieStalePrzelewu(TrybPracyOkna.Dodawanie, baza, widokGlowny.Oszczednosci, widokGlowny.vDlugi, uzytkownik, TypZleceniaStalego.PrzelewMiedzyOszczednosciami))

@@ -149,6 +149,8 @@ namespace DralaVel.FinanseDomowe2.DAL.Encje
                     return ZlecenieStalePrzychodSync.FromJson(Encja);
                 case TypEncji.ZlecenieStalePrzelewow:
                     return ZlecenieStalePrzelewSync.FromJson(Encja);
+                case TypEncji.ZlecenieStaleNadplata:
+                    return ZlecenieStaleNadplataSync.FromJson(Encja);
                 case TypEncji.HistoriaZlecenStalychWydatkow:
                     return HistoriaZlecenStalychWydatkowSync.FromJson(Encja);
                 case TypEncji.HistoriaZlecenStalychPrzychodow:

@@ -92,9 +92,9 @@ namespace DralaVel.FinanseDomowe2.BLL.Synchronizacja.Encje
 
 		public override TypEncji TypEncji
 		{
-			// This type identifier is returned for an overpayment record; other code that
-			// dispatches on TypEncji must agree with it.
-			get { return TypEncji.ZlecenieStalePrzelewow; }
+			// An overpayment record has its own type; other code that dispatches on TypEncji
+			// must agree with it.
+			get { return TypEncji.ZlecenieStaleNadplata; }
 		} // TypEncji
 
 		public override string OpisEncji
