@@ -282,7 +282,7 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
                 // The row is matched on @IdZlecenieStale, so the object must already carry the Id
                 // assigned on insert.
                 _baza.ZmienWBazie("ZlecenieStale", parametry, new SQLiteParameter("@IdZlecenieStale", zlecenieStale.IdZlecenieStale));
-                // The object is marked Istniejacy without checking whether ZmienWBazie changed any
+                // The object is marked BezZmian without checking whether ZmienWBazie changed any
                 // row.
                 zlecenieStale.RodzajModyfikacji = RodzajModyfikacji.BezZmian;
             }

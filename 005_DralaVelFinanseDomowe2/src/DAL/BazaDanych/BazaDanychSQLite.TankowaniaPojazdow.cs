@@ -90,8 +90,8 @@ namespace DralaVel.FinanseDomowe2.DAL.BazaDanych
                         DataModyfikacji = Convert.ToInt64(c["DataModyfikacji"]).FromUnixTime(),
                         RodzajModyfikacji = RodzajModyfikacji.BezZmian
                     };
-                    // RodzajModyfikacji is always set to Dodanie for every loaded record, whatever
-                    // its state in the database. DataModyfikacji is stored as a Unix time integer
+                    // RodzajModyfikacji is set to BezZmian for every loaded record, since a row read
+                    // from the database is unchanged. DataModyfikacji is stored as a Unix time integer
                     // and converted back to a DateTime with FromUnixTime.
                     return pt;
                 }).ToList();
