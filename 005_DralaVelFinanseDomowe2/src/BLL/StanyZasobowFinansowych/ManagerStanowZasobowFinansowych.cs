@@ -230,7 +230,7 @@ namespace DralaVel.FinanseDomowe2.BLL.StanyZasobowFinansowych
                 // The receiving side converts the amount with the transfer's multiplier and rounds
                 // to the currency's decimal places. Example: 100 × 4.3215 rounded to two decimal
                 // places gives 432.15.
-                stan.KwotaOperacji = Math.Round(item.KwotaPrzelewu.Value * item.Mnoznik, waluta.CultureInfo.NumberFormat.CurrencyDecimalDigits);
+                stan.KwotaOperacji = Math.Round(item.KwotaPrzelewu.Value * item.Mnoznik, (waluta?.CultureInfo ?? CultureInfo.CurrentCulture).NumberFormat.CurrencyDecimalDigits);
                 stan.TypEncjiPowiazanejZeStanem = TypEncjiPowiazanej.PrzelewNaOszczednosc;
                 stan.WalutaSkrot = waluta != null ? waluta.Skrot : CultureInfo.CurrentCulture.NumberFormat.CurrencySymbol;
                 stan.NazwaKultury = waluta != null ? waluta.NazwaKultury : CultureInfo.CurrentCulture.Name;
@@ -418,13 +418,13 @@ namespace DralaVel.FinanseDomowe2.BLL.StanyZasobowFinansowych
                             // The summary entry is dated at the latest transfer in the group.
                             oszczednoscZTransakcji.DataDodania = przelewyDlaWaluty.Max(s => s.DataDodania);
                             oszczednoscZTransakcji.IdZasobFinansowy = zasobFinansowy.IdOszczednosc;
-                            oszczednoscZTransakcji.IdWaluta = waluta.IdWaluta;
+                            oszczednoscZTransakcji.IdWaluta = przelewyDlaWaluty.Key;
                             // Only the negative legs, the parent's outflows, are summed. Example:
                             // parent -100 and subaccount +100 give a summary amount of -100. The
                             // summary's multiplier is 0, so it is shown without affecting the
                             // balance.
                             oszczednoscZTransakcji.KwotaOperacji = Math.Round(d: przelewyDlaWaluty.Where(w => w.KwotaOperacji < 0).Sum(s => s.KwotaOperacji),
-                                                                              decimals: waluta.CultureInfo.NumberFormat.CurrencyDecimalDigits);
+                                                                              decimals: (waluta?.CultureInfo ?? CultureInfo.CurrentCulture).NumberFormat.CurrencyDecimalDigits);
                             oszczednoscZTransakcji.TypEncjiPowiazanejZeStanem = TypEncjiPowiazanej.PrzelewNaSubkonto;
                             oszczednoscZTransakcji.WalutaSkrot = waluta != null ? waluta.Skrot : CultureInfo.CurrentCulture.NumberFormat.CurrencySymbol;
                             oszczednoscZTransakcji.NazwaKultury = waluta != null ? waluta.NazwaKultury : CultureInfo.CurrentCulture.Name;
@@ -476,9 +476,9 @@ namespace DralaVel.FinanseDomowe2.BLL.StanyZasobowFinansowych
                         BazowyStan oszczednoscZTransakcji = BazowyStan.UtworzInstancje(zasobFinansowy: zasobFinansowy);
                         oszczednoscZTransakcji.DataDodania = przelewyDlaWaluty.Max(s => s.DataDodania);
                         oszczednoscZTransakcji.IdZasobFinansowy = zasobFinansowy.IdOszczednosc;
-                        oszczednoscZTransakcji.IdWaluta = waluta.IdWaluta;
+                        oszczednoscZTransakcji.IdWaluta = przelewyDlaWaluty.Key.IdWaluta;
                         oszczednoscZTransakcji.KwotaOperacji = Math.Round(d: przelewyDlaWaluty.Where(w => w.KwotaOperacji > 0).Sum(s => s.KwotaOperacji),
-                                                                          decimals: waluta.CultureInfo.NumberFormat.CurrencyDecimalDigits);
+                                                                          decimals: (waluta?.CultureInfo ?? CultureInfo.CurrentCulture).NumberFormat.CurrencyDecimalDigits);
                         oszczednoscZTransakcji.TypEncjiPowiazanejZeStanem = TypEncjiPowiazanej.PrzelewNaSubkonto;
                         oszczednoscZTransakcji.WalutaSkrot = waluta != null ? waluta.Skrot : CultureInfo.CurrentCulture.NumberFormat.CurrencySymbol;
                         oszczednoscZTransakcji.NazwaKultury = waluta != null ? waluta.NazwaKultury : CultureInfo.CurrentCulture.Name;
