@@ -198,6 +198,25 @@ namespace FinanseDomowe2.Tests.Okna.Oszczednosci
         }
 
         [Fact]
+        public void EdycjaKorektyPrzerwanaPrzyKopiowaniuNieZapisujePolowyZmian()
+        {
+            using (var okno = new FormDodajEdytujKorekte(TrybPracyOkna.Dodawanie, Baza, Uzytkownik, oszczednosc("Portfel"), WidokGlowny.Oszczednosci))
+            {
+                okno.Kwota = 1200m;
+                Assert.Null(ZatwierdzOkno(okno));
+                PrezenterGlowny.DodajKorekteOszczednosci(okno);
+            }
+            var korekta = WidokGlowny.KorektyOszczednosci.Single();
+            using (var okno = new FormDodajEdytujKorekte(TrybPracyOkna.Edycja, Baza, Uzytkownik, oszczednosc("Portfel"), WidokGlowny.Oszczednosci, korekta))
+            {
+                // Bez oszczędności kopiowanie z okna rzuca po przepisaniu IdOszczednosc (-1).
+                okno.Oszczednosc = null;
+                Assert.Throws<NullReferenceException>(() => PrezenterGlowny.EdytujKorekteOszczednosci(korekta, okno));
+            }
+            Assert.Equal(new[] { oszczednosc("Portfel").IdOszczednosc }, ZPliku(b => b.PobierzvKorektyOszczednosci()).Select(k => k.IdOszczednosc));
+        }
+
+        [Fact]
         public void StanyOszczednosciIDluguPoDwochOperacjach()
         {
             using (var okno = new FormDodajEdytujDlug(TrybPracyOkna.Dodawanie, Baza, WidokGlowny.vDlugi, WidokGlowny.Oszczednosci, Uzytkownik))

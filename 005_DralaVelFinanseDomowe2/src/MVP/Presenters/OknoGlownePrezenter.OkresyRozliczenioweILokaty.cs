@@ -127,11 +127,11 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                 }
                 finally
                 {
-                    // The save runs in finally, so it is attempted even if copying a field from
-                    // the dialog throws, after EndUpdate has closed the edit.
+                    // EndUpdate closes the edit in finally; the save below runs only after every
+                    // field was copied from the dialog.
                     lokataDoEdycji.EndUpdate(true);
-                    dodajEdytujLokate(lokataDoEdycji);
                 }
+                dodajEdytujLokate(lokataDoEdycji);
             }
         }
 

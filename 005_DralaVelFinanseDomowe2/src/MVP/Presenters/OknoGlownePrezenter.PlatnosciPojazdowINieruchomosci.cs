@@ -338,12 +338,12 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                 }
                 finally
                 {
-                    // The database write sits in finally, so it still runs if copying a field
-                    // throws. The object may then be saved with only some of its fields updated.
+                    // EndUpdate sits in finally; the database write below runs only after every
+                    // field was copied from the view.
                     nieruchomoscDoEdycji.EndUpdate(false);
-
-                    dodajEdytujNieruchomosc(nieruchomoscDoEdycji);
                 }
+
+                dodajEdytujNieruchomosc(nieruchomoscDoEdycji);
 
                 // The related lists are refreshed only after the property has been saved and the
                 // property list reloaded, so they pick up the new name.

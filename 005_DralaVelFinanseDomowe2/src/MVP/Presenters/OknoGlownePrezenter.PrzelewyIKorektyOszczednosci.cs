@@ -526,11 +526,11 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                 }
                 finally
                 {
-                    // EndUpdate(true) and the save are both inside finally, so the correction is
-                    // still saved with the fields set so far even if copying from the view throws.
+                    // EndUpdate(true) is inside finally; the save below runs only after every field
+                    // was copied from the view.
                     korektaOszczednosciDoEdycji.EndUpdate(true);
-                    dodajEdytujKorekteOszczednosci(korektaOszczednosciDoEdycji);
                 }
+                dodajEdytujKorekteOszczednosci(korektaOszczednosciDoEdycji);
             }
         }
 

@@ -445,8 +445,8 @@ namespace DralaVel.FinanseDomowe2.MVP.Presenters
                 finally
                 {
                     wierzytelnoscHistoriaSplatyDoEdycji.EndUpdate();
-                    dodajWpisDoHistoriiSplatWierzytelnosci(wierzytelnoscHistoriaSplatyDoEdycji);
                 }
+                dodajWpisDoHistoriiSplatWierzytelnosci(wierzytelnoscHistoriaSplatyDoEdycji);
 
 
                 // Keeps the loan status in step with the edited repayment. Marking a repayment as
